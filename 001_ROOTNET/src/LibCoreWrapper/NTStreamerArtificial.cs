@@ -1,0 +1,351 @@
+using ROOTNET.Utility;
+using ROOTNET.Interface;
+using System;
+using System.Runtime.InteropServices;
+
+namespace ROOTNET
+{
+public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerArtificial
+{
+    unsafe public virtual TNamed* CPP_Instance_TNamed() { return (TNamed*)this._instance; }
+    unsafe public virtual TObject* CPP_Instance_TObject() { return (TObject*)this._instance; }
+    unsafe public virtual TStreamerElement* CPP_Instance_TStreamerElement() { return (TStreamerElement*)this._instance; }
+    unsafe public virtual TStreamerArtificial* CPP_Instance_TStreamerArtificial() { return this._instance; }
+    override unsafe public void SetNull() { this._instance = null; base.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetToNullAfterROOTObjectServicesDelete); }
+    unsafe public virtual int GetRawCPPPointer() { return (int)this._instance; }
+    
+    unsafe public virtual void AbstractMethod(string method) {
+        using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method)) {
+            Module1.eyl((TObject*)this._instance, __marshal_method.op_Implicit());
+        }
+    }
+    
+    unsafe new public static string Class_Name() {
+        return new string(Module1.haf());
+    }
+    
+    new public static short Class_Version() {
+        return 0;
+    }
+    
+    new public static int DeclFileLine() {
+        return 427;
+    }
+    
+    new public static void Dictionary() {
+        Module1.hag();
+    }
+    
+    unsafe public virtual int GetArrayDim() {
+        int __result0;
+        __result0 = ((TStreamerArtificial*)this._instance)->fArrayDim;
+        return __result0;
+    }
+    
+    unsafe public virtual int GetArrayLength() {
+        int __result0;
+        __result0 = ((TStreamerArtificial*)this._instance)->fLength;
+        return __result0;
+    }
+    
+    unsafe new public static int GetDtorOnly() {
+        return Module1.eyo();
+    }
+    
+    unsafe public virtual double GetFactor() {
+        double __result0;
+        __result0 = ((TStreamerArtificial*)this._instance)->fFactor;
+        return __result0;
+    }
+    
+    unsafe public virtual int GetMaxIndex(int i) {
+        int __result0;
+        __result0 = ((TStreamerArtificial*)this._instance)->fMaxIndex[i];
+        return __result0;
+    }
+    
+    unsafe public virtual ROOTNET.Interface.NTClass GetNewClass() {
+        return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(((TStreamerElement*)this._instance)->fNewClass);
+    }
+    
+    unsafe public virtual int GetNewType() {
+        int __result0;
+        __result0 = ((TStreamerElement*)this._instance)->fNewType;
+        return __result0;
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    unsafe new public static bool GetObjectStat() {
+        return Module1.eyq();
+    }
+    
+    unsafe public virtual int GetOffset() {
+        int __result0;
+        __result0 = ((TStreamerElement*)this._instance)->fOffset;
+        return __result0;
+    }
+    
+    unsafe public virtual ROOTNET.Interface.NTMemberStreamer GetStreamer() {
+        return new ROOTNET.NTMemberStreamer(Module1.hac((TStreamerElement*)this._instance));
+    }
+    
+    unsafe public virtual int GetTObjectOffset() {
+        int __result0;
+        __result0 = ((TStreamerElement*)this._instance)->fTObjectOffset;
+        return __result0;
+    }
+    
+    unsafe public virtual int GetType() {
+        int __result0;
+        __result0 = ((TStreamerElement*)this._instance)->fType;
+        return __result0;
+    }
+    
+    unsafe public virtual string GetTypeName() {
+        TString* __ptr0;
+        __ptr0 = &(((TStreamerElement*)this._instance)->fTypeName);
+        byte* __rep0 = (byte*)__ptr0 + 4;
+        sbyte* __ptrref0;
+        if ((__rep0[0] & 1) != 0) {
+            __ptrref0 = *(sbyte**)(__rep0 + 8);
+        } else {
+            __ptrref0 = (sbyte*)(__rep0 + 1);
+        }
+        return new string( __ptrref0);
+    }
+    
+    unsafe public virtual string GetTypeNameBasic() {
+        return new string(Module1.had((TStreamerElement*)this._instance));
+    }
+    
+    unsafe public virtual double GetXmax() {
+        double __result0;
+        __result0 = ((TStreamerArtificial*)this._instance)->fXmax;
+        return __result0;
+    }
+    
+    unsafe public virtual double GetXmin() {
+        double __result0;
+        __result0 = ((TStreamerArtificial*)this._instance)->fXmin;
+        return __result0;
+    }
+    
+    new public static int ImplFileLine() {
+        return Module1.hai();
+    }
+    
+    unsafe new public static string ImplFileName() {
+        return new string(Module1.haj());
+    }
+    
+    unsafe public virtual void InvertBit(uint f) {
+        TObject* __obj = (TObject*)this._instance;
+        __obj->fBits = __obj->fBits ^ ((int)f & 0xffffff);
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    unsafe public virtual bool IsOnHeap() {
+        bool __result0;
+        __result0 = ((TObject*)this._instance)->fBits << 7 < 0;
+        return __result0;
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    unsafe public virtual bool IsZombie() {
+        bool __result0;
+        __result0 = ((TObject*)this._instance)->fBits << 5 < 0;
+        return __result0;
+    }
+    
+    unsafe public virtual void MayNotUse(string method) {
+        using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method)) {
+            Module1.eym((TObject*)this._instance, __marshal_method.op_Implicit());
+        }
+    }
+    
+    unsafe public virtual void Obsolete(string method, string asOfVers, string removedFromVers) {
+        using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method))
+        using(NetStringToConstCPP __marshal_asOfVers = new NetStringToConstCPP(asOfVers))
+        using(NetStringToConstCPP __marshal_removedFromVers = new NetStringToConstCPP(removedFromVers)) {
+            Module1.eyn((TObject*)this._instance, __marshal_method.op_Implicit(), __marshal_asOfVers.op_Implicit(), __marshal_removedFromVers.op_Implicit());
+        }
+    }
+    
+    unsafe public virtual void ResetBit(uint f) {
+        TObject* __obj = (TObject*)this._instance;
+        __obj->fBits = __obj->fBits & ~((int)f & 0xffffff);
+    }
+    
+    unsafe public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
+        Module1.bkt((TObject*)this._instance, f, set);
+    }
+    
+    unsafe public virtual void SetBit(uint f) {
+        TObject* __obj = (TObject*)this._instance;
+        __obj->fBits = __obj->fBits | ((int)f & 0xffffff);
+    }
+    
+    unsafe new public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
+        Module1.eyp(obj.CPP_Instance_TObject());
+    }
+    
+    new public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
+        Module1.eyr(stat);
+    }
+    
+    unsafe public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
+        {
+            TBuffer* __arg1;
+            if (b == null) {
+                __arg1 = null;
+            } else {
+                __arg1 = b.CPP_Instance_TBuffer();
+            }
+            Module1.hah(this._instance, __arg1);
+        }
+    }
+    
+    [return: MarshalAs(UnmanagedType.U1)]
+    unsafe public virtual bool TestBit(uint f) {
+        bool __result0;
+        __result0 = 0 != (((TObject*)this._instance)->fBits & (int)f);
+        return __result0;
+    }
+    
+    unsafe public virtual int TestBits(uint f) {
+        return ((TObject*)this._instance)->fBits & (int)f;
+    }
+    
+    unsafe public virtual int ArrayDim
+    {
+        get {
+            return ((TStreamerArtificial*)this._instance)->fArrayDim;
+        }
+    }
+    
+    unsafe public virtual int ArrayLength
+    {
+        get {
+            return ((TStreamerArtificial*)this._instance)->fLength;
+        }
+    }
+    
+    unsafe public virtual uint Bit {
+        set {
+            TObject* __obj = (TObject*)this._instance;
+            __obj->fBits = __obj->fBits | ((int)value & 0xffffff);
+        }
+    }
+    
+    unsafe public virtual double Factor
+    {
+        get {
+            return ((TStreamerArtificial*)this._instance)->fFactor;
+        }
+    }
+    
+    unsafe public virtual ROOTNET.Interface.NTClass NewClass
+    {
+        get {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(((TStreamerElement*)this._instance)->fNewClass);
+        }
+    }
+    
+    unsafe public virtual int NewType
+    {
+        get {
+            return ((TStreamerElement*)this._instance)->fNewType;
+        }
+    }
+    
+    public virtual bool ObjectStat
+    {
+        [return: MarshalAs(UnmanagedType.U1)]
+        get {
+            return Module1.eyq();
+        }
+        [param: MarshalAs(UnmanagedType.U1)]
+        set {
+            Module1.eyr(value);
+        }
+    }
+    
+    unsafe public virtual int Offset
+    {
+        get {
+            return ((TStreamerElement*)this._instance)->fOffset;
+        }
+    }
+    
+    unsafe public virtual ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty
+    {
+        get {
+            return new ROOTNET.NTMemberStreamer(Module1.hac((TStreamerElement*)this._instance));
+        }
+    }
+    
+    unsafe public virtual int TObjectOffset
+    {
+        get {
+            return ((TStreamerElement*)this._instance)->fTObjectOffset;
+        }
+    }
+    
+    unsafe public virtual int Type
+    {
+        get {
+            return ((TStreamerElement*)this._instance)->fType;
+        }
+    }
+    
+    unsafe public virtual string TypeName
+    {
+        get {
+            TString* __ptr0;
+            __ptr0 = &(((TStreamerElement*)this._instance)->fTypeName);
+            byte* __rep0 = (byte*)__ptr0 + 4;
+            sbyte* __ptrref0;
+            if ((__rep0[0] & 1) != 0) {
+                __ptrref0 = *(sbyte**)(__rep0 + 8);
+            } else {
+                __ptrref0 = (sbyte*)(__rep0 + 1);
+            }
+            return new string( __ptrref0);
+        }
+    }
+    
+    unsafe public virtual string TypeNameBasic
+    {
+        get {
+            return new string(Module1.had((TStreamerElement*)this._instance));
+        }
+    }
+    
+    unsafe public virtual double Xmax
+    {
+        get {
+            return ((TStreamerArtificial*)this._instance)->fXmax;
+        }
+    }
+    
+    unsafe public virtual double Xmin
+    {
+        get {
+            return ((TStreamerArtificial*)this._instance)->fXmin;
+        }
+    }
+    
+    #region rootcint_instantiate_methods
+    [System.Runtime.CompilerServices.SpecialName]
+    public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs)
+    {
+        throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    public virtual ROOTNET.Interface.NTNamed op_Assign(ROOTNET.Interface.NTNamed rhs)
+    {
+        throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    #endregion
+}
+}

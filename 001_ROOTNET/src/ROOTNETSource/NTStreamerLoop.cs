@@ -1,0 +1,516 @@
+/// <summary>
+/// Streaming info for a TStreamerElement whose type is TStreamerLoop.
+/// </summary>
+/// <remarks>This inheritance has a special version of TStreamer
+/// when the TStreamerElement is a pointer to an array.
+/// For example
+/// class Eve_t {
+/// ....
+/// Float_t *fCluster;   //[fNclust] clusters
+/// ....
+/// TStreamerInfo::Build will create a TStreamerLoop instance for fCluster.
+/// This new class will loop on all array elements calling the streamer
+/// for array elements.
+/// fCountName will be set to "Nclust".
+/// Note that in this case, one must have element "Nclust" defined and
+/// <br />
+/// Original TWiki contribution: http://root.cern.ch/root/html/TStreamerLoop.html#TStreamerLoop:Class
+/// </remarks>
+///
+namespace ROOTNET
+{
+    using System;
+    
+    
+    public class NTStreamerLoop : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerLoop {
+        
+        public virtual unsafe TNamed* CPP_Instance_TNamed() {
+            return  ((TNamed*)(_instance));
+        }
+
+        public virtual unsafe TObject* CPP_Instance_TObject() {
+            return  ((TObject*)(_instance));
+        }
+
+        public virtual unsafe TStreamerElement* CPP_Instance_TStreamerElement() {
+            return  ((TStreamerElement*)(_instance));
+        }
+
+        public virtual unsafe TStreamerLoop* CPP_Instance_TStreamerLoop() {
+            return _instance;
+        }
+
+        public override unsafe void  SetNull() {
+            _instance = null;
+            SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetNull);
+        }
+
+        public virtual unsafe int  GetRawCPPPointer() {
+            return ((System.Int32)(_instance));
+        }
+        ///<summary>
+        ///Calls ::TObject::AbstractMethod.
+        ///</summary>
+        public virtual unsafe void  AbstractMethod(string method) {
+            using (Utility.NetStringToConstCPP __global_method = new Utility.NetStringToConstCPP(method)) {
+                Module1.NTObject_AbstractMethod_1760_05(((TObject*)(_instance)), __global_method);
+            }
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::Class_Name.
+        ///</summary>
+        public static unsafe string Class_Name() {
+            return new string(Module1.NTStreamerLoop_Class_Name_1760_23());
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::Class_Version.
+        ///</summary>
+        public static short Class_Version() {
+            return 2;
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::DeclFileLine.
+        ///</summary>
+        public static  int DeclFileLine() {
+            return 222;
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::Dictionary.
+        ///</summary>
+        public static void  Dictionary() {
+            Module1.NTStreamerLoop_Dictionary_1760_24();
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetArrayDim.
+        ///</summary>
+        public virtual unsafe int  GetArrayDim() {
+            return ((TStreamerLoop*)(_instance))->fArrayDim;
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetArrayLength.
+        ///</summary>
+        public virtual unsafe int  GetArrayLength() {
+            return ((TStreamerLoop*)(_instance))->fArrayLength;
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::GetCountClass.
+        ///</summary>
+        public virtual unsafe string  GetCountClass() {
+            TString* countClass = &((TStreamerLoop*)(_instance))->fCountClass;
+            sbyte* data;
+            if ((((byte*)(countClass))[4] & 1) != 0) {
+                data = (sbyte*)(*(int*)(((byte*)(countClass)) + 12));
+            }
+            else {
+                data = ((sbyte*)(countClass)) + 5;
+            }
+            return new string(data);
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::GetCountName.
+        ///</summary>
+        public virtual unsafe string  GetCountName() {
+            TString* countName = &((TStreamerLoop*)(_instance))->fCountName;
+            sbyte* data;
+            if ((((byte*)(countName))[4] & 1) != 0) {
+                data = (sbyte*)(*(int*)(((byte*)(countName)) + 12));
+            }
+            else {
+                data = ((sbyte*)(countName)) + 5;
+            }
+            return new string(data);
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::GetCountVersion.
+        ///</summary>
+        public virtual unsafe int  GetCountVersion() {
+            return ((TStreamerLoop*)(_instance))->fCountVersion;
+        }
+        ///<summary>
+        ///Calls TStreamerElement::GetDtorOnly.
+        ///</summary>
+        public static  int GetDtorOnly() {
+            return Module1.NTObject_GetDtorOnly_1760_11();
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetFactor.
+        ///</summary>
+        public virtual unsafe double  GetFactor() {
+            return ((TStreamerLoop*)(_instance))->fFactor;
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetMaxIndex.
+        ///</summary>
+        public virtual unsafe int  GetMaxIndex(int i) {
+            return ((TStreamerLoop*)(_instance))->fMaxIndex[i];
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetNewClass.
+        ///</summary>
+        public virtual unsafe ROOTNET.Interface.NTClass  GetNewClass() {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(((TStreamerLoop*)(_instance))->fNewClass); 
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetNewType.
+        ///</summary>
+        public virtual unsafe int  GetNewType() {
+            return ((TStreamerLoop*)(_instance))->fNewType;
+        }
+        ///<summary>
+        ///Calls TStreamerElement::GetObjectStat.
+        ///</summary>
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public static bool GetObjectStat() {
+            return Module1.NTObject_GetObjectStat_1760_13();
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetOffset.
+        ///</summary>
+        public virtual unsafe int  GetOffset() {
+            return ((TStreamerLoop*)(_instance))->fOffset;
+        }
+        ///<summary>
+        ///Calls ::TStreamerBasicType::GetStreamer.
+        ///</summary>
+        public virtual unsafe ROOTNET.Interface.NTMemberStreamer  GetStreamer() {
+            return new NTMemberStreamer(Module1.NTStreamerBasicType_GetStreamer_1760_08(((TStreamerElement*)(_instance))));
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetTObjectOffset.
+        ///</summary>
+        public virtual unsafe int  GetTObjectOffset() {
+            return ((TStreamerLoop*)(_instance))->fTObjectOffset;
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetType.
+        ///</summary>
+        public virtual unsafe int  GetType() {
+            return ((TStreamerLoop*)(_instance))->fType;
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetTypeName.
+        ///</summary>
+        public virtual unsafe string  GetTypeName() {
+            TString* typeName = &((TStreamerLoop*)(_instance))->fTypeName;
+            sbyte* data;
+            if ((((byte*)(typeName))[4] & 1) != 0) {
+                data = (sbyte*)(*(int*)(((byte*)(typeName)) + 12));
+            }
+            else {
+                data = ((sbyte*)(typeName)) + 5;
+            }
+            return new string(data);
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetTypeNameBasic.
+        ///</summary>
+        public virtual unsafe string  GetTypeNameBasic() {
+            return new string(Module1.NTStreamerBasicType_GetTypeNameBasic_1760_09(((TStreamerElement*)(_instance))));
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetXmax.
+        ///</summary>
+        public virtual unsafe double  GetXmax() {
+            return ((TStreamerLoop*)(_instance))->fXmax;
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetXmin.
+        ///</summary>
+        public virtual unsafe double  GetXmin() {
+            return ((TStreamerLoop*)(_instance))->fXmin;
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::ImplFileLine.
+        ///</summary>
+        public static  int ImplFileLine() {
+            return Module1.NTStreamerLoop_ImplFileLine_1760_27();
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::ImplFileName.
+        ///</summary>
+        public static unsafe string ImplFileName() {
+            return new string(Module1.NTStreamerLoop_ImplFileName_1760_28());
+        }
+        ///<summary>
+        ///Calls ::TObject::InvertBit.
+        ///</summary>
+        public virtual unsafe void  InvertBit(uint f) {
+            ((TObject*)(_instance))->fBits = ((((TObject*)(_instance))->fBits)
+                        ^ (((int)(f)) & 16777215));
+        }
+        ///<summary>
+        ///Calls ::TObject::IsOnHeap.
+        ///</summary>
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool  IsOnHeap() {
+            bool result = ((((((TObject*)(_instance))->fBits) >> 24) & 1) != 0);
+            return result;
+        }
+        ///<summary>
+        ///Calls ::TObject::IsZombie.
+        ///</summary>
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool  IsZombie() {
+            bool result = ((((((TObject*)(_instance))->fBits) >> 26) & 1) != 0);
+            return result;
+        }
+        ///<summary>
+        ///Calls ::TObject::MayNotUse.
+        ///</summary>
+        public virtual unsafe void  MayNotUse(string method) {
+            using (Utility.NetStringToConstCPP __global_method = new Utility.NetStringToConstCPP(method)) {
+                Module1.NTObject_MayNotUse_1760_04(((TObject*)(_instance)), __global_method);
+            }
+        }
+        ///<summary>
+        ///Calls ::TObject::Obsolete.
+        ///</summary>
+        public virtual unsafe void  Obsolete(string method, string asOfVers, string removedFromVers) {
+            using (Utility.NetStringToConstCPP __global_method = new Utility.NetStringToConstCPP(method), __global_asOfVers = new Utility.NetStringToConstCPP(asOfVers), __global_removedFromVers = new Utility.NetStringToConstCPP(removedFromVers)) {
+                Module1.NTObject_Obsolete_1760_0e(((TObject*)(_instance)), __global_method, __global_asOfVers, __global_removedFromVers);
+            }
+        }
+        ///<summary>
+        ///Calls ::TObject::ResetBit.
+        ///</summary>
+        public virtual unsafe void  ResetBit(uint f) {
+            ((TObject*)(_instance))->fBits = ((((TObject*)(_instance))->fBits)
+                        & ~(((int)(f)) & 16777215));
+        }
+        ///<summary>
+        ///Calls ::TObject::SetBit.
+        ///</summary>
+        public virtual unsafe void  SetBit(uint f, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool set) {
+            Module1.NTObject_SetBit_1760_0a(((TObject*)(_instance)), f, set);
+        }
+        ///<summary>
+        ///Calls ::TObject::SetBit.
+        ///</summary>
+        public virtual unsafe void  SetBit(uint f) {
+            ((TObject*)(_instance))->fBits = ((((TObject*)(_instance))->fBits)
+                        | (((int)(f)) & 16777215));
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::SetCountClass.
+        ///</summary>
+        public virtual unsafe void  SetCountClass(string clname) {
+            using (Utility.NetStringToConstCPP __global_clname = new Utility.NetStringToConstCPP(clname)) {
+                Module1.TString_AssignCString((&((TStreamerLoop*)(_instance))->fCountClass), __global_clname);
+            }
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::SetCountName.
+        ///</summary>
+        public virtual unsafe void  SetCountName(string name) {
+            using (Utility.NetStringToConstCPP __global_name = new Utility.NetStringToConstCPP(name)) {
+                Module1.TString_AssignCString((&((TStreamerLoop*)(_instance))->fCountName), __global_name);
+            }
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::SetCountVersion.
+        ///</summary>
+        public virtual unsafe void  SetCountVersion(int count) {
+            ((TStreamerLoop*)(_instance))->fCountVersion = count;
+        }
+        ///<summary>
+        ///Calls TStreamerElement::SetDtorOnly.
+        ///</summary>
+        public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
+            Module1.NTObject_SetDtorOnly_1760_0b(((void*)(obj.CPP_Instance_TObject())));
+        }
+        ///<summary>
+        ///Calls TStreamerElement::SetObjectStat.
+        ///</summary>
+        public static  void SetObjectStat([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
+            Module1.NTObject_SetObjectStat_1760_10(stat);
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::StreamerNVirtual.
+        ///</summary>
+        public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
+            TBuffer* __global_b__;
+            if ((b == null)) {
+                __global_b__ = null;
+            }
+            else {
+                __global_b__ = b.CPP_Instance_TBuffer();
+            }
+            Module1.NTStreamerLoop_StreamerNVirtual_1760_24(((TStreamerElement*)(_instance)), __global_b__);
+        }
+        ///<summary>
+        ///Calls ::TObject::TestBit.
+        ///</summary>
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool  TestBit(uint f) {
+            bool result = ((((int)(((((TObject*)(_instance))->fBits)
+                            & (((int)(f)))))) != 0));
+            return result;
+        }
+        ///<summary>
+        ///Calls ::TObject::TestBits.
+        ///</summary>
+        public virtual unsafe int  TestBits(uint f) {
+            int result = (((TObject*)(_instance))->fBits
+                        & (((int)(f))));
+            return result;
+        }
+        ///<summary>
+        ///Calls ::TObject::operator=.
+        ///</summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs) {
+            throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::operator=.
+        ///</summary>
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual ROOTNET.Interface.NTNamed op_Assign(ROOTNET.Interface.NTNamed rhs) {
+            throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetArrayDim.
+        ///</summary>
+        public virtual unsafe  int ArrayDim { get {
+                return this.GetArrayDim();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetArrayLength.
+        ///</summary>
+        public virtual unsafe  int ArrayLength { get {
+                return this.GetArrayLength();
+            }
+        }
+        ///<summary>
+        ///Calls ::TObject::SetBit.
+        ///</summary>
+        public virtual unsafe  uint Bit { set {
+                this.SetBit(value);
+            }
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::GetCountClass.
+        ///</summary>
+        public virtual unsafe  string CountClass { get {
+                return this.GetCountClass();
+            }
+
+            set {
+                this.SetCountClass(value);
+            }
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::GetCountName.
+        ///</summary>
+        public virtual unsafe  string CountName { get {
+                return this.GetCountName();
+            }
+
+            set {
+                this.SetCountName(value);
+            }
+        }
+        ///<summary>
+        ///Calls TStreamerLoop::GetCountVersion.
+        ///</summary>
+        public virtual unsafe  int CountVersion { get {
+                return this.GetCountVersion();
+            }
+
+            set {
+                this.SetCountVersion(value);
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetFactor.
+        ///</summary>
+        public virtual unsafe  double Factor { get {
+                return this.GetFactor();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetNewClass.
+        ///</summary>
+        public virtual unsafe  ROOTNET.Interface.NTClass NewClass { get {
+                return this.GetNewClass();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetNewType.
+        ///</summary>
+        public virtual unsafe  int NewType { get {
+                return this.GetNewType();
+            }
+        }
+        ///<summary>
+        ///Calls TStreamerElement::GetObjectStat.
+        ///</summary>
+        public virtual  bool ObjectStat { 
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get {
+                return Module1.NTObject_GetObjectStat_1760_13();
+            }
+            [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+            set {
+                Module1.NTObject_SetObjectStat_1760_10(value);
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetOffset.
+        ///</summary>
+        public virtual unsafe  int Offset { get {
+                return this.GetOffset();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerBasicType::GetStreamer.
+        ///</summary>
+        public virtual unsafe  ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty { get {
+                return this.GetStreamer();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetTObjectOffset.
+        ///</summary>
+        public virtual unsafe  int TObjectOffset { get {
+                return this.GetTObjectOffset();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetType.
+        ///</summary>
+        public virtual unsafe  int Type { get {
+                return this.GetType();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetTypeName.
+        ///</summary>
+        public virtual unsafe  string TypeName { get {
+                return this.GetTypeName();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetTypeNameBasic.
+        ///</summary>
+        public virtual unsafe  string TypeNameBasic { get {
+                return this.GetTypeNameBasic();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetXmax.
+        ///</summary>
+        public virtual unsafe  double Xmax { get {
+                return this.GetXmax();
+            }
+        }
+        ///<summary>
+        ///Calls ::TStreamerElement::GetXmin.
+        ///</summary>
+        public virtual unsafe  double Xmin { get {
+                return this.GetXmin();
+            }
+        }
+    }
+}

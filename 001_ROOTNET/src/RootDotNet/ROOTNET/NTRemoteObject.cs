@@ -1,0 +1,192 @@
+namespace ROOTNET {
+	public unsafe class NTRemoteObject : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTRemoteObject {
+		private unsafe TRemoteObject* _instance;
+		public virtual unsafe TNamed* CPP_Instance_TNamed() {
+			return (TNamed*)_instance;
+		}
+		public virtual unsafe TObject* CPP_Instance_TObject() {
+			return (TObject*)_instance;
+		}
+		public virtual unsafe TRemoteObject* CPP_Instance_TRemoteObject() {
+			return _instance;
+		}
+		public override unsafe void SetNull() {
+			_instance = ((TRemoteObject*)0);
+		}
+		public virtual unsafe int GetRawCPPPointer()
+		{
+			return (int)_instance;
+		}
+		public virtual unsafe void AbstractMethod (string method) {
+			using (ROOTNET.Utility.NetStringToConstCPP tmp_method = new ROOTNET.Utility.NetStringToConstCPP(method))
+			{
+				Module1.eqo((TObject*)_instance, tmp_method);
+			}
+		}
+		public static unsafe  string Class_Name () {
+			return new string (Module1.gph());
+		}
+		public static short Class_Version () {
+			return 0;
+		}
+		public static int DeclFileLine () {
+			return 70;
+		}
+		public static void Dictionary () {
+			Module1.gpi();
+		}
+		public virtual unsafe  string GetClassName () {
+			return new string (((TRemoteObject*)_instance)->fClassName);
+		}
+		public static int GetDtorOnly () {
+			return (Module1.eqq());
+		}
+		public virtual unsafe  string GetKeyClassName () {
+			return new string (((TRemoteObject*)_instance)->fKeyClassName);
+		}
+		public virtual unsafe  string GetKeyObjectName () {
+			return new string (((TRemoteObject*)_instance)->fObjectName);
+		}
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		public static bool GetObjectStat () {
+			return (Module1.eqs());
+		}
+		public static int ImplFileLine () {
+			return Module1.gpk();
+		}
+		public static unsafe  string ImplFileName () {
+			return new string (Module1.gpl());
+		}
+		public virtual unsafe void InvertBit (uint f) {
+			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) ^ ((int) (f & 0xffffff)));
+		}
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		public virtual unsafe bool IsOnHeap () {
+			return ((((((TRemoteObject*)_instance)->fBits) >> 24) & 1) != 0);
+		}
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		public virtual unsafe bool IsZombie () {
+			return ((((((TRemoteObject*)_instance)->fBits) >> 26) & 1) != 0);
+		}
+		public virtual unsafe void MayNotUse (string method) {
+			using (ROOTNET.Utility.NetStringToConstCPP tmp_method = new ROOTNET.Utility.NetStringToConstCPP(method))
+			{
+				Module1.eqp((TObject*)_instance, tmp_method);
+			}
+		}
+		public virtual unsafe void ResetBit (uint f) {
+			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) & ~((int) (f & 0xffffff)));
+		}
+		public virtual unsafe void SetBit (uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set) {
+			Module1.bdo((TObject*)_instance, f, set);
+		}
+		public virtual unsafe void SetBit (uint f) {
+			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) | ((int) (f & 0xffffff)));
+		}
+		public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
+			Module1.eqr(obj.CPP_Instance_TObject());
+		}
+		public virtual unsafe void SetFolder ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isFolder) {
+			((TRemoteObject*)_instance)->fIsFolder = (isFolder);
+		}
+		public virtual unsafe void SetKeyClassName (string name) {
+			using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+			{
+				Module1.esl(&((TRemoteObject*)_instance)->fKeyClassName, tmp_name);
+			}
+		}
+		public virtual unsafe void SetKeyObjectName (string name) {
+			using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+			{
+				Module1.esl(&((TRemoteObject*)_instance)->fObjectName, tmp_name);
+			}
+		}
+		public static void SetObjectStat ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
+			Module1.eqt(stat);
+		}
+		public virtual unsafe void SetRemoteAddress (int addr) {
+			((TRemoteObject*)_instance)->fRAddress = (addr);
+		}
+		public virtual unsafe void StreamerNVirtual (ROOTNET.Interface.NTBuffer b) {
+			TBuffer* ___b = null;
+			if (b != null) ___b = b.CPP_Instance_TBuffer();
+			Module1.gpj(_instance, ___b);
+		}
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		public virtual unsafe bool TestBit (uint f) {
+			return (((((TRemoteObject*)_instance)->fBits) & f) != 0);
+		}
+		public virtual unsafe int TestBits (uint f) {
+			return (((TRemoteObject*) _instance)->fBits) & f;
+		}
+		[System.Runtime.CompilerServices.SpecialName()]
+		public virtual ROOTNET.Interface.NTObject op_Assign (ROOTNET.Interface.NTObject rhs) {
+			throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		[System.Runtime.CompilerServices.SpecialName()]
+		public virtual ROOTNET.Interface.NTNamed op_Assign (ROOTNET.Interface.NTNamed rhs) {
+			throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual unsafe uint Bit {
+			set {
+				((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) | ((int) (value & 0xffffff)));
+			}
+		}
+
+		public virtual unsafe  string ClassName_GetSetProperty {
+			
+			get {
+				return new string (((TRemoteObject*)_instance)->fClassName);
+			}
+		}
+		public virtual unsafe bool Folder {
+			
+			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+			set {
+				((TRemoteObject*)_instance)->fIsFolder = (value);
+			}
+		}
+		public virtual unsafe  string KeyClassName {
+			
+			get {
+				return new string (((TRemoteObject*)_instance)->fKeyClassName);
+			}
+			set {
+				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))
+				{
+					Module1.esl(&((TRemoteObject*)_instance)->fKeyClassName, tmp_name);
+				}
+			}
+		}
+		public virtual unsafe  string KeyObjectName {
+			
+			get {
+				return new string (((TRemoteObject*)_instance)->fObjectName);
+			}
+			set {
+				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))
+				{
+					Module1.esl(&((TRemoteObject*)_instance)->fObjectName, tmp_name);
+				}
+			}
+		}
+		public virtual bool ObjectStat {
+			
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+			get {
+				return ((bool)((Module1.eqs())));
+			}
+			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+			set {
+				Module1.eqt(value);
+			}
+		}
+		public virtual unsafe int RemoteAddress {
+			
+			set {
+				((TRemoteObject*)_instance)->fRAddress = (value);
+			}
+		}
+	}
+	
+}

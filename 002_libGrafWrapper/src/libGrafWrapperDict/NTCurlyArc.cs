@@ -1,0 +1,581 @@
+using System;
+using System.Collections.Generic;
+using ROOTNET.Interface;
+using ROOTNET.Utility;
+
+#pragma warning disable 1591
+
+namespace ROOTNET
+{
+   public partial class NTCurlyArc : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTCurlyArc
+   {
+      unsafe TCurlyArc* _instance;
+      public virtual unsafe TCurlyLine* CPP_Instance_TCurlyLine() { return (TCurlyLine*) _instance; }
+      public virtual unsafe TPolyLine* CPP_Instance_TPolyLine() { return (TPolyLine*) _instance; }
+      public virtual unsafe TCurlyArc* CPP_Instance_TCurlyArc() { return (TCurlyArc*) _instance; }
+      /// <summary>
+      /// Tell the NET instance that the underlying C++ object is gone.
+      /// </summary>
+      public override unsafe void SetNull() { _instance = null; SetNullReason(ReasonPointerNullEnum.DeletedInCPP); }
+      public virtual unsafe int GetRawCPPPointer() { return (int) _instance; }
+
+      /// <summary>
+      /// name: AbstractMethod 
+      /// Signature: const char* method
+      /// </summary>
+      public virtual unsafe void AbstractMethod(String method)
+      {
+         using (var method_in = new NetStringToConstCPP(method))
+         TCurlyArc_AbstractMethod((TObject*) _instance, method_in.op_Implicit());
+      }
+      /// <summary>
+      /// name: Class_Name 
+      /// Signature: void
+      /// </summary>
+      public static unsafe String Class_Name()
+      {
+         return new String(TCurlyArc_Class_Name());
+      }
+      /// <summary>
+      /// name: Class_Version 
+      /// Signature: void
+      /// </summary>
+      public static short Class_Version()
+      {
+         return 2;
+      }
+      /// <summary>
+      /// name: Copy 
+      /// Signature: TAttLine attline
+      /// </summary>
+      public virtual void Copy(ROOTNET.Interface.NTAttLine attline)
+      {
+         throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+      }
+
+      /// <summary>
+      /// name: Copy 
+      /// Signature: TAttFill attfill
+      /// </summary>
+      public virtual void Copy(ROOTNET.Interface.NTAttFill attfill)
+      {
+         throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+      }
+
+      /// <summary>
+      /// name: DeclFileLine 
+      /// Signature: void
+      /// </summary>
+      public static int DeclFileLine()
+      {
+         return 57;
+      }
+      /// <summary>
+      /// name: Dictionary 
+      /// Signature: void
+      /// </summary>
+      public static void Dictionary()
+      {
+         TCurlyArc_Dictionary();
+      }
+      /// <summary>
+      /// name: DistancetoLine 
+      /// Signature: Int_t px, Int_t py, Double_t xp1, Double_t yp1, Double_t xp2, Double_t yp2
+      /// </summary>
+      public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
+      {
+         return TCurlyArc_DistancetoLine((TAttLine*)(((int)_instance) + 12), px, py, xp1, yp1, xp2, yp2);
+      }
+      /// <summary>
+      /// name: GetAmplitude 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetAmplitude()
+      {
+         return *((double*)(((int)_instance) + 104));
+      }
+      /// <summary>
+      /// name: GetCurly 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe bool GetCurly()
+      {
+         return *((byte*)(((int)_instance) + 116)) != 0;
+      }
+      /// <summary>
+      /// name: GetDefaultAmplitude 
+      /// Signature: void
+      /// </summary>
+      public static double GetDefaultAmplitude()
+      {
+         return TCurlyArc_GetDefaultAmplitude();
+      }
+      /// <summary>
+      /// name: GetDefaultIsCurly 
+      /// Signature: void
+      /// </summary>
+      public static bool GetDefaultIsCurly()
+      {
+         return TCurlyArc_GetDefaultIsCurly();
+      }
+      /// <summary>
+      /// name: GetDefaultWaveLength 
+      /// Signature: void
+      /// </summary>
+      public static double GetDefaultWaveLength()
+      {
+         return TCurlyArc_GetDefaultWaveLength();
+      }
+      /// <summary>
+      /// name: GetDtorOnly 
+      /// Signature: void
+      /// </summary>
+      public static int GetDtorOnly()
+      {
+         return TCurlyArc_GetDtorOnly();
+      }
+      /// <summary>
+      /// name: GetEndX 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetEndX()
+      {
+         return *((double*)(((int)_instance) + 80));
+      }
+      /// <summary>
+      /// name: GetEndY 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetEndY()
+      {
+         return *((double*)(((int)_instance) + 88));
+      }
+      /// <summary>
+      /// name: GetN 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe int GetN()
+      {
+         return *((int*)(((int)_instance) + 32));
+      }
+      /// <summary>
+      /// name: GetObjectStat 
+      /// Signature: void
+      /// </summary>
+      public static bool GetObjectStat()
+      {
+         return TCurlyArc_GetObjectStat();
+      }
+      /// <summary>
+      /// name: GetPhimax 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetPhimax()
+      {
+         return *((double*)(((int)_instance) + 136));
+      }
+      /// <summary>
+      /// name: GetPhimin 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetPhimin()
+      {
+         return *((double*)(((int)_instance) + 128));
+      }
+      /// <summary>
+      /// name: GetRadius 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetRadius()
+      {
+         return *((double*)(((int)_instance) + 120));
+      }
+      /// <summary>
+      /// name: GetStartX 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetStartX()
+      {
+         return *((double*)(((int)_instance) + 64));
+      }
+      /// <summary>
+      /// name: GetStartY 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetStartY()
+      {
+         return *((double*)(((int)_instance) + 72));
+      }
+      /// <summary>
+      /// name: GetWaveLength 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe double GetWaveLength()
+      {
+         return *((double*)(((int)_instance) + 96));
+      }
+      /// <summary>
+      /// name: GetX 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe CPPArraydouble GetX()
+      {
+         return new CPPArraydouble(*((int*)(((int)_instance) + 40)));
+      }
+
+      /// <summary>
+      /// name: GetY 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe CPPArraydouble GetY()
+      {
+         return new CPPArraydouble(*((int*)(((int)_instance) + 44)));
+      }
+
+      /// <summary>
+      /// name: ImplFileLine 
+      /// Signature: void
+      /// </summary>
+      public static int ImplFileLine()
+      {
+         return TCurlyArc_ImplFileLine();
+      }
+      /// <summary>
+      /// name: ImplFileName 
+      /// Signature: void
+      /// </summary>
+      public static unsafe String ImplFileName()
+      {
+         return new String(TCurlyArc_ImplFileName());
+      }
+      /// <summary>
+      /// name: InvertBit 
+      /// Signature: UInt_t f
+      /// </summary>
+      public virtual unsafe void InvertBit(uint f)
+      {
+         TObject* __this = (TObject*) _instance;
+         *((int*)(((int)__this) + 8)) ^= (int) (f & ((uint) 16777215));
+      }
+
+      /// <summary>
+      /// name: IsOnHeap 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe bool IsOnHeap()
+      {
+         bool __result0 = (*((int*)(((int)_instance) + 8)) & 0x1000000) != 0;
+         return __result0;
+      }
+
+      /// <summary>
+      /// name: IsZombie 
+      /// Signature: void
+      /// </summary>
+      public virtual unsafe bool IsZombie()
+      {
+         bool __result0 = (*((int*)(((int)_instance) + 8)) & 0x4000000) != 0;
+         return __result0;
+      }
+
+      /// <summary>
+      /// name: MayNotUse 
+      /// Signature: const char* method
+      /// </summary>
+      public virtual unsafe void MayNotUse(String method)
+      {
+         using (var method_in = new NetStringToConstCPP(method))
+         TCurlyArc_MayNotUse((TObject*) _instance, method_in.op_Implicit());
+      }
+      /// <summary>
+      /// name: Modify 
+      /// Signature: void
+      /// </summary>
+      public virtual void Modify()
+      {
+         throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+      }
+
+      /// <summary>
+      /// name: Obsolete 
+      /// Signature: const char* method, const char* asOfVers, const char* removedFromVers
+      /// </summary>
+      public virtual unsafe void Obsolete(String method, String asOfVers, String removedFromVers)
+      {
+         using (var method_in = new NetStringToConstCPP(method))
+         using (var asOfVers_in = new NetStringToConstCPP(asOfVers))
+         using (var removedFromVers_in = new NetStringToConstCPP(removedFromVers))
+         TCurlyArc_Obsolete((TObject*) _instance, method_in.op_Implicit(), asOfVers_in.op_Implicit(), removedFromVers_in.op_Implicit());
+      }
+      /// <summary>
+      /// name: ResetBit 
+      /// Signature: UInt_t f
+      /// </summary>
+      public virtual unsafe void ResetBit(uint f)
+      {
+         TObject* __this = (TObject*) _instance;
+         *((int*)(((int)__this) + 8)) &= ~((int) (f & ((uint) 16777215)));
+      }
+
+      /// <summary>
+      /// name: SetBit 
+      /// Signature: UInt_t f, Bool_t set
+      /// </summary>
+      public virtual unsafe void SetBit(uint f, bool set)
+      {
+         TCurlyArc_SetBit((TObject*) _instance, f, set);
+      }
+      /// <summary>
+      /// name: SetBit 
+      /// Signature: UInt_t f
+      /// </summary>
+      public virtual unsafe void SetBit(uint f)
+      {
+         TObject* __this = (TObject*) _instance;
+         *((int*)(((int)__this) + 8)) |= (int) (f & ((uint) 16777215));
+      }
+
+      /// <summary>
+      /// name: SetDefaultAmplitude 
+      /// Signature: Double_t Amplitude
+      /// </summary>
+      public static void SetDefaultAmplitude(double Amplitude)
+      {
+         TCurlyArc_SetDefaultAmplitude(Amplitude);
+      }
+      /// <summary>
+      /// name: SetDefaultIsCurly 
+      /// Signature: Bool_t IsCurly
+      /// </summary>
+      public static void SetDefaultIsCurly(bool IsCurly)
+      {
+         TCurlyArc_SetDefaultIsCurly(IsCurly);
+      }
+      /// <summary>
+      /// name: SetDefaultWaveLength 
+      /// Signature: Double_t WaveLength
+      /// </summary>
+      public static void SetDefaultWaveLength(double WaveLength)
+      {
+         TCurlyArc_SetDefaultWaveLength(WaveLength);
+      }
+      /// <summary>
+      /// name: SetDtorOnly 
+      /// Signature: void* obj
+      /// </summary>
+      public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
+      {
+         TCurlyArc_SetDtorOnly((void*) obj.CPP_Instance_TObject());
+      }
+      /// <summary>
+      /// name: SetObjectStat 
+      /// Signature: Bool_t stat
+      /// </summary>
+      public static void SetObjectStat(bool stat)
+      {
+         TCurlyArc_SetObjectStat(stat);
+      }
+      /// <summary>
+      /// name: StreamerNVirtual 
+      /// Signature: TBuffer b
+      /// </summary>
+      public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
+      {
+         global::TBuffer* b_in = default(global::TBuffer*);
+         if (b == null) b_in = null;
+         else b_in = (TBuffer*) b.CPP_Instance_TBuffer();
+         TCurlyArc_StreamerNVirtual(_instance, b_in);
+      }
+      /// <summary>
+      /// name: TestBit 
+      /// Signature: UInt_t f
+      /// </summary>
+      public virtual unsafe bool TestBit(uint f)
+      {
+         bool __result0 = (*((int*)(((int)_instance) + 8)) & ((int) f)) != 0;
+         return __result0;
+      }
+
+      /// <summary>
+      /// name: TestBits 
+      /// Signature: UInt_t f
+      /// </summary>
+      public virtual unsafe int TestBits(uint f)
+      {
+         int __result0 = *((int*)(((int)_instance) + 8)) & ((int) f);
+         return __result0;
+      }
+      /// <summary>
+      /// name: op_Assign 
+      /// Signature: TObject rhs
+      /// </summary>
+      [System.Runtime.CompilerServices.SpecialName]
+      public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs)
+      {
+         throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+      }
+      /// <summary>
+      /// name: op_Assign 
+      /// Signature: const TAttLine& arg1
+      /// </summary>
+      [System.Runtime.CompilerServices.SpecialName]
+      public virtual ROOTNET.Interface.NTAttLine op_Assign(ROOTNET.Interface.NTAttLine arg1)
+      {
+         throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+      }
+      /// <summary>
+      /// name: op_Assign 
+      /// Signature: const TAttFill& arg1
+      /// </summary>
+      [System.Runtime.CompilerServices.SpecialName]
+      public virtual ROOTNET.Interface.NTAttFill op_Assign(ROOTNET.Interface.NTAttFill arg1)
+      {
+         throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+      }
+      public virtual unsafe double  Amplitude
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 104));
+         }
+      }
+      public virtual unsafe uint  Bit
+      {
+         set
+         {
+            TObject* __this = (TObject*) _instance;
+            *((int*)(((int)__this) + 8)) |= (int) (value & ((uint) 16777215));
+         }
+      }
+      public virtual unsafe bool  Curly
+      {
+         get
+         {
+            return *((byte*)(((int)_instance) + 116)) != 0;
+         }
+      }
+      public virtual double  DefaultAmplitude
+      {
+         get
+         {
+            return TCurlyArc_GetDefaultAmplitude();
+         }
+         set
+         {
+            TCurlyArc_SetDefaultAmplitude(value);
+         }
+      }
+      public virtual bool  DefaultIsCurly
+      {
+         get
+         {
+            return TCurlyArc_GetDefaultIsCurly();
+         }
+         set
+         {
+            TCurlyArc_SetDefaultIsCurly(value);
+         }
+      }
+      public virtual double  DefaultWaveLength
+      {
+         get
+         {
+            return TCurlyArc_GetDefaultWaveLength();
+         }
+         set
+         {
+            TCurlyArc_SetDefaultWaveLength(value);
+         }
+      }
+      public virtual unsafe double  EndX
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 80));
+         }
+      }
+      public virtual unsafe double  EndY
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 88));
+         }
+      }
+      public virtual unsafe int  N
+      {
+         get
+         {
+            return *((int*)(((int)_instance) + 32));
+         }
+      }
+      public virtual bool  ObjectStat
+      {
+         get
+         {
+            return TCurlyArc_GetObjectStat();
+         }
+         set
+         {
+            TCurlyArc_SetObjectStat(value);
+         }
+      }
+      public virtual unsafe double  Phimax
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 136));
+         }
+      }
+      public virtual unsafe double  Phimin
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 128));
+         }
+      }
+      public virtual unsafe double  Radius
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 120));
+         }
+      }
+      public virtual unsafe double  StartX
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 64));
+         }
+      }
+      public virtual unsafe double  StartY
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 72));
+         }
+      }
+      public virtual unsafe double  WaveLength
+      {
+         get
+         {
+            return *((double*)(((int)_instance) + 96));
+         }
+      }
+      public virtual unsafe CPPArraydouble  X
+      {
+         get
+         {
+            return new CPPArraydouble(*((int*)(((int)_instance) + 40)));
+         }
+      }
+      public virtual unsafe CPPArraydouble  Y
+      {
+         get
+         {
+            return new CPPArraydouble(*((int*)(((int)_instance) + 44)));
+         }
+      }
+   }
+}
+
+#pragma warning restore 1591

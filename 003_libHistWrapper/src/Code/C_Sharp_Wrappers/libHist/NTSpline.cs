@@ -1,0 +1,261 @@
+using ROOTNET.Interface;
+using ROOTNET.Utility;
+using System;
+using System.Collections.Generic;
+using ROOTNET;
+namespace ROOTNET
+{
+    public class NTSpline : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSpline
+    {
+        unsafe private TSpline* _instance;
+        public unsafe virtual TSpline* CPP_Instance_TSpline() { return _instance; }
+
+        public override void SetNull()
+        {
+            unsafe { _instance = (TSpline*)0; }
+            SetNullReason(ReasonPointerNullEnum.WasSetNull);
+        }
+
+        public virtual unsafe int GetRawCPPPointer()
+        {
+            return (int)_instance;
+        }
+
+        public virtual unsafe void AbstractMethod(string method)
+        {
+using(var NetRef_method=new NetStringToConstCPP(method)){
+        Module1.cic((TObject*)(_instance), NetRef_method);}
+
+        }
+
+        public static string Class_Name()
+        {
+            unsafe {
+            return new string(Module1.dnz()); }
+
+        }
+
+        public static short Class_Version()
+        {
+            return (short)2;
+        }
+
+        public virtual void Copy(NTObject named)
+        {
+            throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+        }
+        public virtual void Copy(NTAttMarker attmarker)
+        {
+            throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+        }
+        public virtual void Copy(NTAttLine attline)
+        {
+            throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+        }
+        public virtual void Copy(NTAttFill attfill)
+        {
+            throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+        }
+
+        public static int DeclFileLine()
+        {
+            return (int)65;
+        }
+
+        public static void Dictionary()
+        {
+        Module1.doa();
+        }
+
+        public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
+        {
+        return (int)Module1.cnx((TAttLine*)((int)_instance+44), (int)px, (int)py, (double)xp1, (double)yp1, (double)xp2, (double)yp2);
+
+        }
+
+        public static int GetDtorOnly()
+        {
+        return (int)Module1.cif();
+
+        }
+
+        public virtual unsafe NTH1F GetHistogram()
+        {
+            return ROOTObjectServices.GetBestObject<NTH1F>(*(int*)((int)_instance+112));
+
+        }
+
+        public static bool GetObjectStat()
+        {
+        return Module1.cih() ? true : false;
+
+        }
+
+        public static int ImplFileLine()
+        {
+        return Module1.doc();
+
+        }
+
+        public static string ImplFileName()
+        {
+        unsafe {
+        return new string(Module1.dod()); }
+
+        }
+
+        public virtual unsafe void InvertBit(uint f)
+        {
+        TObject* T_Ref_this=(TObject*)(_instance);
+        (*(int*)((int)T_Ref_this+8))=(*(int*)((int)T_Ref_this+8))^((int)f & 16777215);
+
+        }
+
+        public virtual unsafe bool IsOnHeap()
+        {
+        bool RetVal = (*(int*)((int)_instance+8)>>24 & 1)!=0 ? true : false;
+            return RetVal;
+
+        }
+
+        public virtual unsafe bool IsZombie()
+        {
+        bool RetVal = (*(int*)((int)_instance+8)>>26 & 1)!=0 ? true : false;
+            return RetVal;
+
+        }
+
+        public virtual unsafe void MayNotUse(string method)
+        {
+using(var NetRef_method=new NetStringToConstCPP(method)){
+        Module1.cid((TObject*)(_instance), NetRef_method);}
+
+        }
+
+        public virtual void Modify()
+        {
+            throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+        }
+
+        public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)
+        {
+using(var NetRef_method=new NetStringToConstCPP(method)){
+using(var NetRef_asOfVers=new NetStringToConstCPP(asOfVers)){
+using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
+        Module1.cie((TObject*)(_instance), NetRef_method, NetRef_asOfVers, NetRef_removedFromVers);}}}
+
+        }
+
+        public virtual unsafe void ResetBit(uint f)
+        {
+        TObject* T_Ref_this=(TObject*)(_instance);
+        (*(int*)((int)T_Ref_this+8))=(*(int*)((int)T_Ref_this+8))&~((int)f & 16777215);
+
+        }
+
+        public virtual void SaveAs(string filename)
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+        public virtual void SaveAs()
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+
+        public virtual unsafe void SetBit(uint f, bool set)
+        {
+        Module1.ari((TObject*)(_instance), (uint)f, set);
+
+        }
+
+        public virtual unsafe void SetBit(uint f)
+        {
+        TObject* T_Ref_this=(TObject*)(_instance);
+        (*(int*)((int)T_Ref_this+8))=(*(int*)((int)T_Ref_this+8))|((int)f & 16777215);
+
+        }
+
+        public static unsafe void SetDtorOnly(NTObject obj)
+        {
+        Module1.cig((void*)(obj.CPP_Instance_TObject()));
+
+        }
+
+        public virtual unsafe void SetNpx(int n)
+        {
+        (*(int*)((int)_instance+120))=(int)n;
+
+        }
+
+        public static void SetObjectStat(bool stat)
+        {
+        Module1.cii(stat);
+
+        }
+
+        public virtual unsafe void StreamerNVirtual(NTBuffer b)
+        {
+        TBuffer* T_Ref_b;
+    if(((object)b)==null){ T_Ref_b=(TBuffer*)0; } else {
+        T_Ref_b=(TBuffer*)(b.CPP_Instance_TBuffer());}
+        Module1.dob(_instance, (TBuffer*)T_Ref_b);
+        }
+
+        public virtual unsafe bool TestBit(uint f)
+        {
+        bool RetVal = ((*(int*)((int)_instance+8))&((int)f))!=0 ? true : false;
+            return RetVal;
+
+        }
+
+        public virtual unsafe int TestBits(uint f)
+        {
+        return (*(int*)((int)_instance+8))&((int)f);
+
+        }
+
+        public virtual NTObject op_Assign(NTObject rhs)
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+        public virtual NTNamed op_Assign(NTNamed rhs)
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }		
+        public virtual NTAttMarker op_Assign(NTAttMarker arg1)
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }		
+        public virtual NTAttLine op_Assign(NTAttLine arg1)
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }		
+        public virtual NTAttFill op_Assign(NTAttFill arg1)
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+		
+        public virtual uint Bit { set { unsafe { 
+        TObject* T_Ref_this=(TObject*)(_instance);
+        (*(int*)((int)T_Ref_this+8))=(*(int*)((int)T_Ref_this+8))|((int)value & 16777215);
+                }} 
+        }
+
+        public virtual NTH1F Histogram { get { unsafe { 
+            return ROOTObjectServices.GetBestObject<NTH1F>(*(int*)((int)_instance+112));
+            }} 
+        }
+
+        public virtual int Npx { set { unsafe { 
+        (*(int*)((int)_instance+120)) = (int)value;
+                }} 
+        }
+
+        public virtual bool ObjectStat { get { unsafe {
+        return Module1.cih() ? true : false;
+            }} set { unsafe {
+        Module1.cii(value);
+                }}
+        }		
+    }
+}

@@ -1,0 +1,475 @@
+using System;
+using ROOTNET.Utility;
+using ROOTNET.Interface;
+using static Module1;
+
+namespace ROOTNET
+{
+	public class NTH3S : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH3S
+	{
+		private unsafe TH3S* _instance;
+		public virtual unsafe global::TH1* CPP_Instance_TH1()
+		{
+			return (global::TH1*)_instance;
+		}
+		public virtual unsafe global::TH3* CPP_Instance_TH3()
+		{
+			return (global::TH3*)_instance;
+		}
+		public virtual unsafe global::TH3S* CPP_Instance_TH3S()
+		{
+			return _instance;
+		}
+		#region ROOTDOTNETBaseObject overloads
+		public override unsafe void SetNull()
+		{
+_instance = null;
+this.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetExplicityNull);
+		}
+		#endregion
+		
+		public virtual unsafe int GetRawCPPPointer()
+		{
+var ret_val = (int)_instance;
+return ret_val;
+		}
+		public virtual unsafe void AbstractMethod(string method)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
+cic(this._instance, cpp_method);
+		}
+		public virtual unsafe void AddAt(short c, int i)
+		{
+dau(&_instance->fArray, c, i);
+		}
+		public static void AddDirectory(bool add)
+		{
+cxh(add);
+		}
+		public static void AddDirectory()
+		{
+cxh(true);
+		}
+		public static bool AddDirectoryStatus()
+		{
+return cxi();
+		}
+		public virtual unsafe void Adopt(int n, short[] a_array)
+		{
+using(global::ROOTNET.Utility.ly cpp_a_array = new global::ROOTNET.Utility.ly(a_array))
+
+	{
+		var cpp_a_array_outoffset = ((global::ROOTNET.Utility.lx)cpp_a_array).op_Implicit();
+		dat(&_instance->fArray, n, cpp_a_array_outoffset);
+		cpp_a_array.Update(a_array);
+	}
+		}
+		public static unsafe string Class_Name()
+		{
+var retval = dfv();
+return new string(retval);
+		}
+		public static short Class_Version()
+		{
+return (short)3;
+		}
+		public virtual void Copy(ROOTNET.Interface.NTAttMarker attmarker)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual void Copy(ROOTNET.Interface.NTAttLine attline)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual void Copy(ROOTNET.Interface.NTAttFill attfill)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual void Copy(ROOTNET.Interface.NTArrayS a_array)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public static int DeclFileLine()
+		{
+return 208;
+		}
+		public static void Dictionary()
+		{
+dfw();
+		}
+		public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
+		{
+var retval = cnx(&_instance->fLineAttr, px, py, xp1, yp1, xp2, yp2);
+return retval;
+		}
+		public virtual unsafe int Fill(double arg1, string arg2, double arg3)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_arg2 = new global::ROOTNET.Utility.NetStringToConstCPP(arg2))
+
+{
+		cpp_arg2.op_Implicit();
+	}
+return -1;
+		}
+		public virtual unsafe int Fill(string arg1, double arg2, double arg3)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_arg1 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
+
+{
+		cpp_arg1.op_Implicit();
+	}
+return -1;
+		}
+		public virtual unsafe int Fill(string arg1, string arg2, double arg3)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_arg1 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_arg2 = new global::ROOTNET.Utility.NetStringToConstCPP(arg2))
+
+{
+		cpp_arg2.op_Implicit();
+		cpp_arg1.op_Implicit();
+	}
+return -1;
+		}
+		public virtual unsafe ROOTNET.Utility.CPPArrayshort GetArray()
+		{
+return new ROOTNET.Utility.CPPArrayshort((int)_instance->fArray);
+		}
+		public virtual unsafe ROOTNET.Utility.CPPArraydouble GetBuffer()
+		{
+return new ROOTNET.Utility.CPPArraydouble((int)_instance->fBuffer);
+		}
+		public virtual unsafe int GetBufferSize()
+		{
+var ret_val = (int)_instance->fBufferSize;
+return ret_val;
+		}
+		public static int GetDefaultBufferSize()
+		{
+var retval = cxk();
+return retval;
+		}
+		public static bool GetDefaultSumw2()
+		{
+var retval = cxl();
+return retval;
+		}
+		public virtual unsafe ROOTNET.Interface.NTDirectory GetDirectory()
+		{
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDirectory>((int)_instance->fDirectory);
+		}
+		public static int GetDtorOnly()
+		{
+var retval = cif();
+return retval;
+		}
+		public virtual unsafe ROOTNET.Interface.NTList GetListOfFunctions()
+		{
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)_instance->fFunctions);
+		}
+		public static bool GetObjectStat()
+		{
+var retval = cih();
+return retval;
+		}
+		public virtual unsafe int GetSize()
+		{
+var ret_val = (int)_instance->fN;
+return ret_val;
+		}
+		public static int ImplFileLine()
+		{
+var retval = dfy();
+return retval;
+		}
+		public static unsafe string ImplFileName()
+		{
+var retval = dfz();
+return new string(retval);
+		}
+		public virtual double Integral(int binx1, int binx2, string option)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual double Integral(int binx1, int binx2)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual double IntegralAndError(int binx1, int binx2, ref double err, string option)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual double IntegralAndError(int binx1, int binx2, ref double err)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual unsafe void InvertBit(uint f)
+		{
+_instance->fBits = _instance->fBits ^ ((int)f & 0x00ffffff);
+		}
+		public virtual unsafe bool IsBinOverflow(int bin)
+		{
+var retval = cxq(_instance, bin);
+return retval;
+		}
+		public virtual unsafe bool IsBinUnderflow(int bin)
+		{
+var retval = cxr(_instance, bin);
+return retval;
+		}
+		public virtual unsafe bool IsOnHeap()
+		{
+var retval = ((_instance->fBits >> 24) & 0x0001) != 0;
+return retval;
+		}
+		public virtual unsafe bool IsZombie()
+		{
+var retval = ((_instance->fBits >> 26) & 0x0001) != 0;
+return retval;
+		}
+		public virtual unsafe void MayNotUse(string method)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
+cid(this._instance, cpp_method);
+		}
+		public virtual void Modify()
+		{
+throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+		}
+		public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_asOfVers = new global::ROOTNET.Utility.NetStringToConstCPP(asOfVers))
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_removedFromVers = new global::ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
+cie(this._instance, cpp_method, cpp_asOfVers, cpp_removedFromVers);
+		}
+		public virtual void Reset(short val)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public virtual unsafe void ResetBit(uint f)
+		{
+_instance->fBits = _instance->fBits & ~((int)f & 0x00ffffff);
+		}
+		public virtual unsafe void Set(int n, short[] a_array)
+		{
+using(global::ROOTNET.Utility.lx cpp_a_array = new global::ROOTNET.Utility.lx(a_array))
+
+	{
+		var cpp_a_array_outoffset = cpp_a_array.op_Implicit();
+		dav(&_instance->fArray, n, cpp_a_array_outoffset);
+	}
+		}
+		public virtual unsafe void SetBit(uint f, bool set)
+		{
+ari(this._instance, f, set);
+		}
+		public virtual unsafe void SetBit(uint f)
+		{
+_instance->fBits = _instance->fBits | ((int)f & 0x00ffffff);
+		}
+		public static void SetDefaultBufferSize(int buffersize)
+		{
+cxs(buffersize);
+		}
+		public static void SetDefaultBufferSize()
+		{
+cxs(1000);
+		}
+		public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
+		{
+cig(obj.CPP_Instance_TObject());
+		}
+		public static void SetObjectStat(bool stat)
+		{
+cii(stat);
+		}
+		public virtual void SetTitle()
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		public static void SetDefaultSumw2(bool sumw2)
+		{
+cxt(sumw2);
+		}
+		public static void SetDefaultSumw2()
+		{
+cxt(true);
+		}
+		public static unsafe void SmoothArray(int NN, double[] XX, int ntimes)
+		{
+using(global::ROOTNET.Utility.ac cpp_XX = new global::ROOTNET.Utility.ac(XX))
+
+	{
+		var cpp_XX_outoffset = ((global::ROOTNET.Utility.ab)cpp_XX).op_Implicit();
+		cxu(NN, cpp_XX_outoffset, ntimes);
+		cpp_XX.Update(XX);
+	}
+		}
+		public static unsafe void SmoothArray(int NN, double[] XX)
+		{
+using(global::ROOTNET.Utility.ac cpp_XX = new global::ROOTNET.Utility.ac(XX))
+
+	{
+		var cpp_XX_outoffset = ((global::ROOTNET.Utility.ab)cpp_XX).op_Implicit();
+		cxu(NN, cpp_XX_outoffset, 1);
+		cpp_XX.Update(XX);
+	}
+		}
+		public static void StatOverflows(bool flag)
+		{
+cxv(flag);
+		}
+		public static void StatOverflows()
+		{
+cxv(true);
+		}
+		public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
+		{
+{ dfx(_instance, b == null ? null : b.CPP_Instance_TBuffer()); return; }
+		}
+		public virtual unsafe bool TestBit(uint f)
+		{
+var retval = ((_instance->fBits & (int)f) == 0)?false:true;
+return retval;
+		}
+		public virtual unsafe int TestBits(uint f)
+		{
+var retval = (int)(_instance->fBits & (int)f);
+return retval;
+		}
+		#region Interface Operator
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs)
+		{
+throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+		}
+
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTNamed op_Assign(ROOTNET.Interface.NTNamed rhs)
+		{
+throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+		}
+
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTAttMarker op_Assign(ROOTNET.Interface.NTAttMarker arg1)
+		{
+throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+		}
+
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTAttLine op_Assign(ROOTNET.Interface.NTAttLine arg1)
+		{
+throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+		}
+
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTAttFill op_Assign(ROOTNET.Interface.NTAttFill arg1)
+		{
+throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+		}
+
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTAtt3D op_Assign(ROOTNET.Interface.NTAtt3D arg1)
+		{
+throw new NotImplementedException("Method has ambiguous C++ resolution: not currently supported.");
+		}
+
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTArrayS op_Assign(ROOTNET.Interface.NTArrayS rhs)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTArray op_Assign(ROOTNET.Interface.NTArray rhs)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		#endregion
+		
+		public virtual unsafe uint Bit
+		{
+set
+{
+_instance->fBits = _instance->fBits | ((int)value & 0x00ffffff);
+}
+		}
+		public virtual unsafe int BufferSize
+		{
+get
+{
+var ret_val = (int)_instance->fBufferSize;
+return ret_val;
+}
+		}
+		public virtual int DefaultBufferSize
+		{
+			get
+			{
+				return cxk();
+			}
+			set
+			{
+				cxs(value);
+			}
+		}
+		public virtual bool DefaultSumw2
+		{
+			get
+			{
+				return cxl();
+			}
+			set
+			{
+				cxt(value);
+			}
+		}
+		public virtual unsafe ROOTNET.Interface.NTDirectory Directory
+		{
+get
+{
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDirectory>((int)_instance->fDirectory);
+}
+		}
+		public virtual unsafe ROOTNET.Interface.NTList ListOfFunctions
+		{
+get
+{
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)_instance->fFunctions);
+}
+		}
+		public virtual bool ObjectStat
+		{
+			get
+			{
+				return cih();
+			}
+			set
+			{
+				cii(value);
+			}
+		}
+		public virtual unsafe int Size
+		{
+get
+{
+var ret_val = (int)_instance->fN;
+return ret_val;
+}
+		}
+		public virtual unsafe ROOTNET.Utility.CPPArrayshort fArray
+		{
+get
+{
+return new ROOTNET.Utility.CPPArrayshort((int)_instance->fArray);
+}
+		}
+		public virtual unsafe int fN
+		{
+get
+{
+var ret_val = (int)_instance->fN;
+return ret_val;
+}
+set
+{
+	var result = value;
+		_instance->fN = result;
+
+}
+		}
+	}//end of NTH3S
+}//end of global namespace

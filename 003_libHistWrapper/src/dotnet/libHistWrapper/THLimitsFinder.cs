@@ -1,0 +1,156 @@
+using System;
+using ROOTNET.Utility;
+using ROOTNET.Interface;
+using static Module1;
+
+namespace ROOTNET
+{
+	public class NTHLimitsFinder : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTHLimitsFinder
+	{
+		private unsafe THLimitsFinder* _instance;
+		public virtual unsafe THLimitsFinder* CPP_Instance_THLimitsFinder()
+		{
+			return _instance;
+		}
+		#region ROOTDOTNETBaseObject overloads
+		public override unsafe void SetNull()
+		{
+_instance = null;
+this.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetExplicityNull);
+		}
+		#endregion
+		
+		public virtual unsafe int GetRawCPPPointer()
+		{
+var ret_val = (int)_instance;
+return ret_val;
+		}
+		public virtual unsafe void AbstractMethod(string method)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
+cic(this._instance, cpp_method);
+		}
+		public static unsafe string Class_Name()
+		{
+var retval = dgg();
+return new string(retval);
+		}
+		public static short Class_Version()
+		{
+return (short)0;
+		}
+		public static int DeclFileLine()
+		{
+return 48;
+		}
+		public static void Dictionary()
+		{
+dgh();
+		}
+		public static int GetDtorOnly()
+		{
+var retval = cif();
+return retval;
+		}
+		public static bool GetObjectStat()
+		{
+var retval = cih();
+return retval;
+		}
+		public static int ImplFileLine()
+		{
+var retval = dgj();
+return retval;
+		}
+		public static unsafe string ImplFileName()
+		{
+var retval = dgk();
+return new string(retval);
+		}
+		public virtual unsafe void InvertBit(uint f)
+		{
+_instance->fBits = _instance->fBits ^ ((int)f & 0x00ffffff);
+		}
+		public virtual unsafe bool IsOnHeap()
+		{
+var retval = ((_instance->fBits >> 24) & 0x0001) != 0;
+return retval;
+		}
+		public virtual unsafe bool IsZombie()
+		{
+var retval = ((_instance->fBits >> 26) & 0x0001) != 0;
+return retval;
+		}
+		public virtual unsafe void MayNotUse(string method)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
+cid(this._instance, cpp_method);
+		}
+		public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)
+		{
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_asOfVers = new global::ROOTNET.Utility.NetStringToConstCPP(asOfVers))
+using(global::ROOTNET.Utility.NetStringToConstCPP cpp_removedFromVers = new global::ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
+cie(this._instance, cpp_method, cpp_asOfVers, cpp_removedFromVers);
+		}
+		public virtual unsafe void ResetBit(uint f)
+		{
+_instance->fBits = _instance->fBits & ~((int)f & 0x00ffffff);
+		}
+		public virtual unsafe void SetBit(uint f, bool set)
+		{
+ari(this._instance, f, set);
+		}
+		public virtual unsafe void SetBit(uint f)
+		{
+_instance->fBits = _instance->fBits | ((int)f & 0x00ffffff);
+		}
+		public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
+		{
+cig(obj.CPP_Instance_TObject());
+		}
+		public static void SetObjectStat(bool stat)
+		{
+cii(stat);
+		}
+		public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
+		{
+{ dgi(_instance, b == null ? null : b.CPP_Instance_TBuffer()); return; }
+		}
+		public virtual unsafe bool TestBit(uint f)
+		{
+var retval = ((_instance->fBits & (int)f) == 0)?false:true;
+return retval;
+		}
+		public virtual unsafe int TestBits(uint f)
+		{
+var retval = (int)(_instance->fBits & (int)f);
+return retval;
+		}
+		#region Interface Operator
+[global::System.Runtime.CompilerServices.SpecialName]		public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs)
+		{
+throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+		}
+		#endregion
+		
+		public virtual unsafe uint Bit
+		{
+set
+{
+_instance->fBits = _instance->fBits | ((int)value & 0x00ffffff);
+}
+		}
+		public virtual bool ObjectStat
+		{
+			get
+			{
+				return cih();
+			}
+			set
+			{
+				cii(value);
+			}
+		}
+	}//end of NTHLimitsFinder
+}//end of global namespace

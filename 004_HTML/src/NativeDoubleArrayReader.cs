@@ -1,0 +1,22 @@
+using Microsoft.VisualC;
+namespace ROOTNET.Utility
+{
+	internal unsafe class NativeDoubleArrayReader : NativeDoubleArray
+	{
+		public void Update(double[] info)
+		{
+			int num = 0;
+			if (0 < info.Length)
+			{
+				double* ptr = this._array;
+				do
+				{
+					info[num] = *ptr;
+					num++;
+					ptr += 8/8;
+				}
+				while (num < info.Length);
+			}
+		}
+	}
+}

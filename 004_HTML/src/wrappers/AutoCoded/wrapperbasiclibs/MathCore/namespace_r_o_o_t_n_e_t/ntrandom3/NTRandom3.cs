@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ROOTNET.Utility;
+
+namespace ROOTNET
+{
+  /// <summary>
+  /// Wrapper class for NTRandom3.  (ROOT: TRandom3)
+  /// </summary>
+  public partial class NTRandom3 : ROOTNET.Utility.ROOTDOTNETBaseTObject
+  , ROOTNET.Interface.NTRandom3
+  {
+
+    /// <summary>The pointer to the unmanged instance of this object.</summary>
+    private unsafe TRandom3 *_instance;
+
+    /// <summary>Returns the pointer to the parent class (this class in a C++ sense).</summary>
+    public virtual unsafe TRandom *CPP_Instance_TRandom()
+    {      
+      return (TRandom *)this._instance;
+    }
+    /// <summary>Returns the pointer to parent class (this class in a C++ sense).</summary>
+    public virtual unsafe TRandom3 *CPP_Instance_TRandom3()
+    {      
+      return this._instance;
+    }
+    /// <summary>Sets the unmananged object to null.</summary>
+    public override unsafe void SetNull()
+    {      
+      this._instance = null;
+      this.SetNullReason(Utility.ReasonPointerNullEnum.ReasonSetNull);
+    }
+    /// <summary>Returns the pointer to this class.</summary>
+    public virtual unsafe int GetRawCPPPointer()
+    {
+      {
+        return (int) this._instance;
+      }
+    }
+    /// <summary>Abstract methods are non-family members of this object.
+    /// These are unmanaged implemented abstract functions (virtualfunctions) </summary>
+    /// <param name="method">The abstract method that is not a member of this object</param>
+    public unsafe virtual void AbstractMethod(String method)
+    {
+      using (Utility.NetStringToConstCPP method_1 = new Utility.NetStringToConstCPP(method))
+      {
+        Module1.Reflex_TObject_AbstractMethod_char__const(((TObject *)this._instance), method_1.op_Implicit());
+      }
+    }
+    public static unsafe String Class_Name()
+    {
+      return new string(Module1.Reflex_NTRandom3_Class_Name_H_RESULT());
+    }
+    public static short Class_Version()
+    {
+      return 2;
+    }
+    public static int DeclFileLine()
+    {
+      return 45;
+    }
+    /// <summary>Generate dictionary information for the class.</summary>
+    public static void Dictionary()
+    {
+      Module1.Reflex_NTRandom3_Dictionary_H_RESULT();
+    }
+    public static int GetDtorOnly()
+    {
+      return Module1.Reflex_TObject_GetDtorOnly_H_RESULT();
+    }
+    public static bool GetObjectStat()
+    {
+      return Module1.Reflex_TObject_GetObjectStat_H_RESULT();
+    }
+    public static int ImplFileLine()
+    {
+      return Module1.Reflex_NTRandom3_ImplFileLine_H_RESULT();
+    }
+    public static unsafe String ImplFileName()
+    {
+      return new string(Module1.Reflex_NTRandom3_ImplFileName_H_RESULT());
+    }
+    /// <summary>Invert bit f.</summary>
+    /// <param name="f">The bit</param>
+    public unsafe virtual void InvertBit(UInt32 f)
+    {
+      ((TObject *)this._instance)->fBits ^= ((int)f) & 0xffffff;
+    }
+    /// <summary>IsOnHeap returns true if object is allocated on the heap.</summary>
+    public unsafe virtual bool IsOnHeap()
+    {
+      return ((bool)(((((TObject *)this._instance)->fBits >> 24) & 1) != 0));
+    }
+    /// <summary>IsZombie returns true if object is a zombie.</summary>
+    public unsafe virtual bool IsZombie()
+    {
+      return ((bool)(((((TObject *)this._instance)->fBits >> 26) & 1) != 0));
+    }
+    /// <summary>Normally used by derived classes to fence off methods they shadow</summary>
+    /// <param name="method">The method that is being shadowed/fenced off.</param>
+    public unsafe virtual void MayNotUse(String method)
+    {
+      using (Utility.NetStringToConstCPP method_1 = new Utility.NetStringToConstCPP(method))
+      {
+        Module1.Reflex_TObject_MayNotUse_char__const(((TObject *)this._instance), method_1.op_Implicit());
+      }
+    }
+    /// <summary>Normally used by derived classes to fence off methods they shadow.</summary>
+    /// <param name="method">The method we are fencing off</param>
+    /// <param name="asOfVers">The version asOfVers</param>
+    /// <param name="removedFromVers">The version the method will be removed from</param>
+    public unsafe virtual void Obsolete(String method, String asOfVers, String removedFromVers)
+    {
+      using (ROOTNET.Utility.NetStringToConstCPP method_1 = new ROOTNET.Utility.NetStringToConstCPP(method))
+      {
+        using (ROOTNET.Utility.NetStringToConstCPP asOfVers_1 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
+        {
+          using (ROOTNET.Utility.NetStringToConstCPP removedFromVers_1 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
+          {
+            Module1.Reflex_TObject_Obsolete_char__const_0char__const_0char__const(((TObject *)this._instance), method_1.op_Implicit(), asOfVers_1.op_Implicit(), removedFromVers_1.op_Implicit());
+          }
+        }
+      }
+    }
+    /// <summary>Reset bit f.</summary>
+    /// <param name="f">The bit</param>
+    public unsafe virtual void ResetBit(UInt32 f)
+    {
+      ((TObject *)this._instance)->fBits &= ~(((int)f) & 0xffffff);
+    }
+    /// <summary>Set or unset the user status bits as specified in f.</summary>
+    /// <param name="f">The bit to be toggled</param>
+    /// <param name="set">Toggle flag, set it if true, reset it if false</param>
+    public unsafe virtual void SetBit(UInt32 f, bool set)
+    {
+      Module1.Reflex_TObject_SetBit_unsigned_int__bool((((TObject *)this._instance)), f, set);
+    }
+    /// <summary>Set the user status bits as specified in f.</summary>
+    /// <param name="f">The bit to be toggled</param>
+    public unsafe virtual void SetBit(UInt32 f)
+    {
+      ((TObject *)this._instance)->fBits |= ((int)f) & 0xffffff;
+    }
+    public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
+    {
+      Module1.Reflex_TObject_SetDtorOnly_void__((void *)obj.CPP_Instance_TObject());
+    }
+    public static void SetObjectStat(bool stat)
+    {
+      Module1.Reflex_TObject_SetObjectStat_bool(stat);
+    }
+    /// <summary>Stream an object of class TObject.</summary>
+    /// <param name="b">the buffer</param>
+    public unsafe virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
+    {
+      TBuffer *b_1 = (b == null) ? null : (TBuffer *)b.CPP_Instance_TBuffer();
+      Module1.Reflex_NTRandom3_StreamerNVirtual_TBuffer__(this._instance, b_1);
+    }
+    /// <summary>Tests is this bit is set.</summary>
+    /// <param name="f">The bit</param>
+    public unsafe virtual bool TestBit(UInt32 f)
+    {
+      return ((bool)((((((TObject *)this._instance)->fBits) & (((int)f)))) != 0));
+    }
+    /// <summary>Tests to see if these bits are set, returns the bits requested as set or not.</summary>
+    /// <param name="f">The bits to test</param>
+    public unsafe virtual int TestBits(UInt32 f)
+    {
+      {
+        return (((TObject *)this._instance)->fBits) & (((int)f));
+      }
+    }
+    /// <summary>Protected method NTRandom3.op_Assign</summary>
+    /// <param name="arg1">Input of type .NTRandom</param>
+    public virtual ROOTNET.Interface.NTRandom op_Assign(ROOTNET.Interface.NTRandom arg1)
+    {
+      throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    /// <summary>Protected method NTRandom3.op_Assign</summary>
+    /// <param name="rhs">Input of type .NTObject</param>
+    public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs)
+    {
+      throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    /// <summary>Protected method NTRandom3.op_Assign</summary>
+    /// <param name="rhs">Input of type .NTNamed</param>
+    public virtual ROOTNET.Interface.NTNamed op_Assign(ROOTNET.Interface.NTNamed rhs)
+    {
+      throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    /// <summary>Set or unset the user status bits as specified in f.</summary>
+    /// <value>The bit to be toggled</value>
+    public unsafe virtual uint Bit
+    { 
+      /// <summary>Set or unset the user status bits as specified in f.</summary>
+      set
+      {
+        TObject *unnamedParam1 = ((TObject *)this._instance);
+        {
+          unnamedParam1->fBits |= ((int)value) & 0xffffff;
+        }
+      } 
+    }
+    /// <summary>Get or set whether object management is on.</summary>
+    /// <value>Is on object management?</value>
+    public virtual bool ObjectStat
+    { 
+      /// <summary>Get whether object management is on.</summary>
+      /// <returns>Is on object management?</returns>
+      get
+      {
+        return Module1.Reflex_TObject_GetObjectStat_H_RESULT();
+      } 
+      /// <summary>See static version of ObjectStat.</summary>
+      /// <param name="value">Enables management or not</param>
+      set
+      {
+        Module1.Reflex_TObject_SetObjectStat_bool(value);
+      } 
+    }
+  }
+}

@@ -1,0 +1,120 @@
+using System;
+using Microsoft.VisualC.StlClr.Generic;
+using Microsoft.VisualC.StlClr;
+namespace ROOTNET.Interface
+{
+public  unsafe partial interface NTSQLRow : NTObject
+{
+#region Instance
+unsafe  global::TSQLRow* CPP_Instance_TSQLRow();
+   
+void SetNull();
+   
+void DeleteHeldObject();
+   
+void DropObjectFromTables();
+   
+int GetRawCPPPointer();
+#endregion Instance
+#region TSQLRow
+#region Method
+void AbstractMethod(string method);
+void AppendPad(string option);
+void AppendPad();
+void Browse(NTBrowser b);
+string ClassName();
+void Clear(string arg1);
+void Clear();
+ROOTNET.Interface.NTObject Clone(string newname);
+ROOTNET.Interface.NTObject Clone();
+void Close(string option);
+void Close();
+int Compare(ROOTNET.Interface.NTObject obj);
+void Copy(ROOTNET.Interface.NTObject @object);
+void Delete(string option);
+void Delete();
+int DistancetoPrimitive(int px, int py);
+void Draw(string option);
+void Draw();
+void DrawClass();
+ROOTNET.Interface.NTObject DrawClone(string option);
+ROOTNET.Interface.NTObject DrawClone();
+void Dump();
+void Execute(ROOTNET.Interface.NTMethod method, ROOTNET.Interface.NTObjArray @params, System.Int32[] error);
+void Execute(string method, string @params, System.Int32[] error);
+void Execute(ROOTNET.Interface.NTMethod method, ROOTNET.Interface.NTObjArray @params);
+void Execute(string method, string @params);
+void ExecuteEvent(int @event, int px, int py);
+void Fatal(string method, string msgfmt);
+ROOTNET.Interface.NTObject FindObject(ROOTNET.Interface.NTObject obj);
+ROOTNET.Interface.NTObject FindObject(string name);
+string GetDrawOption();
+string GetField(int field);
+uint GetFieldLength(int field);
+string GetIconName();
+string GetName();
+string GetObjectInfo(int px, int py);
+string GetOption();
+string GetTitle();
+uint GetUniqueID();
+bool HandleTimer(ROOTNET.Interface.NTTimer timer);
+uint Hash();
+void Info(string method, string msgfmt);
+bool InheritsFrom(ROOTNET.Interface.NTClass cl);
+bool InheritsFrom(string classname);
+void Inspect();
+void InvertBit(uint f);
+ROOTNET.Interface.NTClass IsA();
+bool IsEqual(ROOTNET.Interface.NTObject obj);
+bool IsFolder();
+bool IsOnHeap();
+bool IsSortable();
+bool IsZombie();
+void MayNotUse(string method);
+bool Notify();
+void Obsolete(string method, string asOfVers, string removedFromVers);
+void Paint(string option);
+void Paint();
+void Pop();
+void Print(string option);
+void Print();
+int Read(string name);
+void RecursiveRemove(ROOTNET.Interface.NTObject obj);
+void ResetBit(uint f);
+void SaveAs(string filename, string option);
+void SaveAs(string filename);
+void SaveAs();
+void SetBit(uint f, bool set);
+void SetBit(uint f);
+void SetDrawOption(string option);
+void SetDrawOption();
+void SetUniqueID(uint uid);
+void ShowMembers(ROOTNET.Interface.NTMemberInspector insp);
+void Streamer(ROOTNET.Interface.NTBuffer b);
+void StreamerNVirtual(ROOTNET.Interface.NTBuffer b);
+void SysError(string method, string msgfmt);
+bool TestBit(uint f);
+int TestBits(uint f);
+void UseCurrentStyle();
+void Warning(string method, string msgfmt);
+int Write(string name, int option, int bufsize);
+int Write(string name, int option);
+int Write(string name);
+int Write();
+void ls(string option);
+void ls();
+#endregion Method
+#region Properties
+   uint Bit{set;}
+   string DrawOption{get; set;}
+   string IconName{get;}
+   string Name{get;}
+   bool ObjectStat{get; set;}
+   string Option{get;}
+   string Title{get;}
+   uint UniqueID{get; set;}
+#endregion Properties
+
+#endregion TSQLRow
+}
+}

@@ -1,0 +1,200 @@
+using System;
+using ROOTNET.Utility;
+using ROOTNET.Interface;
+namespace ROOTNET 
+{
+  // TSQLStatement
+  public class NTSQLStatement : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSQLStatement 
+  {
+    unsafe private TSQLStatement* _instance;
+    public unsafe virtual TSQLStatement* CPP_Instance_TSQLStatement()
+    {
+      return _instance;
+    }
+    public override unsafe void SetNull()
+    {
+      _instance=null;
+
+      SetNullReason(ReasonPointerNullEnum.SetNull);
+    }
+    public unsafe virtual int GetRawCPPPointer()
+    {
+      return (int) _instance;
+    }
+    public unsafe virtual void AbstractMethod(string method)
+    {
+        using (var arg0_unwrapped = new NetStringToConstCPP(method))
+          lib.bll((TObject*) _instance,(sbyte*) arg0_unwrapped);
+    }
+    public unsafe static string Class_Name()
+    {
+      return new string(lib.bzj());
+    }
+    public unsafe static short Class_Version()
+    {
+      short result=0;
+      return result;
+    }
+    public unsafe static int DeclFileLine()
+    {
+      int result=0;
+      return result=119;
+    }
+    public unsafe static void Dictionary()
+    {
+      lib.bzk();
+    }
+    public unsafe virtual int GetDay(int arg1)
+    {
+      int result=0;
+      return result=lib.bzd((TSQLStatement*) _instance, arg1);
+    }
+    public unsafe static int GetDtorOnly()
+    {
+      int result=0;
+      return result=lib.blo();
+    }
+    public unsafe virtual int GetHour(int arg1)
+    {
+      int result=0;
+      return result=lib.bze((TSQLStatement*) _instance, arg1);
+    }
+    public unsafe virtual int GetMinute(int arg1)
+    {
+      int result=0;
+      return result=lib.bzf((TSQLStatement*) _instance, arg1);
+    }
+    public unsafe virtual int GetMonth(int arg1)
+    {
+      int result=0;
+      return result=lib.bzc((TSQLStatement*) _instance, arg1);
+    }
+    public unsafe static bool GetObjectStat()
+    {
+      bool result=false;
+      return result=lib.blq();
+    }
+    public unsafe virtual int GetSecond(int arg1)
+    {
+      int result=0;
+      return result=lib.bzg((TSQLStatement*) _instance, arg1);
+    }
+    public unsafe virtual int GetYear(int arg1)
+    {
+      int result=0;
+      return result=lib.bzb((TSQLStatement*) _instance, arg1);
+    }
+    public unsafe static int ImplFileLine()
+    {
+      int result=0;
+      return result=lib.bzm();
+    }
+    public unsafe static string ImplFileName()
+    {
+      return new string(lib.bzn());
+    }
+    public unsafe virtual void InvertBit(uint f)
+    {
+          unsafe {
+            int* bits=(int*) ((byte*) (TObject*) _instance + 8); *bits = *bits ^ ((int) f & 16777215);
+          }
+
+    }
+    public unsafe virtual bool IsOnHeap()
+    {
+      bool result=false;
+      return result=(0 != ((*(int*) ((byte*) _instance + 8) >> 24) & 1));
+    }
+    public unsafe virtual bool IsZombie()
+    {
+      bool result=false;
+      return result=(0 != ((*(int*) ((byte*) _instance + 8) >> 26) & 1));
+    }
+    public unsafe virtual void MayNotUse(string method)
+    {
+        using (var arg0_unwrapped = new NetStringToConstCPP(method))
+          lib.blm((TObject*) _instance,(sbyte*) arg0_unwrapped);
+    }
+    public unsafe virtual void Obsolete(string method, string asOfVers, string removedFromVers)
+    {
+      using (var arg0_unwrapped=new NetStringToConstCPP(method))
+      using (var arg1_unwrapped=new NetStringToConstCPP(asOfVers))
+      using (var arg2_unwrapped=new NetStringToConstCPP(removedFromVers))
+        lib.bln((TObject*) _instance,(sbyte*) arg0_unwrapped,(sbyte*) arg1_unwrapped,(sbyte*) arg2_unwrapped);
+    }
+    public unsafe virtual void ResetBit(uint f)
+    {
+          unsafe { int* bits=(int*) ((byte*) (TObject*) _instance + 8); *bits = *bits & ~((int) f & 16777215); }
+
+    }
+    public unsafe virtual void SetBit(uint f, bool set)
+    {
+        lib.aig((TObject*) _instance, f, set);
+    }
+    public unsafe virtual void SetBit(uint f)
+    {
+          unsafe { int* bits=(int*) ((byte*) (TObject*) _instance + 8); *bits = *bits | ((int) f & 16777215); }
+
+    }
+    public unsafe virtual bool SetDate(int arg1, ROOTNET.Interface.NTDatime arg2)
+    {
+      TDatime* arg1_unwrapped = (arg2==null) ? ((TDatime*) 0) : ((TDatime*) arg2.CPP_Instance_TDatime()); // unwrap arguments wrapped by NTDatime
+      bool result=false;
+      return result=lib.byw((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
+    }
+    public unsafe virtual bool SetDatime(int arg1, ROOTNET.Interface.NTDatime arg2)
+    {
+      TDatime* arg1_unwrapped = (arg2==null) ? ((TDatime*) 0) : ((TDatime*) arg2.CPP_Instance_TDatime()); // unwrap arguments wrapped by NTDatime
+      bool result=false;
+      return result=lib.byy((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
+    }
+    public unsafe static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
+    {
+        lib.blp((void *) obj.CPP_Instance_TObject());
+    }
+    public unsafe static void SetObjectStat(bool stat)
+    {
+        lib.blr(stat);
+    }
+    public unsafe virtual bool SetTime(int arg1, ROOTNET.Interface.NTDatime arg2)
+    {
+      TDatime* arg1_unwrapped = (arg2==null) ? ((TDatime*) 0) : ((TDatime*) arg2.CPP_Instance_TDatime()); // unwrap arguments wrapped by NTDatime
+      bool result=false;
+      return result=lib.byx((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
+    }
+    public unsafe virtual bool SetTimestamp(int arg1, ROOTNET.Interface.NTDatime arg2)
+    {
+      TDatime* arg1_unwrapped = (arg2==null) ? ((TDatime*) 0) : ((TDatime*) arg2.CPP_Instance_TDatime()); // unwrap arguments wrapped by NTDatime
+      bool result=false;
+      return result=lib.byz((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
+    }
+    public unsafe virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
+    {
+      TBuffer* arg0_unwrapped = (b==null) ? ((TBuffer*) 0) : ((TBuffer*) b.CPP_Instance_TBuffer()); // unwrap arguments wrapped by NTBuffer
+        lib.bzl((TSQLStatement*) _instance,(TBuffer*) arg0_unwrapped);
+    }
+    public unsafe virtual bool TestBit(uint f)
+    {
+      bool result=false;
+      return result=(0 != (*(int*) ((byte*) _instance + 8) & (int) f));
+    }
+    public unsafe virtual int TestBits(uint f)
+    {
+      int result=0;
+      return result=*(int*) ((byte*) _instance + 8) & (int) f;
+    }
+    [System.Runtime.CompilerServices.SpecialName]
+    public unsafe virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs)
+    {
+        throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    public unsafe virtual uint Bit { 
+      set { unsafe { int* bits=(int*) ((byte*) (TObject*) _instance + 8); *bits = *bits | ((int) value & 16777215); }
+}}
+    public unsafe virtual bool ObjectStat { 
+      get { return lib.blq(); }
+      set {
+        lib.blr(value);
+}}
+  }
+}

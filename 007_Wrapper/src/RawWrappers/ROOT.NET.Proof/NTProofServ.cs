@@ -1,0 +1,1323 @@
+using System;
+using System.Collections.Generic;
+using ROOTNET.Interface;
+using System.Runtime.InteropServices;
+using ROOTNET.Utility;
+
+namespace ROOTNET
+{
+    public class NTProofServ : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTProofServ
+    {
+#pragma warning disable
+        private unsafe global::TProofServ* _instance;
+        public unsafe virtual global::TProofServ* CPP_Instance_TProofServ()
+        {
+            return _instance;
+        }
+        public override unsafe void SetNull()
+        {
+            _instance = null;
+            SetNullReason(ReasonPointerNullEnum.InvalidPointer);
+        }
+        public unsafe virtual Int32 GetRawCPPPointer()
+        {
+            return (Int32) _instance;
+        }
+        public virtual unsafe void AbstractMethod(System.String method)
+        {
+            using (NetStringToConstCPP method_str = method)
+            {
+                global::Module1.bjl((global::TObject*)_instance, method_str);
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static System.Boolean AreAllSignalsBlocked()
+        {
+            return global::Module1.bsz();
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean AreSignalsBlocked()
+        {
+            return (*((System.Byte*)_instance + 24)) != 0;
+        }
+        public virtual unsafe System.Int32 Argc()
+        {
+            return *(System.Int32*)((byte*)_instance + 28);
+        }
+        public virtual unsafe System.String Argv(System.Int32 index)
+        {
+            return new System.String(global::Module1.bax((global::TApplication*)_instance, index));
+        }
+        public virtual unsafe ROOTNET.Utility.CPPStringArray Argv()
+        {
+            return new ROOTNET.Utility.CPPStringArray(*(Int32*)((byte*)_instance + 32));
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static System.Boolean BlockAllSignals([MarshalAs(UnmanagedType.U1)]System.Boolean b)
+        {
+            return global::Module1.bta(b);
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean BlockSignals([MarshalAs(UnmanagedType.U1)]System.Boolean b)
+        {
+            global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
+            bool retval = (*((System.Byte*)_impl_tqobject + 12)) != 0;
+            *((System.Boolean*)_impl_tqobject + 12) = b;
+            return retval;
+        }
+        public static unsafe System.String Class_Name()
+        {
+            return new System.String(global::Module1.caq());
+        }
+        public static System.Int16 Class_Version()
+        {
+            return 0;
+        }
+        public virtual unsafe void ClearInputFiles()
+        {
+            global::Module1.bzm((global::TApplication*)_instance);
+        }
+        public virtual unsafe void CollectClassSignalLists(ROOTNET.Interface.NTList list, ROOTNET.Interface.NTClass cls)
+        {
+            global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
+            global::TList* _impl_list = (list == null) ? null : (global::TList*)list.CPP_Instance_TList();
+            global::TClass* _impl_cls = (cls == null) ? null : (global::TClass*)cls.CPP_Instance_TClass();
+            global::Module1.bsv(_impl_tqobject, _impl_list, _impl_cls);
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean Connect(ROOTNET.Interface.NTQObject sender, System.String signal, System.String receiver_class, ROOTNET.Interface.NTObject receiver, System.String slot)
+        {
+            global::TQObject* _sender = (sender == null) ? null : (global::TQObject*)sender.CPP_Instance_TQObject();
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                using (NetStringToConstCPP receiver_class_str = receiver_class)
+                {
+                    void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                    using (NetStringToConstCPP slot_str = slot)
+                    {
+                        return global::Module1.bsx(_sender, signal_str, receiver_class_str, _receiver, slot_str);
+                    }
+                }
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean Connect(System.String sender_class, System.String signal, System.String receiver_class, ROOTNET.Interface.NTObject receiver, System.String slot)
+        {
+            using (NetStringToConstCPP sender_class_str = sender_class)
+            {
+                using (NetStringToConstCPP signal_str = signal)
+                {
+                    using (NetStringToConstCPP receiver_class_str = receiver_class)
+                    {
+                        void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                        using (NetStringToConstCPP slot_str = slot)
+                        {
+                            return global::Module1.bsx(sender_class_str, signal_str, receiver_class_str, _receiver, slot_str);
+                        }
+                    }
+                }
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean Connect(System.String signal, System.String receiver_class, ROOTNET.Interface.NTObject receiver, System.String slot)
+        {
+            global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                using (NetStringToConstCPP receiver_class_str = receiver_class)
+                {
+                    void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                    using (NetStringToConstCPP slot_str = slot)
+                    {
+                        return global::Module1.cdv(_impl_tqobject, signal_str, receiver_class_str, _receiver, slot_str);
+                    }
+                }
+            }
+        }
+        public virtual unsafe Int32 CopyFromCache(System.String name, [MarshalAs(UnmanagedType.U1)]System.Boolean cpbin)
+        {
+            using (NetStringToConstCPP name_str = name)
+            {
+                return global::Module1.bzz(_instance, name_str, cpbin);
+            }
+        }
+        public virtual unsafe Int32 CopyToCache(System.String name, System.Int32 opt)
+        {
+            using (NetStringToConstCPP name_str = name)
+            {
+                return global::Module1.caa(_instance, name_str, opt);
+            }
+        }
+        public virtual unsafe Int32 CopyToCache(System.String name)
+        {
+            using (NetStringToConstCPP name_str = name)
+            {
+                return global::Module1.caa(_instance, name_str, 0);
+            }
+        }
+        public static void CreateApplication()
+        {
+            global::Module1.bzp();
+        }
+        public static System.Int32 DeclFileLine()
+        {
+            return 0x159;
+        }
+        public static void Dictionary()
+        {
+            global::Module1.car();
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean Disconnect(ROOTNET.Interface.NTQObject sender, System.String signal, ROOTNET.Interface.NTObject receiver, System.String slot)
+        {
+            global::TQObject* _sender = (sender == null) ? null : (global::TQObject*)sender.CPP_Instance_TQObject();
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                using (NetStringToConstCPP slot_str = slot)
+                {
+                    return global::Module1.bsy(_sender, signal_str, _receiver, slot_str);
+                }
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean Disconnect(System.String class_name, System.String signal, ROOTNET.Interface.NTObject receiver, System.String slot)
+        {
+            using (NetStringToConstCPP class_name_str = class_name)
+            {
+                using (NetStringToConstCPP signal_str = signal)
+                {
+                    void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                    using (NetStringToConstCPP slot_str = slot)
+                    {
+                        return global::Module1.bsy(class_name_str, signal_str, _receiver, slot_str);
+                    }
+                }
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean Disconnect(ROOTNET.Interface.NTQObject sender, System.String signal, ROOTNET.Interface.NTObject receiver)
+        {
+            global::TQObject* _sender = (sender == null) ? null : (global::TQObject*)sender.CPP_Instance_TQObject();
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                return global::Module1.bsy(_sender, signal_str, _receiver, null);
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean Disconnect(System.String signal, ROOTNET.Interface.NTObject receiver, System.String slot)
+        {
+            global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                using (NetStringToConstCPP slot_str = slot)
+                {
+                    return global::Module1.cdw(_impl_tqobject, signal_str, _receiver, slot_str);
+                }
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean Disconnect(System.String class_name, System.String signal, ROOTNET.Interface.NTObject receiver)
+        {
+            using (NetStringToConstCPP class_name_str = class_name)
+            {
+                using (NetStringToConstCPP signal_str = signal)
+                {
+                    void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                    return global::Module1.bsy(class_name_str, signal_str, _receiver, null);
+                }
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean Disconnect(ROOTNET.Interface.NTQObject sender, System.String signal)
+        {
+            global::TQObject* _sender = (sender == null) ? null : (global::TQObject*)sender.CPP_Instance_TQObject();
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                return global::Module1.bsy(_sender, signal_str, null, null);
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean Disconnect(System.String signal, ROOTNET.Interface.NTObject receiver)
+        {
+            global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                void* _receiver = (void*)receiver.CPP_Instance_TObject();
+                return global::Module1.cdw(_impl_tqobject, signal_str, _receiver, null);
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean Disconnect(System.String class_name, System.String signal)
+        {
+            using (NetStringToConstCPP class_name_str = class_name)
+            {
+                using (NetStringToConstCPP signal_str = signal)
+                {
+                    return global::Module1.bsy(class_name_str, signal_str, null, null);
+                }
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean Disconnect(System.String signal)
+        {
+            global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                return global::Module1.cdw(_impl_tqobject, signal_str, null, null);
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean Disconnect()
+        {
+            global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
+            return global::Module1.cdw(_impl_tqobject, null, null, null);
+        }
+        public virtual unsafe void Emit(System.String signal, System.UInt16 param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                sbyte* _signal = signal_str;
+                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.UInt64 param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                sbyte* _signal = signal_str;
+                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), _signal, (long)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.UInt32 param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                sbyte* _signal = signal_str;
+                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.Byte param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                sbyte* _signal = signal_str;
+                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.Int16 param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                sbyte* _signal = signal_str;
+                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.Int64 param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, (long)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.Int32 param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), signal_str, (int)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.Single param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                sbyte* _signal = signal_str;
+                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), _signal, (double)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.Double param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, (double)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.SByte param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                sbyte* _signal = signal_str;
+                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, [MarshalAs(UnmanagedType.U1)]System.Boolean param)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                sbyte* _signal = signal_str;
+                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (param ? 1 : 0));
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.Int32[] paramArr)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                using (jc paramArr_tohost = paramArr)
+                {
+                    int* _paramArr = paramArr_tohost;
+                    global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, _paramArr);
+                    paramArr_tohost.Update(paramArr);
+                }
+            }
+        }
+        public virtual unsafe void Emit(System.String signal, System.String @params)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                using (NetStringToConstCPP @params_str = @params)
+                {
+                    global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, @params_str);
+                }
+            }
+        }
+        public virtual unsafe void Emit(System.String signal)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str);
+            }
+        }
+        public virtual unsafe void EmitVA(System.String signal, System.Int32 nargs)
+        {
+            using (NetStringToConstCPP signal_str = signal)
+            {
+                global::Module1.bsw((global::TQObject*)((byte*)_instance + 12), signal_str, nargs);
+            }
+        }
+        public static unsafe void ErrorHandler(System.Int32 level, [MarshalAs(UnmanagedType.U1)]System.Boolean abort, System.String location, System.String msg)
+        {
+            using (NetStringToConstCPP location_str = location)
+            {
+                using (NetStringToConstCPP msg_str = msg)
+                {
+                    global::Module1.cak(level, abort, location_str, msg_str);
+                }
+            }
+        }
+        public static unsafe System.Int32 ExecuteFile(System.String file, System.Int32[] error, [MarshalAs(UnmanagedType.U1)]System.Boolean keep)
+        {
+            using (NetStringToConstCPP file_str = file)
+            {
+                using (x error_tohost = error)
+                {
+                    int* _error = error_tohost;
+                    int retval = global::Module1.bzn(file_str, _error, keep);
+                    error_tohost.Update(error);
+                    return retval;
+                }
+            }
+        }
+        public static unsafe System.Int32 ExecuteFile(System.String file, System.Int32[] error)
+        {
+            using (NetStringToConstCPP file_str = file)
+            {
+                using (x error_tohost = error)
+                {
+                    int* _error = error_tohost;
+                    int retval = global::Module1.bzn(file_str, _error, false);
+                    error_tohost.Update(error);
+                    return retval;
+                }
+            }
+        }
+        public static unsafe System.Int32 ExecuteFile(System.String file)
+        {
+            using (NetStringToConstCPP file_str = file)
+            {
+                return global::Module1.bzn(file_str, null, false);
+            }
+        }
+        public virtual unsafe ROOTNET.Interface.NTApplication.EExitOnException ExitOnException(ROOTNET.Interface.NTApplication.EExitOnException opt)
+        {
+            return (ROOTNET.Interface.NTApplication.EExitOnException)global::Module1.bzl((global::TApplication*)_instance, (global::TApplication.EExitOnException)opt);
+        }
+        public virtual unsafe ROOTNET.Interface.NTApplication.EExitOnException ExitOnException()
+        {
+            return (ROOTNET.Interface.NTApplication.EExitOnException)global::Module1.bzl((global::TApplication*)_instance, global::TApplication.EExitOnException.kExit);
+        }
+        public virtual unsafe void FlushLogFile()
+        {
+            global::Module1.bzx(_instance);
+        }
+        public virtual unsafe System.Int32 GetActSessions()
+        {
+            return *(System.Int32*)((byte*)_instance + 624);
+        }
+        public virtual unsafe ROOTNET.Interface.NTApplication GetAppRemote()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTApplication>((Int32)(*(System.Int32*)((byte*)_instance + 96)));
+        }
+        public virtual unsafe System.String GetConfDir()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 148);
+            SByte* __tempcast0;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast0 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast0 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast0);
+        }
+        public virtual unsafe System.String GetConfFile()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 164);
+            SByte* __tempcast1;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast1 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast1 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast1);
+        }
+        public virtual unsafe System.Single GetCpuTime()
+        {
+            return *(System.Single*)((byte*)_instance + 468);
+        }
+        public virtual unsafe System.String GetDataDir()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 328);
+            SByte* __tempcast2;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast2 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast2 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast2);
+        }
+        public static System.Int32 GetDtorOnly()
+        {
+            return global::Module1.bjo();
+        }
+        public virtual unsafe System.Single GetEffSessions()
+        {
+            return *(System.Single*)((byte*)_instance + 628);
+        }
+        public virtual unsafe ROOTNET.Interface.NTList GetEnabledPackages()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((Int32)(*(System.Int32*)((byte*)_instance + 416)));
+        }
+        public virtual unsafe System.String GetGroup()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 132);
+            SByte* __tempcast3;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast3 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast3 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast3);
+        }
+        public virtual unsafe System.Int32 GetGroupId()
+        {
+            return *(System.Int32*)((byte*)_instance + 440);
+        }
+        public virtual unsafe System.Int32 GetGroupSize()
+        {
+            return *(System.Int32*)((byte*)_instance + 444);
+        }
+        public virtual unsafe System.String GetIdleCommand()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 68);
+            SByte* __tempcast4;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast4 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast4 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast4);
+        }
+        public virtual unsafe System.String GetImage()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 196);
+            SByte* __tempcast5;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast5 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast5 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast5);
+        }
+        public virtual unsafe System.Int32 GetInflateFactor()
+        {
+            return *(System.Int32*)((byte*)_instance + 688);
+        }
+        public virtual unsafe ROOTNET.Interface.NTList GetListOfConnections()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((Int32)(*(System.Int32*)((byte*)_instance + 20)));
+        }
+        public virtual unsafe ROOTNET.Interface.NTList GetListOfSignals()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((Int32)(*(System.Int32*)((byte*)_instance + 16)));
+        }
+        public virtual unsafe System.Int32 GetLogLevel()
+        {
+            return *(System.Int32*)((byte*)_instance + 448);
+        }
+        public static System.Single GetMemHWM()
+        {
+            return global::Module1.bzv();
+        }
+        public static System.Single GetMemStop()
+        {
+            return global::Module1.bzw();
+        }
+        public virtual unsafe System.Int64 GetMsgSizeHWM()
+        {
+            return *(System.Int64*)((byte*)_instance + 736);
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static unsafe System.Boolean GetObjectStat()
+        {
+            return global::Module1.bjq();
+        }
+        public virtual unsafe System.String GetOrdinal()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 424);
+            SByte* __tempcast6;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast6 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast6 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast6);
+        }
+        public virtual unsafe System.String GetPackageDir()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 260);
+            SByte* __tempcast7;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast7 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast7 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast7);
+        }
+        public virtual unsafe System.String GetPrefix()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 656);
+            SByte* __tempcast8;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast8 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast8 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast8);
+        }
+        public virtual unsafe ROOTNET.Interface.NTProof GetProof()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTProof>((Int32)(*(System.Int32*)((byte*)_instance + 392)));
+        }
+        public virtual unsafe System.Int32 GetProtocol()
+        {
+            return *(System.Int32*)((byte*)_instance + 420);
+        }
+        public virtual unsafe System.Int32 GetQuerySeqNum()
+        {
+            return *(System.Int32*)((byte*)_instance + 616);
+        }
+        public virtual unsafe System.Single GetRealTime()
+        {
+            return *(System.Single*)((byte*)_instance + 464);
+        }
+        public static System.Int32 GetResMemMax()
+        {
+            return global::Module1.bzu();
+        }
+        public virtual unsafe System.String GetService()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 100);
+            SByte* __tempcast9;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast9 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast9 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast9);
+        }
+        public virtual unsafe System.String GetSessionDir()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 244);
+            SByte* __tempcast10;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast10 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast10 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast10);
+        }
+        public virtual unsafe System.String GetSessionTag()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 228);
+            SByte* __tempcast11;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast11 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast11 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast11);
+        }
+        public virtual unsafe ROOTNET.Interface.NTSignalHandler GetSignalHandler()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSignalHandler>((Int32)(*(System.Int32*)((byte*)_instance + 88)));
+        }
+        public virtual unsafe ROOTNET.Interface.NTSocket GetSocket()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSocket>((Int32)(*(System.Int32*)((byte*)_instance + 388)));
+        }
+        public virtual unsafe System.Int32 GetTotSessions()
+        {
+            return *(System.Int32*)((byte*)_instance + 620);
+        }
+        public virtual unsafe System.String GetUser()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 116);
+            SByte* __tempcast12;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast12 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast12 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast12);
+        }
+        public static System.Int32 GetVirtMemMax()
+        {
+            return global::Module1.bzt();
+        }
+        public virtual unsafe System.String GetWorkDir()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 180);
+            SByte* __tempcast13;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast13 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast13 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast13);
+        }
+        public static System.Int32 ImplFileLine()
+        {
+            return global::Module1.cat();
+        }
+        public static unsafe System.String ImplFileName()
+        {
+            return new System.String(global::Module1.cau());
+        }
+        public virtual unsafe void InitializeGraphics()
+        {
+            global::Module1.bzk((global::TApplication*)_instance);
+        }
+        public virtual unsafe ROOTNET.Interface.NTObjArray InputFiles()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>((Int32)(*(System.Int32*)((byte*)_instance + 48)));
+        }
+        public virtual unsafe void Interrupt()
+        {
+            *((System.Boolean*)_instance + 462) = true;
+        }
+        public virtual unsafe void InvertBit(System.UInt32 f)
+        {
+            global::TObject* _impl_tobject = (global::TObject*)((byte*)_instance + 0);
+            *((System.Int32*)_impl_tobject + 2) ^= ((Int32) (f)) & 16777215;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static System.Boolean IsActive()
+        {
+            return global::Module1.can();
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean IsEndMaster()
+        {
+            return (*((System.Byte*)_instance + 460)) != 0;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean IsMaster()
+        {
+            return (*((System.Byte*)_instance + 461)) != 0;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean IsOnHeap()
+        {
+            Boolean retval = ((*((System.Int32*)_instance + 2) >> 24) & 1) != 0;
+            return retval;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean IsParallel()
+        {
+            return global::Module1.cab(_instance);
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean IsRunning()
+        {
+            return (*((System.Byte*)_instance + 40)) != 0;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean IsZombie()
+        {
+            Boolean retval = ((*((System.Int32*)_instance + 2) >> 26) & 1) != 0;
+            return retval;
+        }
+        public static void LoadRQ_OBJECT()
+        {
+            global::Module1.btb();
+        }
+        public virtual unsafe void LogToMaster([MarshalAs(UnmanagedType.U1)]System.Boolean on)
+        {
+            *((System.Boolean*)_instance + 700) = on;
+        }
+        public virtual unsafe void LogToMaster()
+        {
+            *((System.Boolean*)_instance + 700) = true;
+        }
+        public virtual unsafe void MayNotUse(System.String method)
+        {
+            using (NetStringToConstCPP method_str = method)
+            {
+                global::Module1.bjm((global::TObject*)_instance, method_str);
+            }
+        }
+        public static void NeedGraphicsLibs()
+        {
+            global::Module1.bzq();
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean NoLogOpt()
+        {
+            return (*((System.Byte*)_instance + 42)) != 0;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean NoLogoOpt()
+        {
+            return (*((System.Byte*)_instance + 43)) != 0;
+        }
+        public virtual unsafe void Obsolete(System.String method, System.String asOfVers, System.String removedFromVers)
+        {
+            using (NetStringToConstCPP method_str = method)
+            {
+                using (NetStringToConstCPP asOfVers_str = asOfVers)
+                {
+                    using (NetStringToConstCPP removedFromVers_str = removedFromVers)
+                    {
+                        global::Module1.bjn((global::TObject*)_instance, method_str, asOfVers_str, removedFromVers_str);
+                    }
+                }
+            }
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean QuitOpt()
+        {
+            return (*((System.Byte*)_instance + 44)) != 0;
+        }
+        public virtual unsafe System.Int32 ReceiveFile(System.String file, [MarshalAs(UnmanagedType.U1)]System.Boolean bin, System.Int64 size)
+        {
+            using (NetStringToConstCPP file_str = file)
+            {
+                return global::Module1.cag(_instance, file_str, bin, size);
+            }
+        }
+        public virtual unsafe void Reset(System.String dir)
+        {
+            using (NetStringToConstCPP dir_str = dir)
+            {
+                global::Module1.caf(_instance, dir_str);
+            }
+        }
+        public virtual unsafe void ResetBit(System.UInt32 f)
+        {
+            global::TObject* _impl_tobject = (global::TObject*)((byte*)_instance + 0);
+            *((System.Int32*)_impl_tobject + 2) &= ~(((Int32) (f)) & 16777215);
+        }
+        public static unsafe void ResolveKeywords(ROOTNET.Interface.NTString fname, System.String path)
+        {
+            global::TString* _fname = (fname == null) ? null : (global::TString*)fname.CPP_Instance_TString();
+            using (NetStringToConstCPP path_str = path)
+            {
+                global::Module1.cal(_fname, path_str);
+            }
+        }
+        public virtual unsafe void RestartComputeTime()
+        {
+            global::Module1.cac(_instance);
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean ReturnFromRun()
+        {
+            return (*((System.Byte*)_instance + 41)) != 0;
+        }
+        public virtual unsafe void SendParallel([MarshalAs(UnmanagedType.U1)]System.Boolean async)
+        {
+            global::Module1.cai(_instance, async);
+        }
+        public virtual unsafe void SendParallel()
+        {
+            global::Module1.cai(_instance, false);
+        }
+        public virtual unsafe void SendStatistics()
+        {
+            global::Module1.cah(_instance);
+        }
+        public virtual unsafe void SetBit(System.UInt32 f, [MarshalAs(UnmanagedType.U1)]System.Boolean set)
+        {
+            global::Module1.afn((global::TObject*)_instance, f, set);
+        }
+        public virtual unsafe void SetBit(System.UInt32 f)
+        {
+            global::TObject* _impl_tobject = (global::TObject*)((byte*)_instance + 0);
+            *((System.Int32*)_impl_tobject + 2) |= ((Int32) (f)) & 16777215;
+        }
+        public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
+        {
+            void* _obj = (void*)obj.CPP_Instance_TObject();
+            global::Module1.bjp(_obj);
+        }
+        public static unsafe void SetLastMsg(System.String lastmsg)
+        {
+            using (NetStringToConstCPP lastmsg_str = lastmsg)
+            {
+                global::Module1.cam(lastmsg_str);
+            }
+        }
+        public static void SetObjectStat([MarshalAs(UnmanagedType.U1)]System.Boolean stat)
+        {
+            global::Module1.bjr(stat);
+        }
+        public virtual unsafe void SetReturnFromRun([MarshalAs(UnmanagedType.U1)]System.Boolean ret)
+        {
+            *((System.Boolean*)_instance + 41) = ret;
+        }
+        public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
+        {
+            global::TBuffer* _b = (b == null) ? null : (global::TBuffer*)b.CPP_Instance_TBuffer();
+            global::Module1.cas(_instance, _b);
+        }
+        public virtual void Terminate()
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe System.Boolean TestBit(System.UInt32 f)
+        {
+            Boolean retval = (*((System.Int32*)_instance + 2) & ((Int32)f)) != 0;
+            return retval;
+        }
+        public virtual unsafe System.Int32 TestBits(System.UInt32 f)
+        {
+            return *((System.Int32*)_instance + 2) & ((Int32)f);
+        }
+        public virtual unsafe void TruncateLogFile()
+        {
+            global::Module1.bzy(_instance);
+        }
+        public virtual unsafe System.Int32 UpdateSessionStatus(System.Int32 xst)
+        {
+            return global::Module1.caj(_instance, xst);
+        }
+        public virtual unsafe System.Int32 UpdateSessionStatus()
+        {
+            return global::Module1.caj(_instance, -1);
+        }
+        public virtual unsafe System.String WorkingDirectory()
+        {
+            global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 52);
+            SByte* __tempcast14;
+            if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                __tempcast14 = (SByte*)((byte*)_impl_tstring + 5);
+            else
+                __tempcast14 = (SByte*)*((Int32*)_impl_tstring + 3);
+            return new System.String(__tempcast14);
+        }
+        [System.Runtime.CompilerServices.SpecialName]
+        public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs)
+        {
+            throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+        public virtual unsafe System.Int32 ActSessions
+        {
+            get
+            {
+                return *(System.Int32*)((byte*)_instance + 624);
+            }
+        }
+        public virtual unsafe ROOTNET.Interface.NTApplication AppRemote
+        {
+            get
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTApplication>((Int32)(*(System.Int32*)((byte*)_instance + 96)));
+            }
+        }
+        public virtual unsafe System.UInt32 Bit
+        {
+            set
+            {
+                global::TObject* _impl_tobject = (global::TObject*)((byte*)_instance + 0);
+                *((System.Int32*)_impl_tobject + 2) |= ((Int32) (value)) & 16777215;
+            }
+        }
+        public virtual unsafe System.String ConfDir
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 148);
+                SByte* __tempcast15;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast15 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast15 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast15);
+            }
+        }
+        public virtual unsafe System.String ConfFile
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 164);
+                SByte* __tempcast16;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast16 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast16 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast16);
+            }
+        }
+        public virtual unsafe System.Single CpuTime
+        {
+            get
+            {
+                return *(System.Single*)((byte*)_instance + 468);
+            }
+        }
+        public virtual unsafe System.String DataDir
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 328);
+                SByte* __tempcast17;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast17 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast17 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast17);
+            }
+        }
+        public virtual unsafe System.Single EffSessions
+        {
+            get
+            {
+                return *(System.Single*)((byte*)_instance + 628);
+            }
+        }
+        public virtual unsafe ROOTNET.Interface.NTList EnabledPackages
+        {
+            get
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((Int32)(*(System.Int32*)((byte*)_instance + 416)));
+            }
+        }
+        public virtual unsafe System.String Group
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 132);
+                SByte* __tempcast18;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast18 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast18 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast18);
+            }
+        }
+        public virtual unsafe System.Int32 GroupId
+        {
+            get
+            {
+                return *(System.Int32*)((byte*)_instance + 440);
+            }
+        }
+        public virtual unsafe System.Int32 GroupSize
+        {
+            get
+            {
+                return *(System.Int32*)((byte*)_instance + 444);
+            }
+        }
+        public virtual unsafe System.String IdleCommand
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 68);
+                SByte* __tempcast19;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast19 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast19 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast19);
+            }
+        }
+        public virtual unsafe System.String Image
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 196);
+                SByte* __tempcast20;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast20 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast20 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast20);
+            }
+        }
+        public virtual unsafe System.Int32 InflateFactor
+        {
+            get
+            {
+                return *(System.Int32*)((byte*)_instance + 688);
+            }
+        }
+        public virtual unsafe System.String LastMsg
+        {
+            set
+            {
+                using (NetStringToConstCPP value_str = value)
+                {
+                    global::Module1.cam(value_str);
+                }
+            }
+        }
+        public virtual unsafe ROOTNET.Interface.NTList ListOfConnections
+        {
+            get
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((Int32)(*(System.Int32*)((byte*)_instance + 20)));
+            }
+        }
+        public virtual unsafe ROOTNET.Interface.NTList ListOfSignals
+        {
+            get
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((Int32)(*(System.Int32*)((byte*)_instance + 16)));
+            }
+        }
+        public virtual unsafe System.Int32 LogLevel
+        {
+            get
+            {
+                return *(System.Int32*)((byte*)_instance + 448);
+            }
+        }
+        public virtual System.Single MemHWM
+        {
+            get
+            {
+                return global::Module1.bzv();
+            }
+        }
+        public virtual System.Single MemStop
+        {
+            get
+            {
+                return global::Module1.bzw();
+            }
+        }
+        public virtual unsafe System.Int64 MsgSizeHWM
+        {
+            get
+            {
+                return *(System.Int64*)((byte*)_instance + 736);
+            }
+        }
+        public virtual System.Boolean ObjectStat
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get
+            {
+                return global::Module1.bjq();
+            }
+            [param: MarshalAs(UnmanagedType.U1)]
+            set
+            {
+                global::Module1.bjr(value);
+            }
+        }
+        public virtual unsafe System.String Ordinal
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 424);
+                SByte* __tempcast21;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast21 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast21 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast21);
+            }
+        }
+        public virtual unsafe System.String PackageDir
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 260);
+                SByte* __tempcast22;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast22 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast22 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast22);
+            }
+        }
+        public virtual unsafe System.String Prefix
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 656);
+                SByte* __tempcast23;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast23 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast23 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast23);
+            }
+        }
+        public virtual unsafe ROOTNET.Interface.NTProof Proof
+        {
+            get
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTProof>((Int32)(*(System.Int32*)((byte*)_instance + 392)));
+            }
+        }
+        public virtual unsafe System.Int32 Protocol
+        {
+            get
+            {
+                return *(System.Int32*)((byte*)_instance + 420);
+            }
+        }
+        public virtual unsafe System.Int32 QuerySeqNum
+        {
+            get
+            {
+                return *(System.Int32*)((byte*)_instance + 616);
+            }
+        }
+        public virtual unsafe System.Single RealTime
+        {
+            get
+            {
+                return *(System.Single*)((byte*)_instance + 464);
+            }
+        }
+        public virtual System.Int32 ResMemMax
+        {
+            get
+            {
+                return global::Module1.bzu();
+            }
+        }
+        public virtual unsafe System.Boolean ReturnFromRun_GetSetProperty
+        {
+            [param: MarshalAs(UnmanagedType.U1)]
+            set
+            {
+                *((System.Boolean*)_instance + 41) = value;
+            }
+        }
+        public virtual unsafe System.String Service
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 100);
+                SByte* __tempcast24;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast24 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast24 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast24);
+            }
+        }
+        public virtual unsafe System.String SessionDir
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 244);
+                SByte* __tempcast25;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast25 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast25 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast25);
+            }
+        }
+        public virtual unsafe System.String SessionTag
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 228);
+                SByte* __tempcast26;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast26 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast26 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast26);
+            }
+        }
+        public virtual unsafe ROOTNET.Interface.NTSignalHandler SignalHandler
+        {
+            get
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSignalHandler>((Int32)(*(System.Int32*)((byte*)_instance + 88)));
+            }
+        }
+        public virtual unsafe ROOTNET.Interface.NTSocket Socket
+        {
+            get
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSocket>((Int32)(*(System.Int32*)((byte*)_instance + 388)));
+            }
+        }
+        public virtual unsafe System.Int32 TotSessions
+        {
+            get
+            {
+                return *(System.Int32*)((byte*)_instance + 620);
+            }
+        }
+        public virtual unsafe System.String User
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 116);
+                SByte* __tempcast27;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast27 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast27 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast27);
+            }
+        }
+        public virtual System.Int32 VirtMemMax
+        {
+            get
+            {
+                return global::Module1.bzt();
+            }
+        }
+        public virtual unsafe System.String WorkDir
+        {
+            get
+            {
+                global::TString* _impl_tstring = (global::TString*)((byte*)_instance + 180);
+                SByte* __tempcast28;
+                if ((*((System.Byte*)_impl_tstring + 4) & 1) == 0)
+                    __tempcast28 = (SByte*)((byte*)_impl_tstring + 5);
+                else
+                    __tempcast28 = (SByte*)*((Int32*)_impl_tstring + 3);
+                return new System.String(__tempcast28);
+            }
+        }
+        public static unsafe ROOTNET.Interface.NTProofServ gProofServ
+        {
+            get
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTProofServ>(*(int*)global::Module1.__imp_gProofServ);
+            }
+        }
+#pragma warning restore
+    }
+
+}

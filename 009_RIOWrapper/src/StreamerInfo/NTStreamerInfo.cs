@@ -1,0 +1,414 @@
+#pragma warning disable 1591
+
+using System;
+using System.Runtime.InteropServices;
+namespace ROOTNET
+{
+  /// <summary>
+  ///<para> Wrapper for a TStreamerInfo: the description of the persistent layout of a class.</para> 
+  /// </summary>
+  public class NTStreamerInfo : Utility.ROOTDOTNETBaseTObject, Interface.NTStreamerInfo
+  {
+  
+    private unsafe TStreamerInfo *_instance;
+    public virtual unsafe TStreamerInfo *CPP_Instance_TStreamerInfo() 
+    { 
+      return _instance; 
+    }
+    
+    public override unsafe void SetNull()
+    {
+      _instance = null;
+      SetNullReason(Utility.ReasonPointerNullEnum.ROOTNET_INIT);
+    }
+    public virtual unsafe int GetRawCPPPointer()
+    {
+      return (int)_instance; 
+    }
+    public virtual unsafe void AbstractMethod (string method) 
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(method)) {
+      Module1.asf((TObject*)(_instance), __r1);
+      }
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool CanDelete()
+    {
+      return Module1.bcu();
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool CanOptimize()
+    {
+      return Module1.bcr();
+    }
+    public static unsafe string Class_Name()
+    {
+      return new string(Module1.bck());
+    }
+    public static short Class_Version()
+    {
+      return (short)(9);
+    }
+    public virtual void Clear() 
+    {
+      throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    /// <summary>
+    ///<para> Compute the total size of the class.</para> 
+    /// </summary>
+    public virtual unsafe void ComputeSize()
+    {
+      Module1.bbq(_instance);
+    }
+    public static int DeclFileLine()
+    {
+      return (int)(289);
+    }
+    public static void Dictionary()
+    {
+      Module1.bcl();
+    }
+    public virtual unsafe uint GetCheckSum(uint code)
+    {
+      return Module1.bbr(_instance, code);
+    }
+    public static int GetDtorOnly()
+    {
+      return Module1.asi();
+    }
+    public virtual unsafe Utility.CPPArrayint GetLengths()
+    {
+      return new Utility.CPPArrayint(_instance->fLengths);
+    }
+    public virtual unsafe Utility.CPPArrayunsigned_long GetMethods()
+    {
+      return new Utility.CPPArrayunsigned_long(_instance->fMethod);
+    }
+    public virtual unsafe int GetNdata()
+    {
+      return _instance->fNdata;
+    }
+    public virtual unsafe Utility.CPPArrayint GetNewTypes()
+    {
+      return new Utility.CPPArrayint(_instance->fNewType);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool GetObjectStat()
+    {
+      return Module1.ask();
+    }
+    /// <summary>
+    ///<para> Return the total size of the persistent elements of the class.</para> 
+    /// </summary>
+    public virtual unsafe int GetSizeElements()
+    {
+      var __result0 = Module1.bbt(_instance);
+      return __result0;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool GetStreamMemberWise()
+    {
+      return Module1.bcs();
+    }
+    public virtual unsafe Utility.CPPArrayint GetTypes()
+    {
+      return new Utility.CPPArrayint(_instance->fType);
+    }
+    /// <summary>
+    /// <para>Read value of element i in object at pointer.</para>
+    /// </summary>
+    public virtual unsafe double GetValue(string pointer, int i, int j, int len)
+    {
+      double __result0;
+      using (var __r1 = new Utility.NetStringToConstCPP(pointer)) {
+      __result0 = Module1.bbv(_instance, __r1, i, j, len);
+      }
+      return __result0;
+    }
+    /// <summary>
+    /// <para>Read value of element j of element i in an array of objects of this class.</para>
+    /// </summary>
+    public virtual unsafe double GetValueClones(Interface.NTClonesArray clones, int i, int j, int k, int eoffset)
+    {
+      return Module1.bbw(_instance, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, j, k, eoffset);
+    }
+    public virtual unsafe double GetValueSTL(Interface.NTVirtualCollectionProxy cont, int i, int j, int k, int eoffset)
+    {
+      return Module1.bbx(_instance, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, j, k, eoffset);
+    }
+    public virtual unsafe double GetValueSTLP(Interface.NTVirtualCollectionProxy cont, int i, int j, int k, int eoffset)
+    {
+      return Module1.bby(_instance, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, j, k, eoffset);
+    }
+    public static int ImplFileLine()
+    {
+      return (int)(Module1.bcn());
+    }
+    public static unsafe string ImplFileName()
+    {
+      return new string(Module1.bco());
+    }
+    /// <summary>
+    /// <para>Invert selected bits in this object using the bit mask f.</para>
+    /// </summary>
+    public virtual unsafe void InvertBit(uint f) 
+    {
+      (_instance->fBits) = (((_instance->fBits)) ^ (int)(f & 0x00ffffff));
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool IsBuilt()
+    {
+      var __result0 = (_instance->fIsBuilt?1:0) != 0;
+      return __result0;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool IsCompiled()
+    {
+      var __result0 = ((((_instance->fBits)) >> (16)) & 1) != 0;
+      return __result0;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool IsOnHeap()
+    {
+      var __result0 = ((((_instance->fBits)) >> (24)) & 1) != 0;
+      return __result0;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool IsOptimized()
+    {
+      var __result0 = (_instance->fOptimized?1:0) != 0;
+      return __result0;
+    }
+    public virtual unsafe int IsRecovered()
+    {
+      var __result0 = (byte)((((uint)((_instance->fBits))) >> (14)) & (uint)(1));
+      return __result0;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool IsZombie()
+    {
+      var __result0 = ((((_instance->fBits)) >> (26)) & 1) != 0;
+      return __result0;
+    }
+    public virtual unsafe void MayNotUse(string method) 
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(method)) {
+      Module1.asg((TObject*)(_instance), __r1);
+      }
+    }
+    public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers) 
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(method)) {
+      using (var __r2 = new Utility.NetStringToConstCPP(asOfVers)) {
+      using (var __r3 = new Utility.NetStringToConstCPP(removedFromVers)) {
+      Module1.ash((TObject*)(_instance), __r1, __r2, __r3);
+      }
+      }
+      }
+    }
+    public static void Optimize([MarshalAs(UnmanagedType.U1)] bool opt)
+    {
+      Module1.bct(opt);
+    }
+    public static void Optimize()
+    {
+      Module1.bct(true);
+    }
+    /// <summary>
+    /// <para>Print value of element i in object at pointer.</para>
+    /// </summary>
+    public virtual unsafe void PrintValue(string name, string pointer, int i, int len, int lenmax)
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(name)) {
+      using (var __r2 = new Utility.NetStringToConstCPP(pointer)) {
+      Module1.bbz(_instance, __r1, __r2, i, len, lenmax);
+      }
+      }
+    }
+    public virtual unsafe void PrintValue(string name, string pointer, int i, int len)
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(name)) {
+      using (var __r2 = new Utility.NetStringToConstCPP(pointer)) {
+      Module1.bbz(_instance, __r1, __r2, i, len, 1000);
+      }
+      }
+    }
+    /// <summary>
+    /// <para>Print value of element i in a TClonesArray.</para>
+    /// </summary>
+    public virtual unsafe void PrintValueClones(string name, Interface.NTClonesArray clones, int i, int eoffset, int lenmax)
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(name)) {
+      Module1.bca(_instance, __r1, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, eoffset, lenmax);
+      }
+    }
+    public virtual unsafe void PrintValueClones(string name, Interface.NTClonesArray clones, int i, int eoffset)
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(name)) {
+      Module1.bca(_instance, __r1, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, eoffset, 1000);
+      }
+    }
+    /// <summary>
+    /// <para>Print value of element i in an STL container.</para>
+    /// </summary>
+    public virtual unsafe void PrintValueSTL(string name, Interface.NTVirtualCollectionProxy cont, int i, int eoffset, int lenmax)
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(name)) {
+      Module1.bcb(_instance, __r1, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, eoffset, lenmax);
+      }
+    }
+    public virtual unsafe void PrintValueSTL(string name, Interface.NTVirtualCollectionProxy cont, int i, int eoffset)
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(name)) {
+      Module1.bcb(_instance, __r1, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, eoffset, 1000);
+      }
+    }
+    /// <summary>
+    /// <para>Read buffer for elements of a TClonesArray of objects of this class.</para>
+    /// </summary>
+    public virtual unsafe int ReadBufferClones(Interface.NTBuffer b, Interface.NTClonesArray clones, int nc, int first, int eoffset)
+    {
+      return Module1.bcc(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), nc, first, eoffset);
+    }
+    public virtual unsafe int ReadBufferSTL(Interface.NTBuffer b, Interface.NTVirtualCollectionProxy cont, int nc, int first, int eoffset)
+    {
+      return Module1.bcd(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
+    }
+    /// <summary>
+    /// <para>Reset selected bits in this object using the bit mask f.</para>
+    /// </summary>
+    public virtual unsafe void ResetBit(uint f) 
+    {
+      (_instance->fBits) = (((_instance->fBits)) & ~(int)(f & 0x00ffffff));
+    }
+    /// <summary>
+    /// <para>Set or unset the user status bits as specified in f.</para>
+    /// <para>if (set==true) the bits are set; otherwise they are unset</para>
+    /// </summary>
+    public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) 
+    {
+      Module1.aaz((TObject*)(_instance), f, set);
+    }
+    /// <summary>
+    /// <para>Set selected bits in this object using the bit mask f.</para>
+    /// </summary>
+    public virtual unsafe void SetBit(uint f) 
+    {
+      (_instance->fBits) = (((_instance->fBits)) | (int)(f & 0x00ffffff));
+    }
+    public static void SetCanDelete([MarshalAs(UnmanagedType.U1)] bool opt)
+    {
+      Module1.bcv(opt);
+    }
+    public static void SetCanDelete()
+    {
+      Module1.bcv(true);
+    }
+    public static unsafe void SetDtorOnly(Interface.NTObject obj)
+    {
+      Module1.asj(((void*)obj.CPP_Instance_TObject()));
+    }
+    public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
+    {
+      Module1.asl(stat);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool SetStreamMemberWise([MarshalAs(UnmanagedType.U1)] bool enable)
+    {
+      return Module1.bcp(enable);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static bool SetStreamMemberWise()
+    {
+      return Module1.bcp(true);
+    }
+    public virtual unsafe void StreamerNVirtual(Interface.NTBuffer b)
+    {
+      Module1.bcm(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()));
+    }
+    /// <summary>
+    /// <para>Return true if any of the bits in the bit mask f are set.</para>
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool TestBit(uint f) 
+    {
+      int __result0; if ((((_instance->fBits)) & (int)(f))==0) __result0 = 0; else __result0 = 1;
+      var __result1 = __result0 != 0;
+      return __result1;
+    }
+    /// <summary>
+    /// <para>Return the logical AND of the bits set in the bit mask and in fBits.</para>
+    /// </summary>
+    public virtual unsafe int TestBits(uint f) 
+    {
+      return ((_instance->fBits)) & (int)(f);
+    }
+    /// <summary>
+    /// <para>Write buffer for element at address pointer, starting at element first.</para>
+    /// </summary>
+    public virtual unsafe int WriteBuffer(Interface.NTBuffer b, string pointer, int first)
+    {
+      using (var __r1 = new Utility.NetStringToConstCPP(pointer)) {
+      return Module1.bce(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), __r1, first);
+      }
+    }
+    public virtual unsafe int WriteBufferClones(Interface.NTBuffer b, Interface.NTClonesArray clones, int nc, int first, int eoffset)
+    {
+      return Module1.bcf(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), nc, first, eoffset);
+    }
+    public virtual unsafe int WriteBufferSTL(Interface.NTBuffer b, Interface.NTVirtualCollectionProxy cont, int nc, int first, int eoffset)
+    {
+      return Module1.bcg(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
+    }
+    public virtual unsafe int WriteBufferSTLPtrs(Interface.NTBuffer b, Interface.NTVirtualCollectionProxy cont, int nc, int first, int eoffset)
+    {
+      return Module1.bch(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
+    }
+    public virtual Interface.NTObject op_Assign (Interface.NTObject rhs) 
+    {
+      throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    public virtual Interface.NTNamed op_Assign (Interface.NTNamed rhs) 
+    {
+      throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    public virtual unsafe uint Bit {
+      set {
+      (_instance->fBits) = (((_instance->fBits)) | (int)(value & 0x00ffffff));
+      } 
+    }
+    public virtual bool CanDelete_GetSetProperty {
+      [param: MarshalAs(UnmanagedType.U1)]
+      set { Module1.bcv(value); }
+    }
+    public virtual unsafe Utility.CPPArrayint Lengths {
+      get { return new Utility.CPPArrayint(_instance->fLengths); }
+    }
+    public virtual unsafe Utility.CPPArrayunsigned_long Methods {
+      get { return new Utility.CPPArrayunsigned_long(_instance->fMethod); }
+    }
+    public virtual unsafe int Ndata {
+      get { return _instance->fNdata; }
+    }
+    public virtual unsafe Utility.CPPArrayint NewTypes {
+      get { return new Utility.CPPArrayint(_instance->fNewType); }
+    }
+    public virtual bool ObjectStat {
+      [return: MarshalAs(UnmanagedType.U1)]
+      get { return Module1.ask(); }
+      [param: MarshalAs(UnmanagedType.U1)]
+      set { Module1.asl(value); }
+    }
+    public virtual unsafe int SizeElements {
+      get { return Module1.bbt(_instance); }
+    }
+    public virtual bool StreamMemberWise {
+      [return: MarshalAs(UnmanagedType.U1)]
+      get { return Module1.bcs(); }
+    }
+    public virtual unsafe Utility.CPPArrayint Types {
+      get { return new Utility.CPPArrayint(_instance->fType); }
+    }
+    
+  }
+}

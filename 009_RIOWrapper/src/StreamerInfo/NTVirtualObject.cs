@@ -1,0 +1,70 @@
+#pragma warning disable 1591
+
+using System;
+namespace ROOTNET
+{
+  /// <summary>
+  ///<para> Wrapper for a TVirtualObject: gives indirect access to an object held by pointer.</para> 
+  /// </summary>
+  public class NTVirtualObject : Utility.ROOTDOTNETBaseTObject, Interface.NTVirtualObject
+  {
+  
+    private unsafe TVirtualObject *_instance;
+    public virtual unsafe TVirtualObject *CPP_Instance_TVirtualObject() 
+    { 
+      return _instance; 
+    }
+    
+    public unsafe NTVirtualObject(TVirtualObject *instance)
+    {
+      _instance = instance;
+    }
+    public unsafe NTVirtualObject(void *instance)
+    {
+      _instance = (TVirtualObject*) instance;
+    }
+    
+    public override unsafe void SetNull()
+    {
+      _instance = null;
+      SetNullReason(Utility.ReasonPointerNullEnum.ROOTNET_INIT);
+    }
+    public override void DropObjectFromTables()
+    {    
+    }
+    /// <summary>
+    ///<para> Destroys and frees the held C++ object.</para> 
+    /// </summary>
+    public override unsafe void DeleteHeldObject()
+    {
+      var tvirt = _instance;
+      if (tvirt != null)
+      {
+        Module1.aot(tvirt);
+        Module1.delete((void*)tvirt);
+      }
+      _instance = null;
+      SetNullReason(Utility.ReasonPointerNullEnum.HELD_CPP_OBJ_DEFANDDELETED);
+    }
+    public virtual unsafe int GetRawCPPPointer()
+    {
+      return (int)_instance; 
+    }
+    /// <summary>
+    ///<para> Returns the held object.</para> 
+    /// </summary>
+    public virtual unsafe Interface.NTObject GetObject()
+    {
+      return Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(_instance->fObject);
+    }
+    public virtual unsafe Interface.NTObject Object { 
+      get { return Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(_instance->fObject); }
+    }
+    public virtual unsafe Interface.NTObject fObject { 
+      get { return Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(_instance->fObject); }
+      set { void* __v = ((void *)value.CPP_Instance_TObject()); _instance->fObject = __v ; }
+    }
+  }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,202 @@
+namespace ROOTNET 
+{
+    // --- Definition of Class TSelectorDraw
+    public class NTSelectorDraw : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSelectorDraw
+    {
+        // Pointer to my CPP instance...
+        private unsafe global::TSelectorDraw* _instance;
+        public virtual unsafe global::TSelectorDraw* CPP_Instance_TSelectorDraw()
+        {
+            return _instance;
+        }
+        public override unsafe void SetNull()
+        {
+            _instance = null;
+            SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.IPointer);
+        }
+
+        public virtual unsafe int GetRawCPPPointer()
+        {
+            return (int)_instance;
+        }
+
+        // ---- Methods...
+
+        public static int GetDtorOnly() {
+            return global::Module1.GetVersionCode();
+        }
+        public static void SetDtorOnly(ROOTNET.Interface.NTObject @obj) {
+             unsafe {
+                global::Module1.MemoryReleaseArray((void*)@obj.CPP_Instance_TObject());
+            }
+        }
+        public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool @stat) {
+            global::Module1.SetFlag(@stat);
+        }
+        public static bool GetObjectStat() {
+            return global::Module1.IsInitialized();
+        }
+        public static string ImplFileName() {
+             unsafe {
+                return new string(global::Module1.GetSelectorDrawTitle());
+            }
+        }
+        public static int ImplFileLine() {
+            return global::Module1.GetSelectorDrawVersion();
+        }
+        public static int DeclFileLine() {
+            return 118;
+        }
+        public static string Class_Name() {
+             unsafe {
+                return new string(global::Module1.GetSelectorDrawText());
+            }
+        }
+        public static short Class_Version() {
+            return 1;
+        }
+        public static void Dictionary() {
+            global::Module1.ResetSelectorDraw();
+        }
+        public virtual  int GetMultiplicity()  {
+             unsafe {
+                return *(int*)((byte*)_instance + 100);
+            }
+        }
+        public virtual
+            ROOTNET.Interface.NTObject GetObject () 
+        {
+             unsafe {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(int*)((byte*)_instance + 44));
+            }
+        }
+
+        public virtual
+            ROOTNET.Interface.NTH1 GetOldHistogram () 
+        {
+             unsafe {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1>(*(int*)((byte*)_instance + 76));
+            }
+        }
+
+        public virtual
+            string GetOption () 
+        {
+            // string
+            // fOption
+            // Can't access this member.  Left out intentionally.
+             throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+        }
+
+        public virtual
+            ROOTNET.Interface.NTTreeFormula GetSelect () 
+        {
+             unsafe {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTTreeFormula>(*(int*)((byte*)_instance + 64));
+            }
+        }
+
+        public virtual
+            ROOTNET.Interface.NTTree GetTree () 
+        {
+             unsafe {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTTree>(*(int*)((byte*)_instance + 56));
+            }
+        }
+
+        public virtual  void InvertBit (uint  @f)  {
+             unsafe {
+                global::TObject *xxtarget = (global::TObject*) _instance;
+                *(int*)((byte*)xxtarget + 8) ^= (int)f & 0x00FFFFFF;
+            }
+        }
+
+        public virtual  bool IsOnHeap ()  {
+             unsafe {
+                bool ret = ((*(int*)((byte*)_instance + 8) >> 24) & 0x1) != 0;
+                return ret;
+            }
+        }
+
+        public static bool IsStandardDraw(string @selec) {
+             unsafe {
+                using(ROOTNET.Utility.NetStringToConstCPP xxselec = new ROOTNET.Utility.NetStringToConstCPP( @selec)){
+                    return global::Module1.IsSelectorName(xxselec.op_Implicit());
+                }
+            }
+        }
+
+        public virtual  bool IsZombie ()  {
+             unsafe {
+                bool ret = ((*(int*)((byte*)_instance + 8) >> 26) & 0x1) != 0;
+                return ret;
+            }
+        }
+
+
+        
+        public virtual void AbstractMethod(string @method) {
+            unsafe {
+                using(ROOTNET.Utility.NetStringToConstCPP xxmethod = new ROOTNET.Utility.NetStringToConstCPP( @method)){
+                global::Module1.ObjectSetName((global::TObject*) _instance, xxmethod.op_Implicit());
+                }
+            }
+        }
+        
+        public virtual void MayNotUse(string @method) {
+            unsafe {
+                using(ROOTNET.Utility.NetStringToConstCPP xxmethod = new ROOTNET.Utility.NetStringToConstCPP( @method)){
+                global::Module1.ObjectSetTitle((global::TObject*) _instance, xxmethod.op_Implicit());
+                }
+            }
+        }
+        
+        public virtual void Obsolete(string @method, string @asOfVers, string @removedFromVers) {
+            unsafe {
+                using(ROOTNET.Utility.NetStringToConstCPP xxmethod = new ROOTNET.Utility.NetStringToConstCPP( @method)){
+                    using(ROOTNET.Utility.NetStringToConstCPP xxasOfVers = new ROOTNET.Utility.NetStringToConstCPP( @asOfVers)){
+                        using(ROOTNET.Utility.NetStringToConstCPP xxremovedFromVers = new ROOTNET.Utility.NetStringToConstCPP( @removedFromVers)){
+                            global::Module1.ObjectSetNameTitle((global::TObject*) _instance, xxmethod.op_Implicit(), xxasOfVers.op_Implicit(), xxremovedFromVers.op_Implicit());
+                        }
+                    }
+                }
+            }
+        }
+
+
+        //--------------------------------------------------
+        // Inlined functions, etc.
+        //--------------------------------------------------
+        public virtual uint Bit { set { unsafe { global::TObject* xxinstance = (global::TObject*) _instance;  *(int*)((byte*)xxinstance + 8) |= ((int) value & 0x00FFFFFF); } } }
+        public virtual void ResetBit (uint f) { unsafe { global::TObject* xxinstance = (global::TObject*) _instance;  *(int*)((byte*)xxinstance + 8) &= ~((int) f & 0x00FFFFFF); } }
+        public virtual void SetBit (uint f, bool set) { unsafe { global::Module1.ObjectSetStatus((global::TObject*) _instance, f, set); } }
+        public virtual void SetBit (uint f) { unsafe { global::TObject* xxinstance = (global::TObject*) _instance;  *(int*)((byte*)xxinstance + 8) |= ((int) f & 0x00FFFFFF); } }
+        public virtual bool TestBit (uint f) { unsafe { bool ret = (*(int*)((byte*)_instance + 8) & (int) f) != 0 ? true : false;  return ret; } }
+        public virtual int TestBits (uint f) { unsafe { int ret = (*(int*)((byte*)_instance + 8) & (int) f);  return ret; } }
+
+        public virtual int Multiplicity { get { return GetMultiplicity(); } }
+        public virtual ROOTNET.Interface.NTObject Object { get { return GetObject(); } }
+        public virtual ROOTNET.Interface.NTH1 OldHistogram { get { return GetOldHistogram(); } }
+        public virtual ROOTNET.Interface.NTTreeFormula Select_GetSetProperty { get { return GetSelect(); } }
+        public virtual ROOTNET.Interface.NTTree Tree { get { return GetTree(); } }
+        public virtual bool ObjectStat { get { return GetObjectStat(); } set { SetObjectStat(value); } }
+        public virtual ROOTNET.Interface.NTObject
+     op_Assign (
+    ROOTNET.Interface.NTObject rhs) 
+    {
+         throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
+    }
+    public virtual void
+    StreamerNVirtual (
+    ROOTNET.Interface.NTBuffer
+     b) 
+    {
+        unsafe
+        {
+             global::TBuffer* xxb = (b == null) ? null : (global::TBuffer*)b.CPP_Instance_TBuffer();
+             global::Module1.SelectorDrawStream(_instance, xxb);
+        }
+    }
+
+    }
+}
