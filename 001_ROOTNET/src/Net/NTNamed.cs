@@ -10,6 +10,38 @@ namespace ROOTNET
 {
     public partial class NTNamed : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTNamed
     {
+        private unsafe TNamed* _instance;
+
+        ///<summary>
+        ///TNamed constructor.
+        ///</summary>
+        public unsafe NTNamed(String name, String title)
+        {
+            try
+            {
+                using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(name))
+                {
+                    using ( ROOTNET.Utility.NetStringToConstCPP _out__ = new ROOTNET.Utility.NetStringToConstCPP(title))
+                    {
+                        TNamed* memory = (TNamed*)Module1.@new(44U);
+                        try
+                        {
+                            _instance = memory == null ? (TNamed*)null : Module1.TNamed_ctor(memory, _out_.op_Implicit(), _out__.op_Implicit());
+                        }
+                        catch
+                        {
+                            Module1.delete(memory);
+                            throw;
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                base.Dispose(true);
+                throw;
+            }
+        }
         ///<summary>
         ///Return the pointer to the actual CPP object.
         ///</summary>

@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TAttFill, fill attributes.</summary>
+    public interface NTAttFill
+    {
+        unsafe TAttFill* CPP_Instance_TAttFill();
+    }
+}

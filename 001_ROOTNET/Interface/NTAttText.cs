@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TAttText, text attributes.</summary>
+    public interface NTAttText
+    {
+        unsafe TAttText* CPP_Instance_TAttText();
+    }
+}

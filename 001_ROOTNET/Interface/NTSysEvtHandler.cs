@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TSysEvtHandler, a system event handler.</summary>
+    public interface NTSysEvtHandler : NTObject, NTQObject
+    {
+        unsafe TSysEvtHandler* CPP_Instance_TSysEvtHandler();
+    }
+}

@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TVirtualPad, the abstract pad.</summary>
+    public interface NTVirtualPad : NTObject
+    {
+        unsafe TVirtualPad* CPP_Instance_TVirtualPad();
+    }
+}

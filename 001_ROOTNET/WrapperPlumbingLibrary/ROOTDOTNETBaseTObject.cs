@@ -1,0 +1,216 @@
+using System;
+using ROOTNET.Interface;
+
+namespace ROOTNET.Utility
+{
+    /// <summary>
+    /// Base of every wrapper class. It keeps why a wrapper lost its native object, deletes the objects the
+    /// wrapper made when it is disposed, and implements once the TObject and TNamed members that the
+    /// interfaces declare and most classes lack: they reach the native object through GetRawCPPPointer,
+    /// and the native side dispatches on the object's class. A class's own member of the same name wins.
+    /// </summary>
+    public unsafe class ROOTDOTNETBaseTObject : IDisposable
+    {
+        /// <summary>The native object, for the classes that do not keep a typed pointer of their own.</summary>
+        protected void* _instance;
+
+        ReasonPointerNullEnum _nullReason = ReasonPointerNullEnum.NotInitialized;
+        bool _disposed;
+
+        /// <summary>Set by ROOTObjectServices on the wrappers it makes: those do not own their object.</summary>
+        internal bool _madeByServices;
+
+        public ROOTDOTNETBaseTObject()
+        {
+        }
+
+        /// <summary>Forget the native object (it is gone, or no longer ours).</summary>
+        public virtual void SetNull()
+        {
+            _instance = null;
+            SetNullReason(ReasonPointerNullEnum.SetNull);
+        }
+
+        public void SetNullReason(ReasonPointerNullEnum reason)
+        {
+            _nullReason = reason;
+        }
+
+        protected void SetCPPInstance(TObject* instance)
+        {
+            _instance = instance;
+        }
+
+        /// <summary>Remove this wrapper from the table that maps native pointers to wrappers.</summary>
+        public virtual void DropObjectFromTables()
+        {
+            ROOTObjectServices.Forget(this);
+        }
+
+        /// <summary>Delete the native object if this wrapper made it (objects handed out by ROOT are not ours).</summary>
+        public virtual void DeleteHeldObject()
+        {
+            if (_madeByServices) return;
+            int p = RawPointer;
+            if (p != 0) ROOT.Classes.Destroy((void*)p);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            if (_disposed) return;
+            _disposed = true;
+            DropObjectFromTables();
+            DeleteHeldObject();
+            SetNull();
+            SetNullReason(ReasonPointerNullEnum.Destructed);
+        }
+
+        public IntPtr ROOTDOTNETBaseTObject_NativeOperator_new(int size) => (IntPtr)ROOT.Arena.New((ulong)size);
+
+        public void ROOTDOTNETBaseTObject_NativeOperator_delete(IntPtr p) => ROOT.Arena.Delete((void*)p);
+
+        int RawPointer => this is NTObject o ? o.GetRawCPPPointer() : (int)_instance;
+
+        /// <summary>The native object; a wrapper without one says why.</summary>
+        TObject* Native
+        {
+            get
+            {
+                int p = RawPointer;
+                if (p == 0)
+                    throw new NullReferenceException($"{GetType().Name} holds no ROOT object (reason: {_nullReason})");
+                return (TObject*)p;
+            }
+        }
+
+        TNamed* Named
+        {
+            get
+            {
+                TObject* p = Native;
+                if (!p->InheritsFrom("TNamed")) throw new InvalidOperationException($"{ClassName()} is not a TNamed");
+                return (TNamed*)p;
+            }
+        }
+
+        static TObject* Of(NTObject obj) => obj == null ? null : obj.CPP_Instance_TObject();
+
+        // TObject
+        public virtual string GetName() => new string(Native->GetName());
+        public virtual string GetTitle() => new string(Native->GetTitle());
+        public virtual string GetIconName() => new string(Native->GetIconName());
+        public virtual string GetObjectInfo(int px, int py) => new string(Native->GetObjectInfo(px, py));
+        public virtual string ClassName() => new string(Native->ClassName());
+        public virtual NTClass IsA() => ROOTObjectServices.GetBestObject<NTClass>(Native->IsA());
+        public virtual bool InheritsFrom(string classname)
+        {
+            using (var name = new NetStringToConstCPP(classname)) return Native->InheritsFrom(name);
+        }
+        public virtual bool InheritsFrom(NTClass cl) => Native->InheritsFrom(cl == null ? null : cl.CPP_Instance_TClass());
+        public virtual uint Hash() => Native->Hash();
+        public virtual int Compare(NTObject obj) => Native->Compare(Of(obj));
+        public virtual bool IsEqual(NTObject obj) => Native->IsEqual(Of(obj));
+        public virtual bool IsSortable() => Native->IsSortable();
+        public virtual bool IsFolder() => Native->IsFolder();
+        public virtual bool Notify() => false;
+        public virtual NTObject Clone() => Clone("");
+        public virtual NTObject Clone(string newname)
+        {
+            using (var name = new NetStringToConstCPP(newname))
+                return ROOTObjectServices.GetOwnedObject<NTObject>(Native->Clone(name));
+        }
+        public virtual void Copy(NTObject named) => Native->Copy(Of(named));
+        public virtual uint GetUniqueID() => Native->GetUniqueID();
+        public virtual void SetUniqueID(uint uid) => Native->SetUniqueID(uid);
+        public virtual void Print() => Print("");
+        public virtual void Print(string option)
+        {
+            using (var o = new NetStringToConstCPP(option)) Native->Print(o);
+        }
+        public virtual void ls() => ls("");
+        public virtual void ls(string option)
+        {
+            using (var o = new NetStringToConstCPP(option)) Native->ls(o);
+        }
+        public virtual void Dump() => Native->Dump();
+        public virtual void Inspect() => Native->Dump();
+
+        // Drawing, events and I/O of TObject reach a back end that is not here: they do nothing, as the
+        // stand-in's screen and files do (see README).
+        public virtual void Draw() => Draw("");
+        public virtual void Draw(string option)
+        {
+            using (var o = new NetStringToConstCPP(option)) Native->Draw(o);
+        }
+        public virtual NTObject DrawClone() => DrawClone("");
+        public virtual NTObject DrawClone(string option)
+        {
+            NTObject copy = Clone();
+            copy?.Draw(option);
+            return copy;
+        }
+        public virtual void Paint() => Paint("");
+        public virtual void Paint(string option)
+        {
+            using (var o = new NetStringToConstCPP(option)) Native->Paint(o);
+        }
+        public virtual void AppendPad() => AppendPad("");
+        public virtual void AppendPad(string option) { }
+        public virtual void Pop() { }
+        public virtual void UseCurrentStyle() { }
+        public virtual void SetDrawOption() => SetDrawOption("");
+        public virtual void SetDrawOption(string option) { }
+        public virtual string GetDrawOption() => "";
+        public virtual string GetOption() => "";
+        public virtual int DistancetoPrimitive(int px, int py) => 999999;
+        public virtual void ExecuteEvent(int @event, int px, int py) { }
+        public virtual void Browse(NTBrowser b) { }
+        public virtual void Execute(string method, string @params) => Execute(method, @params, null);
+        public virtual void Execute(string method, string @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
+        public virtual void Execute(NTMethod method, NTObjArray @params) => Execute(method, @params, null);
+        public virtual void Execute(NTMethod method, NTObjArray @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
+        public virtual bool HandleTimer(NTTimer timer) => false;
+        public virtual void RecursiveRemove(NTObject obj) { }
+        public virtual void SaveAs() => SaveAs("");
+        public virtual void SaveAs(string filename) => SaveAs(filename, "");
+        public virtual void SaveAs(string filename, string option) { }
+        public virtual int Write() => Write(null);
+        public virtual int Write(string name) => Write(name, 0);
+        public virtual int Write(string name, int option) => Write(name, option, 0);
+        public virtual int Write(string name, int option, int bufsize) => 0;
+        public virtual int Read(string name) => 0;
+        public virtual void Streamer(NTBuffer b) { }
+        public virtual void ShowMembers(NTMemberInspector insp) { }
+        public virtual void Delete() => Delete("");
+        public virtual void Delete(string option)
+        {
+            DropObjectFromTables();
+            ROOT.Classes.Destroy(Native);
+            SetNull();
+            SetNullReason(ReasonPointerNullEnum.Deleted);
+        }
+
+        // TNamed
+        public virtual void SetName(string name)
+        {
+            using (var n = new NetStringToConstCPP(name)) Named->SetName(n);
+        }
+        public virtual void SetTitle() => SetTitle("");
+        public virtual void SetTitle(string title)
+        {
+            using (var t = new NetStringToConstCPP(title)) Named->SetTitle(t);
+        }
+        public virtual void SetNameTitle(string name, string title)
+        {
+            SetName(name);
+            SetTitle(title);
+        }
+        public virtual int Sizeof() => Named->Sizeof();
+    }
+}

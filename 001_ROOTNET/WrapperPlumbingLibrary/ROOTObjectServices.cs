@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+namespace ROOTNET.Utility
+{
+    /// <summary>
+    /// Turns native pointers that ROOT hands back into wrappers: null for 0, the same wrapper for the same
+    /// pointer while that wrapper lives, otherwise a new wrapper of the object's most derived class that has
+    /// one and implements the wanted interface.
+    /// </summary>
+    public static unsafe class ROOTObjectServices
+    {
+        static readonly object Gate = new object();
+        static readonly Dictionary<int, WeakReference<ROOTDOTNETBaseTObject>> Live = new Dictionary<int, WeakReference<ROOTDOTNETBaseTObject>>();
+        static readonly Dictionary<string, Type> WrapperTypes = new Dictionary<string, Type>();
+
+        public static T GetBestObject<T>(int pointer) where T : class => GetBestObject<T>((void*)pointer);
+
+        public static T GetBestObject<T>(IntPtr pointer) where T : class => GetBestObject<T>((void*)pointer);
+
+        public static T GetBestObject<T>(void* pointer) where T : class
+        {
+            if (pointer == null) return null;
+            int key = (int)pointer;
+            lock (Gate)
+            {
+                if (Live.TryGetValue(key, out var weak) && weak.TryGetTarget(out var known) && known is T found
+                    && known is ROOTNET.Interface.NTObject o && o.GetRawCPPPointer() == key)
+                    return found;
+                Type type = WrapperFor(ROOT.Classes.Of(pointer), typeof(T)) ?? WrapperFor(typeof(T));
+                if (type == null) return null;
+                var wrapper = Make(type, pointer);
+                wrapper._madeByServices = true;
+                Live[key] = new WeakReference<ROOTDOTNETBaseTObject>(wrapper);
+                return wrapper as T;
+            }
+        }
+
+        /// <summary>A wrapper for an object the caller owns (a clone, a new object): disposing it deletes the object.</summary>
+        internal static T GetOwnedObject<T>(void* pointer) where T : class
+        {
+            T obj = GetBestObject<T>(pointer);
+            if (obj is ROOTDOTNETBaseTObject b) b._madeByServices = false;
+            return obj;
+        }
+
+        internal static void Forget(ROOTDOTNETBaseTObject wrapper)
+        {
+            lock (Gate)
+            {
+                foreach (var entry in Live.Where(e => !e.Value.TryGetTarget(out var w) || w == wrapper).ToList())
+                    Live.Remove(entry.Key);
+            }
+        }
+
+        /// <summary>The wrapper class of the class or of its nearest base that has one and is a T.</summary>
+        static Type WrapperFor(ROOT.ClassInfo cls, Type wanted)
+        {
+            var queue = new Queue<ROOT.ClassInfo>();
+            if (cls != null) queue.Enqueue(cls);
+            while (queue.Count > 0)
+            {
+                var c = queue.Dequeue();
+                var type = FindType("ROOTNET.N" + c.Name);
+                if (type != null && wanted.IsAssignableFrom(type)) return type;
+                foreach (var b in c.Bases) queue.Enqueue(b);
+            }
+            return null;
+        }
+
+        /// <summary>Without a class id, the class named like the interface asked for (NTList for ROOTNET.Interface.NTList).</summary>
+        static Type WrapperFor(Type wanted) =>
+            !wanted.IsInterface && !wanted.IsAbstract ? wanted : FindType("ROOTNET." + wanted.Name) is Type t && wanted.IsAssignableFrom(t) ? t : null;
+
+        static Type FindType(string fullName)
+        {
+            lock (WrapperTypes)
+            {
+                if (WrapperTypes.TryGetValue(fullName, out var known)) return known;
+                Type found = null;
+                foreach (var asm in Assemblies())
+                {
+                    var t = asm.GetType(fullName);
+                    if (t != null && t.IsClass && !t.IsAbstract && typeof(ROOTDOTNETBaseTObject).IsAssignableFrom(t)) { found = t; break; }
+                }
+                WrapperTypes[fullName] = found;
+                return found;
+            }
+        }
+
+        /// <summary>The loaded wrapper assemblies and the ones they reference.</summary>
+        static IEnumerable<Assembly> Assemblies()
+        {
+            var seen = new HashSet<string>();
+            var todo = new Stack<Assembly>(AppDomain.CurrentDomain.GetAssemblies());
+            while (todo.Count > 0)
+            {
+                var asm = todo.Pop();
+                if (!seen.Add(asm.FullName)) continue;
+                yield return asm;
+                foreach (var r in asm.GetReferencedAssemblies())
+                {
+                    if (!r.Name.StartsWith("lib") || seen.Contains(r.FullName)) continue;
+                    Assembly loaded = null;
+                    try { loaded = Assembly.Load(r); } catch (Exception) { }
+                    if (loaded != null) todo.Push(loaded);
+                }
+            }
+        }
+
+        /// <summary>Through the class's (T*) constructor where it has one, else its parameterless one with the pointer field set.</summary>
+        static ROOTDOTNETBaseTObject Make(Type type, void* pointer)
+        {
+            const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            foreach (var ctor in type.GetConstructors(Any))
+            {
+                var ps = ctor.GetParameters();
+                if (ps.Length == 1 && ps[0].ParameterType.IsPointer)
+                    return (ROOTDOTNETBaseTObject)ctor.Invoke(new object[] { Pointer.Box(pointer, ps[0].ParameterType) });
+            }
+            var plain = type.GetConstructor(Any, null, Type.EmptyTypes, null);
+            var wrapper = (ROOTDOTNETBaseTObject)(plain != null ? plain.Invoke(null) : RuntimeHelpers.GetUninitializedObject(type));
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                var field = t.GetField("_instance", Any | BindingFlags.DeclaredOnly);
+                if (field == null) continue;
+                if (field.FieldType.IsPointer) field.SetValue(wrapper, Pointer.Box(pointer, field.FieldType));
+                else if (field.FieldType == typeof(int)) field.SetValue(wrapper, (int)pointer);
+                else if (field.FieldType == typeof(IntPtr)) field.SetValue(wrapper, (IntPtr)pointer);
+                else continue;
+                break;
+            }
+            return wrapper;
+        }
+    }
+}

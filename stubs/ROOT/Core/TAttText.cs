@@ -1,0 +1,11 @@
+// Stand-in for native ROOT: TAttText.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 20)]
+public unsafe struct TAttText
+{
+    public static readonly int ClassId = Classes.Register("TAttText", 20);
+
+    [FieldOffset(0)] public int fClassId;
+}

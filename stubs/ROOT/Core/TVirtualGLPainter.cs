@@ -1,0 +1,11 @@
+// Stand-in for native ROOT: TVirtualGLPainter.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 4)]
+public unsafe struct TVirtualGLPainter
+{
+    public static readonly int ClassId = Classes.Register("TVirtualGLPainter", 4);
+
+    [FieldOffset(0)] public int fClassId;
+}
