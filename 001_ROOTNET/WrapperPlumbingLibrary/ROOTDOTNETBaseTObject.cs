@@ -139,6 +139,51 @@ namespace ROOTNET.Utility
             using (var o = new NetStringToConstCPP(option)) Native->ls(o);
         }
         public virtual void Dump() => Native->Dump();
+        public virtual void DrawClass() => Native->Dump();
+        public virtual void Clear() => Clear("");
+        public virtual void Clear(string option) { }
+        public virtual NTObject FindObject(string name) => null;
+        public virtual NTObject FindObject(NTObject obj) => null;
+        public virtual void SetBit(uint f, bool set) => Native->SetBit(f, set);
+        public virtual void SetBit(uint f) => Native->SetBit(f);
+        public virtual void ResetBit(uint f) => Native->ResetBit(f);
+        public virtual void InvertBit(uint f) => Native->InvertBit(f);
+        public virtual bool TestBit(uint f) => Native->TestBit(f);
+        public virtual int TestBits(uint f) => Native->TestBits(f);
+        public virtual bool IsOnHeap() => Native->IsOnHeap();
+        public virtual bool IsZombie() => Native->IsZombie();
+        public virtual void AbstractMethod(string method)
+        {
+            using (var m = new NetStringToConstCPP(method)) Native->AbstractMethod(m);
+        }
+        public virtual void MayNotUse(string method)
+        {
+            using (var m = new NetStringToConstCPP(method)) Native->MayNotUse(m);
+        }
+        public virtual void Obsolete(string method, string asOfVers, string removedFromVers)
+        {
+            using (var m = new NetStringToConstCPP(method))
+            using (var a = new NetStringToConstCPP(asOfVers))
+            using (var r = new NetStringToConstCPP(removedFromVers))
+                Native->Obsolete(m, a, r);
+        }
+        public virtual void Info(string method, string msgfmt) => Report("Info", method, msgfmt);
+        public virtual void Warning(string method, string msgfmt) => Report("Warning", method, msgfmt);
+        public virtual void Error(string method, string msgfmt) => Report("Error", method, msgfmt);
+        public virtual void SysError(string method, string msgfmt) => Report("SysError", method, msgfmt);
+        public virtual void Fatal(string method, string msgfmt) => Report("Fatal", method, msgfmt);
+        void Report(string level, string method, string msg) => Console.Error.WriteLine($"{level} in <{ClassName()}::{method}>: {msg}");
+        public virtual void StreamerNVirtual(NTBuffer b) => Streamer(b);
+
+        // TObject and TNamed properties
+        public virtual string Name { get => GetName(); set => SetName(value); }
+        public virtual string Title { get => GetTitle(); set => SetTitle(value); }
+        public virtual uint UniqueID { get => GetUniqueID(); set => SetUniqueID(value); }
+        public virtual uint Bit { set => SetBit(value); }
+        public virtual string IconName => GetIconName();
+        public virtual string DrawOption { get => GetDrawOption(); set => SetDrawOption(value); }
+        public virtual string Option => GetOption();
+        public virtual bool ObjectStat { get => TObject.GetObjectStat(); set => TObject.SetObjectStat(value); }
         public virtual void Inspect() => Native->Dump();
 
         // Drawing, events and I/O of TObject reach a back end that is not here: they do nothing, as the

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
-public unsafe struct TApplicationImp
+public unsafe partial struct TApplicationImp
 {
     public static readonly int ClassId = Classes.Register("TApplicationImp", 20);
 

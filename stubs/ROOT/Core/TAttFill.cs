@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 8)]
-public unsafe struct TAttFill
+public unsafe partial struct TAttFill
 {
     public static readonly int ClassId = Classes.Register("TAttFill", 8);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 12)]
-public unsafe struct TAttLine
+public unsafe partial struct TAttLine
 {
     public static readonly int ClassId = Classes.Register("TAttLine", 12);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 16)]
-public unsafe struct TAttMarker
+public unsafe partial struct TAttMarker
 {
     public static readonly int ClassId = Classes.Register("TAttMarker", 16);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
-public unsafe struct TAttText
+public unsafe partial struct TAttText
 {
     public static readonly int ClassId = Classes.Register("TAttText", 20);
 

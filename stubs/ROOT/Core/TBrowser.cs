@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 64)]
-public unsafe struct TBrowser
+public unsafe partial struct TBrowser
 {
     public static readonly int ClassId = Classes.Register("TBrowser", 64, "TNamed");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 12)]
-public unsafe struct TBrowserImp
+public unsafe partial struct TBrowserImp
 {
     public static readonly int ClassId = Classes.Register("TBrowserImp", 12);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 80)]
-public unsafe struct TBuffer
+public unsafe partial struct TBuffer
 {
     public static readonly int ClassId = Classes.Register("TBuffer", 80, "TObject");
 

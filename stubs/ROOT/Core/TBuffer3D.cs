@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 120)]
-public unsafe struct TBuffer3D
+public unsafe partial struct TBuffer3D
 {
     public static readonly int ClassId = Classes.Register("TBuffer3D", 120);
 

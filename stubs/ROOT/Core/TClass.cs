@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 224)]
-public unsafe struct TClass
+public unsafe partial struct TClass
 {
     public static readonly int ClassId = Classes.Register("TClass", 224, "TDictionary");
     static readonly int DictionaryId = Classes.Register("TDictionary", 44, "TNamed");

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 64)]
-public unsafe struct TClassMenuItem
+public unsafe partial struct TClassMenuItem
 {
     public static readonly int ClassId = Classes.Register("TClassMenuItem", 64, "TObject");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 8)]
-public unsafe struct TClassStreamer
+public unsafe partial struct TClassStreamer
 {
     public static readonly int ClassId = Classes.Register("TClassStreamer", 8);
 

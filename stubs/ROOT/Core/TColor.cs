@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 76)]
-public unsafe struct TColor
+public unsafe partial struct TColor
 {
     public static readonly int ClassId = Classes.Register("TColor", 76, "TNamed");
 

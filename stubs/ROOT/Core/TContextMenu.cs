@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 80)]
-public unsafe struct TContextMenu
+public unsafe partial struct TContextMenu
 {
     public static readonly int ClassId = Classes.Register("TContextMenu", 80, "TNamed");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 8)]
-public unsafe struct TContextMenuImp
+public unsafe partial struct TContextMenuImp
 {
     public static readonly int ClassId = Classes.Register("TContextMenuImp", 8);
 

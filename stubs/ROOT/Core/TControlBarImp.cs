@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 40)]
-public unsafe struct TControlBarImp
+public unsafe partial struct TControlBarImp
 {
     public static readonly int ClassId = Classes.Register("TControlBarImp", 40);
 

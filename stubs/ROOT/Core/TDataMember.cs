@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 120)]
-public unsafe struct TDataMember
+public unsafe partial struct TDataMember
 {
     public static readonly int ClassId = Classes.Register("TDataMember", 120, "TDictionary");
 

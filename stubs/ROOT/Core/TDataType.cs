@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 80)]
-public unsafe struct TDataType
+public unsafe partial struct TDataType
 {
     public static readonly int ClassId = Classes.Register("TDataType", 80, "TDictionary");
 

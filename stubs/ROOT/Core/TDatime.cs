@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 16)]
-public unsafe struct TDatime
+public unsafe partial struct TDatime
 {
     public static readonly int ClassId = Classes.Register("TDatime", 16);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 44)]
-public unsafe struct TDictionary
+public unsafe partial struct TDictionary
 {
     public static readonly int ClassId = Classes.Register("TDictionary", 44, "TNamed");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
-public unsafe struct TFolder
+public unsafe partial struct TFolder
 {
     public static readonly int ClassId = Classes.Register("TFolder", 56, "TNamed");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
-public unsafe struct TFunction
+public unsafe partial struct TFunction
 {
     public static readonly int ClassId = Classes.Register("TFunction", 56, "TDictionary");
 

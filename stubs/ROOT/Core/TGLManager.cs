@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 12)]
-public unsafe struct TGLManager
+public unsafe partial struct TGLManager
 {
     public static readonly int ClassId = Classes.Register("TGLManager", 12, "TObject");
 

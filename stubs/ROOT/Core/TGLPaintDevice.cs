@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 4)]
-public unsafe struct TGLPaintDevice
+public unsafe partial struct TGLPaintDevice
 {
     public static readonly int ClassId = Classes.Register("TGLPaintDevice", 4);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
-public unsafe struct TGlobal
+public unsafe partial struct TGlobal
 {
     public static readonly int ClassId = Classes.Register("TGlobal", 56, "TDictionary");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 44)]
-public unsafe struct TGuiFactory
+public unsafe partial struct TGuiFactory
 {
     public static readonly int ClassId = Classes.Register("TGuiFactory", 44, "TNamed");
 

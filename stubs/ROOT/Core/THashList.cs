@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]
-public unsafe struct THashList
+public unsafe partial struct THashList
 {
     public static readonly int ClassId = Classes.Register("THashList", 56, "TList");
 

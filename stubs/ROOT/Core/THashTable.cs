@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 48)]
-public unsafe struct THashTable
+public unsafe partial struct THashTable
 {
     public static readonly int ClassId = Classes.Register("THashTable", 48, "TCollection");
 

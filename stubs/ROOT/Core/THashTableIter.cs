@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
-public unsafe struct THashTableIter
+public unsafe partial struct THashTableIter
 {
     public static readonly int ClassId = Classes.Register("THashTableIter", 20, "TIterator");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 40)]
-public unsafe struct TInetAddress
+public unsafe partial struct TInetAddress
 {
     public static readonly int ClassId = Classes.Register("TInetAddress", 40, "TObject");
 

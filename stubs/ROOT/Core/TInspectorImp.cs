@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 4)]
-public unsafe struct TInspectorImp
+public unsafe partial struct TInspectorImp
 {
     public static readonly int ClassId = Classes.Register("TInspectorImp", 4);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 4)]
-public unsafe struct TIterator
+public unsafe partial struct TIterator
 {
     public static readonly int ClassId = Classes.Register("TIterator", 4);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 112)]
-public unsafe struct TMD5
+public unsafe partial struct TMD5
 {
     public static readonly int ClassId = Classes.Register("TMD5", 112);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 52)]
-public unsafe struct TMacro
+public unsafe partial struct TMacro
 {
     public static readonly int ClassId = Classes.Register("TMacro", 52, "TNamed");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 36)]
-public unsafe struct TMap
+public unsafe partial struct TMap
 {
     public static readonly int ClassId = Classes.Register("TMap", 36, "TCollection");
 

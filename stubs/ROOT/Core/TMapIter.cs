@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 16)]
-public unsafe struct TMapIter
+public unsafe partial struct TMapIter
 {
     public static readonly int ClassId = Classes.Register("TMapIter", 16, "TIterator");
 

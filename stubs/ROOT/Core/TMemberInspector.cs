@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
-public unsafe struct TMemberInspector
+public unsafe partial struct TMemberInspector
 {
     public static readonly int ClassId = Classes.Register("TMemberInspector", 20);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 12)]
-public unsafe struct TMemberStreamer
+public unsafe partial struct TMemberStreamer
 {
     public static readonly int ClassId = Classes.Register("TMemberStreamer", 12);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 72)]
-public unsafe struct TMessageHandler
+public unsafe partial struct TMessageHandler
 {
     public static readonly int ClassId = Classes.Register("TMessageHandler", 72, "TNamed", "TQObject");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 120)]
-public unsafe struct TMethod
+public unsafe partial struct TMethod
 {
     public static readonly int ClassId = Classes.Register("TMethod", 120, "TFunction");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 64)]
-public unsafe struct TMethodArg
+public unsafe partial struct TMethodArg
 {
     public static readonly int ClassId = Classes.Register("TMethodArg", 64, "TDictionary");
 

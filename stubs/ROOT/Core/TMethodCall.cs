@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 64)]
-public unsafe struct TMethodCall
+public unsafe partial struct TMethodCall
 {
     public static readonly int ClassId = Classes.Register("TMethodCall", 64, "TObject");
 

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 44)]
-public unsafe struct TNamed
+public unsafe partial struct TNamed
 {
     public static readonly int ClassId = Register();
     internal static readonly sbyte* Empty = Arena.CopyString("");

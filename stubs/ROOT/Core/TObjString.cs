@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 28)]
-public unsafe struct TObjString
+public unsafe partial struct TObjString
 {
     public static readonly int ClassId = Classes.Register("TObjString", 28, "TObject");
 

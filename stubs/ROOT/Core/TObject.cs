@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 12)]
-public unsafe struct TObject
+public unsafe partial struct TObject
 {
     public static readonly int ClassId = Classes.Register("TObject", 12);
     public const int kIsOnHeap = 0x01000000, kNotDeleted = 0x02000000, kZombie = 0x04000000, kBitMask = 0x00ffffff;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
-public unsafe struct TPRegexp
+public unsafe partial struct TPRegexp
 {
     public static readonly int ClassId = Classes.Register("TPRegexp", 20);
 

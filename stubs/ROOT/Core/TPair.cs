@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 20)]
-public unsafe struct TPair
+public unsafe partial struct TPair
 {
     public static readonly int ClassId = Classes.Register("TPair", 20, "TObject");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 16)]
-public unsafe struct TQObject
+public unsafe partial struct TQObject
 {
     public static readonly int ClassId = Classes.Register("TQObject", 16);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 48)]
-public unsafe struct TSignalHandler
+public unsafe partial struct TSignalHandler
 {
     public static readonly int ClassId = Classes.Register("TSignalHandler", 48, "TSysEvtHandler");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 52)]
-public unsafe struct TSortedList
+public unsafe partial struct TSortedList
 {
     public static readonly int ClassId = Classes.Register("TSortedList", 52, "TList");
 

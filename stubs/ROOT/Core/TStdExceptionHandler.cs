@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 32)]
-public unsafe struct TStdExceptionHandler
+public unsafe partial struct TStdExceptionHandler
 {
     public static readonly int ClassId = Classes.Register("TStdExceptionHandler", 32, "TSysEvtHandler");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 152)]
-public unsafe struct TStreamerBasicType
+public unsafe partial struct TStreamerBasicType
 {
     public static readonly int ClassId = Classes.Register("TStreamerBasicType", 152, "TStreamerElement");
 

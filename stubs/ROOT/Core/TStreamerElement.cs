@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 144)]
-public unsafe struct TStreamerElement
+public unsafe partial struct TStreamerElement
 {
     public static readonly int ClassId = Classes.Register("TStreamerElement", 144, "TNamed");
 

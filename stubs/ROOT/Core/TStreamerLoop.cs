@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 168)]
-public unsafe struct TStreamerLoop
+public unsafe partial struct TStreamerLoop
 {
     public static readonly int ClassId = Classes.Register("TStreamerLoop", 168, "TStreamerElement");
 

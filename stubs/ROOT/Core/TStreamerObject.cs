@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 144)]
-public unsafe struct TStreamerObject
+public unsafe partial struct TStreamerObject
 {
     public static readonly int ClassId = Classes.Register("TStreamerObject", 144, "TStreamerElement");
 

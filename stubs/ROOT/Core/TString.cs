@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 16)]
-public unsafe struct TString
+public unsafe partial struct TString
 {
     public static readonly int ClassId = Classes.Register("TString", 16);
     const int ShortCapacity = 10;

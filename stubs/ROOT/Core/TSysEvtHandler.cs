@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 32)]
-public unsafe struct TSysEvtHandler
+public unsafe partial struct TSysEvtHandler
 {
     public static readonly int ClassId = Classes.Register("TSysEvtHandler", 32, "TObject", "TQObject");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 88)]
-public unsafe struct TTimer
+public unsafe partial struct TTimer
 {
     public static readonly int ClassId = Classes.Register("TTimer", 88, "TSysEvtHandler");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 80)]
-public unsafe struct TToggle
+public unsafe partial struct TToggle
 {
     public static readonly int ClassId = Classes.Register("TToggle", 80, "TNamed");
 

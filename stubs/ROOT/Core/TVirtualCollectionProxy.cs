@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 24)]
-public unsafe struct TVirtualCollectionProxy
+public unsafe partial struct TVirtualCollectionProxy
 {
     public static readonly int ClassId = Classes.Register("TVirtualCollectionProxy", 24);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 4)]
-public unsafe struct TVirtualGLPainter
+public unsafe partial struct TVirtualGLPainter
 {
     public static readonly int ClassId = Classes.Register("TVirtualGLPainter", 4);
 

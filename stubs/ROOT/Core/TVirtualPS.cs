@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 128)]
-public unsafe struct TVirtualPS
+public unsafe partial struct TVirtualPS
 {
     public static readonly int ClassId = Classes.Register("TVirtualPS", 128, "TNamed", "TAttLine", "TAttFill", "TAttMarker", "TAttText");
 

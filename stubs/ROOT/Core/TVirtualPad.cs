@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 200)]
-public unsafe struct TVirtualPad
+public unsafe partial struct TVirtualPad
 {
     public static readonly int ClassId = Classes.Register("TVirtualPad", 200, "TObject", "TAttLine", "TAttFill");
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 12)]
-public unsafe struct TVirtualPerfStats
+public unsafe partial struct TVirtualPerfStats
 {
     public static readonly int ClassId = Classes.Register("TVirtualPerfStats", 12, "TObject");
 

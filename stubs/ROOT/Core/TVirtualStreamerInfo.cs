@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 72)]
-public unsafe struct TVirtualStreamerInfo
+public unsafe partial struct TVirtualStreamerInfo
 {
     public static readonly int ClassId = Classes.Register("TVirtualStreamerInfo", 72, "TNamed");
 

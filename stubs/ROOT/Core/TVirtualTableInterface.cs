@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 4)]
-public unsafe struct TVirtualTableInterface
+public unsafe partial struct TVirtualTableInterface
 {
     public static readonly int ClassId = Classes.Register("TVirtualTableInterface", 4);
 

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 12)]
-public unsafe struct TVirtualViewer3D
+public unsafe partial struct TVirtualViewer3D
 {
     public static readonly int ClassId = Classes.Register("TVirtualViewer3D", 12, "TObject");
 
