@@ -348,7 +348,7 @@ namespace ROOTNET
         }
         public virtual string Data()
         {
-            return new string((sbyte*)((int)_instance->_fData));
+            return new string(((TString*)_instance)->Data());
         }
         public static int DeclFileLine()
         {
@@ -398,7 +398,7 @@ namespace ROOTNET
         }
         public virtual int First(sbyte c)
         {
-            return Module1.gvl(_instance->_fData - 16, (sbyte)c);
+            return Module1.gvl((TString*)_instance, (sbyte)c);
         }
         public virtual int First(string cs)
         {
@@ -408,7 +408,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __arg0;
-                var __result0 = Module1.gvl(_instance->_fData - 16, (__arg0 = (__holder1 = new NetStringToConstCPP((string)cs)).op_Implicit()));
+                var __result0 = Module1.gvl((TString*)_instance, (__arg0 = (__holder1 = new NetStringToConstCPP((string)cs)).op_Implicit()));
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder1.Dispose();
@@ -467,7 +467,7 @@ namespace ROOTNET
         }
         public virtual int Index(ROOTNET.Interface.NTString pat, int patlen, int i, ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
-            return Module1.drt((TString*)_instance, ((pat == null) ? (TString*)null : pat.CPP_Instance_TString())->_fData, (int)patlen, (int)i, (TString.ECaseCompare)cmp);
+            return Module1.drt((TString*)_instance, ((pat == null) ? (TString*)null : pat.CPP_Instance_TString())->Data(), (int)patlen, (int)i, (TString.ECaseCompare)cmp);
         }
         public virtual int Index(string pat, int patlen, int i, ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
@@ -726,7 +726,7 @@ namespace ROOTNET
         }
         public virtual int Last(sbyte c)
         {
-            return Module1.gvm(_instance->_fData - 16, (sbyte)c);
+            return Module1.gvm((TString*)_instance, (sbyte)c);
         }
         public static int MaxWaste(int mw)
         {

@@ -25,4 +25,84 @@ internal static unsafe class Module1
     internal static void gjg(void* self, TBuffer* b) { }
     internal static int gjh() => Classes.ImplFileLine("TNamed");
     internal static sbyte* gji() => Classes.ImplFileName("TNamed");
+
+    // --- strings and regexps ---
+    // TString, as NTStringToken calls it (its members on the TString it starts with)
+    internal static TString* drp(TString* self, sbyte c, int rep) => self->Append(c, rep);
+    internal static TString* drp(TString* self, sbyte* cs) => self->Append(cs);
+    internal static TString* drq(TString* self, int i) => self->AddAssign((long)i);
+    internal static TString* drq(TString* self, float f) => self->AddAssign(f);
+    internal static TString* drq(TString* self, double f) => self->AddAssign(f);
+    internal static TString* drq(TString* self, sbyte* cs) => self->AddAssign(cs);
+    internal static int drt(TString* self, sbyte* pat, int patlen, int i, TString.ECaseCompare cmp) => self->Index(pat, patlen, i, cmp);
+    internal static int drt(TString* self, TRegexp* pat, int i) => self->Index(pat, i);
+    internal static int drt(TString* self, TRegexp* pat, int* ext, int i) => self->Index(pat, ext, i);
+    internal static int drt(TString* self, TPRegexp* pat, int i) => self->Index(pat, i);
+    internal static int drt(TString* self, TPRegexp* pat, int* ext, int i) => self->Index(pat, ext, i);
+    internal static int drf(TString* self, int n) => self->Capacity(n);
+    internal static TString* drv(TString* self, sbyte c, int rep) => self->Prepend(c, rep);
+    internal static TString* drw(TString* self, TString.EStripType s, sbyte c) => self->Remove(s, c);
+    internal static TString* dry(TString* self, int pos, int n1, sbyte* cs, int n2) => self->Replace(pos, n1, cs, n2);
+    internal static TString* drz(TString* self, sbyte* s1, int ls1, sbyte* s2, int ls2) => self->ReplaceAll(s1, ls1, s2, ls2);
+    internal static TString* drz(TString* self, TString* s1, sbyte* s2) => self->ReplaceAll(s1, s2);
+    internal static TString* drz(TString* self, sbyte* s1, TString* s2) => self->ReplaceAll(s1, s2);
+    internal static TString* drz(TString* self, sbyte* s1, sbyte* s2) => self->ReplaceAll(s1, s2);
+    internal static uint erx(TString* self, TString.ECaseCompare cmp) => self->Hash(cmp);
+    internal static TString* esl(TString* self, sbyte c) => self->op_Assign(c);
+    internal static TString* esl(TString* self, TSubString* s) => self->op_Assign(s);
+    internal static TString* esl(TString* self, TString* s) => self->op_Assign(s);
+    internal static TString* esl(TString* self, sbyte* s) => self->op_Assign(s);
+    internal static int gvl(TString* self, sbyte c) => self->First(c);
+    internal static int gvl(TString* self, sbyte* cs) => self->First(cs);
+    internal static int gvm(TString* self, sbyte c) => self->Last(c);
+    internal static sbyte* gvr(TString* self, int i) => self->ElementAt(i);
+    internal static int gvt(TString* self) => self->Atoi();
+    internal static long gvu(TString* self) => self->Atoll();
+    internal static double gvv(TString* self) => self->Atof();
+    internal static void gvw(TString* self) => self->Clear();
+    internal static int gvx(TString* self, TString* st, TString.ECaseCompare cmp) => self->CompareTo(st, cmp);
+    internal static int gvx(TString* self, sbyte* cs, TString.ECaseCompare cmp) => self->CompareTo(cs, cmp);
+    internal static int gvy(TString* self, int c) => self->CountChar(c);
+    internal static bool gwa(TString* self, sbyte* pat, TString.ECaseCompare cmp) => self->EndsWith(pat, cmp);
+    internal static void gwb(TString* self, sbyte* fmt) => self->Form(fmt);
+    internal static bool gwc(TString* self) => self->IsAscii();
+    internal static bool gwd(TString* self) => self->IsAlpha();
+    internal static bool gwe(TString* self) => self->IsAlnum();
+    internal static bool gwf(TString* self) => self->IsDigit();
+    internal static bool gwg(TString* self) => self->IsFloat();
+    internal static bool gwh(TString* self) => self->IsHex();
+    internal static bool gwi(TString* self) => self->MaybeRegexp();
+    internal static bool gwj(TString* self) => self->MaybeWildcard();
+    internal static void gwk(TString* self, int n) => self->Resize(n);
+    internal static void gwm(TString* self) => self->ToLower();
+    internal static void gwn(TString* self) => self->ToUpper();
+    internal static int gwp(int ic) => TString.InitialCapacity(ic);
+    internal static int gwq(int mw) => TString.MaxWaste(mw);
+    internal static int gwr(int ri) => TString.ResizeIncrement(ri);
+    internal static int gws() => TString.GetInitialCapacity();
+    internal static int gwt() => TString.GetResizeIncrement();
+    internal static int gwu() => TString.GetMaxWaste();
+    // TStringToken
+    internal static TStringToken* dsz(TStringToken* self, TString* fullStr, TString* splitRe, bool retVoid) => TStringToken.Ctor(self, fullStr, splitRe, retVoid);
+    internal static TStringToken* dsz(TStringToken* self, TStringToken* other) => TStringToken.Ctor(self, other);
+    internal static bool gxj(TStringToken* self) => self->NextToken();
+    internal static sbyte* gxl() => Classes.Class_Name("TStringToken");
+    internal static void gxm() => Classes.Dictionary("TStringToken");
+    internal static void gxn(TStringToken* self, TBuffer* b) { }
+    internal static int gxo() => Classes.ImplFileLine("TStringToken");
+    internal static sbyte* gxp() => Classes.ImplFileName("TStringToken");
+    // TRegexp
+    internal static TRegexp* gou(TRegexp* self, sbyte* re, bool wildcard) => TRegexp.Ctor(self, re, wildcard);
+    internal static TRegexp* gou(TRegexp* self, TString* re) => TRegexp.Ctor(self, re);
+    internal static TRegexp* gou(TRegexp* self, TRegexp* re) => TRegexp.Ctor(self, re);
+    internal static TRegexp* gov(TRegexp* self, TString* re) => self->op_Assign(re);
+    internal static TRegexp* gov(TRegexp* self, TRegexp* re) => self->op_Assign(re);
+    internal static TRegexp* gov(TRegexp* self, sbyte* re) => self->op_Assign(re);
+    internal static int gow(TRegexp* self, TString* str, int* len, int start) => self->Index(str, len, start);
+    internal static byte gox(TRegexp* self) => (byte)self->Status();
+    internal static sbyte* goz() => Classes.Class_Name("TRegexp");
+    internal static void gpa() => Classes.Dictionary("TRegexp");
+    internal static void gpb(TRegexp* self, TBuffer* b) { }
+    internal static int gpc() => Classes.ImplFileLine("TRegexp");
+    internal static sbyte* gpd() => Classes.ImplFileName("TRegexp");
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ROOTNET.Callback;
 using ROOTNET.Interface;
 using ROOTNET.Utility;
 
@@ -9,6 +8,26 @@ namespace ROOTNET {
   /// <para>Implements .NET proxy for C++ class TObjString.</para>
   /// </summary>
   public partial class NTObjString : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTObjString {
+    private unsafe TObjString* _instance;
+
+    /// <summary>Create a TObjString holding s.</summary>
+    ///<param name="s"> s</param>
+    unsafe public NTObjString(System.String s) {
+      try {
+        using (var s_conv = new NetStringToConstCPP(s)) {
+          TObjString* memory = (TObjString*)Module1.@new(28U);
+          try {
+            _instance = memory == null ? (TObjString*)null : NativeCalls.TObjString_ctor(memory, s_conv.op_Implicit());
+          } catch {
+            Module1.delete(memory);
+            throw;
+          }
+        }
+      } catch {
+        base.Dispose(true);
+        throw;
+      }
+    }
 
     #region Virtual instance methods
 
@@ -152,6 +171,10 @@ namespace ROOTNET {
       if (b==null) b_ptr = null;
       else b_ptr = b.CPP_Instance_TBuffer();
       NativeCalls.NTObjString_Cint_StreamerNVirtual_17_1(_instance,b_ptr);
+    }
+    /// <summary>returns the string</summary>
+    virtual unsafe public ROOTNET.Interface.NTString GetString() {
+      return new ROOTNET.NTString(((TString*)((int)_instance+12)));
     }
     /// <summary>returns string</summary>
     virtual unsafe public ROOTNET.Interface.NTString String() {

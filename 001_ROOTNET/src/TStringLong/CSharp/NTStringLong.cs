@@ -23,7 +23,7 @@ namespace ROOTNET
       public NTStringLong(sbyte c, Int32 s) 
       {
          try {
-            TStringLong* memory = (TStringLong*)Init.OperatorNew(8);
+            TStringLong* memory = (TStringLong*)Init.OperatorNew(16);
             try {
                _instance = (memory != null) ? Init.TStringLong_Construct(memory, c, s) : null;
             } catch {
@@ -40,7 +40,7 @@ namespace ROOTNET
       {
          try {
             using (NetStringToConstCPP ns = new NetStringToConstCPP(s)) {
-            TStringLong* memory = (TStringLong*)Init.OperatorNew(8);
+            TStringLong* memory = (TStringLong*)Init.OperatorNew(16);
             try {
                _instance = (memory != null) ? Init.TStringLong_Construct(memory, (sbyte*)ns, n) : null;
             } catch {
@@ -57,7 +57,7 @@ namespace ROOTNET
       public NTStringLong(Int32 ic) 
       {
          try {
-            TStringLong* memory = (TStringLong*)Init.OperatorNew(8);
+            TStringLong* memory = (TStringLong*)Init.OperatorNew(16);
             try {
                _instance = (memory != null) ? Init.TStringLong_Construct(memory, ic) : null;
             } catch {
@@ -73,7 +73,7 @@ namespace ROOTNET
       public NTStringLong(sbyte c) 
       {
          try {
-            TStringLong* memory = (TStringLong*)Init.OperatorNew(8);
+            TStringLong* memory = (TStringLong*)Init.OperatorNew(16);
             try {
                _instance = (memory != null) ? Init.TStringLong_Construct(memory, c) : null;
             } catch {
@@ -95,7 +95,7 @@ namespace ROOTNET
             } else {
                _x = sub.CPP_Instance_TSubString();
             }
-            TStringLong* memory = (TStringLong*)Init.OperatorNew(8);
+            TStringLong* memory = (TStringLong*)Init.OperatorNew(16);
             try {
                _instance = (memory != null) ? Init.TStringLong_Construct(memory, _x) : null;
             } catch {
@@ -117,7 +117,7 @@ namespace ROOTNET
             } else {
                _x = s.CPP_Instance_TString();
             }
-            TStringLong* memory = (TStringLong*)Init.OperatorNew(8);
+            TStringLong* memory = (TStringLong*)Init.OperatorNew(16);
             try {
                _instance = (memory != null) ? Init.TStringLong_Construct(memory, _x) : null;
             } catch {
@@ -134,7 +134,7 @@ namespace ROOTNET
       {
          try {
             using (NetStringToConstCPP ns = new NetStringToConstCPP(s)) {
-            TStringLong* memory = (TStringLong*)Init.OperatorNew(8);
+            TStringLong* memory = (TStringLong*)Init.OperatorNew(16);
             try {
                _instance = (memory != null) ? Init.TStringLong_Construct(memory, (sbyte*)ns) : null;
             } catch {
@@ -151,7 +151,7 @@ namespace ROOTNET
       public NTStringLong() 
       {
          try {
-            TStringLong* memory = (TStringLong*)Init.OperatorNew(8);
+            TStringLong* memory = (TStringLong*)Init.OperatorNew(16);
             try {
                _instance = (memory != null) ? Init.TStringLong_Construct(memory) : null;
             } catch {
@@ -394,7 +394,7 @@ namespace ROOTNET
 
       public virtual String Data() 
       {
-         return new String(*(sbyte**)((byte*)_instance + 4));
+         return new String(((TString*)_instance)->Data());
       }
 
       public static Int32 DeclFileLine() 
@@ -425,13 +425,13 @@ namespace ROOTNET
 
       public virtual Int32 First(sbyte c) 
       {
-         return Init.TStringRef_First(*(Int32*)((byte*)_instance + 4) - 16, c);
+         return Init.TString_First((TString*)_instance, c);
       }
 
       public virtual Int32 First(String cs) 
       {
          using (NetStringToConstCPP params_ncs = new NetStringToConstCPP(cs)) {
-         return Init.TStringRef_First(*(Int32*)((byte*)_instance + 4) - 16, (sbyte*)params_ncs);
+         return Init.TString_First((TString*)_instance, (sbyte*)params_ncs);
          }
       }
 
@@ -485,7 +485,7 @@ namespace ROOTNET
          } else {
             _x = pat.CPP_Instance_TString();
          }
-         sbyte* patData = *(sbyte**)((byte*)_x + 4);
+         sbyte* patData = _x->Data();
          return Init.TString_Index((TString*)_instance, patData, patlen, i, (TString.ECaseCompare)cmp);
       }
 
@@ -723,7 +723,7 @@ namespace ROOTNET
 
       public virtual Int32 Last(sbyte c) 
       {
-         return Init.TStringRef_Last(*(Int32*)((byte*)_instance + 4) - 16, c);
+         return Init.TString_Last((TString*)_instance, c);
       }
 
       public static Int32 MaxWaste(Int32 mw) 
@@ -969,6 +969,213 @@ namespace ROOTNET
       public virtual ROOTNET.Interface.NTString op_Assign(String s) 
       {
          throw new NotSupportedException("Method has is protected in C++ class: can't be accessed.");
+      }
+
+      public virtual ROOTNET.Interface.NTString Append(ROOTNET.Interface.NTString s, Int32 n) 
+      {
+         return new NTString( Init.TString_Append((TString*)_instance, (s == null) ? null : s.CPP_Instance_TString(), n));
+      }
+
+      public virtual ROOTNET.Interface.NTString Append(ROOTNET.Interface.NTString s) 
+      {
+         return new NTString( Init.TString_Append((TString*)_instance, (s == null) ? null : s.CPP_Instance_TString()));
+      }
+
+      public virtual ROOTNET.Interface.NTString Append(String cs, Int32 n) 
+      {
+         using (NetStringToConstCPP params_ncs = new NetStringToConstCPP(cs)) {
+         return new NTString( Init.TString_Append((TString*)_instance, (sbyte*)params_ncs, n));
+         }
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool BeginsWith(ROOTNET.Interface.NTString pat, ROOTNET.Interface.NTString.ECaseCompare cmp) 
+      {
+         return Init.TString_Index((TString*)_instance, pat.CPP_Instance_TString()->Data(), pat.Length(), 0, (TString.ECaseCompare)cmp) == 0;
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool BeginsWith(ROOTNET.Interface.NTString pat) 
+      {
+         return BeginsWith(pat, ROOTNET.Interface.NTString.ECaseCompare.kExact);
+      }
+
+      public virtual Int32 Capacity() 
+      {
+         return Init.TString_Capacity((TString*)_instance);
+      }
+
+      public virtual ROOTNET.Interface.NTString Chop() 
+      {
+         return new NTString( Init.TString_Chop((TString*)_instance));
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool Contains(ROOTNET.Interface.NTString pat, ROOTNET.Interface.NTString.ECaseCompare cmp) 
+      {
+         return Init.TString_Index((TString*)_instance, pat.CPP_Instance_TString()->Data(), pat.Length(), 0, (TString.ECaseCompare)cmp) != -1;
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool Contains(ROOTNET.Interface.NTString pat) 
+      {
+         return Contains(pat, ROOTNET.Interface.NTString.ECaseCompare.kExact);
+      }
+
+      public virtual ROOTNET.Interface.NTString Copy() 
+      {
+         return new NTString( Init.TString_Copy((TString*)_instance));
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool EqualTo(ROOTNET.Interface.NTString st, ROOTNET.Interface.NTString.ECaseCompare cmp) 
+      {
+         return Init.TString_EqualTo((TString*)_instance, (st == null) ? null : st.CPP_Instance_TString(), (TString.ECaseCompare)cmp);
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool EqualTo(ROOTNET.Interface.NTString st) 
+      {
+         return EqualTo(st, ROOTNET.Interface.NTString.ECaseCompare.kExact);
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool EqualTo(String cs, ROOTNET.Interface.NTString.ECaseCompare cmp) 
+      {
+         using (NetStringToConstCPP params_ncs = new NetStringToConstCPP(cs)) {
+         return Init.TString_EqualTo((TString*)_instance, (sbyte*)params_ncs, (TString.ECaseCompare)cmp);
+         }
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool EqualTo(String cs) 
+      {
+         return EqualTo(cs, ROOTNET.Interface.NTString.ECaseCompare.kExact);
+      }
+
+      public virtual Int32 Index(ROOTNET.Interface.NTString s, Int32 i, ROOTNET.Interface.NTString.ECaseCompare cmp) 
+      {
+         return Index(s, s.Length(), i, cmp);
+      }
+
+      public virtual Int32 Index(ROOTNET.Interface.NTString s, Int32 i) 
+      {
+         return Index(s, s.Length(), i, ROOTNET.Interface.NTString.ECaseCompare.kExact);
+      }
+
+      public virtual Int32 Index(ROOTNET.Interface.NTString s) 
+      {
+         return Index(s, s.Length(), 0, ROOTNET.Interface.NTString.ECaseCompare.kExact);
+      }
+
+      public virtual ROOTNET.Interface.NTString Insert(Int32 pos, ROOTNET.Interface.NTString s, Int32 n) 
+      {
+         return new NTString( Init.TString_Replace((TString*)_instance, pos, 0, s.CPP_Instance_TString()->Data(), Math.Min(n, s.Length())));
+      }
+
+      public virtual ROOTNET.Interface.NTString Insert(Int32 pos, ROOTNET.Interface.NTString s) 
+      {
+         return Insert(pos, s, s.Length());
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool IsNull() 
+      {
+         return Init.TString_IsNull((TString*)_instance);
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool IsWhitespace() 
+      {
+         return Init.TString_IsWhitespace((TString*)_instance);
+      }
+
+      public virtual Int32 Length() 
+      {
+         return Init.TString_Length((TString*)_instance);
+      }
+
+      public virtual ROOTNET.Interface.NTString Prepend(ROOTNET.Interface.NTString s, Int32 n) 
+      {
+         return new NTString( Init.TString_Replace((TString*)_instance, 0, 0, s.CPP_Instance_TString()->Data(), Math.Min(n, s.Length())));
+      }
+
+      public virtual ROOTNET.Interface.NTString Prepend(ROOTNET.Interface.NTString s) 
+      {
+         return Prepend(s, s.Length());
+      }
+
+      public virtual ROOTNET.Interface.NTString Remove(Int32 pos) 
+      {
+         return new NTString( Init.TString_Replace((TString*)_instance, pos, Length() - pos, (sbyte*)null, 0));
+      }
+
+      public virtual ROOTNET.Interface.NTString Replace(Int32 pos, Int32 n1, ROOTNET.Interface.NTString s, Int32 n2) 
+      {
+         return new NTString( Init.TString_Replace((TString*)_instance, pos, n1, s.CPP_Instance_TString()->Data(), Math.Min(n2, s.Length())));
+      }
+
+      public virtual ROOTNET.Interface.NTString Replace(Int32 pos, Int32 n, ROOTNET.Interface.NTString s) 
+      {
+         return Replace(pos, n, s, s.Length());
+      }
+
+      public virtual ROOTNET.Interface.NTString ReplaceAll(ROOTNET.Interface.NTString s1, ROOTNET.Interface.NTString s2) 
+      {
+         return new NTString( Init.TString_ReplaceAll((TString*)_instance, (s1 == null) ? null : s1.CPP_Instance_TString(), (s2 == null) ? null : s2.CPP_Instance_TString()));
+      }
+
+      public virtual ROOTNET.Interface.NTSubString Strip(ROOTNET.Interface.NTString.EStripType s, sbyte c) 
+      {
+         return new NTSubString( Init.TString_SubStrip((TString*)_instance, (TString.EStripType)s, c));
+      }
+
+      public virtual ROOTNET.Interface.NTSubString Strip(ROOTNET.Interface.NTString.EStripType s) 
+      {
+         return Strip(s, (sbyte)' ');
+      }
+
+      public virtual ROOTNET.Interface.NTSubString Strip() 
+      {
+         return Strip(ROOTNET.Interface.NTString.EStripType.kTrailing, (sbyte)' ');
+      }
+
+      public virtual ROOTNET.Interface.NTSubString SubString(String pat, Int32 start, ROOTNET.Interface.NTString.ECaseCompare cmp) 
+      {
+         using (NetStringToConstCPP params_npat = new NetStringToConstCPP(pat)) {
+         return new NTSubString( Init.TString_SubString((TString*)_instance, (sbyte*)params_npat, start, (TString.ECaseCompare)cmp));
+         }
+      }
+
+      public virtual ROOTNET.Interface.NTSubString SubString(String pat, Int32 start) 
+      {
+         return SubString(pat, start, ROOTNET.Interface.NTString.ECaseCompare.kExact);
+      }
+
+      public virtual ROOTNET.Interface.NTSubString SubString(String pat) 
+      {
+         return SubString(pat, 0, ROOTNET.Interface.NTString.ECaseCompare.kExact);
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool Tokenize(ROOTNET.Interface.NTString tok, ref Int32 from, String delim) 
+      {
+         using (NetStringToConstCPP params_ndelim = new NetStringToConstCPP(delim)) {
+         fixed (Int32* fromPointer = &from) {
+         return Init.TString_Tokenize((TString*)_instance, tok.CPP_Instance_TString(), fromPointer, (sbyte*)params_ndelim);
+         }
+         }
+      }
+
+      [return: MarshalAsAttribute(UnmanagedType.U1)]
+      public virtual bool Tokenize(ROOTNET.Interface.NTString tok, ref Int32 from) 
+      {
+         return Tokenize(tok, ref from, " ");
+      }
+
+      public virtual ROOTNET.Interface.NTObjArray Tokenize(ROOTNET.Interface.NTString delim) 
+      {
+         return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(Init.TString_Tokenize((TString*)_instance, (delim == null) ? null : delim.CPP_Instance_TString()));
       }
 
       public virtual Int32 InitialCapacity_GetSetProperty 
