@@ -14,6 +14,15 @@ namespace ROOTNET.Example
             var copy = (NTNamed)named.Clone("muons_copy");
             Console.WriteLine($"C1 named: {named.GetName()} \"{named.GetTitle()}\" class {named.ClassName()}, inherits TObject: {named.InheritsFrom("TObject")}");
             Console.WriteLine($"C1 clone: {copy.GetName()} \"{copy.GetTitle()}\", compare with original: {copy.Compare(named)}");
+
+            // C2: strings and tokens
+            var text = new NTStringLong("muons, electrons,,photons");
+            text.ReplaceAll(",,", ",");
+            text.ToUpper();
+            var token = new NTStringToken(text, new NTString(",\\s*"));
+            var parts = new System.Collections.Generic.List<string>();
+            while (token.NextToken()) parts.Add(token.Data());
+            Console.WriteLine($"C2 string: \"{text.Data()}\" ({text.Length()} chars, \"ELECTRONS\" at {text.Index("ELECTRONS")}), tokens: {string.Join(" | ", parts)}");
         }
     }
 }
