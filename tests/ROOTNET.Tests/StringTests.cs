@@ -46,6 +46,10 @@ namespace ROOTNET.Tests
             Assert.Equal(4, len[0]);
             Assert.Equal(18, re.Index(text, len, 9));
             Assert.Equal(2, len[0]);
+
+            var ext = new int[1];
+            Assert.Equal(4, new NTStringLong(text).Index(new NTPRegexp(@"\d+(\.\d+)?"), ext));
+            Assert.Equal(4, ext[0]);
         }
 
         [Fact]
