@@ -50,8 +50,6 @@ namespace ROOTNET
             ROOT.Classes.Destroy(_instance);
         }
 
-        public override string ToString() => Data();
-
         static TString* Of(I.NTString s) => s == null ? null : s.CPP_Instance_TString();
         NTString Wrap(TString* p) => p == _instance ? this : new NTString(p);
         I.NTSubString Wrap(TSubString* p) => new ROOTNET.NTSubString(p);

@@ -28,11 +28,4 @@ public unsafe partial struct TObjString
         TString.Ctor(&self->fString, s, n);
         return self;
     }
-
-    public TString* GetString()
-    {
-        fixed (TString* s = &fString) return s;
-    }
-
-    public void SetString(sbyte* s) => fString.Assign(s);
 }

@@ -174,7 +174,6 @@ public unsafe partial struct TString
 
     // operator+=: numbers are appended as ROOT prints them ("%ld", "%lu", and "%9.9g" for floating point)
     public TString* AddAssign(sbyte* cs) => Append(cs);
-    public TString* AddAssign(sbyte c) => Append(c, 1);
     public TString* AddAssign(long i) => AppendText(i.ToString(CultureInfo.InvariantCulture));
     public TString* AddAssign(ulong i) => AppendText(i.ToString(CultureInfo.InvariantCulture));
     public TString* AddAssign(double f) => AppendText(FormatG9(f));
@@ -219,8 +218,6 @@ public unsafe partial struct TString
         }
         return kNPOS;
     }
-
-    public int Index(sbyte* pat, int i) => Index(pat, Arena.Length(pat), i, ECaseCompare.kExact);
 
     public int Index(TRegexp* pat, int i)
     {
@@ -312,9 +309,6 @@ public unsafe partial struct TString
         if ((st & EStripType.kTrailing) != 0) while (end > start && s[end - 1] == (byte)c) end--;
         return TSubString.New(Self, start, end - start);
     }
-
-    /// <summary>TString::operator()(start, len).</summary>
-    public TSubString* Sub(int start, int len) => TSubString.New(Self, start, len);
 
     public TString* Copy() => New(Bytes());
 

@@ -25,7 +25,6 @@ public unsafe partial struct TSubString
     }
 
     public int Length() => fExtent;
-    public int Start() => fBegin;
     public bool IsNull() => fBegin == TString.kNPOS;
 
     /// <summary>The first char of the part, inside the string (not NUL-terminated at the end of the part).</summary>
