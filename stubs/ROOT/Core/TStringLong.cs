@@ -8,7 +8,6 @@ public unsafe partial struct TStringLong
     public static readonly int ClassId = Register();
 
     [FieldOffset(0)] public int fClassId;
-    [FieldOffset(0)] public TString fString;
 
     static int Register()
     {

@@ -10,7 +10,6 @@ public unsafe partial struct TStringToken
     public static readonly int ClassId = Register();
 
     [FieldOffset(0)] public int fClassId;
-    [FieldOffset(0)] public TString fString;
     [FieldOffset(16)] public int fFullStr;
     [FieldOffset(20)] public int fSplitRe;
     [FieldOffset(24)] public bool fReturnVoid;
