@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using ROOTNET.Utility;
 using ROOTNET.Interface;
 namespace ROOTNET

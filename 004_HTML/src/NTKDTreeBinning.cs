@@ -12,6 +12,37 @@ namespace ROOTNET
 		{
 			return this._instance;
 		}
+		public NTKDTreeBinning(uint dataSize, uint dataDim, double[] data, uint nBins) : base()
+		{
+			bool flag = false;
+			try
+			{
+				NativeDoubleArray nativeData = new NativeDoubleArray(data);
+				try
+				{
+					this._instance = TKDTreeBinning.Ctor((TKDTreeBinning*)global::Module1.@new((uint)sizeof(TKDTreeBinning)), dataSize, dataDim, nativeData.op_Implicit(), nBins);
+				}
+				finally
+				{
+					nativeData.Dispose();
+				}
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+		public NTKDTreeBinning(uint dataSize, uint dataDim, double[] data) : this(dataSize, dataDim, data, 100u)
+		{
+		}
+		public virtual TObject* CPP_Instance_TObject()
+		{
+			return (TObject*)this._instance;
+		}
 		public override void SetNull()
 		{
 			this._instance = null;

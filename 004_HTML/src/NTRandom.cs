@@ -13,6 +13,54 @@ namespace ROOTNET
 		{
 			return this._instance;
 		}
+		public NTRandom(uint seed) : base()
+		{
+			bool flag = false;
+			try
+			{
+				this._instance = TRandom.Ctor((TRandom*)global::Module1.@new((uint)sizeof(TRandom)), seed);
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+		public virtual TNamed* CPP_Instance_TNamed()
+		{
+			return (TNamed*)this._instance;
+		}
+		public virtual TObject* CPP_Instance_TObject()
+		{
+			return (TObject*)this._instance;
+		}
+		public virtual double Rndm()
+		{
+			return this._instance->Rndm();
+		}
+		public virtual double Uniform(double x1, double x2)
+		{
+			return this._instance->Uniform(x1, x2);
+		}
+		public virtual double Gaus(double mean, double sigma)
+		{
+			return this._instance->Gaus(mean, sigma);
+		}
+		public virtual int Poisson(double mean)
+		{
+			return this._instance->Poisson(mean);
+		}
+		public virtual void SetSeed(uint seed)
+		{
+			this._instance->SetSeed(seed);
+		}
+		public virtual uint GetSeed()
+		{
+			return this._instance->GetSeed();
+		}
 		public override void SetNull()
 		{
 			this._instance = null;

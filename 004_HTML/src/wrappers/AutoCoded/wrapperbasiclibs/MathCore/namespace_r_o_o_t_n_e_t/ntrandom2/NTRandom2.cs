@@ -219,5 +219,84 @@ namespace ROOTNET
         Module1.Reflex_TObject_SetObjectStat_bool(value);
       } 
     }
+    /// <summary>A Tausworthe generator (ROOT: TRandom2(seed)); seed 0 takes one from the clock.</summary>
+    public unsafe NTRandom2(uint seed)
+    {
+      try
+      {
+        this._instance = TRandom2.Ctor((TRandom2 *)Module1.@new((uint)sizeof(TRandom2)), seed);
+      }
+      catch
+      {
+        base.Dispose(true);
+        throw;
+      }
+    }
+
+    /// <summary>Returns the pointer to the TNamed base.</summary>
+    public virtual unsafe TNamed *CPP_Instance_TNamed()
+    {
+      return (TNamed *)this._instance;
+    }
+    /// <summary>Returns the pointer to the TObject base.</summary>
+    public virtual unsafe TObject *CPP_Instance_TObject()
+    {
+      return (TObject *)this._instance;
+    }
+    public virtual unsafe int Binomial(int ntot, double prob) { return ((TRandom *)this._instance)->Binomial(ntot, prob); }
+    public virtual unsafe double BreitWigner(double mean, double gamma) { return ((TRandom *)this._instance)->BreitWigner(mean, gamma); }
+    public virtual double BreitWigner(double mean) { return BreitWigner(mean, 1); }
+    public virtual double BreitWigner() { return BreitWigner(0, 1); }
+    public virtual unsafe void Circle(ref double x, ref double y, double r)
+    {
+      fixed (double *x_1 = &x, y_1 = &y) ((TRandom *)this._instance)->Circle(x_1, y_1, r);
+    }
+    public virtual unsafe double Exp(double tau) { return ((TRandom *)this._instance)->Exp(tau); }
+    public virtual unsafe double Gaus(double mean, double sigma) { return ((TRandom *)this._instance)->Gaus(mean, sigma); }
+    public virtual double Gaus(double mean) { return Gaus(mean, 1); }
+    public virtual double Gaus() { return Gaus(0, 1); }
+    public virtual unsafe uint GetSeed() { return ((TRandom *)this._instance)->GetSeed(); }
+    public virtual unsafe uint Integer(uint imax) { return ((TRandom *)this._instance)->Integer(imax); }
+    public virtual unsafe double Landau(double mean, double sigma) { return ((TRandom *)this._instance)->Landau(mean, sigma); }
+    public virtual double Landau(double mean) { return Landau(mean, 1); }
+    public virtual double Landau() { return Landau(0, 1); }
+    public virtual unsafe int Poisson(double mean) { return ((TRandom *)this._instance)->Poisson(mean); }
+    public virtual unsafe double PoissonD(double mean) { return ((TRandom *)this._instance)->PoissonD(mean); }
+    public virtual unsafe void Rannor(ref float a, ref float b)
+    {
+      fixed (float *a_1 = &a, b_1 = &b) ((TRandom *)this._instance)->Rannor(a_1, b_1);
+    }
+    public virtual unsafe void Rannor(ref double a, ref double b)
+    {
+      fixed (double *a_1 = &a, b_1 = &b) ((TRandom *)this._instance)->Rannor(a_1, b_1);
+    }
+    public virtual unsafe void ReadRandom(String filename)
+    {
+      using (Utility.NetStringToConstCPP filename_1 = new Utility.NetStringToConstCPP(filename)) ((TRandom *)this._instance)->ReadRandom(filename_1.op_Implicit());
+    }
+    public virtual unsafe double Rndm(int i) { return ((TRandom *)this._instance)->Rndm(i); }
+    public virtual unsafe double Rndm() { return ((TRandom *)this._instance)->Rndm(); }
+    public virtual unsafe void RndmArray(int n, float[] array)
+    {
+      fixed (float *array_1 = array) ((TRandom *)this._instance)->RndmArray(System.Math.Min(n, array.Length), array_1);
+    }
+    public virtual unsafe void RndmArray(int n, double[] array)
+    {
+      fixed (double *array_1 = array) ((TRandom *)this._instance)->RndmArray(System.Math.Min(n, array.Length), array_1);
+    }
+    public virtual unsafe void Sphere(ref double x, ref double y, ref double z, double r)
+    {
+      fixed (double *x_1 = &x, y_1 = &y, z_1 = &z) ((TRandom *)this._instance)->Sphere(x_1, y_1, z_1, r);
+    }
+    public virtual unsafe double Uniform(double x1, double x2) { return ((TRandom *)this._instance)->Uniform(x1, x2); }
+    public virtual unsafe double Uniform(double x1) { return ((TRandom *)this._instance)->Uniform(x1); }
+    public virtual double Uniform() { return Uniform(1); }
+    public virtual unsafe void WriteRandom(String filename)
+    {
+      using (Utility.NetStringToConstCPP filename_1 = new Utility.NetStringToConstCPP(filename)) ((TRandom *)this._instance)->WriteRandom(filename_1.op_Implicit());
+    }
+    public virtual unsafe void SetSeed(uint seed) { ((TRandom *)this._instance)->SetSeed(seed); }
+    public virtual void SetSeed() { SetSeed(0); }
+    public virtual uint Seed { get { return GetSeed(); } set { SetSeed(value); } }
   }
 }
