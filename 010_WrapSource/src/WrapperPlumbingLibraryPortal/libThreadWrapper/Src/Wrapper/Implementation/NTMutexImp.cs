@@ -19,10 +19,36 @@ namespace ROOTNET {
 		private unsafe TMutexImp* _instance;
 		#endregion
 
+		#region Constructors
+
+		/// <summary>
+		/// Wrap a mutex made by the thread factory or by a derived wrapper.
+		/// </summary>
+		public unsafe NTMutexImp(TMutexImp* instance) {
+			_instance = instance;
+		}
+		#endregion
+
 		#region Explicit Interface Methods
 
 		public virtual unsafe TMutexImp* CPP_Instance_TMutexImp() {
 			return _instance;
+		}
+
+		public virtual unsafe TObject* CPP_Instance_TObject() {
+			return (TObject*)_instance;
+		}
+
+		public virtual unsafe int Lock() {
+			return TMutexImp_Lock(_instance);
+		}
+
+		public virtual unsafe int TryLock() {
+			return TMutexImp_TryLock(_instance);
+		}
+
+		public virtual unsafe int UnLock() {
+			return TMutexImp_UnLock(_instance);
 		}
 
 		#endregion

@@ -19,10 +19,24 @@ namespace ROOTNET {
 		private unsafe TRWLock* _instance;
 		#endregion
 
+		#region Constructors
+
+		/// <summary>
+		/// Create a readers-writer lock (ROOT: TRWLock()).
+		/// </summary>
+		public unsafe NTRWLock() {
+			_instance = TRWLock_new();
+		}
+		#endregion
+
 		#region Explicit Interface Methods
 
 		public virtual unsafe TRWLock* CPP_Instance_TRWLock() {
 			return _instance;
+		}
+
+		public virtual unsafe TObject* CPP_Instance_TObject() {
+			return (TObject*)_instance;
 		}
 
 		#endregion

@@ -19,10 +19,27 @@ namespace ROOTNET {
 		private unsafe TSemaphore* _instance;
 		#endregion
 
+		#region Constructors
+
+		/// <summary>
+		/// Create a semaphore with the given initial count (ROOT: TSemaphore(UInt_t initial = 1)).
+		/// </summary>
+		public unsafe NTSemaphore(uint initial) {
+			_instance = TSemaphore_new(initial);
+		}
+
+		public NTSemaphore() : this(1) {
+		}
+		#endregion
+
 		#region Explicit Interface Methods
 
 		public virtual unsafe TSemaphore* CPP_Instance_TSemaphore() {
 			return _instance;
+		}
+
+		public virtual unsafe TObject* CPP_Instance_TObject() {
+			return (TObject*)_instance;
 		}
 
 		#endregion
