@@ -14,6 +14,14 @@ namespace ROOTNET.Example
             var copy = (NTNamed)named.Clone("muons_copy");
             Console.WriteLine($"C1 named: {named.GetName()} \"{named.GetTitle()}\" class {named.ClassName()}, inherits TObject: {named.InheritsFrom("TObject")}");
             Console.WriteLine($"C1 clone: {copy.GetName()} \"{copy.GetTitle()}\", compare with original: {copy.Compare(named)}");
+
+            // M1: random numbers
+            var random = new NTRandom3(4357);
+            Console.WriteLine($"M1 random: gRandom is a {NTRandom.gRandom.ClassName()}; TRandom3(4357): Rndm {random.Rndm():F6}, Uniform(-1,1) {random.Uniform(-1, 1):F6}, Gaus(0,1) {random.Gaus(0, 1):F6}, Poisson(4.2) {random.Poisson(4.2)}");
+
+            // M2: complex numbers
+            var z = new NTComplex(1, Math.PI / 4, true);
+            Console.WriteLine($"M2 complex: polar (1, pi/4) = {z.Re():F6} + {z.Im():F6}i, Rho {z.Rho():F6}, Theta {z.Theta():F6}, Abs {NTComplex.Abs(z):F6}");
         }
     }
 }
