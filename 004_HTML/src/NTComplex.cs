@@ -9,6 +9,7 @@ namespace ROOTNET
 	public unsafe class NTComplex : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTComplex
 	{
 		TComplex* _instance;
+		bool _borrowed;
 		public virtual TComplex* CPP_Instance_TComplex()
 		{
 			return _instance;
@@ -133,6 +134,11 @@ namespace ROOTNET
 		public NTComplex(TComplex* instance) : base()
 		{
 			this._instance = instance;
+			this._borrowed = true;
+		}
+		public override void DeleteHeldObject()
+		{
+			if (!this._borrowed) global::Module1.delete((void*)this._instance);
 		}
 		public override void SetNull()
 		{

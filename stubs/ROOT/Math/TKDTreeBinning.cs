@@ -3,8 +3,8 @@
 // them (floor(k/2) of k bins) on the low side; the cut lies halfway between the two neighbouring points. Outer
 // edges are the data minimum and maximum, so every bin holds dataSize/nBins points (an extra bin takes a
 // remainder, as in ROOT). Layout: TObject, fDim +12, fDataSize +16, fNBins +20, then 4-byte pointers to the
-// data (dimension-major) +24, bin min edges +28, bin max edges +32, contents +36, data min/max +40, a work
-// buffer for GetBinCenter/GetBinWidth +44 and for GetOneDimBinEdges +48.
+// data (dimension-major) +24, bin min edges +28, bin max edges +32, contents +36, data min/max +40, and the
+// sorted edges GetOneDimBinEdges hands out +48. GetBinCenter and GetBinWidth return a new array, as in ROOT.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -26,7 +26,6 @@ public unsafe partial struct TKDTreeBinning
     [FieldOffset(32)] public int fBinMaxEdges;
     [FieldOffset(36)] public int fBinsContent;
     [FieldOffset(40)] public int fDataThresholds;
-    [FieldOffset(44)] public int fWork;
     [FieldOffset(48)] public int fOneDimEdges;
 
     static int Register()
@@ -44,7 +43,6 @@ public unsafe partial struct TKDTreeBinning
             t->fBinMaxEdges = Dup(f->fBinMaxEdges, (int)n * 8);
             t->fBinsContent = Dup(f->fBinsContent, (int)f->fNBins * 4);
             t->fDataThresholds = Dup(f->fDataThresholds, (int)f->fDim * 16);
-            t->fWork = Dup(f->fWork, (int)f->fDim * 8);
             t->fOneDimEdges = 0;
         };
         return id;
@@ -70,7 +68,6 @@ public unsafe partial struct TKDTreeBinning
         self->fData = Alloc((long)dataSize * dataDim * 8);
         if (data != null) Buffer.MemoryCopy(data, (void*)self->fData, (long)dataSize * dataDim * 8, (long)dataSize * dataDim * 8);
         self->fDataThresholds = Alloc(dataDim * 16L);
-        self->fWork = Alloc(dataDim * 8L);
         double* d = (double*)self->fData, th = (double*)self->fDataThresholds;
         for (uint k = 0; k < dataDim; k++)
         {
@@ -96,8 +93,7 @@ public unsafe partial struct TKDTreeBinning
         if (!all) return;
         Arena.Delete((void*)fData);
         Arena.Delete((void*)fDataThresholds);
-        Arena.Delete((void*)fWork);
-        fData = fDataThresholds = fWork = 0;
+        fData = fDataThresholds = 0;
     }
 
     double X(uint point, uint dim) => ((double*)fData)[dim * fDataSize + point];
@@ -177,14 +173,14 @@ public unsafe partial struct TKDTreeBinning
     public double GetDataMin(uint dim) => dim < fDim ? ((double*)fDataThresholds)[2 * dim] : 0;
     public double GetDataMax(uint dim) => dim < fDim ? ((double*)fDataThresholds)[2 * dim + 1] : 0;
 
-    /// <summary>Bin centre or width, written to the object's work buffer (valid until the next call).</summary>
+    /// <summary>Bin centre or width in a new array (ROOT's caller owns it).</summary>
     public double* GetBinCenter(uint bin) => BinVector(bin, (a, b) => (a + b) / 2);
     public double* GetBinWidth(uint bin) => BinVector(bin, (a, b) => b - a);
 
     double* BinVector(uint bin, Func<double, double, double> f)
     {
         if (bin >= fNBins) return null;
-        double* w = (double*)fWork, min = GetBinMinEdges(bin), max = GetBinMaxEdges(bin);
+        double* w = (double*)Alloc(fDim * 8L), min = GetBinMinEdges(bin), max = GetBinMaxEdges(bin);
         for (uint d = 0; d < fDim; d++) w[d] = f(min[d], max[d]);
         return w;
     }
@@ -193,8 +189,8 @@ public unsafe partial struct TKDTreeBinning
     {
         if (bin >= fNBins) return 0;
         double v = 1;
-        double* w = GetBinWidth(bin);
-        for (uint d = 0; d < fDim; d++) v *= w[d];
+        double* min = GetBinMinEdges(bin), max = GetBinMaxEdges(bin);
+        for (uint d = 0; d < fDim; d++) v *= max[d] - min[d];
         return v;
     }
 

@@ -17,8 +17,16 @@ public unsafe partial struct TRandom3
     [FieldOffset(48)] public fixed uint fMt[N];
     [FieldOffset(2544)] public int fCount624;
 
-    /// <summary>The address of the gRandom slot; its TRandom3 is made on first use.</summary>
-    public static void** gRandom => Globals.Slot("gRandom", () => (IntPtr)Ctor((TRandom3*)Classes.New(ClassId), 4357));
+    /// <summary>The address of the gRandom slot; its TRandom3 is made on first use (also when another part made the slot empty).</summary>
+    public static void** gRandom
+    {
+        get
+        {
+            void** slot = Globals.Slot("gRandom");
+            lock (typeof(TRandom3)) if (*slot == null) *slot = Ctor((TRandom3*)Classes.New(ClassId), 4357);
+            return slot;
+        }
+    }
 
     public static TRandom3* Ctor(TRandom3* self, uint seed)
     {
