@@ -54,8 +54,12 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
-        public void Ranlux_LuxuryChangesTheSequenceAndSeedListsSeedIt()
+        public void Ranlux_MatchesJamesReferenceAndLuxurySkipsAfter24()
         {
+            // F. James's RANLUX test output for luxury 3 and seed 314159265.
+            var james = new NTRandom1(314159265, 3);
+            Assert.Equal(new[] { 0.53981817, 0.76155043, 0.06029940, 0.79600263, 0.30631220 }, Draw(james, 5).Select(x => Math.Round(x, 8)));
+
             var lux0 = new NTRandom1(99, 0);
             var lux4 = new NTRandom1(99, 4);
             Assert.Equal(4, lux4.GetLuxury());
