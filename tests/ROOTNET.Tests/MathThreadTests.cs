@@ -194,7 +194,10 @@ namespace ROOTNET.Tests
                 return arg;
             };
             var threads = Enumerable.Range(1, 4).Select(i => new NTThread("worker" + i, work, (IntPtr)1)).ToArray();
-            foreach (var t in threads) Assert.Equal(0, t.Run());
+            var backEnd = factory.CreateThreadImp();
+            Assert.IsType<NTWin32Thread>(backEnd);
+            foreach (var t in threads.Take(3)) Assert.Equal(0, t.Run());
+            Assert.Equal(0, backEnd.Run(threads[3]));
             for (int i = 0; i < 4; i++) Assert.Equal(0, done.Wait());
             foreach (var t in threads)
             {
