@@ -75,7 +75,8 @@ namespace ROOTNET.Utility
 
         public void ROOTDOTNETBaseTObject_NativeOperator_delete(IntPtr p) => ROOT.Arena.Delete((void*)p);
 
-        int RawPointer => this is NTObject o ? o.GetRawCPPPointer() : (int)_instance;
+        /// <summary>The native object: through GetRawCPPPointer, or for wrappers of non-TObject classes their own pointer field.</summary>
+        int RawPointer => this is NTObject o ? o.GetRawCPPPointer() : ROOTObjectServices.PointerField(this);
 
         /// <summary>The native object; a wrapper without one says why.</summary>
         TObject* Native

@@ -111,6 +111,22 @@ namespace ROOTNET.Utility
             }
         }
 
+        /// <summary>The value of the most derived `_instance` field of a wrapper (0 when it has none).</summary>
+        internal static int PointerField(ROOTDOTNETBaseTObject wrapper)
+        {
+            const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+            for (Type t = wrapper.GetType(); t != null; t = t.BaseType)
+            {
+                var field = t.GetField("_instance", Any);
+                if (field == null) continue;
+                object value = field.GetValue(wrapper);
+                if (value is Pointer p) return (int)Pointer.Unbox(p);
+                if (value is int i) return i;
+                if (value is IntPtr ip) return (int)ip;
+            }
+            return 0;
+        }
+
         /// <summary>Through the class's (T*) constructor where it has one, else its parameterless one with the pointer field set.</summary>
         static ROOTDOTNETBaseTObject Make(Type type, void* pointer)
         {

@@ -37,10 +37,21 @@ public unsafe partial struct TObject
 
     public TClass* IsA() => TClass.GetClass(Class()?.Name);
 
-    public sbyte* GetName()
+    /// <summary>The name a class's GetName gives: a TNamed's fName, a TObjString's string, else the class name.</summary>
+    TString* NameString()
     {
         fixed (TObject* self = &this)
-            return InheritsFrom("TNamed") ? ((TNamed*)self)->fName.Data() : ClassName();
+        {
+            if (InheritsFrom("TNamed")) return &((TNamed*)self)->fName;
+            if (InheritsFrom("TObjString")) return &((TObjString*)self)->fString;
+            return null;
+        }
+    }
+
+    public sbyte* GetName()
+    {
+        TString* name = NameString();
+        return name != null ? name->Data() : ClassName();
     }
 
     public sbyte* GetTitle()
@@ -57,23 +68,25 @@ public unsafe partial struct TObject
 
     public uint Hash()
     {
-        fixed (TObject* self = &this)
-            return InheritsFrom("TNamed") ? ((TNamed*)self)->fName.Hash() : (uint)(int)self;
+        TString* name = NameString();
+        fixed (TObject* self = &this) return name != null ? name->Hash() : (uint)(int)self;
     }
 
-    /// <summary>TObject::Compare is abstract (0); TNamed compares names.</summary>
+    /// <summary>TObject::Compare is abstract (0); TNamed and TObjString compare their names.</summary>
     public int Compare(TObject* obj)
     {
-        fixed (TObject* self = &this)
-            return InheritsFrom("TNamed") && obj != null ? ((TNamed*)self)->fName.CompareTo(obj->GetName()) : 0;
+        TString* name = NameString();
+        return name != null && obj != null ? name->CompareTo(obj->GetName()) : 0;
     }
 
+    /// <summary>TObject::IsEqual is identity; TObjString compares the strings.</summary>
     public bool IsEqual(TObject* obj)
     {
-        fixed (TObject* self = &this) return self == obj;
+        fixed (TObject* self = &this)
+            return self == obj || (InheritsFrom("TObjString") && obj != null && obj->InheritsFrom("TObjString") && Compare(obj) == 0);
     }
 
-    public bool IsSortable() => InheritsFrom("TNamed");
+    public bool IsSortable() => NameString() != null;
     public bool IsFolder() => false;
 
     /// <summary>TObject::Clone: a copy of the object; a TNamed gets newname when one is given.</summary>
