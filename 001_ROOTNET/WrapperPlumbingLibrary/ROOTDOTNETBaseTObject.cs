@@ -215,7 +215,7 @@ namespace ROOTNET.Utility
         public virtual string GetOption() => "";
         public virtual int DistancetoPrimitive(int px, int py) => 999999;
         public virtual void ExecuteEvent(int @event, int px, int py) { }
-        public virtual void Browse(NTBrowser b) { }
+        public virtual void Browse(ROOTNET.Interface.NTBrowser b) { }
         public virtual void Execute(string method, string @params) => Execute(method, @params, null);
         public virtual void Execute(string method, string @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
         public virtual void Execute(NTMethod method, NTObjArray @params) => Execute(method, @params, null);

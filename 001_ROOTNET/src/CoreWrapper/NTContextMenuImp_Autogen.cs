@@ -2,7 +2,7 @@ using System;
 
 namespace ROOTNET
 {
-	public unsafe class NTContextMenuImp : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTContextMenuImp
+	public unsafe partial class NTContextMenuImp : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTContextMenuImp
 	{
 		TContextMenuImp* m_native;
 
@@ -60,5 +60,16 @@ namespace ROOTNET
 			TBuffer* par_b; if(b == null) par_b = null; else par_b = b.CPP_Instance_TBuffer();
 			ROOTNET_NTContextMenuImp_StreamerNVirtual(m_native, par_b);
 		}
+		virtual unsafe public void Dialog(ROOTNET.Interface.NTObject @object, ROOTNET.Interface.NTMethod method)
+		{
+			ROOTNET_NTContextMenuImp_Dialog(m_native, @object == null ? null : @object.CPP_Instance_TObject(), method == null ? null : (void*)method.GetRawCPPPointer());
+		}
+		virtual unsafe public void Dialog(ROOTNET.Interface.NTObject @object, ROOTNET.Interface.NTFunction function)
+		{
+			ROOTNET_NTContextMenuImp_Dialog(m_native, @object == null ? null : @object.CPP_Instance_TObject(), function == null ? null : (void*)function.GetRawCPPPointer());
+		}
+		virtual unsafe public void DisplayPopup(int x, int y) { ROOTNET_NTContextMenuImp_DisplayPopup(m_native, x, y);}
+		virtual unsafe public ROOTNET.Interface.NTContextMenu GetContextMenu() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>(ROOTNET_NTContextMenuImp_GetContextMenu(m_native));}
+		virtual unsafe public ROOTNET.Interface.NTContextMenu ContextMenu { get { return GetContextMenu();} }
 	}
 }

@@ -48,6 +48,7 @@ namespace ROOTNET
     /// </summary>
     public unsafe partial class NTVirtualPadEditor : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTVirtualPadEditor
     {
+        private TVirtualPadEditor* _instance;
         public virtual TVirtualPadEditor* CPP_Instance_TVirtualPadEditor()
         {
             return (TVirtualPadEditor*)_instance;
@@ -145,7 +146,7 @@ namespace ROOTNET
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
-            CoreWrapper.ROOTNET_Interface_NTVirtualPadEditor_StreamerNVirtual(_instance, b== null? (ROOTNET.TBuffer*)0: b.CPP_Instance_TBuffer());
+            CoreWrapper.ROOTNET_Interface_NTVirtualPadEditor_StreamerNVirtual(_instance, b== null? (TBuffer*)0: b.CPP_Instance_TBuffer());
         }
         public static void Terminate()
         {
@@ -212,6 +213,10 @@ namespace ROOTNET
             }
         }
         #endregion 
+        public virtual TObject* CPP_Instance_TObject()
+        {
+            return (TObject*)_instance;
+        }
     }
 }
 #pragma warning restore 1591

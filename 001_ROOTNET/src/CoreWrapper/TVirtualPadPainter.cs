@@ -27,6 +27,7 @@ namespace ROOTNET
     /// </summary>
     public unsafe partial class NTVirtualPadPainter : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTVirtualPadPainter
     {
+        private TVirtualPadPainter* _instance;
         public virtual TVirtualPadPainter* CPP_Instance_TVirtualPadPainter()
         {
             return (TVirtualPadPainter*)_instance;
@@ -99,7 +100,7 @@ namespace ROOTNET
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
-            CoreWrapper.ROOTNET_Interface_NTVirtualPadPainter_StreamerNVirtual(_instance, b== null? (ROOTNET.TBuffer*)0: b.CPP_Instance_TBuffer());
+            CoreWrapper.ROOTNET_Interface_NTVirtualPadPainter_StreamerNVirtual(_instance, b== null? (TBuffer*)0: b.CPP_Instance_TBuffer());
         }
         #endregion
         #endregion
@@ -122,6 +123,10 @@ namespace ROOTNET
         #endregion Public Methods
         #region  Public Properties 
         #endregion 
+        public virtual TObject* CPP_Instance_TObject()
+        {
+            return (TObject*)_instance;
+        }
     }
 }
 #pragma warning restore 1591

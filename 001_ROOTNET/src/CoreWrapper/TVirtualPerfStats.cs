@@ -15,7 +15,6 @@ namespace ROOTNET
         public unsafe partial interface NTVirtualPerfStats : ROOTNET.Interface.NTObject
         {
 
-            new TVirtualPerfStats* CPP_Instance_TVirtualPerfStats();
             #region Public Properties
             #endregion
         }
@@ -185,7 +184,7 @@ namespace ROOTNET
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
-            CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_StreamerNVirtual(_instance, b== null? (ROOTNET.TBuffer*)0: b.CPP_Instance_TBuffer());
+            CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_StreamerNVirtual(_instance, b== null? (TBuffer*)0: b.CPP_Instance_TBuffer());
         }
         public virtual bool TestBit(uint f)
         {
@@ -238,6 +237,61 @@ namespace ROOTNET
             }
         }
         #endregion 
+        #region Event reports (the members of RootSharp/CoreWrapper/NTVirtualPerfStats.cs)
+        public virtual void SimpleEvent(ROOTNET.Interface.NTVirtualPerfStats.EEventType type)
+        {
+            CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_SimpleEvent(_instance, (TVirtualPerfStats.EEventType)type);
+        }
+        public virtual void PacketEvent(string slave, string slavename, string filename, long eventsprocessed, double latency, double proctime, double cputime, long bytesRead)
+        {
+            using (NetStringToConstCPP slave_stringstar = new NetStringToConstCPP(slave))
+            using (NetStringToConstCPP slavename_stringstar = new NetStringToConstCPP(slavename))
+            using (NetStringToConstCPP filename_stringstar = new NetStringToConstCPP(filename))
+            {
+                CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_PacketEvent(_instance, slave_stringstar, slavename_stringstar, filename_stringstar, eventsprocessed, latency, proctime, cputime, bytesRead);
+            }
+        }
+        public virtual void FileEvent(string slave, string slavename, string nodename, string filename, bool isStart)
+        {
+            using (NetStringToConstCPP slave_stringstar = new NetStringToConstCPP(slave))
+            using (NetStringToConstCPP slavename_stringstar = new NetStringToConstCPP(slavename))
+            using (NetStringToConstCPP nodename_stringstar = new NetStringToConstCPP(nodename))
+            using (NetStringToConstCPP filename_stringstar = new NetStringToConstCPP(filename))
+            {
+                CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_FileEvent(_instance, slave_stringstar, slavename_stringstar, nodename_stringstar, filename_stringstar, isStart);
+            }
+        }
+        public virtual void RateEvent(double proctime, double deltatime, long eventsprocessed, long bytesRead)
+        {
+            CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_RateEvent(_instance, proctime, deltatime, eventsprocessed, bytesRead);
+        }
+        public virtual void SetBytesRead(long num)
+        {
+            CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_SetBytesRead(_instance, num);
+        }
+        public virtual long GetBytesRead()
+        {
+            return CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_GetBytesRead(_instance);
+        }
+        public virtual void SetNumEvents(long num)
+        {
+            CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_SetNumEvents(_instance, num);
+        }
+        public virtual long GetNumEvents()
+        {
+            return CoreWrapper.ROOTNET_Interface_NTVirtualPerfStats_GetNumEvents(_instance);
+        }
+        public virtual long BytesRead
+        {
+            get { return GetBytesRead(); }
+            set { SetBytesRead(value); }
+        }
+        public virtual long NumEvents
+        {
+            get { return GetNumEvents(); }
+            set { SetNumEvents(value); }
+        }
+        #endregion
     }
 }
 #pragma warning restore 1591

@@ -15,7 +15,6 @@ namespace ROOTNET
         public unsafe partial interface NTVirtualTableInterface : ROOTNET.Interface.NTObject
         {
 
-            new TVirtualTableInterface* CPP_Instance_TVirtualTableInterface();
             #region Public Properties
             #endregion
         }
@@ -28,6 +27,7 @@ namespace ROOTNET
     /// </summary>
     public unsafe partial class NTVirtualTableInterface : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTVirtualTableInterface
     {
+        private TVirtualTableInterface* _instance;
         public virtual TVirtualTableInterface* CPP_Instance_TVirtualTableInterface()
         {
             return (TVirtualTableInterface*)_instance;
@@ -94,7 +94,7 @@ namespace ROOTNET
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
-            CoreWrapper.ROOTNET_Interface_NTVirtualTableInterface_StreamerNVirtual(_instance, b== null? (ROOTNET.TBuffer*)0: b.CPP_Instance_TBuffer());
+            CoreWrapper.ROOTNET_Interface_NTVirtualTableInterface_StreamerNVirtual(_instance, b== null? (TBuffer*)0: b.CPP_Instance_TBuffer());
         }
         #endregion
         #endregion
@@ -117,6 +117,44 @@ namespace ROOTNET
         #endregion Public Methods
         #region  Public Properties 
         #endregion 
+        #region Table access (the members of RootSharp/CoreWrapper/NTVirtualTableInterface.cs)
+        public virtual TObject* CPP_Instance_TObject()
+        {
+            return (TObject*)_instance;
+        }
+        public virtual double GetValue(uint row, uint column)
+        {
+            return CoreWrapper.ROOTNET_Interface_NTVirtualTableInterface_GetValue(_instance, row, column);
+        }
+        public virtual string GetValueAsString(uint row, uint column)
+        {
+            return new string(CoreWrapper.ROOTNET_Interface_NTVirtualTableInterface_GetValueAsString(_instance, row, column));
+        }
+        public virtual string GetRowHeader(uint row)
+        {
+            return new string(CoreWrapper.ROOTNET_Interface_NTVirtualTableInterface_GetRowHeader(_instance, row));
+        }
+        public virtual string GetColumnHeader(uint column)
+        {
+            return new string(CoreWrapper.ROOTNET_Interface_NTVirtualTableInterface_GetColumnHeader(_instance, column));
+        }
+        public virtual uint GetNRows()
+        {
+            return CoreWrapper.ROOTNET_Interface_NTVirtualTableInterface_GetNRows(_instance);
+        }
+        public virtual uint GetNColumns()
+        {
+            return CoreWrapper.ROOTNET_Interface_NTVirtualTableInterface_GetNColumns(_instance);
+        }
+        public virtual uint NRows
+        {
+            get { return GetNRows(); }
+        }
+        public virtual uint NColumns
+        {
+            get { return GetNColumns(); }
+        }
+        #endregion
     }
 }
 #pragma warning restore 1591

@@ -203,7 +203,7 @@ namespace ROOTNET
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
-            CoreWrapper.ROOTNET_Interface_NTVirtualX_StreamerNVirtual(_instance, b== null? (ROOTNET.TBuffer*)0: b.CPP_Instance_TBuffer());
+            CoreWrapper.ROOTNET_Interface_NTVirtualX_StreamerNVirtual(_instance, b== null? (TBuffer*)0: b.CPP_Instance_TBuffer());
         }
         public virtual bool TestBit(uint f)
         {

@@ -9,6 +9,7 @@ namespace ROOTNET
 {
     public partial class NTApplicationImp : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTApplicationImp
     {
+        private unsafe TApplicationImp* _instance;
         ///<summary>
         ///Return the pointer to the actual CPP object.
         ///</summary>

@@ -10,6 +10,7 @@ namespace ROOTNET
 {
     public partial class NTBrowser : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBrowser
     {
+        private unsafe TBrowser* _instance;
         ///<summary>
         ///Return the pointer to the actual CPP object.
         ///</summary>
@@ -193,7 +194,7 @@ namespace ROOTNET
 
         public virtual unsafe ROOTNET.Interface.NTContextMenu GetContextMenu()
         {
-            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>(*(TObject**)(((Byte*)_instance) + 56));      
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>((TObject*)*(Int32*)(((Byte*)_instance) + 56));      
         }
 
 
@@ -225,7 +226,7 @@ namespace ROOTNET
 
         public virtual unsafe ROOTNET.Interface.NTObject GetSelected()
         {
-            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(TObject**)(((Byte*)_instance) + 44));      
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((TObject*)*(Int32*)(((Byte*)_instance) + 44));      
         }
 
 
@@ -470,7 +471,7 @@ namespace ROOTNET
         {
             get {
             
-            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>(*(TObject**)(((Byte*)_instance) + 56));      
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>((TObject*)*(Int32*)(((Byte*)_instance) + 56));      
             
             }
         }
@@ -510,7 +511,7 @@ namespace ROOTNET
         {
             get {
             
-            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(TObject**)(((Byte*)_instance) + 44));      
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((TObject*)*(Int32*)(((Byte*)_instance) + 44));      
             }
             set {
             

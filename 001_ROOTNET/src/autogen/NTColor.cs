@@ -9,6 +9,8 @@ namespace ROOTNET
    // SetPalette().
    public partial class NTColor : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTColor
    {
+      private unsafe global::TColor *_instance;
+
       // now cast to all possible cpp parents
       public virtual unsafe global::TNamed *CPP_Instance_TNamed()
       {
@@ -696,6 +698,104 @@ namespace ROOTNET
                   __result0 = *(float *) ((byte *) self_0 + 68);
                }
             return __result0;
+         }
+      }
+
+      /// <summary>TColor constructor: colour number color with r, g, b (and alpha a) in [0,1], entered in the colour table.</summary>
+      public unsafe NTColor(Int32 color, float r, float g, float b, System.String name, float a)
+      {
+         try {
+            using (ROOTNET.Utility.NetStringToConstCPP arg4__SAFE = new ROOTNET.Utility.NetStringToConstCPP(name))
+            {
+               global::TColor *memory = (global::TColor *) ROOTDOTNETBaseTObject_NativeOperator_new(76);
+               _instance = NativeMethods.TColor_ctor(memory, color, r, g, b, arg4__SAFE, a);
+            }
+         }
+         catch {
+            base.Dispose(true);
+            throw;
+         }
+      }
+
+      public NTColor(Int32 color, float r, float g, float b) : this(color, r, g, b, "", 1.0f)
+      {
+      }
+
+      /// <summary>Returns the blue value of this colour (its gray level in grayscale mode).</summary>
+      public virtual unsafe float GetBlue()
+      {
+         return NativeMethods.TColor_GetBlue(_instance);
+      }
+
+      /// <summary>Returns the gray level of this colour: 0.299 red + 0.587 green + 0.114 blue.</summary>
+      public virtual unsafe float GetGrayscale()
+      {
+         return NativeMethods.TColor_GetGrayscale(_instance);
+      }
+
+      /// <summary>Returns the green value of this colour (its gray level in grayscale mode).</summary>
+      public virtual unsafe float GetGreen()
+      {
+         return NativeMethods.TColor_GetGreen(_instance);
+      }
+
+      /// <summary>Returns hue, light and saturation of this colour.</summary>
+      public virtual unsafe void GetHLS(ref float h, ref float l, ref float s)
+      {
+         fixed (float *ph = &h, pl = &l, ps = &s) NativeMethods.TColor_GetHLS(_instance, ph, pl, ps);
+      }
+
+      /// <summary>Returns red, green and blue of this colour.</summary>
+      public virtual unsafe void GetRGB(ref float r, ref float g, ref float b)
+      {
+         fixed (float *pr = &r, pg = &g, pb = &b) NativeMethods.TColor_GetRGB(_instance, pr, pg, pb);
+      }
+
+      /// <summary>Returns the red value of this colour (its gray level in grayscale mode).</summary>
+      public virtual unsafe float GetRed()
+      {
+         return NativeMethods.TColor_GetRed(_instance);
+      }
+
+      /// <summary>Static method to compute RGB from HLS (hue in [0,360], light and saturation in [0,1]).</summary>
+      public static unsafe void HLS2RGB(float h, float l, float s, ref float r, ref float g, ref float b)
+      {
+         fixed (float *pr = &r, pg = &g, pb = &b) NativeMethods.TColor_HLS2RGB(h, l, s, pr, pg, pb);
+      }
+
+      /// <summary>Static method to compute HLS from RGB (r, g, b in [0,1]).</summary>
+      public static unsafe void RGB2HLS(float r, float g, float b, ref float h, ref float l, ref float s)
+      {
+         fixed (float *ph = &h, pl = &l, ps = &s) NativeMethods.TColor_RGB2HLS(r, g, b, ph, pl, ps);
+      }
+
+      /// <summary>Initialize this colour and its associated colours (hue, light and saturation follow).</summary>
+      public virtual unsafe void SetRGB(float r, float g, float b)
+      {
+         NativeMethods.TColor_SetRGB(_instance, r, g, b);
+      }
+
+      public virtual unsafe float Blue
+      {
+         get
+         {
+            return NativeMethods.TColor_GetBlue(_instance);
+         }
+      }
+
+      public virtual unsafe float Green
+      {
+         get
+         {
+            return NativeMethods.TColor_GetGreen(_instance);
+         }
+      }
+
+      public virtual unsafe float Red
+      {
+         get
+         {
+            return NativeMethods.TColor_GetRed(_instance);
          }
       }
 

@@ -74,7 +74,10 @@ public unsafe partial struct TObject
     }
 
     public bool IsSortable() => InheritsFrom("TNamed");
-    public bool IsFolder() => false;
+    public bool IsFolder()
+    {
+        fixed (TObject* self = &this) return InheritsFrom("TRemoteObject") && ((TRemoteObject*)self)->IsFolder();
+    }
 
     /// <summary>TObject::Clone: a copy of the object; a TNamed gets newname when one is given.</summary>
     public TObject* Clone(sbyte* newname)

@@ -1,4 +1,4 @@
-// Stand-in for native ROOT: TVirtualGLPainter.
+// Stand-in for native ROOT: TVirtualGLPainter (an abstract GL plot painter; the plain one paints nothing).
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -8,4 +8,6 @@ public unsafe partial struct TVirtualGLPainter
     public static readonly int ClassId = Classes.Register("TVirtualGLPainter", 4);
 
     [FieldOffset(0)] public int fClassId;
+
+    public void StreamerNVirtual(TBuffer* b) { }
 }

@@ -10,6 +10,7 @@ namespace ROOTNET
 
     public unsafe partial class NTGLManager : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTGLManager
     {
+        private TGLManager* _instance;
 
         public virtual TNamed* CPP_Instance_TNamed() { return (TNamed*)_instance; }
         public virtual TObject* CPP_Instance_TObject() { return (TObject*)_instance; }
@@ -222,6 +223,82 @@ namespace ROOTNET
         
 
         
+        #region --- GL contexts (the members of libs/libCoreWrapper/ROOTNET.Interface.NTGLManager.cs) ---
+        public virtual bool AttachOffScreenDevice (int ctxInd, int x, int y, UInt32 w, UInt32 h)
+        {
+            return NativeMethods.TGLManager_AttachOffScreenDevice(_instance, ctxInd, x, y, w, h);
+        }
+        public virtual int CreateGLContext (int winInd)
+        {
+            return NativeMethods.TGLManager_CreateGLContext(_instance, winInd);
+        }
+        public virtual void DeleteGLContext (int ctxInd)
+        {
+            NativeMethods.TGLManager_DeleteGLContext(_instance, ctxInd);
+        }
+        public virtual void ExtractViewport (int ctxInd, int[] vp)
+        {
+            fixed (int* _cv_vp = vp)
+            NativeMethods.TGLManager_ExtractViewport(_instance, ctxInd, _cv_vp);
+        }
+        public virtual void Flush (int ctxInd)
+        {
+            NativeMethods.TGLManager_Flush(_instance, ctxInd);
+        }
+        public virtual String GetPlotInfo (ROOTNET.Interface.NTVirtualGLPainter plot, int px, int py)
+        {
+            return new String(NativeMethods.TGLManager_GetPlotInfo(_instance, ((object)plot) == null ? null : plot.CPP_Instance_TVirtualGLPainter(), px, py));
+        }
+        public virtual int GetVirtualXInd (int ctxInd)
+        {
+            return NativeMethods.TGLManager_GetVirtualXInd(_instance, ctxInd);
+        }
+        public virtual bool HighColorFormat (int ctxInd)
+        {
+            return NativeMethods.TGLManager_HighColorFormat(_instance, ctxInd);
+        }
+        public virtual int InitGLWindow (UInt32 winID)
+        {
+            return NativeMethods.TGLManager_InitGLWindow(_instance, winID);
+        }
+        public virtual bool MakeCurrent (int ctxInd)
+        {
+            return NativeMethods.TGLManager_MakeCurrent(_instance, ctxInd);
+        }
+        public virtual void MarkForDirectCopy (int ctxInd, bool arg2)
+        {
+            NativeMethods.TGLManager_MarkForDirectCopy(_instance, ctxInd, arg2);
+        }
+        public virtual void PaintSingleObject (ROOTNET.Interface.NTVirtualGLPainter arg1)
+        {
+            NativeMethods.TGLManager_PaintSingleObject(_instance, ((object)arg1) == null ? null : arg1.CPP_Instance_TVirtualGLPainter());
+        }
+        public virtual void PanObject (ROOTNET.Interface.NTVirtualGLPainter o, int x, int y)
+        {
+            NativeMethods.TGLManager_PanObject(_instance, ((object)o) == null ? null : o.CPP_Instance_TVirtualGLPainter(), x, y);
+        }
+        public virtual bool PlotSelected (ROOTNET.Interface.NTVirtualGLPainter plot, int px, int py)
+        {
+            return NativeMethods.TGLManager_PlotSelected(_instance, ((object)plot) == null ? null : plot.CPP_Instance_TVirtualGLPainter(), px, py);
+        }
+        public virtual void PrintViewer (ROOTNET.Interface.NTVirtualViewer3D vv)
+        {
+            NativeMethods.TGLManager_PrintViewer(_instance, ((object)vv) == null ? null : vv.CPP_Instance_TVirtualViewer3D());
+        }
+        public virtual void ReadGLBuffer (int ctxInd)
+        {
+            NativeMethods.TGLManager_ReadGLBuffer(_instance, ctxInd);
+        }
+        public virtual bool ResizeOffScreenDevice (int ctxInd, int x, int y, UInt32 w, UInt32 h)
+        {
+            return NativeMethods.TGLManager_ResizeOffScreenDevice(_instance, ctxInd, x, y, w, h);
+        }
+        public virtual void SelectOffScreenDevice (int ctxInd)
+        {
+            NativeMethods.TGLManager_SelectOffScreenDevice(_instance, ctxInd);
+        }
+        #endregion
+
     }
 }
 

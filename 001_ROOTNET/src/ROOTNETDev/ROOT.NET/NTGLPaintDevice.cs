@@ -10,6 +10,7 @@ namespace ROOTNET
 
     public unsafe partial class NTGLPaintDevice : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTGLPaintDevice
     {
+        private TGLPaintDevice* _instance;
 
         public virtual TGLPaintDevice* CPP_Instance_TGLPaintDevice() { return _instance; }         
         public NTGLPaintDevice (TGLPaintDevice* instance) 
@@ -89,6 +90,22 @@ namespace ROOTNET
         }
         #endregion
         
+
+        #region --- Device (the members of libs/libCoreWrapper/ROOTNET.Interface.NTGLPaintDevice.cs) ---
+        public virtual void ExtractViewport (int[] vp)
+        {
+            fixed (int* _cv_vp = vp)
+            NativeMethods.TGLPaintDevice_ExtractViewport(_instance, _cv_vp);
+        }
+        public virtual bool MakeCurrent ()
+        {
+            return NativeMethods.TGLPaintDevice_MakeCurrent(_instance);
+        }
+        public virtual void SwapBuffers ()
+        {
+            NativeMethods.TGLPaintDevice_SwapBuffers(_instance);
+        }
+        #endregion
 
     }
 }

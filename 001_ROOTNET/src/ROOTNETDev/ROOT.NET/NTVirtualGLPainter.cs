@@ -10,6 +10,7 @@ namespace ROOTNET
 
     public unsafe partial class NTVirtualGLPainter : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTVirtualGLPainter
     {
+        private TVirtualGLPainter* _instance;
 
         public virtual TVirtualGLPainter* CPP_Instance_TVirtualGLPainter() { return _instance; }         
         public NTVirtualGLPainter (TVirtualGLPainter* instance) 

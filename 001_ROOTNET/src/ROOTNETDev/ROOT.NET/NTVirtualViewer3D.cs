@@ -10,6 +10,7 @@ namespace ROOTNET
 
     public unsafe partial class NTVirtualViewer3D : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTVirtualViewer3D
     {
+        private TVirtualViewer3D* _instance;
 
         public virtual TObject* CPP_Instance_TObject() { return (TObject*)_instance; }
         public virtual TVirtualViewer3D* CPP_Instance_TVirtualViewer3D() { return _instance; }         
@@ -207,6 +208,97 @@ namespace ROOTNET
         
 
         
+        #region --- Scene (the members of RootSharp/CoreWrapper/NTVirtualViewer3D.cs) ---
+        public virtual void AddCompositeOp (UInt32 operation)
+        {
+            NativeMethods.TVirtualViewer3D_AddCompositeOp(_instance, operation);
+        }
+        public virtual int AddObject (UInt32 physicalID, ROOTNET.Interface.NTBuffer3D buffer, bool[] addChildren)
+        {
+            fixed (bool* _cv_addChildren = addChildren)
+            return NativeMethods.TVirtualViewer3D_AddObject(_instance, physicalID, ((object)buffer) == null ? null : buffer.CPP_Instance_TBuffer3D(), _cv_addChildren);
+        }
+        public virtual int AddObject (UInt32 physicalID, ROOTNET.Interface.NTBuffer3D buffer)
+        {
+            return NativeMethods.TVirtualViewer3D_AddObject(_instance, physicalID, ((object)buffer) == null ? null : buffer.CPP_Instance_TBuffer3D(), null);
+        }
+        public virtual int AddObject (ROOTNET.Interface.NTBuffer3D buffer, bool[] addChildren)
+        {
+            fixed (bool* _cv_addChildren = addChildren)
+            return NativeMethods.TVirtualViewer3D_AddObject(_instance, ((object)buffer) == null ? null : buffer.CPP_Instance_TBuffer3D(), _cv_addChildren);
+        }
+        public virtual int AddObject (ROOTNET.Interface.NTBuffer3D buffer)
+        {
+            return NativeMethods.TVirtualViewer3D_AddObject(_instance, ((object)buffer) == null ? null : buffer.CPP_Instance_TBuffer3D(), null);
+        }
+        public virtual void BeginScene ()
+        {
+            NativeMethods.TVirtualViewer3D_BeginScene(_instance);
+        }
+        public virtual bool BuildingScene ()
+        {
+            return NativeMethods.TVirtualViewer3D_BuildingScene(_instance);
+        }
+        public virtual bool CanLoopOnPrimitives ()
+        {
+            return NativeMethods.TVirtualViewer3D_CanLoopOnPrimitives(_instance);
+        }
+        public virtual void CloseComposite ()
+        {
+            NativeMethods.TVirtualViewer3D_CloseComposite(_instance);
+        }
+        public virtual void DrawViewer ()
+        {
+            NativeMethods.TVirtualViewer3D_DrawViewer(_instance);
+        }
+        public virtual void EndScene ()
+        {
+            NativeMethods.TVirtualViewer3D_EndScene(_instance);
+        }
+        public virtual void ObjectPaint (ROOTNET.Interface.NTObject arg1, String arg2)
+        {
+            using(NetStringToConstCPP _cv_arg2 = new NetStringToConstCPP(arg2))
+            NativeMethods.TVirtualViewer3D_ObjectPaint(_instance, ((object)arg1) == null ? null : arg1.CPP_Instance_TObject(), _cv_arg2.op_Implicit());
+        }
+        public virtual void ObjectPaint (ROOTNET.Interface.NTObject arg1)
+        {
+            ObjectPaint(arg1, "");
+        }
+        public virtual bool OpenComposite (ROOTNET.Interface.NTBuffer3D buffer, bool[] addChildren)
+        {
+            fixed (bool* _cv_addChildren = addChildren)
+            return NativeMethods.TVirtualViewer3D_OpenComposite(_instance, ((object)buffer) == null ? null : buffer.CPP_Instance_TBuffer3D(), _cv_addChildren);
+        }
+        public virtual bool OpenComposite (ROOTNET.Interface.NTBuffer3D buffer)
+        {
+            return NativeMethods.TVirtualViewer3D_OpenComposite(_instance, ((object)buffer) == null ? null : buffer.CPP_Instance_TBuffer3D(), null);
+        }
+        public virtual void PadPaint (ROOTNET.Interface.NTVirtualPad arg1)
+        {
+            NativeMethods.TVirtualViewer3D_PadPaint(_instance, ((object)arg1) == null ? null : arg1.CPP_Instance_TVirtualPad());
+        }
+        public virtual bool PreferLocalFrame ()
+        {
+            return NativeMethods.TVirtualViewer3D_PreferLocalFrame(_instance);
+        }
+        public virtual void PrintObjects ()
+        {
+            NativeMethods.TVirtualViewer3D_PrintObjects(_instance);
+        }
+        public virtual void ResetCameras ()
+        {
+            NativeMethods.TVirtualViewer3D_ResetCameras(_instance);
+        }
+        public virtual void ResetCamerasAfterNextUpdate ()
+        {
+            NativeMethods.TVirtualViewer3D_ResetCamerasAfterNextUpdate(_instance);
+        }
+        public virtual ROOTNET.Interface.NTObject SelectObject (int arg1, int arg2)
+        {
+            return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeMethods.TVirtualViewer3D_SelectObject(_instance, arg1, arg2));
+        }
+        #endregion
+
     }
 }
 

@@ -36,16 +36,16 @@ namespace ROOTNET {
 			Module1.gpi();
 		}
 		public virtual unsafe  string GetClassName () {
-			return new string (((TRemoteObject*)_instance)->fClassName);
+			return new string (((TRemoteObject*)_instance)->fClassName.Data());
 		}
 		public static int GetDtorOnly () {
 			return (Module1.eqq());
 		}
 		public virtual unsafe  string GetKeyClassName () {
-			return new string (((TRemoteObject*)_instance)->fKeyClassName);
+			return new string (((TRemoteObject*)_instance)->fKeyClassName.Data());
 		}
 		public virtual unsafe  string GetKeyObjectName () {
-			return new string (((TRemoteObject*)_instance)->fObjectName);
+			return new string (((TRemoteObject*)_instance)->fObjectName.Data());
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public static bool GetObjectStat () {
@@ -117,7 +117,7 @@ namespace ROOTNET {
 			return (((((TRemoteObject*)_instance)->fBits) & f) != 0);
 		}
 		public virtual unsafe int TestBits (uint f) {
-			return (((TRemoteObject*) _instance)->fBits) & f;
+			return (((TRemoteObject*) _instance)->fBits) & (int)f;
 		}
 		[System.Runtime.CompilerServices.SpecialName()]
 		public virtual ROOTNET.Interface.NTObject op_Assign (ROOTNET.Interface.NTObject rhs) {
@@ -136,7 +136,7 @@ namespace ROOTNET {
 		public virtual unsafe  string ClassName_GetSetProperty {
 			
 			get {
-				return new string (((TRemoteObject*)_instance)->fClassName);
+				return new string (((TRemoteObject*)_instance)->fClassName.Data());
 			}
 		}
 		public virtual unsafe bool Folder {
@@ -149,7 +149,7 @@ namespace ROOTNET {
 		public virtual unsafe  string KeyClassName {
 			
 			get {
-				return new string (((TRemoteObject*)_instance)->fKeyClassName);
+				return new string (((TRemoteObject*)_instance)->fKeyClassName.Data());
 			}
 			set {
 				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))
@@ -161,7 +161,7 @@ namespace ROOTNET {
 		public virtual unsafe  string KeyObjectName {
 			
 			get {
-				return new string (((TRemoteObject*)_instance)->fObjectName);
+				return new string (((TRemoteObject*)_instance)->fObjectName.Data());
 			}
 			set {
 				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))

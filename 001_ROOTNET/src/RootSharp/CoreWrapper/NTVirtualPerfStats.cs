@@ -3,7 +3,7 @@ using ROOTNET.Interface;
 using ROOTNET.Utility;
 
 namespace ROOTNET.Interface {
-public interface NTVirtualPerfStats : NTObject {
+public partial interface NTVirtualPerfStats : NTObject {
       unsafe TVirtualPerfStats* CPP_Instance_TVirtualPerfStats();
 
       void SetNull();

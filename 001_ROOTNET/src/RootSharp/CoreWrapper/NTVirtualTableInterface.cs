@@ -2,7 +2,7 @@ using ROOTNET.Interface;
 using ROOTNET.Utility;
 
 namespace ROOTNET.Interface {
-public interface NTVirtualTableInterface {
+public partial interface NTVirtualTableInterface {
       unsafe TVirtualTableInterface* CPP_Instance_TVirtualTableInterface();
 
       void SetNull();

@@ -8,6 +8,7 @@ namespace ROOTNET
 
     #region Class Declarations
     public unsafe class NTApplication : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTApplication {
+        private TApplication* _instance;
     #region Class Methods
         /// <summary>
         /// In order to retrieve the C++ base type for method parameters, it is necessary to expose protected members that return this base.

@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TVirtualAuth, the authentication plug-in.</summary>
+    public interface NTVirtualAuth
+    {
+        unsafe TVirtualAuth* CPP_Instance_TVirtualAuth();
+    }
+}

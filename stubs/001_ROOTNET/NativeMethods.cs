@@ -1,0 +1,123 @@
+// Bindings of libCoreWrapper: the NativeMethods entry points (TClass_Method names), forwarding to the ROOT stand-in.
+using ROOT;
+
+internal static unsafe class NativeMethods
+{
+    // --- colours, application, GUI ---
+    // TObject (autogen/NTColor, ROOTNETDev GL and viewer classes)
+    internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool stat) => TObject.SetObjectStat(stat);
+
+    // TColor
+    internal static TColor* TColor_ctor(TColor* self, int color, float r, float g, float b, sbyte* name, float a) => TColor.Ctor(self, color, r, g, b, name, a);
+    internal static sbyte* TColor_Class_Name() => Classes.Class_Name("TColor");
+    internal static void TColor_Dictionary() => Classes.Dictionary("TColor");
+    internal static int TColor_ImplFileLine() => Classes.ImplFileLine("TColor");
+    internal static sbyte* TColor_ImplFileName() => Classes.ImplFileName("TColor");
+    internal static void TColor_StreamerNVirtual(TColor* self, TBuffer* b) { }
+    internal static sbyte* TColor_AsHexString(TColor* self) => self->AsHexString();
+    internal static uint TColor_GetPixel(TColor* self) => self->GetPixel();
+    internal static void TColor_GetRGB(TColor* self, float* r, float* g, float* b) => self->GetRGB(r, g, b);
+    internal static void TColor_GetHLS(TColor* self, float* h, float* l, float* s) => self->GetHLS(h, l, s);
+    internal static void TColor_SetRGB(TColor* self, float r, float g, float b) => self->SetRGB(r, g, b);
+    internal static float TColor_GetRed(TColor* self) => self->GetRed();
+    internal static float TColor_GetGreen(TColor* self) => self->GetGreen();
+    internal static float TColor_GetBlue(TColor* self) => self->GetBlue();
+    internal static float TColor_GetGrayscale(TColor* self) => self->GetGrayscale();
+    internal static void TColor_HLS2RGB(float h, float l, float s, float* r, float* g, float* b) => TColor.HLS2RGB(h, l, s, r, g, b);
+    internal static void TColor_RGB2HLS(float r, float g, float b, float* h, float* l, float* s) => TColor.RGB2HLS(r, g, b, h, l, s);
+    internal static void TColor_CreateColorWheel() => TColor.CreateColorWheel();
+    internal static void TColor_CreateColorsCircle(int offset, sbyte* name, byte* rgb) => TColor.CreateColorsCircle(offset, name, rgb);
+    internal static void TColor_CreateColorsGray() => TColor.CreateColorsGray();
+    internal static void TColor_CreateColorsRectangle(int offset, sbyte* name, byte* rgb) => TColor.CreateColorsRectangle(offset, name, rgb);
+    internal static int TColor_CreateGradientColorTable(uint number, double* stops, double* red, double* green, double* blue, uint nColors) => TColor.CreateGradientColorTable(number, stops, red, green, blue, nColors);
+    internal static int TColor_GetColor(int r, int g, int b) => TColor.GetColor(r, g, b);
+    internal static int TColor_GetColor(float r, float g, float b) => TColor.GetColor(r, g, b);
+    internal static int TColor_GetColor(uint pixel) => TColor.GetColor(pixel);
+    internal static int TColor_GetColor(sbyte* hexcolor) => TColor.GetColor(hexcolor);
+    internal static int TColor_GetColorBright(int color) => TColor.GetColorBright(color);
+    internal static int TColor_GetColorDark(int color) => TColor.GetColorDark(color);
+    internal static int TColor_GetColorPalette(int i) => TColor.GetColorPalette(i);
+    internal static int TColor_GetNumberOfColors() => TColor.GetNumberOfColors();
+    internal static void TColor_InitializeColors() => TColor.InitializeColors();
+    internal static bool TColor_IsGrayscale() => TColor.IsGrayscale();
+    internal static void TColor_SetGrayscale(bool set) => TColor.SetGrayscale(set);
+    internal static uint TColor_Number2Pixel(int ci) => TColor.Number2Pixel(ci);
+    internal static sbyte* TColor_PixelAsHexString(uint pixel) => TColor.PixelAsHexString(pixel);
+    internal static uint TColor_RGB2Pixel(int r, int g, int b) => TColor.RGB2Pixel(r, g, b);
+    internal static uint TColor_RGB2Pixel(float r, float g, float b) => TColor.RGB2Pixel(r, g, b);
+    internal static void TColor_SetPalette(int ncolors, int* colors) => TColor.SetPalette(ncolors, colors);
+
+    // TGLManager
+    internal static sbyte* TGLManager_Class_Name() => Classes.Class_Name("TGLManager");
+    internal static void TGLManager_Dictionary() => Classes.Dictionary("TGLManager");
+    internal static int TGLManager_ImplFileLine() => Classes.ImplFileLine("TGLManager");
+    internal static sbyte* TGLManager_ImplFileName() => Classes.ImplFileName("TGLManager");
+    internal static TGLManager** TGLManager_Instance() => TGLManager.Instance();
+    internal static void TGLManager_StreamerNVirtual(TGLManager* self, TBuffer* b) => self->StreamerNVirtual(b);
+    internal static bool TGLManager_AttachOffScreenDevice(TGLManager* self, int ctxInd, int x, int y, uint w, uint h) => self->AttachOffScreenDevice(ctxInd, x, y, w, h);
+    internal static int TGLManager_CreateGLContext(TGLManager* self, int winInd) => self->CreateGLContext(winInd);
+    internal static void TGLManager_DeleteGLContext(TGLManager* self, int ctxInd) => self->DeleteGLContext(ctxInd);
+    internal static void TGLManager_ExtractViewport(TGLManager* self, int ctxInd, int* vp) => self->ExtractViewport(ctxInd, vp);
+    internal static void TGLManager_Flush(TGLManager* self, int ctxInd) => self->Flush(ctxInd);
+    internal static sbyte* TGLManager_GetPlotInfo(TGLManager* self, TVirtualGLPainter* plot, int px, int py) => self->GetPlotInfo(plot, px, py);
+    internal static int TGLManager_GetVirtualXInd(TGLManager* self, int ctxInd) => self->GetVirtualXInd(ctxInd);
+    internal static bool TGLManager_HighColorFormat(TGLManager* self, int ctxInd) => self->HighColorFormat(ctxInd);
+    internal static int TGLManager_InitGLWindow(TGLManager* self, uint winID) => self->InitGLWindow(winID);
+    internal static bool TGLManager_MakeCurrent(TGLManager* self, int ctxInd) => self->MakeCurrent(ctxInd);
+    internal static void TGLManager_MarkForDirectCopy(TGLManager* self, int ctxInd, bool dir) => self->MarkForDirectCopy(ctxInd, dir);
+    internal static void TGLManager_PaintSingleObject(TGLManager* self, TVirtualGLPainter* p) => self->PaintSingleObject(p);
+    internal static void TGLManager_PanObject(TGLManager* self, TVirtualGLPainter* o, int x, int y) => self->PanObject(o, x, y);
+    internal static bool TGLManager_PlotSelected(TGLManager* self, TVirtualGLPainter* plot, int px, int py) => self->PlotSelected(plot, px, py);
+    internal static void TGLManager_PrintViewer(TGLManager* self, TVirtualViewer3D* vv) => self->PrintViewer(vv);
+    internal static void TGLManager_ReadGLBuffer(TGLManager* self, int ctxInd) => self->ReadGLBuffer(ctxInd);
+    internal static bool TGLManager_ResizeOffScreenDevice(TGLManager* self, int ctxInd, int x, int y, uint w, uint h) => self->ResizeOffScreenDevice(ctxInd, x, y, w, h);
+    internal static void TGLManager_SelectOffScreenDevice(TGLManager* self, int ctxInd) => self->SelectOffScreenDevice(ctxInd);
+
+    // TGLPaintDevice
+    internal static sbyte* TGLPaintDevice_Class_Name() => Classes.Class_Name("TGLPaintDevice");
+    internal static void TGLPaintDevice_Dictionary() => Classes.Dictionary("TGLPaintDevice");
+    internal static int TGLPaintDevice_ImplFileLine() => Classes.ImplFileLine("TGLPaintDevice");
+    internal static sbyte* TGLPaintDevice_ImplFileName() => Classes.ImplFileName("TGLPaintDevice");
+    internal static void TGLPaintDevice_StreamerNVirtual(TGLPaintDevice* self, TBuffer* b) => self->StreamerNVirtual(b);
+    internal static void TGLPaintDevice_ExtractViewport(TGLPaintDevice* self, int* vp) => self->ExtractViewport(vp);
+    internal static bool TGLPaintDevice_MakeCurrent(TGLPaintDevice* self) => self->MakeCurrent();
+    internal static void TGLPaintDevice_SwapBuffers(TGLPaintDevice* self) => self->SwapBuffers();
+
+    // TVirtualGLPainter
+    internal static sbyte* TVirtualGLPainter_Class_Name() => Classes.Class_Name("TVirtualGLPainter");
+    internal static void TVirtualGLPainter_Dictionary() => Classes.Dictionary("TVirtualGLPainter");
+    internal static int TVirtualGLPainter_ImplFileLine() => Classes.ImplFileLine("TVirtualGLPainter");
+    internal static sbyte* TVirtualGLPainter_ImplFileName() => Classes.ImplFileName("TVirtualGLPainter");
+    internal static void TVirtualGLPainter_StreamerNVirtual(TVirtualGLPainter* self, TBuffer* b) => self->StreamerNVirtual(b);
+
+    // TVirtualViewer3D
+    internal static sbyte* TVirtualViewer3D_Class_Name() => Classes.Class_Name("TVirtualViewer3D");
+    internal static void TVirtualViewer3D_Dictionary() => Classes.Dictionary("TVirtualViewer3D");
+    internal static int TVirtualViewer3D_ImplFileLine() => Classes.ImplFileLine("TVirtualViewer3D");
+    internal static sbyte* TVirtualViewer3D_ImplFileName() => Classes.ImplFileName("TVirtualViewer3D");
+    internal static void TVirtualViewer3D_StreamerNVirtual(TVirtualViewer3D* self, TBuffer* b) => self->StreamerNVirtual(b);
+    internal static void TVirtualViewer3D_AddCompositeOp(TVirtualViewer3D* self, uint operation) => self->AddCompositeOp(operation);
+    internal static int TVirtualViewer3D_AddObject(TVirtualViewer3D* self, uint physicalID, TBuffer3D* buffer, bool* addChildren) => self->AddObject(physicalID, buffer, addChildren);
+    internal static int TVirtualViewer3D_AddObject(TVirtualViewer3D* self, TBuffer3D* buffer, bool* addChildren) => self->AddObject(buffer, addChildren);
+    internal static void TVirtualViewer3D_BeginScene(TVirtualViewer3D* self) => self->BeginScene();
+    internal static bool TVirtualViewer3D_BuildingScene(TVirtualViewer3D* self) => self->BuildingScene();
+    internal static bool TVirtualViewer3D_CanLoopOnPrimitives(TVirtualViewer3D* self) => self->CanLoopOnPrimitives();
+    internal static void TVirtualViewer3D_CloseComposite(TVirtualViewer3D* self) => self->CloseComposite();
+    internal static void TVirtualViewer3D_DrawViewer(TVirtualViewer3D* self) => self->DrawViewer();
+    internal static void TVirtualViewer3D_EndScene(TVirtualViewer3D* self) => self->EndScene();
+    internal static void TVirtualViewer3D_ObjectPaint(TVirtualViewer3D* self, TObject* obj, sbyte* opt) => self->ObjectPaint(obj, opt);
+    internal static bool TVirtualViewer3D_OpenComposite(TVirtualViewer3D* self, TBuffer3D* buffer, bool* addChildren) => self->OpenComposite(buffer, addChildren);
+    internal static void TVirtualViewer3D_PadPaint(TVirtualViewer3D* self, TVirtualPad* pad) => self->PadPaint(pad);
+    internal static bool TVirtualViewer3D_PreferLocalFrame(TVirtualViewer3D* self) => self->PreferLocalFrame();
+    internal static void TVirtualViewer3D_PrintObjects(TVirtualViewer3D* self) => self->PrintObjects();
+    internal static void TVirtualViewer3D_ResetCameras(TVirtualViewer3D* self) => self->ResetCameras();
+    internal static void TVirtualViewer3D_ResetCamerasAfterNextUpdate(TVirtualViewer3D* self) => self->ResetCamerasAfterNextUpdate();
+    internal static TObject* TVirtualViewer3D_SelectObject(TVirtualViewer3D* self, int px, int py) => self->SelectObject(px, py);
+}

@@ -1,0 +1,143 @@
+// Stand-in for native ROOT: TApplication (100 bytes: TObject, TQObject at +12 (+16 signals, +20 connections,
+// +24 blocked), fArgc +28, fArgv +32 (char**), fAppImp +36, fIsRunning +40, fReturnFromRun +41, fNoLog +42,
+// fNoLogo +43, fQuit +44, fFiles +48 (TObjArray*), fWorkDir +52 and fIdleCommand +68 (TString), fIdleTimer +84,
+// fSigHandler +88, fExitOnException +92, fAppRemote +96). There is no interpreter and no event loop here:
+// the constructor parses the command line as TApplication::GetOptions does, ProcessLine handles the .q family
+// (Terminate) and hands nothing else on, Run returns at once.
+using System;
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 100)]
+public unsafe partial struct TApplication
+{
+    public static readonly int ClassId = Classes.Register("TApplication", 100, "TObject", "TQObject");
+    public enum EExitOnException { kDontExit, kExit, kAbort }
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(24)] public bool fSignalsBlocked;
+    [FieldOffset(28)] public int fArgc;
+    [FieldOffset(32)] public int fArgv;
+    [FieldOffset(36)] public int fAppImp;
+    [FieldOffset(40)] public bool fIsRunning;
+    [FieldOffset(41)] public bool fReturnFromRun;
+    [FieldOffset(42)] public bool fNoLog;
+    [FieldOffset(43)] public bool fNoLogo;
+    [FieldOffset(44)] public bool fQuit;
+    [FieldOffset(48)] public int fFiles;
+    [FieldOffset(52)] public TString fWorkDir;
+    [FieldOffset(68)] public TString fIdleCommand;
+    [FieldOffset(88)] public int fSigHandler;
+    [FieldOffset(92)] public int fExitOnException;
+    [FieldOffset(96)] public int fAppRemote;
+
+    static bool _graphicsNeeded;
+
+    /// <summary>gApplication: null until an application is made.</summary>
+    public static void** Global => Globals.Slot("gApplication");
+
+    /// <summary>TApplication(appClassName, &argc, argv): the options -b -n -l -q -x are taken out of argv
+    /// (and argc), the other arguments not starting with '-' are input files, the rest stays in argv.</summary>
+    public static TApplication* Ctor(TApplication* self, sbyte* appClassName, int* argc, sbyte** argv, void* options, int numOptions)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TObject.Ctor((TObject*)self);
+        TString.Ctor(&self->fWorkDir);
+        TString.Ctor(&self->fIdleCommand);
+        if (*Global != null)
+            Console.Error.WriteLine("Error in <TApplication::TApplication>: only one instance of TApplication allowed");
+        var files = TObjArray.Ctor((TObjArray*)Classes.New(TObjArray.ClassId), 16);
+        self->fFiles = (int)files;
+        int n = argc != null ? *argc : 0;
+        int* kept = (int*)Arena.New((ulong)Math.Max(n, 1) * 4);
+        int k = 0;
+        for (int i = 0; i < n; i++)
+        {
+            string a = Arena.ToManaged(argv[i]);
+            if (i > 0 && a == "-b") { }
+            else if (i > 0 && a == "-n") self->fNoLog = true;
+            else if (i > 0 && a == "-l") self->fNoLogo = true;
+            else if (i > 0 && a == "-q") self->fQuit = true;
+            else if (i > 0 && a == "-x") self->fExitOnException = (int)EExitOnException.kExit;
+            else if (i > 0 && a != null && !a.StartsWith("-"))
+            {
+                var file = TNamed.Ctor((TNamed*)Classes.New(TNamed.ClassId), argv[i], TNamed.Empty);
+                files->Add((TObject*)file);
+            }
+            else { kept[k++] = (int)Arena.CopyString(a); continue; }
+        }
+        self->fArgc = k;
+        self->fArgv = (int)kept;
+        if (argc != null) *argc = k;
+        self->fWorkDir.Assign(Environment.CurrentDirectory);
+        if (*Global == null) *Global = self;
+        return self;
+    }
+
+    public sbyte* Argv(int index)
+    {
+        if (fArgv == 0 || index < 0 || index >= fArgc) return TNamed.Empty;
+        return (sbyte*)((int*)fArgv)[index];
+    }
+
+    public void ClearInputFiles()
+    {
+        if (fFiles != 0) ((TObjArray*)fFiles)->Clear(null);
+    }
+
+    public EExitOnException ExitOnException(EExitOnException opt)
+    {
+        var old = (EExitOnException)fExitOnException;
+        fExitOnException = (int)opt;
+        return old;
+    }
+
+    /// <summary>Graphics need a screen: the stand-in only notes that they were asked for.</summary>
+    public void InitializeGraphics() => _graphicsNeeded = true;
+    public static void NeedGraphicsLibs() => _graphicsNeeded = true;
+    public static bool GraphicsNeeded => _graphicsNeeded;
+
+    /// <summary>TApplication::CreateApplication: the default application when none exists.</summary>
+    public static void CreateApplication()
+    {
+        if (*Global != null) return;
+        sbyte* name = Arena.CopyString("RootApp");
+        int argc = 1;
+        sbyte** argv = stackalloc sbyte*[1];
+        argv[0] = name;
+        Ctor((TApplication*)Classes.New(ClassId), name, &argc, argv, null, 0);
+    }
+
+    /// <summary>TApplication::ProcessLine: ".q", ".qqq..", ".exit" terminate; the interpreter the other lines
+    /// need is absent, so they are not run (error set to 1, result 0).</summary>
+    public int ProcessLine(sbyte* line, bool sync, int* error)
+    {
+        string s = Arena.ToManaged(line)?.Trim() ?? "";
+        if (error != null) *error = 0;
+        if (s == ".exit" || (s.StartsWith(".q") && s.Substring(1).Trim('q').Length == 0))
+        {
+            Terminate(0);
+            return 0;
+        }
+        if (error != null && s.Length > 0) *error = 1;
+        return 0;
+    }
+
+    /// <summary>TApplication::Run: there is no event loop, the application runs and returns at once (as if terminated).</summary>
+    public void Run(bool retrn)
+    {
+        fIsRunning = true;
+        fReturnFromRun = retrn;
+        fIsRunning = false;
+    }
+
+    /// <summary>TApplication::Terminate: leaves the event loop. ROOT exits the process when fReturnFromRun is
+    /// not set; the stand-in never exits its host, it only stops running.</summary>
+    public void Terminate(int status)
+    {
+        fIsRunning = false;
+    }
+
+    public void SetReturnFromRun(bool ret) => fReturnFromRun = ret;
+}
