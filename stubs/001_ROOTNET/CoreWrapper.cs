@@ -19,7 +19,6 @@ internal static unsafe class CoreWrapper
     internal static void TApplication__InitializeGraphics(TApplication* self) => self->InitializeGraphics();
     internal static void TApplication__NeedGraphicsLibs() => TApplication.NeedGraphicsLibs();
     internal static int TApplication__ProcessLine(TApplication* self, sbyte* line, bool sync, int* error) => self->ProcessLine(line, sync, error);
-    internal static void TApplication__Run(TApplication* self, bool retrn) => self->Run(retrn);
     internal static void TApplication__Terminate(TApplication* self, int status) => self->Terminate(status);
     /// <summary>TApplication::ExecuteFile: macros need the interpreter, absent here; a missing file is error 1 (kRecoverable) as in ROOT.</summary>
     internal static int TApplication__ExecuteFile(sbyte* file, int* error, bool keep)

@@ -11,6 +11,37 @@ namespace ROOTNET
     public partial class NTBrowser : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBrowser
     {
         private unsafe TBrowser* _instance;
+
+        ///<summary>
+        ///Create a new browser with a name and title; its back end comes from gGuiFactory.
+        ///</summary>
+        public unsafe NTBrowser(String name, String title)
+        {
+            try
+            {
+                using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(name))
+                {
+                    using ( ROOTNET.Utility.NetStringToConstCPP _out__ = new ROOTNET.Utility.NetStringToConstCPP(title))
+                    {
+                        TBrowser* memory = (TBrowser*)Module1.@new(64U);
+                        try
+                        {
+                            _instance = memory == null ? (TBrowser*)null : Module1.TBrowser_ctor(memory, _out_.op_Implicit(), _out__.op_Implicit());
+                        }
+                        catch
+                        {
+                            Module1.delete(memory);
+                            throw;
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                base.Dispose(true);
+                throw;
+            }
+        }
         ///<summary>
         ///Return the pointer to the actual CPP object.
         ///</summary>

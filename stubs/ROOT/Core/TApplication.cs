@@ -1,17 +1,17 @@
 // Stand-in for native ROOT: TApplication (100 bytes: TObject, TQObject at +12 (+16 signals, +20 connections,
 // +24 blocked), fArgc +28, fArgv +32 (char**), fAppImp +36, fIsRunning +40, fReturnFromRun +41, fNoLog +42,
 // fNoLogo +43, fQuit +44, fFiles +48 (TObjArray*), fWorkDir +52 and fIdleCommand +68 (TString), fIdleTimer +84,
-// fSigHandler +88, fExitOnException +92, fAppRemote +96). There is no interpreter and no event loop here:
+// fSigHandler +88, fExitOnException +92, fAppRemote +96; the stand-in adds fExitRequested +100, fExitStatus +104). There is no interpreter and no event loop here:
 // the constructor parses the command line as TApplication::GetOptions does, ProcessLine handles the .q family
-// (Terminate) and hands nothing else on, Run returns at once.
+// (Terminate) and hands nothing else on.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
 
-[StructLayout(LayoutKind.Explicit, Size = 100)]
+[StructLayout(LayoutKind.Explicit, Size = 108)]
 public unsafe partial struct TApplication
 {
-    public static readonly int ClassId = Classes.Register("TApplication", 100, "TObject", "TQObject");
+    public static readonly int ClassId = Register();
     public enum EExitOnException { kDontExit, kExit, kAbort }
 
     [FieldOffset(0)] public int fClassId;
@@ -31,8 +31,25 @@ public unsafe partial struct TApplication
     [FieldOffset(88)] public int fSigHandler;
     [FieldOffset(92)] public int fExitOnException;
     [FieldOffset(96)] public int fAppRemote;
+    // The stand-in's own: whether Terminate asked for the process to end, and with which status.
+    [FieldOffset(100)] public bool fExitRequested;
+    [FieldOffset(104)] public int fExitStatus;
 
     static bool _graphicsNeeded;
+
+    /// <summary>Deleting the application clears gApplication, as ~TApplication does.</summary>
+    static int Register()
+    {
+        int id = Classes.Register("TApplication", 108, "TObject", "TQObject");
+        Classes.Get(id).DestroyHook = p =>
+        {
+            var app = (TApplication*)p;
+            app->fWorkDir.Clear();
+            app->fIdleCommand.Clear();
+            if (*Global == app) *Global = null;
+        };
+        return id;
+    }
 
     /// <summary>gApplication: null until an application is made.</summary>
     public static void** Global => Globals.Slot("gApplication");
@@ -124,19 +141,14 @@ public unsafe partial struct TApplication
         return 0;
     }
 
-    /// <summary>TApplication::Run: there is no event loop, the application runs and returns at once (as if terminated).</summary>
-    public void Run(bool retrn)
-    {
-        fIsRunning = true;
-        fReturnFromRun = retrn;
-        fIsRunning = false;
-    }
-
-    /// <summary>TApplication::Terminate: leaves the event loop. ROOT exits the process when fReturnFromRun is
-    /// not set; the stand-in never exits its host, it only stops running.</summary>
+    /// <summary>TApplication::Terminate: leaves the event loop; when fReturnFromRun is not set ROOT then exits the
+    /// process with status. The stand-in never exits its host: it records the exit request and its status.</summary>
     public void Terminate(int status)
     {
         fIsRunning = false;
+        if (fReturnFromRun) return;
+        fExitRequested = true;
+        fExitStatus = status;
     }
 
     public void SetReturnFromRun(bool ret) => fReturnFromRun = ret;

@@ -1,6 +1,30 @@
 namespace ROOTNET {
 	public unsafe class NTRemoteObject : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTRemoteObject {
 		private unsafe TRemoteObject* _instance;
+		/// <summary>
+		/// Create a remote object description: name, title and the class name of the remote object.
+		/// </summary>
+		public unsafe NTRemoteObject (string name, string title, string classname) {
+			try {
+				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+				using (ROOTNET.Utility.NetStringToConstCPP tmp_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+				using (ROOTNET.Utility.NetStringToConstCPP tmp_classname = new ROOTNET.Utility.NetStringToConstCPP(classname))
+				{
+					TRemoteObject* memory = (TRemoteObject*)Module1.@new(100U);
+					try {
+						_instance = Module1.TRemoteObject_ctor(memory, tmp_name, tmp_title, tmp_classname);
+					}
+					catch {
+						Module1.delete(memory);
+						throw;
+					}
+				}
+			}
+			catch {
+				base.Dispose(true);
+				throw;
+			}
+		}
 		public virtual unsafe TNamed* CPP_Instance_TNamed() {
 			return (TNamed*)_instance;
 		}

@@ -42,6 +42,23 @@ namespace ROOTNET
         ///  If called, throws an exception indicating which method was not implemented
         /// </summary>
         virtual public void AbstractMethod(string method) { using (Utility.NetStringToConstCPP tmppin= new Utility.NetStringToConstCPP(method)) { CoreWrapper.TObject__AbstractMethod((TObject*)_instance, (sbyte*) tmppin); } }
+        /// <summary>
+        ///  Create an application environment. The options -b, -n, -l, -q and -x are taken out of argv
+        ///  (argc[0] is updated); the other arguments not starting with '-' become the input files.
+        /// </summary>
+        public NTApplication(string appClassName, int[] argc, string[] argv) { try { TApplication* memory = (TApplication*)ROOTDOTNETBaseTObject_NativeOperator_new(108); Utility.NetStringToConstCPP[] args = new Utility.NetStringToConstCPP[argv == null ? 0 : argv.Length]; sbyte** pargv = stackalloc sbyte*[args.Length + 1]; try { for (int i = 0; i < args.Length; i++) { args[i] = new Utility.NetStringToConstCPP(argv[i]); pargv[i] = (sbyte*) args[i]; } using (Utility.NetStringToConstCPP tmppin= new Utility.NetStringToConstCPP(appClassName)) { using (Utility.IntArray __1 = new Utility.IntArray(argc)) { _instance = CoreWrapper.TApplication__TApplication(memory, (sbyte*) tmppin, (int*) __1, pargv, null, 0); __1.Update(argc); }} } finally { foreach (Utility.NetStringToConstCPP a in args) a?.Dispose(); } } catch { base.Dispose(true); throw; } }
+        /// <summary>
+        ///  Process a single command line, either a C++ statement or an interpreter command starting with a ".".
+        ///  Return the return value of the command cast to a long.
+        /// </summary>
+        virtual public int ProcessLine(string line, bool sync, int[] error) { int __ret; using (Utility.NetStringToConstCPP tmppin= new Utility.NetStringToConstCPP(line)) { using (Utility.IntArray __1 = new Utility.IntArray(error)) { __ret = CoreWrapper.TApplication__ProcessLine(_instance, (sbyte*) tmppin, sync, (int*) __1); __1.Update(error); }} return __ret; }
+        virtual public int ProcessLine(string line) { int __ret; using (Utility.NetStringToConstCPP tmppin= new Utility.NetStringToConstCPP(line)) { __ret = CoreWrapper.TApplication__ProcessLine(_instance, (sbyte*) tmppin, false, (int*) 0); } return __ret; }
+        /// <summary>
+        ///  Terminate the application by call TSystem::Exit() unless application has been told to return
+        ///  from Run(), by a call to SetReturnFromRun().
+        /// </summary>
+        virtual public void Terminate(int status) { CoreWrapper.TApplication__Terminate(_instance, status); }
+        virtual public void Terminate() { CoreWrapper.TApplication__Terminate(_instance, 0); }
         ///  "Static" method returning true if all signals are blocked.
         public static bool AreAllSignalsBlocked() { bool __ret = CoreWrapper.TApplication__AreAllSignalsBlocked(); return __ret; }
         virtual public bool AreSignalsBlocked() { bool __ret = (*(bool *)((System.IntPtr)_instance+24)); return __ret; }
