@@ -109,6 +109,11 @@ namespace ROOTNET.Tests
             Assert.False(imp->IsChecked(item.CPP_Instance_TObject()));
             browser.Refresh();
             Assert.Equal(1, imp->fRefreshes);
+            var menu = browser.GetContextMenu();
+            menu.Popup(3, 4, item, browser);
+            Assert.Equal(item.GetRawCPPPointer(), menu.GetSelectedObject().GetRawCPPPointer());
+            Assert.Equal(3, menu.GetContextMenuImp().CPP_Instance_TContextMenuImp()->fPopupX);
+            Assert.Equal("TNamed::item", menu.CreatePopupTitle(item));
 
             var menuImp = new NTContextMenuImp(TGuiFactory.Global->CreateContextMenuImp(null, null, null));
             menuImp.DisplayPopup(12, 34);
@@ -244,6 +249,7 @@ namespace ROOTNET.Tests
             browser.RefreshFlag = true;
             Assert.Equal(chosen.GetRawCPPPointer(), browser.GetSelected().GetRawCPPPointer());
             Assert.True(browser.GetRefreshFlag());
+            Assert.Equal("BrowserContextMenu", browser.GetContextMenu().GetName());
             browser.Refresh();
             Assert.False(browser.GetRefreshFlag());
         }

@@ -39,6 +39,30 @@ public unsafe partial struct TContextMenu
         if (fContextMenuImp != 0) ((TContextMenuImp*)fContextMenuImp)->DisplayPopup(x, y);
     }
 
+    /// <summary>TContextMenu::Action on a method or toggle: selects it and the object it is called on; running
+    /// it (or asking for its arguments in a dialog) needs the interpreter, which is absent.</summary>
+    public void Action(TObject* obj, void* method)
+    {
+        fSelectedMethod = (int)method;
+        fSelectedMenuItem = 0;
+        fCalledObject = (int)(obj != null ? obj : (TObject*)fSelectedObject);
+    }
+
+    /// <summary>TContextMenu::Action on a class menu item: selects it, called on the selected object.</summary>
+    public void Action(TClassMenuItem* item)
+    {
+        fSelectedMenuItem = (int)item;
+        fCalledObject = fSelectedObject;
+    }
+
+    /// <summary>TContextMenu::CreateArgumentTitle: "(type)  name" of a method argument.</summary>
+    public sbyte* CreateArgumentTitle(TObject* argument) =>
+        argument == null ? TNamed.Empty : Arena.CopyString($"({Arena.ToManaged(argument->GetTitle())})  {Arena.ToManaged(argument->GetName())}");
+
+    /// <summary>TContextMenu::CreateDialogTitle: "ClassName::MethodName".</summary>
+    public sbyte* CreateDialogTitle(TObject* obj, TObject* method) =>
+        obj == null || method == null ? TNamed.Empty : Arena.CopyString($"{Arena.ToManaged(obj->ClassName())}::{Arena.ToManaged(method->GetName())}");
+
     /// <summary>TContextMenu::CreatePopupTitle: "ClassName::ObjectName".</summary>
     public sbyte* CreatePopupTitle(TObject* obj) =>
         obj == null ? TNamed.Empty : Arena.CopyString($"{Arena.ToManaged(obj->ClassName())}::{Arena.ToManaged(obj->GetName())}");
