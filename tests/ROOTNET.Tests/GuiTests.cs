@@ -57,6 +57,13 @@ namespace ROOTNET.Tests
                 Assert.False(app.NoLogoOpt());
                 Assert.Equal(1, ((TObjArray*)app.CPP_Instance_TApplication()->fFiles)->GetEntries());
                 Assert.Equal(app.GetRawCPPPointer(), NTApplication.gApplication.GetRawCPPPointer());
+                using (var first = new NetStringToConstCPP("TRint"))
+                using (var second = new NetStringToConstCPP("TGApplication"))
+                {
+                    var imp = new NTApplicationImp(TGuiFactory.Global->CreateApplicationImp(first, null, null));
+                    imp.op_Assign(new NTApplicationImp(TGuiFactory.Global->CreateApplicationImp(second, null, null)));
+                    Assert.Equal("TGApplication", new string(imp.CPP_Instance_TApplicationImp()->ApplicationName()));
+                }
 
                 int[] error = { -1 };
                 app.ProcessLine("gROOT->GetVersion()", false, error);
