@@ -30,6 +30,10 @@ namespace ROOTNET.Example
             // M2: complex numbers
             var z = new NTComplex(1, Math.PI / 4, true);
             Console.WriteLine($"M2 complex: polar (1, pi/4) = {z.Re():F6} + {z.Im():F6}i, Rho {z.Rho():F6}, Theta {z.Theta():F6}, Abs {NTComplex.Abs(z):F6}");
+            // C16: colours
+            float hue = 0, light = 0, saturation = 0;
+            NTColor.RGB2HLS(1f, 0.5f, 0f, ref hue, ref light, ref saturation);
+            Console.WriteLine($"C16 colour: #ff8000 is colour {NTColor.GetColor("#ff8000")}, hue {hue}, light {light}, saturation {saturation}");
         }
     }
 }

@@ -10,6 +10,38 @@ namespace ROOTNET
 {
     public partial class NTBrowser : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBrowser
     {
+        private unsafe TBrowser* _instance;
+
+        ///<summary>
+        ///Create a new browser with a name and title; its back end comes from gGuiFactory.
+        ///</summary>
+        public unsafe NTBrowser(String name, String title)
+        {
+            try
+            {
+                using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(name))
+                {
+                    using ( ROOTNET.Utility.NetStringToConstCPP _out__ = new ROOTNET.Utility.NetStringToConstCPP(title))
+                    {
+                        TBrowser* memory = (TBrowser*)Module1.@new(64U);
+                        try
+                        {
+                            _instance = memory == null ? (TBrowser*)null : Module1.TBrowser_ctor(memory, _out_.op_Implicit(), _out__.op_Implicit());
+                        }
+                        catch
+                        {
+                            Module1.delete(memory);
+                            throw;
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                base.Dispose(true);
+                throw;
+            }
+        }
         ///<summary>
         ///Return the pointer to the actual CPP object.
         ///</summary>
@@ -193,7 +225,7 @@ namespace ROOTNET
 
         public virtual unsafe ROOTNET.Interface.NTContextMenu GetContextMenu()
         {
-            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>(*(TObject**)(((Byte*)_instance) + 56));      
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>((TObject*)*(Int32*)(((Byte*)_instance) + 56));      
         }
 
 
@@ -225,7 +257,7 @@ namespace ROOTNET
 
         public virtual unsafe ROOTNET.Interface.NTObject GetSelected()
         {
-            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(TObject**)(((Byte*)_instance) + 44));      
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((TObject*)*(Int32*)(((Byte*)_instance) + 44));      
         }
 
 
@@ -470,7 +502,7 @@ namespace ROOTNET
         {
             get {
             
-            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>(*(TObject**)(((Byte*)_instance) + 56));      
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenu>((TObject*)*(Int32*)(((Byte*)_instance) + 56));      
             
             }
         }
@@ -510,7 +542,7 @@ namespace ROOTNET
         {
             get {
             
-            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(TObject**)(((Byte*)_instance) + 44));      
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((TObject*)*(Int32*)(((Byte*)_instance) + 44));      
             }
             set {
             

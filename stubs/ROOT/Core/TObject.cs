@@ -87,7 +87,10 @@ public unsafe partial struct TObject
     }
 
     public bool IsSortable() => NameString() != null;
-    public bool IsFolder() => false;
+    public bool IsFolder()
+    {
+        fixed (TObject* self = &this) return InheritsFrom("TRemoteObject") && ((TRemoteObject*)self)->IsFolder();
+    }
 
     /// <summary>TObject::Clone: a copy of the object; a TNamed gets newname when one is given.</summary>
     public TObject* Clone(sbyte* newname)

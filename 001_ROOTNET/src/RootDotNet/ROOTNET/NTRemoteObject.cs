@@ -1,6 +1,30 @@
 namespace ROOTNET {
 	public unsafe class NTRemoteObject : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTRemoteObject {
 		private unsafe TRemoteObject* _instance;
+		/// <summary>
+		/// Create a remote object description: name, title and the class name of the remote object.
+		/// </summary>
+		public unsafe NTRemoteObject (string name, string title, string classname) {
+			try {
+				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+				using (ROOTNET.Utility.NetStringToConstCPP tmp_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+				using (ROOTNET.Utility.NetStringToConstCPP tmp_classname = new ROOTNET.Utility.NetStringToConstCPP(classname))
+				{
+					TRemoteObject* memory = (TRemoteObject*)Module1.@new(100U);
+					try {
+						_instance = Module1.TRemoteObject_ctor(memory, tmp_name, tmp_title, tmp_classname);
+					}
+					catch {
+						Module1.delete(memory);
+						throw;
+					}
+				}
+			}
+			catch {
+				base.Dispose(true);
+				throw;
+			}
+		}
 		public virtual unsafe TNamed* CPP_Instance_TNamed() {
 			return (TNamed*)_instance;
 		}
@@ -36,16 +60,16 @@ namespace ROOTNET {
 			Module1.gpi();
 		}
 		public virtual unsafe  string GetClassName () {
-			return new string (((TRemoteObject*)_instance)->fClassName);
+			return new string (((TRemoteObject*)_instance)->fClassName.Data());
 		}
 		public static int GetDtorOnly () {
 			return (Module1.eqq());
 		}
 		public virtual unsafe  string GetKeyClassName () {
-			return new string (((TRemoteObject*)_instance)->fKeyClassName);
+			return new string (((TRemoteObject*)_instance)->fKeyClassName.Data());
 		}
 		public virtual unsafe  string GetKeyObjectName () {
-			return new string (((TRemoteObject*)_instance)->fObjectName);
+			return new string (((TRemoteObject*)_instance)->fObjectName.Data());
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public static bool GetObjectStat () {
@@ -117,7 +141,7 @@ namespace ROOTNET {
 			return (((((TRemoteObject*)_instance)->fBits) & f) != 0);
 		}
 		public virtual unsafe int TestBits (uint f) {
-			return (((TRemoteObject*) _instance)->fBits) & f;
+			return (((TRemoteObject*) _instance)->fBits) & (int)f;
 		}
 		[System.Runtime.CompilerServices.SpecialName()]
 		public virtual ROOTNET.Interface.NTObject op_Assign (ROOTNET.Interface.NTObject rhs) {
@@ -136,7 +160,7 @@ namespace ROOTNET {
 		public virtual unsafe  string ClassName_GetSetProperty {
 			
 			get {
-				return new string (((TRemoteObject*)_instance)->fClassName);
+				return new string (((TRemoteObject*)_instance)->fClassName.Data());
 			}
 		}
 		public virtual unsafe bool Folder {
@@ -149,7 +173,7 @@ namespace ROOTNET {
 		public virtual unsafe  string KeyClassName {
 			
 			get {
-				return new string (((TRemoteObject*)_instance)->fKeyClassName);
+				return new string (((TRemoteObject*)_instance)->fKeyClassName.Data());
 			}
 			set {
 				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))
@@ -161,7 +185,7 @@ namespace ROOTNET {
 		public virtual unsafe  string KeyObjectName {
 			
 			get {
-				return new string (((TRemoteObject*)_instance)->fObjectName);
+				return new string (((TRemoteObject*)_instance)->fObjectName.Data());
 			}
 			set {
 				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))
