@@ -44,11 +44,11 @@ namespace ROOTNET.Tests
             Assert.Equal("n", asObject.GetName());
 
             // A class without a wrapper of its own gets its nearest wrapped base.
-            var macro = (TNamed*)ROOT.Classes.New(TMacro.ClassId);
+            var macro = (TNamed*)ROOT.Classes.New(ROOT.Classes.Register("TUnwrappedNamed", 44, "TNamed"));
             TNamed.Ctor(macro);
             var wrapped = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(macro);
             Assert.IsType<NTNamed>(wrapped);
-            Assert.Equal("TMacro", wrapped.ClassName());
+            Assert.Equal("TUnwrappedNamed", wrapped.ClassName());
 
             Assert.Null(ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(0));
         }

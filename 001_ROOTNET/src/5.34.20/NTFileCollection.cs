@@ -19,6 +19,16 @@ namespace ROOTNET {
     /// </summary>
     public partial class NTFileCollection : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTFileCollection {
         #region NTFileCollection Members
+        private unsafe TFileCollection* _instance;
+
+        public unsafe NTFileCollection(String name, String title) {
+            using(var nameTemporaryCStr = new NetStringToConstCPP(name)) using(var titleTemporaryCStr = new NetStringToConstCPP(title)) {
+                TFileCollection* memory = (TFileCollection*) Module1.@new(104U);
+                try { _instance = Module1.TFileCollection_ctor(memory, nameTemporaryCStr.op_Implicit(), titleTemporaryCStr.op_Implicit(), null, -1, 1); }
+                catch { Module1.delete(memory); base.Dispose(true); throw; }
+            }
+        }
+
 
         // cast to parent-class
 #pragma warning disable 0108

@@ -11,6 +11,19 @@ namespace ROOTNET
    /// </summary>
    public partial class NTExec : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTExec
    {
+      public unsafe NTExec(string name, string command) {
+         using (NetStringToConstCPP netStringtoCPCharPName = new NetStringToConstCPP(name), netStringtoCPCharPCommand = new NetStringToConstCPP(command)) {
+            TExec* memory = (TExec*)Module1.@new(44U);
+            try { _instance = ManagedLibrary.TExec_ctor(memory, netStringtoCPCharPName, netStringtoCPCharPCommand); }
+            catch { Module1.delete(memory); base.Dispose(true); throw; }
+         }
+      }
+      public unsafe virtual void Exec(string command) {
+         using (NetStringToConstCPP netStringtoCPCharPCommand = new NetStringToConstCPP(command)) {
+            ManagedLibrary.TExec_Exec(_instance, netStringtoCPCharPCommand);
+         }
+      }
+      public unsafe virtual void Exec() { Exec(""); }
       
       /// <summary>
       /// Returns the CPP object as a NTNamed

@@ -7,6 +7,17 @@ namespace ROOTNET
 {
     public partial class NTProcessID : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTProcessID
     {
+        /// <summary>C++ Function TProcessID constructor wrapper</summary>
+        public unsafe NTProcessID()
+        {
+             TProcessID* memory = (TProcessID*)Module1.@new(52U);
+             try
+             {
+             _instance = TProcessID_ctor(memory);
+             }
+             catch { Module1.delete(memory); base.Dispose(true); throw; }
+        }
+
         #region ROOTDOTNET Dereference methods
         ///<summary>Dereferences the object - besides the fact that this is the most useful way to get a raw pointer to the object, its protected nature offers some protection in general</summary>
         public virtual unsafe TNamed* CPP_Instance_TNamed()
@@ -177,6 +188,17 @@ namespace ROOTNET
              {
                   ROOTNET.Interface.NTObjArray cret = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>((int)ret);
                   return cret;
+             }
+        }
+
+        /// <summary>C++ Function GetObjectWithID wrapper</summary>
+        /// <param name="uid">Parameter uid of type UInt32</param>
+        /// <returns>The return type is a TObject*</returns> 
+        public virtual unsafe ROOTNET.Interface.NTObject   GetObjectWithID(UInt32 uid)
+        {
+             TObject* ret = TProcessID_GetObjectWithID(_instance,uid);
+             {
+                  return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((int)ret);
              }
         }
 

@@ -9,6 +9,20 @@ namespace ROOTNET
   public unsafe class NTRefTable: ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Interface.NTRefTable
   {
     private unsafe TRefTable* _instance;
+    public unsafe NTRefTable (ROOTNET.Interface.NTObject owner, int size)
+    {
+      TRefTable* memory = (TRefTable*)Module1.@new(80U);
+      try
+      {
+        _instance = NativeMethods.TRefTable__ctor(memory, ((null==(owner)) ? (((TObject*)0)) : (owner.CPP_Instance_TObject())), size);
+      }
+      catch
+      {
+        Module1.delete(memory);
+        base.Dispose(true);
+        throw;
+      }
+    }
     public virtual unsafe TObject* CPP_Instance_TObject ()
     {
       return ((TObject*)_instance);

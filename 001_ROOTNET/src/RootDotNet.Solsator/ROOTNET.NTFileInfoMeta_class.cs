@@ -14,6 +14,21 @@ namespace ROOTNET
     public partial class NTFileInfoMeta : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTFileInfoMeta
     {
 
+      private unsafe TFileInfoMeta* _instance;
+
+      unsafe public NTFileInfoMeta(string objPath, string objClass, long entries, long first, long last, long totbytes, long zipbytes)
+    {
+        using (NetStringToConstCPP cpll_objPath = new NetStringToConstCPP(objPath), cpll_objClass = new NetStringToConstCPP(objClass)) {
+            TFileInfoMeta* memory = (TFileInfoMeta*) Module1.@new(96U);
+            try { _instance = NativeMethods.TFileInfoMeta_ctor(memory, cpll_objPath.op_Implicit(), cpll_objClass.op_Implicit(), entries, first, last, totbytes, zipbytes); }
+            catch { Module1.delete(memory); base.Dispose(true); throw; }
+        }
+    }
+
+      unsafe public NTFileInfoMeta(string objPath, string objClass, long entries) : this(objPath, objClass, entries, 0, -1, -1, -1)
+    {
+    }
+
     #region ROOT For C# Plumbing Code private section
 
       unsafe public virtual TNamed *CPP_Instance_TNamed ()

@@ -16,6 +16,21 @@ namespace ROOTNET
 
     #region ROOT For C# Plumbing Code private section
 
+      private unsafe TFileInfo* _instance;
+
+      unsafe public NTFileInfo(string url, long size, string uuid, string md5, ROOTNET.Interface.NTObject meta)
+    {
+        using (NetStringToConstCPP cpll_url = new NetStringToConstCPP(url), cpll_uuid = new NetStringToConstCPP(uuid), cpll_md5 = new NetStringToConstCPP(md5)) {
+            TFileInfo* memory = (TFileInfo*) Module1.@new(80U);
+            try { _instance = NativeMethods.TFileInfo_ctor(memory, cpll_url.op_Implicit(), size, cpll_uuid.op_Implicit(), cpll_md5.op_Implicit(), ((meta == null) ? (null) : (meta.CPP_Instance_TObject()))); }
+            catch { Module1.delete(memory); base.Dispose(true); throw; }
+        }
+    }
+
+      unsafe public NTFileInfo(string url) : this(url, -1, null, null, null)
+    {
+    }
+
       unsafe public virtual TNamed *CPP_Instance_TNamed ()
       {
         return (TNamed *) _instance;
@@ -117,6 +132,11 @@ namespace ROOTNET
             }
             ((IDisposable)cpll_url).Dispose();
             return res;
+    }
+
+      unsafe public virtual ROOTNET.Interface.NTUrl GetCurrentUrl()
+    {
+        return  ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTUrl>(NativeMethods.TFileInfo_GetCurrentUrl(_instance));
     }
 
       unsafe public virtual ROOTNET.Interface.NTMD5 GetMD5()

@@ -7,6 +7,17 @@ namespace ROOTNET
 {
   public partial class NTProcessUUID : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTProcessUUID
   {
+    private unsafe TProcessUUID* _instance;
+
+    public unsafe NTProcessUUID()
+    {
+      TProcessUUID* memory = (TProcessUUID*)Module1.@new(60U);
+      try
+        {_instance = TProcessUUID__ctor(memory);}
+      catch
+        {Module1.delete(memory); base.Dispose(true); throw;}
+    }
+
     public virtual unsafe TNamed* CPP_Instance_TNamed()
     {
       return (TNamed*)_instance;
@@ -78,6 +89,10 @@ namespace ROOTNET
     public static void Dictionary()
         {TProcessUUID__TProcessUUID_Dictionary();}
 
+    /*signature: FindUUID(UInt_t number)*/
+    public virtual unsafe ROOTNET.Interface.NTObjString FindUUID(UInt32 number)
+        {return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjString>(TProcessUUID__FindUUID(_instance, number));}
+
     public virtual unsafe ROOTNET.Interface.NTBits GetActive()
             {return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBits>(*(Int32*)((Int32)_instance+56));}
 
@@ -115,7 +130,7 @@ namespace ROOTNET
         {return TProcessUUID__IncrementCount((TProcessID*)_instance);}
 
     public virtual unsafe void InvertBit(UInt32 f)
-        {((TObject*)_instance)->fBits ^= unchecked((UInt32)(Int32)(Int32)(f & 0x00ffffff));}
+        {((TObject*)_instance)->fBits ^= unchecked((Int32)(Int32)(Int32)(f & 0x00ffffff));}
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe Boolean IsOnHeap()
@@ -163,14 +178,14 @@ namespace ROOTNET
         {TProcessUUID__RemoveUUID(_instance, number);}
 
     public virtual unsafe void ResetBit(UInt32 f)
-        {((TObject*)_instance)->fBits &= unchecked(~unchecked((UInt32)(Int32)(Int32)(f & 0x00ffffff)));}
+        {((TObject*)_instance)->fBits &= unchecked(~unchecked((Int32)(Int32)(Int32)(f & 0x00ffffff)));}
     /*signature: SetBit(UInt_t f, Boolean_t set)*/
     public virtual unsafe void SetBit(UInt32 f,
                                       [MarshalAs(UnmanagedType.U1)] Boolean set)
         {TObject__SetBit((TObject*)_instance, f, set);}
 
     public virtual unsafe void SetBit(UInt32 f)
-        {((TObject*)_instance)->fBits |= unchecked((UInt32)(Int32)(Int32)(f & 0x00ffffff));}
+        {((TObject*)_instance)->fBits |= unchecked((Int32)(Int32)(Int32)(f & 0x00ffffff));}
 
     public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {TProcessUUID__SetDtorOnly(((obj == null) ? null : obj.CPP_Instance_TObject()));}
@@ -204,7 +219,7 @@ namespace ROOTNET
     {
       set
       {
-        ((TObject*)_instance)->fBits |= unchecked((UInt32)(Int32)(Int32)(value & 0x00ffffff));
+        ((TObject*)_instance)->fBits |= unchecked((Int32)(Int32)(Int32)(value & 0x00ffffff));
       }
 
     }

@@ -18,6 +18,18 @@ namespace ROOTNET
 
       #region Constructors
 
+      private unsafe TTask* _instance;
+
+      public unsafe NTTask( string name,  string title) { 
+	using (var mname = new ROOTNET.Utility.NetStringToConstCPP( name ))
+	 using (var mtitle = new ROOTNET.Utility.NetStringToConstCPP( title ))
+	 {
+	 TTask* memory = (TTask*)Module1.@new(76U);
+	 try { _instance = Helper.NTTask_ctor(memory, mname, mtitle); }
+	 catch { Module1.delete(memory); base.Dispose(true); throw; }
+	 }
+      }
+
       /// <remarks>C# only.  Allow us to mark an object non-useable which sometimes happens in secondary constructors</remarks>
       public override unsafe void SetNull() {_instance = null;  SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.DefaultInit);}
 
@@ -62,6 +74,11 @@ namespace ROOTNET
 
 
       /// http://root.cern.ch/root/html534/NTTask.html#NTTask:Class_Name
+      public virtual unsafe void Add( ROOTNET.Interface.NTTask task) { 
+	Helper.NTTask_Add(_instance, task == null ? null : task.CPP_Instance_TTask()); 
+      }
+
+
       static public unsafe System.String Class_Name() { 
 	return (System.String)(new System.String(Helper.NTTask_Class_Name())); 
       }
@@ -98,6 +115,17 @@ namespace ROOTNET
 
 
       /// http://root.cern.ch/root/html534/NTTask.html#NTTask:GetDtorOnly
+      static public void Continue() { 
+	Helper.NTTask_Continue(); 
+      }
+
+
+      public virtual unsafe void ExecuteTask( string option) { 
+	using (var moption = new ROOTNET.Utility.NetStringToConstCPP( option ))
+	 Helper.NTTask_ExecuteTask(_instance ,moption); 
+      }
+
+
       static public int GetDtorOnly() { 
 	return (int)Helper.TObject_GetDtorOnly(); 
       }
@@ -129,7 +157,7 @@ namespace ROOTNET
 
       /// http://root.cern.ch/root/html534/NTTask.html#NTTask:InvertBit
       public virtual unsafe void InvertBit( uint f) { 
-	((TObject*)_instance)->fBits = (uint)(((TObject*)_instance)->fBits ^ f & 16777215); 
+	((TObject*)_instance)->fBits = (int)(((TObject*)_instance)->fBits ^ f & 16777215); 
       }
 
 
@@ -171,7 +199,7 @@ namespace ROOTNET
 
       /// http://root.cern.ch/root/html534/TObject.html#TObject:ResetBit
       public virtual unsafe void ResetBit( uint f) { 
-	((TObject*)_instance)->fBits = (uint)(((TObject*)_instance)->fBits & ~(f & 16777215)); 
+	((TObject*)_instance)->fBits = (int)(((TObject*)_instance)->fBits & ~(f & 16777215)); 
       }
 
 
@@ -195,7 +223,7 @@ namespace ROOTNET
 
       /// http://root.cern.ch/root/html534/NTTask.html#NTTask:SetBit
       public virtual unsafe void SetBit( uint f) { 
-	((TObject*)_instance)->fBits = (uint)(((TObject*)_instance)->fBits | f & 16777215); 
+	((TObject*)_instance)->fBits = (int)(((TObject*)_instance)->fBits | f & 16777215); 
       }
 
 
@@ -271,7 +299,7 @@ Helper.NTTask_StreamerNVirtual(_instance  ,  tmpb);
 
       /// http://root.cern.ch/root/html534/NTTask.html#NTTask:SetBit
       public virtual unsafe uint Bit {
-         set { ((TObject*)_instance)->fBits = (uint)(((TObject*)_instance)->fBits | value & 16777215); }
+         set { ((TObject*)_instance)->fBits = (int)(((TObject*)_instance)->fBits | value & 16777215); }
       }
 
 

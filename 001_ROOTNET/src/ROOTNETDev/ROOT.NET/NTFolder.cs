@@ -10,6 +10,110 @@ namespace ROOTNET
 
     public unsafe partial class NTFolder : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTFolder
     {
+        private TFolder* _instance;
+
+        #region --- Constructor: NTFolder({String} name, {String} title) ---
+        public NTFolder (String name, String title)
+        {
+            using(NetStringToConstCPP _cv_name = new NetStringToConstCPP(name)) 
+            using(NetStringToConstCPP _cv_title = new NetStringToConstCPP(title)) 
+            {
+            TFolder* memory = (TFolder*)Module1.@new(52U);
+            try { _instance = NativeMethods.TFolder_ctor(memory, _cv_name.op_Implicit(), _cv_title.op_Implicit()); }
+            catch { Module1.delete(memory); base.Dispose(true); throw; }
+            } 
+        }
+        #endregion
+        #region --- Method: Add({NTObject} obj) ---
+        public virtual void Add (ROOTNET.Interface.NTObject obj)
+        {
+            NativeMethods.TFolder_Add(_instance, ((object)obj) == null ? null : obj.CPP_Instance_TObject());
+        }
+        #endregion
+        #region --- Method: AddFolder({String} name, {String} title, {NTCollection} collection) ---
+        public virtual ROOTNET.Interface.NTFolder AddFolder (String name, String title, ROOTNET.Interface.NTCollection collection)
+        {
+            using(NetStringToConstCPP _cv_name = new NetStringToConstCPP(name)) 
+            using(NetStringToConstCPP _cv_title = new NetStringToConstCPP(title)) 
+            {
+            return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTFolder>(NativeMethods.TFolder_AddFolder(_instance, _cv_name.op_Implicit(), _cv_title.op_Implicit(), ((object)collection) == null ? null : collection.CPP_Instance_TCollection()));
+            } 
+        }
+        #endregion
+        #region --- Method: AddFolder({String} name, {String} title) ---
+        public virtual ROOTNET.Interface.NTFolder AddFolder (String name, String title)
+        {
+            return AddFolder(name, title, null);
+        }
+        #endregion
+        #region --- Method: FindFullPathName({NTObject} obj) ---
+        public virtual String FindFullPathName (ROOTNET.Interface.NTObject obj)
+        {
+            sbyte* _ret = NativeMethods.TFolder_FindFullPathName(_instance, ((object)obj) == null ? null : obj.CPP_Instance_TObject());
+            return _ret == null ? null : new String(_ret);
+        }
+        #endregion
+        #region --- Method: FindFullPathName({String} name) ---
+        public virtual String FindFullPathName (String name)
+        {
+            using(NetStringToConstCPP _cv_name = new NetStringToConstCPP(name)) 
+            {
+            sbyte* _ret = NativeMethods.TFolder_FindFullPathName(_instance, _cv_name.op_Implicit());
+            return _ret == null ? null : new String(_ret);
+            } 
+        }
+        #endregion
+        #region --- Method: FindObject({NTObject} obj) ---
+        public virtual ROOTNET.Interface.NTObject FindObject (ROOTNET.Interface.NTObject obj)
+        {
+            return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeMethods.TFolder_FindObject(_instance, ((object)obj) == null ? null : obj.CPP_Instance_TObject()));
+        }
+        #endregion
+        #region --- Method: FindObject({String} name) ---
+        public virtual ROOTNET.Interface.NTObject FindObject (String name)
+        {
+            using(NetStringToConstCPP _cv_name = new NetStringToConstCPP(name)) 
+            {
+            return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeMethods.TFolder_FindObject(_instance, _cv_name.op_Implicit()));
+            } 
+        }
+        #endregion
+        #region --- Method: FindObjectAny({String} name) ---
+        public virtual ROOTNET.Interface.NTObject FindObjectAny (String name)
+        {
+            using(NetStringToConstCPP _cv_name = new NetStringToConstCPP(name)) 
+            {
+            return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeMethods.TFolder_FindObjectAny(_instance, _cv_name.op_Implicit()));
+            } 
+        }
+        #endregion
+        #region --- Method: Occurence({NTObject} obj) ---
+        public virtual int Occurence (ROOTNET.Interface.NTObject obj)
+        {
+            return NativeMethods.TFolder_Occurence(_instance, ((object)obj) == null ? null : obj.CPP_Instance_TObject());
+        }
+        #endregion
+        #region --- Method: Remove({NTObject} obj) ---
+        public virtual void Remove (ROOTNET.Interface.NTObject obj)
+        {
+            NativeMethods.TFolder_Remove(_instance, ((object)obj) == null ? null : obj.CPP_Instance_TObject());
+        }
+        #endregion
+        #region --- Method: SetOwner({Boolean} owner) ---
+        public virtual void SetOwner (bool owner)
+        {
+            NativeMethods.TFolder_SetOwner(_instance, owner);
+        }
+        #endregion
+        #region --- Method: SetOwner() ---
+        public virtual void SetOwner ()
+        {
+            NativeMethods.TFolder_SetOwner(_instance, true);
+        }
+        #endregion
+        #region --- Method Support: "Owner" ---
+        public virtual bool Owner {set { NativeMethods.TFolder_SetOwner(_instance, value); }}
+        #endregion
 
         public virtual TNamed* CPP_Instance_TNamed() { return (TNamed*)_instance; }
         public virtual TObject* CPP_Instance_TObject() { return (TObject*)_instance; }

@@ -4,6 +4,16 @@ namespace ROOTNET
   {
     private unsafe TUri* _instance;
 
+    public unsafe NTUri(string uri)
+    {
+      using (var uri_curstrinmanaged_con = new global::ROOTNET.Utility.NetStringToConstCPP(uri))
+      {
+        TUri* memory = (TUri*)Module1.@new(132U);
+        try { _instance = TUri.Ctor(memory, uri_curstrinmanaged_con.op_Implicit()); }
+        catch { Module1.delete(memory); base.Dispose(true); throw; }
+      }
+    }
+
     public virtual unsafe TObject* CPP_Instance_TObject() { return (TObject*)_instance; }
 
     public virtual unsafe TUri* CPP_Instance_TUri() { return _instance; }
@@ -37,6 +47,28 @@ namespace ROOTNET
 
     unsafe public static bool GetObjectStat() { return (TObject.GetObjectStat()); }
 
+    public virtual unsafe string GetAuthority() { return new string(_instance->GetAuthority()); }
+
+    public virtual unsafe string GetFragment() { return new string(_instance->GetFragment()); }
+
+    public virtual unsafe string GetHierPart() { return new string(_instance->GetHierPart()); }
+
+    public virtual unsafe string GetHost() { return new string(_instance->GetHost()); }
+
+    public virtual unsafe string GetPath() { return new string(_instance->GetPath()); }
+
+    public virtual unsafe string GetPort() { return new string(_instance->GetPort()); }
+
+    public virtual unsafe string GetQuery() { return new string(_instance->GetQuery()); }
+
+    public virtual unsafe string GetRelativePart() { return new string(_instance->GetRelativePart()); }
+
+    public virtual unsafe string GetScheme() { return new string(_instance->GetScheme()); }
+
+    public virtual unsafe string GetUri() { return new string(_instance->GetUri()); }
+
+    public virtual unsafe string GetUserInfo() { return new string(_instance->GetUserInfo()); }
+
     public virtual unsafe bool HasAuthority() { return ((_instance->fHasAuthority) != 0); }
 
     public virtual unsafe bool HasFragment() { return ((_instance->fHasFragment) != 0); }
@@ -57,7 +89,7 @@ namespace ROOTNET
 
     unsafe public static string ImplFileName() { return new string(TUri.ImplFileName()); }
 
-    public virtual unsafe void InvertBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits ^ (f & 16777215); }
+    public virtual unsafe void InvertBit(uint f) { ((TObject*)_instance)->fBits = (int)(((TObject*)_instance)->fBits ^ (f & 16777215)); }
 
     public virtual unsafe bool IsAbsolute()
     {
@@ -104,7 +136,7 @@ namespace ROOTNET
       return;
     }
 
-    public virtual unsafe void ResetBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits & ~(f & 16777215); }
+    public virtual unsafe void ResetBit(uint f) { ((TObject*)_instance)->fBits = (int)(((TObject*)_instance)->fBits & ~(f & 16777215)); }
 
     public virtual unsafe bool SetAuthority(ROOTNET.Interface.NTString authority)
     {
@@ -117,7 +149,7 @@ namespace ROOTNET
       return;
     }
 
-    public virtual unsafe void SetBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits | (f & 16777215); }
+    public virtual unsafe void SetBit(uint f) { ((TObject*)_instance)->fBits = (int)(((TObject*)_instance)->fBits | (f & 16777215)); }
 
     unsafe public static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
     {
@@ -191,7 +223,7 @@ namespace ROOTNET
 
     public virtual unsafe int TestBits(uint f) { return ((int)(((TObject*)_instance)->fBits & f)); }
 
-    public virtual unsafe uint Bit { set { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits | (value & 16777215); } }
+    public virtual unsafe uint Bit { set { ((TObject*)_instance)->fBits = (int)(((TObject*)_instance)->fBits | (value & 16777215)); } }
 
     public virtual bool ObjectStat
     {
