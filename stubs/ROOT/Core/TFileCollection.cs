@@ -192,7 +192,6 @@ public unsafe partial struct TFileCollection
                     if (sum == null)
                     {
                         sum = TFileInfoMeta.Ctor((TFileInfoMeta*)Classes.New(TFileInfoMeta.ClassId), m->fName.Data(), m->fTitle.Data(), 0, 0, -1, -1, -1);
-                        sum->fIsTree = false;
                         Meta->AddLast((TObject*)sum);
                     }
                     sum->fEntries += m->fEntries;
