@@ -64,11 +64,17 @@ public unsafe partial struct TFileCollection
         return all;
     }
 
+    TFileInfo* Find(string name)
+    {
+        foreach (IntPtr p in Infos()) if (((TNamed*)p)->fName.ToString() == name) return (TFileInfo*)p;
+        return null;
+    }
+
     /// <summary>TFileCollection::Add(TFileInfo*): 1 if added, 0 if a file of that name (UUID) is there already.</summary>
     public int Add(TFileInfo* info)
     {
         if (info == null) return 0;
-        if (((TCollection*)List)->FindObject(((TNamed*)info)->fName.Data()) != null)
+        if (Find(((TNamed*)info)->fName.ToString()) != null)
         {
             Console.Error.WriteLine($"Warning in <TFileCollection::Add>: file: '{Arena.ToManaged(info->GetCurrentUrl() == null ? null : info->GetCurrentUrl()->GetUrl())}' already in the list - ignoring");
             return 0;
