@@ -149,6 +149,18 @@ namespace ROOTNET.Tests
             Assert.Equal("", u.GetUri());
         }
 
+        [Theory]
+        [InlineData("file:///data/run1.root")]
+        [InlineData("mailto:someone@example.org")]
+        [InlineData("http://[::1]:8080/p?q=1#f")]
+        [InlineData("urn:isbn:0451450523")]
+        [InlineData("../up/./here?x")]
+        [InlineData("")]
+        public void C14_UriRecomposesFromItsPartsUnchanged(string text)
+        {
+            Assert.Equal(text, new NTUri(text).GetUri());
+        }
+
         [Fact]
         public void C14_RelativeReferenceHasNoSchemeButItsAuthority()
         {

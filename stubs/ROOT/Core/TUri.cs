@@ -144,6 +144,7 @@ public unsafe partial struct TUri
             int end = part.IndexOfAny(new[] { '/', '?', '#' }, 2);
             if (end < 0) end = part.Length;
             valid &= SetAuthority(part.Substring(2, end - 2));
+            fHasAuthority = 1;   // "//" with an empty host (file:///path) is an authority all the same
             path = part.Substring(end);
         }
         else SetAuthority("");
