@@ -116,6 +116,24 @@ namespace ROOTNET.Tests
             Assert.Equal(30, files.GetTotalSize());
         }
 
+        [Fact]
+        public void C14_AddingAWildcardPathTakesTheMatchingFilesAsStaged()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "catalog-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            try
+            {
+                foreach (string f in new[] { "run1.root", "run2.root", "notes.txt" }) System.IO.File.WriteAllText(System.IO.Path.Combine(dir, f), f);
+                var files = new NTFileCollection("dir", "");
+                Assert.Equal(2, files.Add(dir + "/*.root"));
+                Assert.Equal(1, files.Add(dir + "/notes.txt"));
+                Assert.Equal(0, files.Add(dir + "/*.none"));
+                Assert.Equal(3, files.GetNFiles());
+                Assert.Equal(3, files.GetNStagedFiles());
+            }
+            finally { System.IO.Directory.Delete(dir, true); }
+        }
+
         [Theory]
         [InlineData("http://h/a/b/c/./../../g", "/a/g")]
         [InlineData("mid/content=5/../6", "mid/6")]
