@@ -34,6 +34,16 @@ namespace ROOTNET.Example
             float hue = 0, light = 0, saturation = 0;
             NTColor.RGB2HLS(1f, 0.5f, 0f, ref hue, ref light, ref saturation);
             Console.WriteLine($"C16 colour: #ff8000 is colour {NTColor.GetColor("#ff8000")}, hue {hue}, light {light}, saturation {saturation}");
+            // C14: file catalogues and URIs; C15: macros
+            var files = new NTFileCollection("runs", "two runs");
+            files.Add(new NTFileInfo("root://eos.cern.ch//data/run1.root", 1000, null, null, null));
+            files.Add(new NTFileInfo("root://eos.cern.ch//data/run2.root", 2500, null, null, null));
+            var uri = new NTUri("HTTP://Example.COM/data/./raw/../run1.root");
+            uri.Normalise();
+            Console.WriteLine($"C14 catalogue: {files.GetNFiles()} files, {files.GetTotalSize()} bytes; normalised URI {uri.GetUri()}");
+            var macro = new NTMacro("m", "a macro");
+            macro.AddLine("(2+5)*6");
+            Console.WriteLine($"C15 macro: {macro.Exec()}");
         }
     }
 }
