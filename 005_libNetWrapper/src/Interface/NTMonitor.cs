@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using ROOTSharpWrapUtils;
 using System.Xml.Serialization;
 using ROOTNET;
 using ROOTNET.Utility;

@@ -5,9 +5,7 @@ namespace ROOTNET
     using System.Runtime.CompilerServices;
     using global::ROOTNET.Utility;
     using global::ROOTNET.Interface;
-    using global::RCSNET;
     using global::ROOTNET;
-    using TROOT = global::ROOTNET.NTROOT;
     public unsafe class NTGrid : ROOTDOTNETBaseTObject, global::ROOTNET.Interface.NTGrid
     {
         
@@ -345,5 +343,7 @@ namespace ROOTNET
                 return ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTGrid>(*((int*)(global::Module1.__imp_gGrid)));
             }
         }
+            // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

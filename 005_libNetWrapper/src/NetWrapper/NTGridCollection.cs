@@ -5,9 +5,7 @@ namespace ROOTNET
     using System.Runtime.CompilerServices;
     using global::ROOTNET.Utility;
     using global::ROOTNET.Interface;
-    using global::RCSNET;
     using global::ROOTNET;
-    using TROOT = global::ROOTNET.NTROOT;
     public unsafe class NTGridCollection : ROOTDOTNETBaseTObject, global::ROOTNET.Interface.NTGridCollection
     {
         
@@ -235,5 +233,7 @@ namespace ROOTNET
                 global::Module1.blr(value);
             }
         }
+            // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

@@ -196,7 +196,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe ROOTNET.Interface.NTArrayC GetClassIndex()
         {
-            ROOTNET.Interface.NTArrayC returnThis = new NTArrayC(*(global::TArrayC**)((byte*)_instance + ClassIndexOffset));
+            ROOTNET.Interface.NTArrayC returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArrayC>(*(int*)((byte*)_instance + ClassIndexOffset));
             return returnThis;
         }
 
@@ -664,7 +664,7 @@ namespace ROOTNET
         {
             get
             {
-                return new NTArrayC(*(global::TArrayC**)((byte*)_instance + ClassIndexOffset));
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArrayC>(*(int*)((byte*)_instance + ClassIndexOffset));
             }
         }
 
@@ -884,5 +884,10 @@ namespace ROOTNET
                 return returnThis;
             }
         }
+            // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TDirectoryFile* CPP_Instance_TDirectoryFile() => (TDirectoryFile*)_instance;
+        public virtual unsafe TFile* CPP_Instance_TFile() => (TFile*)_instance;
+        public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

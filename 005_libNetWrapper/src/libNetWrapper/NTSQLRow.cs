@@ -1,6 +1,4 @@
 using System;
-using Microsoft.VisualC.StlClr.Generic;
-using Microsoft.VisualC.StlClr;
 namespace ROOTNET.Interface
 {
 public  unsafe partial interface NTSQLRow : NTObject

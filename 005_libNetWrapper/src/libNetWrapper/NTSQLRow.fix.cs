@@ -1,5 +1,3 @@
-using Microsoft.VisualC.StlClr.Generic;
-using Microsoft.VisualC.StlClr;
 namespace ROOTNET.Interface
 {
 	public unsafe partial interface NTSQLRow

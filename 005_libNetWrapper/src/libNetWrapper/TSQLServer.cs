@@ -234,5 +234,7 @@ namespace ROOTNET
       get { unsafe {
             return *(int*) ((byte*) _instance + 60);
 }}}
-  }
+          // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
+    }
 }

@@ -196,5 +196,7 @@ namespace ROOTNET
       set {
         lib.blr(value);
 }}
-  }
+          // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
+    }
 }

@@ -224,5 +224,8 @@ namespace ROOTNET
             return new string((sbyte*)str); 
           }
 }}
-  }
+          // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
+    }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.Contracts;
-using WrapperPlumbingLibrary;
 
 namespace ROOTNET
 {

@@ -631,5 +631,7 @@ return Module1.blq();
                             *(int*)((IntPtr)_instance + 96)        );
             }
         }
+            // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     } // class
 } // end namespace ROOTNET

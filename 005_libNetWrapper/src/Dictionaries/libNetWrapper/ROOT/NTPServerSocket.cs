@@ -164,10 +164,10 @@ namespace ROOTNET
         public virtual string GetService() { 
             global::TString* _tmp_serv = &_instance->fService;
             byte* _tmp_serv2;
-            if ((((int) _tmp_serv->fData[4] & 1) != 0)) {
-              _tmp_serv2 = (byte*)_tmp_serv->fData.Data._M_p;
+            if ((((int) ((byte*)_tmp_serv)[4] & 1) != 0)) {
+              _tmp_serv2 = (byte*)*(int*)((byte*)_tmp_serv + 12);
             } else {
-              _tmp_serv2 = (byte*)_tmp_serv->fData.Data._M_local_buf;
+              _tmp_serv2 = (byte*)((byte*)_tmp_serv + 5);
             }
             return (string) new string((sbyte*)_tmp_serv2);
         }
@@ -187,10 +187,10 @@ namespace ROOTNET
         public virtual string GetUrl() { 
             global::TString* _tmp_url = &_instance->fUrl;
             byte* _tmp_url2;
-            if ((((int) _tmp_url->fData[4] & 1) != 0)) {
-              _tmp_url2 = (byte*)_tmp_url->fData.Data._M_p;
+            if ((((int) ((byte*)_tmp_url)[4] & 1) != 0)) {
+              _tmp_url2 = (byte*)*(int*)((byte*)_tmp_url + 12);
             } else {
-              _tmp_url2 = (byte*)_tmp_url->fData.Data._M_local_buf;
+              _tmp_url2 = (byte*)((byte*)_tmp_url + 5);
             }
             return (string) new string((sbyte*)_tmp_url2);
         }
@@ -320,7 +320,7 @@ namespace ROOTNET
         }
 
         public virtual void SetSecContext(ROOTNET.Interface.NTSecContext ctx) { 
-            _instance->fSecContext = (null == ctx) ? null : (global::TSecContext*) ctx.CPP_Instance_TSecContext();
+            _instance->fSecContext = (null == ctx) ? 0 : (int) ctx.CPP_Instance_TSecContext();
         }
 
         public virtual void SetServType(int st) { 
@@ -471,7 +471,7 @@ namespace ROOTNET
 
         public virtual ROOTNET.Interface.NTSecContext SecContext { 
             get { return (ROOTNET.Interface.NTSecContext) ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSecContext>((int)_instance->fSecContext); }
-            set { _instance->fSecContext = (null == value) ? null : (global::TSecContext*) value.CPP_Instance_TSecContext(); }
+            set { _instance->fSecContext = (null == value) ? 0 : (int) value.CPP_Instance_TSecContext(); }
         }
 
         public virtual int ServType { 
@@ -482,10 +482,10 @@ namespace ROOTNET
         public virtual string Service { 
             get { global::TString* _tmp_serv = &_instance->fService;
             byte* _tmp_serv2;
-            if ((((int) _tmp_serv->fData[4] & 1) != 0)) {
-              _tmp_serv2 = (byte*)_tmp_serv->fData.Data._M_p;
+            if ((((int) ((byte*)_tmp_serv)[4] & 1) != 0)) {
+              _tmp_serv2 = (byte*)*(int*)((byte*)_tmp_serv + 12);
             } else {
-              _tmp_serv2 = (byte*)_tmp_serv->fData.Data._M_local_buf;
+              _tmp_serv2 = (byte*)((byte*)_tmp_serv + 5);
             }
             return (string) new string((sbyte*)_tmp_serv2);
              }
@@ -507,15 +507,17 @@ namespace ROOTNET
         public virtual string Url { 
             get { global::TString* _tmp_url = &_instance->fUrl;
             byte* _tmp_url2;
-            if ((((int) _tmp_url->fData[4] & 1) != 0)) {
-              _tmp_url2 = (byte*)_tmp_url->fData.Data._M_p;
+            if ((((int) ((byte*)_tmp_url)[4] & 1) != 0)) {
+              _tmp_url2 = (byte*)*(int*)((byte*)_tmp_url + 12);
             } else {
-              _tmp_url2 = (byte*)_tmp_url->fData.Data._M_local_buf;
+              _tmp_url2 = (byte*)((byte*)_tmp_url + 5);
             }
             return (string) new string((sbyte*)_tmp_url2);
              }
             set { using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_url = new ROOTNET.Utility.NetStringToConstCPP(value)) { global::Module1.bps(&_instance->fUrl, AutoPtr_url.op_Implicit()); } }
         }
+            // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }
 

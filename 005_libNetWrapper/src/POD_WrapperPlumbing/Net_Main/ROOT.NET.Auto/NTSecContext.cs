@@ -137,7 +137,7 @@ public static unsafe string ImplFileName ()
 public virtual unsafe void InvertBit (uint f)
 {
    global::TObject* thisNetRef = (global::TObject*)this._instance;
-   thisNetRef->_fBits = (int) (thisNetRef->_fBits ^ (System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */);
+   thisNetRef->fBits = (int) (thisNetRef->fBits ^ (System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */);
 }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 public virtual unsafe bool IsA (string methodname)
@@ -211,7 +211,7 @@ public virtual unsafe void Obsolete (string method , string asOfVers , string re
 public virtual unsafe void ResetBit (uint f)
 {
    global::TObject* thisNetRef = (global::TObject*)this._instance;
-   thisNetRef->_fBits = (int) (thisNetRef->_fBits & ~((System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */));
+   thisNetRef->fBits = (int) (thisNetRef->fBits & ~((System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */));
 }
 public virtual unsafe void SetBit (uint f , [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set)
 {
@@ -221,7 +221,7 @@ public virtual unsafe void SetBit (uint f , [System.Runtime.InteropServices.Mars
 public virtual unsafe void SetBit (uint f)
 {
    global::TObject* thisNetRef = (global::TObject*)this._instance;
-   thisNetRef->_fBits = (int) (thisNetRef->_fBits | (System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */);
+   thisNetRef->fBits = (int) (thisNetRef->fBits | (System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */);
 }
 public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj)
 {
@@ -330,7 +330,7 @@ public virtual unsafe int TestBits (uint f)
 	public virtual unsafe uint Bit {
 		set  {
          global::TObject* thisNetRef = (global::TObject*)this._instance;
-         thisNetRef->_fBits = (int) (thisNetRef->_fBits | (System.UInt32)value & (System.UInt32)0x00ffffff /* kBitMask */);
+         thisNetRef->fBits = (int) (thisNetRef->fBits | (System.UInt32)value & (System.UInt32)0x00ffffff /* kBitMask */);
 		}
 	}
 		#endregion
@@ -555,5 +555,7 @@ public virtual unsafe int TestBits (uint f)
 
 		#endregion
 
-   }
+           // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
+    }
 }

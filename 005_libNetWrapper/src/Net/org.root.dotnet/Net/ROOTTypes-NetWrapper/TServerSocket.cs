@@ -722,5 +722,153 @@ namespace ROOTNET
 				}
 			}
 		}
-	}
+	        // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
+        public virtual unsafe global::ROOTNET.Interface.NTSocket Accept()
+        {
+            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTSocket>(((TServerSocket*)_instance)->Accept());
+        }
+        public virtual unsafe global::ROOTNET.Interface.NTSocket Accept(byte Opt)
+        {
+            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTSocket>(((TServerSocket*)_instance)->Accept(Opt));
+        }
+        public virtual unsafe void Close()
+        {
+            ((TServerSocket*)_instance)->Close();
+        }
+        public virtual unsafe void Close(string opt)
+        {
+            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(opt))
+            ((TServerSocket*)_instance)->Close(__s0.op_Implicit());
+        }
+        public virtual int Descriptor
+        {
+            get { return GetDescriptor(); }
+        }
+        public virtual unsafe int GetDescriptor()
+        {
+            return ((TServerSocket*)_instance)->GetDescriptor();
+        }
+        public virtual unsafe global::ROOTNET.Interface.NTInetAddress GetInetAddress()
+        {
+            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTInetAddress>(((TServerSocket*)_instance)->GetInetAddress());
+        }
+        public virtual unsafe global::ROOTNET.Interface.NTTimeStamp GetLastUsage()
+        {
+            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTTimeStamp>(((TServerSocket*)_instance)->GetLastUsage());
+        }
+        public virtual unsafe global::ROOTNET.Interface.NTInetAddress GetLocalInetAddress()
+        {
+            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTInetAddress>(((TServerSocket*)_instance)->GetLocalInetAddress());
+        }
+        public virtual unsafe int GetLocalPort()
+        {
+            return ((TServerSocket*)_instance)->GetLocalPort();
+        }
+        public virtual unsafe int GetOption(global::ROOTNET.ESockOptions opt, ref int val)
+        {
+            return ((TServerSocket*)_instance)->GetOption((int)opt, ref val);
+        }
+        public virtual global::ROOTNET.Interface.NTInetAddress InetAddress
+        {
+            get { return GetInetAddress(); }
+        }
+        public virtual unsafe bool IsAuthenticated()
+        {
+            return ((TServerSocket*)_instance)->IsAuthenticated();
+        }
+        public virtual unsafe bool IsValid()
+        {
+            return ((TServerSocket*)_instance)->IsValid();
+        }
+        public virtual global::ROOTNET.Interface.NTTimeStamp LastUsage
+        {
+            get { return GetLastUsage(); }
+        }
+        public virtual global::ROOTNET.Interface.NTInetAddress LocalInetAddress
+        {
+            get { return GetLocalInetAddress(); }
+        }
+        public virtual int LocalPort
+        {
+            get { return GetLocalPort(); }
+        }
+        public virtual unsafe int Reconnect()
+        {
+            return ((TServerSocket*)_instance)->Reconnect();
+        }
+        public virtual unsafe int Recv(global::ROOTNET.Interface.NTMessage arg1)
+        {
+            return ((TServerSocket*)_instance)->Recv((arg1 is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+        }
+        public virtual unsafe int Recv(ref int arg1, ref int arg2)
+        {
+            return ((TServerSocket*)_instance)->Recv(ref arg1, ref arg2);
+        }
+        public virtual unsafe int Recv(string arg1, int arg2)
+        {
+            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
+            return ((TServerSocket*)_instance)->Recv(__s0.op_Implicit(), arg2);
+        }
+        public virtual unsafe int Recv(string arg1, int arg2, ref int arg3)
+        {
+            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
+            return ((TServerSocket*)_instance)->Recv(__s0.op_Implicit(), arg2, ref arg3);
+        }
+        public virtual unsafe int RecvRaw(global::ROOTNET.Interface.NTObject arg1, int arg2)
+        {
+            return ((TServerSocket*)_instance)->RecvRaw((arg1 is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), arg2);
+        }
+        public virtual unsafe int RecvRaw(global::ROOTNET.Interface.NTObject arg1, int arg2, global::ROOTNET.ESendRecvOptions arg3)
+        {
+            return ((TServerSocket*)_instance)->RecvRaw((arg1 is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), arg2, (int)arg3);
+        }
+        public virtual unsafe int Select()
+        {
+            return ((TServerSocket*)_instance)->Select();
+        }
+        public virtual unsafe int Select(int interest)
+        {
+            return ((TServerSocket*)_instance)->Select(interest);
+        }
+        public virtual unsafe int Select(int interest, int timeout)
+        {
+            return ((TServerSocket*)_instance)->Select(interest, timeout);
+        }
+        public virtual unsafe int Send(global::ROOTNET.Interface.NTMessage arg1)
+        {
+            return ((TServerSocket*)_instance)->Send((arg1 is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+        }
+        public virtual unsafe int Send(int arg1)
+        {
+            return ((TServerSocket*)_instance)->Send(arg1);
+        }
+        public virtual unsafe int Send(int arg1, int arg2)
+        {
+            return ((TServerSocket*)_instance)->Send(arg1, arg2);
+        }
+        public virtual unsafe int Send(string arg1)
+        {
+            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
+            return ((TServerSocket*)_instance)->Send(__s0.op_Implicit());
+        }
+        public virtual unsafe int Send(string arg1, int arg2)
+        {
+            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
+            return ((TServerSocket*)_instance)->Send(__s0.op_Implicit(), arg2);
+        }
+        public virtual unsafe int SendObject(global::ROOTNET.Interface.NTObject arg1)
+        {
+            return ((TServerSocket*)_instance)->SendObject((arg1 is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+        }
+        public virtual unsafe int SendObject(global::ROOTNET.Interface.NTObject arg1, int arg2)
+        {
+            return ((TServerSocket*)_instance)->SendObject((arg1 is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), arg2);
+        }
+        public virtual unsafe int SetOption(global::ROOTNET.ESockOptions opt, int val)
+        {
+            return ((TServerSocket*)_instance)->SetOption((int)opt, val);
+        }
+    }
 }

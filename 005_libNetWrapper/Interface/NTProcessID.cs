@@ -1,0 +1,7 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TProcessID, a process identifier.</summary>
+    public interface NTProcessID : NTObject
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TTimeStamp, a time stamp.</summary>
+    public interface NTTimeStamp
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TUUID, a universally unique identifier.</summary>
+    public interface NTUUID
+    {
+    }
+}

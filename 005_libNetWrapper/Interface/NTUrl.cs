@@ -1,0 +1,7 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TUrl, a parsed URL.</summary>
+    public interface NTUrl : NTObject
+    {
+    }
+}

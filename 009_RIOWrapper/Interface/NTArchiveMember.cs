@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TArchiveMember, one member of an archive.</summary>
+    public interface NTArchiveMember : NTObject
+    {
+        unsafe TArchiveMember* CPP_Instance_TArchiveMember();
+    }
+}

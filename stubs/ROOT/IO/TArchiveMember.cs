@@ -1,0 +1,12 @@
+// Stand-in for native ROOT: TArchiveMember.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 96)]
+public unsafe partial struct TArchiveMember
+{
+    public static readonly int ClassId = Classes.Register("TArchiveMember", 96, "TObject");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+}

@@ -1,0 +1,12 @@
+// Stand-in for native ROOT: TEmulatedCollectionProxy.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 96)]
+public unsafe partial struct TEmulatedCollectionProxy
+{
+    public static readonly int ClassId = Classes.Register("TEmulatedCollectionProxy", 96, "TGenCollectionProxy");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+}

@@ -1,0 +1,15 @@
+// Stand-in for native ROOT: TFileStager.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 44)]
+public unsafe partial struct TFileStager
+{
+    public static readonly int ClassId = Classes.Register("TFileStager", 44, "TNamed");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+
+    public void StreamerNVirtual(TBuffer* p0) { }
+}
