@@ -3,6 +3,27 @@ namespace ROOTNET
 {
     public unsafe class NTMessage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMessage
     {
+        public unsafe NTMessage(uint what)
+        {
+            {
+                TMessage* memory = (TMessage*)global::Module1.@new(128U);
+                try
+                {
+                    _instance = global::Module1.TMessage_ctor(memory, what);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+        public NTMessage() : this(0u)
+        {
+        }
+
         public NTMessage(TMessage* instance)
         {
             _instance = instance;

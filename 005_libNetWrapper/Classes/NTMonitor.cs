@@ -3,6 +3,23 @@ namespace ROOTNET
 {
     public unsafe class NTMonitor : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMonitor
     {
+        public unsafe NTMonitor()
+        {
+            {
+                TMonitor* memory = (TMonitor*)global::Module1.@new(64U);
+                try
+                {
+                    _instance = global::Module1.TMonitor_ctor(memory);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public NTMonitor(TMonitor* instance)
         {
             _instance = instance;

@@ -3,6 +3,24 @@ namespace ROOTNET
 {
     public unsafe class NTSocket : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSocket
     {
+        public unsafe NTSocket(string host, int port)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(host))
+            {
+                TSocket* memory = (TSocket*)global::Module1.@new(280U);
+                try
+                {
+                    _instance = global::Module1.TSocket_ctor(memory, __s0, port);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public NTSocket(TSocket* instance)
         {
             _instance = instance;

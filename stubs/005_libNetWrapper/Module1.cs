@@ -8,6 +8,14 @@ internal static unsafe class Module1
     internal static void delete(void* p) => Classes.Destroy(p);
     internal static void** __imp_gGrid => Globals.Slot("gGrid");
 
+    // Constructors
+    internal static TServerSocket* TServerSocket_ctor(TServerSocket* self, int port) => TServerSocket.Ctor(self, port);
+    internal static TServerSocket* TServerSocket_ctor(TServerSocket* self, int port, bool reuse) => TServerSocket.Ctor(self, port, reuse);
+    internal static TPServerSocket* TPServerSocket_ctor(TPServerSocket* self, int port) => TPServerSocket.Ctor(self, port);
+    internal static TSocket* TSocket_ctor(TSocket* self, sbyte* host, int port) => TSocket.Ctor(self, host, port);
+    internal static TMessage* TMessage_ctor(TMessage* self, uint what) => TMessage.Ctor(self, what);
+    internal static TMonitor* TMonitor_ctor(TMonitor* self) => TMonitor.Ctor(self);
+
     internal static void aig(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
     internal static int aze(sbyte* a0) => TFile.GetAsyncOpenStatus(a0);
     internal static void bdi(TSocket* a0) => a0->Touch();

@@ -38,6 +38,23 @@ namespace ROOTNET
     {
         private global::TPServerSocket* _instance;
 
+        public unsafe NTPServerSocket(int port)
+        {
+            {
+                TPServerSocket* memory = (TPServerSocket*)global::Module1.@new(292U);
+                try
+                {
+                    _instance = global::Module1.TPServerSocket_ctor(memory, port);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public virtual global::TServerSocket* CPP_Instance_TServerSocket() { 
           return (global::TServerSocket*) _instance; 
         }

@@ -4,6 +4,40 @@ namespace ROOTNET
 	{
 		private unsafe global::TServerSocket* _instance;
 
+        public unsafe NTServerSocket(int port)
+        {
+            {
+                TServerSocket* memory = (TServerSocket*)global::Module1.@new(288U);
+                try
+                {
+                    _instance = global::Module1.TServerSocket_ctor(memory, port);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+        public unsafe NTServerSocket(int port, bool reuse)
+        {
+            {
+                TServerSocket* memory = (TServerSocket*)global::Module1.@new(288U);
+                try
+                {
+                    _instance = global::Module1.TServerSocket_ctor(memory, port, reuse);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
 		public virtual unsafe global::TSocket* CPP_Instance_TSocket()
 		{
 			return (global::TSocket*)_instance;
