@@ -4,5 +4,17 @@ namespace ROOTNET.Interface
     public interface NTSQLServer : NTObject
     {
         unsafe TSQLServer* CPP_Instance_TSQLServer();
+        bool IsConnected();
+        void Close();
+        bool Exec(string sql);
+        NTSQLResult Query(string sql);
+        NTSQLStatement Statement(string sql, int bufsize);
+        NTSQLStatement Statement(string sql);
+        bool HasTable(string table);
+        NTSQLTableInfo GetTableInfo(string table);
+        int GetErrorCode();
+        string GetErrorMsg();
+        string GetDB();
+        string GetDBMS();
     }
 }

@@ -4,5 +4,6 @@ namespace ROOTNET.Interface
     public interface NTSQLTableInfo : NTNamed
     {
         unsafe TSQLTableInfo* CPP_Instance_TSQLTableInfo();
+        NTList GetColumns();
     }
 }

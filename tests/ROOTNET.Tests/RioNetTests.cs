@@ -62,5 +62,76 @@ namespace ROOTNET.Tests
             Assert.Equal(0, accepted.Recv(new NTMessage()));
             server.Close();
         }
+            [Fact]
+        public void N2_SqlQueriesReturnTheRowsInsertedThroughStatements()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-n2-{Guid.NewGuid():N}.db");
+            var db = NTSQLServer.Connect("sqlite://" + file, "", "");
+            try
+            {
+                Assert.Equal("SQLite", db.GetDBMS());
+                Assert.Equal(file, db.GetDB());
+                Assert.True(db.Exec("CREATE TABLE runs (id INTEGER NOT NULL, name TEXT, energy REAL)"));
+                Assert.False(db.Exec("CREATE TABLE runs (id INTEGER)"));
+                Assert.NotEqual(0, db.GetErrorCode());
+
+                var insert = db.Statement("INSERT INTO runs VALUES (?, ?, ?)");
+                Assert.Equal(3, insert.GetNumParameters());
+                string[] names = { "alpha", "beta", "gamma" };
+                for (int i = 0; i < names.Length; i++)
+                {
+                    Assert.True(insert.NextIteration());
+                    insert.SetInt(0, i + 1);
+                    insert.SetString(1, names[i]);
+                    insert.SetDouble(2, 1.5 * (i + 1));
+                }
+                Assert.True(insert.Process());
+                Assert.Equal(3, insert.GetNumAffectedRows());
+
+                var result = db.Query("SELECT id, name, energy FROM runs WHERE energy > 2 ORDER BY id DESC");
+                Assert.Equal(3, result.GetFieldCount());
+                Assert.Equal("name", result.GetFieldName(1));
+                Assert.Equal(2, result.GetRowCount());
+                var row = result.Next();
+                Assert.Equal("3", row.GetField(0));
+                Assert.Equal("gamma", row[1]);
+                Assert.Equal(5u, row.GetFieldLength(1));
+                Assert.Equal("beta", result.Next().GetField(1));
+                Assert.Null(result.Next());
+
+                var select = db.Statement("SELECT sum(energy), count(*) FROM runs WHERE name <> ?");
+                select.NextIteration();
+                select.SetString(0, "beta");
+                Assert.True(select.Process());
+                Assert.True(select.StoreResult());
+                Assert.True(select.NextResultRow());
+                Assert.Equal(6.0, select.GetDouble(0));
+                Assert.Equal(2, select.GetInt(1));
+                Assert.False(select.NextResultRow());
+
+                var info = db.GetTableInfo("runs");
+                Assert.Equal("runs", info.GetName());
+                // The columns list is a TList; its wrapper class belongs to 001, so it is walked natively here.
+                var columns = (TCollection*)*(int*)((byte*)info.GetRawCPPPointer() + 44);
+                Assert.Equal(3, columns->GetEntries());
+                var id = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSQLColumnInfo>(columns->At(0));
+                Assert.Equal("id", id.GetName());
+                Assert.Equal("INTEGER", id.GetTypeName());
+                Assert.False(id.IsNullable());
+                Assert.True(ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSQLColumnInfo>(columns->At(2)).IsNullable());
+                Assert.Null(db.GetTableInfo("nothing"));
+            }
+            finally
+            {
+                db.Close();
+                System.IO.File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void SqlConnectGivesNoServerForUrlsThatNeedOne()
+        {
+            Assert.Null(NTSQLServer.Connect("mysql://127.0.0.1/test", "u", "p"));
+        }
     }
 }

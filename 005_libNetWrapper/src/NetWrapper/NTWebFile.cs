@@ -165,7 +165,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe ROOTNET.Interface.NTArchiveFile GetArchive()
         {
-            ROOTNET.Interface.NTArchiveFile returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArchiveFile>(*(global::TArchiveFile**)((byte*)_instance + ArchiveOffset));
+            ROOTNET.Interface.NTArchiveFile returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArchiveFile>(*(int*)((byte*)_instance + ArchiveOffset));
             return returnThis;
         }
 
@@ -276,14 +276,14 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe ROOTNET.Interface.NTList GetListOfFree()
         {
-            ROOTNET.Interface.NTList returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(global::TList**)((byte*)_instance + ListOfFreeOffset));
+            ROOTNET.Interface.NTList returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(int*)((byte*)_instance + ListOfFreeOffset));
             return returnThis;
         }
 
         //______________________________________________________________________________
         public virtual unsafe ROOTNET.Interface.NTObjArray GetListOfProcessIDs()
         {
-            ROOTNET.Interface.NTObjArray returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(global::TObjArray**)((byte*)_instance + ProcessIDsOffset));
+            ROOTNET.Interface.NTObjArray returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(int*)((byte*)_instance + ProcessIDsOffset));
             return returnThis;
         }
 
@@ -625,7 +625,7 @@ namespace ROOTNET
         {
             get
             {
-                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArchiveFile>(*(global::TArchiveFile**)((byte*)_instance + ArchiveOffset));
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArchiveFile>(*(int*)((byte*)_instance + ArchiveOffset));
             }
         }
 
@@ -778,7 +778,7 @@ namespace ROOTNET
         {
             get
             {
-                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(global::TList**)((byte*)_instance + ListOfFreeOffset));
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(int*)((byte*)_instance + ListOfFreeOffset));
             }
         }
 
@@ -787,7 +787,7 @@ namespace ROOTNET
         {
             get
             {
-                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(global::TObjArray**)((byte*)_instance + ProcessIDsOffset));
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(int*)((byte*)_instance + ProcessIDsOffset));
             }
         }
 

@@ -21,6 +21,53 @@ namespace ROOTNET
     {
       return (int) _instance;
     }
+
+    // The calls of the SQL job: the stand-in hands sqlite:// connections on to Microsoft.Data.Sqlite.
+    public unsafe static ROOTNET.Interface.NTSQLServer Connect(string dbase, string uid, string pw)
+    {
+      using (var a = new NetStringToConstCPP(dbase)) using (var b = new NetStringToConstCPP(uid)) using (var c = new NetStringToConstCPP(pw))
+        return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSQLServer>(TSQLServer.Connect(a, b, c));
+    }
+    public unsafe virtual bool IsConnected()
+    {
+      return _instance->IsConnected();
+    }
+    public unsafe virtual void Close()
+    {
+      _instance->Close();
+    }
+    public unsafe virtual bool Exec(string sql)
+    {
+      using (var a = new NetStringToConstCPP(sql)) return _instance->Exec(a);
+    }
+    public unsafe virtual ROOTNET.Interface.NTSQLResult Query(string sql)
+    {
+      using (var a = new NetStringToConstCPP(sql)) return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSQLResult>(_instance->Query(a));
+    }
+    public unsafe virtual ROOTNET.Interface.NTSQLStatement Statement(string sql, int bufsize)
+    {
+      using (var a = new NetStringToConstCPP(sql)) return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSQLStatement>(_instance->Statement(a, bufsize));
+    }
+    public unsafe virtual ROOTNET.Interface.NTSQLStatement Statement(string sql)
+    {
+      return Statement(sql, 100);
+    }
+    public unsafe virtual bool HasTable(string table)
+    {
+      using (var a = new NetStringToConstCPP(table)) return _instance->HasTable(a);
+    }
+    public unsafe virtual ROOTNET.Interface.NTSQLTableInfo GetTableInfo(string table)
+    {
+      using (var a = new NetStringToConstCPP(table)) return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSQLTableInfo>(_instance->GetTableInfo(a));
+    }
+    public unsafe virtual int GetErrorCode()
+    {
+      return _instance->GetErrorCode();
+    }
+    public unsafe virtual string GetErrorMsg()
+    {
+      return new string(_instance->GetErrorMsg());
+    }
     public unsafe virtual void AbstractMethod(string method)
     {
         using (var arg0_unwrapped = new NetStringToConstCPP(method))

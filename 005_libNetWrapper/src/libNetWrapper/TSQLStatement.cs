@@ -21,6 +21,30 @@ namespace ROOTNET
     {
       return (int) _instance;
     }
+
+    // The calls of the SQL job: parameters, processing and reading the result rows.
+    public unsafe virtual int GetNumParameters() { return _instance->GetNumParameters(); }
+    public unsafe virtual bool NextIteration() { return _instance->NextIteration(); }
+    public unsafe virtual bool SetInt(int npar, int value) { return _instance->SetInt(npar, value); }
+    public unsafe virtual bool SetLong(int npar, long value) { return _instance->SetLong(npar, value); }
+    public unsafe virtual bool SetDouble(int npar, double value) { return _instance->SetDouble(npar, value); }
+    public unsafe virtual bool SetNull(int npar) { return _instance->SetNull(npar); }
+    public unsafe virtual bool SetString(int npar, string value, int maxsize)
+    {
+      using (var a = new NetStringToConstCPP(value)) return _instance->SetString(npar, a, maxsize);
+    }
+    public unsafe virtual bool SetString(int npar, string value) { return SetString(npar, value, 256); }
+    public unsafe virtual bool Process() { return _instance->Process(); }
+    public unsafe virtual int GetNumAffectedRows() { return _instance->GetNumAffectedRows(); }
+    public unsafe virtual bool StoreResult() { return _instance->StoreResult(); }
+    public unsafe virtual int GetNumFields() { return _instance->GetNumFields(); }
+    public unsafe virtual string GetFieldName(int nfield) { return ROOTDOTNETUtilities.MakeNetCopy(_instance->GetFieldName(nfield)) as string; }
+    public unsafe virtual bool NextResultRow() { return _instance->NextResultRow(); }
+    public unsafe virtual bool IsNull(int npar) { return _instance->IsNull(npar); }
+    public unsafe virtual int GetInt(int npar) { return _instance->GetInt(npar); }
+    public unsafe virtual long GetLong(int npar) { return _instance->GetLong(npar); }
+    public unsafe virtual double GetDouble(int npar) { return _instance->GetDouble(npar); }
+    public unsafe virtual string GetString(int npar) { return ROOTDOTNETUtilities.MakeNetCopy(_instance->GetString(npar)) as string; }
     public unsafe virtual void AbstractMethod(string method)
     {
         using (var arg0_unwrapped = new NetStringToConstCPP(method))

@@ -47,7 +47,7 @@ namespace ROOTNET
     public unsafe virtual ROOTNET.Interface.NTList GetColumns()
     {
       return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(
-       *(TList**) ((byte*) _instance + 44)
+       (TList*) *(int*) ((byte*) _instance + 44)
       );
     }
     public unsafe virtual string GetCreateTime()
@@ -186,7 +186,7 @@ namespace ROOTNET
 }}
     public unsafe virtual ROOTNET.Interface.NTList Columns { 
       get {  return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(
-       *(TList**) ((byte*) _instance + 44)
+       (TList*) *(int*) ((byte*) _instance + 44)
       );
 }}
     public unsafe virtual string CreateTime { 

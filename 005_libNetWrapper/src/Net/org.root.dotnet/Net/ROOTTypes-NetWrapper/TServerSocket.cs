@@ -396,7 +396,7 @@ namespace ROOTNET
 
 		public virtual unsafe void SetSecContext(global::ROOTNET.Interface.NTSecContext ctx)
 		{
-			*((global::TSecContext**)(((byte*)_instance) + 196)) = ((ctx == null) ? null : ctx.CPP_Instance_TSecContext());
+			*((int*)(((byte*)_instance) + 196)) = ((ctx == null) ? 0 : (int)ctx.CPP_Instance_TSecContext());
 		}
 
 		public virtual unsafe void SetServType(int st)
@@ -658,7 +658,7 @@ namespace ROOTNET
 			{
 				unsafe
 				{
-					*((global::TSecContext**)(((byte*)_instance) + 196)) = ((value == null) ? null : value.CPP_Instance_TSecContext());
+					*((int*)(((byte*)_instance) + 196)) = ((value == null) ? 0 : (int)value.CPP_Instance_TSecContext());
 				}
 			}
 		}
