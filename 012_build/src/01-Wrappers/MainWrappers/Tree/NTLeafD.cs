@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using ROOTNET;
-using ROOTNET.Declarations;
 using ROOTNET.Utility;
 namespace ROOTNET.Interface {
 	#region class NTLeafD

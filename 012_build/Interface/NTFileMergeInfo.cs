@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TFileMergeInfo, merge parameters.</summary>
+    public interface NTFileMergeInfo : NTObject
+    {
+        unsafe TFileMergeInfo* CPP_Instance_TFileMergeInfo();
+    }
+}

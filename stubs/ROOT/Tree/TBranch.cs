@@ -1,0 +1,151 @@
+// Stand-in for native ROOT: TBranch. A branch of basic types: its leaves come from the leaf list ("x/D:n/I"),
+// Fill appends the bytes at its address to its own store and counts them into baskets of fBasketSize bytes,
+// GetEntry copies an entry back to the address.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 440)]
+public unsafe partial struct TBranch
+{
+    public static readonly int ClassId = Classes.Register("TBranch", 440, "TNamed", "TAttFill");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(28)] public TString fTitle;
+    [FieldOffset(52)] public int fCompress;
+    [FieldOffset(56)] public int fBasketSize;
+    [FieldOffset(60)] public int fEntryOffsetLen;
+    [FieldOffset(64)] public int fWriteBasket;
+    [FieldOffset(72)] public long fEntryNumber;
+    [FieldOffset(80)] public int fOffset;
+    [FieldOffset(84)] public int fMaxBaskets;
+    [FieldOffset(92)] public int fSplitLevel;
+    [FieldOffset(96)] public int fNleaves;
+    [FieldOffset(100)] public int fReadBasket;
+    [FieldOffset(104)] public long fReadEntry;
+    [FieldOffset(136)] public long fEntries;
+    [FieldOffset(144)] public long fFirstEntry;
+    [FieldOffset(152)] public long fTotBytes;
+    [FieldOffset(160)] public long fZipBytes;
+    [FieldOffset(168)] public int fBranches;   // TObjArray*
+    [FieldOffset(172)] public int fLeaves;     // TObjArray*
+    [FieldOffset(176)] public int fBaskets;    // TObjArray*
+    [FieldOffset(312)] public int fBasketBytes;
+    [FieldOffset(316)] public int fBasketEntry;
+    [FieldOffset(324)] public int fTree;
+    [FieldOffset(328)] public int fMother;
+    [FieldOffset(332)] public int fParent;
+    [FieldOffset(336)] public int fAddress;
+    [FieldOffset(340)] public int fDirectory;
+    [FieldOffset(344)] public TString fFileName;
+    [FieldOffset(400)] public int fEntrySize;  // bytes of one entry (sum of the leaves)
+    [FieldOffset(404)] public int fData;       // entry store
+    [FieldOffset(408)] public int fDataCap;
+
+    public static TBranch* Ctor(TBranch* self, TTree* tree, sbyte* name, void* address, sbyte* leaflist, int bufsize = 32000)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TNamed.Ctor((TNamed*)self, name, leaflist);
+        self->fTree = (int)tree;
+        self->fMother = (int)self;
+        self->fAddress = (int)address;
+        self->fBasketSize = bufsize < 100 ? 100 : bufsize;
+        self->fCompress = 1;
+        self->fEntryOffsetLen = tree == null ? 1000 : tree->fDefaultEntryOffsetLen;
+        self->fSplitLevel = 0;
+        self->fMaxBaskets = 10;
+        self->fWriteBasket = -1;
+        self->fReadEntry = -1;
+        self->fReadBasket = -1;
+        self->fBranches = (int)TObjArray.Ctor((TObjArray*)Classes.New(TObjArray.ClassId));
+        self->fLeaves = (int)TObjArray.Ctor((TObjArray*)Classes.New(TObjArray.ClassId));
+        self->fBaskets = (int)TObjArray.Ctor((TObjArray*)Classes.New(TObjArray.ClassId));
+        string list = leaflist == null ? "" : new string(leaflist);
+        int offset = 0;
+        foreach (var item in list.Split(':', System.StringSplitOptions.RemoveEmptyEntries))
+        {
+            string lname = item; char type = 'F';
+            int slash = item.LastIndexOf('/');
+            if (slash >= 0) { lname = item.Substring(0, slash); if (slash + 1 < item.Length) type = item[slash + 1]; }
+            int len = 1, br = lname.IndexOf('[');
+            if (br >= 0) { int.TryParse(lname.Substring(br + 1).TrimEnd(']'), out len); if (len < 1) len = 1; lname = lname.Substring(0, br); }
+            var leaf = TLeaf.Make(self, lname, type, len, offset);
+            offset += leaf->fLenType * len;
+            self->GetListOfLeaves()->Add((TObject*)leaf);
+        }
+        self->fNleaves = self->GetListOfLeaves()->GetEntriesFast();
+        self->fEntrySize = offset;
+        return self;
+    }
+
+    public TObjArray* GetListOfLeaves() => (TObjArray*)fLeaves;
+    public TObjArray* GetListOfBranches() => (TObjArray*)fBranches;
+    public TObjArray* GetListOfBaskets() => (TObjArray*)fBaskets;
+    public TTree* GetTree() => (TTree*)fTree;
+    public sbyte* GetAddress() => (sbyte*)fAddress;
+    public void SetAddress(void* add) => fAddress = (int)add;
+    public long GetEntries() => fEntries;
+    public long GetReadEntry() => fReadEntry;
+    public int GetNleaves() => fNleaves;
+    public int GetBasketSize() => fBasketSize;
+    public void SetBasketSize(int size) => fBasketSize = size < 100 ? 100 : size;
+    public int GetWriteBasket() => fWriteBasket;
+    public long GetTotBytes() => fTotBytes;
+    public int GetEntrySize() => fEntrySize;
+    public TLeaf* GetLeaf(sbyte* name)
+    {
+        var list = GetListOfLeaves();
+        for (int i = 0; i < list->GetEntriesFast(); i++)
+            if (new string(((TLeaf*)list->At(i))->fName.Data()) == new string(name)) return (TLeaf*)list->At(i);
+        return null;
+    }
+    public TBasket* GetBasket(int basket) => basket < 0 || basket >= GetListOfBaskets()->GetEntriesFast() ? null : (TBasket*)GetListOfBaskets()->At(basket);
+
+    /// <summary>Append the entry at the address; a new basket starts when the current one has no room left.</summary>
+    public int Fill()
+    {
+        if (fEntrySize == 0) { fEntries++; return 0; }
+        long need = (fEntries + 1) * fEntrySize;
+        if (need > fDataCap)
+        {
+            int cap = fDataCap == 0 ? fEntrySize * 16 : fDataCap * 2;
+            while (cap < need) cap *= 2;
+            byte* store = (byte*)Arena.New((ulong)cap);
+            if (fData != 0) { System.Buffer.MemoryCopy((void*)fData, store, cap, fEntries * fEntrySize); Arena.Delete((void*)fData); }
+            fData = (int)store; fDataCap = cap;
+        }
+        byte* dst = (byte*)fData + fEntries * fEntrySize;
+        if (fAddress != 0) System.Buffer.MemoryCopy((void*)fAddress, dst, fEntrySize, fEntrySize);
+        else System.Runtime.CompilerServices.Unsafe.InitBlock(dst, 0, (uint)fEntrySize);
+        fixed (TBranch* self = &this)
+        {
+            var basket = GetBasket(fWriteBasket);
+            if (basket == null || basket->fLast + fEntrySize > basket->fBufferSize)
+            {
+                basket = TBasket.Ctor((TBasket*)Classes.New(TBasket.ClassId), fName.Data(), GetTree() == null ? null : GetTree()->fName.Data(), self);
+                GetListOfBaskets()->Add((TObject*)basket);
+                fWriteBasket = GetListOfBaskets()->GetEntriesFast() - 1;
+            }
+            basket->Append(fEntrySize);
+        }
+        fEntries++;
+        fEntryNumber = fEntries;
+        fTotBytes += fEntrySize;
+        fZipBytes += fEntrySize;
+        return fEntrySize;
+    }
+
+    /// <summary>Copy entry back to the address; returns the bytes read.</summary>
+    public int GetEntry(long entry, int getall = 0)
+    {
+        if (entry < 0 || entry >= fEntries) return 0;
+        fReadEntry = entry;
+        if (fEntrySize == 0) return 0;
+        if (fAddress != 0) System.Buffer.MemoryCopy((byte*)fData + entry * fEntrySize, (void*)fAddress, fEntrySize, fEntrySize);
+        return fEntrySize;
+    }
+
+    /// <summary>The bytes of entry in the store (for the leaves' GetValue).</summary>
+    public byte* EntryData(long entry) => entry < 0 || entry >= fEntries ? null : (byte*)fData + entry * fEntrySize;
+}

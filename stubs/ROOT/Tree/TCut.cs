@@ -1,0 +1,13 @@
+// Stand-in for native ROOT: TCut.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 44)]
+public unsafe partial struct TCut
+{
+    public static readonly int ClassId = Classes.Register("TCut", 44, "TNamed");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+}

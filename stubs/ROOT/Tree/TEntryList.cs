@@ -1,0 +1,13 @@
+// Stand-in for native ROOT: TEntryList.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 96)]
+public unsafe partial struct TEntryList
+{
+    public static readonly int ClassId = Classes.Register("TEntryList", 96, "TNamed");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+}

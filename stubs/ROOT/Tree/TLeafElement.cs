@@ -1,0 +1,12 @@
+// Stand-in for native ROOT: TLeafElement.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 80)]
+public unsafe partial struct TLeafElement
+{
+    public static readonly int ClassId = Classes.Register("TLeafElement", 80, "TLeaf");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+}

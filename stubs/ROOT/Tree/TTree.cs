@@ -1,0 +1,126 @@
+// Stand-in for native ROOT: TTree. Entries are kept for real: each branch copies the bytes at its address into
+// its own arena store on Fill and copies them back on GetEntry (no compression, no file I/O).
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 400)]
+public unsafe partial struct TTree
+{
+    public static readonly int ClassId = Classes.Register("TTree", 400, "TNamed", "TAttLine", "TAttFill", "TAttMarker");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(28)] public TString fTitle;
+    [FieldOffset(80)] public long fEntries;
+    [FieldOffset(88)] public long fTotBytes;
+    [FieldOffset(140)] public int fDefaultEntryOffsetLen;
+    [FieldOffset(284)] public int fDirectory;
+    [FieldOffset(288)] public int fBranches;    // TObjArray*
+    [FieldOffset(292)] public int fLeaves;      // TObjArray*
+    [FieldOffset(296)] public long fReadEntry;
+    [FieldOffset(304)] public int fTreeIndex;   // TVirtualIndex*
+    [FieldOffset(388)] public int fEventList;
+
+    public static TTree* Ctor(TTree* self, sbyte* name, sbyte* title, int splitlevel = 99)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TNamed.Ctor((TNamed*)self, name, title);
+        self->fBranches = (int)TObjArray.Ctor((TObjArray*)Classes.New(TObjArray.ClassId));
+        self->fLeaves = (int)TObjArray.Ctor((TObjArray*)Classes.New(TObjArray.ClassId));
+        self->fReadEntry = -1;
+        self->fDefaultEntryOffsetLen = 1000;
+        return self;
+    }
+
+    public TObjArray* GetListOfBranches() => (TObjArray*)fBranches;
+    public TObjArray* GetListOfLeaves() => (TObjArray*)fLeaves;
+    public long GetEntries() => fEntries;
+    public long GetEntriesFast() => fEntries;
+    public long GetReadEntry() => fReadEntry;
+    public long GetTotBytes() => fTotBytes;
+    public TVirtualIndex* GetTreeIndex() => (TVirtualIndex*)fTreeIndex;
+    public void SetTreeIndex(TVirtualIndex* index) => fTreeIndex = (int)index;
+
+    /// <summary>Branch(name, address, leaflist, bufsize): one leaf per "name/T" item of the list.</summary>
+    public TBranch* Branch(sbyte* name, void* address, sbyte* leaflist, int bufsize = 32000)
+    {
+        fixed (TTree* self = &this)
+        {
+            var b = TBranch.Ctor((TBranch*)Classes.New(TBranch.ClassId), self, name, address, leaflist, bufsize);
+            GetListOfBranches()->Add((TObject*)b);
+            var leaves = b->GetListOfLeaves();
+            for (int i = 0; i < leaves->GetEntriesFast(); i++) GetListOfLeaves()->Add(leaves->At(i));
+            return b;
+        }
+    }
+
+    public TBranch* GetBranch(sbyte* name)
+    {
+        var list = GetListOfBranches();
+        for (int i = 0; i < list->GetEntriesFast(); i++)
+        {
+            var b = (TBranch*)list->At(i);
+            if (b != null && new string(b->fName.Data()) == new string(name)) return b;
+        }
+        return null;
+    }
+
+    /// <summary>The leaf "name" or "branch.leaf".</summary>
+    public TLeaf* GetLeaf(sbyte* name)
+    {
+        string n = new string(name);
+        var list = GetListOfLeaves();
+        for (int i = 0; i < list->GetEntriesFast(); i++)
+        {
+            var l = (TLeaf*)list->At(i);
+            string ln = new string(l->fName.Data());
+            if (ln == n || new string(l->GetBranch()->fName.Data()) + "." + ln == n) return l;
+        }
+        return null;
+    }
+
+    public int SetBranchAddress(sbyte* name, void* address)
+    {
+        var b = GetBranch(name);
+        if (b == null) return -5;
+        b->SetAddress(address);
+        return 0;
+    }
+
+    /// <summary>Fill every branch from its address; returns the bytes written.</summary>
+    public int Fill()
+    {
+        int nbytes = 0;
+        var list = GetListOfBranches();
+        for (int i = 0; i < list->GetEntriesFast(); i++) nbytes += ((TBranch*)list->At(i))->Fill();
+        fEntries++;
+        fTotBytes += nbytes;
+        return nbytes;
+    }
+
+    /// <summary>Read entry into the branch addresses; returns the bytes read, 0 when out of range.</summary>
+    public int GetEntry(long entry, int getall = 0)
+    {
+        if (entry < 0 || entry >= fEntries) return 0;
+        int nbytes = 0;
+        var list = GetListOfBranches();
+        for (int i = 0; i < list->GetEntriesFast(); i++) nbytes += ((TBranch*)list->At(i))->GetEntry(entry, getall);
+        fReadEntry = entry;
+        return nbytes;
+    }
+
+    /// <summary>Entry number of the (major, minor) pair through the index built by BuildIndex, -1 without one.</summary>
+    public long GetEntryNumberWithIndex(long major, long minor = 0)
+        => fTreeIndex == 0 ? -1 : ((TTreeIndex*)fTreeIndex)->GetEntryNumberWithIndex(major, minor);
+
+    public int BuildIndex(sbyte* majorname, sbyte* minorname)
+    {
+        fixed (TTree* self = &this)
+        {
+            var idx = TTreeIndex.Ctor((TTreeIndex*)Classes.New(TTreeIndex.ClassId), self, majorname, minorname);
+            fTreeIndex = (int)idx;
+            return (int)idx->GetN();
+        }
+    }
+}
