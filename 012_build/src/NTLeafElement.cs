@@ -9,7 +9,7 @@ namespace ROOTNET
     //W:\iLCSoft\ROOT_v5.34.05\installed\include\TLeafElement.h:57
     // TLeafElement
     // A TLeaf associated with a TStreamerElement.
-    public unsafe class        NTLeafElement : ROOTNET.Utility.ROOTDOTNETBaseTObject        , ROOTNET.Interface.NTLeafElement        // TLeafElement.h:57
+    public unsafe partial class        NTLeafElement : ROOTNET.Utility.ROOTDOTNETBaseTObject        , ROOTNET.Interface.NTLeafElement        // TLeafElement.h:57
     {
         /// <summary>
         /// Native pointer to the actual C++ object (instance of class)
@@ -176,7 +176,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:131
         public virtual unsafe void InvertBit (uint f)
         {
-            ((global::TObject*)_instance)->fBits = ((uint)((global::TObject*)_instance)->fBits) ^ ((uint)(f & 16777215));
+            ((global::TObject*)_instance)->fBits = (int)(((uint)((global::TObject*)_instance)->fBits) ^ ((uint)(f & 16777215)));
 
         }
 
@@ -279,7 +279,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:156
         public virtual unsafe void ResetBit (uint f)
         {
-            ((global::TObject*)_instance)->fBits = ((uint)((global::TObject*)_instance)->fBits) & ~((uint)(f & 16777215));
+            ((global::TObject*)_instance)->fBits = (int)(((uint)((global::TObject*)_instance)->fBits) & ~((uint)(f & 16777215)));
 
         }
 
@@ -305,7 +305,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:152
         public virtual unsafe void SetBit (uint f)
         {
-            ((global::TObject*)_instance)->fBits = ((uint)((global::TObject*)_instance)->fBits) | ((uint)(f & 16777215));
+            ((global::TObject*)_instance)->fBits = (int)(((uint)((global::TObject*)_instance)->fBits) | ((uint)(f & 16777215)));
 
         }
 
@@ -421,7 +421,7 @@ namespace ROOTNET
         /// </summary>
         /// <param name="f">:   bit to be set</param>
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:151
-        public virtual unsafe uint Bit {set{ ((global::TObject*)_instance)->fBits = ((uint)((global::TObject*)_instance)->fBits) | ((uint)(value & 16777215)); } }
+        public virtual unsafe uint Bit {set{ ((global::TObject*)_instance)->fBits = (int)(((uint)((global::TObject*)_instance)->fBits) | ((uint)(value & 16777215))); } }
 
         #pragma warning restore 1591
 
@@ -432,6 +432,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TLeafElement.h:68
         public virtual unsafe ROOTNET.Interface.NTBranch Branch
         {
+            set { SetBranch(value); }
             get { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBranch>(*(int *)(&this._instance[0].fBranch)); }
         }
         /// <summary>

@@ -4,7 +4,7 @@ using ROOTNET.Utility;
 
 namespace ROOTNET
 {
-   public class NTCollectionMethodBrowsable : ROOTDOTNETBaseTObject, Interface.NTCollectionMethodBrowsable
+   public partial class NTCollectionMethodBrowsable : ROOTDOTNETBaseTObject, Interface.NTCollectionMethodBrowsable
    {
       private unsafe TCollectionMethodBrowsable * _instance;
 

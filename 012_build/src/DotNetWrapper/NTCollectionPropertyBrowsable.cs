@@ -4,7 +4,7 @@ using ROOTNET.Utility;
 
 namespace ROOTNET
 {
-   public class NTCollectionPropertyBrowsable : ROOTDOTNETBaseTObject, Interface.NTCollectionPropertyBrowsable
+   public partial class NTCollectionPropertyBrowsable : ROOTDOTNETBaseTObject, Interface.NTCollectionPropertyBrowsable
    {
       private unsafe TCollectionPropertyBrowsable * _instance;
 

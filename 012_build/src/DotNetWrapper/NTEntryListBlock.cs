@@ -4,7 +4,7 @@ using ROOTNET.Utility;
 
 namespace ROOTNET
 {
-   public class NTEntryListBlock : ROOTDOTNETBaseTObject, Interface.NTEntryListBlock
+   public partial class NTEntryListBlock : ROOTDOTNETBaseTObject, Interface.NTEntryListBlock
    {
       private unsafe TEntryListBlock * _instance;
 

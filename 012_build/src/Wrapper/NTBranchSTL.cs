@@ -6,7 +6,7 @@ namespace ROOTNET
     using ROOTNET.Interface;
     
     
-    public class NTBranchSTL : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBranchSTL
+    public partial class NTBranchSTL : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBranchSTL
     {
         
         private unsafe TBranchSTL* _instance;
@@ -567,6 +567,7 @@ namespace ROOTNET
         
         public virtual unsafe long Entries
         {
+            set { SetEntries(value); }
             get
             {
                 return *((long*)(((byte*)(_instance)) + 136));
@@ -583,6 +584,7 @@ namespace ROOTNET
         
         public virtual unsafe int EntryOffsetLen
         {
+            set { SetEntryOffsetLen(value); }
             get
             {
                 return *((int*)(((byte*)(_instance)) + 60));
@@ -610,6 +612,7 @@ namespace ROOTNET
         
         public virtual unsafe long FirstEntry
         {
+            set { SetFirstEntry(value); }
             get
             {
                 return *((long*)(((byte*)(_instance)) + 144));
@@ -648,6 +651,7 @@ namespace ROOTNET
         
         public virtual unsafe int Offset
         {
+            set { SetOffset(value); }
             get
             {
                 return *((int*)(((byte*)(_instance)) + 80));
@@ -680,6 +684,7 @@ namespace ROOTNET
         
         public virtual unsafe ROOTNET.Interface.NTTree Tree
         {
+            set { SetTree(value); }
             get
             {
                 int SplitLevel;

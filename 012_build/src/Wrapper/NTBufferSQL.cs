@@ -6,7 +6,7 @@ namespace ROOTNET
     using ROOTNET.Interface;
     
     
-    public class NTBufferSQL : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBufferSQL
+    public partial class NTBufferSQL : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBufferSQL
     {
         
         private unsafe TBufferSQL* _instance;
@@ -451,6 +451,7 @@ namespace ROOTNET
         
         public virtual unsafe ROOTNET.Interface.NTObject Parent
         {
+            get { return GetParent(); }
             set
             {
                 TObject* SplitLevel;

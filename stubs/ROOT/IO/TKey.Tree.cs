@@ -7,4 +7,8 @@ public unsafe partial struct TKey
     [FieldOffset(48)] public int fNbytes;
     [FieldOffset(52)] public int fObjlen;
     [FieldOffset(64)] public short fKeylen;
+    [FieldOffset(66)] public short fCycle;
+
+    public short GetCycle() => fCycle;
+    public int GetKeep() => 0;   // TKey::GetKeep: a key is not kept in memory
 }

@@ -52,4 +52,11 @@ public unsafe partial struct TBasket
     public int GetNevBuf() => fNevBuf;
     public int GetLast() => fLast;
     public int LoadBasketBuffers(long pos, int len, TFile* file) => -1;
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
+
+    public int* GetEntryPointer(int entry) => null;             // the entries live in the branch store, the basket keeps no buffer
+    public int ReadBasketBuffers(long pos, int len, TFile* file) => -1;   // no file here
+    public int ReadBasketBytes(long pos, TFile* file) => -1;
+    public long CopyTo(TFile* to) => 0;
 }

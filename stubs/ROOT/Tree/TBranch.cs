@@ -13,6 +13,8 @@ public unsafe partial struct TBranch
     [FieldOffset(8)] public int fBits;
     [FieldOffset(12)] public TString fName;
     [FieldOffset(28)] public TString fTitle;
+    [FieldOffset(48)] public short fFillColor;
+    [FieldOffset(50)] public short fFillStyle;
     [FieldOffset(52)] public int fCompress;
     [FieldOffset(56)] public int fBasketSize;
     [FieldOffset(60)] public int fEntryOffsetLen;
@@ -52,6 +54,8 @@ public unsafe partial struct TBranch
         self->fAddress = (int)address;
         self->fBasketSize = bufsize < 100 ? 100 : bufsize;
         self->fCompress = 1;
+        self->fFillColor = 0;
+        self->fFillStyle = 1001;
         self->fEntryOffsetLen = tree == null ? 1000 : tree->fDefaultEntryOffsetLen;
         self->fSplitLevel = 0;
         self->fMaxBaskets = 10;
@@ -148,4 +152,21 @@ public unsafe partial struct TBranch
 
     /// <summary>The bytes of entry in the store (for the leaves' GetValue).</summary>
     public byte* EntryData(long entry) => entry < 0 || entry >= fEntries ? null : (byte*)fData + entry * fEntrySize;
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
+
+    public void ExpandBasketArrays() { }                  // the basket list grows on demand
+    public int FlushBaskets() => 0;                       // no file to flush to: 0 bytes written
+    public int FlushOneBasket(uint which) => 0;
+    public long GetTotalSize(sbyte* option) => fTotBytes;
+    public long GetTotBytes(sbyte* option) => fTotBytes;
+    public long GetZipBytes(sbyte* option) => fZipBytes;
+    public bool IsAutoDelete() => (fBits & (1 << 15)) != 0;
+    public int GetCompressionAlgorithm() => fCompress / 100;
+    public int GetCompressionLevel() => fCompress % 100;
+    public void SetCompressionAlgorithm(int algorithm) => fCompress = algorithm * 100 + fCompress % 100;
+    public void SetCompressionLevel(int level) => fCompress = (fCompress / 100) * 100 + level;
+    public void SetCompressionSettings(int settings) => fCompress = settings;
+    static int _count;
+    public static void ResetCount() => _count = 0;
 }

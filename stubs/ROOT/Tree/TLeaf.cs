@@ -16,6 +16,7 @@ public unsafe partial struct TLeaf
     [FieldOffset(48)] public int fLen;
     [FieldOffset(52)] public int fLenType;
     [FieldOffset(56)] public int fOffset;
+    [FieldOffset(60)] public byte fIsRange;
     [FieldOffset(61)] public byte fIsUnsigned;
     [FieldOffset(62)] public sbyte fTypeCode;   // the leaf-list letter: B b S s I i L l F D C O
     [FieldOffset(64)] public int fLeafCount;

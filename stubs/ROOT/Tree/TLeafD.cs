@@ -10,4 +10,6 @@ public unsafe partial struct TLeafD
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
     [FieldOffset(68)] public int fBranch;
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
 }

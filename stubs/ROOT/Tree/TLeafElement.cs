@@ -9,4 +9,7 @@ public unsafe partial struct TLeafElement
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(68)] public int fBranch;
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
 }

@@ -1,4 +1,4 @@
-// Stand-in for native ROOT: TMethodBrowsable.
+// Stand-in for native ROOT: TMethodBrowsable (a TVirtualBranchBrowsable; shared fields and GetScope there).
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -9,4 +9,18 @@ public unsafe partial struct TMethodBrowsable
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(44)] public int fBranch;
+    [FieldOffset(48)] public int fParent;
+    [FieldOffset(56)] public int fClassType;
+    [FieldOffset(60)] public byte fTypeIsPointer;
+    [FieldOffset(64)] public int fMethod;      // TMethod*
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
+
+    static bool _registered;
+    /// <summary>Adds (removes) the method helpers to the generators TVirtualBranchBrowsable uses; returns the new state.</summary>
+    public static int Register() { _registered = true; return 1; }
+    public static int Unregister() { _registered = false; return 0; }
+    public static bool IsRegistered() => _registered;
 }

@@ -1,4 +1,4 @@
-// Stand-in for native ROOT: TNonSplitBrowsable.
+// Stand-in for native ROOT: TNonSplitBrowsable (a TVirtualBranchBrowsable; shared fields and GetScope there).
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -9,4 +9,10 @@ public unsafe partial struct TNonSplitBrowsable
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(44)] public int fBranch;
+    [FieldOffset(48)] public int fParent;
+    [FieldOffset(56)] public int fClassType;
+    [FieldOffset(60)] public byte fTypeIsPointer;
+
 }

@@ -123,4 +123,15 @@ public unsafe partial struct TTree
             return (int)idx->GetN();
         }
     }
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
+
+    static int _branchStyle = 1;
+    static long _maxTreeSize = 100000000000L;
+    public static int GetBranchStyle() => _branchStyle;
+    public static void SetBranchStyle(int style = 1) => _branchStyle = style;
+    public static long GetMaxTreeSize() => _maxTreeSize;
+    public static void SetMaxTreeSize(long maxsize = 1900000000) => _maxTreeSize = maxsize;
+    /// <summary>True when adding nbytes would take the tree past the maximum tree size.</summary>
+    public bool MemoryFull(int nbytes) => fTotBytes + nbytes > _maxTreeSize;
 }

@@ -14,7 +14,7 @@ namespace ROOTNET
    ///<para>Use this class instead of TBranch if you want to store objects</para>
    ///<para>of the same type inside one single branch.</para>
    /// </summary>
-   public class NTBranchClones : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBranchClones
+   public partial class NTBranchClones : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBranchClones
    {
       private unsafe global::TBranchClones* _instance;
       public virtual unsafe global::TBranch* CPP_Instance_TBranch() { return (global::TBranch*) _instance; }
@@ -578,6 +578,7 @@ namespace ROOTNET
       /// <value>fEntries.</value>
       public virtual unsafe long Entries
       {
+          set { SetEntries(value); }
          get
                   { 
             return (long) (*(long*)((nint)_instance + 136));
@@ -599,6 +600,7 @@ namespace ROOTNET
       /// </summary>
       public virtual unsafe int EntryOffsetLen
       {
+          set { SetEntryOffsetLen(value); }
          get
                   { 
             return (int) (*(int*)((nint)_instance + 60));
@@ -620,6 +622,7 @@ namespace ROOTNET
       /// </summary>
       public virtual unsafe long FirstEntry
       {
+          set { SetFirstEntry(value); }
          get
                   { 
             return (long) (*(long*)((nint)_instance + 144));
@@ -673,6 +676,7 @@ namespace ROOTNET
       /// <value>fOffset.</value>
       public virtual unsafe int Offset
       {
+          set { SetOffset(value); }
          get
                   { 
             return (int) (*(int*)((nint)_instance + 80));
@@ -715,6 +719,7 @@ namespace ROOTNET
       /// </summary>
       public virtual unsafe ROOTNET.Interface.NTTree Tree
       {
+          set { SetTree(value); }
          get
                   { 
             return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTTree>((int) (*(int*)((nint)_instance + 324)));

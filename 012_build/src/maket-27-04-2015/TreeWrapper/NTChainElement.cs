@@ -6,7 +6,7 @@ using ROOTNET.Interface;
 
 #if !LACK_IO || BOTH_IO
 namespace ROOTNET {
-  public unsafe class NTChainElement : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTChainElement {
+  public unsafe partial class NTChainElement : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTChainElement {
     #region Constructors for this class
     
     #endregion

@@ -6,7 +6,7 @@ using ROOTNET.Interface;
 
 #if !LACK_IO || BOTH_IO
 namespace ROOTNET {
-  public unsafe class NTMethodBrowsable : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMethodBrowsable {
+  public unsafe partial class NTMethodBrowsable : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMethodBrowsable {
     #region Constructors for this class
     
     #endregion

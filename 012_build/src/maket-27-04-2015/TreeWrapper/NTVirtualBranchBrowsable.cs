@@ -6,7 +6,7 @@ using ROOTNET.Interface;
 
 #if !LACK_IO || BOTH_IO
 namespace ROOTNET {
-  public unsafe class NTVirtualBranchBrowsable : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTVirtualBranchBrowsable {
+  public unsafe partial class NTVirtualBranchBrowsable : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTVirtualBranchBrowsable {
     #region Constructors for this class
     
     #endregion

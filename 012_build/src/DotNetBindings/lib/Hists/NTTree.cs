@@ -12,7 +12,7 @@ namespace ROOTNET
    ///<para>stored in its columns. The whole event is stored in consecutive memory</para>
    ///<para>locations on disk, and reading is done basket by basket.</para>
    /// </summary>
-   public class NTTree : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTree
+   public partial class NTTree : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTree
    {
       private unsafe global::TTree* _instance;
       public virtual unsafe global::TTree* CPP_Instance_TTree() { return _instance; }

@@ -6,7 +6,7 @@ using ROOTNET.Utility;
 
 namespace ROOTNET
 {
-   public class NTBasket : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBasket
+   public partial class NTBasket : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBasket
    {
       unsafe private global::TBasket* _instance;
       public virtual unsafe global::TBasket* CPP_Instance_TBasket()
@@ -212,7 +212,7 @@ namespace ROOTNET
 
       public virtual unsafe void SetBranch(ROOTNET.Interface.NTBranch branch)
       {
-         ((global::TBasket*)(_instance))->fBranch = ((global::TBranch*)(branch == null ? ((void*)(0)) : branch.CPP_Instance_TBranch()));
+         ((global::TBasket*)(_instance))->fBranch = (int)((global::TBranch*)(branch == null ? ((void*)(0)) : branch.CPP_Instance_TBranch()));
       }
 
       public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
@@ -222,7 +222,7 @@ namespace ROOTNET
 
       public virtual unsafe void SetMotherDir(ROOTNET.Interface.NTDirectory dir)
       {
-         ((global::TBasket*)(_instance))->fMotherDir = ((global::TDirectory*)(dir == null ? ((void*)(0)) : dir.CPP_Instance_TDirectory()));
+         ((global::TBasket*)(_instance))->fMotherDir = (int)((global::TDirectory*)(dir == null ? ((void*)(0)) : (void*)((ROOTNET.Interface.NTObject)dir).GetRawCPPPointer()));
       }
 
       public virtual unsafe void SetNevBufSize(Int32 n)
@@ -267,7 +267,7 @@ namespace ROOTNET
       public virtual unsafe UInt32 Bit    {  set   { ((global::TObject*)(_instance))->fBits |= ((Int32)(value & 16777215)); }  }
       
       public virtual unsafe ROOTNET.Interface.NTBranch Branch	{	get { return  ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBranch>((Int32)(((global::TBasket*)(_instance))->fBranch));	}
-		set { ((global::TBasket*)(_instance))->fBranch = ((global::TBranch*)(value == null ? ((void*)(0)) : value.CPP_Instance_TBranch())); }
+		set { ((global::TBasket*)(_instance))->fBranch = (int)((global::TBranch*)(value == null ? ((void*)(0)) : value.CPP_Instance_TBranch())); }
 		}
 		
       public virtual unsafe ROOTNET.Interface.NTBuffer BufferRef { get { return  ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBuffer>((Int32)(((global::TBasket*)(_instance))->fBufferRef)); }  }
@@ -287,7 +287,7 @@ namespace ROOTNET
       public virtual unsafe Int32 Last { get { return  ((Int32)(((global::TBasket*)(_instance))->fLast)); }  }
       
       public virtual unsafe ROOTNET.Interface.NTDirectory MotherDir	{	get { return  ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDirectory>((Int32)(((global::TBasket*)(_instance))->fMotherDir));	}
-		set { ((global::TBasket*)(_instance))->fMotherDir = ((global::TDirectory*)(value == null ? ((void*)(0)) : value.CPP_Instance_TDirectory())); }
+		set { ((global::TBasket*)(_instance))->fMotherDir = (int)((global::TDirectory*)(value == null ? ((void*)(0)) : (void*)((ROOTNET.Interface.NTObject)value).GetRawCPPPointer())); }
 		}
 		
       public virtual unsafe Int32 Nbytes { get { return  ((Int32)(((global::TKey*)(_instance))->fNbytes)); }  }

@@ -6,7 +6,7 @@ using ROOTNET.Utility;
 
 namespace ROOTNET
 {
-   public class NTBranch : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBranch
+   public partial class NTBranch : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTBranch
    {
       unsafe private global::TBranch* _instance;
       public virtual unsafe global::TBranch* CPP_Instance_TBranch()
