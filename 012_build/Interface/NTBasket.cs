@@ -1,8 +1,13 @@
 namespace ROOTNET.Interface
 {
-    /// <summary>TBasket, a basket of a branch.</summary>
+    /// <summary>TBasket, a basket of a branch: the members the branch job calls.</summary>
     public interface NTBasket : NTObject
     {
         unsafe TBasket* CPP_Instance_TBasket();
+        int GetBufferSize();
+        int GetNevBuf();
+        int GetLast();
+        int GetNbytes();
+        NTBranch GetBranch();
     }
 }

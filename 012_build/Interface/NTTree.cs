@@ -1,8 +1,22 @@
 namespace ROOTNET.Interface
 {
-    /// <summary>TTree, a tree of entries.</summary>
+    /// <summary>TTree, a tree of entries: the members the tree jobs and the other wrappers call.</summary>
     public interface NTTree : NTNamed
     {
         unsafe TTree* CPP_Instance_TTree();
+        NTBranch Branch(string name, System.IntPtr address, string leaflist, int bufsize);
+        NTBranch Branch(string name, System.IntPtr address, string leaflist);
+        int Fill();
+        long GetEntries();
+        int GetEntry(long entry, int getall);
+        int GetEntry(long entry);
+        NTBranch GetBranch(string name);
+        NTLeaf GetLeaf(string name);
+        int SetBranchAddress(string bname, System.IntPtr address);
+        NTObjArray GetListOfBranches();
+        NTObjArray GetListOfLeaves();
+        int BuildIndex(string majorname, string minorname);
+        long GetEntryNumberWithIndex(long major, long minor);
+        NTVirtualIndex GetTreeIndex();
     }
 }

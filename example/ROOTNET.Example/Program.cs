@@ -44,6 +44,11 @@ namespace ROOTNET.Example
             var macro = new NTMacro("m", "a macro");
             macro.AddLine("(2+5)*6");
             Console.WriteLine($"C15 macro: {macro.Exec()}");
+            // T2: a tree of ntuple columns, filled and read back
+            var ntuple = new NTNtuple("nt", "an ntuple", "px:py");
+            for (int i = 0; i < 4; i++) ntuple.Fill(i, i * i);
+            ntuple.GetEntry(3);
+            Console.WriteLine($"T2 ntuple: {ntuple.GetEntries()} entries, entry 3 = ({string.Join(", ", ntuple.GetArgs())})");
         }
     }
 }

@@ -9,4 +9,10 @@ public unsafe partial struct TLeafB
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(68)] public int fBranch;
+    [FieldOffset(72)] public sbyte fMinimum;
+    [FieldOffset(76)] public sbyte fMaximum;
+
+    public void SetMaximum(sbyte max) => fMaximum = max;
+    public void SetMinimum(sbyte min) => fMinimum = min;
 }

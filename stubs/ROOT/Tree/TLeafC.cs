@@ -9,4 +9,12 @@ public unsafe partial struct TLeafC
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(68)] public int fBranch;
+
+    /// <summary>The characters at the branch address (a C string of at most fLen chars).</summary>
+    public sbyte* GetValueString()
+    {
+        var b = (TBranch*)fBranch;
+        return b == null || b->fAddress == 0 ? null : (sbyte*)(b->fAddress + ((TLeaf*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this))->fOffset);
+    }
 }

@@ -9,4 +9,10 @@ public unsafe partial struct TLeafI
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(68)] public int fBranch;
+    [FieldOffset(72)] public int fMinimum;
+    [FieldOffset(76)] public int fMaximum;
+
+    public void SetMaximum(int max) => fMaximum = max;
+    public void SetMinimum(int min) => fMinimum = min;
 }

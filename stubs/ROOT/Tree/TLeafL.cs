@@ -9,4 +9,10 @@ public unsafe partial struct TLeafL
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(68)] public int fBranch;
+    [FieldOffset(72)] public long fMinimum;
+    [FieldOffset(80)] public long fMaximum;
+
+    public void SetMaximum(long max) => fMaximum = max;
+    public void SetMinimum(long min) => fMinimum = min;
 }

@@ -1,0 +1,38 @@
+// Wrapper class for TNtupleD (the first commit has its interface only): the ROOT constructor and Fill(values);
+// the tree members come from NTTree. It does not claim ROOTNET.Interface.NTNtupleD, whose ~500 TTree members have no
+// forwards yet.
+using ROOTNET.Utility;
+
+namespace ROOTNET
+{
+    public class NTNtupleD : NTTree
+    {
+        /// <summary>TNtupleD(name, title, varlist, bufsize): one double column per name in "x:y:z".</summary>
+        public unsafe NTNtupleD(string name, string title, string varlist, int bufsize = 32000)
+        {
+            using (var n = new NetStringToConstCPP(name)) using (var t = new NetStringToConstCPP(title)) using (var v = new NetStringToConstCPP(varlist))
+            {
+                var memory = (global::TNtupleD*)global::Module1.@new((uint)sizeof(global::TNtupleD));
+                try { SetInstance((global::TTree*)global::TNtupleD.Ctor(memory, n.op_Implicit(), t.op_Implicit(), v.op_Implicit(), bufsize)); }
+                catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+            }
+        }
+        public unsafe NTNtupleD(global::TNtupleD* instance) : base((global::TTree*)instance) { }
+
+        public virtual unsafe global::TNtupleD* CPP_Instance_TNtupleD() => (global::TNtupleD*)CPP_Instance_TTree();
+
+        /// <summary>Fill one entry with the values, one per column.</summary>
+        public virtual unsafe int Fill(params double[] x)
+        {
+            fixed (double* p = x) return CPP_Instance_TNtupleD()->Fill(p);
+        }
+        public virtual unsafe int GetNvar() => CPP_Instance_TNtupleD()->GetNvar();
+        /// <summary>The column values of the last entry filled or read.</summary>
+        public virtual unsafe double[] GetArgs()
+        {
+            var r = new double[GetNvar()];
+            for (int i = 0; i < r.Length; i++) r[i] = CPP_Instance_TNtupleD()->GetArgs()[i];
+            return r;
+        }
+    }
+}

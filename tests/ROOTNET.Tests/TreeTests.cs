@@ -1,0 +1,162 @@
+using System;
+using ROOTNET;
+using ROOTNET.Utility;
+using Xunit;
+
+namespace ROOTNET.Tests
+{
+    /// <summary>Parts 012 (libTreeWrapper) and 011 (libTreePlayerWrapper): their jobs and the rules they rest on.</summary>
+    public unsafe class TreeTests
+    {
+        /// <summary>A tree with a double branch x = 1.5 i and an int branch n = i*i, filled with entries 0..count-1.</summary>
+        static NTTree MakeTree(int count, out double* x, out int* n, int bufsize = 32000)
+        {
+            x = (double*)ROOT.Arena.New(8);
+            n = (int*)ROOT.Arena.New(4);
+            var tree = new NTTree("t", "a tree");
+            tree.Branch("x", (IntPtr)x, "x/D", bufsize);
+            tree.Branch("n", (IntPtr)n, "n/I", bufsize);
+            for (int i = 0; i < count; i++) { *x = 1.5 * i; *n = i * i; tree.Fill(); }
+            return tree;
+        }
+
+        [Fact]
+        public void T2_TreesAndNtuplesFillAndReadBack()
+        {
+            var tree = MakeTree(5, out double* x, out int* n);
+            Assert.Equal(5, tree.GetEntries());
+            *x = -1; *n = -1;
+            Assert.Equal(12, tree.GetEntry(3));          // 8 + 4 bytes read back into the addresses
+            Assert.Equal(4.5, *x);
+            Assert.Equal(9, *n);
+
+            var nt = new NTNtuple("nt", "an ntuple", "a:b:c");
+            nt.Fill(1f, 2f, 3f);
+            nt.Fill(4f, 5f, 6f);
+            Assert.Equal(2, nt.GetEntries());
+            nt.GetEntry(0);
+            Assert.Equal(new[] { 1f, 2f, 3f }, nt.GetArgs());
+            var ntd = new NTNtupleD("ntd", "a double ntuple", "u:v");
+            ntd.Fill(0.1, 0.2);
+            ntd.Fill(1e300, -2.5);
+            ntd.GetEntry(1);
+            Assert.Equal(new[] { 1e300, -2.5 }, ntd.GetArgs());
+
+            var element = new NTChainElement("t", "run1.root");
+            element.SetNumberEntries(250);
+            element.SetPacketSize(100);
+            element.CreatePackets();
+            Assert.Equal(250, element.GetEntries());
+            Assert.Equal(3, element.GetPackets().Length);   // 100 + 100 + 50 entries
+        }
+
+        [Fact]
+        public void T2_GetEntryOutOfRangeReadsNothing()
+        {
+            var tree = MakeTree(2, out double* x, out _);
+            *x = 7;
+            Assert.Equal(0, tree.GetEntry(2));
+            Assert.Equal(0, tree.GetEntry(-1));
+            Assert.Equal(7, *x);
+        }
+
+        [Fact]
+        public void T3_BranchesLeavesAndBasketsOfATree()
+        {
+            var tree = MakeTree(30, out _, out _, bufsize: 100);
+            var bx = tree.GetBranch("x");
+            Assert.IsType<NTBranch>(bx);
+            Assert.Equal(30, bx.GetEntries());
+            Assert.Equal(240, bx.GetTotBytes(""));
+            // 8-byte entries in 100-byte baskets: 12 per basket, so 12 + 12 + 6.
+            Assert.Equal(2, bx.GetWriteBasket());
+            var first = bx.GetBasket(0);
+            Assert.Equal(12, first.GetNevBuf());
+            Assert.Equal(96, first.GetLast());
+            Assert.Equal(100, first.GetBufferSize());
+            Assert.Equal(6, bx.GetBasket(2).GetNevBuf());
+
+            var ln = tree.GetLeaf("n");
+            Assert.IsType<NTLeafI>(ln);
+            var lx = tree.GetLeaf("x");
+            Assert.IsType<NTLeafD>(lx);
+            tree.GetEntry(7);
+            Assert.Equal(49.0, ln.GetValue());
+            Assert.Equal(10.5, ((ROOTNET.Interface.NTLeafD)lx).GetValue(0));
+            Assert.Equal(1, ln.GetLen());
+            Assert.Same(lx, bx.GetLeaf("x"));
+        }
+
+        [Fact]
+        public void T3_ArrayLeafHasItsLengthAndValues()
+        {
+            float* v = (float*)ROOT.Arena.New(12);
+            var tree = new NTTree("arr", "arrays");
+            tree.Branch("v", (IntPtr)v, "v[3]/F");
+            v[0] = 1; v[1] = 2; v[2] = 3;
+            tree.Fill();
+            var leaf = tree.GetLeaf("v");
+            Assert.IsType<NTLeafF>(leaf);
+            Assert.Equal(3, leaf.GetLen());
+            Assert.Equal(3.0, leaf.GetValue(2));
+            Assert.Equal(0.0, leaf.GetValue(3));          // past the end of the leaf
+        }
+
+        [Fact]
+        public void T4_EntryListsBlocksCutsAndIndex()
+        {
+            var list = new NTEntryList("el", "selected");
+            Assert.True(list.Enter(5));
+            Assert.True(list.Enter(70000));                 // second block
+            Assert.False(list.Enter(5));
+            Assert.Equal(2, list.GetN());
+            Assert.Equal(1, list.Contains(70000));
+            Assert.Equal(0, list.Contains(6));
+            Assert.Equal(5, list.Next());
+            Assert.Equal(70000, list.Next());
+            Assert.Equal(-1, list.Next());
+            Assert.True(list.Remove(5));
+            Assert.Equal(1, list.GetN());
+
+            var block = new NTEntryListBlock();
+            Assert.True(block.Enter(10));
+            Assert.True(block.Enter(3));
+            Assert.Equal(2, block.GetNPassed());
+            Assert.Equal(3, block.Next());
+            Assert.Equal(10, block.Next());
+            Assert.Equal(10, block.GetEntry(1));
+            Assert.True(block.Remove(3));
+            Assert.Equal(0, block.Contains(3));
+
+            var cut = new NTCut("x>1") & new NTCut("n<20");
+            Assert.Equal("(x>1)&&(n<20)", cut.GetTitle());
+
+            var tree = MakeTree(6, out _, out _);
+            Assert.Equal(6, tree.BuildIndex("n", "0"));
+            Assert.Equal(4, tree.GetEntryNumberWithIndex(16, 0));
+            Assert.Equal(-1, tree.GetEntryNumberWithIndex(15, 0));
+        }
+
+        [Fact]
+        public void T6_BufferSQLWritesAndReadsBasicTypesBack()
+        {
+            var buffer = new NTBufferSQL(1);
+            buffer.WriteInt(-42);
+            buffer.WriteDouble(2.5e-3);
+            buffer.WriteBool(true);
+            buffer.WriteArray(new short[] { 7, 8, 9 }, 3);
+            Assert.Equal("-42,0.0025,1,3,7,8,9,", buffer.GetInsertQuery());
+            buffer.ResetOffset();
+            int i = 0; double d = 0; bool b = false;
+            buffer.ReadInt(ref i);
+            buffer.ReadDouble(ref d);
+            buffer.ReadBool(ref b);
+            var shorts = new short[3];
+            Assert.Equal(3, buffer.ReadStaticArray(shorts));
+            Assert.Equal(-42, i);
+            Assert.Equal(2.5e-3, d);
+            Assert.True(b);
+            Assert.Equal(new short[] { 7, 8, 9 }, shorts);
+        }
+    }
+}
