@@ -1,7 +1,7 @@
 namespace ROOTNET 
 {
     // --- Definition of Class TSelectorDraw
-    public class NTSelectorDraw : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSelectorDraw
+    public partial class NTSelectorDraw : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSelectorDraw
     {
         // Pointer to my CPP instance...
         private unsafe global::TSelectorDraw* _instance;

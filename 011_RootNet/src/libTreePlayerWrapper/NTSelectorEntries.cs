@@ -1,7 +1,7 @@
 namespace ROOTNET 
 {
     // --- Definition of Class TSelectorEntries
-    public class NTSelectorEntries : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSelectorEntries
+    public partial class NTSelectorEntries : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSelectorEntries
     {
         // Pointer to my CPP instance...
         private unsafe global::TSelectorEntries* _instance;

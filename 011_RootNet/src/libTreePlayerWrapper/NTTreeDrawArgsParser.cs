@@ -1,7 +1,7 @@
 namespace ROOTNET 
 {
     // --- Definition of Class TTreeDrawArgsParser
-    public class NTTreeDrawArgsParser : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTreeDrawArgsParser
+    public partial class NTTreeDrawArgsParser : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTreeDrawArgsParser
     {
         // Pointer to my CPP instance...
         private unsafe global::TTreeDrawArgsParser* _instance;

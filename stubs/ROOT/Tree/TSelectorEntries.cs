@@ -9,4 +9,6 @@ public unsafe partial struct TSelectorEntries
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
 }

@@ -9,7 +9,7 @@ public unsafe partial struct TTreeIndex
     public static readonly int ClassId = Classes.Register("TTreeIndex", 120, "TVirtualIndex");
 
     [FieldOffset(0)] public int fClassId;
-    [FieldOffset(8)] public int fBits;
+    [FieldOffset(8)] public uint fBits;
     [FieldOffset(12)] public TString fName;
     [FieldOffset(28)] public TString fTitle;
     [FieldOffset(44)] public int fTree;
@@ -29,7 +29,7 @@ public unsafe partial struct TTreeIndex
         if (tree == null) return self;
         TLeaf* major = tree->GetLeaf(majorname);
         TLeaf* minor = minorname == null || new string(minorname) == "0" ? null : tree->GetLeaf(minorname);
-        if (major == null) { self->fBits |= 1 << 26; return self; }   // zombie, as ROOT marks an index it cannot build
+        if (major == null) { self->fBits |= 1u << 26; return self; }   // zombie, as ROOT marks an index it cannot build
         long n = tree->fEntries;
         var keys = new long[n]; var entries = new long[n];
         for (long e = 0; e < n; e++)
@@ -80,4 +80,6 @@ public unsafe partial struct TTreeIndex
         long e = GetEntryNumberWithIndex(major, minor);
         return e < 0 || fTree == 0 ? 0 : ((TTree*)fTree)->GetEntry(e);
     }
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
 }

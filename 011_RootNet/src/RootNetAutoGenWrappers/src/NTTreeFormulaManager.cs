@@ -7,7 +7,7 @@ using ROOTNET.Interface;
 using ROOTNET.Utility;
 
 namespace ROOTNET {
-   public unsafe class NTTreeFormulaManager : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTreeFormulaManager {
+   public unsafe partial class NTTreeFormulaManager : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTreeFormulaManager {
       private global::TTreeFormulaManager* _instance;
       public virtual global::TTreeFormulaManager* CPP_Instance_TTreeFormulaManager() {
          return this._instance;

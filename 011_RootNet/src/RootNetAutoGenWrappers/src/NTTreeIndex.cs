@@ -7,7 +7,7 @@ using ROOTNET.Interface;
 using ROOTNET.Utility;
 
 namespace ROOTNET {
-   public unsafe class NTTreeIndex : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTreeIndex {
+   public unsafe partial class NTTreeIndex : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTreeIndex {
       private global::TTreeIndex* _instance;
       public virtual global::TTreeIndex* CPP_Instance_TTreeIndex() {
          return this._instance;
