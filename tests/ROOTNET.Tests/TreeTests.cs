@@ -158,5 +158,50 @@ namespace ROOTNET.Tests
             Assert.True(b);
             Assert.Equal(new short[] { 7, 8, 9 }, shorts);
         }
-    }
+    
+        [Fact]
+        public void T7_DrawArgumentsFormulasAndIndex()
+        {
+            var parser = new NTTreeDrawArgsParser();
+            Assert.True(parser.Parse("x:sqrt(n)>>+h2(10,0,5)", "n>2", "goff"));
+            Assert.Equal(2, parser.GetDimension());
+            Assert.True(parser.GetAdd());
+            Assert.Equal("h2", parser.GetObjectName().Data());
+            Assert.Equal("sqrt(n)", parser.GetVarExp(1).Data());
+            Assert.Equal(3, parser.GetNoParameters());
+            Assert.True(parser.IsSpecified(2));
+            Assert.Equal(5.0, parser.GetParameter(2));
+            Assert.False(parser.GetShouldDraw());
+
+            var tree = MakeTree(5, out _, out _);
+            var formula = new NTTreeFormula("f", "2*x + n - 1", tree);
+            Assert.Equal(2, formula.GetNcodes());
+            var values = new double[5];
+            for (int e = 0; e < 5; e++) { tree.GetEntry(e); values[e] = formula.EvalInstance(); }
+            Assert.Equal(new[] { -1.0, 3.0, 9.0, 17.0, 27.0 }, values);   // 3i + i*i - 1
+
+            var index = new NTTreeIndex(tree, "n", "0");
+            Assert.Equal(5, index.GetN());
+            Assert.Equal(3, index.GetEntryNumberWithIndex(9, 0));
+            Assert.Equal(-1, index.GetEntryNumberWithIndex(10, 0));
+            Assert.Equal(3, index.GetEntryNumberWithBestIndex(10, 0));
+        }
+
+        [Fact]
+        public void T7_FormulaOnAnUnknownLeafIsAZombieAndArrayLeavesGiveInstances()
+        {
+            float* v = (float*)ROOT.Arena.New(12);
+            var tree = new NTTree("arr", "arrays");
+            tree.Branch("v", (IntPtr)v, "v[3]/F");
+            v[0] = 1; v[1] = 4; v[2] = 9;
+            tree.Fill();
+            tree.GetEntry(0);
+            var bad = new NTTreeFormula("bad", "w*2", tree);
+            Assert.True(bad.IsZombie());
+            var f = new NTTreeFormula("f", "sqrt(v)", tree);
+            Assert.Equal(3, f.GetNdata());
+            Assert.Equal(2.0, f.EvalInstance(1));
+            Assert.Equal(3.0, new NTTreeFormula("g", "v[2]/3", tree).EvalInstance());
+        }
+}
 }
