@@ -18,5 +18,6 @@ namespace ROOTNET
         public virtual unsafe ROOTNET.Interface.NTObjArray GetListOfBaskets() => ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(((global::TBranch*)_instance)->GetListOfBaskets());
         public virtual unsafe ROOTNET.Interface.NTBasket GetBasket(int basket) => ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBasket>(((global::TBranch*)_instance)->GetBasket(basket));
         public virtual unsafe int GetBasketSize() => ((global::TBranch*)_instance)->GetBasketSize();
+        public virtual unsafe ROOTNET.Interface.NTList GetBrowsables() => ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(((global::TBranch*)_instance)->GetBrowsables());
     }
 }

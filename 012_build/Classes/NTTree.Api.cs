@@ -28,6 +28,12 @@ namespace ROOTNET
                 return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBranch>(_instance->Branch(n.op_Implicit(), (void*)address, l.op_Implicit(), bufsize));
         }
         public virtual ROOTNET.Interface.NTBranch Branch(string name, IntPtr address, string leaflist) => Branch(name, address, leaflist, 32000);
+        /// <summary>BranchOld(name, classname, addobj, bufsize, splitlevel): a branch holding the object addobj.</summary>
+        public virtual unsafe ROOTNET.Interface.NTBranch BranchOld(string name, string classname, ROOTNET.Interface.NTObject addobj, int bufsize, int splitlevel)
+        {
+            using (var n = new NetStringToConstCPP(name)) using (var c = new NetStringToConstCPP(classname))
+                return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBranch>(_instance->BranchOld(n.op_Implicit(), c.op_Implicit(), addobj == null ? null : (void*)addobj.GetRawCPPPointer(), bufsize, splitlevel));
+        }
         public virtual unsafe int Fill() => _instance->Fill();
         public virtual unsafe long GetEntries() => _instance->GetEntries();
         public virtual unsafe int GetEntry(long entry, int getall) => _instance->GetEntry(entry, getall);

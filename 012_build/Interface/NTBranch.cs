@@ -15,5 +15,6 @@ namespace ROOTNET.Interface
         int GetBasketSize();
         int GetWriteBasket();
         long GetTotBytes(string option);
+        NTList GetBrowsables();
     }
 }

@@ -6,6 +6,7 @@ namespace ROOTNET.Interface
         unsafe TTree* CPP_Instance_TTree();
         NTBranch Branch(string name, System.IntPtr address, string leaflist, int bufsize);
         NTBranch Branch(string name, System.IntPtr address, string leaflist);
+        NTBranch BranchOld(string name, string classname, NTObject addobj, int bufsize, int splitlevel);
         int Fill();
         long GetEntries();
         int GetEntry(long entry, int getall);

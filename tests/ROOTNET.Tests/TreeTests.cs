@@ -203,5 +203,24 @@ namespace ROOTNET.Tests
             Assert.Equal(2.0, f.EvalInstance(1));
             Assert.Equal(3.0, new NTTreeFormula("g", "v[2]/3", tree).EvalInstance());
         }
+
+        [Fact]
+        public void T5_UnsplitObjectBranchHasANonSplitBrowsable()
+        {
+            var tree = new NTTree("objs", "objects");
+            var ev = new NTNamed("event", "an event");
+            var branch = tree.BranchOld("ev", "TNamed", ev, 32000, 0);
+            var browsables = branch.GetBrowsables();
+            Assert.Equal(1, browsables.GetEntries());
+            var helper = Assert.IsAssignableFrom<ROOTNET.Interface.NTVirtualBranchBrowsable>(browsables.At(0));
+            Assert.Equal("TNamed", helper.GetName());
+            Assert.Equal(branch.GetRawCPPPointer(), ((NTVirtualBranchBrowsable)helper).GetBranch().GetRawCPPPointer());
+            Assert.Null(((NTVirtualBranchBrowsable)helper).GetParent());
+            var scope = new NTString("");
+            ((NTVirtualBranchBrowsable)helper).GetScope(scope);
+            Assert.Equal("ev.TNamed", scope.Data());
+            Assert.Same(browsables, branch.GetBrowsables());                 // made once
+            Assert.Equal(0, tree.GetBranch("ev") is null ? -1 : MakeTree(1, out _, out _).GetBranch("x").GetBrowsables().GetEntries());
+        }
 }
 }

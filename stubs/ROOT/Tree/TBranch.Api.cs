@@ -21,7 +21,16 @@ public unsafe partial struct TBranch
     }
     public TLeaf* FindLeaf(sbyte* name) => GetLeaf(name);
     public long GetBasketSeek(int basket) => 0;   // no file: no basket is on disk
-    public TList* GetBrowsables() => null;    // no browser helpers are made for branches of basic types
+    /// <summary>The browser helpers of this branch, made once as TVirtualBranchBrowsable::FillListOfBrowsables does: an
+    /// unsplit object branch gets a TNonSplitBrowsable for its class; branches of basic types get none.</summary>
+    public TList* GetBrowsables()
+    {
+        if (fBrowsables != 0) return (TList*)fBrowsables;
+        var list = TList.Ctor((TList*)Classes.New(TList.ClassId));
+        fBrowsables = (int)list;
+        fixed (TBranch* self = &this) TNonSplitBrowsable.GetBrowsables(list, self, null);
+        return list;
+    }
     public sbyte* GetClassName() => Arena.CopyString("");   // a branch of basic types has no class
     public int GetEntry() => GetEntry(0, 0);
     public int GetEntry(long entry) => GetEntry(entry, 0);

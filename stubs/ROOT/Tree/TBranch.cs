@@ -44,6 +44,7 @@ public unsafe partial struct TBranch
     [FieldOffset(400)] public int fEntrySize;  // bytes of one entry (sum of the leaves)
     [FieldOffset(404)] public int fData;       // entry store
     [FieldOffset(408)] public int fDataCap;
+    [FieldOffset(412)] public int fBrowsables;  // TList*
 
     public static TBranch* Ctor(TBranch* self, TTree* tree, sbyte* name, void* address, sbyte* leaflist, int bufsize = 32000)
     {

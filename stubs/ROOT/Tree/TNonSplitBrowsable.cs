@@ -15,4 +15,19 @@ public unsafe partial struct TNonSplitBrowsable
     [FieldOffset(56)] public int fClassType;
     [FieldOffset(60)] public byte fTypeIsPointer;
 
+    /// <summary>Adds to list a helper for the object of an unsplit object branch (named after its class); returns the
+    /// number added.</summary>
+    public static int GetBrowsables(TList* list, TBranch* branch, TVirtualBranchBrowsable* parent)
+    {
+        if (branch == null || !Classes.InheritsFrom(branch->fClassId, "TBranchObject") || branch->fSplitLevel != 0) return 0;
+        sbyte* cname = ((TBranchObject*)branch)->GetClassName();
+        var cl = TClass.GetClass(cname);
+        var self = (TNonSplitBrowsable*)Classes.New(ClassId);
+        self->fClassId = ClassId;
+        sbyte* title = Arena.CopyString("non-split " + new string(cname));
+        TVirtualBranchBrowsable.Ctor((TVirtualBranchBrowsable*)self, branch, cl, false, parent, cname, title);
+        Arena.Delete(title);
+        list->Add((TObject*)self);
+        return 1;
+    }
 }

@@ -134,4 +134,15 @@ public unsafe partial struct TTree
     public static void SetMaxTreeSize(long maxsize = 1900000000) => _maxTreeSize = maxsize;
     /// <summary>True when adding nbytes would take the tree past the maximum tree size.</summary>
     public bool MemoryFull(int nbytes) => fTotBytes + nbytes > _maxTreeSize;
+
+    /// <summary>BranchOld(name, classname, addobj, bufsize, splitlevel): a TBranchObject for an object of classname.</summary>
+    public TBranch* BranchOld(sbyte* name, sbyte* classname, void* addobj, int bufsize = 32000, int splitlevel = 1)
+    {
+        fixed (TTree* self = &this)
+        {
+            var b = (TBranch*)TBranchObject.Ctor((TBranchObject*)Classes.New(TBranchObject.ClassId), self, name, classname, addobj, bufsize, splitlevel);
+            GetListOfBranches()->Add((TObject*)b);
+            return b;
+        }
+    }
 }
