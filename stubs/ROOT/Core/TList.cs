@@ -27,6 +27,7 @@ public unsafe partial struct TList
             var copy = (TList*)to;
             copy->fFirst = copy->fLast = copy->fCache = 0;
             copy->fSize = 0;
+            if (Classes.InheritsFrom(copy->fClassId, "THashList")) ((THashList*)copy)->NewTable();
             for (var l = (TObjLink*)((TList*)from)->fFirst; l != null; l = (TObjLink*)l->fNext) copy->AddLast((TObject*)l->fObject);
         };
         Classes.Get(id).DestroyHook = p => ((TList*)p)->Clear(null);
@@ -42,6 +43,69 @@ public unsafe partial struct TList
     }
 
     TList* Self { get { fixed (TList* p = &this) return p; } }
+    bool IsHashList => Classes.InheritsFrom(fClassId, "THashList");
+
+    /// <summary>A THashList keeps its hash table in step with the links.</summary>
+    void Inserted(TObject* obj)
+    {
+        if (IsHashList && ((THashList*)Self)->fTable != 0) ((THashList*)Self)->Table()->Add(obj);
+    }
+
+    TObjLink* LinkOf(TObject* obj)
+    {
+        for (var l = (TObjLink*)fFirst; l != null; l = (TObjLink*)l->fNext)
+            if ((TObject*)l->fObject == obj || ((TObject*)l->fObject)->IsEqual(obj)) return l;
+        return null;
+    }
+
+    int IndexOfLink(TObjLink* link)
+    {
+        int i = 0;
+        for (var l = (TObjLink*)fFirst; l != null; l = (TObjLink*)l->fNext, i++) if (l == link) return i;
+        return -1;
+    }
+
+    /// <summary>TList::AddAfter/AddBefore: next to the entry equal to the given one (at the end/start without one).</summary>
+    public void AddAfter(TObject* after, TObject* obj)
+    {
+        TObjLink* l = after == null ? null : LinkOf(after);
+        if (l == null) AddLast(obj); else AddAt(obj, IndexOfLink(l) + 1);
+    }
+
+    public void AddBefore(TObject* before, TObject* obj)
+    {
+        TObjLink* l = before == null ? null : LinkOf(before);
+        if (l == null) AddFirst(obj); else AddAt(obj, IndexOfLink(l));
+    }
+
+    /// <summary>TList::After/Before: the neighbour of the entry equal to obj, or null.</summary>
+    public TObject* After(TObject* obj)
+    {
+        TObjLink* l = LinkOf(obj);
+        return l == null || l->fNext == 0 ? null : (TObject*)((TObjLink*)l->fNext)->fObject;
+    }
+
+    public TObject* Before(TObject* obj)
+    {
+        TObjLink* l = LinkOf(obj);
+        return l == null || l->fPrev == 0 ? null : (TObject*)((TObjLink*)l->fPrev)->fObject;
+    }
+
+    /// <summary>TList::Sort: orders the entries with their Compare (a stable merge sort), ascending or not.</summary>
+    public void Sort(bool order = true)
+    {
+        var objs = new System.Collections.Generic.List<int>();
+        for (var l = (TObjLink*)fFirst; l != null; l = (TObjLink*)l->fNext) objs.Add(l->fObject);
+        var sorted = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(objs, o => o, Comparer));
+        if (!order) sorted.Reverse();
+        int i = 0;
+        for (var l = (TObjLink*)fFirst; l != null; l = (TObjLink*)l->fNext) l->fObject = sorted[i++];
+        fSorted = true;
+        fAscending = order;
+    }
+
+    internal static readonly System.Collections.Generic.IComparer<int> Comparer =
+        System.Collections.Generic.Comparer<int>.Create((a, b) => ((TObject*)a)->Compare((TObject*)b));
 
     TObjLink* NewLink(TObject* obj)
     {
@@ -59,6 +123,7 @@ public unsafe partial struct TList
         fLast = (int)link;
         fSize++;
         fSorted = false;
+        Inserted(obj);
     }
 
     public void AddFirst(TObject* obj)
@@ -69,6 +134,7 @@ public unsafe partial struct TList
         fFirst = (int)link;
         fSize++;
         fSorted = false;
+        Inserted(obj);
     }
 
     public void Add(TObject* obj) => AddLast(obj);
@@ -85,6 +151,8 @@ public unsafe partial struct TList
         ((TObjLink*)at->fPrev)->fNext = (int)link;
         at->fPrev = (int)link;
         fSize++;
+        fSorted = false;
+        Inserted(obj);
     }
 
     TObjLink* LinkAt(int idx)
@@ -112,6 +180,7 @@ public unsafe partial struct TList
         Arena.Delete(l);
         fSize--;
         fCache = 0;
+        if (IsHashList && ((THashList*)Self)->fTable != 0) ((THashList*)Self)->Table()->RemoveSlow(obj);
         return obj;
     }
 
@@ -135,6 +204,8 @@ public unsafe partial struct TList
     {
         while (fFirst != 0) Unlink((TObjLink*)fFirst);
     }
+
+    public bool IsAscending() => fAscending;
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 16)]

@@ -1,4 +1,5 @@
-// Stand-in for native ROOT: TPair.
+// Stand-in for native ROOT: TPair (20 bytes: TObject, fKey +12, fValue +16), the (key, value) entry of a TMap.
+// It hashes, names and compares itself as its key.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -9,4 +10,19 @@ public unsafe partial struct TPair
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public int fKey;
+    [FieldOffset(16)] public int fValue;
+
+    public static TPair* Ctor(TPair* self, TObject* key, TObject* value)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TObject.Ctor((TObject*)self);
+        self->fKey = (int)key;
+        self->fValue = (int)value;
+        return self;
+    }
+
+    public TObject* Key() => (TObject*)fKey;
+    public TObject* Value() => (TObject*)fValue;
+    public void SetValue(TObject* val) => fValue = (int)val;
 }

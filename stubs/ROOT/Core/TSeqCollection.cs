@@ -1,4 +1,6 @@
-// Stand-in for native ROOT: TSeqCollection (36 bytes: TCollection, fSorted at +32).
+// Stand-in for native ROOT: TSeqCollection (36 bytes: TCollection, fSorted at +32), the ordered collections.
+// Its calls dispatch on the class id: a TSortedList puts every added object in its place, a TList links it
+// where asked, a TObjArray puts it in a slot.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -12,4 +14,116 @@ public unsafe partial struct TSeqCollection
     [FieldOffset(12)] public TString fName;
     [FieldOffset(28)] public int fSize;
     [FieldOffset(32)] public bool fSorted;
+
+    TSeqCollection* Self { get { fixed (TSeqCollection* p = &this) return p; } }
+    TCollection* Coll => (TCollection*)Self;
+    TList* List => Classes.InheritsFrom(fClassId, "TList") ? (TList*)Self : null;
+    TObjArray* Array => Classes.InheritsFrom(fClassId, "TObjArray") ? (TObjArray*)Self : null;
+    bool Sorted => Classes.InheritsFrom(fClassId, "TSortedList");
+
+    public void AddFirst(TObject* obj)
+    {
+        if (Sorted) ((TSortedList*)Self)->Add(obj);
+        else if (List != null) List->AddFirst(obj);
+        else if (Array != null) Array->AddAt(obj, Array->fLowerBound);
+    }
+
+    public void AddLast(TObject* obj)
+    {
+        if (Sorted) ((TSortedList*)Self)->Add(obj);
+        else if (List != null) List->AddLast(obj);
+        else if (Array != null) Array->AddLast(obj);
+    }
+
+    public void AddAt(TObject* obj, int idx)
+    {
+        if (Sorted) ((TSortedList*)Self)->Add(obj);
+        else if (List != null) List->AddAt(obj, idx);
+        else if (Array != null) Array->AddAt(obj, idx);
+    }
+
+    public void AddAfter(TObject* after, TObject* obj)
+    {
+        if (Sorted) ((TSortedList*)Self)->Add(obj);
+        else if (List != null) List->AddAfter(after, obj);
+        else if (Array != null) { int i = Coll->IndexOf(after); Array->AddAt(obj, i < 0 ? Array->fLowerBound + Array->fLast + 1 : Array->fLowerBound + i + 1); }
+    }
+
+    public void AddBefore(TObject* before, TObject* obj)
+    {
+        if (Sorted) ((TSortedList*)Self)->Add(obj);
+        else if (List != null) List->AddBefore(before, obj);
+        else if (Array != null) { int i = Coll->IndexOf(before); Array->AddAt(obj, Array->fLowerBound + (i <= 0 ? 0 : i - 1)); }
+    }
+
+    /// <summary>TSeqCollection::After/Before: the entry next to the one equal to obj (arrays skip empty slots).</summary>
+    public TObject* After(TObject* obj)
+    {
+        if (List != null) return List->After(obj);
+        int i = Coll->IndexOf(obj);
+        if (i < 0) return null;
+        for (int j = i + 1, n = Coll->Count(); j < n; j++) if (Coll->Entry(j) != null) return Coll->Entry(j);
+        return null;
+    }
+
+    public TObject* Before(TObject* obj)
+    {
+        if (List != null) return List->Before(obj);
+        int i = Coll->IndexOf(obj);
+        for (int j = i - 1; j >= 0; j--) if (Coll->Entry(j) != null) return Coll->Entry(j);
+        return null;
+    }
+
+    public TObject* At(int idx) => Array != null ? Array->At(idx) : Coll->At(idx);
+
+    public TObject* RemoveAt(int idx)
+    {
+        if (Classes.InheritsFrom(fClassId, "TClonesArray")) return ((TClonesArray*)Self)->RemoveAt(idx);
+        if (List != null) return List->RemoveAt(idx);
+        return Array != null ? Array->RemoveAt(idx) : null;
+    }
+
+    public void RemoveFirst() => Coll->Remove(Coll->First());
+    public void RemoveLast() => Coll->Remove(Coll->Last());
+
+    public void RemoveAfter(TObject* after)
+    {
+        TObject* o = After(after);
+        if (o != null) Coll->Remove(o);
+    }
+
+    public void RemoveBefore(TObject* before)
+    {
+        TObject* o = Before(before);
+        if (o != null) Coll->Remove(o);
+    }
+
+    /// <summary>TSeqCollection::IndexOf: the index of the entry equal to obj (from the lower bound of an array), -1 without.</summary>
+    public int IndexOf(TObject* obj)
+    {
+        int i = Coll->IndexOf(obj);
+        return i < 0 ? -1 : Array != null ? i + Array->fLowerBound : i;
+    }
+
+    /// <summary>TSeqCollection::GetLast: the index of the last entry (-1 when empty).</summary>
+    public int GetLast() => Array != null ? Array->fLowerBound + Array->fLast : Coll->GetSize() - 1;
+
+    public int LastIndex() => Coll->GetSize() - 1;
+
+    public bool IsSorted() => Sorted ? ((TSortedList*)Self)->fSorted != 0 : fSorted;
+    public void UnSort() => fSorted = false;
+
+    /// <summary>TSeqCollection::Sort: a list orders its links, an array its slots (the empty ones last).</summary>
+    public void Sort(bool order = true)
+    {
+        if (List != null) { List->Sort(order); return; }
+        if (Array == null) return;
+        var objs = new System.Collections.Generic.List<int>();
+        for (int i = 0; i <= Array->fLast; i++) if (Array->UncheckedAt(i) != null) objs.Add((int)Array->UncheckedAt(i));
+        var sorted = System.Linq.Enumerable.ToList(System.Linq.Enumerable.OrderBy(objs, o => o, TList.Comparer));
+        if (!order) sorted.Reverse();
+        Array->Clear(null);
+        foreach (int o in sorted) Array->AddLast((TObject*)o);
+        fSorted = true;
+    }
 }
