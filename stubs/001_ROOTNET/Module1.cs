@@ -25,4 +25,95 @@ internal static unsafe class Module1
     internal static void gjg(void* self, TBuffer* b) { }
     internal static int gjh() => Classes.ImplFileLine("TNamed");
     internal static sbyte* gji() => Classes.ImplFileName("TNamed");
+
+    // --- collections and arrays ---
+    // THashList (the "FromHeaders" names)
+    internal static THashList* THashList_THashList_1(THashList* self, int capacity, int rehash) => THashList.Ctor(self, capacity, rehash);
+    internal static TList* THashList_GetListForObject_2(THashList* self, sbyte* name) => self->GetListForObject(name);
+    internal static TList* THashList_GetListForObject_2(THashList* self, TObject* obj) => self->GetListForObject(obj);
+    internal static void THashList_AddVector_16(THashList* self, TObject* obj1) => ((TCollection*)self)->AddVector(obj1);
+    internal static int THashList_AssertClass_78(THashList* self, TClass* cl) => ((TCollection*)self)->AssertClass(cl) ? 1 : 0;
+    internal static float THashList_AverageCollisions_81(THashList* self) => self->AverageCollisions();
+    internal static sbyte* THashList_Class_Name_156() => Classes.Class_Name("THashList");
+    internal static void THashList_Dictionary_98() => Classes.Dictionary("THashList");
+    internal static void THashList_EmptyGarbageCollection_87() => TCollection.EmptyGarbageCollection();
+    internal static int THashList_ImplFileLine_166() => Classes.ImplFileLine("THashList");
+    internal static sbyte* THashList_ImplFileName_167() => Classes.ImplFileName("THashList");
+    internal static int THashList_IsArgNull_80(THashList* self, sbyte* where, TObject* obj) => ((TCollection*)self)->IsArgNull(where, obj) ? 1 : 0;
+    internal static long THashList_Merge_248(THashList* self, TCollection* list) => ((TSeqCollection*)self)->Merge(list);
+    internal static void THashList_Rehash_77(THashList* self, int newCapacity) => self->Rehash(newCapacity);
+    internal static void THashList_SetCurrentCollection_22(THashList* self) => ((TCollection*)self)->SetCurrentCollection();
+    internal static void THashList_SetName_25(TString* name, sbyte* value) => name->Assign(value);
+    internal static void THashList_StartGarbageCollection_23() => TCollection.StartGarbageCollection();
+    internal static void THashList_StreamerNVirtual_87(THashList* self, TBuffer* b) { }
+    internal static void TObject_AbstractMethod_4(void* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
+    internal static void TObject_MayNotUse_7(void* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
+    internal static void TObject_Obsolete_10(void* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
+    internal static int TObject_GetDtorOnly_18() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly_19(void* obj) => TObject.SetDtorOnly(obj);
+    internal static int TObject_GetObjectStat_17() => TObject.GetObjectStat() ? 1 : 0;
+    internal static void TObject_SetObjectStat_15(int stat) => TObject.SetObjectStat(stat != 0);
+    internal static void TObject_SetBit_26(TObject* self, uint f, int set) => self->SetBit(f, set != 0);
+
+    // The collection members the wrappers of every Module1 family lacked (named after the declaring class)
+    internal static TCollection* TCollection_GetCurrentCollection() => TCollection.GetCurrentCollection();
+    internal static void TCollection_Add(TCollection* self, TObject* obj) => self->Add(obj);
+    internal static void TCollection_AddAll(TCollection* self, TCollection* col) => self->AddAll(col);
+    internal static void TSeqCollection_AddAfter(TSeqCollection* self, TObject* after, TObject* obj) => self->AddAfter(after, obj);
+    internal static void TSeqCollection_AddAt(TSeqCollection* self, TObject* obj, int idx) => self->AddAt(obj, idx);
+    internal static void TSeqCollection_AddBefore(TSeqCollection* self, TObject* before, TObject* obj) => self->AddBefore(before, obj);
+    internal static void TSeqCollection_AddFirst(TSeqCollection* self, TObject* obj) => self->AddFirst(obj);
+    internal static void TSeqCollection_AddLast(TSeqCollection* self, TObject* obj) => self->AddLast(obj);
+    internal static TObject* TSeqCollection_After(TSeqCollection* self, TObject* obj) => self->After(obj);
+    internal static TObject* TSeqCollection_At(TSeqCollection* self, int idx) => self->At(idx);
+    internal static TObject* TSeqCollection_Before(TSeqCollection* self, TObject* obj) => self->Before(obj);
+    internal static bool TCollection_Contains(TCollection* self, TObject* obj) => self->Contains(obj);
+    internal static bool TCollection_Contains(TCollection* self, sbyte* name) => self->Contains(name);
+    internal static TObject* TCollection_FindObject(TCollection* self, sbyte* name) => self->FindObject(name);
+    internal static TObject* TCollection_FindObject(TCollection* self, TObject* obj) => self->FindObject(obj);
+    internal static TObject* TSeqCollection_First(TSeqCollection* self) => ((TCollection*)self)->First();
+    internal static int TCollection_GetEntries(TCollection* self) => self->GetEntries();
+    internal static int TSeqCollection_GetLast(TSeqCollection* self) => self->GetLast();
+    internal static int TCollection_GetSize(TCollection* self) => self->GetSize();
+    internal static int TCollection_GrowBy(TCollection* self, int delta) => self->GrowBy(delta);
+    internal static int TSeqCollection_IndexOf(TSeqCollection* self, TObject* obj) => self->IndexOf(obj);
+    internal static bool TCollection_IsEmpty(TCollection* self) => self->IsEmpty();
+    internal static bool TSeqCollection_IsSorted(TSeqCollection* self) => self->IsSorted();
+    internal static TObject* TSeqCollection_Last(TSeqCollection* self) => ((TCollection*)self)->Last();
+    internal static int TSeqCollection_LastIndex(TSeqCollection* self) => self->LastIndex();
+    internal static void TCollection_Print(TCollection* self, sbyte* option, sbyte* wildcard, int recurse) => self->Print(option, wildcard, recurse);
+    internal static void TCollection_Print(TCollection* self, sbyte* option, TPRegexp* regexp, int recurse) => self->Print(option, null, recurse);
+    internal static TObject* TCollection_Remove(TCollection* self, TObject* obj) => self->Remove(obj);
+    internal static void TSeqCollection_RemoveAfter(TSeqCollection* self, TObject* after) => self->RemoveAfter(after);
+    internal static void TCollection_RemoveAll(TCollection* self, TCollection* col) => self->RemoveAll(col);
+    internal static TObject* TSeqCollection_RemoveAt(TSeqCollection* self, int idx) => self->RemoveAt(idx);
+    internal static void TSeqCollection_RemoveBefore(TSeqCollection* self, TObject* before) => self->RemoveBefore(before);
+    internal static void TSeqCollection_RemoveFirst(TSeqCollection* self) => self->RemoveFirst();
+    internal static void TSeqCollection_RemoveLast(TSeqCollection* self) => self->RemoveLast();
+    internal static void TCollection_SetOwner(TCollection* self, bool enable) => self->SetOwner(enable);
+    internal static void TCollection_Clear(TCollection* self, sbyte* option) => self->Clear(option);
+    internal static void TCollection_Delete(TCollection* self, sbyte* option) => self->Delete(option);
+    internal static void TSeqCollection_Sort(TSeqCollection* self, bool order) => self->Sort(order);
+    // TSortedList (the "eqo" family of the decompiled wrappers; the constructor binding is named like TNamed_ctor)
+    internal static TSortedList* TSortedList_ctor(TSortedList* self, bool order) => TSortedList.Ctor(self, order);
+    internal static void eqo(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void eqp(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static int eqq() => TObject.GetDtorOnly();
+    internal static void eqr(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool eqs() => TObject.GetObjectStat();
+    internal static void eqt(bool stat) => TObject.SetObjectStat(stat);
+    internal static void bdo(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void esl(TString* self, sbyte* s) => self->Assign(s);
+    internal static long faw(TSeqCollection* self, TCollection* list) => self->Merge(list);
+    internal static void fbg(TCollection* self, TObject* obj1) => self->AddVector(obj1);
+    internal static bool fbh(TCollection* self, TClass* cl) => self->AssertClass(cl);
+    internal static bool fbj(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
+    internal static void fbk(TCollection* self) => self->SetCurrentCollection();
+    internal static void fbm() => TCollection.StartGarbageCollection();
+    internal static void fbo() => TCollection.EmptyGarbageCollection();
+    internal static sbyte* gpz() => Classes.Class_Name("TSortedList");
+    internal static void gqa() => Classes.Dictionary("TSortedList");
+    internal static void gqb(TSortedList* self, TBuffer* b) { }
+    internal static int gqc() => Classes.ImplFileLine("TSortedList");
+    internal static sbyte* gqd() => Classes.ImplFileName("TSortedList");
 }

@@ -6,6 +6,8 @@ namespace ROOTNET
 {
     public partial class NTList : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Interface.NTList
     {
+        private unsafe TList* _instance;
+        public unsafe NTList() { TList* memory = (TList*)TListExtern.@new((uint)sizeof(TList)); try { _instance = memory == null ? null : TListExtern.ctor(memory); } catch { TListExtern.delete(memory); base.Dispose(true); throw; } }
         public virtual unsafe TCollection* CPP_Instance_TCollection() { return (TCollection*)_instance; }
         public virtual unsafe TObject* CPP_Instance_TObject() { return (TObject*)_instance; }
         public virtual unsafe TSeqCollection* CPP_Instance_TSeqCollection() { return (TSeqCollection*)_instance; }
@@ -62,8 +64,58 @@ namespace ROOTNET
         public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs) { throw new NotImplementedException("Method has is protected in C++ class: can't be accessed."); }
 
         public virtual unsafe UInt32 Bit { set { ((TObject*)_instance)->fBits |= (Int32)(value & 0x00FFFFFF); } }
-        public virtual unsafe string Name { set { using (ROOTNET.Utility.NetStringToConstCPP value_in = new ROOTNET.Utility.NetStringToConstCPP(value)) { sbyte* value_PINVOKE = value_in; TSeqCollectionExtern.SetName(&((TSeqCollection*)_instance)->fName, value_PINVOKE); } }  }
+        public virtual unsafe string Name { get { return GetName(); } set { using (ROOTNET.Utility.NetStringToConstCPP value_in = new ROOTNET.Utility.NetStringToConstCPP(value)) { sbyte* value_PINVOKE = value_in; TSeqCollectionExtern.SetName(&((TSeqCollection*)_instance)->fName, value_PINVOKE); } }  }
         public virtual bool ObjectStat { [return: MarshalAs(UnmanagedType.U1)] get { return TListExtern.GetObjectStat(); } [param: MarshalAs(UnmanagedType.U1)] set { TListExtern.SetObjectStat(value); } }
+        public virtual unsafe void Add(ROOTNET.Interface.NTObject obj) { TCollectionExtern.Add((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe void AddAll(ROOTNET.Interface.NTCollection col) { TCollectionExtern.AddAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+        public virtual unsafe void AddAfter(ROOTNET.Interface.NTObject after, ROOTNET.Interface.NTObject obj) { TSeqCollectionExtern.AddAfter((TSeqCollection*)_instance, after == null ? null : after.CPP_Instance_TObject(), obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe void AddAt(ROOTNET.Interface.NTObject obj, int idx) { TSeqCollectionExtern.AddAt((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject(), idx); }
+        public virtual unsafe void AddBefore(ROOTNET.Interface.NTObject before, ROOTNET.Interface.NTObject obj) { TSeqCollectionExtern.AddBefore((TSeqCollection*)_instance, before == null ? null : before.CPP_Instance_TObject(), obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe void AddFirst(ROOTNET.Interface.NTObject obj) { TSeqCollectionExtern.AddFirst((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe void AddLast(ROOTNET.Interface.NTObject obj) { TSeqCollectionExtern.AddLast((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe ROOTNET.Interface.NTObject After(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollectionExtern.After((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+        public virtual unsafe ROOTNET.Interface.NTObject At(int idx) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollectionExtern.At((TSeqCollection*)_instance, idx)); }
+        public virtual unsafe ROOTNET.Interface.NTObject Before(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollectionExtern.Before((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+        public virtual unsafe bool Contains(ROOTNET.Interface.NTObject obj) { return TCollectionExtern.Contains((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe bool Contains(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return TCollectionExtern.Contains((TCollection*)_instance, name_in); } }
+        public override unsafe ROOTNET.Interface.NTObject FindObject(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TCollectionExtern.FindObject((TCollection*)_instance, name_in)); } }
+        public override unsafe ROOTNET.Interface.NTObject FindObject(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TCollectionExtern.FindObject((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+        public virtual unsafe ROOTNET.Interface.NTObject First() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollectionExtern.First((TSeqCollection*)_instance)); }
+        public virtual unsafe int GetEntries() { return TCollectionExtern.GetEntries((TCollection*)_instance); }
+        public virtual unsafe int GetLast() { return TSeqCollectionExtern.GetLast((TSeqCollection*)_instance); }
+        public virtual unsafe int GetSize() { return TCollectionExtern.GetSize((TCollection*)_instance); }
+        public virtual unsafe int GrowBy(int delta) { return TCollectionExtern.GrowBy((TCollection*)_instance, delta); }
+        public virtual unsafe int IndexOf(ROOTNET.Interface.NTObject obj) { return TSeqCollectionExtern.IndexOf((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe bool IsEmpty() { return TCollectionExtern.IsEmpty((TCollection*)_instance); }
+        public virtual unsafe bool IsSorted() { return TSeqCollectionExtern.IsSorted((TSeqCollection*)_instance); }
+        public virtual unsafe ROOTNET.Interface.NTObject Last() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollectionExtern.Last((TSeqCollection*)_instance)); }
+        public virtual unsafe int LastIndex() { return TSeqCollectionExtern.LastIndex((TSeqCollection*)_instance); }
+        public virtual unsafe void Print(string option, string wildcard, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { using (ROOTNET.Utility.NetStringToConstCPP wildcard_in = new ROOTNET.Utility.NetStringToConstCPP(wildcard)) { TCollectionExtern.Print((TCollection*)_instance, option_in, wildcard_in, recurse); } } }
+        public virtual unsafe void Print(string option, ROOTNET.Interface.NTPRegexp regexp, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { TCollectionExtern.Print((TCollection*)_instance, option_in, regexp == null ? null : regexp.CPP_Instance_TPRegexp(), recurse); } }
+        public virtual unsafe ROOTNET.Interface.NTObject Remove(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TCollectionExtern.Remove((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+        public virtual unsafe void RemoveAfter(ROOTNET.Interface.NTObject after) { TSeqCollectionExtern.RemoveAfter((TSeqCollection*)_instance, after == null ? null : after.CPP_Instance_TObject()); }
+        public virtual unsafe void RemoveAll(ROOTNET.Interface.NTCollection col) { TCollectionExtern.RemoveAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+        public virtual unsafe ROOTNET.Interface.NTObject RemoveAt(int idx) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollectionExtern.RemoveAt((TSeqCollection*)_instance, idx)); }
+        public virtual unsafe void RemoveBefore(ROOTNET.Interface.NTObject before) { TSeqCollectionExtern.RemoveBefore((TSeqCollection*)_instance, before == null ? null : before.CPP_Instance_TObject()); }
+        public virtual unsafe void RemoveFirst() { TSeqCollectionExtern.RemoveFirst((TSeqCollection*)_instance); }
+        public virtual unsafe void RemoveLast() { TSeqCollectionExtern.RemoveLast((TSeqCollection*)_instance); }
+        public virtual unsafe void SetOwner(bool enable) { TCollectionExtern.SetOwner((TCollection*)_instance, enable); }
+        public override unsafe void Clear(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { TCollectionExtern.Clear((TCollection*)_instance, option_in); } }
+        public override unsafe void Delete(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { TCollectionExtern.Delete((TCollection*)_instance, option_in); } }
+        public virtual unsafe ROOTNET.Interface.NTCollection GetCurrentCollection() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTCollection>(TCollectionExtern.GetCurrentCollection((TCollection*)_instance)); }
+        public virtual void RemoveAll() { Clear(""); }
+        public virtual void SetOwner() { SetOwner(true); }
+        public virtual void Print(string option, int recurse) { Print(option, "*", recurse); }
+        public virtual void Print(string option, string wildcard) { Print(option, wildcard, 1); }
+        public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp) { Print(option, regexp, 1); }
+        public virtual ROOTNET.Interface.NTIterator MakeIterator() { return MakeIterator(true); }
+        public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { throw new NotImplementedException("TIterator has no .NET wrapper class: enumerate the collection with foreach."); }
+        public virtual ROOTNET.Interface.NTIterator MakeReverseIterator() { return MakeIterator(false); }
+        public virtual ROOTNET.Interface.NTCollection CurrentCollection { get { return GetCurrentCollection(); } }
+        public virtual int Entries { get { return GetEntries(); } }
+        public virtual int Size { get { return GetSize(); } }
+        public virtual bool Owner { set { SetOwner(value); } }
+        public virtual int Last_GetSetProperty { get { return GetLast(); } }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {return this.GetEnumerator2();}
         public virtual System.Collections.IEnumerator GetEnumerator2 () { return GetEnumerator();}
         public virtual System.Collections.Generic.IEnumerator<ROOTNET.Interface.NTObject> GetEnumerator()

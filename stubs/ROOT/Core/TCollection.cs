@@ -76,6 +76,40 @@ public unsafe partial struct TCollection
         return null;
     }
 
+    /// <summary>TCollection::AddVector(obj1, ...): adds the objects up to the first null (one here: .NET passes one).</summary>
+    public void AddVector(TObject* obj1)
+    {
+        if (obj1 != null) Add(obj1);
+    }
+
+    /// <summary>TCollection::AssertClass: true when every entry is a cl (an error and false otherwise).</summary>
+    public bool AssertClass(TClass* cl)
+    {
+        if (cl == null)
+        {
+            System.Console.Error.WriteLine("Error in <TCollection::AssertClass>: class == 0");
+            return false;
+        }
+        for (int i = 0, n = Count(); i < n; i++)
+        {
+            TObject* o = Entry(i);
+            if (o != null && !o->InheritsFrom(cl))
+            {
+                System.Console.Error.WriteLine($"Error in <TCollection::AssertClass>: element {i} is not an instance of {cl->fName}");
+                return false;
+            }
+        }
+        return true;
+    }
+
+    /// <summary>TCollection::IsArgNull: reports a null argument and says so.</summary>
+    public bool IsArgNull(sbyte* where, TObject* obj)
+    {
+        if (obj != null) return false;
+        System.Console.Error.WriteLine($"Error in <{Arena.ToManaged(where)}>: argument is a null pointer");
+        return true;
+    }
+
     /// <summary>TCollection::AddAll/RemoveAll: every entry of col added or removed.</summary>
     public void AddAll(TCollection* col)
     {

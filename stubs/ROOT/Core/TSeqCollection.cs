@@ -113,6 +113,9 @@ public unsafe partial struct TSeqCollection
     public bool IsSorted() => Sorted ? ((TSortedList*)Self)->fSorted != 0 : fSorted;
     public void UnSort() => fSorted = false;
 
+    /// <summary>TSeqCollection::Merge merges the entries through their classes' Merge functions, which the stand-in lacks: nothing is merged.</summary>
+    public long Merge(TCollection* list) => 0;
+
     /// <summary>TSeqCollection::Sort: a list orders its links, an array its slots (the empty ones last).</summary>
     public void Sort(bool order = true)
     {

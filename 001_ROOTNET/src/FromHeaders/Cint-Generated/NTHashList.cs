@@ -5,6 +5,57 @@ using ROOTNET.Utility;
 namespace ROOTNET {
 		public class NTHashList : ROOTDOTNETBaseTObject , ROOTNET.Interface.NTHashList
 		{
+					private unsafe THashList *_instance;
+
+					public unsafe NTHashList (Int32 capacity, Int32 rehash)
+							{
+								THashList *memory = (THashList *)Module1.@new ((uint)sizeof(THashList));
+								try {
+									_instance = (memory == null) ? null : Module1.THashList_THashList_1 (memory, capacity, rehash);
+								}
+								catch {
+									Module1.delete (memory);
+									base.Dispose (true);
+									throw;
+								}
+							}
+
+					public unsafe NTHashList (Int32 capacity) : this (capacity, 0)
+							{
+							}
+
+					public unsafe NTHashList () : this (17, 0)
+							{
+							}
+
+					public virtual unsafe ROOTNET.Interface.NTList GetListForObject (string name)
+							{
+								NetStringToConstCPP netName = null;
+								try {
+									netName = new NetStringToConstCPP(name);
+									return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList> (Module1.THashList_GetListForObject_2 (_instance, netName.op_Implicit ()));
+								}
+								finally {
+									if (netName != null)
+									netName.Dispose ();
+								}
+							}
+
+					public virtual unsafe ROOTNET.Interface.NTList GetListForObject (ROOTNET.Interface.NTObject obj)
+							{
+								TObject *objConv;
+								if ((obj == null))
+									objConv = null;
+								else
+									objConv = obj.CPP_Instance_TObject ();
+								return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList> (Module1.THashList_GetListForObject_2 (_instance, objConv));
+							}
+
+					public virtual unsafe ROOTNET.Interface.NTCollection GetCurrentCollection ()
+							{
+								return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTCollection> (Module1.TCollection_GetCurrentCollection ());
+							}
+
 					public virtual unsafe TCollection *CPP_Instance_TCollection ()
 							{
 								return (TCollection *)_instance;
@@ -32,7 +83,7 @@ namespace ROOTNET {
 			
 					public override void SetNull ()
 							{
-								_instance = 0;
+								_instance = null;
 								base.SetNullReason (ReasonPointerNullEnum.DecidedToBeNull);
 							}
 			
@@ -65,7 +116,7 @@ namespace ROOTNET {
 			
 								TObject *obj1Conv;
 								if ((obj1 == null))
-									obj1Conv = 0;
+									obj1Conv = null;
 								else
 									obj1Conv = obj1.CPP_Instance_TObject ();
 								Module1.THashList_AddVector_16 (_instance, obj1Conv);
@@ -81,7 +132,7 @@ namespace ROOTNET {
 			
 								TClass *clConv;
 								if ((cl == null))
-									clConv = 0;
+									clConv = null;
 								else
 									clConv = cl.CPP_Instance_TClass ();
 								tempResult = (Module1.THashList_AssertClass_78 (_instance, clConv) != 0);
@@ -227,7 +278,7 @@ namespace ROOTNET {
 									whereConv = netWhere.op_Implicit ();
 									TObject *objConv;
 									if ((obj == null))
-										objConv = 0;
+										objConv = null;
 									else
 										objConv = obj.CPP_Instance_TObject ();
 									tempResult = (Module1.THashList_IsArgNull_80 (_instance, whereConv, objConv) != 0);
@@ -247,7 +298,7 @@ namespace ROOTNET {
 			
 								bool tempResult;
 			
-								tempResult = (Int32)(((TList *)_instance)->fAscending) != 0;
+								tempResult = Convert.ToInt32(((TList *)_instance)->fAscending) != 0;
 			
 								return tempResult;
 							}
@@ -313,7 +364,7 @@ namespace ROOTNET {
 			
 								TCollection *listConv;
 								if ((list == null))
-									listConv = 0;
+									listConv = null;
 								else
 									listConv = list.CPP_Instance_TCollection ();
 								tempResult = Module1.THashList_Merge_248 (_instance, listConv);
@@ -442,7 +493,7 @@ namespace ROOTNET {
 			
 								TBuffer *bConv;
 								if ((b == null))
-									bConv = 0;
+									bConv = null;
 								else
 									bConv = b.CPP_Instance_TBuffer ();
 								Module1.THashList_StreamerNVirtual_87 (_instance, bConv);
@@ -471,11 +522,65 @@ namespace ROOTNET {
 		
 					public virtual unsafe void UnSort ()
 							{
-								((TSeqCollection *)_instance)->fSorted = 0;
+								((TSeqCollection *)_instance)->fSorted = false;
 			
 							}
 			
 		
+					public virtual unsafe void Add(ROOTNET.Interface.NTObject obj) { Module1.TCollection_Add((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+					public virtual unsafe void AddAll(ROOTNET.Interface.NTCollection col) { Module1.TCollection_AddAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+					public virtual unsafe void AddAfter(ROOTNET.Interface.NTObject after, ROOTNET.Interface.NTObject obj) { Module1.TSeqCollection_AddAfter((TSeqCollection*)_instance, after == null ? null : after.CPP_Instance_TObject(), obj == null ? null : obj.CPP_Instance_TObject()); }
+					public virtual unsafe void AddAt(ROOTNET.Interface.NTObject obj, int idx) { Module1.TSeqCollection_AddAt((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject(), idx); }
+					public virtual unsafe void AddBefore(ROOTNET.Interface.NTObject before, ROOTNET.Interface.NTObject obj) { Module1.TSeqCollection_AddBefore((TSeqCollection*)_instance, before == null ? null : before.CPP_Instance_TObject(), obj == null ? null : obj.CPP_Instance_TObject()); }
+					public virtual unsafe void AddFirst(ROOTNET.Interface.NTObject obj) { Module1.TSeqCollection_AddFirst((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+					public virtual unsafe void AddLast(ROOTNET.Interface.NTObject obj) { Module1.TSeqCollection_AddLast((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+					public virtual unsafe ROOTNET.Interface.NTObject After(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TSeqCollection_After((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+					public virtual unsafe ROOTNET.Interface.NTObject At(int idx) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TSeqCollection_At((TSeqCollection*)_instance, idx)); }
+					public virtual unsafe ROOTNET.Interface.NTObject Before(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TSeqCollection_Before((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+					public virtual unsafe bool Contains(ROOTNET.Interface.NTObject obj) { return Module1.TCollection_Contains((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+					public virtual unsafe bool Contains(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return Module1.TCollection_Contains((TCollection*)_instance, name_in); } }
+					public override unsafe ROOTNET.Interface.NTObject FindObject(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TCollection_FindObject((TCollection*)_instance, name_in)); } }
+					public override unsafe ROOTNET.Interface.NTObject FindObject(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TCollection_FindObject((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+					public virtual unsafe ROOTNET.Interface.NTObject First() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TSeqCollection_First((TSeqCollection*)_instance)); }
+					public virtual unsafe int GetEntries() { return Module1.TCollection_GetEntries((TCollection*)_instance); }
+					public virtual unsafe int GetLast() { return Module1.TSeqCollection_GetLast((TSeqCollection*)_instance); }
+					public virtual unsafe int GetSize() { return Module1.TCollection_GetSize((TCollection*)_instance); }
+					public virtual unsafe int GrowBy(int delta) { return Module1.TCollection_GrowBy((TCollection*)_instance, delta); }
+					public virtual unsafe int IndexOf(ROOTNET.Interface.NTObject obj) { return Module1.TSeqCollection_IndexOf((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+					public virtual unsafe bool IsEmpty() { return Module1.TCollection_IsEmpty((TCollection*)_instance); }
+					public virtual unsafe bool IsSorted() { return Module1.TSeqCollection_IsSorted((TSeqCollection*)_instance); }
+					public virtual unsafe ROOTNET.Interface.NTObject Last() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TSeqCollection_Last((TSeqCollection*)_instance)); }
+					public virtual unsafe int LastIndex() { return Module1.TSeqCollection_LastIndex((TSeqCollection*)_instance); }
+					public virtual unsafe void Print(string option, string wildcard, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { using (ROOTNET.Utility.NetStringToConstCPP wildcard_in = new ROOTNET.Utility.NetStringToConstCPP(wildcard)) { Module1.TCollection_Print((TCollection*)_instance, option_in, wildcard_in, recurse); } } }
+					public virtual unsafe void Print(string option, ROOTNET.Interface.NTPRegexp regexp, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { Module1.TCollection_Print((TCollection*)_instance, option_in, regexp == null ? null : regexp.CPP_Instance_TPRegexp(), recurse); } }
+					public virtual unsafe ROOTNET.Interface.NTObject Remove(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TCollection_Remove((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+					public virtual unsafe void RemoveAfter(ROOTNET.Interface.NTObject after) { Module1.TSeqCollection_RemoveAfter((TSeqCollection*)_instance, after == null ? null : after.CPP_Instance_TObject()); }
+					public virtual unsafe void RemoveAll(ROOTNET.Interface.NTCollection col) { Module1.TCollection_RemoveAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+					public virtual unsafe ROOTNET.Interface.NTObject RemoveAt(int idx) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TSeqCollection_RemoveAt((TSeqCollection*)_instance, idx)); }
+					public virtual unsafe void RemoveBefore(ROOTNET.Interface.NTObject before) { Module1.TSeqCollection_RemoveBefore((TSeqCollection*)_instance, before == null ? null : before.CPP_Instance_TObject()); }
+					public virtual unsafe void RemoveFirst() { Module1.TSeqCollection_RemoveFirst((TSeqCollection*)_instance); }
+					public virtual unsafe void RemoveLast() { Module1.TSeqCollection_RemoveLast((TSeqCollection*)_instance); }
+					public virtual unsafe void SetOwner(bool enable) { Module1.TCollection_SetOwner((TCollection*)_instance, enable); }
+					public override unsafe void Clear(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { Module1.TCollection_Clear((TCollection*)_instance, option_in); } }
+					public override unsafe void Delete(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { Module1.TCollection_Delete((TCollection*)_instance, option_in); } }
+					public virtual unsafe void Sort(bool order) { Module1.TSeqCollection_Sort((TSeqCollection*)_instance, order); }
+					public virtual void RemoveAll() { Clear(""); }
+					public virtual void SetOwner() { SetOwner(true); }
+					public virtual void Print(string option, int recurse) { Print(option, "*", recurse); }
+					public virtual void Print(string option, string wildcard) { Print(option, wildcard, 1); }
+					public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp) { Print(option, regexp, 1); }
+					public virtual ROOTNET.Interface.NTIterator MakeIterator() { return MakeIterator(true); }
+					public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { throw new NotImplementedException("TIterator has no .NET wrapper class: enumerate the collection with foreach."); }
+					public virtual ROOTNET.Interface.NTIterator MakeReverseIterator() { return MakeIterator(false); }
+					public virtual ROOTNET.Interface.NTCollection CurrentCollection { get { return GetCurrentCollection(); } }
+					public virtual int Entries { get { return GetEntries(); } }
+					public virtual int Size { get { return GetSize(); } }
+					public virtual bool Owner { set { SetOwner(value); } }
+					public virtual int Last_GetSetProperty { get { return GetLast(); } }
+					public virtual void Sort() { Sort(true); }
+					public virtual void Add(ROOTNET.Interface.NTObject obj, string opt) { Add(obj); }
+					public virtual void AddFirst(ROOTNET.Interface.NTObject obj, string opt) { AddFirst(obj); }
+					public virtual void AddLast(ROOTNET.Interface.NTObject obj, string opt) { AddLast(obj); }
 		//
 		// Operator rewrites
 		//
@@ -497,6 +602,7 @@ namespace ROOTNET {
 
 		public virtual unsafe string Name
 		{
+			get { return GetName(); }
 			set {
 				NetStringToConstCPP netname = null;
 				try {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using ROOTNET.Callback;
 using ROOTNET.Interface;
 using ROOTNET.Utility;
 
@@ -10,6 +9,24 @@ namespace ROOTNET {
   /// <para>Implements .NET proxy for C++ class TMap.</para>
   /// </summary>
   public partial class NTMap : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMap {
+    private unsafe TMap* _instance;
+
+    #region Constructors
+    /// <summary>TMap constructor: a map with a hash table of capacity slots, rehashed at level rehash (0: never).</summary>
+    unsafe public NTMap(int capacity, int rehash) {
+      TMap* memory = (TMap*)NativeCalls.NTMap_Cint_new_1((uint)sizeof(TMap));
+      try {
+        _instance = memory == null ? null : NativeCalls.NTMap_Cint_TMap_1(memory, capacity, rehash);
+      }
+      catch {
+        NativeCalls.NTMap_Cint_delete_1(memory);
+        base.Dispose(true);
+        throw;
+      }
+    }
+    unsafe public NTMap(int capacity) : this(capacity, 0) { }
+    unsafe public NTMap() : this(17, 0) { }
+    #endregion
 
     #region Virtual instance methods
 
@@ -290,6 +307,67 @@ namespace ROOTNET {
     virtual unsafe public int TestBits(System.UInt32 f) {
       return ((TObject*)_instance)->fBits & (Int32)f;
     }
+    /// <summary>The value stored for the key of that name (null without one).</summary>
+    virtual unsafe public ROOTNET.Interface.NTObject GetValue(System.String keyname) {
+      using (var keyname_conv = new NetStringToConstCPP(keyname)) {
+        return Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeCalls.NTMap_Cint_GetValue_1(_instance,keyname_conv.op_Implicit()));
+      }
+    }
+    /// <summary>The value stored for key (null without one).</summary>
+    virtual unsafe public ROOTNET.Interface.NTObject GetValue(ROOTNET.Interface.NTObject key) {
+      TObject* key_ptr = key==null ? null : key.CPP_Instance_TObject();
+      return Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeCalls.NTMap_Cint_GetValue_1(_instance,key_ptr));
+    }
+    /// <summary>Take the (key, value) pair of key out of the map and return it.</summary>
+    virtual unsafe public ROOTNET.Interface.NTPair RemoveEntry(ROOTNET.Interface.NTObject key) {
+      TObject* key_ptr = key==null ? null : key.CPP_Instance_TObject();
+      return Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTPair>(NativeCalls.NTMap_Cint_RemoveEntry_1(_instance,key_ptr));
+    }
+    /// <summary>Remove all pairs and delete the keys.</summary>
+    virtual unsafe public void DeleteKeys() {
+      NativeCalls.NTMap_Cint_DeleteKeys_1(_instance);
+    }
+    /// <summary>Make the map own its values (they are deleted with it).</summary>
+    virtual unsafe public void SetOwnerValue(bool enable) {
+      NativeCalls.NTMap_Cint_SetOwnerValue_1(_instance,enable);
+    }
+    virtual public void SetOwnerValue() { SetOwnerValue(true); }
+    /// <summary>Make the map own its keys and/or its values.</summary>
+    virtual public void SetOwnerKeyValue(bool ownkeys, bool ownvals) { SetOwner(ownkeys); SetOwnerValue(ownvals); }
+    virtual public void SetOwnerKeyValue(bool ownkeys) { SetOwnerKeyValue(ownkeys, true); }
+    virtual public void SetOwnerKeyValue() { SetOwnerKeyValue(true, true); }
+    virtual public bool OwnerValue { set { SetOwnerValue(value); } }
+    virtual public bool OwnerKeyValue { set { SetOwnerKeyValue(value); } }
+    public virtual unsafe void Add(ROOTNET.Interface.NTObject obj) { NativeCalls.TCollection_Cint_Add((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+    public virtual unsafe void AddAll(ROOTNET.Interface.NTCollection col) { NativeCalls.TCollection_Cint_AddAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+    public virtual unsafe bool Contains(ROOTNET.Interface.NTObject obj) { return NativeCalls.TCollection_Cint_Contains((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+    public virtual unsafe bool Contains(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return NativeCalls.TCollection_Cint_Contains((TCollection*)_instance, name_in); } }
+    public override unsafe ROOTNET.Interface.NTObject FindObject(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeCalls.TCollection_Cint_FindObject((TCollection*)_instance, name_in)); } }
+    public override unsafe ROOTNET.Interface.NTObject FindObject(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeCalls.TCollection_Cint_FindObject((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe int GetEntries() { return NativeCalls.TCollection_Cint_GetEntries((TCollection*)_instance); }
+    public virtual unsafe int GetSize() { return NativeCalls.TCollection_Cint_GetSize((TCollection*)_instance); }
+    public virtual unsafe int GrowBy(int delta) { return NativeCalls.TCollection_Cint_GrowBy((TCollection*)_instance, delta); }
+    public virtual unsafe bool IsEmpty() { return NativeCalls.TCollection_Cint_IsEmpty((TCollection*)_instance); }
+    public virtual unsafe void Print(string option, string wildcard, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { using (ROOTNET.Utility.NetStringToConstCPP wildcard_in = new ROOTNET.Utility.NetStringToConstCPP(wildcard)) { NativeCalls.TCollection_Cint_Print((TCollection*)_instance, option_in, wildcard_in, recurse); } } }
+    public virtual unsafe void Print(string option, ROOTNET.Interface.NTPRegexp regexp, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { NativeCalls.TCollection_Cint_Print((TCollection*)_instance, option_in, regexp == null ? null : regexp.CPP_Instance_TPRegexp(), recurse); } }
+    public virtual unsafe ROOTNET.Interface.NTObject Remove(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(NativeCalls.TCollection_Cint_Remove((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe void RemoveAll(ROOTNET.Interface.NTCollection col) { NativeCalls.TCollection_Cint_RemoveAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+    public virtual unsafe void SetOwner(bool enable) { NativeCalls.TCollection_Cint_SetOwner((TCollection*)_instance, enable); }
+    public override unsafe void Clear(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { NativeCalls.TCollection_Cint_Clear((TCollection*)_instance, option_in); } }
+    public override unsafe void Delete(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { NativeCalls.TCollection_Cint_Delete((TCollection*)_instance, option_in); } }
+    public virtual unsafe ROOTNET.Interface.NTCollection GetCurrentCollection() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTCollection>(NativeCalls.TCollection_Cint_GetCurrentCollection((TCollection*)_instance)); }
+    public virtual void RemoveAll() { Clear(""); }
+    public virtual void SetOwner() { SetOwner(true); }
+    public virtual void Print(string option, int recurse) { Print(option, "*", recurse); }
+    public virtual void Print(string option, string wildcard) { Print(option, wildcard, 1); }
+    public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp) { Print(option, regexp, 1); }
+    public virtual ROOTNET.Interface.NTIterator MakeIterator() { return MakeIterator(true); }
+    public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { throw new NotImplementedException("TIterator has no .NET wrapper class: enumerate the collection with foreach."); }
+    public virtual ROOTNET.Interface.NTIterator MakeReverseIterator() { return MakeIterator(false); }
+    public virtual ROOTNET.Interface.NTCollection CurrentCollection { get { return GetCurrentCollection(); } }
+    public virtual int Entries { get { return GetEntries(); } }
+    public virtual int Size { get { return GetSize(); } }
+    public virtual bool Owner { set { SetOwner(value); } }
     #endregion
 
     #region Virtual operators
@@ -306,7 +384,7 @@ namespace ROOTNET {
       }
     }
     virtual unsafe public System.String Name {
-      
+      get { return GetName(); }
       set {
         using (var value_conv = new NetStringToConstCPP(value)) {
           sbyte* value_ptr = value_conv.op_Implicit();

@@ -1,7 +1,6 @@
 namespace ROOTNET
 {
    using System;
-   using Wrapper;
    using ROOTNET.Utility;
 
 
@@ -28,6 +27,7 @@ namespace ROOTNET
    ///
    public partial class NTArray : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTArray
    {
+      private unsafe _NWrapper._NPa_NTArray._NC_TArray* _instance;
       /// <summary>
       /// Returns a pointer to the C++ instance.
       /// </summary>
@@ -229,7 +229,7 @@ namespace ROOTNET
          }
          else
          {
-            _arg0 = b.CPP_Instance_TBuffer();
+            _arg0 = (_NWrapper._NPa_NTBuffer._NC_TBuffer*)b.CPP_Instance_TBuffer();
          }
          _NWrapper._NPa_NTArray.StreamerNVirtual(_instance,_arg0);
       }

@@ -1,7 +1,6 @@
 namespace ROOTNET
 {
    using System;
-   using Wrapper;
    using ROOTNET.Utility;
 
 
@@ -23,6 +22,7 @@ namespace ROOTNET
    ///      Class TArrayF
    public partial class NTArrayF : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTArrayF
    {
+      private unsafe _NWrapper._NPa_NTArrayF._NC_TArrayF* _instance;
       /// <summary>
       /// Returns a pointer to the C++ instance.
       /// </summary>
@@ -383,6 +383,41 @@ namespace ROOTNET
 
 
       /// <summary>
+      /// [ROOT method] Returns the element at position i (checked: 0 outside the array).
+      /// </summary>
+      public unsafe virtual System.Single At(System.Int32 i)
+      {
+         System.Single _result;
+         _result = _NWrapper._NPa_NTArrayF.At(_instance,i);
+         return _result;
+      }
+
+
+
+      /// <summary>
+      /// [ROOT method] Returns the element at position i as a double (checked).
+      /// </summary>
+      public unsafe virtual System.Double GetAt(System.Int32 i)
+      {
+         System.Double _result;
+         _result = _NWrapper._NPa_NTArrayF.GetAt(_instance,i);
+         return _result;
+      }
+
+
+
+      /// <summary>
+      /// [ROOT method] Returns the sum of the elements.
+      /// </summary>
+      public unsafe virtual System.Double GetSum()
+      {
+         System.Double _result;
+         _result = _NWrapper._NPa_NTArrayF.GetSum(_instance);
+         return _result;
+      }
+
+
+      /// <summary>
       /// <p>
       /// [ROOT method]<p>
       /// Make the TArrayF to adopt (and take ownership of) an existing float array.
@@ -603,7 +638,7 @@ namespace ROOTNET
          }
          else
          {
-            _arg0 = b.CPP_Instance_TBuffer();
+            _arg0 = (_NWrapper._NPa_NTBuffer._NC_TBuffer*)b.CPP_Instance_TBuffer();
          }
          _NWrapper._NPa_NTArrayF.StreamerNVirtual(_instance,_arg0);
       }
