@@ -116,4 +116,51 @@ internal static unsafe class Module1
     internal static void gqb(TSortedList* self, TBuffer* b) { }
     internal static int gqc() => Classes.ImplFileLine("TSortedList");
     internal static sbyte* gqd() => Classes.ImplFileName("TSortedList");
+    // THashTable, TGlobal, TGuiFactory, TInspectorImp (_obj/Debug/AutoGen/CommonIO.cs, the "eyl" family)
+    internal static void fak(TString* self, sbyte* s) => self->Assign(s);
+    internal static THashTable* THashTable_ctor(THashTable* self, int capacity, int rehashlevel) => THashTable.Ctor(self, capacity, rehashlevel);
+    internal static TList* THashTable_GetListForObject(THashTable* self, TObject* obj) => self->GetListForObject(obj);
+    internal static TList* THashTable_GetListForObject(THashTable* self, sbyte* name) => self->GetListForObject(name);
+    internal static TObject* THashTable_RemoveSlow(THashTable* self, TObject* obj) => self->RemoveSlow(obj);
+    internal static void fjg(TCollection* self, TObject* obj1) => self->AddVector(obj1);
+    internal static bool fjh(TCollection* self, TClass* cl) => self->AssertClass(cl);
+    internal static bool fjj(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
+    internal static void fjk(TCollection* self) => self->SetCurrentCollection();
+    internal static void fjm() => TCollection.StartGarbageCollection();
+    internal static void fjo() => TCollection.EmptyGarbageCollection();
+    internal static int gbz(THashTable* self, TObject* obj) => self->Collisions(obj);
+    internal static int gbz(THashTable* self, sbyte* name) => self->Collisions(name);
+    internal static void gcb(THashTable* self, int newCapacity, bool checkObjValidity) => self->Rehash(newCapacity, checkObjValidity);
+    internal static sbyte* gce() => Classes.Class_Name("THashTable");
+    internal static void gcf() => Classes.Dictionary("THashTable");
+    internal static void gcg(THashTable* self, TBuffer* b) { }
+    internal static int gch() => Classes.ImplFileLine("THashTable");
+    internal static sbyte* gci() => Classes.ImplFileName("THashTable");
+    internal static int gax(TGlobal* self) => self->GetArrayDim();
+    internal static int gay(TGlobal* self, int dim) => self->GetMaxIndex(dim);
+    internal static sbyte* gba(TGlobal* self) => self->GetTypeName();
+    internal static sbyte* gbb(TGlobal* self) => self->GetFullTypeName();
+    internal static sbyte* gbd() => Classes.Class_Name("TGlobal");
+    internal static void gbe() => Classes.Dictionary("TGlobal");
+    internal static void gbf(TGlobal* self, TBuffer* b) { }
+    internal static int gbg() => Classes.ImplFileLine("TGlobal");
+    internal static sbyte* gbh() => Classes.ImplFileName("TGlobal");
+    internal static void* TGlobal_GetAddress(TGlobal* self) => self->GetAddress();
+    internal static int TGlobal_Property(TGlobal* self) => self->Property();
+    internal static sbyte* gbj() => Classes.Class_Name("TGuiFactory");
+    internal static void gbk() => Classes.Dictionary("TGuiFactory");
+    internal static void gbl(TGuiFactory* self, TBuffer* b) { }
+    internal static int gbm() => Classes.ImplFileLine("TGuiFactory");
+    internal static sbyte* gbn() => Classes.ImplFileName("TGuiFactory");
+    internal static TApplicationImp* TGuiFactory_CreateApplicationImp(TGuiFactory* self, sbyte* classname) => self->CreateApplicationImp(classname);
+    internal static TBrowserImp* TGuiFactory_CreateBrowserImp(TGuiFactory* self, TBrowser* b, sbyte* title, uint width, uint height) => self->CreateBrowserImp(b, title, width, height);
+    internal static TContextMenuImp* TGuiFactory_CreateContextMenuImp(TGuiFactory* self, TContextMenu* c) => self->CreateContextMenuImp(c);
+    internal static TInspectorImp* TGuiFactory_CreateInspectorImp(TGuiFactory* self, TObject* obj, uint width, uint height) => self->CreateInspectorImp(obj, width, height);
+    internal static sbyte* gdd() => Classes.Class_Name("TInspectorImp");
+    internal static void gde() => Classes.Dictionary("TInspectorImp");
+    internal static void gdf(TInspectorImp* self, TBuffer* b) { }
+    internal static int gdg() => Classes.ImplFileLine("TInspectorImp");
+    internal static sbyte* gdh() => Classes.ImplFileName("TInspectorImp");
+    internal static void TInspectorImp_Show(TInspectorImp* self) => self->Show();
+    internal static void TInspectorImp_Hide(TInspectorImp* self) => self->Hide();
 }

@@ -2,6 +2,26 @@ namespace ROOTNET {
 using System;
 using ROOTNET.Utility;
 public partial class NTGlobal : ROOTNET.Utility.ROOTDOTNETBaseTObject,ROOTNET.Interface.NTGlobal {
+private unsafe TGlobal* _instance;
+/// <remarks>
+///  Return address of global.
+///
+/// </remarks>
+public virtual unsafe ROOTNET.Interface.NTObject GetAddress() {
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TGlobal_GetAddress(_instance));
+}
+/// <remarks>
+///  Get property description word (kIs* bits).
+///
+/// </remarks>
+public virtual unsafe int Property() {
+return Module1.TGlobal_Property(_instance);
+}
+public virtual unsafe ROOTNET.Interface.NTObject Address {get
+{
+return GetAddress();
+}
+}
 
 public virtual unsafe TDictionary * CPP_Instance_TDictionary() {
    return (TDictionary *) _instance;
@@ -253,6 +273,60 @@ return new string(Module1.gba(_instance));
 
 }
 public partial class NTGuiFactory : ROOTNET.Utility.ROOTDOTNETBaseTObject,ROOTNET.Interface.NTGuiFactory {
+private unsafe TGuiFactory* _instance;
+/// <remarks>
+///  Create a batch version of TApplicationImp.
+///
+/// </remarks>
+public virtual unsafe ROOTNET.Interface.NTApplicationImp CreateApplicationImp( string classname,  int[] argc,  string[] argv) {
+NetStringToConstCPP tmp_classname = null;
+try {
+tmp_classname = new NetStringToConstCPP(classname);
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTApplicationImp>(Module1.TGuiFactory_CreateApplicationImp(_instance ,tmp_classname.op_Implicit()));
+}
+finally {
+if (tmp_classname!= null)
+tmp_classname.Dispose();
+}
+}
+/// <remarks>
+///  Create a batch version of TBrowserImp.
+///
+/// </remarks>
+public virtual unsafe ROOTNET.Interface.NTBrowserImp CreateBrowserImp( ROOTNET.Interface.NTBrowser b,  string title,  int x,  int y,  uint width,  uint height,  string opt) {
+NetStringToConstCPP tmp_title = null;
+try {
+tmp_title = new NetStringToConstCPP(title);
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBrowserImp>(Module1.TGuiFactory_CreateBrowserImp(_instance ,b == null ? null : b.CPP_Instance_TBrowser() ,tmp_title.op_Implicit() ,width ,height));
+}
+finally {
+if (tmp_title!= null)
+tmp_title.Dispose();
+}
+}
+public virtual ROOTNET.Interface.NTBrowserImp CreateBrowserImp( ROOTNET.Interface.NTBrowser b,  string title,  int x,  int y,  uint width,  uint height) {
+return CreateBrowserImp(b, title, x, y, width, height, "");
+}
+public virtual ROOTNET.Interface.NTBrowserImp CreateBrowserImp( ROOTNET.Interface.NTBrowser b,  string title,  uint width,  uint height,  string opt) {
+return CreateBrowserImp(b, title, 0, 0, width, height, opt);
+}
+public virtual ROOTNET.Interface.NTBrowserImp CreateBrowserImp( ROOTNET.Interface.NTBrowser b,  string title,  uint width,  uint height) {
+return CreateBrowserImp(b, title, 0, 0, width, height, "");
+}
+/// <remarks>
+///  Create a batch version of TContextMenuImp.
+///
+/// </remarks>
+public virtual unsafe ROOTNET.Interface.NTContextMenuImp CreateContextMenuImp( ROOTNET.Interface.NTContextMenu c,  string name,  string title) {
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTContextMenuImp>(Module1.TGuiFactory_CreateContextMenuImp(_instance ,c == null ? null : c.CPP_Instance_TContextMenu()));
+}
+/// <remarks>
+///  Create a batch version of TInspectorImp.
+///
+/// </remarks>
+public virtual unsafe ROOTNET.Interface.NTInspectorImp CreateInspectorImp( ROOTNET.Interface.NTObject obj,  uint width,  uint height) {
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTInspectorImp>(Module1.TGuiFactory_CreateInspectorImp(_instance ,obj == null ? null : obj.CPP_Instance_TObject() ,width ,height));
+}
 
 public virtual unsafe TNamed * CPP_Instance_TNamed() {
    return (TNamed *) _instance;
@@ -471,6 +545,13 @@ Module1.eyr(value);
 
 }
 public partial class NTInspectorImp : ROOTNET.Utility.ROOTDOTNETBaseTObject,ROOTNET.Interface.NTInspectorImp {
+private unsafe TInspectorImp* _instance;
+public virtual unsafe void Hide() {
+Module1.TInspectorImp_Hide(_instance);
+}
+public virtual unsafe void Show() {
+Module1.TInspectorImp_Show(_instance);
+}
 
 public virtual unsafe TInspectorImp * CPP_Instance_TInspectorImp() {
    return (TInspectorImp *) _instance;
@@ -555,6 +636,53 @@ return new ROOTNET.NTInspectorImp(_instance );
 
 }
 public partial class NTHashTable : ROOTNET.Utility.ROOTDOTNETBaseTObject,ROOTNET.Interface.NTHashTable {
+private unsafe THashTable* _instance;
+//
+// Constructors
+//
+public unsafe NTHashTable ( int capacity,  int rehashlevel) {
+THashTable* memory = (THashTable*)Module1.@new((uint)sizeof(THashTable));
+try {
+_instance = memory == null ? null : Module1.THashTable_ctor(memory ,capacity ,rehashlevel);
+}
+catch {
+Module1.delete(memory);
+base.Dispose(true);
+throw;
+}
+}
+public unsafe NTHashTable ( int capacity) : this(capacity, 0) {
+}
+public unsafe NTHashTable () : this(17, 0) {
+}
+/// <remarks>
+///  Return the TList of the slot obj falls in (null when it is empty).
+///
+/// </remarks>
+public virtual unsafe ROOTNET.Interface.NTList GetListForObject( ROOTNET.Interface.NTObject obj) {
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(Module1.THashTable_GetListForObject(_instance ,obj == null ? null : obj.CPP_Instance_TObject()));
+}
+public virtual unsafe ROOTNET.Interface.NTList GetListForObject( string name) {
+NetStringToConstCPP tmp_name = null;
+try {
+tmp_name = new NetStringToConstCPP(name);
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(Module1.THashTable_GetListForObject(_instance ,tmp_name.op_Implicit()));
+}
+finally {
+if (tmp_name!= null)
+tmp_name.Dispose();
+}
+}
+/// <remarks>
+///  Remove object from the table, looking in every slot.
+///
+/// </remarks>
+public virtual unsafe ROOTNET.Interface.NTObject RemoveSlow( ROOTNET.Interface.NTObject obj) {
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.THashTable_RemoveSlow(_instance ,obj == null ? null : obj.CPP_Instance_TObject()));
+}
+public virtual unsafe ROOTNET.Interface.NTCollection GetCurrentCollection() {
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTCollection>(Module1.TCollection_GetCurrentCollection());
+}
 
 public virtual unsafe TCollection * CPP_Instance_TCollection() {
    return (TCollection *) _instance;
@@ -916,7 +1044,7 @@ public virtual unsafe uint Bit {set
 }
 }
 
-public virtual unsafe string Name {set
+public virtual unsafe string Name {get { return GetName(); } set
 {
 NetStringToConstCPP tmp_value = null;
 
@@ -954,6 +1082,35 @@ _instance->fRehash = value;
 
 
 
+public virtual unsafe void Add(ROOTNET.Interface.NTObject obj) { Module1.TCollection_Add((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+public virtual unsafe void AddAll(ROOTNET.Interface.NTCollection col) { Module1.TCollection_AddAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+public virtual unsafe bool Contains(ROOTNET.Interface.NTObject obj) { return Module1.TCollection_Contains((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+public virtual unsafe bool Contains(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return Module1.TCollection_Contains((TCollection*)_instance, name_in); } }
+public override unsafe ROOTNET.Interface.NTObject FindObject(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TCollection_FindObject((TCollection*)_instance, name_in)); } }
+public override unsafe ROOTNET.Interface.NTObject FindObject(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TCollection_FindObject((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+public virtual unsafe int GetEntries() { return Module1.TCollection_GetEntries((TCollection*)_instance); }
+public virtual unsafe int GetSize() { return Module1.TCollection_GetSize((TCollection*)_instance); }
+public virtual unsafe int GrowBy(int delta) { return Module1.TCollection_GrowBy((TCollection*)_instance, delta); }
+public virtual unsafe bool IsEmpty() { return Module1.TCollection_IsEmpty((TCollection*)_instance); }
+public virtual unsafe void Print(string option, string wildcard, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { using (ROOTNET.Utility.NetStringToConstCPP wildcard_in = new ROOTNET.Utility.NetStringToConstCPP(wildcard)) { Module1.TCollection_Print((TCollection*)_instance, option_in, wildcard_in, recurse); } } }
+public virtual unsafe void Print(string option, ROOTNET.Interface.NTPRegexp regexp, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { Module1.TCollection_Print((TCollection*)_instance, option_in, regexp == null ? null : regexp.CPP_Instance_TPRegexp(), recurse); } }
+public virtual unsafe ROOTNET.Interface.NTObject Remove(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TCollection_Remove((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+public virtual unsafe void RemoveAll(ROOTNET.Interface.NTCollection col) { Module1.TCollection_RemoveAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+public virtual unsafe void SetOwner(bool enable) { Module1.TCollection_SetOwner((TCollection*)_instance, enable); }
+public override unsafe void Clear(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { Module1.TCollection_Clear((TCollection*)_instance, option_in); } }
+public override unsafe void Delete(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { Module1.TCollection_Delete((TCollection*)_instance, option_in); } }
+public virtual void RemoveAll() { Clear(""); }
+public virtual void SetOwner() { SetOwner(true); }
+public virtual void Print(string option, int recurse) { Print(option, "*", recurse); }
+public virtual void Print(string option, string wildcard) { Print(option, wildcard, 1); }
+public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp) { Print(option, regexp, 1); }
+public virtual ROOTNET.Interface.NTIterator MakeIterator() { return MakeIterator(true); }
+public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { throw new NotImplementedException("TIterator has no .NET wrapper class: enumerate the collection with foreach."); }
+public virtual ROOTNET.Interface.NTIterator MakeReverseIterator() { return MakeIterator(false); }
+public virtual ROOTNET.Interface.NTCollection CurrentCollection { get { return GetCurrentCollection(); } }
+public virtual int Entries { get { return GetEntries(); } }
+public virtual int Size { get { return GetSize(); } }
+public virtual bool Owner { set { SetOwner(value); } }
 // Begin Custom Code
 
 /// <summary>
