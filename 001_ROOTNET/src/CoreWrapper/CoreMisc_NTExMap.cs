@@ -14,6 +14,35 @@ namespace ROOTNET
    /// </summary>
    public partial class NTExMap : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTExMap
    {
+      /// <summary>
+      /// Expose ROOT Constructor: a map with mapSize slots
+      /// </summary>
+      public unsafe NTExMap(int mapSize) {
+         bool success = false;
+         try {
+            TExMap* _retnew_instance = ((TExMap*)ManagedLibrary.operator_new((uint)sizeof(TExMap)));
+            try {
+               _instance = (_retnew_instance) == null ? ((TExMap *)0) : ManagedLibrary.TExMap_Ctor(_retnew_instance, mapSize);
+            }
+            catch (Exception) {
+               ManagedLibrary.operator_delete((void *)_retnew_instance);
+               throw;
+            }
+            success = true;
+         }
+         finally {
+            if (!success) {
+               Dispose(true);
+            }
+         }
+      }
+
+      /// <summary>
+      /// Expose ROOT Constructor: a map with the default 100 slots
+      /// </summary>
+      public unsafe NTExMap() : this(100) {
+      }
+
       
       /// <summary>
       /// Returns the CPP object as a NTObject

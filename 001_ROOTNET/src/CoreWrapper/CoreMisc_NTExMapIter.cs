@@ -12,6 +12,7 @@ namespace ROOTNET
    /// </summary>
    public partial class NTExMapIter : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTExMapIter
    {
+      private unsafe TExMapIter* _instance;
       
       /// <summary>
       /// Returns the CPP object as a TExMapIter*
@@ -115,6 +116,24 @@ namespace ROOTNET
       /// Return the implementation file name
       /// </summary>
       public static unsafe string ImplFileName() { return new String((ManagedLibrary.TExMapIter_ImplFileName())); }
+
+      /// <summary>
+      /// Get next entry from TExMap: its hash, key and value; false at the end of the map.
+      /// </summary>
+      public unsafe virtual bool Next(ref ulong hash, ref Int64 key, ref Int64 value) {
+         fixed (ulong* hashptr = &hash) fixed (Int64* keyptr = &key) fixed (Int64* valueptr = &value) {
+            return ManagedLibrary.TExMapIter_Next(_instance, hashptr, keyptr, valueptr);
+         }
+      }
+
+      /// <summary>
+      /// Get next entry from TExMap: its key and value; false at the end of the map.
+      /// </summary>
+      public unsafe virtual bool Next(ref Int64 key, ref Int64 value) {
+         fixed (Int64* keyptr = &key) fixed (Int64* valueptr = &value) {
+            return ManagedLibrary.TExMapIter_Next(_instance, keyptr, valueptr);
+         }
+      }
 
       /// <summary>
       /// Reset iterator.

@@ -53,8 +53,47 @@ namespace ROOTNET
         #endregion
 
 
+        #region Constructors
+        /// <summary>C++ Constructor TClonesArray(const char* classname, Int_t size) wrapper</summary>
+        /// <param name="classname">Parameter classname of type Char*: the class of the objects the array makes</param>
+        /// <param name="size">Parameter size of type Int32</param>
+        public unsafe NTClonesArray(String classname, Int32 size)
+        {
+             ROOTNET.Utility.NetStringToConstCPP classname0= null;
+              classname0 = new ROOTNET.Utility.NetStringToConstCPP(classname); 
+             TClonesArray* memory = (TClonesArray*)TClonesArray_new((uint)sizeof(TClonesArray));
+             try
+             {
+             _instance = memory == null ? null : TClonesArray_TClonesArray(memory,classname0,size);
+             }
+             catch
+             {
+             TClonesArray_delete(memory);
+             base.Dispose(true);
+             throw;
+             }
+             finally { classname0.Dispose(); }
+        }
+
+        /// <summary>C++ Constructor TClonesArray(const char* classname) wrapper</summary>
+        public unsafe NTClonesArray(String classname) : this(classname, 1000)
+        {
+        }
+        #endregion
+
         //Methods
         #region TClonesArray Methods
+        /// <summary>C++ Function ConstructedAt wrapper: the object in slot idx, made by the array when the slot is empty</summary>
+        /// <param name="idx">Parameter idx of type Int32</param>
+        /// <returns>The return type is a TObject*</returns>
+        public virtual unsafe ROOTNET.Interface.NTObject   ConstructedAt(Int32 idx)
+        {
+             TObject* ret = TClonesArray_ConstructedAt(_instance,idx);
+             {
+                  return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(ret);
+             }
+        }
+
         /// <summary>C++ Function AbsorbObjects wrapper</summary>
         /// <param name="tc">Parameter tc of type TClonesArray*</param>
         /// <param name="idx1">Parameter idx1 of type Int32</param>
@@ -614,6 +653,10 @@ namespace ROOTNET
         ///<summary>This function is used to set the C++ instance variable: int  fLast.</summary>
         public virtual unsafe Int32 Last_GetSetProperty 
         {
+             get
+             {
+             return GetLast();
+             }
              set
              {
              TClonesArray_SetLast((TObjArray*)_instance,value);
@@ -623,6 +666,10 @@ namespace ROOTNET
         ///<summary>This function is used to set the string instance variable: TString fName.</summary>
         public new virtual unsafe String  Name 
         {
+             get
+             {
+             return GetName();
+             }
              set
              {
               ROOTNET.Utility.NetStringToConstCPP value0= null;
@@ -652,6 +699,58 @@ namespace ROOTNET
         }
 
 
+        #endregion
+
+        #region TSeqCollection Methods
+        public virtual unsafe void Add(ROOTNET.Interface.NTObject obj) { TCollection_Add((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe void AddAll(ROOTNET.Interface.NTCollection col) { TCollection_AddAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+        public virtual unsafe void AddAfter(ROOTNET.Interface.NTObject after, ROOTNET.Interface.NTObject obj) { TSeqCollection_AddAfter((TSeqCollection*)_instance, after == null ? null : after.CPP_Instance_TObject(), obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe void AddAt(ROOTNET.Interface.NTObject obj, int idx) { TSeqCollection_AddAt((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject(), idx); }
+        public virtual unsafe void AddBefore(ROOTNET.Interface.NTObject before, ROOTNET.Interface.NTObject obj) { TSeqCollection_AddBefore((TSeqCollection*)_instance, before == null ? null : before.CPP_Instance_TObject(), obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe void AddFirst(ROOTNET.Interface.NTObject obj) { TSeqCollection_AddFirst((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe void AddLast(ROOTNET.Interface.NTObject obj) { TSeqCollection_AddLast((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe ROOTNET.Interface.NTObject After(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollection_After((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+        public virtual unsafe ROOTNET.Interface.NTObject At(int idx) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollection_At((TSeqCollection*)_instance, idx)); }
+        public virtual unsafe ROOTNET.Interface.NTObject Before(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollection_Before((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+        public virtual unsafe bool Contains(ROOTNET.Interface.NTObject obj) { return TCollection_Contains((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe bool Contains(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return TCollection_Contains((TCollection*)_instance, name_in); } }
+        public override unsafe ROOTNET.Interface.NTObject FindObject(string name) { using (ROOTNET.Utility.NetStringToConstCPP name_in = new ROOTNET.Utility.NetStringToConstCPP(name)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TCollection_FindObject((TCollection*)_instance, name_in)); } }
+        public override unsafe ROOTNET.Interface.NTObject FindObject(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TCollection_FindObject((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+        public virtual unsafe ROOTNET.Interface.NTObject First() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollection_First((TSeqCollection*)_instance)); }
+        public virtual unsafe int GetEntries() { return TCollection_GetEntries((TCollection*)_instance); }
+        public virtual unsafe int GetLast() { return TSeqCollection_GetLast((TSeqCollection*)_instance); }
+        public virtual unsafe int GetSize() { return TCollection_GetSize((TCollection*)_instance); }
+        public virtual unsafe int GrowBy(int delta) { return TCollection_GrowBy((TCollection*)_instance, delta); }
+        public virtual unsafe int IndexOf(ROOTNET.Interface.NTObject obj) { return TSeqCollection_IndexOf((TSeqCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual unsafe bool IsEmpty() { return TCollection_IsEmpty((TCollection*)_instance); }
+        public virtual unsafe bool IsSorted() { return TSeqCollection_IsSorted((TSeqCollection*)_instance); }
+        public virtual unsafe ROOTNET.Interface.NTObject Last() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollection_Last((TSeqCollection*)_instance)); }
+        public virtual unsafe int LastIndex() { return TSeqCollection_LastIndex((TSeqCollection*)_instance); }
+        public virtual unsafe void Print(string option, string wildcard, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { using (ROOTNET.Utility.NetStringToConstCPP wildcard_in = new ROOTNET.Utility.NetStringToConstCPP(wildcard)) { TCollection_Print((TCollection*)_instance, option_in, wildcard_in, recurse); } } }
+        public virtual unsafe void Print(string option, ROOTNET.Interface.NTPRegexp regexp, int recurse) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { TCollection_Print((TCollection*)_instance, option_in, regexp == null ? null : regexp.CPP_Instance_TPRegexp(), recurse); } }
+        public virtual unsafe ROOTNET.Interface.NTObject Remove(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TCollection_Remove((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject())); }
+        public virtual unsafe void RemoveAfter(ROOTNET.Interface.NTObject after) { TSeqCollection_RemoveAfter((TSeqCollection*)_instance, after == null ? null : after.CPP_Instance_TObject()); }
+        public virtual unsafe void RemoveAll(ROOTNET.Interface.NTCollection col) { TCollection_RemoveAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }
+        public virtual unsafe ROOTNET.Interface.NTObject RemoveAt(int idx) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(TSeqCollection_RemoveAt((TSeqCollection*)_instance, idx)); }
+        public virtual unsafe void RemoveBefore(ROOTNET.Interface.NTObject before) { TSeqCollection_RemoveBefore((TSeqCollection*)_instance, before == null ? null : before.CPP_Instance_TObject()); }
+        public virtual unsafe void RemoveFirst() { TSeqCollection_RemoveFirst((TSeqCollection*)_instance); }
+        public virtual unsafe void RemoveLast() { TSeqCollection_RemoveLast((TSeqCollection*)_instance); }
+        public virtual unsafe void SetOwner(bool enable) { TCollection_SetOwner((TCollection*)_instance, enable); }
+        public override unsafe void Clear(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { TCollection_Clear((TCollection*)_instance, option_in); } }
+        public override unsafe void Delete(string option) { using (ROOTNET.Utility.NetStringToConstCPP option_in = new ROOTNET.Utility.NetStringToConstCPP(option)) { TCollection_Delete((TCollection*)_instance, option_in); } }
+        public virtual unsafe ROOTNET.Interface.NTCollection GetCurrentCollection() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTCollection>(TCollection_GetCurrentCollection((TCollection*)_instance)); }
+        public virtual void RemoveAll() { Clear(""); }
+        public virtual void SetOwner() { SetOwner(true); }
+        public virtual void Print(string option, int recurse) { Print(option, "*", recurse); }
+        public virtual void Print(string option, string wildcard) { Print(option, wildcard, 1); }
+        public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp) { Print(option, regexp, 1); }
+        public virtual ROOTNET.Interface.NTIterator MakeIterator() { return MakeIterator(true); }
+        public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { throw new System.NotImplementedException("TIterator has no .NET wrapper class: enumerate the collection with foreach."); }
+        public virtual ROOTNET.Interface.NTIterator MakeReverseIterator() { return MakeIterator(false); }
+        public virtual ROOTNET.Interface.NTCollection CurrentCollection { get { return GetCurrentCollection(); } }
+        public virtual int Entries { get { return GetEntries(); } }
+        public virtual int Size { get { return GetSize(); } }
+        public virtual bool Owner { set { SetOwner(value); } }
         #endregion
 
         #region IEnumerable<NTObject> Members
