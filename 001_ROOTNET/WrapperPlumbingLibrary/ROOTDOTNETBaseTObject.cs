@@ -218,8 +218,8 @@ namespace ROOTNET.Utility
         public virtual void Browse(NTBrowser b) { }
         public virtual void Execute(string method, string @params) => Execute(method, @params, null);
         public virtual void Execute(string method, string @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
-        public virtual void Execute(NTMethod method, NTObjArray @params) => Execute(method, @params, null);
-        public virtual void Execute(NTMethod method, NTObjArray @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
+        public virtual void Execute(NTMethod method, ROOTNET.Interface.NTObjArray @params) => Execute(method, @params, null);
+        public virtual void Execute(NTMethod method, ROOTNET.Interface.NTObjArray @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
         public virtual bool HandleTimer(NTTimer timer) => false;
         public virtual void RecursiveRemove(NTObject obj) { }
         public virtual void SaveAs() => SaveAs("");

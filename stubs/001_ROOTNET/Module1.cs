@@ -163,4 +163,20 @@ internal static unsafe class Module1
     internal static sbyte* gdh() => Classes.ImplFileName("TInspectorImp");
     internal static void TInspectorImp_Show(TInspectorImp* self) => self->Show();
     internal static void TInspectorImp_Hide(TInspectorImp* self) => self->Hide();
+    // TObjArray (the class written for the C4 job, 001_ROOTNET/Classes/NTObjArray.cs)
+    internal static TObjArray* TObjArray_ctor(TObjArray* self, int s, int lowerBound) => TObjArray.Ctor(self, s, lowerBound);
+    internal static int TObjArray_LowerBound(TObjArray* self) => self->LowerBound();
+    internal static int TObjArray_GetEntriesFast(TObjArray* self) => self->GetEntriesFast();
+    internal static int TObjArray_AddAtFree(TObjArray* self, TObject* obj) => self->AddAtFree(obj);
+    internal static void TObjArray_Compress(TObjArray* self) => self->Compress();
+    internal static TObject* TObjArray_UncheckedAt(TObjArray* self, int i) => self->UncheckedAt(i - self->fLowerBound);
+    internal static void TCollection_SetName(TCollection* self, sbyte* name) => self->SetName(name);
+    internal static void TCollection_AddVector(TCollection* self, TObject* obj1) => self->AddVector(obj1);
+    internal static bool TCollection_AssertClass(TCollection* self, TClass* cl) => self->AssertClass(cl);
+    internal static int TCollection_Capacity(TCollection* self) => self->Capacity();
+    internal static bool TCollection_IsArgNull(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
+    internal static bool TCollection_IsOwner(TCollection* self) => self->IsOwner();
+    internal static void TCollection_SetCurrentCollection(TCollection* self) => self->SetCurrentCollection();
+    internal static long TSeqCollection_Merge(TSeqCollection* self, TCollection* list) => self->Merge(list);
+    internal static void TSeqCollection_UnSort(TSeqCollection* self) => self->UnSort();
 }
