@@ -54,6 +54,7 @@ namespace ROOTNET
         public virtual int AddAtFree(ROOTNET.Interface.NTObject obj) { return Module1.TObjArray_AddAtFree(_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
         public virtual void Compress() { Module1.TObjArray_Compress(_instance); }
         public virtual ROOTNET.Interface.NTObject UncheckedAt(int i) { return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TObjArray_UncheckedAt(_instance, i)); }
+        public override string GetName() { return new string(Module1.TCollection_GetName((TCollection*)_instance)); }
         public virtual string Name { get { return GetName(); } set { SetName(value); } }
         public override void SetName(string name) { using (NetStringToConstCPP name_in = new NetStringToConstCPP(name)) { Module1.TCollection_SetName((TCollection*)_instance, name_in); } }
 

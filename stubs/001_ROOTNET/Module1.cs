@@ -171,6 +171,7 @@ internal static unsafe class Module1
     internal static void TObjArray_Compress(TObjArray* self) => self->Compress();
     internal static TObject* TObjArray_UncheckedAt(TObjArray* self, int i) => self->UncheckedAt(i - self->fLowerBound);
     internal static void TCollection_SetName(TCollection* self, sbyte* name) => self->SetName(name);
+    internal static sbyte* TCollection_GetName(TCollection* self) => self->GetName();
     internal static void TCollection_AddVector(TCollection* self, TObject* obj1) => self->AddVector(obj1);
     internal static bool TCollection_AssertClass(TCollection* self, TClass* cl) => self->AssertClass(cl);
     internal static int TCollection_Capacity(TCollection* self) => self->Capacity();

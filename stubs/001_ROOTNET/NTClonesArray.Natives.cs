@@ -28,6 +28,7 @@ namespace ROOTNET
         static long TSeqCollection_Merge(TSeqCollection* self, TCollection* list) => self->Merge(list);
         static void TString_op_Assign(TString* self, sbyte* s) => self->Assign(s);
         static void TCollection_AddVector(TCollection* self, TObject* obj1) => self->AddVector(obj1);
+        static sbyte* TCollection_GetName(TCollection* self) => self->GetName();
         static bool TCollection_AssertClass(TCollection* self, TClass* cl) => self->AssertClass(cl);
         static bool TCollection_IsArgNull(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
         static void TCollection_SetCurrentCollection(TCollection* self) => self->SetCurrentCollection();

@@ -32,6 +32,7 @@ internal static unsafe class NativeCalls
         if (enable) self->fBits |= (int)TMap.kIsOwnerValue; else self->fBits &= ~(int)TMap.kIsOwnerValue;
     }
     internal static void TCollection_Cint_AddVector_630_1(TCollection* self, TObject* obj1) => self->AddVector(obj1);
+    internal static sbyte* TCollection_Cint_GetName(TCollection* self) => self->GetName();
     internal static bool TCollection_Cint_AssertClass_668_1(TCollection* self, TClass* cl) => self->AssertClass(cl);
     internal static void TCollection_Cint_EmptyGarbageCollection_1188_1() => TCollection.EmptyGarbageCollection();
     internal static void TCollection_Cint_StartGarbageCollection_1189_1() => TCollection.StartGarbageCollection();

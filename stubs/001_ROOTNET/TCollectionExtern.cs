@@ -5,6 +5,7 @@ using ROOT;
 internal static unsafe class TCollectionExtern
 {
     // --- collections and arrays ---
+    internal static sbyte* GetName(TCollection* self) => self->GetName();
     internal static void AddVector(TCollection* self, TObject* obj1) => self->AddVector(obj1);
     internal static bool AssertClass(TCollection* self, TClass* cl) => self->AssertClass(cl);
     internal static bool IsArgNull(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);

@@ -701,6 +701,12 @@ namespace ROOTNET
 
         #endregion
 
+        /// <summary>C++ Function GetName wrapper</summary>
+        public override unsafe String   GetName()
+        {
+             return new String(TCollection_GetName((TCollection*)_instance));
+        }
+
         #region TSeqCollection Methods
         public virtual unsafe void Add(ROOTNET.Interface.NTObject obj) { TCollection_Add((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }
         public virtual unsafe void AddAll(ROOTNET.Interface.NTCollection col) { TCollection_AddAll((TCollection*)_instance, col == null ? null : col.CPP_Instance_TCollection()); }

@@ -46,6 +46,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool IsZombie() { bool __result = (((TObject*)_instance)->fBits & 0x04000000)!=0; return __result; }
         public virtual unsafe void MayNotUse(string method) { using (ROOTNET.Utility.NetStringToConstCPP method_in = new ROOTNET.Utility.NetStringToConstCPP(method)) { TObjectExtern.MayNotUse( (TObject*)_instance, method_in); } }
+        public override unsafe string GetName() { return new string(TCollectionExtern.GetName((TCollection*)_instance)); }
         public virtual unsafe Int64 Merge(ROOTNET.Interface.NTCollection list) { return TSeqCollectionExtern.Merge((TSeqCollection*)_instance, list == null ? null : list.CPP_Instance_TCollection()); }
         public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers) { using (ROOTNET.Utility.NetStringToConstCPP method_in = new ROOTNET.Utility.NetStringToConstCPP(method), asOfVers_in = new ROOTNET.Utility.NetStringToConstCPP(asOfVers), removedFromVers_in = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) { TObjectExtern.Obsolete( (TObject*)_instance, method_in, asOfVers_in, removedFromVers_in); } }
         public virtual unsafe void ResetBit(UInt32 f) { ((TObject*)_instance)->fBits &= ~(Int32)(f & 0x00FFFFFF) ; }

@@ -1,5 +1,5 @@
 // Stand-in for native ROOT: TExMap (24 bytes: TObject, fTable +12 — an arena array of fSize Assoc_t
-// {fHash, fKey, fValue} (24 bytes each; fHash = hash | 1 marks a slot in use) —, fSize +16, fTally +20):
+// {fHash, fKey, fValue} (24 bytes each; fHash = hash | 1 marks a slot in use and places it) —, fSize +16, fTally +20):
 // a map of 64-bit keys to 64-bit values addressed by a hash, with open addressing and linear probing.
 using System;
 using System.Runtime.InteropServices;
@@ -58,12 +58,13 @@ public unsafe partial struct TExMap
     /// <summary>The slot holding (hash, key), or the free slot where the probe from hash stopped.</summary>
     int FindElement(ulong hash, long key)
     {
+        hash |= 1;
         int slot = (int)(hash % (ulong)fSize);
         for (int n = 0; n < fSize; n++)
         {
             Assoc_t* a = Table + slot;
             if (!a->InUse()) return slot;
-            if (a->fHash == (hash | 1) && a->fKey == key) return slot;
+            if (a->fHash == hash && a->fKey == key) return slot;
             slot = (slot + 1) % fSize;
         }
         return -1;

@@ -67,7 +67,7 @@ public unsafe partial struct THashTable
     THashTable* Self { get { fixed (THashTable* p = &this) return p; } }
     TList* Slot(int i) => (TList*)((int*)fCont)[i];
 
-    public int GetHashValue(TObject* obj) => (int)(obj->Hash() % (uint)fSize);
+    public int GetHashValue(TObject* obj) => (int)(TPair.KeyOf(obj)->Hash() % (uint)fSize);
     public int GetHashValue(sbyte* name)
     {
         // The hash TNamed::Hash gives an object of that name: TString's.
@@ -124,13 +124,20 @@ public unsafe partial struct THashTable
     public TObject* FindObject(sbyte* name)
     {
         TList* l = GetListForObject(name);
-        return l == null ? null : ((TCollection*)l)->FindObject(name);
+        if (l == null) return null;
+        string wanted = Arena.ToManaged(name);
+        for (var link = (TObjLink*)l->fFirst; link != null; link = (TObjLink*)link->fNext)
+            if (Arena.ToManaged(TPair.KeyOf((TObject*)link->fObject)->GetName()) == wanted) return (TObject*)link->fObject;
+        return null;
     }
 
     public TObject* FindObject(TObject* obj)
     {
         TList* l = GetListForObject(obj);
-        return l == null ? null : ((TCollection*)l)->FindObject(obj);
+        if (l == null) return null;
+        for (var link = (TObjLink*)l->fFirst; link != null; link = (TObjLink*)link->fNext)
+            if (TPair.KeyOf((TObject*)link->fObject)->IsEqual(TPair.KeyOf(obj))) return (TObject*)link->fObject;
+        return null;
     }
 
     /// <summary>THashTable::Remove: from the slot of obj->Hash() (RemoveSlow looks in every slot).</summary>

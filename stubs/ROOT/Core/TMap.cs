@@ -47,15 +47,10 @@ public unsafe partial struct TMap
     /// <summary>TMap::Add(TObject*) may not be used: a map takes (key, value) pairs.</summary>
     public void Add(TObject* obj) => Self->MayNotUse("Add(TObject *obj)".ToSbyte());
 
-    /// <summary>TMap::Add(key, value): a new pair; a key already there is refused with a warning.</summary>
+    /// <summary>TMap::Add(key, value): a new pair in the table (ROOT does not look for the key first).</summary>
     public void Add(TObject* key, TObject* value)
     {
-        if (key == null) return;
-        if (GetTable()->FindObject(key) != null)
-        {
-            System.Console.Error.WriteLine($"Warning in <TMap::Add>: key {Arena.ToManaged(key->GetName())} already in map");
-            return;
-        }
+        if (((TCollection*)Self)->IsArgNull("TMap::Add".ToSbyte(), key)) return;
         GetTable()->Add((TObject*)TPair.Ctor((TPair*)Classes.New(TPair.ClassId), key, value));
         fSize = GetTable()->GetSize();
     }

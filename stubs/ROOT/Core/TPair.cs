@@ -23,6 +23,9 @@ public unsafe partial struct TPair
     }
 
     public TObject* Key() => (TObject*)fKey;
+
+    /// <summary>What a hash table files an entry under: a pair is filed, named and compared as its key.</summary>
+    internal static TObject* KeyOf(TObject* obj) => obj != null && obj->fClassId == ClassId ? ((TPair*)obj)->Key() : obj;
     public TObject* Value() => (TObject*)fValue;
     public void SetValue(TObject* val) => fValue = (int)val;
 }

@@ -56,6 +56,11 @@ namespace ROOTNET {
 								return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTCollection> (Module1.TCollection_GetCurrentCollection ());
 							}
 
+					public override unsafe string GetName ()
+							{
+								return new string (Module1.TCollection_GetName ((TCollection *)_instance));
+							}
+
 					public virtual unsafe TCollection *CPP_Instance_TCollection ()
 							{
 								return (TCollection *)_instance;

@@ -30,6 +30,10 @@ namespace ROOTNET {
 
     #region Virtual instance methods
 
+    /// <summary>The name of the collection (its class name when it has none).</summary>
+    unsafe public override string GetName() {
+      return new string(NativeCalls.TCollection_Cint_GetName((TCollection*)_instance));
+    }
     /// <summary>Casting routine.</summary>
     virtual unsafe public TCollection* CPP_Instance_TCollection() {
       return (TCollection*)_instance;

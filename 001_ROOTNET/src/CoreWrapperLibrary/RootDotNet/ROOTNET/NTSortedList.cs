@@ -14,6 +14,9 @@ namespace ROOTNET {
 		}
 		public unsafe NTSortedList() : this(true) {
 		}
+		public override unsafe string GetName() {
+			return new string(Module1.TCollection_GetName((TCollection*)_instance));
+		}
 		public virtual unsafe TCollection* CPP_Instance_TCollection() {
 			return (TCollection*)_instance;
 		}

@@ -637,6 +637,9 @@ return new ROOTNET.NTInspectorImp(_instance );
 }
 public partial class NTHashTable : ROOTNET.Utility.ROOTDOTNETBaseTObject,ROOTNET.Interface.NTHashTable {
 private unsafe THashTable* _instance;
+public override unsafe string GetName() {
+return new string(Module1.TCollection_GetName((TCollection*)_instance));
+}
 //
 // Constructors
 //
