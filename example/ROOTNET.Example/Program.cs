@@ -44,6 +44,12 @@ namespace ROOTNET.Example
             var macro = new NTMacro("m", "a macro");
             macro.AddLine("(2+5)*6");
             Console.WriteLine($"C15 macro: {macro.Exec()}");
+            // C4: collections
+            var sorted = new NTSortedList();
+            foreach (var n in new[] { "electrons", "muons", "jets" }) sorted.Add(new NTNamed(n, ""));
+            var hashed = new NTHashList();
+            foreach (var o in sorted) hashed.Add(o);
+            Console.WriteLine($"C4 collections: sorted [{string.Join(", ", System.Linq.Enumerable.Select(sorted, o => o.GetName()))}], hash list finds muons at {hashed.IndexOf(hashed.FindObject("muons"))} of {hashed.GetEntries()}");
         }
     }
 }

@@ -131,6 +131,76 @@ internal static unsafe class Module1
     internal static TBrowser* TBrowser_ctor(TBrowser* self, sbyte* name, sbyte* title) => TBrowser.Ctor(self, name, title);
 
     // TObject and TString as RootDotNet/NTRemoteObject names them
+    // --- collections and arrays ---
+    // THashList (the "FromHeaders" names)
+    internal static THashList* THashList_THashList_1(THashList* self, int capacity, int rehash) => THashList.Ctor(self, capacity, rehash);
+    internal static TList* THashList_GetListForObject_2(THashList* self, sbyte* name) => self->GetListForObject(name);
+    internal static TList* THashList_GetListForObject_2(THashList* self, TObject* obj) => self->GetListForObject(obj);
+    internal static void THashList_AddVector_16(THashList* self, TObject* obj1) => ((TCollection*)self)->AddVector(obj1);
+    internal static int THashList_AssertClass_78(THashList* self, TClass* cl) => ((TCollection*)self)->AssertClass(cl) ? 1 : 0;
+    internal static float THashList_AverageCollisions_81(THashList* self) => self->AverageCollisions();
+    internal static sbyte* THashList_Class_Name_156() => Classes.Class_Name("THashList");
+    internal static void THashList_Dictionary_98() => Classes.Dictionary("THashList");
+    internal static void THashList_EmptyGarbageCollection_87() => TCollection.EmptyGarbageCollection();
+    internal static int THashList_ImplFileLine_166() => Classes.ImplFileLine("THashList");
+    internal static sbyte* THashList_ImplFileName_167() => Classes.ImplFileName("THashList");
+    internal static int THashList_IsArgNull_80(THashList* self, sbyte* where, TObject* obj) => ((TCollection*)self)->IsArgNull(where, obj) ? 1 : 0;
+    internal static long THashList_Merge_248(THashList* self, TCollection* list) => ((TSeqCollection*)self)->Merge(list);
+    internal static void THashList_Rehash_77(THashList* self, int newCapacity) => self->Rehash(newCapacity);
+    internal static void THashList_SetCurrentCollection_22(THashList* self) => ((TCollection*)self)->SetCurrentCollection();
+    internal static void THashList_SetName_25(TString* name, sbyte* value) => name->Assign(value);
+    internal static void THashList_StartGarbageCollection_23() => TCollection.StartGarbageCollection();
+    internal static void THashList_StreamerNVirtual_87(THashList* self, TBuffer* b) { }
+    internal static void TObject_AbstractMethod_4(void* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
+    internal static void TObject_MayNotUse_7(void* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
+    internal static void TObject_Obsolete_10(void* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
+    internal static int TObject_GetDtorOnly_18() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly_19(void* obj) => TObject.SetDtorOnly(obj);
+    internal static int TObject_GetObjectStat_17() => TObject.GetObjectStat() ? 1 : 0;
+    internal static void TObject_SetObjectStat_15(int stat) => TObject.SetObjectStat(stat != 0);
+    internal static void TObject_SetBit_26(TObject* self, uint f, int set) => self->SetBit(f, set != 0);
+
+    // The collection members the wrappers of every Module1 family lacked (named after the declaring class)
+    internal static TCollection* TCollection_GetCurrentCollection() => TCollection.GetCurrentCollection();
+    internal static void TCollection_Add(TCollection* self, TObject* obj) => self->Add(obj);
+    internal static void TCollection_AddAll(TCollection* self, TCollection* col) => self->AddAll(col);
+    internal static void TSeqCollection_AddAfter(TSeqCollection* self, TObject* after, TObject* obj) => self->AddAfter(after, obj);
+    internal static void TSeqCollection_AddAt(TSeqCollection* self, TObject* obj, int idx) => self->AddAt(obj, idx);
+    internal static void TSeqCollection_AddBefore(TSeqCollection* self, TObject* before, TObject* obj) => self->AddBefore(before, obj);
+    internal static void TSeqCollection_AddFirst(TSeqCollection* self, TObject* obj) => self->AddFirst(obj);
+    internal static void TSeqCollection_AddLast(TSeqCollection* self, TObject* obj) => self->AddLast(obj);
+    internal static TObject* TSeqCollection_After(TSeqCollection* self, TObject* obj) => self->After(obj);
+    internal static TObject* TSeqCollection_At(TSeqCollection* self, int idx) => self->At(idx);
+    internal static TObject* TSeqCollection_Before(TSeqCollection* self, TObject* obj) => self->Before(obj);
+    internal static bool TCollection_Contains(TCollection* self, TObject* obj) => self->Contains(obj);
+    internal static bool TCollection_Contains(TCollection* self, sbyte* name) => self->Contains(name);
+    internal static TObject* TCollection_FindObject(TCollection* self, sbyte* name) => self->FindObject(name);
+    internal static TObject* TCollection_FindObject(TCollection* self, TObject* obj) => self->FindObject(obj);
+    internal static TObject* TSeqCollection_First(TSeqCollection* self) => ((TCollection*)self)->First();
+    internal static int TCollection_GetEntries(TCollection* self) => self->GetEntries();
+    internal static int TSeqCollection_GetLast(TSeqCollection* self) => self->GetLast();
+    internal static int TCollection_GetSize(TCollection* self) => self->GetSize();
+    internal static int TCollection_GrowBy(TCollection* self, int delta) => self->GrowBy(delta);
+    internal static int TSeqCollection_IndexOf(TSeqCollection* self, TObject* obj) => self->IndexOf(obj);
+    internal static bool TCollection_IsEmpty(TCollection* self) => self->IsEmpty();
+    internal static bool TSeqCollection_IsSorted(TSeqCollection* self) => self->IsSorted();
+    internal static TObject* TSeqCollection_Last(TSeqCollection* self) => ((TCollection*)self)->Last();
+    internal static int TSeqCollection_LastIndex(TSeqCollection* self) => self->LastIndex();
+    internal static void TCollection_Print(TCollection* self, sbyte* option, sbyte* wildcard, int recurse) => self->Print(option, wildcard, recurse);
+    internal static void TCollection_Print(TCollection* self, sbyte* option, TPRegexp* regexp, int recurse) => self->Print(option, null, recurse);
+    internal static TObject* TCollection_Remove(TCollection* self, TObject* obj) => self->Remove(obj);
+    internal static void TSeqCollection_RemoveAfter(TSeqCollection* self, TObject* after) => self->RemoveAfter(after);
+    internal static void TCollection_RemoveAll(TCollection* self, TCollection* col) => self->RemoveAll(col);
+    internal static TObject* TSeqCollection_RemoveAt(TSeqCollection* self, int idx) => self->RemoveAt(idx);
+    internal static void TSeqCollection_RemoveBefore(TSeqCollection* self, TObject* before) => self->RemoveBefore(before);
+    internal static void TSeqCollection_RemoveFirst(TSeqCollection* self) => self->RemoveFirst();
+    internal static void TSeqCollection_RemoveLast(TSeqCollection* self) => self->RemoveLast();
+    internal static void TCollection_SetOwner(TCollection* self, bool enable) => self->SetOwner(enable);
+    internal static void TCollection_Clear(TCollection* self, sbyte* option) => self->Clear(option);
+    internal static void TCollection_Delete(TCollection* self, sbyte* option) => self->Delete(option);
+    internal static void TSeqCollection_Sort(TSeqCollection* self, bool order) => self->Sort(order);
+    // TSortedList (the "eqo" family of the decompiled wrappers; the constructor binding is named like TNamed_ctor)
+    internal static TSortedList* TSortedList_ctor(TSortedList* self, bool order) => TSortedList.Ctor(self, order);
     internal static void eqo(TObject* self, sbyte* method) => self->AbstractMethod(method);
     internal static void eqp(TObject* self, sbyte* method) => self->MayNotUse(method);
     internal static int eqq() => TObject.GetDtorOnly();
@@ -171,4 +241,79 @@ internal static unsafe class Module1
     internal static int fxu() => Classes.ImplFileLine("TFileCollection");
     internal static sbyte* fxv() => Classes.ImplFileName("TFileCollection");
     internal static TString* fak(TString* self, sbyte* s) => self->op_Assign(s);
+    internal static long faw(TSeqCollection* self, TCollection* list) => self->Merge(list);
+    internal static void fbg(TCollection* self, TObject* obj1) => self->AddVector(obj1);
+    internal static bool fbh(TCollection* self, TClass* cl) => self->AssertClass(cl);
+    internal static bool fbj(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
+    internal static void fbk(TCollection* self) => self->SetCurrentCollection();
+    internal static void fbm() => TCollection.StartGarbageCollection();
+    internal static void fbo() => TCollection.EmptyGarbageCollection();
+    internal static sbyte* gpz() => Classes.Class_Name("TSortedList");
+    internal static void gqa() => Classes.Dictionary("TSortedList");
+    internal static void gqb(TSortedList* self, TBuffer* b) { }
+    internal static int gqc() => Classes.ImplFileLine("TSortedList");
+    internal static sbyte* gqd() => Classes.ImplFileName("TSortedList");
+    // THashTable, TGlobal, TGuiFactory, TInspectorImp (_obj/Debug/AutoGen/CommonIO.cs, the "eyl" family)
+    internal static THashTable* THashTable_ctor(THashTable* self, int capacity, int rehashlevel) => THashTable.Ctor(self, capacity, rehashlevel);
+    internal static TList* THashTable_GetListForObject(THashTable* self, TObject* obj) => self->GetListForObject(obj);
+    internal static TList* THashTable_GetListForObject(THashTable* self, sbyte* name) => self->GetListForObject(name);
+    internal static TObject* THashTable_RemoveSlow(THashTable* self, TObject* obj) => self->RemoveSlow(obj);
+    internal static void fjg(TCollection* self, TObject* obj1) => self->AddVector(obj1);
+    internal static bool fjh(TCollection* self, TClass* cl) => self->AssertClass(cl);
+    internal static bool fjj(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
+    internal static void fjk(TCollection* self) => self->SetCurrentCollection();
+    internal static void fjm() => TCollection.StartGarbageCollection();
+    internal static void fjo() => TCollection.EmptyGarbageCollection();
+    internal static int gbz(THashTable* self, TObject* obj) => self->Collisions(obj);
+    internal static int gbz(THashTable* self, sbyte* name) => self->Collisions(name);
+    internal static void gcb(THashTable* self, int newCapacity, bool checkObjValidity) => self->Rehash(newCapacity, checkObjValidity);
+    internal static sbyte* gce() => Classes.Class_Name("THashTable");
+    internal static void gcf() => Classes.Dictionary("THashTable");
+    internal static void gcg(THashTable* self, TBuffer* b) { }
+    internal static int gch() => Classes.ImplFileLine("THashTable");
+    internal static sbyte* gci() => Classes.ImplFileName("THashTable");
+    internal static int gax(TGlobal* self) => self->GetArrayDim();
+    internal static int gay(TGlobal* self, int dim) => self->GetMaxIndex(dim);
+    internal static sbyte* gba(TGlobal* self) => self->GetTypeName();
+    internal static sbyte* gbb(TGlobal* self) => self->GetFullTypeName();
+    internal static sbyte* gbd() => Classes.Class_Name("TGlobal");
+    internal static void gbe() => Classes.Dictionary("TGlobal");
+    internal static void gbf(TGlobal* self, TBuffer* b) { }
+    internal static int gbg() => Classes.ImplFileLine("TGlobal");
+    internal static sbyte* gbh() => Classes.ImplFileName("TGlobal");
+    internal static void* TGlobal_GetAddress(TGlobal* self) => self->GetAddress();
+    internal static int TGlobal_Property(TGlobal* self) => self->Property();
+    internal static sbyte* gbj() => Classes.Class_Name("TGuiFactory");
+    internal static void gbk() => Classes.Dictionary("TGuiFactory");
+    internal static void gbl(TGuiFactory* self, TBuffer* b) { }
+    internal static int gbm() => Classes.ImplFileLine("TGuiFactory");
+    internal static sbyte* gbn() => Classes.ImplFileName("TGuiFactory");
+    internal static TApplicationImp* TGuiFactory_CreateApplicationImp(TGuiFactory* self, sbyte* classname) => self->CreateApplicationImp(classname, null, null);
+    internal static TBrowserImp* TGuiFactory_CreateBrowserImp(TGuiFactory* self, TBrowser* b, sbyte* title, uint width, uint height) => self->CreateBrowserImp(b, title, width, height, null);
+    internal static TContextMenuImp* TGuiFactory_CreateContextMenuImp(TGuiFactory* self, TContextMenu* c) => self->CreateContextMenuImp(c, null, null);
+    internal static TInspectorImp* TGuiFactory_CreateInspectorImp(TGuiFactory* self, TObject* obj, uint width, uint height) => self->CreateInspectorImp(obj, width, height);
+    internal static sbyte* gdd() => Classes.Class_Name("TInspectorImp");
+    internal static void gde() => Classes.Dictionary("TInspectorImp");
+    internal static void gdf(TInspectorImp* self, TBuffer* b) { }
+    internal static int gdg() => Classes.ImplFileLine("TInspectorImp");
+    internal static sbyte* gdh() => Classes.ImplFileName("TInspectorImp");
+    internal static void TInspectorImp_Show(TInspectorImp* self) => self->Show();
+    internal static void TInspectorImp_Hide(TInspectorImp* self) => self->Hide();
+    // TObjArray (the class written for the C4 job, 001_ROOTNET/Classes/NTObjArray.cs)
+    internal static TObjArray* TObjArray_ctor(TObjArray* self, int s, int lowerBound) => TObjArray.Ctor(self, s, lowerBound);
+    internal static int TObjArray_LowerBound(TObjArray* self) => self->LowerBound();
+    internal static int TObjArray_GetEntriesFast(TObjArray* self) => self->GetEntriesFast();
+    internal static int TObjArray_AddAtFree(TObjArray* self, TObject* obj) => self->AddAtFree(obj);
+    internal static void TObjArray_Compress(TObjArray* self) => self->Compress();
+    internal static TObject* TObjArray_UncheckedAt(TObjArray* self, int i) => self->UncheckedAt(i - self->fLowerBound);
+    internal static void TCollection_SetName(TCollection* self, sbyte* name) => self->SetName(name);
+    internal static sbyte* TCollection_GetName(TCollection* self) => self->GetName();
+    internal static void TCollection_AddVector(TCollection* self, TObject* obj1) => self->AddVector(obj1);
+    internal static bool TCollection_AssertClass(TCollection* self, TClass* cl) => self->AssertClass(cl);
+    internal static int TCollection_Capacity(TCollection* self) => self->Capacity();
+    internal static bool TCollection_IsArgNull(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
+    internal static bool TCollection_IsOwner(TCollection* self) => self->IsOwner();
+    internal static void TCollection_SetCurrentCollection(TCollection* self) => self->SetCurrentCollection();
+    internal static long TSeqCollection_Merge(TSeqCollection* self, TCollection* list) => self->Merge(list);
+    internal static void TSeqCollection_UnSort(TSeqCollection* self) => self->UnSort();
 }

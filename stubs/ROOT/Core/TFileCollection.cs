@@ -48,7 +48,7 @@ public unsafe partial struct TFileCollection
         if (self->fClassId == 0) self->fClassId = ClassId;
         TNamed.Ctor((TNamed*)self, name, title);
         TString.Ctor(&self->fDefaultTreeName);
-        self->fList = (int)TList.Ctor((TList*)Classes.New(THashList.ClassId));
+        self->fList = (int)THashList.Ctor((THashList*)Classes.New(THashList.ClassId));
         self->fMetaDataList = (int)TList.Ctor((TList*)Classes.New(TList.ClassId));
         if (textfile != null && *textfile != 0) self->AddFromFile(textfile, nfiles, firstfile);
         return self;
