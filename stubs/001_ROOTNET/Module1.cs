@@ -25,4 +25,49 @@ internal static unsafe class Module1
     internal static void gjg(void* self, TBuffer* b) { }
     internal static int gjh() => Classes.ImplFileLine("TNamed");
     internal static sbyte* gji() => Classes.ImplFileName("TNamed");
+
+    // --- time, env, signals, undo ---
+    // TStopwatch
+    internal static TStopwatch* TStopwatch_ctor(TStopwatch* self) => TStopwatch.Ctor(self);
+    internal static void gyq(TStopwatch* self, bool reset) => self->Start(reset);
+    internal static void gyr(TStopwatch* self) => self->Stop();
+    internal static void gys(TStopwatch* self) => self->Continue();
+    internal static double gyt(TStopwatch* self) => self->RealTime();
+    internal static double gyu(TStopwatch* self) => self->CpuTime();
+    internal static sbyte* gyw() => Classes.Class_Name("TStopwatch");
+    internal static void gyx() => Classes.Dictionary("TStopwatch");
+    internal static void gyy(TStopwatch* self, TBuffer* b) { }
+    internal static int gyz() => Classes.ImplFileLine("TStopwatch");
+    internal static sbyte* gza() => Classes.ImplFileName("TStopwatch");
+
+    // TTimeStamp
+    internal static TTimeStamp* elp(TTimeStamp* self) => TTimeStamp.Ctor(self);
+    internal static TTimeStamp* elp(TTimeStamp* self, uint year, uint month, uint day, uint hour, uint min, uint sec, uint nsec, bool isUTC, int secOffset) => TTimeStamp.Ctor(self, year, month, day, hour, min, sec, nsec, isUTC, secOffset);
+    internal static TTimeStamp* elp(TTimeStamp* self, uint date, uint time, uint nsec, bool isUTC, int secOffset) => TTimeStamp.Ctor(self, date, time, nsec, isUTC, secOffset);
+    internal static TTimeStamp* elp(TTimeStamp* self, uint tloc, bool isUTC, int secOffset, bool dosDate) => TTimeStamp.Ctor(self, tloc, isUTC, secOffset, dosDate);
+    internal static void hjy(TTimeStamp* self) => self->Set();
+    internal static void hjy(TTimeStamp* self, int year, int month, int day, int hour, int min, int sec, int nsec, bool isUTC, int secOffset) => self->Set(year, month, day, hour, min, sec, nsec, isUTC, secOffset);
+    internal static void hjy(TTimeStamp* self, int date, int time, int nsec, bool isUTC, int secOffset) => self->Set(date, time, nsec, isUTC, secOffset);
+    internal static void hjy(TTimeStamp* self, uint tloc, bool isUTC, int secOffset, bool dosDate) => self->Set(tloc, isUTC, secOffset, dosDate);
+    internal static sbyte* hjz(TTimeStamp* self, sbyte* option) => self->AsString(option);
+    internal static void hka(TTimeStamp* self, TTimeStamp* ts) => self->Copy(ts);
+    internal static uint hkb(TTimeStamp* self, bool inUTC, int secOffset, uint* year, uint* month, uint* day) => self->GetDate(inUTC, secOffset, year, month, day);
+    internal static uint hkc(TTimeStamp* self, bool inUTC, int secOffset, uint* hour, uint* min, uint* sec) => self->GetTime(inUTC, secOffset, hour, min, sec);
+    internal static int hkd(TTimeStamp* self, bool inUTC, int secOffset) => self->GetDayOfYear(inUTC, secOffset);
+    internal static int hkd(int day, int month, int year) => TTimeStamp.GetDayOfYear(day, month, year);
+    internal static int hke(TTimeStamp* self, bool inUTC, int secOffset) => self->GetDayOfWeek(inUTC, secOffset);
+    internal static int hke(int day, int month, int year) => TTimeStamp.GetDayOfWeek(day, month, year);
+    internal static int hkf(TTimeStamp* self, bool inUTC, int secOffset) => self->GetMonth(inUTC, secOffset);
+    internal static int hkg(TTimeStamp* self, bool inUTC, int secOffset) => self->GetWeek(inUTC, secOffset);
+    internal static int hkg(int day, int month, int year) => TTimeStamp.GetWeek(day, month, year);
+    internal static bool hkh(TTimeStamp* self, bool inUTC, int secOffset) => self->IsLeapYear(inUTC, secOffset);
+    internal static bool hkh(int year) => TTimeStamp.IsLeapYear(year);
+    internal static void hki(TTimeStamp* self, TTimeStamp* offset) => self->Add(offset);
+    internal static void hkj(TTimeStamp* self, sbyte* option) => self->Print(option);
+    internal static int hkk() => TTimeStamp.GetZoneOffset();
+    internal static sbyte* hkm() => Classes.Class_Name("TTimeStamp");
+    internal static void hkn() => Classes.Dictionary("TTimeStamp");
+    internal static void hko(TTimeStamp* self, TBuffer* b) { }
+    internal static int hkp() => Classes.ImplFileLine("TTimeStamp");
+    internal static sbyte* hkq() => Classes.ImplFileName("TTimeStamp");
 }

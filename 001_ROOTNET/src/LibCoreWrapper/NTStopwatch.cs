@@ -7,6 +7,30 @@ namespace ROOTNET
 {
 public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStopwatch
 {
+    private unsafe TStopwatch* _instance;
+
+    public unsafe NTStopwatch()
+    {
+        try
+        {
+            TStopwatch* memory = (TStopwatch*)Module1.@new(72U);
+            try
+            {
+                _instance = memory == null ? (TStopwatch*)null : Module1.TStopwatch_ctor(memory);
+            }
+            catch
+            {
+                Module1.delete(memory);
+                throw;
+            }
+        }
+        catch
+        {
+            base.Dispose(true);
+            throw;
+        }
+    }
+
     unsafe public virtual TObject* CPP_Instance_TObject() { return (TObject*)this._instance; }
     unsafe public virtual TStopwatch* CPP_Instance_TStopwatch() { return this._instance; }
     override unsafe public void SetNull() { this._instance = null; base.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetToNullAfterROOTObjectServicesDelete); }

@@ -9,6 +9,22 @@ namespace ROOTNET
     public virtual unsafe TTime* CPP_Instance_TTime()
       {return _instance;}
 
+    private unsafe TTime* _instance;
+
+    public unsafe NTTime(long msec)
+    {
+      try
+      {
+        TTime* memory = (TTime*)NTTime__operator_new(16);
+        try
+          {_instance = memory == null ? null : NTTime__NTTime(memory, msec);}
+        catch
+          {NTTime__operator_delete(memory); throw;}
+      }
+      catch
+        {base.Dispose(true); throw;}
+    }
+
     public unsafe NTTime(TTime* instance)
       {_instance = instance;}
     public override unsafe void SetNull()

@@ -5,6 +5,7 @@ namespace ROOTNET
 {
    public unsafe class NTTimeStamp :  ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTimeStamp
    {
+      private TTimeStamp* _instance;
       public virtual TTimeStamp* CPP_Instance_TTimeStamp () {
              return _instance;
       }

@@ -1,0 +1,43 @@
+using System;
+using System.Threading;
+using ROOTNET;
+using ROOTNET.Utility;
+using Xunit;
+
+namespace ROOTNET.Tests
+{
+    /// <summary>Part 001 (libCoreWrapper): timing and dates, configuration, signals and slots, undo and redo.</summary>
+    public unsafe class TimeSignalTests
+    {
+        [Fact]
+        public void C6_StopwatchTimesAndDatesCompute()
+        {
+            var watch = new NTStopwatch();
+            Thread.Sleep(30);
+            watch.Stop();
+            double real = watch.RealTime();
+            Assert.InRange(real, 0.025, 5.0);
+            Assert.True(watch.CpuTime() >= 0);
+            watch.Continue();
+            watch.Start(false);
+            Assert.Equal(2, watch.Counter());
+            Assert.True(watch.RealTime() >= real);
+
+            var stamp = new NTTimeStamp(2024, 2, 28, 23, 59, 30, 500000000);
+            stamp.Add(new NTTimeStamp(45, true, 0));
+            uint[] year = { 0 }, month = { 0 }, day = { 0 };
+            Assert.Equal(20240229u, stamp.GetDate(true, 0, year, month, day));
+            Assert.Equal(new uint[] { 2024, 2, 29 }, new[] { year[0], month[0], day[0] });
+            Assert.Equal(15u, stamp.GetTime());
+            Assert.True(stamp.IsLeapYear());
+            Assert.Equal("2024-02-29 00:00:15.500000000Z", stamp.AsString("c"));
+
+            Assert.Equal("1500", new NTTime(1500).AsString());
+
+            var datime = new NTDatime(2002, 7, 12, 14, 36, 17);
+            Assert.Equal(20020712, datime.GetDate());
+            Assert.Equal(143617, datime.GetTime());
+            Assert.Equal("2002-07-12 14:36:17", datime.AsSQLString());
+        }
+    }
+}
