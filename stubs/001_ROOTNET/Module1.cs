@@ -70,4 +70,36 @@ internal static unsafe class Module1
     internal static void hko(TTimeStamp* self, TBuffer* b) { }
     internal static int hkp() => Classes.ImplFileLine("TTimeStamp");
     internal static sbyte* hkq() => Classes.ImplFileName("TTimeStamp");
+
+    // TEnv and TEnvRec (the FromHeaders "TClass_Method_NNN" names; the int results are C++ Bool_t)
+    internal static void TObject_AbstractMethod_4(void* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
+    internal static void TObject_MayNotUse_7(void* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
+    internal static void TObject_Obsolete_10(void* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
+    internal static void TObject_SetObjectStat_15(int stat) => TObject.SetObjectStat(stat != 0);
+    internal static int TObject_GetObjectStat_17() => TObject.GetObjectStat() ? 1 : 0;
+    internal static int TObject_GetDtorOnly_18() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly_19(void* obj) => TObject.SetDtorOnly(obj);
+    internal static void TObject_SetBit_26(TObject* self, uint f, int set) => self->SetBit(f, set != 0);
+    internal static void** __imp_gEnv => (void**)TEnv.gEnv;
+    internal static TEnv* TEnv_TEnv(TEnv* self, sbyte* name) => TEnv.Ctor(self, name);
+    internal static sbyte* TEnv_Class_Name_32() => Classes.Class_Name("TEnv");
+    internal static void TEnv_Dictionary_130() => Classes.Dictionary("TEnv");
+    internal static int TEnv_IgnoreDuplicates_151(TEnv* self, int ignore) => self->IgnoreDuplicates(ignore);
+    internal static void TEnv_StreamerNVirtual_155(TEnv* self, TBuffer* b) { }
+    internal static int TEnv_Defined_160(TEnv* self, sbyte* name) => self->Defined(name);
+    internal static int TEnv_ImplFileLine_164() => Classes.ImplFileLine("TEnv");
+    internal static sbyte* TEnv_ImplFileName_165() => Classes.ImplFileName("TEnv");
+    internal static int TEnv_GetValue_int(TEnv* self, sbyte* name, int dflt) => self->GetValue(name, dflt);
+    internal static double TEnv_GetValue_double(TEnv* self, sbyte* name, double dflt) => self->GetValue(name, dflt);
+    internal static sbyte* TEnv_GetValue_string(TEnv* self, sbyte* name, sbyte* dflt) => self->GetValue(name, dflt);
+    internal static TEnvRec* TEnv_Lookup(TEnv* self, sbyte* name) => self->Lookup(name);
+    internal static void TEnv_SetValue(TEnv* self, sbyte* name, sbyte* value, EEnvLevel level, sbyte* type) => self->SetValue(name, value, level, type);
+    internal static void TEnv_SetValue_int(TEnv* self, sbyte* name, int value) => self->SetValue(name, value);
+    internal static void TEnv_SetValue_double(TEnv* self, sbyte* name, double value) => self->SetValue(name, value);
+    internal static TEnvRec* TEnvRec_TEnvRec(TEnvRec* self) => TEnvRec.Ctor(self);
+    internal static sbyte* TEnvRec_Class_Name_85() => Classes.Class_Name("TEnvRec");
+    internal static void TEnvRec_Dictionary_297() => Classes.Dictionary("TEnvRec");
+    internal static void TEnvRec_StreamerNVirtual_302(TEnvRec* self, TBuffer* b) { }
+    internal static int TEnvRec_ImplFileLine_313() => Classes.ImplFileLine("TEnvRec");
+    internal static sbyte* TEnvRec_ImplFileName_314() => Classes.ImplFileName("TEnvRec");
 }

@@ -39,5 +39,26 @@ namespace ROOTNET.Tests
             Assert.Equal(143617, datime.GetTime());
             Assert.Equal("2002-07-12 14:36:17", datime.AsSQLString());
         }
+
+        [Fact]
+        public void C7_EnvironmentSetsAndReadsResources()
+        {
+            var env = NTEnv.gEnv;
+            Assert.Same(env, NTEnv.gEnv);
+            Assert.False(env.Defined("Test.C7.Depth"));
+            env.SetValue("Test.C7.Depth", 42);
+            env.SetValue("Test.C7.Scale", 2.5);
+            env.SetValue("Test.C7.Verbose", "yes");
+            Assert.True(env.Defined("Test.C7.Depth"));
+            Assert.Equal(42, env.GetValue("Test.C7.Depth", 0));
+            Assert.Equal(2.5, env.GetValue("Test.C7.Scale", 0.0));
+            Assert.Equal(1, env.GetValue("Test.C7.Verbose", 0));
+            Assert.Equal("fallback", env.GetValue("Test.C7.Missing", "fallback"));
+
+            var rec = env.Lookup("Test.C7.Verbose");
+            Assert.Equal("yes", rec.GetValue());
+            Assert.Equal(EEnvLevel.kEnvChange, rec.GetLevel());
+            Assert.Null(env.Lookup("Test.C7.Missing"));
+        }
     }
 }

@@ -5,6 +5,28 @@ using ROOTNET.Utility;
 namespace ROOTNET {
 		public class NTEnv : ROOTDOTNETBaseTObject , ROOTNET.Interface.NTEnv
 		{
+					private unsafe TEnv* _instance;
+
+					public unsafe NTEnv (string name)
+							{
+								NetStringToConstCPP netName = null;
+								TEnv *memory = null;
+								try {
+									netName = new NetStringToConstCPP(name);
+									memory = (TEnv *)Module1.@new(36U);
+									_instance = Module1.TEnv_TEnv (memory, netName.op_Implicit ());
+								}
+								catch {
+									Module1.delete (memory);
+									base.Dispose (true);
+									throw;
+								}
+								finally {
+									if (netName != null)
+									netName.Dispose ();
+								}
+							}
+
 					public virtual unsafe TObject *CPP_Instance_TObject ()
 							{
 								return (TObject *)_instance;
@@ -15,9 +37,9 @@ namespace ROOTNET {
 								return ((TEnv *)_instance);
 							}
 			
-					public override void SetNull ()
+					public override unsafe void SetNull ()
 							{
-								_instance = 0;
+								_instance = null;
 								base.SetNullReason (ReasonPointerNullEnum.DecidedToBeNull);
 							}
 			
@@ -94,6 +116,116 @@ namespace ROOTNET {
 			
 		
 		
+					public virtual unsafe int GetValue (string name, int dflt)
+							{
+								NetStringToConstCPP netName = null;
+								try {
+									netName = new NetStringToConstCPP(name);
+									return Module1.TEnv_GetValue_int (_instance, netName.op_Implicit (), dflt);
+								}
+								finally {
+									if (netName != null)
+									netName.Dispose ();
+								}
+							}
+
+					public virtual unsafe double GetValue (string name, double dflt)
+							{
+								NetStringToConstCPP netName = null;
+								try {
+									netName = new NetStringToConstCPP(name);
+									return Module1.TEnv_GetValue_double (_instance, netName.op_Implicit (), dflt);
+								}
+								finally {
+									if (netName != null)
+									netName.Dispose ();
+								}
+							}
+
+					public virtual unsafe string GetValue (string name, string dflt)
+							{
+								NetStringToConstCPP netName = null;
+								NetStringToConstCPP netDflt = null;
+								try {
+									netName = new NetStringToConstCPP(name);
+									netDflt = new NetStringToConstCPP(dflt);
+									sbyte *tempResultConv;
+									tempResultConv = Module1.TEnv_GetValue_string (_instance, netName.op_Implicit (), netDflt.op_Implicit ());
+									return tempResultConv == null ? null : new string (tempResultConv);
+								}
+								finally {
+									if (netName != null)
+									netName.Dispose ();
+									if (netDflt != null)
+									netDflt.Dispose ();
+								}
+							}
+
+					public virtual unsafe ROOTNET.Interface.NTEnvRec Lookup (string n)
+							{
+								NetStringToConstCPP netN = null;
+								try {
+									netN = new NetStringToConstCPP(n);
+									return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTEnvRec> (Module1.TEnv_Lookup (_instance, netN.op_Implicit ()));
+								}
+								finally {
+									if (netN != null)
+									netN.Dispose ();
+								}
+							}
+
+					public virtual unsafe void SetValue (string name, string value, EEnvLevel level, string type)
+							{
+								NetStringToConstCPP netName = null;
+								NetStringToConstCPP netValue = null;
+								NetStringToConstCPP netType = null;
+								try {
+									netName = new NetStringToConstCPP(name);
+									netValue = new NetStringToConstCPP(value);
+									netType = type == null ? null : new NetStringToConstCPP(type);
+									Module1.TEnv_SetValue (_instance, netName.op_Implicit (), netValue.op_Implicit (), level, netType == null ? null : netType.op_Implicit ());
+								}
+								finally {
+									if (netName != null)
+									netName.Dispose ();
+									if (netValue != null)
+									netValue.Dispose ();
+									if (netType != null)
+									netType.Dispose ();
+								}
+							}
+
+					public virtual void SetValue (string name, string value)
+							{
+								SetValue (name, value, EEnvLevel.kEnvChange, null);
+							}
+
+					public virtual unsafe void SetValue (string name, int value)
+							{
+								NetStringToConstCPP netName = null;
+								try {
+									netName = new NetStringToConstCPP(name);
+									Module1.TEnv_SetValue_int (_instance, netName.op_Implicit (), value);
+								}
+								finally {
+									if (netName != null)
+									netName.Dispose ();
+								}
+							}
+
+					public virtual unsafe void SetValue (string name, double value)
+							{
+								NetStringToConstCPP netName = null;
+								try {
+									netName = new NetStringToConstCPP(name);
+									Module1.TEnv_SetValue_double (_instance, netName.op_Implicit (), value);
+								}
+								finally {
+									if (netName != null)
+									netName.Dispose ();
+								}
+							}
+
 					public static void Dictionary ()
 							{
 			
@@ -303,7 +435,7 @@ namespace ROOTNET {
 			
 								TBuffer *bConv;
 								if ((b == null))
-									bConv = 0;
+									bConv = null;
 								else
 									bConv = b.CPP_Instance_TBuffer ();
 								Module1.TEnv_StreamerNVirtual_155 (_instance, bConv);

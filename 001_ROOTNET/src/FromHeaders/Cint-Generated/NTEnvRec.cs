@@ -5,6 +5,22 @@ using ROOTNET.Utility;
 namespace ROOTNET {
 		public class NTEnvRec : ROOTDOTNETBaseTObject , ROOTNET.Interface.NTEnvRec
 		{
+					private unsafe TEnvRec* _instance;
+
+					public unsafe NTEnvRec ()
+							{
+								TEnvRec *memory = null;
+								try {
+									memory = (TEnvRec *)Module1.@new(68U);
+									_instance = Module1.TEnvRec_TEnvRec (memory);
+								}
+								catch {
+									Module1.delete (memory);
+									base.Dispose (true);
+									throw;
+								}
+							}
+
 					public virtual unsafe TObject *CPP_Instance_TObject ()
 							{
 								return (TObject *)_instance;
@@ -15,9 +31,9 @@ namespace ROOTNET {
 								return _instance;
 							}
 			
-					public override void SetNull ()
+					public override unsafe void SetNull ()
 							{
-								_instance = 0;
+								_instance = null;
 								base.SetNullReason (ReasonPointerNullEnum.DecidedToBeNull);
 							}
 			
@@ -297,7 +313,7 @@ namespace ROOTNET {
 			
 								TBuffer *bConv;
 								if ((b == null))
-									bConv = 0;
+									bConv = null;
 								else
 									bConv = b.CPP_Instance_TBuffer ();
 								Module1.TEnvRec_StreamerNVirtual_302 (_instance, bConv);
