@@ -60,5 +60,31 @@ namespace ROOTNET.Tests
             Assert.Equal(EEnvLevel.kEnvChange, rec.GetLevel());
             Assert.Null(env.Lookup("Test.C7.Missing"));
         }
+
+        [Fact]
+        public void C8_EmitRunsTheConnectedSlotsUntilDisconnectedOrBlocked()
+        {
+            var sender = new NTQObject();
+            var target = new NTNamed("target", "before");
+            Assert.True(sender.Connect("Changed(const char*)", "TNamed", target, "SetTitle(const char*)"));
+            sender.Emit("Changed(const char*)", "after");
+            Assert.Equal("after", target.GetTitle());
+
+            sender.BlockSignals(true);
+            sender.Emit("Changed(const char*)", "while blocked");
+            Assert.Equal("after", target.GetTitle());
+            sender.BlockSignals(false);
+
+            Assert.True(sender.Disconnect("Changed(const char*)", target, "SetTitle(const char*)"));
+            sender.Emit("Changed(const char*)", "after disconnect");
+            Assert.Equal("after", target.GetTitle());
+
+            var handler = new NTMessageHandler("TNamed", true);
+            handler.Connect("Notified()", "TNamed", target, "SetName(=\"notified\")");
+            handler.Add();
+            handler.HandleMessage(7, target);
+            Assert.Equal("notified", target.GetName());
+            Assert.Equal(1, handler.GetMessageCount(7));
+        }
     }
 }

@@ -10,6 +10,27 @@ namespace ROOTNET
 {
 public partial class NTMessageHandler : ROOTDOTNETBaseTObject, Interface.NTMessageHandler
 {
+  private unsafe TMessageHandler* _instance;
+
+  /// <summary>
+  /// TMessageHandler(const char* cl, Bool_t derived): handles the messages of class cl (and of its derived classes).
+  /// </summary>
+public unsafe NTMessageHandler(string cl, bool derived)
+    {
+      NetStringToConstCPP _cl;
+      using(NetStringToConstCPP tmp_cl = (_cl = new NetStringToConstCPP(cl)))
+      {
+        TMessageHandler* memory = (TMessageHandler*)Module1.@new(88U);
+        try
+        {
+          _instance = global::ROOTNETUnsafe.NativeMethods.TMessageHandler_TMessageHandler(memory, _cl, derived);}
+        catch
+        {
+          Module1.delete(memory);
+          base.Dispose(true);
+          throw;}
+      }
+    }
   /// <summary>
   /// No Summary Documentation Available.
   /// </summary>
@@ -678,6 +699,211 @@ public virtual bool ObjectStat
       set
       {
         global::ROOTNETUnsafe.NativeMethods.TObject_SetObjectStat(value);}
+    }
+
+    /// <summary>
+    /// Add this handler to the list of message handlers.
+    /// </summary>
+public virtual unsafe void Add()
+    {
+      global::ROOTNETUnsafe.NativeMethods.TMessageHandler_Add(_instance);}
+    /// <summary>
+    /// Signal: the handler was added.
+    /// </summary>
+public virtual unsafe void Added()
+    {
+      NetStringToConstCPP _signal;
+      using(NetStringToConstCPP tmp_signal = (_signal = new NetStringToConstCPP("Added()")))
+      {
+        global::ROOTNETUnsafe.NativeMethods.TQObject_Emit(((TQObject*)((long)(_instance)+(long)(44))), _signal);}
+    }
+    /// <summary>
+    /// Signal: the object was changed by method.
+    /// </summary>
+public virtual unsafe void ChangedBy(string method)
+    {
+      NetStringToConstCPP _signal;
+      using(NetStringToConstCPP tmp_signal = (_signal = new NetStringToConstCPP("ChangedBy(char*)")))
+      {
+        NetStringToConstCPP _method;
+        using(NetStringToConstCPP tmp_method = (_method = new NetStringToConstCPP(method)))
+          global::ROOTNETUnsafe.NativeMethods.TQObject_Emit(((TQObject*)((long)(_instance)+(long)(44))), _signal, _method);}
+    }
+    /// <summary>
+    /// Called when a connection to signal_name is made (nothing to do in TQObject).
+    /// </summary>
+public virtual void Connected(string arg1)
+    {
+    }
+    /// <summary>
+    /// Signal: the object is being destroyed.
+    /// </summary>
+public virtual unsafe void Destroyed()
+    {
+      NetStringToConstCPP _signal;
+      using(NetStringToConstCPP tmp_signal = (_signal = new NetStringToConstCPP("Destroyed()")))
+      {
+        global::ROOTNETUnsafe.NativeMethods.TQObject_Emit(((TQObject*)((long)(_instance)+(long)(44))), _signal);}
+    }
+    /// <summary>
+    /// Called when a connection to signal_name is removed (nothing to do in TQObject).
+    /// </summary>
+public virtual void Disconnected(string arg1)
+    {
+    }
+    /// <summary>
+    /// The class-wide signal lists of this object's class.
+    /// </summary>
+public virtual unsafe Interface.NTList GetListOfClassSignals()
+    {
+      return ROOTObjectServices.GetBestObject<Interface.NTList>(global::ROOTNETUnsafe.NativeMethods.TQObject_GetListOfClassSignals(((TQObject*)((long)(_instance)+(long)(44)))));}
+    /// <summary>
+    /// Number of messages with id messId handled so far.
+    /// </summary>
+public virtual unsafe int GetMessageCount(int messId)
+    {
+      return global::ROOTNETUnsafe.NativeMethods.TMessageHandler_GetMessageCount(_instance, messId);}
+    /// <summary>
+    /// Number of messages handled so far.
+    /// </summary>
+public virtual unsafe int GetTotalMessageCount()
+    {
+      return global::ROOTNETUnsafe.NativeMethods.TMessageHandler_GetTotalMessageCount(_instance);}
+    /// <summary>
+    /// Keep message id and object, count it and notify, if the object is of the handled class.
+    /// </summary>
+public virtual unsafe void HandleMessage(int id, Interface.NTObject obj)
+    {
+      global::ROOTNETUnsafe.NativeMethods.TMessageHandler_HandleMessage(_instance, id, (obj == null)?(null):(obj.CPP_Instance_TObject()));}
+    /// <summary>
+    /// True if the signal has connections.
+    /// </summary>
+[return:MarshalAsAttribute(UnmanagedType.U1)]
+public virtual unsafe bool HasConnection(string signal_name)
+    {
+      NetStringToConstCPP _signal_name;
+      using(NetStringToConstCPP tmp_signal_name = (_signal_name = new NetStringToConstCPP(signal_name)))
+      {
+        return global::ROOTNETUnsafe.NativeMethods.TQObject_HasConnection(((TQObject*)((long)(_instance)+(long)(44))), _signal_name);}
+    }
+    /// <summary>
+    /// Move the connection to slot_name to the top of the signal's connections.
+    /// </summary>
+public virtual unsafe void HighPriority(string signal_name, string slot_name)
+    {
+      NetStringToConstCPP _signal_name;
+      using(NetStringToConstCPP tmp_signal_name = (_signal_name = new NetStringToConstCPP(signal_name)))
+      {
+        NetStringToConstCPP _slot_name;
+        using(NetStringToConstCPP tmp_slot_name = (_slot_name = new NetStringToConstCPP(slot_name)))
+          global::ROOTNETUnsafe.NativeMethods.TQObject_HighPriority(((TQObject*)((long)(_instance)+(long)(44))), _signal_name, _slot_name);}
+    }
+    /// <summary>
+    /// Move the signal's connections to the top of the signals.
+    /// </summary>
+public virtual unsafe void HighPriority(string signal_name)
+    {
+      NetStringToConstCPP _signal_name;
+      using(NetStringToConstCPP tmp_signal_name = (_signal_name = new NetStringToConstCPP(signal_name)))
+      {
+        global::ROOTNETUnsafe.NativeMethods.TQObject_HighPriority(((TQObject*)((long)(_instance)+(long)(44))), _signal_name, null);}
+    }
+    /// <summary>
+    /// Move the connection to slot_name to the bottom of the signal's connections.
+    /// </summary>
+public virtual unsafe void LowPriority(string signal_name, string slot_name)
+    {
+      NetStringToConstCPP _signal_name;
+      using(NetStringToConstCPP tmp_signal_name = (_signal_name = new NetStringToConstCPP(signal_name)))
+      {
+        NetStringToConstCPP _slot_name;
+        using(NetStringToConstCPP tmp_slot_name = (_slot_name = new NetStringToConstCPP(slot_name)))
+          global::ROOTNETUnsafe.NativeMethods.TQObject_LowPriority(((TQObject*)((long)(_instance)+(long)(44))), _signal_name, _slot_name);}
+    }
+    /// <summary>
+    /// Move the signal's connections to the bottom of the signals.
+    /// </summary>
+public virtual unsafe void LowPriority(string signal_name)
+    {
+      NetStringToConstCPP _signal_name;
+      using(NetStringToConstCPP tmp_signal_name = (_signal_name = new NetStringToConstCPP(signal_name)))
+      {
+        global::ROOTNETUnsafe.NativeMethods.TQObject_LowPriority(((TQObject*)((long)(_instance)+(long)(44))), _signal_name, null);}
+    }
+    /// <summary>
+    /// Signal: a message text.
+    /// </summary>
+public virtual unsafe void Message(string msg)
+    {
+      NetStringToConstCPP _signal;
+      using(NetStringToConstCPP tmp_signal = (_signal = new NetStringToConstCPP("Message(char*)")))
+      {
+        NetStringToConstCPP _msg;
+        using(NetStringToConstCPP tmp_msg = (_msg = new NetStringToConstCPP(msg)))
+          global::ROOTNETUnsafe.NativeMethods.TQObject_Emit(((TQObject*)((long)(_instance)+(long)(44))), _signal, _msg);}
+    }
+    /// <summary>
+    /// Signal: the handler was notified.
+    /// </summary>
+public virtual unsafe void Notified()
+    {
+      NetStringToConstCPP _signal;
+      using(NetStringToConstCPP tmp_signal = (_signal = new NetStringToConstCPP("Notified()")))
+      {
+        global::ROOTNETUnsafe.NativeMethods.TQObject_Emit(((TQObject*)((long)(_instance)+(long)(44))), _signal);}
+    }
+    /// <summary>
+    /// Notify: emits Notified().
+    /// </summary>
+[return:MarshalAsAttribute(UnmanagedType.U1)]
+public override unsafe bool Notify()
+    {
+      return global::ROOTNETUnsafe.NativeMethods.TMessageHandler_Notify(_instance);}
+    /// <summary>
+    /// Number of connections to this object.
+    /// </summary>
+public virtual unsafe int NumberOfConnections()
+    {
+      return global::ROOTNETUnsafe.NativeMethods.TQObject_NumberOfConnections(((TQObject*)((long)(_instance)+(long)(44))));}
+    /// <summary>
+    /// Number of signals with connections.
+    /// </summary>
+public virtual unsafe int NumberOfSignals()
+    {
+      return global::ROOTNETUnsafe.NativeMethods.TQObject_NumberOfSignals(((TQObject*)((long)(_instance)+(long)(44))));}
+    /// <summary>
+    /// Remove this handler from the list of message handlers.
+    /// </summary>
+public virtual unsafe void Remove()
+    {
+      global::ROOTNETUnsafe.NativeMethods.TMessageHandler_Remove(_instance);}
+    /// <summary>
+    /// Signal: the handler was removed.
+    /// </summary>
+public virtual unsafe void Removed()
+    {
+      NetStringToConstCPP _signal;
+      using(NetStringToConstCPP tmp_signal = (_signal = new NetStringToConstCPP("Removed()")))
+      {
+        global::ROOTNETUnsafe.NativeMethods.TQObject_Emit(((TQObject*)((long)(_instance)+(long)(44))), _signal);}
+    }
+    /// <summary>
+    /// The class-wide signal lists of this object's class.
+    /// </summary>
+public virtual Interface.NTList ListOfClassSignals
+    {
+      get
+      {
+        return GetListOfClassSignals();}
+    }
+    /// <summary>
+    /// Number of messages handled so far.
+    /// </summary>
+public virtual int TotalMessageCount
+    {
+      get
+      {
+        return GetTotalMessageCount();}
     }
     /// <summary>
     /// No Summary Documentation Available.

@@ -11,6 +11,8 @@ using ROOTNET.Utility;
 /// <summary><para>Connection between a signal and a slot.</para></summary>
 public unsafe partial class NTQConnection : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTQConnection {
 
+private TQConnection *_instance;
+
 //--- Interface Cast ---------------------------------------------------------
 
 /// <summary>
@@ -1253,6 +1255,10 @@ return GetListOfSignals();
 /// </summary>
 public virtual string Name
 {
+get
+{
+return GetName();
+}
 set
 {
 NetStringToConstCPP value_ptr1 = null;
@@ -1293,6 +1299,54 @@ get
 return GetReceiver();
 }
 }
+
+//--- TList members (the connection is a TList of the connection lists it is in) -
+
+public virtual void Add(ROOTNET.Interface.NTObject obj) { global::NativeModule.TList_Add(CPP_Instance_TList(), (obj == null) ? null : obj.CPP_Instance_TObject()); }
+public virtual void AddAfter(ROOTNET.Interface.NTObject after, ROOTNET.Interface.NTObject obj) { global::NativeModule.TList_AddAfter(CPP_Instance_TList(), (after == null) ? null : after.CPP_Instance_TObject(), (obj == null) ? null : obj.CPP_Instance_TObject()); }
+public virtual void AddAll(ROOTNET.Interface.NTCollection col) { global::NativeModule.TList_AddAll(CPP_Instance_TList(), (col == null) ? null : col.CPP_Instance_TCollection()); }
+public virtual void AddAt(ROOTNET.Interface.NTObject obj, int idx) { global::NativeModule.TList_AddAt(CPP_Instance_TList(), (obj == null) ? null : obj.CPP_Instance_TObject(), idx); }
+public virtual void AddBefore(ROOTNET.Interface.NTObject before, ROOTNET.Interface.NTObject obj) { global::NativeModule.TList_AddBefore(CPP_Instance_TList(), (before == null) ? null : before.CPP_Instance_TObject(), (obj == null) ? null : obj.CPP_Instance_TObject()); }
+public virtual void AddFirst(ROOTNET.Interface.NTObject obj) { global::NativeModule.TList_AddFirst(CPP_Instance_TList(), (obj == null) ? null : obj.CPP_Instance_TObject()); }
+public virtual void AddLast(ROOTNET.Interface.NTObject obj) { global::NativeModule.TList_AddLast(CPP_Instance_TList(), (obj == null) ? null : obj.CPP_Instance_TObject()); }
+public virtual ROOTNET.Interface.NTObject After(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(global::NativeModule.TList_After(CPP_Instance_TList(), (obj == null) ? null : obj.CPP_Instance_TObject())); }
+public virtual ROOTNET.Interface.NTObject At(int idx) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(global::NativeModule.TList_At(CPP_Instance_TList(), idx)); }
+public virtual ROOTNET.Interface.NTObject Before(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(global::NativeModule.TList_Before(CPP_Instance_TList(), (obj == null) ? null : obj.CPP_Instance_TObject())); }
+public virtual bool Contains(ROOTNET.Interface.NTObject obj) { return global::NativeModule.TCollection_Contains(CPP_Instance_TCollection(), (obj == null) ? null : obj.CPP_Instance_TObject()); }
+public virtual bool Contains(string name) { using (NetStringToConstCPP name_ptr1 = new ROOTNET.Utility.NetStringToConstCPP(name)) { return global::NativeModule.TCollection_Contains(CPP_Instance_TCollection(), name_ptr1.op_Implicit()); } }
+public virtual ROOTNET.Interface.NTObject First() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(global::NativeModule.TList_First(CPP_Instance_TList())); }
+public virtual int GetEntries() { return global::NativeModule.TCollection_GetEntries(CPP_Instance_TCollection()); }
+public virtual int GetLast() { return global::NativeModule.TSeqCollection_GetLast(CPP_Instance_TSeqCollection()); }
+public virtual int GetSize() { return global::NativeModule.TCollection_GetSize(CPP_Instance_TCollection()); }
+public virtual int GrowBy(int delta) { return global::NativeModule.TCollection_GrowBy(CPP_Instance_TCollection(), delta); }
+public virtual int IndexOf(ROOTNET.Interface.NTObject obj) { return global::NativeModule.TList_IndexOf(CPP_Instance_TList(), (obj == null) ? null : obj.CPP_Instance_TObject()); }
+public virtual bool IsEmpty() { return global::NativeModule.TCollection_IsEmpty(CPP_Instance_TCollection()); }
+public virtual bool IsSorted() { return *((byte *)_instance + 32) != 0; }
+public virtual ROOTNET.Interface.NTObject Last() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(global::NativeModule.TList_Last(CPP_Instance_TList())); }
+public virtual int LastIndex() { return global::NativeModule.TSeqCollection_GetLast(CPP_Instance_TSeqCollection()); }
+public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTIterator>(global::NativeModule.TList_MakeIterator(CPP_Instance_TList(), dir)); }
+public virtual ROOTNET.Interface.NTIterator MakeIterator() { return MakeIterator(true); }
+public virtual ROOTNET.Interface.NTIterator MakeReverseIterator() { return MakeIterator(false); }
+public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp, int recurse) { Print(option); }
+public virtual void Print(string option, string wildcard, int recurse) { Print(option); }
+public virtual void Print(string option, int recurse) { Print(option); }
+public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp) { Print(option); }
+public virtual void Print(string option, string wildcard) { Print(option); }
+public virtual ROOTNET.Interface.NTObject Remove(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(global::NativeModule.TList_Remove(CPP_Instance_TList(), (obj == null) ? null : obj.CPP_Instance_TObject())); }
+public virtual void RemoveAfter(ROOTNET.Interface.NTObject after) { global::NativeModule.TList_RemoveAfter(CPP_Instance_TList(), (after == null) ? null : after.CPP_Instance_TObject()); }
+public virtual void RemoveAll(ROOTNET.Interface.NTCollection col) { global::NativeModule.TList_RemoveAll(CPP_Instance_TList(), (col == null) ? null : col.CPP_Instance_TCollection()); }
+public virtual void RemoveAll() { global::NativeModule.TList_Clear(CPP_Instance_TList()); }
+public virtual ROOTNET.Interface.NTObject RemoveAt(int idx) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(global::NativeModule.TList_RemoveAt(CPP_Instance_TList(), idx)); }
+public virtual void RemoveBefore(ROOTNET.Interface.NTObject before) { global::NativeModule.TList_RemoveBefore(CPP_Instance_TList(), (before == null) ? null : before.CPP_Instance_TObject()); }
+public virtual void RemoveFirst() { global::NativeModule.TList_RemoveFirst(CPP_Instance_TList()); }
+public virtual void RemoveLast() { global::NativeModule.TList_RemoveLast(CPP_Instance_TList()); }
+public virtual void SetOwner(bool enable) { global::NativeModule.TObject_SetBit(CPP_Instance_TObject(), 16384u, enable); }
+public virtual void SetOwner() { SetOwner(true); }
+public virtual ROOTNET.Interface.NTCollection CurrentCollection { get { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTCollection>(global::NativeModule.TCollection_GetCurrentCollection()); } }
+public virtual int Entries { get { return GetEntries(); } }
+public virtual int Last_GetSetProperty { get { return GetLast(); } }
+public virtual bool Owner { set { SetOwner(value); } }
+public virtual int Size { get { return GetSize(); } }
 
 public virtual System.Collections.IEnumerator GetEnumerator2()
 {

@@ -1,6 +1,10 @@
 namespace ROOTNET
 {public partial class NTQObject: ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTQObject
-{public virtual unsafe TQObject* CPP_Instance_TQObject ()
+{private unsafe TQObject* _instance;
+public virtual unsafe TObject* CPP_Instance_TObject ()
+{return ((TObject*) _instance);
+}
+public virtual unsafe TQObject* CPP_Instance_TQObject ()
 {return (_instance);
 }
 public unsafe NTQObject ()
@@ -83,7 +87,7 @@ public static bool BlockAllSignals ([System.Runtime.InteropServices.MarshalAs (S
 public unsafe virtual bool BlockSignals ([System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.U1)] bool b)
 {TQObject* self = (_instance);
  bool previous = ((*(((byte*) self)+12)) != 0);
- (*((bool*) (((byte*) self)+12)) = b);
+ *((bool*) (((byte*) self)+12)) = b;
  return (previous);
 }
 /// <summary>
