@@ -85,6 +85,13 @@ namespace ROOTNET.Tests
             handler.HandleMessage(7, target);
             Assert.Equal("notified", target.GetName());
             Assert.Equal(1, handler.GetMessageCount(7));
+
+            var signals = new NTSignalHandler(ESignals.kSigUser1, true);
+            Assert.True(signals.Connect("Notified()", "TNamed", target, "SetTitle(=\"caught\")"));
+            signals.Add();
+            Assert.False(signals.Notify());
+            Assert.Equal("caught", target.GetTitle());
+            Assert.Equal(ESignals.kSigUser1, signals.GetSignal());
         }
     }
 }

@@ -58,6 +58,13 @@ public unsafe partial struct TSignalHandler
     }
 
     public void Delay() => fDelay = 1;
+
+    /// <summary>A delayed signal is notified now (and the delay cleared).</summary>
+    public void HandleDelayedSignal()
+    {
+        if (fDelay > 1) { fDelay = 0; Notify(); }
+        else fDelay = 0;
+    }
     public ESignals GetSignal() => fSignal;
     public void SetSignal(ESignals sig) => fSignal = sig;
     public bool IsSync() => fSync;

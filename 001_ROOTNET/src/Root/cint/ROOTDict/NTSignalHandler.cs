@@ -5,6 +5,7 @@ using ROOTNET.Utility;
 namespace ROOTNET   {
 
 public class NTSignalHandler : ROOTDOTNETBaseTObject, Interface.NTSignalHandler {
+    private unsafe TSignalHandler* _instance;
 #region PInvokes
 #pragma warning disable 1591
     [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
@@ -146,8 +147,48 @@ public class NTSignalHandler : ROOTDOTNETBaseTObject, Interface.NTSignalHandler 
 
     [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
     extern /* static */ unsafe internal static void StreamerNVirtual(void* This, TBuffer* b);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static TSignalHandler* New(ESignals sig, [MarshalAs (UnmanagedType.U1)] bool sync);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static void Add(void* This);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static void Remove(void* This);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    [return: MarshalAs (UnmanagedType.U1)]
+    extern /* static */ unsafe internal static bool Notify(void* This);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static void HandleDelayedSignal(void* This);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    [return: MarshalAs (UnmanagedType.U1)]
+    extern /* static */ unsafe internal static bool HasConnection(void* This, sbyte* signal_name);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static void HighPriority(void* This, sbyte* signal_name, sbyte* slot_name);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static void LowPriority(void* This, sbyte* signal_name, sbyte* slot_name);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static int NumberOfSignals(void* This);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static int NumberOfConnections(void* This);
+
+    [DllImport ("libCore", CallingConvention = CallingConvention.Cdecl, ExactSpelling = true)]
+    extern /* static */ unsafe internal static TList* GetListOfClassSignals(void* This);
 #pragma warning restore 1591
 #endregion
+
+    /// <summary>Create a signal handler for signal sig (synchronous or not).</summary>
+    public unsafe NTSignalHandler(ESignals sig, bool sync){
+     _instance = NTSignalHandler.New(sig, sync);
+    }
 
     /// <summary>Return a pointer to the C++ TObject.</summary>
     public unsafe virtual TObject* CPP_Instance_TObject()
@@ -917,6 +958,223 @@ public class NTSignalHandler : ROOTDOTNETBaseTObject, Interface.NTSignalHandler 
       get { return NTSignalHandler.CPP_GetObjectStat(); }
       [param: MarshalAs (UnmanagedType.U1)]
       set { NTSignalHandler.CPP_SetObjectStat(value); }
+    }
+
+    /// <summary>Signal: the handler was activated.</summary>
+    public unsafe virtual void Activated(){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP("Activated()");
+     NTSignalHandler.Emit7((TQObject*)((byte*)_instance + 12), signal0.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Add signal handler to the system signal handler list.</summary>
+    public unsafe virtual void Add(){
+     NTSignalHandler.Add(_instance);
+    }
+
+    /// <summary>Signal: the handler was added.</summary>
+    public unsafe virtual void Added(){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP("Added()");
+     NTSignalHandler.Emit7((TQObject*)((byte*)_instance + 12), signal0.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Signal: the object was changed by method.</summary>
+    public unsafe virtual void ChangedBy(string method){
+     NetStringToConstCPP  signal0 = null;
+     NetStringToConstCPP  arg1 = null;
+     try {
+    signal0 = new NetStringToConstCPP("ChangedBy(char*)");
+    arg1 = new NetStringToConstCPP(method);
+     NTSignalHandler.Emit6((TQObject*)((byte*)_instance + 12), signal0.op_Implicit(), arg1.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+     arg1.Dispose();
+    }
+    }
+
+    /// <summary>Called when a connection to the signal is made (nothing to do in TQObject).</summary>
+    public virtual void Connected(string arg1){
+    }
+
+    /// <summary>Signal: the handler was deactivated.</summary>
+    public unsafe virtual void DeActivated(){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP("DeActivated()");
+     NTSignalHandler.Emit7((TQObject*)((byte*)_instance + 12), signal0.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Signal: the object is being destroyed.</summary>
+    public unsafe virtual void Destroyed(){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP("Destroyed()");
+     NTSignalHandler.Emit7((TQObject*)((byte*)_instance + 12), signal0.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Called when a connection to the signal is removed (nothing to do in TQObject).</summary>
+    public virtual void Disconnected(string arg1){
+    }
+
+    /// <summary>Return the class-wide signal lists of this object's class.</summary>
+    public unsafe virtual Interface.NTList GetListOfClassSignals(){
+     TList*  outptr_GetListOfClassSignals_RV = NTSignalHandler.GetListOfClassSignals((TQObject*)((byte*)_instance + 12));
+     return ROOTObjectServices.GetBestObject<Interface.NTList>((int)outptr_GetListOfClassSignals_RV);
+    }
+
+    /// <summary>Notify a delayed signal.</summary>
+    public unsafe virtual void HandleDelayedSignal(){
+     NTSignalHandler.HandleDelayedSignal(_instance);
+    }
+
+    /// <summary>Return true if the signal has connections.</summary>
+    public unsafe virtual bool HasConnection(string signal_name){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP(signal_name);
+     return NTSignalHandler.HasConnection((TQObject*)((byte*)_instance + 12), signal0.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Move the connection to slot_name to the top of the signal's connections.</summary>
+    public unsafe virtual void HighPriority(string signal_name, string slot_name){
+     NetStringToConstCPP  signal0 = null;
+     NetStringToConstCPP  slot1 = null;
+     try {
+    signal0 = new NetStringToConstCPP(signal_name);
+    slot1 = new NetStringToConstCPP(slot_name);
+     NTSignalHandler.HighPriority((TQObject*)((byte*)_instance + 12), signal0.op_Implicit(), slot1.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+     slot1.Dispose();
+    }
+    }
+
+    /// <summary>Move the signal's connections to the top of the signals.</summary>
+    public unsafe virtual void HighPriority(string signal_name){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP(signal_name);
+     NTSignalHandler.HighPriority((TQObject*)((byte*)_instance + 12), signal0.op_Implicit(), null);
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Move the connection to slot_name to the bottom of the signal's connections.</summary>
+    public unsafe virtual void LowPriority(string signal_name, string slot_name){
+     NetStringToConstCPP  signal0 = null;
+     NetStringToConstCPP  slot1 = null;
+     try {
+    signal0 = new NetStringToConstCPP(signal_name);
+    slot1 = new NetStringToConstCPP(slot_name);
+     NTSignalHandler.LowPriority((TQObject*)((byte*)_instance + 12), signal0.op_Implicit(), slot1.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+     slot1.Dispose();
+    }
+    }
+
+    /// <summary>Move the signal's connections to the bottom of the signals.</summary>
+    public unsafe virtual void LowPriority(string signal_name){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP(signal_name);
+     NTSignalHandler.LowPriority((TQObject*)((byte*)_instance + 12), signal0.op_Implicit(), null);
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Signal: a message text.</summary>
+    public unsafe virtual void Message(string msg){
+     NetStringToConstCPP  signal0 = null;
+     NetStringToConstCPP  arg1 = null;
+     try {
+    signal0 = new NetStringToConstCPP("Message(char*)");
+    arg1 = new NetStringToConstCPP(msg);
+     NTSignalHandler.Emit6((TQObject*)((byte*)_instance + 12), signal0.op_Implicit(), arg1.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+     arg1.Dispose();
+    }
+    }
+
+    /// <summary>Signal: the handler was notified.</summary>
+    public unsafe virtual void Notified(){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP("Notified()");
+     NTSignalHandler.Emit7((TQObject*)((byte*)_instance + 12), signal0.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Notify when signal occurs: emits Notified(); false (the signal is not handled here).</summary>
+    public unsafe override bool Notify(){
+     return NTSignalHandler.Notify(_instance);
+    }
+
+    /// <summary>Return the number of connections to this object.</summary>
+    public unsafe virtual int NumberOfConnections(){
+     return NTSignalHandler.NumberOfConnections((TQObject*)((byte*)_instance + 12));
+    }
+
+    /// <summary>Return the number of signals with connections.</summary>
+    public unsafe virtual int NumberOfSignals(){
+     return NTSignalHandler.NumberOfSignals((TQObject*)((byte*)_instance + 12));
+    }
+
+    /// <summary>Remove signal handler from the system signal handler list.</summary>
+    public unsafe virtual void Remove(){
+     NTSignalHandler.Remove(_instance);
+    }
+
+    /// <summary>Signal: the handler was removed.</summary>
+    public unsafe virtual void Removed(){
+     NetStringToConstCPP  signal0 = null;
+     try {
+    signal0 = new NetStringToConstCPP("Removed()");
+     NTSignalHandler.Emit7((TQObject*)((byte*)_instance + 12), signal0.op_Implicit());
+    }
+    finally {
+     signal0.Dispose();
+    }
+    }
+
+    /// <summary>Access to the class-wide signal lists.</summary>
+    public unsafe virtual Interface.NTList ListOfClassSignals {
+      get { return this.GetListOfClassSignals(); }
     }
 
     /// <summary>Access to TSignalHandler::fSignal.</summary>
