@@ -31,5 +31,6 @@ namespace ROOTNET.Utility
 
     public unsafe class NetIntArrayToCPP : NetArrayToCPP { public NetIntArrayToCPP(int[] array) : base(array) { } }
     public unsafe class IntArrayToCPP : NetArrayToCPP { public IntArrayToCPP(int[] array) : base(array) { } }
+    public unsafe class NetArrayIntToCPP : NetArrayToCPP { public NetArrayIntToCPP(int[] array) : base(array) { } }
     public unsafe class ElementPinner : NetArrayToCPP { public ElementPinner(int[] array) : base(array) { } }
 }

@@ -5,6 +5,44 @@ namespace ROOTNET
 {
 public class NTQUndoManager : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTQUndoManager
 {
+private unsafe TQUndoManager* _instance;
+public unsafe NTQUndoManager ()
+{
+TQUndoManager* memory = (TQUndoManager*)Module1.@new (160U);
+try {
+_instance = CPP_MemberFunctions.TQUndoManager_TQUndoManager_MP (memory);
+} catch {
+Module1.delete (memory);
+base.Dispose (true);
+throw;
+}
+}
+public virtual unsafe void Add (ROOTNET.Interface.NTObject obj, string opt)
+{
+using (ROOTNET.Utility.NetStringToConstCPP arg1 = new ROOTNET.Utility.NetStringToConstCPP (opt)) {
+CPP_MemberFunctions.TQUndoManager_Add_MP_TObject_SP_Option_t_SP (_instance, (obj == null ? null : obj.CPP_Instance_TObject ()), arg1.op_Implicit ());
+}
+}
+public virtual unsafe void Add (ROOTNET.Interface.NTObject obj)
+{
+CPP_MemberFunctions.TQUndoManager_Add_MP_TObject_SP_Option_t_SP (_instance, (obj == null ? null : obj.CPP_Instance_TObject ()), null);
+}
+public virtual unsafe bool CanRedo ()
+{
+return CPP_MemberFunctions.TQUndoManager_CanRedo_MP (_instance);
+}
+public virtual unsafe bool CanUndo ()
+{
+return CPP_MemberFunctions.TQUndoManager_CanUndo_MP (_instance);
+}
+public virtual unsafe void Redo ()
+{
+CPP_MemberFunctions.TQUndoManager_Redo_MP (_instance);
+}
+public virtual unsafe void Undo ()
+{
+CPP_MemberFunctions.TQUndoManager_Undo_MP (_instance);
+}
 public virtual unsafe TQUndoManager* CPP_Instance_TQUndoManager ()
 {
 return _instance;

@@ -93,5 +93,26 @@ namespace ROOTNET.Tests
             Assert.Equal("caught", target.GetTitle());
             Assert.Equal(ESignals.kSigUser1, signals.GetSignal());
         }
+
+        [Fact]
+        public void C9_UndoManagerUndoesAndRedoesCommandsInOrder()
+        {
+            var doc = new NTNamed("doc", "v0");
+            var undo = new NTQUndoManager();
+            Assert.False(undo.CanUndo());
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v1\")", "SetTitle(=\"v0\")"), "redo");
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v2\")", "SetTitle(=\"v1\")"), "redo");
+            Assert.Equal("v2", doc.GetTitle());
+
+            undo.Undo();
+            Assert.Equal("v1", doc.GetTitle());
+            undo.Undo();
+            Assert.Equal("v0", doc.GetTitle());
+            Assert.False(undo.CanUndo());
+
+            undo.Redo();
+            Assert.Equal("v1", doc.GetTitle());
+            Assert.True(undo.CanUndo());
+        }
     }
 }
