@@ -114,5 +114,123 @@ namespace ROOTNET.Tests
             Assert.Equal("v1", doc.GetTitle());
             Assert.True(undo.CanUndo());
         }
+
+        // Rules the jobs rest on.
+
+        [Fact]
+        public void TimeStampReadsTwoDigitYearsCarriesNanosecondsAndDecodesDosDates()
+        {
+            var stamp = new NTTimeStamp(99, 12, 31, 23, 59, 59, 999999999);
+            var oneNano = new NTTimeStamp(0, true);
+            oneNano.SetNanoSec(1);
+            stamp.Add(oneNano);
+            Assert.Equal(20000101u, stamp.GetDate());
+            Assert.Equal(0u, stamp.GetTime());
+            Assert.Equal(0, stamp.GetNanoSec());
+
+            uint dos = (2010u - 1980u) << 25 | 5u << 21 | 17u << 16 | 13u << 11 | 45u << 5 | 30u / 2;
+            var fromDos = new NTTimeStamp(dos, true, 0, true);
+            Assert.Equal(20100517u, fromDos.GetDate());
+            Assert.Equal(134530u, fromDos.GetTime());
+        }
+
+        [Fact]
+        public void StopwatchStartWithResetStartsCountingAgain()
+        {
+            var watch = new NTStopwatch();
+            watch.Start(false);
+            Assert.Equal(2, watch.Counter());
+            watch.Start(true);
+            Assert.Equal(1, watch.Counter());
+        }
+
+        [Fact]
+        public void EnvIgnoresSameLevelDuplicatesAndReadsWordsAndLeadingNumbers()
+        {
+            var env = NTEnv.gEnv;
+            env.SetValue("Rule.Env.Flag", "on", EEnvLevel.kEnvUser, null);
+            env.SetValue("Rule.Env.Flag", "off", EEnvLevel.kEnvUser, null);
+            Assert.Equal(1, env.GetValue("Rule.Env.Flag", 5));
+            env.SetValue("Rule.Env.Flag", "off");
+            Assert.Equal(0, env.GetValue("Rule.Env.Flag", 5));
+            env.SetValue("Rule.Env.Flag", "maybe");
+            Assert.Equal(7, env.GetValue("Rule.Env.Flag", 7));
+            env.SetValue("Rule.Env.Size", "3.25 cm");
+            Assert.Equal(3.25, env.GetValue("Rule.Env.Size", 1.5));
+            Assert.Equal(3, env.GetValue("Rule.Env.Size", 0));
+        }
+
+        [Fact]
+        public void ConnectRefusesASlotTheReceiverLacks()
+        {
+            var sender = new NTQObject();
+            var target = new NTNamed("n", "t");
+            Assert.False(sender.Connect("Changed()", "TNamed", target, "NoSuchSlot()"));
+            Assert.False(sender.Disconnect("Changed()"));
+        }
+
+        [Fact]
+        public void EmitPassesArrayAndBoolArgumentsToTheSlotsParameters()
+        {
+            var sender = new NTQObject();
+            var watch = new NTStopwatch();
+            Assert.True(sender.Connect("Go(Bool_t)", "TStopwatch", watch, "Start(Bool_t)"));
+            sender.Emit("Go(Bool_t)", new[] { 0 });
+            Assert.Equal(2, watch.Counter());
+            sender.Emit("Go(Bool_t)", true);
+            Assert.Equal(1, watch.Counter());
+        }
+
+        [Fact]
+        public void ClassWideConnectionReachesSendersOfDerivedClassesUntilDisconnected()
+        {
+            var target = new NTNamed("n", "t");
+            var handler = new NTMessageHandler("TNamed", true);
+            Assert.True(NTQObject.Connect("TQObject", "Ping(const char*)", "TNamed", target, "SetName(const char*)"));
+            try
+            {
+                handler.Emit("Ping(const char*)", "pinged");
+                Assert.Equal("pinged", target.GetName());
+            }
+            finally
+            {
+                Assert.True(NTQObject.Disconnect("TQObject", "Ping(const char*)"));
+            }
+            handler.Emit("Ping(const char*)", "again");
+            Assert.Equal("pinged", target.GetName());
+        }
+
+        [Fact]
+        public void MessageHandlerCountsOnlyMessagesOfItsClassOrDerivedOnes()
+        {
+            var exact = new NTMessageHandler("TObject", false);
+            var derived = new NTMessageHandler("TObject", true);
+            var named = new NTNamed("n", "t");
+            exact.HandleMessage(3, named);
+            derived.HandleMessage(3, named);
+            derived.HandleMessage(4, named);
+            Assert.Equal(0, exact.GetTotalMessageCount());
+            Assert.Equal(1, derived.GetMessageCount(3));
+            Assert.Equal(2, derived.GetTotalMessageCount());
+        }
+
+        [Fact]
+        public void AddingACommandAfterUndoDropsTheUndoneOnes()
+        {
+            var doc = new NTNamed("doc", "v0");
+            var undo = new NTQUndoManager();
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v1\")", "SetTitle(=\"v0\")"), "redo");
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v2\")", "SetTitle(=\"v1\")"), "redo");
+            undo.Undo();
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v3\")", "SetTitle(=\"v1\")"), "redo");
+            Assert.Equal("v3", doc.GetTitle());
+            Assert.Equal(2, undo.Capacity());
+            undo.Undo();
+            undo.Undo();
+            Assert.Equal("v0", doc.GetTitle());
+            undo.Redo();
+            undo.Redo();
+            Assert.Equal("v3", doc.GetTitle());
+        }
     }
 }

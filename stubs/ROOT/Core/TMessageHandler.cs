@@ -35,6 +35,8 @@ public unsafe partial struct TMessageHandler
             Arena.Delete((void*)h->fCnts);
             Arena.Delete((void*)h->fMessIds);
             h->fCnts = h->fMessIds = 0;
+            if (fgHandlers != null) ((TCollection*)fgHandlers)->Remove((TObject*)p);
+            h->fQObject.FreeSignals();
         };
         return id;
     }

@@ -13,7 +13,7 @@ using ROOT;
 [StructLayout(LayoutKind.Explicit, Size = 16)]
 public unsafe partial struct TQObject
 {
-    public static readonly int ClassId = Classes.Register("TQObject", 16);
+    public static readonly int ClassId = Register();
     static bool fgAllSignalsBlocked;
     static readonly Dictionary<string, IntPtr> ClassSignals = new Dictionary<string, IntPtr>();
 
@@ -21,6 +21,22 @@ public unsafe partial struct TQObject
     [FieldOffset(4)] public int fListOfSignals;
     [FieldOffset(8)] public int fListOfConnections;
     [FieldOffset(12)] public bool fSignalsBlocked;
+
+    static int Register()
+    {
+        int id = Classes.Register("TQObject", 16);
+        // A class with a TQObject part at an offset frees it in its own hook; this one is for plain TQObjects.
+        Classes.Get(id).DestroyHook = p => { if (Classes.Of((void*)p)?.Name == "TQObject") ((TQObject*)p)->FreeSignals(); };
+        return id;
+    }
+
+    /// <summary>~TQObject: its connections and signal lists go with it.</summary>
+    public void FreeSignals()
+    {
+        DisconnectIn((TList*)fListOfSignals, null, null, null);
+        Classes.Destroy((void*)fListOfSignals);
+        fListOfSignals = 0;
+    }
 
     /// <summary>TQObject(): no signals, not blocked. `classId` is the id of the object it is part of.</summary>
     public static TQObject* Ctor(TQObject* self, int classId = 0)

@@ -7,7 +7,18 @@ using ROOT;
 [StructLayout(LayoutKind.Explicit, Size = 44)]
 public unsafe partial struct TSignalHandler
 {
-    public static readonly int ClassId = Classes.Register("TSignalHandler", 44, "TSysEvtHandler");
+    public static readonly int ClassId = Register();
+
+    static int Register()
+    {
+        int id = Classes.Register("TSignalHandler", 44, "TSysEvtHandler");
+        Classes.Get(id).DestroyHook = p =>
+        {
+            if (fgHandlers != null) ((TCollection*)fgHandlers)->Remove((TObject*)p);
+            ((TSignalHandler*)p)->fQObject.FreeSignals();
+        };
+        return id;
+    }
     static TList* fgHandlers;
 
     [FieldOffset(0)] public int fClassId;
