@@ -1,4 +1,4 @@
-// Stand-in for native ROOT: TStdExceptionHandler (a TSysEvtHandler with nothing of its own).
+// Stand-in for native ROOT: TStdExceptionHandler.
 using System.Runtime.InteropServices;
 using ROOT;
 
