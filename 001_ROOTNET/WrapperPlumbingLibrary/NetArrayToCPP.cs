@@ -44,7 +44,12 @@ namespace ROOTNET.Utility
     public unsafe class NetArrayToCPPUpdatablefloat : NetArrayToCPPfloat { public NetArrayToCPPUpdatablefloat(float[] a) : base(a) { } }
     public unsafe class NetArrayToCPPUpdatableint : NetArrayToCPPint { public NetArrayToCPPUpdatableint(int[] a) : base(a) { } }
 
-    public unsafe class NetIntArrayToCPP : NetArrayToCPP<int> { public NetIntArrayToCPP(int[] data) : base(data) { } }
+    /// <summary>The int form, under the names the generators gave it.</summary>
+    public unsafe class NetArrayToCPP : NetArrayToCPP<int> { public NetArrayToCPP(int[] data) : base(data) { } }
+    public unsafe class NetIntArrayToCPP : NetArrayToCPP { public NetIntArrayToCPP(int[] data) : base(data) { } }
+    public unsafe class IntArrayToCPP : NetArrayToCPP { public IntArrayToCPP(int[] data) : base(data) { } }
+    public unsafe class NetArrayIntToCPP : NetArrayToCPP { public NetArrayIntToCPP(int[] data) : base(data) { } }
+    public unsafe class ElementPinner : NetArrayToCPP { public ElementPinner(int[] data) : base(data) { } }
     public unsafe class NetDoubleArrayToCPP : NetArrayToCPP<double> { public NetDoubleArrayToCPP(double[] data) : base(data) { } }
     public unsafe class NetByteArrayToCPP : NetArrayToCPP<byte> { public NetByteArrayToCPP(byte[] data) : base(data) { } }
 

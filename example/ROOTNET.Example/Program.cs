@@ -50,6 +50,11 @@ namespace ROOTNET.Example
             var hashed = new NTHashList();
             foreach (var o in sorted) hashed.Add(o);
             Console.WriteLine($"C4 collections: sorted [{string.Join(", ", System.Linq.Enumerable.Select(sorted, o => o.GetName()))}], hash list finds muons at {hashed.IndexOf(hashed.FindObject("muons"))} of {hashed.GetEntries()}");
+            // C8: signals and slots: the emitted text reaches the connected TNamed::SetTitle
+            var sender = new NTQObject();
+            sender.Connect("Selected(const char*)", "TNamed", named, "SetTitle(const char*)");
+            sender.Emit("Selected(const char*)", "muons passing the trigger");
+            Console.WriteLine($"C8 slot: after Emit the title of {named.GetName()} is \"{named.GetTitle()}\"");
         }
     }
 }
