@@ -25,4 +25,30 @@ internal static unsafe class Module1
     internal static void gjg(void* self, TBuffer* b) { }
     internal static int gjh() => Classes.ImplFileLine("TNamed");
     internal static sbyte* gji() => Classes.ImplFileName("TNamed");
+
+    // --- reflection, streamers, storage ---
+    // TStorage (LibCoreWrapper/NTStorage.cs)
+    internal static uint gzb() => TStorage.GetHeapBegin();
+    internal static uint gzc() => TStorage.GetHeapEnd();
+    internal static uint gze() => TStorage.GetMaxBlockSize();
+    internal static void gzg(TObject* ptr) => TStorage.Dealloc(ptr);
+    internal static sbyte* gzi(sbyte* vp, uint size, uint oldsize) => TStorage.ReAllocChar(vp, size, oldsize);
+    internal static int* gzj(int* vp, uint size, uint oldsize) => TStorage.ReAllocInt(vp, size, oldsize);
+    internal static void gzk(TObject* vp) => TStorage.ObjectDealloc(vp);
+    internal static void gzk(TObject* vp, TObject* ptr) => TStorage.ObjectDealloc(vp, ptr);
+    internal static void gzl(uint size, TObject* p) => TStorage.EnterStat(size, p);
+    internal static void gzm(TObject* p) => TStorage.RemoveStat(p);
+    internal static void gzn() => TStorage.PrintStatistics();
+    internal static void gzo(uint size) => TStorage.SetMaxBlockSize(size);
+    internal static void gzp() => TStorage.SetCustomNewDelete();
+    internal static void gzq(int size, int ix) => TStorage.EnableStatistics(size, ix);
+    internal static bool gzr() => TStorage.HasCustomNewDelete();
+    internal static void gzs(uint begin, uint end) => TStorage.AddToHeap(begin, end);
+    internal static bool gzt(TObject* p) => TStorage.IsOnHeap(p);
+    internal static sbyte* gzv() => Classes.Class_Name("TStorage");
+    internal static void gzw() => Classes.Dictionary("TStorage");
+    internal static void gzx(TStorage* self, TBuffer* b) { }
+    internal static int gzy() => Classes.ImplFileLine("TStorage");
+    internal static sbyte* gzz() => Classes.ImplFileName("TStorage");
+    internal static void* TStorage_GetFreeHookData() => TStorage.GetFreeHookData();
 }

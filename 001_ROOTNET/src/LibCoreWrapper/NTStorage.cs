@@ -6,6 +6,7 @@ namespace ROOTNET
 {
 public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStorage
 {
+    unsafe private new TStorage* _instance;
     unsafe public virtual TStorage* CPP_Instance_TStorage() { return this._instance; }
     unsafe public NTStorage(TStorage* instance) { this._instance = instance; }
     override unsafe public void SetNull() { this._instance = null; base.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetToNullAfterROOTObjectServicesDelete); }
@@ -143,6 +144,13 @@ public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.
     {
         get {
             return Module1.gzc();
+        }
+    }
+    
+    unsafe public virtual ROOTNET.Interface.NTObject FreeHookData
+    {
+        get {
+            return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(Module1.TStorage_GetFreeHookData());
         }
     }
     
