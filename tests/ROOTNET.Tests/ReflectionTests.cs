@@ -9,6 +9,45 @@ namespace ROOTNET.Tests
     public unsafe class ReflectionTests
     {
         [Fact]
+        public void C11_StreamerElementsKeepTypeOffsetDimensionsAndTypeName()
+        {
+            var e = new NTStreamerElement("fPx", "[0,10,8] momentum", 16, 9, "Double32_t");
+            Assert.Equal(9, e.GetType());
+            Assert.Equal(16, e.GetOffset());
+            Assert.Equal("Double32_t", e.GetTypeName());
+            Assert.Equal(10.0, e.GetXmax());
+            Assert.Equal(256 / 10.0, e.GetFactor(), 12);
+
+            e.SetArrayDim(2);
+            e.SetMaxIndex(0, 3);
+            e.SetMaxIndex(1, 4);
+            Assert.Equal(9 + 20, e.Type);
+            Assert.Equal(12, e.GetArrayLength());
+            Assert.Equal(4, e.GetMaxIndex(1));
+            Assert.Equal("fPx[3][4]", e.GetFullName());
+            Assert.Equal(8 * 12, e.GetSize());
+            e.Offset = 24;
+            e.TypeName = "Double_t";
+            Assert.Equal(24, e.GetOffset());
+            Assert.Equal("Double_t", e.GetTypeName());
+
+            var loop = new NTStreamerLoop("fHits", "hits", 40, "fNhits", "TEvent", 1, "THit*");
+            Assert.Equal(501, loop.GetType());
+            Assert.True(loop.IsaPointer());
+            Assert.True(loop.HasCounter());
+            Assert.Equal("fNhits", loop.GetCountName());
+            Assert.False(e.IsaPointer());
+        }
+
+        [Fact]
+        public void TypeNameBasicNamesTheBasicTypeOnlyWhenTheTypeNameIsNotOne()
+        {
+            Assert.Equal("Int_t", new NTStreamerBasicType("fN", "", 8, 3, "MyInt").GetTypeNameBasic());
+            Assert.Equal("Float_t", new NTStreamerBasicType("fX", "", 8, 5, "Float_t").GetTypeNameBasic());
+            Assert.Equal("TObject", new NTStreamerElement("fObj", "", 8, 61, "TObject").GetTypeNameBasic());
+        }
+
+        [Fact]
         public void C12_ReAllocIntKeepsTheOldValuesZeroesTheRestAndWidensTheHeap()
         {
             NTStorage.EnableStatistics();

@@ -7,6 +7,7 @@ namespace ROOTNET
 {
     public partial class NTMemberStreamer : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMemberStreamer
     {
+        private new unsafe TMemberStreamer* _instance;
         #region ROOTDOTNET Dereference methods
         ///<summary>Dereferences the object - besides the fact that this is the most useful way to get a raw pointer to the object, its protected nature offers some protection in general</summary>
         public new virtual unsafe TMemberStreamer* CPP_Instance_TMemberStreamer()
@@ -60,5 +61,8 @@ namespace ROOTNET
 
 
 
-    }
+    public virtual unsafe ROOTNET.Interface.NTClass GetOnFileClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TMemberStreamer()->GetOnFileClass()); }
+    public virtual ROOTNET.Interface.NTClass OnFileClass { get { return GetOnFileClass(); } set { SetOnFileClass(value); } }
+    public virtual unsafe void SetOnFileClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TMemberStreamer()->SetOnFileClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+  }
 }

@@ -7,6 +7,7 @@ namespace ROOTNET
 {
 public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerArtificial
 {
+    private new unsafe TStreamerArtificial* _instance;
     unsafe public virtual TNamed* CPP_Instance_TNamed() { return (TNamed*)this._instance; }
     unsafe public virtual TObject* CPP_Instance_TObject() { return (TObject*)this._instance; }
     unsafe public virtual TStreamerElement* CPP_Instance_TStreamerElement() { return (TStreamerElement*)this._instance; }
@@ -221,6 +222,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         get {
             return ((TStreamerArtificial*)this._instance)->fArrayDim;
         }
+      set { SetArrayDim(value); }
     }
     
     unsafe public virtual int ArrayLength
@@ -249,6 +251,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         get {
             return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(((TStreamerElement*)this._instance)->fNewClass);
         }
+      set { SetNewClass(value); }
     }
     
     unsafe public virtual int NewType
@@ -256,6 +259,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         get {
             return ((TStreamerElement*)this._instance)->fNewType;
         }
+      set { SetNewType(value); }
     }
     
     public virtual bool ObjectStat
@@ -275,6 +279,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         get {
             return ((TStreamerElement*)this._instance)->fOffset;
         }
+      set { SetOffset(value); }
     }
     
     unsafe public virtual ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty
@@ -282,6 +287,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         get {
             return new ROOTNET.NTMemberStreamer(Module1.hac((TStreamerElement*)this._instance));
         }
+      set { SetStreamer(value); }
     }
     
     unsafe public virtual int TObjectOffset
@@ -289,6 +295,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         get {
             return ((TStreamerElement*)this._instance)->fTObjectOffset;
         }
+      set { SetTObjectOffset(value); }
     }
     
     unsafe public virtual int Type
@@ -296,6 +303,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         get {
             return ((TStreamerElement*)this._instance)->fType;
         }
+      set { SetType(value); }
     }
     
     unsafe public virtual string TypeName
@@ -312,6 +320,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
             }
             return new string( __ptrref0);
         }
+      set { SetTypeName(value); }
     }
     
     unsafe public virtual string TypeNameBasic
@@ -347,5 +356,37 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         throw new NotImplementedException("Method has is protected in C++ class: can't be accessed.");
     }
     #endregion
-}
+    public virtual unsafe bool CannotSplit() { return CPP_Instance_TStreamerElement()->CannotSplit(); }
+    public virtual ROOTNET.Interface.NTClass ClassPointer { get { return GetClassPointer(); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } }
+    public virtual int ExecID { get { return GetExecID(); } }
+    public virtual string FullName { get { return GetFullName(); } }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClass()); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClassPointer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClassPointer()); }
+    public virtual unsafe int GetExecID() { return CPP_Instance_TStreamerElement()->GetExecID(); }
+    public virtual unsafe string GetFullName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetFullName()); }
+    public virtual unsafe string GetInclude() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetInclude()); }
+    public virtual unsafe uint GetMethod() { return CPP_Instance_TStreamerElement()->GetMethod(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TStreamerElement()->GetSize(); }
+    public virtual unsafe bool HasCounter() { return CPP_Instance_TStreamerElement()->HasCounter(); }
+    public virtual string Include { get { return GetInclude(); } }
+    public virtual unsafe void Init() { CPP_Instance_TStreamerElement()->Init(); }
+    public virtual unsafe void Init(ROOTNET.Interface.NTObject obj) { CPP_Instance_TStreamerElement()->Init((obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe bool IsBase() { return CPP_Instance_TStreamerElement()->IsBase(); }
+    public virtual unsafe bool IsOldFormat(string newTypeName) { using (var __newTypeName = new ROOTNET.Utility.NetStringToConstCPP(newTypeName)) { return CPP_Instance_TStreamerElement()->IsOldFormat(__newTypeName.op_Implicit()); } }
+    public virtual unsafe bool IsaPointer() { return CPP_Instance_TStreamerElement()->IsaPointer(); }
+    public virtual uint Method { get { return GetMethod(); } }
+    public virtual unsafe void SetArrayDim(int dim) { CPP_Instance_TStreamerElement()->SetArrayDim(dim); }
+    public virtual unsafe void SetMaxIndex(int dim, int max) { CPP_Instance_TStreamerElement()->SetMaxIndex(dim, max); }
+    public virtual unsafe void SetNewClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TStreamerElement()->SetNewClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetNewType(int dtype) { CPP_Instance_TStreamerElement()->SetNewType(dtype); }
+    public virtual unsafe void SetOffset(int offset) { CPP_Instance_TStreamerElement()->SetOffset(offset); }
+    public virtual unsafe void SetSize(int dsize) { CPP_Instance_TStreamerElement()->SetSize(dsize); }
+    public virtual unsafe void SetStreamer(ROOTNET.Interface.NTMemberStreamer streamer) { CPP_Instance_TStreamerElement()->SetStreamer((streamer == null ? null : streamer.CPP_Instance_TMemberStreamer())); }
+    public virtual unsafe void SetTObjectOffset(int tobjoffset) { CPP_Instance_TStreamerElement()->SetTObjectOffset(tobjoffset); }
+    public virtual unsafe void SetType(int dtype) { CPP_Instance_TStreamerElement()->SetType(dtype); }
+    public virtual unsafe void SetTypeName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerElement()->SetTypeName(__name.op_Implicit()); } }
+    public virtual int Size { get { return GetSize(); } set { SetSize(value); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TStreamerElement()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
+  }
 }

@@ -5,21 +5,21 @@ using ROOTNET.Utility;
 using ROOTNET.Interface;
 namespace ROOTNET{
 public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Interface.NTStreamerSTLstring {
- private unsafe ROOTNET.TStreamerSTLstring* _instance;
- public virtual unsafe ROOTNET.TNamed * CPP_Instance_TNamed() {
-  return (ROOTNET.TNamed *) _instance;
+ private unsafe TStreamerSTLstring* _instance;
+ public virtual unsafe TNamed * CPP_Instance_TNamed() {
+  return (TNamed *) _instance;
  }
- public virtual unsafe ROOTNET.TObject * CPP_Instance_TObject() {  
-  return (ROOTNET.TObject *) _instance;
+ public virtual unsafe TObject * CPP_Instance_TObject() {  
+  return (TObject *) _instance;
  }
- public virtual unsafe ROOTNET.TStreamerElement * CPP_Instance_TStreamerElement() {  
-  return (ROOTNET.TStreamerElement *) _instance;
+ public virtual unsafe TStreamerElement * CPP_Instance_TStreamerElement() {  
+  return (TStreamerElement *) _instance;
  }
- public virtual unsafe ROOTNET.TStreamerSTL * CPP_Instance_TStreamerSTL() {  
-  return (ROOTNET.TStreamerSTL *) _instance;
+ public virtual unsafe TStreamerSTL * CPP_Instance_TStreamerSTL() {  
+  return (TStreamerSTL *) _instance;
  }
- public virtual unsafe ROOTNET.TStreamerSTLstring * CPP_Instance_TStreamerSTLstring() {  
-  return (ROOTNET.TStreamerSTLstring *) _instance;
+ public virtual unsafe TStreamerSTLstring * CPP_Instance_TStreamerSTLstring() {  
+  return (TStreamerSTLstring *) _instance;
  }
  public override unsafe void SetNull() {
   _instance = null;
@@ -30,7 +30,7 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
  public virtual unsafe void AbstractMethod(System.String method)
  {
   using (ROOTNET.Utility.AutoCleanup ____ROOTROOT_tmp0 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-   Module1.eqo((ROOTNET.TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp0);
+   Module1.eqo((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp0);
   }
  }
  public static unsafe System.String Class_Name() {
@@ -83,7 +83,7 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
   return (int) _instance->fSTLtype;
  }
  public virtual unsafe ROOTNET.Interface.NTMemberStreamer GetStreamer() {
-  return new NTMemberStreamer(Module1.grw((ROOTNET.TStreamerElement *) _instance));
+  return new NTMemberStreamer(Module1.grw((TStreamerElement *) _instance));
  }
  public virtual unsafe int GetTObjectOffset() {
   return (int) _instance->fTObjectOffset;
@@ -97,7 +97,7 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
  public virtual unsafe System.String GetTypeNameBasic() {
   System.String ret;
   unsafe {
-   ret = new string(Module1.grx((ROOTNET.TStreamerElement *) _instance));
+   ret = new string(Module1.grx((TStreamerElement *) _instance));
   }
   return ret;
  }
@@ -127,14 +127,14 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
  public virtual unsafe void MayNotUse(System.String method)
  {
   using (ROOTNET.Utility.AutoCleanup ____ROOTROOT_tmp3 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-   Module1.eqp((ROOTNET.TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp3);
+   Module1.eqp((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp3);
   }
  }
  public virtual unsafe void ResetBit(uint f) {
   _instance->fBits &= ~ ((int) f & 16777215);
  }
  public virtual unsafe void SetBit(uint f, bool set) {
-  Module1.bdo((ROOTNET.TObject *) _instance, (uint) f, (bool) set);
+  Module1.bdo((TObject *) _instance, (uint) f, (bool) set);
  }
  public virtual unsafe void SetBit(uint f) {
   _instance->fBits |= (int) ((int) f & 16777215);
@@ -152,7 +152,7 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
   _instance->fSTLtype = (int) t;
  }
  public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-  Module1.gvb(_instance, b == null ? (ROOTNET.TBuffer *) null : b.CPP_Instance_TBuffer());
+  Module1.gvb(_instance, b == null ? (TBuffer *) null : b.CPP_Instance_TBuffer());
  }
  public virtual unsafe bool TestBit(uint f) {
   return (long) (_instance->fBits & (int) f) != (long) 0;
@@ -170,6 +170,7 @@ public virtual unsafe int ArrayDim  {
  get {
   return (int) _instance->fArrayDim;
  }
+  set { SetArrayDim(value); }
 }
 public virtual unsafe int ArrayLength  {
  get {
@@ -198,11 +199,13 @@ public virtual unsafe ROOTNET.Interface.NTClass NewClass  {
  get {
   return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>((int)_instance->fNewClass);
  }
+  set { SetNewClass(value); }
 }
 public virtual unsafe int NewType  {
  get {
   return (int) _instance->fNewType;
  }
+  set { SetNewType(value); }
 }
 public virtual bool ObjectStat  {
  get {
@@ -216,6 +219,7 @@ public virtual unsafe int Offset  {
  get {
   return (int) _instance->fOffset;
  }
+  set { SetOffset(value); }
 }
 public virtual unsafe int STLtype  {
  get {
@@ -227,29 +231,33 @@ public virtual unsafe int STLtype  {
 }
 public virtual unsafe ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty  {
  get {
-  return new NTMemberStreamer(Module1.grw((ROOTNET.TStreamerElement *) _instance));
+  return new NTMemberStreamer(Module1.grw((TStreamerElement *) _instance));
  }
+  set { SetStreamer(value); }
 }
 public virtual unsafe int TObjectOffset  {
  get {
   return (int) _instance->fTObjectOffset;
  }
+  set { SetTObjectOffset(value); }
 }
 public virtual unsafe int Type  {
  get {
   return (int) _instance->fType;
  }
+  set { SetType(value); }
 }
 public virtual unsafe System.String TypeName  {
  get {
   return new string((sbyte *)_instance->fTypeName);
  }
+  set { SetTypeName(value); }
 }
 public virtual unsafe System.String TypeNameBasic  {
  get {
   System.String ret;
   unsafe {
-   ret = new string(Module1.grx((ROOTNET.TStreamerElement *) _instance));
+   ret = new string(Module1.grx((TStreamerElement *) _instance));
   }
   return ret;
  }
@@ -264,5 +272,37 @@ public virtual unsafe double Xmin  {
   return (double) _instance->fXmin;
  }
 }
-}
+    public virtual unsafe bool CannotSplit() { return CPP_Instance_TStreamerElement()->CannotSplit(); }
+    public virtual ROOTNET.Interface.NTClass ClassPointer { get { return GetClassPointer(); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } }
+    public virtual int ExecID { get { return GetExecID(); } }
+    public virtual string FullName { get { return GetFullName(); } }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClass()); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClassPointer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClassPointer()); }
+    public virtual unsafe int GetExecID() { return CPP_Instance_TStreamerElement()->GetExecID(); }
+    public virtual unsafe string GetFullName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetFullName()); }
+    public virtual unsafe string GetInclude() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetInclude()); }
+    public virtual unsafe uint GetMethod() { return CPP_Instance_TStreamerElement()->GetMethod(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TStreamerElement()->GetSize(); }
+    public virtual unsafe bool HasCounter() { return CPP_Instance_TStreamerElement()->HasCounter(); }
+    public virtual string Include { get { return GetInclude(); } }
+    public virtual unsafe void Init() { CPP_Instance_TStreamerElement()->Init(); }
+    public virtual unsafe void Init(ROOTNET.Interface.NTObject obj) { CPP_Instance_TStreamerElement()->Init((obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe bool IsBase() { return CPP_Instance_TStreamerElement()->IsBase(); }
+    public virtual unsafe bool IsOldFormat(string newTypeName) { using (var __newTypeName = new ROOTNET.Utility.NetStringToConstCPP(newTypeName)) { return CPP_Instance_TStreamerElement()->IsOldFormat(__newTypeName.op_Implicit()); } }
+    public virtual unsafe bool IsaPointer() { return CPP_Instance_TStreamerElement()->IsaPointer(); }
+    public virtual uint Method { get { return GetMethod(); } }
+    public virtual unsafe void SetArrayDim(int dim) { CPP_Instance_TStreamerElement()->SetArrayDim(dim); }
+    public virtual unsafe void SetMaxIndex(int dim, int max) { CPP_Instance_TStreamerElement()->SetMaxIndex(dim, max); }
+    public virtual unsafe void SetNewClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TStreamerElement()->SetNewClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetNewType(int dtype) { CPP_Instance_TStreamerElement()->SetNewType(dtype); }
+    public virtual unsafe void SetOffset(int offset) { CPP_Instance_TStreamerElement()->SetOffset(offset); }
+    public virtual unsafe void SetSize(int dsize) { CPP_Instance_TStreamerElement()->SetSize(dsize); }
+    public virtual unsafe void SetStreamer(ROOTNET.Interface.NTMemberStreamer streamer) { CPP_Instance_TStreamerElement()->SetStreamer((streamer == null ? null : streamer.CPP_Instance_TMemberStreamer())); }
+    public virtual unsafe void SetTObjectOffset(int tobjoffset) { CPP_Instance_TStreamerElement()->SetTObjectOffset(tobjoffset); }
+    public virtual unsafe void SetType(int dtype) { CPP_Instance_TStreamerElement()->SetType(dtype); }
+    public virtual unsafe void SetTypeName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerElement()->SetTypeName(__name.op_Implicit()); } }
+    public virtual int Size { get { return GetSize(); } set { SetSize(value); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TStreamerElement()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
+  }
 }

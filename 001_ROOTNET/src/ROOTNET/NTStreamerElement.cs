@@ -21,6 +21,15 @@ namespace ROOTNET
     {
       return _instance;
     }
+    public unsafe NTStreamerElement (string name, string title, int offset, int dtype, string typeName)
+    {
+      using( var __ramlib_SafeString_name = new ROOTNET.Utility.NetStringToConstCPP (name))
+      using( var __ramlib_SafeString_title = new ROOTNET.Utility.NetStringToConstCPP (title))
+      using( var __ramlib_SafeString_typeName = new ROOTNET.Utility.NetStringToConstCPP (typeName))
+      {
+        _instance = NativeMethods.TStreamerElement__TStreamerElement(__ramlib_SafeString_name, __ramlib_SafeString_title, offset, dtype, __ramlib_SafeString_typeName);
+      }
+    }
     public override unsafe void SetNull ()
     {
       _instance = null;
@@ -90,7 +99,7 @@ namespace ROOTNET
     }
     public virtual unsafe ROOTNET.Interface.NTMemberStreamer GetStreamer ()
     {
-      return new NTMemberStreamer (((void*)
+      return new NTMemberStreamer (((TMemberStreamer*)
       (_instance->GetStreamer())));
     }
     public virtual unsafe int GetTObjectOffset ()
@@ -200,6 +209,7 @@ namespace ROOTNET
       {
         return _instance->GetArrayDim();
       }
+      set { SetArrayDim(value); }
     }
     public virtual unsafe int ArrayLength
     {
@@ -228,6 +238,7 @@ namespace ROOTNET
       {
         return (ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass> (_instance->GetNewClass()));
       }
+      set { SetNewClass(value); }
     }
     public virtual unsafe int NewType
     {
@@ -235,6 +246,7 @@ namespace ROOTNET
       {
         return _instance->GetNewType();
       }
+      set { SetNewType(value); }
     }
     public virtual bool ObjectStat
     {
@@ -253,14 +265,16 @@ namespace ROOTNET
       {
         return _instance->GetOffset();
       }
+      set { SetOffset(value); }
     }
     public virtual unsafe ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty
     {
       get
       {
-        return new NTMemberStreamer (((void*)
+        return new NTMemberStreamer (((TMemberStreamer*)
         (_instance->GetStreamer())));
       }
+      set { SetStreamer(value); }
     }
     public virtual unsafe int TObjectOffset
     {
@@ -268,6 +282,7 @@ namespace ROOTNET
       {
         return _instance->GetTObjectOffset();
       }
+      set { SetTObjectOffset(value); }
     }
     public virtual unsafe int Type
     {
@@ -275,6 +290,7 @@ namespace ROOTNET
       {
         return _instance->GetType();
       }
+      set { SetType(value); }
     }
     public virtual unsafe string TypeName
     {
@@ -282,6 +298,7 @@ namespace ROOTNET
       {
         return (string)ROOTDOTNETUtilities.MakeNetCopy((_instance->GetTypeName()));
       }
+      set { SetTypeName(value); }
     }
     public virtual unsafe string TypeNameBasic
     {
@@ -304,5 +321,37 @@ namespace ROOTNET
         return _instance->GetXmin();
       }
     }
+    public virtual unsafe bool CannotSplit() { return CPP_Instance_TStreamerElement()->CannotSplit(); }
+    public virtual ROOTNET.Interface.NTClass ClassPointer { get { return GetClassPointer(); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } }
+    public virtual int ExecID { get { return GetExecID(); } }
+    public virtual string FullName { get { return GetFullName(); } }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClass()); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClassPointer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClassPointer()); }
+    public virtual unsafe int GetExecID() { return CPP_Instance_TStreamerElement()->GetExecID(); }
+    public virtual unsafe string GetFullName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetFullName()); }
+    public virtual unsafe string GetInclude() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetInclude()); }
+    public virtual unsafe uint GetMethod() { return CPP_Instance_TStreamerElement()->GetMethod(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TStreamerElement()->GetSize(); }
+    public virtual unsafe bool HasCounter() { return CPP_Instance_TStreamerElement()->HasCounter(); }
+    public virtual string Include { get { return GetInclude(); } }
+    public virtual unsafe void Init() { CPP_Instance_TStreamerElement()->Init(); }
+    public virtual unsafe void Init(ROOTNET.Interface.NTObject obj) { CPP_Instance_TStreamerElement()->Init((obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe bool IsBase() { return CPP_Instance_TStreamerElement()->IsBase(); }
+    public virtual unsafe bool IsOldFormat(string newTypeName) { using (var __newTypeName = new ROOTNET.Utility.NetStringToConstCPP(newTypeName)) { return CPP_Instance_TStreamerElement()->IsOldFormat(__newTypeName.op_Implicit()); } }
+    public virtual unsafe bool IsaPointer() { return CPP_Instance_TStreamerElement()->IsaPointer(); }
+    public virtual uint Method { get { return GetMethod(); } }
+    public virtual unsafe void SetArrayDim(int dim) { CPP_Instance_TStreamerElement()->SetArrayDim(dim); }
+    public virtual unsafe void SetMaxIndex(int dim, int max) { CPP_Instance_TStreamerElement()->SetMaxIndex(dim, max); }
+    public virtual unsafe void SetNewClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TStreamerElement()->SetNewClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetNewType(int dtype) { CPP_Instance_TStreamerElement()->SetNewType(dtype); }
+    public virtual unsafe void SetOffset(int offset) { CPP_Instance_TStreamerElement()->SetOffset(offset); }
+    public virtual unsafe void SetSize(int dsize) { CPP_Instance_TStreamerElement()->SetSize(dsize); }
+    public virtual unsafe void SetStreamer(ROOTNET.Interface.NTMemberStreamer streamer) { CPP_Instance_TStreamerElement()->SetStreamer((streamer == null ? null : streamer.CPP_Instance_TMemberStreamer())); }
+    public virtual unsafe void SetTObjectOffset(int tobjoffset) { CPP_Instance_TStreamerElement()->SetTObjectOffset(tobjoffset); }
+    public virtual unsafe void SetType(int dtype) { CPP_Instance_TStreamerElement()->SetType(dtype); }
+    public virtual unsafe void SetTypeName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerElement()->SetTypeName(__name.op_Implicit()); } }
+    public virtual int Size { get { return GetSize(); } set { SetSize(value); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TStreamerElement()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
   }
 }

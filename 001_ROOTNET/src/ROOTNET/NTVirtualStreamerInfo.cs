@@ -225,5 +225,53 @@ namespace ROOTNET
         return NativeMethods.TVirtualStreamerInfo__GetStreamMemberWise();
       }
     }
+    public virtual unsafe void Build() { CPP_Instance_TVirtualStreamerInfo()->Build(); }
+    public virtual unsafe void BuildCheck() { CPP_Instance_TVirtualStreamerInfo()->BuildCheck(); }
+    public virtual unsafe bool BuildFor(ROOTNET.Interface.NTClass cl) { return CPP_Instance_TVirtualStreamerInfo()->BuildFor((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void BuildOld() { CPP_Instance_TVirtualStreamerInfo()->BuildOld(); }
+    public virtual unsafe void CallShowMembers(ROOTNET.Interface.NTObject obj, ROOTNET.Interface.NTMemberInspector insp) { CPP_Instance_TVirtualStreamerInfo()->CallShowMembers((obj == null ? null : obj.CPP_Instance_TObject()), (insp == null ? null : insp.CPP_Instance_TMemberInspector())); }
+    public virtual uint CheckSum { get { return GetCheckSum(); } set { SetCheckSum(value); } }
+    public virtual int ClassVersion { get { return GetClassVersion(); } set { SetClassVersion(value); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } set { SetClass(value); } }
+    public virtual unsafe bool CompareContent(ROOTNET.Interface.NTClass cl, ROOTNET.Interface.NTVirtualStreamerInfo info, bool warn, bool complete) { return CPP_Instance_TVirtualStreamerInfo()->CompareContent((cl == null ? null : cl.CPP_Instance_TClass()), (info == null ? null : info.CPP_Instance_TVirtualStreamerInfo()), warn, complete); }
+    public virtual unsafe void Compile() { CPP_Instance_TVirtualStreamerInfo()->Compile(); }
+    public virtual unsafe void DeleteArray(ROOTNET.Interface.NTObject p) { CPP_Instance_TVirtualStreamerInfo()->DeleteArray((p == null ? null : p.CPP_Instance_TObject())); }
+    public virtual unsafe void DeleteArray(ROOTNET.Interface.NTObject p, bool dtorOnly) { CPP_Instance_TVirtualStreamerInfo()->DeleteArray((p == null ? null : p.CPP_Instance_TObject()), dtorOnly); }
+    public virtual unsafe void Destructor(ROOTNET.Interface.NTObject p) { CPP_Instance_TVirtualStreamerInfo()->Destructor((p == null ? null : p.CPP_Instance_TObject())); }
+    public virtual unsafe void Destructor(ROOTNET.Interface.NTObject p, bool dtorOnly) { CPP_Instance_TVirtualStreamerInfo()->Destructor((p == null ? null : p.CPP_Instance_TObject()), dtorOnly); }
+    public virtual ROOTNET.Interface.NTObjArray Elements { get { return GetElements(); } }
+    public virtual ROOTNET.Utility.CPPArrayunsigned_long Elems { get { return GetElems(); } }
+    public virtual ROOTNET.Interface.NTVirtualStreamerInfo Factory_GetSetProperty { set { TVirtualStreamerInfo.SetFactory(value == null ? null : value.CPP_Instance_TVirtualStreamerInfo()); } }
+    public virtual unsafe ROOTNET.Interface.NTClassStreamer GenEmulatedClassStreamer(string class_name) { using (var __class_name = new ROOTNET.Utility.NetStringToConstCPP(class_name)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClassStreamer>(CPP_Instance_TVirtualStreamerInfo()->GenEmulatedClassStreamer(__class_name.op_Implicit())); } }
+    public virtual unsafe ROOTNET.Interface.NTVirtualCollectionProxy GenEmulatedProxy(string class_name) { using (var __class_name = new ROOTNET.Utility.NetStringToConstCPP(class_name)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTVirtualCollectionProxy>(CPP_Instance_TVirtualStreamerInfo()->GenEmulatedProxy(__class_name.op_Implicit())); } }
+    public virtual unsafe int GenerateHeaderFile(string dirname) { using (var __dirname = new ROOTNET.Utility.NetStringToConstCPP(dirname)) { return CPP_Instance_TVirtualStreamerInfo()->GenerateHeaderFile(__dirname.op_Implicit()); } }
+    public virtual unsafe int GenerateHeaderFile(string dirname, ROOTNET.Interface.NTList subClasses) { using (var __dirname = new ROOTNET.Utility.NetStringToConstCPP(dirname)) { return CPP_Instance_TVirtualStreamerInfo()->GenerateHeaderFile(__dirname.op_Implicit(), (subClasses == null ? null : subClasses.CPP_Instance_TList())); } }
+    public virtual unsafe int GenerateHeaderFile(string dirname, ROOTNET.Interface.NTList subClasses, ROOTNET.Interface.NTList extrainfos) { using (var __dirname = new ROOTNET.Utility.NetStringToConstCPP(dirname)) { return CPP_Instance_TVirtualStreamerInfo()->GenerateHeaderFile(__dirname.op_Implicit(), (subClasses == null ? null : subClasses.CPP_Instance_TList()), (extrainfos == null ? null : extrainfos.CPP_Instance_TList())); } }
+    public virtual unsafe uint GetCheckSum() { return CPP_Instance_TVirtualStreamerInfo()->GetCheckSum(); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TVirtualStreamerInfo()->GetClass()); }
+    public virtual unsafe int GetClassVersion() { return CPP_Instance_TVirtualStreamerInfo()->GetClassVersion(); }
+    public virtual unsafe ROOTNET.Interface.NTObjArray GetElements() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(CPP_Instance_TVirtualStreamerInfo()->GetElements()); }
+    public virtual unsafe ROOTNET.Utility.CPPArrayunsigned_long GetElems() { return new ROOTNET.Utility.CPPArrayunsigned_long(CPP_Instance_TVirtualStreamerInfo()->GetElems()); }
+    public virtual unsafe int GetNumber() { return CPP_Instance_TVirtualStreamerInfo()->GetNumber(); }
+    public virtual unsafe int GetOffset(string arg1) { using (var __arg1 = new ROOTNET.Utility.NetStringToConstCPP(arg1)) { return CPP_Instance_TVirtualStreamerInfo()->GetOffset(__arg1.op_Implicit()); } }
+    public virtual unsafe ROOTNET.Utility.CPPArrayint GetOffsets() { return new ROOTNET.Utility.CPPArrayint(CPP_Instance_TVirtualStreamerInfo()->GetOffsets()); }
+    public virtual unsafe short GetOldVersion() { return CPP_Instance_TVirtualStreamerInfo()->GetOldVersion(); }
+    public virtual unsafe int GetOnFileClassVersion() { return CPP_Instance_TVirtualStreamerInfo()->GetOnFileClassVersion(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TVirtualStreamerInfo()->GetSize(); }
+    public virtual unsafe ROOTNET.Interface.NTStreamerElement GetStreamerElement(string datamember, ref int offset) { using (var __datamember = new ROOTNET.Utility.NetStringToConstCPP(datamember)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTStreamerElement>(CPP_Instance_TVirtualStreamerInfo()->GetStreamerElement(__datamember.op_Implicit(), ref offset)); } }
+    public virtual unsafe ROOTNET.Interface.NTObject New() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(CPP_Instance_TVirtualStreamerInfo()->New()); }
+    public virtual unsafe ROOTNET.Interface.NTObject New(ROOTNET.Interface.NTObject obj) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(CPP_Instance_TVirtualStreamerInfo()->New((obj == null ? null : obj.CPP_Instance_TObject()))); }
+    public virtual unsafe ROOTNET.Interface.NTObject NewArray(int nElements) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(CPP_Instance_TVirtualStreamerInfo()->NewArray(nElements)); }
+    public virtual unsafe ROOTNET.Interface.NTObject NewArray(int nElements, ROOTNET.Interface.NTObject ary) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(CPP_Instance_TVirtualStreamerInfo()->NewArray(nElements, (ary == null ? null : ary.CPP_Instance_TObject()))); }
+    public virtual unsafe ROOTNET.Interface.NTVirtualStreamerInfo NewInfo(ROOTNET.Interface.NTClass cl) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTVirtualStreamerInfo>(CPP_Instance_TVirtualStreamerInfo()->NewInfo((cl == null ? null : cl.CPP_Instance_TClass()))); }
+    public virtual int Number { get { return GetNumber(); } }
+    public virtual ROOTNET.Utility.CPPArrayint Offsets { get { return GetOffsets(); } }
+    public virtual short OldVersion { get { return GetOldVersion(); } }
+    public virtual int OnFileClassVersion { get { return GetOnFileClassVersion(); } }
+    public virtual unsafe void SetCheckSum(uint checksum) { CPP_Instance_TVirtualStreamerInfo()->SetCheckSum(checksum); }
+    public virtual unsafe void SetClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TVirtualStreamerInfo()->SetClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetClassVersion(int vers) { CPP_Instance_TVirtualStreamerInfo()->SetClassVersion(vers); }
+    public virtual int Size { get { return GetSize(); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TVirtualStreamerInfo()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
   }
 }

@@ -23,6 +23,7 @@ namespace ROOTNET
     
     
     public class NTStreamerLoop : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerLoop {
+        private new unsafe TStreamerLoop* _instance;
         
         public virtual unsafe TNamed* CPP_Instance_TNamed() {
             return  ((TNamed*)(_instance));
@@ -38,6 +39,16 @@ namespace ROOTNET
 
         public virtual unsafe TStreamerLoop* CPP_Instance_TStreamerLoop() {
             return _instance;
+        }
+
+        public unsafe NTStreamerLoop(string name, string title, int offset, string countName, string countClass, int countVersion, string typeName) {
+            using (Utility.NetStringToConstCPP __global_name = new Utility.NetStringToConstCPP(name))
+            using (Utility.NetStringToConstCPP __global_title = new Utility.NetStringToConstCPP(title))
+            using (Utility.NetStringToConstCPP __global_countName = new Utility.NetStringToConstCPP(countName))
+            using (Utility.NetStringToConstCPP __global_countClass = new Utility.NetStringToConstCPP(countClass))
+            using (Utility.NetStringToConstCPP __global_typeName = new Utility.NetStringToConstCPP(typeName)) {
+                _instance = Module1.NTStreamerLoop_ctor(__global_name, __global_title, offset, __global_countName, __global_countClass, countVersion, __global_typeName);
+            }
         }
 
         public override unsafe void  SetNull() {
@@ -374,6 +385,7 @@ namespace ROOTNET
         public virtual unsafe  int ArrayDim { get {
                 return this.GetArrayDim();
             }
+          set { SetArrayDim(value); }
         }
         ///<summary>
         ///Calls ::TStreamerElement::GetArrayLength.
@@ -435,6 +447,7 @@ namespace ROOTNET
         public virtual unsafe  ROOTNET.Interface.NTClass NewClass { get {
                 return this.GetNewClass();
             }
+          set { SetNewClass(value); }
         }
         ///<summary>
         ///Calls ::TStreamerElement::GetNewType.
@@ -442,6 +455,7 @@ namespace ROOTNET
         public virtual unsafe  int NewType { get {
                 return this.GetNewType();
             }
+          set { SetNewType(value); }
         }
         ///<summary>
         ///Calls TStreamerElement::GetObjectStat.
@@ -462,6 +476,7 @@ namespace ROOTNET
         public virtual unsafe  int Offset { get {
                 return this.GetOffset();
             }
+          set { SetOffset(value); }
         }
         ///<summary>
         ///Calls ::TStreamerBasicType::GetStreamer.
@@ -469,6 +484,7 @@ namespace ROOTNET
         public virtual unsafe  ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty { get {
                 return this.GetStreamer();
             }
+          set { SetStreamer(value); }
         }
         ///<summary>
         ///Calls ::TStreamerElement::GetTObjectOffset.
@@ -476,6 +492,7 @@ namespace ROOTNET
         public virtual unsafe  int TObjectOffset { get {
                 return this.GetTObjectOffset();
             }
+          set { SetTObjectOffset(value); }
         }
         ///<summary>
         ///Calls ::TStreamerElement::GetType.
@@ -483,6 +500,7 @@ namespace ROOTNET
         public virtual unsafe  int Type { get {
                 return this.GetType();
             }
+          set { SetType(value); }
         }
         ///<summary>
         ///Calls ::TStreamerElement::GetTypeName.
@@ -490,6 +508,7 @@ namespace ROOTNET
         public virtual unsafe  string TypeName { get {
                 return this.GetTypeName();
             }
+          set { SetTypeName(value); }
         }
         ///<summary>
         ///Calls ::TStreamerElement::GetTypeNameBasic.
@@ -512,5 +531,37 @@ namespace ROOTNET
                 return this.GetXmin();
             }
         }
-    }
+    public virtual unsafe bool CannotSplit() { return CPP_Instance_TStreamerElement()->CannotSplit(); }
+    public virtual ROOTNET.Interface.NTClass ClassPointer { get { return GetClassPointer(); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } }
+    public virtual int ExecID { get { return GetExecID(); } }
+    public virtual string FullName { get { return GetFullName(); } }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClass()); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClassPointer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClassPointer()); }
+    public virtual unsafe int GetExecID() { return CPP_Instance_TStreamerElement()->GetExecID(); }
+    public virtual unsafe string GetFullName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetFullName()); }
+    public virtual unsafe string GetInclude() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetInclude()); }
+    public virtual unsafe uint GetMethod() { return CPP_Instance_TStreamerElement()->GetMethod(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TStreamerElement()->GetSize(); }
+    public virtual unsafe bool HasCounter() { return CPP_Instance_TStreamerElement()->HasCounter(); }
+    public virtual string Include { get { return GetInclude(); } }
+    public virtual unsafe void Init() { CPP_Instance_TStreamerElement()->Init(); }
+    public virtual unsafe void Init(ROOTNET.Interface.NTObject obj) { CPP_Instance_TStreamerElement()->Init((obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe bool IsBase() { return CPP_Instance_TStreamerElement()->IsBase(); }
+    public virtual unsafe bool IsOldFormat(string newTypeName) { using (var __newTypeName = new ROOTNET.Utility.NetStringToConstCPP(newTypeName)) { return CPP_Instance_TStreamerElement()->IsOldFormat(__newTypeName.op_Implicit()); } }
+    public virtual unsafe bool IsaPointer() { return CPP_Instance_TStreamerElement()->IsaPointer(); }
+    public virtual uint Method { get { return GetMethod(); } }
+    public virtual unsafe void SetArrayDim(int dim) { CPP_Instance_TStreamerElement()->SetArrayDim(dim); }
+    public virtual unsafe void SetMaxIndex(int dim, int max) { CPP_Instance_TStreamerElement()->SetMaxIndex(dim, max); }
+    public virtual unsafe void SetNewClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TStreamerElement()->SetNewClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetNewType(int dtype) { CPP_Instance_TStreamerElement()->SetNewType(dtype); }
+    public virtual unsafe void SetOffset(int offset) { CPP_Instance_TStreamerElement()->SetOffset(offset); }
+    public virtual unsafe void SetSize(int dsize) { CPP_Instance_TStreamerElement()->SetSize(dsize); }
+    public virtual unsafe void SetStreamer(ROOTNET.Interface.NTMemberStreamer streamer) { CPP_Instance_TStreamerElement()->SetStreamer((streamer == null ? null : streamer.CPP_Instance_TMemberStreamer())); }
+    public virtual unsafe void SetTObjectOffset(int tobjoffset) { CPP_Instance_TStreamerElement()->SetTObjectOffset(tobjoffset); }
+    public virtual unsafe void SetType(int dtype) { CPP_Instance_TStreamerElement()->SetType(dtype); }
+    public virtual unsafe void SetTypeName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerElement()->SetTypeName(__name.op_Implicit()); } }
+    public virtual int Size { get { return GetSize(); } set { SetSize(value); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TStreamerElement()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
+  }
 }

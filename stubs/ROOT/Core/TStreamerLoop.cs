@@ -1,12 +1,46 @@
-// Stand-in for native ROOT: TStreamerLoop.
+// Stand-in for native ROOT: TStreamerLoop, the streamer element of a pointer to an array of objects, sized by a counter member. Its data members repeat
+// TStreamerElement's at the same offsets; the element's functions are TStreamerElement's (see TStreamerElement.cs).
 using System.Runtime.InteropServices;
 using ROOT;
 
-[StructLayout(LayoutKind.Explicit, Size = 168)]
+[StructLayout(LayoutKind.Explicit, Size = 184)]
 public unsafe partial struct TStreamerLoop
 {
-    public static readonly int ClassId = Classes.Register("TStreamerLoop", 168, "TStreamerElement");
+    public static readonly int ClassId = Classes.Register("TStreamerLoop", 184, "TStreamerElement");
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(28)] public TString fTitle;
+    [FieldOffset(44)] public int fType;
+    [FieldOffset(48)] public int fSize;
+    [FieldOffset(52)] public int fArrayLength;
+    [FieldOffset(56)] public int fArrayDim;
+    [FieldOffset(60)] public fixed int fMaxIndex[5];
+    [FieldOffset(80)] public int fOffset;
+    [FieldOffset(84)] public int fTObjectOffset;
+    [FieldOffset(88)] public int fNewType;
+    [FieldOffset(92)] public TString fTypeName;
+    [FieldOffset(108)] public int fClassObject;
+    [FieldOffset(112)] public int fNewClass;
+    [FieldOffset(116)] public int fStreamer;
+    [FieldOffset(120)] public double fXmin;
+    [FieldOffset(128)] public double fXmax;
+    [FieldOffset(136)] public double fFactor;
+    [FieldOffset(144)] public int fCountVersion;
+    [FieldOffset(148)] public TString fCountName;
+    [FieldOffset(164)] public TString fCountClass;
+    [FieldOffset(180)] public int fCounter;
+
+    /// <summary>TStreamerLoop(name, title, offset, countName, countClass, countVersion, typeName): type kStreamLoop.</summary>
+    public static TStreamerLoop* Ctor(TStreamerLoop* self, sbyte* name, sbyte* title, int offset, sbyte* countName, sbyte* countClass, int countVersion, sbyte* typeName)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, TStreamerElement.kStreamLoop, typeName);
+        self->fCountName.Assign(countName);
+        self->fCountClass.Assign(countClass);
+        self->fCountVersion = countVersion;
+        self->fCounter = 0;
+        return self;
+    }
 }

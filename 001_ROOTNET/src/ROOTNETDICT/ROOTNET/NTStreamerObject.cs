@@ -11,6 +11,7 @@ namespace ROOTNET {
   /// Concrete wrapper for class TStreamerObject
   /// </summary>
   public class NTStreamerObject : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerObject {
+ private new int _instance;
  
     /// <summary>
     /// Cast a .NET object from this class into a C++ pointer to TNamed
@@ -434,6 +435,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 56);
       }
+      set { SetArrayDim(value); }
     }
  
     /// <summary>
@@ -471,6 +473,7 @@ namespace ROOTNET {
       get {
         return (ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(*(int*) ((nint) this._instance + 112)));
       }
+      set { SetNewClass(value); }
     }
  
     /// <summary>
@@ -480,6 +483,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 88);
       }
+      set { SetNewType(value); }
     }
  
     /// <summary>
@@ -503,6 +507,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 80);
       }
+      set { SetOffset(value); }
     }
  
     /// <summary>
@@ -512,6 +517,7 @@ namespace ROOTNET {
       get {
         return (new NTMemberStreamer(NativeMethods.TStreamerElement_GetStreamer(CPP_Instance_TStreamerElement())));
       }
+      set { SetStreamer(value); }
     }
  
     /// <summary>
@@ -522,6 +528,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 84);
       }
+      set { SetTObjectOffset(value); }
     }
  
     /// <summary>
@@ -531,6 +538,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 44);
       }
+      set { SetType(value); }
     }
  
     /// <summary>
@@ -548,6 +556,7 @@ namespace ROOTNET {
         }
         return new String(text);
       }
+      set { SetTypeName(value); }
     }
  
     /// <summary>
@@ -577,6 +586,38 @@ namespace ROOTNET {
       }
     }
  
+    public virtual unsafe bool CannotSplit() { return CPP_Instance_TStreamerElement()->CannotSplit(); }
+    public virtual ROOTNET.Interface.NTClass ClassPointer { get { return GetClassPointer(); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } }
+    public virtual int ExecID { get { return GetExecID(); } }
+    public virtual string FullName { get { return GetFullName(); } }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClass()); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClassPointer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClassPointer()); }
+    public virtual unsafe int GetExecID() { return CPP_Instance_TStreamerElement()->GetExecID(); }
+    public virtual unsafe string GetFullName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetFullName()); }
+    public virtual unsafe string GetInclude() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetInclude()); }
+    public virtual unsafe uint GetMethod() { return CPP_Instance_TStreamerElement()->GetMethod(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TStreamerElement()->GetSize(); }
+    public virtual unsafe bool HasCounter() { return CPP_Instance_TStreamerElement()->HasCounter(); }
+    public virtual string Include { get { return GetInclude(); } }
+    public virtual unsafe void Init() { CPP_Instance_TStreamerElement()->Init(); }
+    public virtual unsafe void Init(ROOTNET.Interface.NTObject obj) { CPP_Instance_TStreamerElement()->Init((obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe bool IsBase() { return CPP_Instance_TStreamerElement()->IsBase(); }
+    public virtual unsafe bool IsOldFormat(string newTypeName) { using (var __newTypeName = new ROOTNET.Utility.NetStringToConstCPP(newTypeName)) { return CPP_Instance_TStreamerElement()->IsOldFormat(__newTypeName.op_Implicit()); } }
+    public virtual unsafe bool IsaPointer() { return CPP_Instance_TStreamerElement()->IsaPointer(); }
+    public virtual uint Method { get { return GetMethod(); } }
+    public virtual unsafe void SetArrayDim(int dim) { CPP_Instance_TStreamerElement()->SetArrayDim(dim); }
+    public virtual unsafe void SetMaxIndex(int dim, int max) { CPP_Instance_TStreamerElement()->SetMaxIndex(dim, max); }
+    public virtual unsafe void SetNewClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TStreamerElement()->SetNewClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetNewType(int dtype) { CPP_Instance_TStreamerElement()->SetNewType(dtype); }
+    public virtual unsafe void SetOffset(int offset) { CPP_Instance_TStreamerElement()->SetOffset(offset); }
+    public virtual unsafe void SetSize(int dsize) { CPP_Instance_TStreamerElement()->SetSize(dsize); }
+    public virtual unsafe void SetStreamer(ROOTNET.Interface.NTMemberStreamer streamer) { CPP_Instance_TStreamerElement()->SetStreamer((streamer == null ? null : streamer.CPP_Instance_TMemberStreamer())); }
+    public virtual unsafe void SetTObjectOffset(int tobjoffset) { CPP_Instance_TStreamerElement()->SetTObjectOffset(tobjoffset); }
+    public virtual unsafe void SetType(int dtype) { CPP_Instance_TStreamerElement()->SetType(dtype); }
+    public virtual unsafe void SetTypeName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerElement()->SetTypeName(__name.op_Implicit()); } }
+    public virtual int Size { get { return GetSize(); } set { SetSize(value); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TStreamerElement()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
   }
  
  
@@ -585,6 +626,7 @@ namespace ROOTNET {
   /// Concrete wrapper for class TStreamerObjectAny
   /// </summary>
   public class NTStreamerObjectAny : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerObjectAny {
+ private new int _instance;
  
     /// <summary>
     /// Cast a .NET object from this class into a C++ pointer to TNamed
@@ -1007,6 +1049,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 56);
       }
+      set { SetArrayDim(value); }
     }
  
     /// <summary>
@@ -1044,6 +1087,7 @@ namespace ROOTNET {
       get {
         return (ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(*(int*) ((nint) this._instance + 112)));
       }
+      set { SetNewClass(value); }
     }
  
     /// <summary>
@@ -1053,6 +1097,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 88);
       }
+      set { SetNewType(value); }
     }
  
     /// <summary>
@@ -1076,6 +1121,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 80);
       }
+      set { SetOffset(value); }
     }
  
     /// <summary>
@@ -1085,6 +1131,7 @@ namespace ROOTNET {
       get {
         return (new NTMemberStreamer(NativeMethods.TStreamerElement_GetStreamer(CPP_Instance_TStreamerElement())));
       }
+      set { SetStreamer(value); }
     }
  
     /// <summary>
@@ -1094,6 +1141,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 84);
       }
+      set { SetTObjectOffset(value); }
     }
  
     /// <summary>
@@ -1103,6 +1151,7 @@ namespace ROOTNET {
       get {
         return *(int*) ((nint) this._instance + 44);
       }
+      set { SetType(value); }
     }
  
     /// <summary>
@@ -1120,6 +1169,7 @@ namespace ROOTNET {
         }
         return new String(text);
       }
+      set { SetTypeName(value); }
     }
  
     /// <summary>
@@ -1149,6 +1199,38 @@ namespace ROOTNET {
       }
     }
  
+    public virtual unsafe bool CannotSplit() { return CPP_Instance_TStreamerElement()->CannotSplit(); }
+    public virtual ROOTNET.Interface.NTClass ClassPointer { get { return GetClassPointer(); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } }
+    public virtual int ExecID { get { return GetExecID(); } }
+    public virtual string FullName { get { return GetFullName(); } }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClass()); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClassPointer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClassPointer()); }
+    public virtual unsafe int GetExecID() { return CPP_Instance_TStreamerElement()->GetExecID(); }
+    public virtual unsafe string GetFullName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetFullName()); }
+    public virtual unsafe string GetInclude() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetInclude()); }
+    public virtual unsafe uint GetMethod() { return CPP_Instance_TStreamerElement()->GetMethod(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TStreamerElement()->GetSize(); }
+    public virtual unsafe bool HasCounter() { return CPP_Instance_TStreamerElement()->HasCounter(); }
+    public virtual string Include { get { return GetInclude(); } }
+    public virtual unsafe void Init() { CPP_Instance_TStreamerElement()->Init(); }
+    public virtual unsafe void Init(ROOTNET.Interface.NTObject obj) { CPP_Instance_TStreamerElement()->Init((obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe bool IsBase() { return CPP_Instance_TStreamerElement()->IsBase(); }
+    public virtual unsafe bool IsOldFormat(string newTypeName) { using (var __newTypeName = new ROOTNET.Utility.NetStringToConstCPP(newTypeName)) { return CPP_Instance_TStreamerElement()->IsOldFormat(__newTypeName.op_Implicit()); } }
+    public virtual unsafe bool IsaPointer() { return CPP_Instance_TStreamerElement()->IsaPointer(); }
+    public virtual uint Method { get { return GetMethod(); } }
+    public virtual unsafe void SetArrayDim(int dim) { CPP_Instance_TStreamerElement()->SetArrayDim(dim); }
+    public virtual unsafe void SetMaxIndex(int dim, int max) { CPP_Instance_TStreamerElement()->SetMaxIndex(dim, max); }
+    public virtual unsafe void SetNewClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TStreamerElement()->SetNewClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetNewType(int dtype) { CPP_Instance_TStreamerElement()->SetNewType(dtype); }
+    public virtual unsafe void SetOffset(int offset) { CPP_Instance_TStreamerElement()->SetOffset(offset); }
+    public virtual unsafe void SetSize(int dsize) { CPP_Instance_TStreamerElement()->SetSize(dsize); }
+    public virtual unsafe void SetStreamer(ROOTNET.Interface.NTMemberStreamer streamer) { CPP_Instance_TStreamerElement()->SetStreamer((streamer == null ? null : streamer.CPP_Instance_TMemberStreamer())); }
+    public virtual unsafe void SetTObjectOffset(int tobjoffset) { CPP_Instance_TStreamerElement()->SetTObjectOffset(tobjoffset); }
+    public virtual unsafe void SetType(int dtype) { CPP_Instance_TStreamerElement()->SetType(dtype); }
+    public virtual unsafe void SetTypeName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerElement()->SetTypeName(__name.op_Implicit()); } }
+    public virtual int Size { get { return GetSize(); } set { SetSize(value); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TStreamerElement()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
   }
  
 }

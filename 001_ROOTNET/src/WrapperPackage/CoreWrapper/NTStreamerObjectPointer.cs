@@ -6,6 +6,7 @@ namespace ROOTNET {
 	/// TStreamerObjectPointer: Streamer for an object which has a TObject as the first object.  This streamer also works for TObjects derived classes which are not derived as the first thing.  
 	/// </summary>
 	public unsafe partial class NTStreamerObjectPointer: ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerObjectPointer {
+		private new unsafe TStreamerObjectPointer* _instance;
 		/// <summary>
 		/// Get the pointer to cast to TNamed.
 		/// </summary>
@@ -105,6 +106,7 @@ namespace ROOTNET {
 				int* ppret = ((int*) ((((byte*) _instance) + 56)));
 				return *ppret;
 			}
+		  set { SetArrayDim(value); }
 		}
 		
 		/// <summary>
@@ -180,6 +182,7 @@ namespace ROOTNET {
 				mresult = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(mretval);
 				return mresult;
 			}
+		  set { SetNewClass(value); }
 		}
 		
 		/// <summary>
@@ -198,6 +201,7 @@ namespace ROOTNET {
 				int* ppret = ((int*) ((((byte*) _instance) + 88)));
 				return *ppret;
 			}
+		  set { SetNewType(value); }
 		}
 		
 		/// <summary>
@@ -237,6 +241,7 @@ namespace ROOTNET {
 				int* ppret = ((int*) ((((byte*) _instance) + 80)));
 				return *ppret;
 			}
+		  set { SetOffset(value); }
 		}
 		
 		/// <summary>
@@ -255,6 +260,7 @@ namespace ROOTNET {
 				ROOTNET.Interface.NTMemberStreamer mresult = new NTMemberStreamer(NativeMethods.TStreamerElement_GetStreamer(((TStreamerElement*) (_instance))));
 				return mresult;
 			}
+		  set { SetStreamer(value); }
 		}
 		
 		/// <summary>
@@ -273,6 +279,7 @@ namespace ROOTNET {
 				int* ppret = ((int*) ((((byte*) _instance) + 84)));
 				return *ppret;
 			}
+		  set { SetTObjectOffset(value); }
 		}
 		
 		/// <summary>
@@ -291,6 +298,7 @@ namespace ROOTNET {
 				int* ppret = ((int*) ((((byte*) _instance) + 44)));
 				return *ppret;
 			}
+		  set { SetType(value); }
 		}
 		
 		/// <summary>
@@ -331,6 +339,7 @@ namespace ROOTNET {
 				mresult = new string(mretval);
 				return mresult;
 			}
+		  set { SetTypeName(value); }
 		}
 		
 		/// <summary>
@@ -601,5 +610,37 @@ namespace ROOTNET {
 			pbresult = pfBits & f;
 			return ((int) pbresult);
 		}
-	}
+	    public virtual unsafe bool CannotSplit() { return CPP_Instance_TStreamerElement()->CannotSplit(); }
+    public virtual ROOTNET.Interface.NTClass ClassPointer { get { return GetClassPointer(); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } }
+    public virtual int ExecID { get { return GetExecID(); } }
+    public virtual string FullName { get { return GetFullName(); } }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClass()); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClassPointer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClassPointer()); }
+    public virtual unsafe int GetExecID() { return CPP_Instance_TStreamerElement()->GetExecID(); }
+    public virtual unsafe string GetFullName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetFullName()); }
+    public virtual unsafe string GetInclude() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetInclude()); }
+    public virtual unsafe uint GetMethod() { return CPP_Instance_TStreamerElement()->GetMethod(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TStreamerElement()->GetSize(); }
+    public virtual unsafe bool HasCounter() { return CPP_Instance_TStreamerElement()->HasCounter(); }
+    public virtual string Include { get { return GetInclude(); } }
+    public virtual unsafe void Init() { CPP_Instance_TStreamerElement()->Init(); }
+    public virtual unsafe void Init(ROOTNET.Interface.NTObject obj) { CPP_Instance_TStreamerElement()->Init((obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe bool IsBase() { return CPP_Instance_TStreamerElement()->IsBase(); }
+    public virtual unsafe bool IsOldFormat(string newTypeName) { using (var __newTypeName = new ROOTNET.Utility.NetStringToConstCPP(newTypeName)) { return CPP_Instance_TStreamerElement()->IsOldFormat(__newTypeName.op_Implicit()); } }
+    public virtual unsafe bool IsaPointer() { return CPP_Instance_TStreamerElement()->IsaPointer(); }
+    public virtual uint Method { get { return GetMethod(); } }
+    public virtual unsafe void SetArrayDim(int dim) { CPP_Instance_TStreamerElement()->SetArrayDim(dim); }
+    public virtual unsafe void SetMaxIndex(int dim, int max) { CPP_Instance_TStreamerElement()->SetMaxIndex(dim, max); }
+    public virtual unsafe void SetNewClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TStreamerElement()->SetNewClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetNewType(int dtype) { CPP_Instance_TStreamerElement()->SetNewType(dtype); }
+    public virtual unsafe void SetOffset(int offset) { CPP_Instance_TStreamerElement()->SetOffset(offset); }
+    public virtual unsafe void SetSize(int dsize) { CPP_Instance_TStreamerElement()->SetSize(dsize); }
+    public virtual unsafe void SetStreamer(ROOTNET.Interface.NTMemberStreamer streamer) { CPP_Instance_TStreamerElement()->SetStreamer((streamer == null ? null : streamer.CPP_Instance_TMemberStreamer())); }
+    public virtual unsafe void SetTObjectOffset(int tobjoffset) { CPP_Instance_TStreamerElement()->SetTObjectOffset(tobjoffset); }
+    public virtual unsafe void SetType(int dtype) { CPP_Instance_TStreamerElement()->SetType(dtype); }
+    public virtual unsafe void SetTypeName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerElement()->SetTypeName(__name.op_Implicit()); } }
+    public virtual int Size { get { return GetSize(); } set { SetSize(value); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TStreamerElement()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
+  }
 }

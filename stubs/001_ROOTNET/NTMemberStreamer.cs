@@ -1,0 +1,10 @@
+// Bindings of libCoreWrapper: the receiver-less native calls of NTMemberStreamer (LibCoreWrapper/NTMemberStreamer.cs),
+// forwarding to the ROOT stand-in.
+namespace ROOTNET
+{
+    public partial class NTMemberStreamer
+    {
+        // --- reflection, streamers, storage ---
+        static unsafe TClassRef* TClassRef_op_Assign(TClassRef* self, TClassRef* rhs) => self->op_Assign(rhs);
+    }
+}
