@@ -67,4 +67,26 @@ internal static unsafe class NativeMethods
     // constructors (new + ctor)
     internal static TStreamerElement* TStreamerElement__TStreamerElement(sbyte* name, sbyte* title, int offset, int dtype, sbyte* typeName) =>
         TStreamerElement.Ctor((TStreamerElement*)Arena.New((ulong)sizeof(TStreamerElement)), name, title, offset, dtype, typeName);
+
+    // TClassTable (gClassTable) and TClassMenuItem (autogen/)
+    internal static void** __imp_gClassTable => TClassTable.gClassTable;
+    internal static sbyte* TClassTable_At(int index) => TClassTable.At(index);
+    internal static int TClassTable_Classes(void* self) => TClassTable.Classes_();
+    internal static short TClassTable_GetID(sbyte* cname) => TClassTable.GetID(cname);
+    internal static int TClassTable_GetPragmaBits(sbyte* name) => TClassTable.GetPragmaBits(name);
+    internal static void TClassTable_Init() => TClassTable.Init();
+    internal static sbyte* TClassTable_Next() => TClassTable.Next();
+    internal static void TClassTable_PrintTable() => TClassTable.PrintTable();
+    internal static void TClassTable_Remove(sbyte* cname) => TClassTable.Remove(cname);
+    internal static void TClassTable_Terminate() => TClassTable.Terminate();
+    internal static sbyte* TClassTable_Class_Name() => Classes.Class_Name("TClassTable");
+    internal static void TClassTable_Dictionary() => Classes.Dictionary("TClassTable");
+    internal static int TClassTable_ImplFileLine() => Classes.ImplFileLine("TClassTable");
+    internal static sbyte* TClassTable_ImplFileName() => Classes.ImplFileName("TClassTable");
+    internal static void TClassTable_StreamerNVirtual(void* self, TBuffer* b) { }
+    internal static sbyte* TClassMenuItem_Class_Name() => Classes.Class_Name("TClassMenuItem");
+    internal static void TClassMenuItem_Dictionary() => Classes.Dictionary("TClassMenuItem");
+    internal static int TClassMenuItem_ImplFileLine() => Classes.ImplFileLine("TClassMenuItem");
+    internal static sbyte* TClassMenuItem_ImplFileName() => Classes.ImplFileName("TClassMenuItem");
+    internal static void TClassMenuItem_StreamerNVirtual(void* self, TBuffer* b) { }
 }

@@ -21,6 +21,14 @@ namespace ROOTNET {
         private const int ContextMenuTitleOffset = 116;
         private const int VersionUsedOffset = 220;
         private const uint BitMask = (1 << 24) - 1;
+        private new TQClass* _instance;
+
+        /// <summary>
+        /// Wraps the TQClass whose TClass part is at cl (as TClass pointers handed out by ROOT point there).
+        /// </summary>
+        public NTQClass (TClass* cl) {
+          _instance = (cl == null) ? null : (TQClass*)((byte*) cl - TClassOffset);
+        }
 
         /// <summary>
         /// Get the pointer to Class::TClass where this is used for C++ interfacing
@@ -1336,7 +1344,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTObject GetClassInfo () {
           
           return 
-            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(TObject**)((byte*) _instance + TClassOffset + ClassInfoOffset))
+            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((TObject*)*(int*)((byte*) _instance + TClassOffset + ClassInfoOffset))
             ;
         }
 
@@ -1385,7 +1393,7 @@ namespace ROOTNET {
 
           _local0 = (TString*)((byte*) _instance + TClassOffset + ContextMenuTitleOffset);
           if ((*((byte*) _local0 + 4) & 1) != 0) {
-            _local1 = *(sbyte**)((byte*) _local0 + 12);
+            _local1 = (sbyte*)*(int*)((byte*) _local0 + 12);
           } else {
             _local1 = (sbyte*)((byte*) _local0 + 5);
           }
@@ -1433,7 +1441,7 @@ namespace ROOTNET {
 
         ///GetDeclFileName returns the declaration file name.
         public virtual string GetDeclFileName () {
-          return new string(*(sbyte**)((byte*) _instance + TClassOffset + DeclFileNameOffset));}
+          return new string((sbyte*)*(int*)((byte*) _instance + TClassOffset + DeclFileNameOffset));}
 
 
         #endregion
@@ -1482,7 +1490,7 @@ namespace ROOTNET {
         #region public virtual TQClass::char* GetImplFileName()
 
         public virtual string GetImplFileName () {
-          return new string(*(sbyte**)((byte*) _instance + TClassOffset + ImplFileNameOffset));}
+          return new string((sbyte*)*(int*)((byte*) _instance + TClassOffset + ImplFileNameOffset));}
 
 
         #endregion
@@ -1528,7 +1536,7 @@ namespace ROOTNET {
 
         public virtual ROOTNET.Interface.NTList GetListOfConnections () {
           return 
-            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(TObject**)((byte*) _instance + ListOfConnectionsOffset))
+            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((TObject*)*(int*)((byte*) _instance + ListOfConnectionsOffset))
             ;
         }
 
@@ -1542,7 +1550,7 @@ namespace ROOTNET {
         /// </summary>
         public virtual ROOTNET.Interface.NTList GetListOfRealData () {
           return 
-            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(TObject**)((byte*) _instance + TClassOffset + RealDataOffset))
+            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((TObject*)*(int*)((byte*) _instance + TClassOffset + RealDataOffset))
             ;
         }
 
@@ -1553,7 +1561,7 @@ namespace ROOTNET {
 
         public virtual ROOTNET.Interface.NTList GetListOfSignals () {
           return 
-            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(TObject**)((byte*) _instance + ListOfSignalsOffset))
+            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((TObject*)*(int*)((byte*) _instance + ListOfSignalsOffset))
             ;
         }
 
@@ -1649,7 +1657,7 @@ namespace ROOTNET {
         /// </summary>
         public virtual ROOTNET.Interface.NTObjArray GetStreamerInfos () {
           return 
-            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(TObject**)((byte*) _instance + TClassOffset + StreamerInfoOffset))
+            ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>((TObject*)*(int*)((byte*) _instance + TClassOffset + StreamerInfoOffset))
             ;
         }
 
@@ -2253,7 +2261,7 @@ namespace ROOTNET {
               
               ;
             _local0 = (TClass*)((byte*) _instance + TClassOffset);
-            *(sbyte**)((byte*) _local0 + DeclFileNameOffset) = _local1;
+            *(int*)((byte*) _local0 + DeclFileNameOffset) = (int)_local1;
             *(short*)((byte*) _local0 + DeclFileLineOffset) = (short) line;
           }
         }
@@ -2288,7 +2296,7 @@ namespace ROOTNET {
             _local0
               =arg0.op_Implicit()
               ;
-            *(sbyte**)((byte*) _instance + TClassOffset + ImplFileNameOffset) = _local0;
+            *(int*)((byte*) _instance + TClassOffset + ImplFileNameOffset) = (int)_local0;
           }
         }
 
@@ -2484,7 +2492,7 @@ namespace ROOTNET {
           get {
             
             return 
-              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(TObject**)((byte*) _instance + TClassOffset + ClassInfoOffset))
+              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((TObject*)*(int*)((byte*) _instance + TClassOffset + ClassInfoOffset))
               ;
           }
         }
@@ -2538,7 +2546,7 @@ namespace ROOTNET {
 
             _local0 = (TString*)((byte*) _instance + TClassOffset + ContextMenuTitleOffset);
             if ((*((byte*) _local0 + 4) & 1) != 0) {
-              _local1 = *(sbyte**)((byte*) _local0 + 12);
+              _local1 = (sbyte*)*(int*)((byte*) _local0 + 12);
             } else {
               _local1 = (sbyte*)((byte*) _local0 + 5);
             }
@@ -2597,7 +2605,7 @@ namespace ROOTNET {
         /// <value>The value of this get property</value>
         public virtual string DeclFileName_GetSetProperty {
           get {
-            return new string(*(sbyte**)((byte*) _instance + TClassOffset + DeclFileNameOffset));
+            return new string((sbyte*)*(int*)((byte*) _instance + TClassOffset + DeclFileNameOffset));
           }
         }
 
@@ -2635,7 +2643,7 @@ namespace ROOTNET {
         /// <value>The value of this get property</value>
         public virtual string ImplFileName_GetSetProperty {
           get {
-            return new string(*(sbyte**)((byte*) _instance + TClassOffset + ImplFileNameOffset));
+            return new string((sbyte*)*(int*)((byte*) _instance + TClassOffset + ImplFileNameOffset));
           }
           set {
             using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(value)) {
@@ -2644,7 +2652,7 @@ namespace ROOTNET {
               _local0
                 =arg0.op_Implicit()
                 ;
-              *(sbyte**)((byte*) _instance + TClassOffset + ImplFileNameOffset) = _local0;
+              *(int*)((byte*) _instance + TClassOffset + ImplFileNameOffset) = (int)_local0;
             }
           }
         }
@@ -2689,7 +2697,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTList ListOfConnections {
           get {
             return 
-              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(TObject**)((byte*) _instance + ListOfConnectionsOffset))
+              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((TObject*)*(int*)((byte*) _instance + ListOfConnectionsOffset))
               ;
           }
         }
@@ -2703,7 +2711,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTList ListOfRealData {
           get {
             return 
-              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(TObject**)((byte*) _instance + TClassOffset + RealDataOffset))
+              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((TObject*)*(int*)((byte*) _instance + TClassOffset + RealDataOffset))
               ;
           }
         }
@@ -2717,7 +2725,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTList ListOfSignals {
           get {
             return 
-              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(TObject**)((byte*) _instance + ListOfSignalsOffset))
+              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((TObject*)*(int*)((byte*) _instance + ListOfSignalsOffset))
               ;
           }
         }
@@ -2791,7 +2799,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTObjArray StreamerInfos {
           get {
             return 
-              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(TObject**)((byte*) _instance + TClassOffset + StreamerInfoOffset))
+              ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>((TObject*)*(int*)((byte*) _instance + TClassOffset + StreamerInfoOffset))
               ;
           }
         }

@@ -2,7 +2,7 @@ using System;
 
 namespace ROOTNET
 {
-	public unsafe class NTMethodArg : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMethodArg
+	public unsafe partial class NTMethodArg : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMethodArg
 	{
 		TMethodArg* m_native;
 
@@ -301,5 +301,6 @@ namespace ROOTNET
 				return new string(ROOTNET_NTMethodArg_GetTypeName(m_native));
 			}
 		}
-	}
+	    public virtual unsafe int Property() { return CPP_Instance_TMethodArg()->Property(); }
+  }
 }

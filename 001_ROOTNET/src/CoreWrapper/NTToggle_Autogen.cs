@@ -2,7 +2,7 @@ using System;
 
 namespace ROOTNET
 {
-	public unsafe class NTToggle : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTToggle
+	public unsafe partial class NTToggle : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTToggle
 	{
 		TToggle* m_native;
 

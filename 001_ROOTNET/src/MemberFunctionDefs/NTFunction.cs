@@ -6,6 +6,7 @@ namespace ROOTNET
 {
     public partial class NTFunction : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Interface.NTFunction
     {
+        private new unsafe TFunction* _instance;
         public virtual unsafe TDictionary* CPP_Instance_TDictionary() { return (TDictionary*)_instance; }
         public virtual unsafe TNamed* CPP_Instance_TNamed() { return (TNamed*)_instance; }
         public virtual unsafe TObject* CPP_Instance_TObject() { return (TObject*)_instance; }
@@ -58,5 +59,13 @@ namespace ROOTNET
         public virtual unsafe string ReturnTypeName { get { return new string(TFunctionExtern.GetReturnTypeName(_instance)); } }
         public virtual unsafe string Signature { get { return new string(TFunctionExtern.GetSignature(_instance)); } }
 
-    }
+    public virtual unsafe int Property() { return CPP_Instance_TFunction()->Property(); }
+    public virtual unsafe ROOTNET.Interface.NTList GetListOfMethodArgs() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(CPP_Instance_TFunction()->GetListOfMethodArgs()); }
+    public virtual unsafe string GetMangledName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TFunction()->GetMangledName()); }
+    public virtual unsafe string GetPrototype() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TFunction()->GetPrototype()); }
+    public virtual unsafe ROOTNET.Interface.NTObject InterfaceMethod() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(CPP_Instance_TFunction()->InterfaceMethod()); }
+    public virtual ROOTNET.Interface.NTList ListOfMethodArgs { get { return GetListOfMethodArgs(); } }
+    public virtual string MangledName { get { return GetMangledName(); } }
+    public virtual string Prototype { get { return GetPrototype(); } }
+  }
 }

@@ -43,7 +43,7 @@ namespace ROOTNET
 
     unsafe public static string ImplFileName() { return new string(TToggleGroup.ImplFileName()); }
 
-    public virtual unsafe void InvertBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits ^ (f & 16777215); }
+    public virtual unsafe void InvertBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits ^ (int)(f & 16777215); }
 
     public virtual unsafe bool IsOnHeap() { return ((((TObject*)_instance)->fBits >> 24 & 1) != 0); }
 
@@ -58,7 +58,7 @@ namespace ROOTNET
       }
     }
 
-    public virtual unsafe void ResetBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits & ~(f & 16777215); }
+    public virtual unsafe void ResetBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits & ~(int)(f & 16777215); }
 
     public virtual unsafe void SetBit(uint f, bool set)
     {
@@ -66,7 +66,7 @@ namespace ROOTNET
       return;
     }
 
-    public virtual unsafe void SetBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits | (f & 16777215); }
+    public virtual unsafe void SetBit(uint f) { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits | (int)(f & 16777215); }
 
     unsafe public static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
     {
@@ -90,7 +90,7 @@ namespace ROOTNET
 
     public virtual unsafe int TestBits(uint f) { return ((int)(((TObject*)_instance)->fBits & f)); }
 
-    public virtual unsafe uint Bit { set { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits | (value & 16777215); } }
+    public virtual unsafe uint Bit { set { ((TObject*)_instance)->fBits = ((TObject*)_instance)->fBits | (int)(value & 16777215); } }
 
     public virtual bool ObjectStat
     {

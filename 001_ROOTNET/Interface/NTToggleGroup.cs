@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TToggleGroup, a group of toggles of which one is on.</summary>
+    public interface NTToggleGroup : NTNamed
+    {
+        unsafe TToggleGroup* CPP_Instance_TToggleGroup();
+    }
+}
