@@ -89,4 +89,6 @@ internal static unsafe class NativeMethods
     internal static int TClassMenuItem_ImplFileLine() => Classes.ImplFileLine("TClassMenuItem");
     internal static sbyte* TClassMenuItem_ImplFileName() => Classes.ImplFileName("TClassMenuItem");
     internal static void TClassMenuItem_StreamerNVirtual(void* self, TBuffer* b) { }
+    internal static TVirtualStreamerInfo* TVirtualStreamerInfo__TVirtualStreamerInfo(TClass* cl) =>
+        TVirtualStreamerInfo.Ctor((TVirtualStreamerInfo*)Arena.New((ulong)sizeof(TVirtualStreamerInfo)), cl);
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using ROOTNET;
 using ROOTNET.Utility;
 using Xunit;
@@ -8,6 +9,52 @@ namespace ROOTNET.Tests
     /// <summary>Part 001 (libCoreWrapper): reflection (C10), streamer metadata (C11), heap statistics (C12).</summary>
     public unsafe class ReflectionTests
     {
+        [Fact]
+        public void C10_ClassTableListsTheClassesAndIsAGivesTheirSizeAndDataMembers()
+        {
+            var named = new NTNamed("n", "t");
+            var table = NTClassTable.gClassTable;
+            Assert.NotNull(table);
+            int count = ((NTClassTable)table).Classes();
+            NTClassTable.Init();
+            var names = new System.Collections.Generic.List<string>();
+            for (string n = NTClassTable.Next(); !string.IsNullOrEmpty(n); n = NTClassTable.Next()) names.Add(n);
+            Assert.True(names.Count >= count && count > 0);
+            Assert.Contains("TNamed", names);
+            Assert.Equal(names.OrderBy(n => n, StringComparer.Ordinal), names);
+            Assert.True(string.CompareOrdinal(NTClassTable.At(0), NTClassTable.At(1)) < 0);
+            Assert.Equal("", NTClassTable.At(100000));
+            Assert.Equal(1, NTClassTable.GetID("TNamed"));
+            Assert.Equal(-1, NTClassTable.GetID("NoSuchClass"));
+
+            var cls = Assert.IsType<NTQClass>(named.IsA());
+            Assert.Equal(44, cls.Size());
+            Assert.Equal(2, cls.GetNdata());
+            Assert.Equal(28, cls.GetDataMemberOffset("fTitle"));
+            Assert.Equal(8, cls.GetDataMemberOffset("fBits"));
+            Assert.True(cls.IsTObject());
+            Assert.Equal(1, cls.GetClassVersion());
+        }
+
+        [Fact]
+        public void StreamerInfoBuildsOneElementPerBaseAndDataMember()
+        {
+            var cls = new NTNamed("n", "t").IsA();
+            var info = new NTVirtualStreamerInfo(cls);
+            info.Build();
+            int offset = -1;
+            var title = info.GetStreamerElement("fTitle", ref offset);
+            Assert.IsType<NTStreamerString>(title);
+            Assert.Equal(28, offset);
+            Assert.Equal("TString", title.GetTypeName());
+            Assert.Null(info.GetStreamerElement("fNothing", ref offset));
+            Assert.Equal(0, offset);
+            Assert.Equal(((NTQClass)cls).GetCheckSum(0), info.GetCheckSum());
+            info.Compile();
+            Assert.Equal(3, info.GetNumber());
+            Assert.Equal(28, info.GetOffsets()[2]);
+        }
+
         [Fact]
         public void C11_StreamerElementsKeepTypeOffsetDimensionsAndTypeName()
         {

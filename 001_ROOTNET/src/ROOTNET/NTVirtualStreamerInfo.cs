@@ -21,6 +21,10 @@ namespace ROOTNET
     {
       return _instance;
     }
+    public unsafe NTVirtualStreamerInfo (ROOTNET.Interface.NTClass cl)
+    {
+      _instance = NativeMethods.TVirtualStreamerInfo__TVirtualStreamerInfo(((null==(cl)) ? (((TClass*)0)) : (cl.CPP_Instance_TClass())));
+    }
     public override unsafe void SetNull ()
     {
       _instance = null;
