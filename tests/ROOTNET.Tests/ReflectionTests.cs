@@ -28,6 +28,8 @@ namespace ROOTNET.Tests
             Assert.Equal(-1, NTClassTable.GetID("NoSuchClass"));
 
             var cls = Assert.IsType<NTQClass>(named.IsA());
+            Assert.Equal("TNamed", cls.GetName());
+            Assert.Same(cls, named.IsA());
             Assert.Equal(44, cls.Size());
             Assert.Equal(2, cls.GetNdata());
             Assert.Equal(28, cls.GetDataMemberOffset("fTitle"));
@@ -53,6 +55,29 @@ namespace ROOTNET.Tests
             info.Compile();
             Assert.Equal(3, info.GetNumber());
             Assert.Equal(28, info.GetOffsets()[2]);
+        }
+
+        [Fact]
+        public void ElementClassComesFromItsTypeNameAndFollowsANewTypeName()
+        {
+            var e = new NTStreamerElement("fList", "", 0, 64, "const TNamed*");
+            var named = Assert.IsType<NTQClass>(e.GetClassPointer());
+            Assert.Equal(44, named.Size());
+            e.SetTypeName("TObjArray*");
+            Assert.NotEqual(named.GetRawCPPPointer(), ((NTQClass)e.GetClassPointer()).GetRawCPPPointer());
+            Assert.Null(new NTStreamerBasicType("fN", "", 0, 3, "Int_t").GetClassPointer());
+        }
+
+        [Fact]
+        public void BaseClassOffsetsFollowTheDeclarationOrderOfTheBases()
+        {
+            var qclass = (NTQClass)new NTStreamerElement("a", "", 0, 61, "TQClass").GetClassPointer();
+            var tclass = (NTQClass)new NTStreamerElement("b", "", 0, 61, "TClass").GetClassPointer();
+            var tobject = (NTQClass)new NTStreamerElement("c", "", 0, 61, "TObject").GetClassPointer();
+            Assert.Equal(16, qclass.GetBaseClassOffset(tclass));
+            Assert.Equal(16, qclass.GetBaseClassOffset(tobject));
+            Assert.Equal(0, tclass.GetBaseClassOffset(tobject));
+            Assert.Equal(-1, tclass.GetBaseClassOffset(qclass));
         }
 
         [Fact]

@@ -84,7 +84,7 @@ namespace ROOTNET {
         /// Get the underlying CPP pointer...
         /// </summary>
         public virtual int GetRawCPPPointer () {
-          return (int) _instance;
+          return (int) CPP_Instance_TObject();
         }
 
         #region public virtual TQClass::void AbstractMethod(const char* method)
