@@ -109,6 +109,15 @@ namespace ROOTNET.Tests
             Assert.True(loop.HasCounter());
             Assert.Equal("fNhits", loop.GetCountName());
             Assert.False(e.IsaPointer());
+
+            var energies = new NTStreamerBasicPointer("fE", "[fN]", 20, 8, "fN", "TEvent", 2, "Double_t");
+            Assert.Equal(8 + 40, energies.GetType());
+            Assert.True(energies.IsaPointer());
+            Assert.Equal("TEvent", energies.CountClass);
+            var baseElement = new NTStreamerBase("TNamed", "base", 0);
+            Assert.True(baseElement.IsBase());
+            Assert.Equal(67, baseElement.GetType());
+            Assert.Equal(44, ((NTQClass)baseElement.GetClassPointer()).Size());
         }
 
         [Fact]

@@ -30,4 +30,30 @@ public unsafe partial struct TStreamerBase
     [FieldOffset(144)] public int fBaseVersion;
     [FieldOffset(148)] public int fBaseClass;
     [FieldOffset(152)] public int fNewBaseClass;
+
+    /// <summary>TStreamerBase(name, title, offset): the base class named name, of type kBase ("BASE"); TObject
+    /// and TNamed bases get their own type codes.</summary>
+    public static TStreamerBase* Ctor(TStreamerBase* self, sbyte* name, sbyte* title, int offset)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        sbyte* typeName = Arena.CopyString("BASE");
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, TStreamerElement.kBase, typeName);
+        Arena.Delete(typeName);
+        string n = Arena.ToManaged(name);
+        if (n == "TObject") self->fType = TStreamerElement.kTObject;
+        else if (n == "TNamed") self->fType = TStreamerElement.kTNamed;
+        self->fNewType = self->fType;
+        TClass* cl = TClass.GetClass(n);
+        self->fBaseClass = (int)cl;
+        self->fBaseVersion = cl == null ? 0 : cl->fClassVersion;
+        return self;
+    }
+
+    public int GetBaseVersion() => fBaseVersion;
+    public void SetBaseVersion(int v) => fBaseVersion = v;
+    public TClass* GetNewBaseClass() => (TClass*)fNewBaseClass;
+    public void SetNewBaseClass(TClass* cl) => fNewBaseClass = (int)cl;
+    /// <summary>Streaming the base part through a buffer is RIO's: nothing is read or written here.</summary>
+    public int ReadBuffer(TBuffer* b, sbyte* pointer) => 0;
+    public int WriteBuffer(TBuffer* b, sbyte* pointer) => 0;
 }

@@ -31,4 +31,26 @@ public unsafe partial struct TStreamerBasicPointer
     [FieldOffset(148)] public TString fCountName;
     [FieldOffset(164)] public TString fCountClass;
     [FieldOffset(180)] public int fCounter;
+
+    /// <summary>TStreamerBasicPointer(name, title, offset, dtype, countName, countClass, countVersion, typeName):
+    /// a pointer type (dtype + kOffsetP) whose length is the member countName of countClass.</summary>
+    public static TStreamerBasicPointer* Ctor(TStreamerBasicPointer* self, sbyte* name, sbyte* title, int offset, int dtype,
+        sbyte* countName, sbyte* countClass, int countVersion, sbyte* typeName)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, dtype, typeName);
+        self->fType += TStreamerElement.kOffsetP;
+        self->fNewType = self->fType;
+        self->fCountName.Assign(countName);
+        self->fCountClass.Assign(countClass);
+        self->fCountVersion = countVersion;
+        return self;
+    }
+
+    public sbyte* GetCountName() => fCountName.Data();
+    public sbyte* GetCountClass() => fCountClass.Data();
+    public int GetCountVersion() => fCountVersion;
+    public void SetCountName(sbyte* name) => fCountName.Assign(name);
+    public void SetCountClass(sbyte* clname) => fCountClass.Assign(clname);
+    public void SetCountVersion(int count) => fCountVersion = count;
 }

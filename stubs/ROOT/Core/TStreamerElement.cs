@@ -145,10 +145,13 @@ public unsafe partial struct TStreamerElement
 
     public void SetSize(int dsize) => fSize = dsize;
 
-    /// <summary>The class named by the type name (without '*' and "const "), found once; basic types have none.</summary>
+    /// <summary>The class named by the type name (without '*' and "const "), found once; basic types have none, a base
+    /// element has its base class.</summary>
     public TClass* GetClassPointer()
     {
         if (Is("TStreamerBasicType") || Is("TStreamerBasicPointer")) return null;
+        fixed (TStreamerElement* self = &this)
+            if (Is("TStreamerBase")) return (TClass*)((TStreamerBase*)self)->fBaseClass;
         if (fClassObject == NoClassYet)
             fClassObject = (int)TClass.GetClass(ClassNameOf(fTypeName.ToString()));
         return (TClass*)fClassObject;

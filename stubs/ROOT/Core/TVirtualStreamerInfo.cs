@@ -101,11 +101,8 @@ public unsafe partial struct TVirtualStreamerInfo
         uint sum = Hash(0, info.Name);
         foreach (var b in info.Bases)
         {
-            var e = (TStreamerElement*)Arena.New(160);
-            e->fClassId = TStreamerBase.ClassId;
             sbyte* n = Native(b.Name);
-            TStreamerElement.Ctor(e, n, n, 0, TStreamerElement.kBase, n);
-            ((TStreamerBase*)e)->fBaseClass = (int)TClass.GetClass(b.Name);
+            var e = (TStreamerElement*)TStreamerBase.Ctor((TStreamerBase*)Arena.New((ulong)sizeof(TStreamerBase)), n, n, 0);
             Arena.Delete(n);
             Elements->Add((TObject*)e);
             sum = Hash(sum, b.Name);

@@ -1,0 +1,104 @@
+using ROOTNET.Utility;
+
+namespace ROOTNET
+{
+    /// <summary>Wrapper of TStreamerBasicPointer (the first commit has its interface only).</summary>
+    public unsafe class NTStreamerBasicPointer : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerBasicPointer
+    {
+        private new TStreamerBasicPointer* _instance;
+
+        public NTStreamerBasicPointer(TStreamerBasicPointer* instance) { _instance = instance; }
+
+        /// <summary>TStreamerBasicPointer(name, title, offset, dtype, countName, countClass, countVersion, typeName).</summary>
+        public NTStreamerBasicPointer(string name, string title, int offset, int dtype, string countName, string countClass, int countVersion, string typeName)
+        {
+            using (var n = new NetStringToConstCPP(name))
+            using (var t = new NetStringToConstCPP(title))
+            using (var cn = new NetStringToConstCPP(countName))
+            using (var cc = new NetStringToConstCPP(countClass))
+            using (var tn = new NetStringToConstCPP(typeName))
+                _instance = TStreamerBasicPointer.Ctor((TStreamerBasicPointer*)ROOTDOTNETBaseTObject_NativeOperator_new(sizeof(TStreamerBasicPointer)),
+                    n, t, offset, dtype, cn, cc, countVersion, tn);
+        }
+
+        public virtual TObject* CPP_Instance_TObject() => (TObject*)_instance;
+        public virtual TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
+        public virtual TStreamerElement* CPP_Instance_TStreamerElement() => (TStreamerElement*)_instance;
+        public virtual TStreamerBasicPointer* CPP_Instance_TStreamerBasicPointer() => _instance;
+        public virtual int GetRawCPPPointer() => (int)_instance;
+        public new virtual int GetType() => CPP_Instance_TStreamerElement()->GetType();
+
+        public override void SetNull()
+        {
+            _instance = null;
+            SetNullReason(ReasonPointerNullEnum.SetNull);
+        }
+    public virtual int ArrayDim { get { return GetArrayDim(); } set { SetArrayDim(value); } }
+    public virtual int ArrayLength { get { return GetArrayLength(); } }
+    public virtual unsafe bool CannotSplit() { return CPP_Instance_TStreamerElement()->CannotSplit(); }
+    public virtual ROOTNET.Interface.NTClass ClassPointer { get { return GetClassPointer(); } }
+    public virtual ROOTNET.Interface.NTClass Class_GetSetProperty { get { return GetClass(); } }
+    public virtual string CountClass { get { return GetCountClass(); } set { SetCountClass(value); } }
+    public virtual string CountName { get { return GetCountName(); } set { SetCountName(value); } }
+    public virtual int CountVersion { get { return GetCountVersion(); } set { SetCountVersion(value); } }
+    public virtual int ExecID { get { return GetExecID(); } }
+    public virtual double Factor { get { return GetFactor(); } }
+    public virtual string FullName { get { return GetFullName(); } }
+    public virtual unsafe int GetArrayDim() { return CPP_Instance_TStreamerElement()->GetArrayDim(); }
+    public virtual unsafe int GetArrayLength() { return CPP_Instance_TStreamerElement()->GetArrayLength(); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClass()); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetClassPointer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetClassPointer()); }
+    public virtual unsafe string GetCountClass() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerBasicPointer()->GetCountClass()); }
+    public virtual unsafe string GetCountName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerBasicPointer()->GetCountName()); }
+    public virtual unsafe int GetCountVersion() { return CPP_Instance_TStreamerBasicPointer()->GetCountVersion(); }
+    public virtual unsafe int GetExecID() { return CPP_Instance_TStreamerElement()->GetExecID(); }
+    public virtual unsafe double GetFactor() { return CPP_Instance_TStreamerElement()->GetFactor(); }
+    public virtual unsafe string GetFullName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetFullName()); }
+    public virtual unsafe string GetInclude() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetInclude()); }
+    public virtual unsafe int GetMaxIndex(int i) { return CPP_Instance_TStreamerElement()->GetMaxIndex(i); }
+    public virtual unsafe uint GetMethod() { return CPP_Instance_TStreamerElement()->GetMethod(); }
+    public virtual unsafe ROOTNET.Interface.NTClass GetNewClass() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(CPP_Instance_TStreamerElement()->GetNewClass()); }
+    public virtual unsafe int GetNewType() { return CPP_Instance_TStreamerElement()->GetNewType(); }
+    public virtual unsafe int GetOffset() { return CPP_Instance_TStreamerElement()->GetOffset(); }
+    public virtual unsafe int GetSize() { return CPP_Instance_TStreamerElement()->GetSize(); }
+    public virtual unsafe ROOTNET.Interface.NTMemberStreamer GetStreamer() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTMemberStreamer>(CPP_Instance_TStreamerElement()->GetStreamer()); }
+    public virtual unsafe int GetTObjectOffset() { return CPP_Instance_TStreamerElement()->GetTObjectOffset(); }
+    public virtual unsafe string GetTypeName() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetTypeName()); }
+    public virtual unsafe string GetTypeNameBasic() { return (string)ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(CPP_Instance_TStreamerElement()->GetTypeNameBasic()); }
+    public virtual unsafe double GetXmax() { return CPP_Instance_TStreamerElement()->GetXmax(); }
+    public virtual unsafe double GetXmin() { return CPP_Instance_TStreamerElement()->GetXmin(); }
+    public virtual unsafe bool HasCounter() { return CPP_Instance_TStreamerElement()->HasCounter(); }
+    public virtual string Include { get { return GetInclude(); } }
+    public virtual unsafe void Init() { CPP_Instance_TStreamerElement()->Init(); }
+    public virtual unsafe void Init(ROOTNET.Interface.NTObject obj) { CPP_Instance_TStreamerElement()->Init((obj == null ? null : obj.CPP_Instance_TObject())); }
+    public virtual unsafe bool IsBase() { return CPP_Instance_TStreamerElement()->IsBase(); }
+    public virtual unsafe bool IsOldFormat(string newTypeName) { using (var __newTypeName = new ROOTNET.Utility.NetStringToConstCPP(newTypeName)) { return CPP_Instance_TStreamerElement()->IsOldFormat(__newTypeName.op_Implicit()); } }
+    public virtual unsafe bool IsaPointer() { return CPP_Instance_TStreamerElement()->IsaPointer(); }
+    public virtual uint Method { get { return GetMethod(); } }
+    public virtual ROOTNET.Interface.NTClass NewClass { get { return GetNewClass(); } set { SetNewClass(value); } }
+    public virtual int NewType { get { return GetNewType(); } set { SetNewType(value); } }
+    public virtual int Offset { get { return GetOffset(); } set { SetOffset(value); } }
+    public virtual unsafe void SetArrayDim(int dim) { CPP_Instance_TStreamerElement()->SetArrayDim(dim); }
+    public virtual unsafe void SetCountClass(string clname) { using (var __clname = new ROOTNET.Utility.NetStringToConstCPP(clname)) { CPP_Instance_TStreamerBasicPointer()->SetCountClass(__clname.op_Implicit()); } }
+    public virtual unsafe void SetCountName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerBasicPointer()->SetCountName(__name.op_Implicit()); } }
+    public virtual unsafe void SetCountVersion(int count) { CPP_Instance_TStreamerBasicPointer()->SetCountVersion(count); }
+    public virtual unsafe void SetMaxIndex(int dim, int max) { CPP_Instance_TStreamerElement()->SetMaxIndex(dim, max); }
+    public virtual unsafe void SetNewClass(ROOTNET.Interface.NTClass cl) { CPP_Instance_TStreamerElement()->SetNewClass((cl == null ? null : cl.CPP_Instance_TClass())); }
+    public virtual unsafe void SetNewType(int dtype) { CPP_Instance_TStreamerElement()->SetNewType(dtype); }
+    public virtual unsafe void SetOffset(int offset) { CPP_Instance_TStreamerElement()->SetOffset(offset); }
+    public virtual unsafe void SetSize(int dsize) { CPP_Instance_TStreamerElement()->SetSize(dsize); }
+    public virtual unsafe void SetStreamer(ROOTNET.Interface.NTMemberStreamer streamer) { CPP_Instance_TStreamerElement()->SetStreamer((streamer == null ? null : streamer.CPP_Instance_TMemberStreamer())); }
+    public virtual unsafe void SetTObjectOffset(int tobjoffset) { CPP_Instance_TStreamerElement()->SetTObjectOffset(tobjoffset); }
+    public virtual unsafe void SetType(int dtype) { CPP_Instance_TStreamerElement()->SetType(dtype); }
+    public virtual unsafe void SetTypeName(string name) { using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) { CPP_Instance_TStreamerElement()->SetTypeName(__name.op_Implicit()); } }
+    public virtual int Size { get { return GetSize(); } set { SetSize(value); } }
+    public virtual ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty { get { return GetStreamer(); } set { SetStreamer(value); } }
+    public virtual int TObjectOffset { get { return GetTObjectOffset(); } set { SetTObjectOffset(value); } }
+    public virtual int Type { get { return GetType(); } set { SetType(value); } }
+    public virtual string TypeName { get { return GetTypeName(); } set { SetTypeName(value); } }
+    public virtual string TypeNameBasic { get { return GetTypeNameBasic(); } }
+    public virtual unsafe void Update(ROOTNET.Interface.NTClass oldClass, ROOTNET.Interface.NTClass newClass) { CPP_Instance_TStreamerElement()->Update((oldClass == null ? null : oldClass.CPP_Instance_TClass()), (newClass == null ? null : newClass.CPP_Instance_TClass())); }
+    public virtual double Xmax { get { return GetXmax(); } }
+    public virtual double Xmin { get { return GetXmin(); } }
+  }
+}
