@@ -115,4 +115,12 @@ internal static unsafe class Module1
         TStreamerBasicType.Ctor((TStreamerBasicType*)Arena.New((ulong)sizeof(TStreamerBasicType)), name, title, offset, dtype, typeName);
     internal static TStreamerLoop* NTStreamerLoop_ctor(sbyte* name, sbyte* title, int offset, sbyte* countName, sbyte* countClass, int countVersion, sbyte* typeName) =>
         TStreamerLoop.Ctor((TStreamerLoop*)Arena.New((ulong)sizeof(TStreamerLoop)), name, title, offset, countName, countClass, countVersion, typeName);
+    internal static TStreamerString* TStreamerString_ctor(sbyte* name, sbyte* title, int offset) =>
+        TStreamerString.Ctor((TStreamerString*)Arena.New((ulong)sizeof(TStreamerString)), name, title, offset);
+    internal static TStreamerSTL* TStreamerSTL_ctor(sbyte* name, sbyte* title, int offset, sbyte* typeName, sbyte* trueType, bool dmPointer) =>
+        TStreamerSTL.Ctor((TStreamerSTL*)Arena.New((ulong)sizeof(TStreamerSTL)), name, title, offset, typeName, trueType, dmPointer);
+    internal static TStreamerSTLstring* TStreamerSTLstring_ctor(sbyte* name, sbyte* title, int offset, sbyte* typeName, bool dmPointer) =>
+        TStreamerSTLstring.Ctor((TStreamerSTLstring*)Arena.New((ulong)sizeof(TStreamerSTLstring)), name, title, offset, typeName, dmPointer);
+    internal static TStreamerArtificial* TStreamerArtificial_ctor(sbyte* name, sbyte* title, int offset, int dtype, sbyte* typeName) =>
+        TStreamerArtificial.Ctor((TStreamerArtificial*)Arena.New((ulong)sizeof(TStreamerArtificial)), name, title, offset, dtype, typeName);
 }

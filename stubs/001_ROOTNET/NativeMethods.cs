@@ -91,4 +91,12 @@ internal static unsafe class NativeMethods
     internal static void TClassMenuItem_StreamerNVirtual(void* self, TBuffer* b) { }
     internal static TVirtualStreamerInfo* TVirtualStreamerInfo__TVirtualStreamerInfo(TClass* cl) =>
         TVirtualStreamerInfo.Ctor((TVirtualStreamerInfo*)Arena.New((ulong)sizeof(TVirtualStreamerInfo)), cl);
+    internal static TStreamerObject* TStreamerObject_TStreamerObject(sbyte* name, sbyte* title, int offset, sbyte* typeName) =>
+        TStreamerObject.Ctor((TStreamerObject*)Arena.New((ulong)sizeof(TStreamerObject)), name, title, offset, typeName);
+    internal static TStreamerObjectAny* TStreamerObjectAny_TStreamerObjectAny(sbyte* name, sbyte* title, int offset, sbyte* typeName) =>
+        TStreamerObjectAny.Ctor((TStreamerObjectAny*)Arena.New((ulong)sizeof(TStreamerObjectAny)), name, title, offset, typeName);
+    internal static TStreamerObjectPointer* TStreamerObjectPointer_TStreamerObjectPointer(sbyte* name, sbyte* title, int offset, sbyte* typeName) =>
+        TStreamerObjectPointer.Ctor((TStreamerObjectPointer*)Arena.New((ulong)sizeof(TStreamerObjectPointer)), name, title, offset, typeName);
+    internal static TStreamerObjectAnyPointer* TStreamerObjectAnyPointer_TStreamerObjectAnyPointer(sbyte* name, sbyte* title, int offset, sbyte* typeName) =>
+        TStreamerObjectAnyPointer.Ctor((TStreamerObjectAnyPointer*)Arena.New((ulong)sizeof(TStreamerObjectAnyPointer)), name, title, offset, typeName);
 }

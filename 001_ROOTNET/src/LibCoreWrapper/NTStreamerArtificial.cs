@@ -12,6 +12,13 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     unsafe public virtual TObject* CPP_Instance_TObject() { return (TObject*)this._instance; }
     unsafe public virtual TStreamerElement* CPP_Instance_TStreamerElement() { return (TStreamerElement*)this._instance; }
     unsafe public virtual TStreamerArtificial* CPP_Instance_TStreamerArtificial() { return this._instance; }
+    unsafe public NTStreamerArtificial(string name, string title, int offset, int dtype, string typeName) {
+        using(NetStringToConstCPP __marshal_name = new NetStringToConstCPP(name))
+        using(NetStringToConstCPP __marshal_title = new NetStringToConstCPP(title))
+        using(NetStringToConstCPP __marshal_typeName = new NetStringToConstCPP(typeName)) {
+            this._instance = Module1.TStreamerArtificial_ctor(__marshal_name.op_Implicit(), __marshal_title.op_Implicit(), offset, dtype, __marshal_typeName.op_Implicit());
+        }
+    }
     override unsafe public void SetNull() { this._instance = null; base.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetToNullAfterROOTObjectServicesDelete); }
     unsafe public virtual int GetRawCPPPointer() { return (int)this._instance; }
     

@@ -18,6 +18,13 @@ public class NTStreamerSTL : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Int
  public virtual unsafe TStreamerSTL * CPP_Instance_TStreamerSTL() {  
   return (TStreamerSTL *) _instance;
  }
+ public unsafe NTStreamerSTL(string name, string title, int offset, string typeName, string trueType, bool dmPointer) {
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_typeName = new ROOTNET.Utility.NetStringToConstCPP(typeName))
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_trueType = new ROOTNET.Utility.NetStringToConstCPP(trueType))
+  _instance = Module1.TStreamerSTL_ctor(____ROOTROOT_name, ____ROOTROOT_title, offset, ____ROOTROOT_typeName, ____ROOTROOT_trueType, dmPointer);
+ }
  public override unsafe void SetNull() {
   _instance = null;
  }

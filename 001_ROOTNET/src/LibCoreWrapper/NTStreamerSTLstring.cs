@@ -21,6 +21,12 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
  public virtual unsafe TStreamerSTLstring * CPP_Instance_TStreamerSTLstring() {  
   return (TStreamerSTLstring *) _instance;
  }
+ public unsafe NTStreamerSTLstring(string name, string title, int offset, string typeName, bool dmPointer) {
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_typeName = new ROOTNET.Utility.NetStringToConstCPP(typeName))
+  _instance = Module1.TStreamerSTLstring_ctor(____ROOTROOT_name, ____ROOTROOT_title, offset, ____ROOTROOT_typeName, dmPointer);
+ }
  public override unsafe void SetNull() {
   _instance = null;
  }

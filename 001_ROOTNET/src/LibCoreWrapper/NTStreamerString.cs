@@ -18,6 +18,11 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
  public virtual unsafe TStreamerString * CPP_Instance_TStreamerString() {  
   return (TStreamerString *) _instance;
  }
+ public unsafe NTStreamerString(string name, string title, int offset) {
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+ using (ROOTNET.Utility.NetStringToConstCPP ____ROOTROOT_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+  _instance = Module1.TStreamerString_ctor(____ROOTROOT_name, ____ROOTROOT_title, offset);
+ }
  public override unsafe void SetNull() {
   _instance = null;
  }

@@ -30,4 +30,12 @@ public unsafe partial struct TStreamerArtificial
     [FieldOffset(136)] public double fFactor;
     [FieldOffset(144)] public int fReadFunc;
     [FieldOffset(148)] public int fReadRawFunc;
+
+    /// <summary>TStreamerArtificial(name, title, offset, dtype, typeName).</summary>
+    public static TStreamerArtificial* Ctor(TStreamerArtificial* self, sbyte* name, sbyte* title, int offset, int dtype, sbyte* typeName)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, dtype, typeName);
+        return self;
+    }
 }

@@ -27,4 +27,12 @@ public unsafe partial struct TStreamerObject
     [FieldOffset(120)] public double fXmin;
     [FieldOffset(128)] public double fXmax;
     [FieldOffset(136)] public double fFactor;
+
+    /// <summary>TStreamerObject(name, title, offset, typeName).</summary>
+    public static TStreamerObject* Ctor(TStreamerObject* self, sbyte* name, sbyte* title, int offset, sbyte* typeName)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, Arena.ToManaged(name) == "TObject" ? TStreamerElement.kTObject : Arena.ToManaged(name) == "TNamed" ? TStreamerElement.kTNamed : TStreamerElement.kObject, typeName);
+        return self;
+    }
 }

@@ -27,4 +27,12 @@ public unsafe partial struct TStreamerObjectAny
     [FieldOffset(120)] public double fXmin;
     [FieldOffset(128)] public double fXmax;
     [FieldOffset(136)] public double fFactor;
+
+    /// <summary>TStreamerObjectAny(name, title, offset, typeName).</summary>
+    public static TStreamerObjectAny* Ctor(TStreamerObjectAny* self, sbyte* name, sbyte* title, int offset, sbyte* typeName)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, TStreamerElement.kAny, typeName);
+        return self;
+    }
 }

@@ -27,4 +27,12 @@ public unsafe partial struct TStreamerObjectAnyPointer
     [FieldOffset(120)] public double fXmin;
     [FieldOffset(128)] public double fXmax;
     [FieldOffset(136)] public double fFactor;
+
+    /// <summary>TStreamerObjectAnyPointer(name, title, offset, typeName).</summary>
+    public static TStreamerObjectAnyPointer* Ctor(TStreamerObjectAnyPointer* self, sbyte* name, sbyte* title, int offset, sbyte* typeName)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, Arena.ToManaged(title)?.StartsWith("->") == true ? TStreamerElement.kAnyp : TStreamerElement.kAnyP, typeName);
+        return self;
+    }
 }

@@ -27,4 +27,12 @@ public unsafe partial struct TStreamerObjectPointer
     [FieldOffset(120)] public double fXmin;
     [FieldOffset(128)] public double fXmax;
     [FieldOffset(136)] public double fFactor;
+
+    /// <summary>TStreamerObjectPointer(name, title, offset, typeName).</summary>
+    public static TStreamerObjectPointer* Ctor(TStreamerObjectPointer* self, sbyte* name, sbyte* title, int offset, sbyte* typeName)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, Arena.ToManaged(title)?.StartsWith("->") == true ? TStreamerElement.kObjectp : TStreamerElement.kObjectP, typeName);
+        return self;
+    }
 }

@@ -29,4 +29,16 @@ public unsafe partial struct TStreamerSTLstring
     [FieldOffset(136)] public double fFactor;
     [FieldOffset(144)] public int fSTLtype;
     [FieldOffset(148)] public int fCtype;
+
+    public const int kSTLstring = 365;
+
+    /// <summary>TStreamerSTLstring(name, title, offset, typeName, dmPointer): an std::string, type kSTL (kSTLp for a pointer).</summary>
+    public static TStreamerSTLstring* Ctor(TStreamerSTLstring* self, sbyte* name, sbyte* title, int offset, sbyte* typeName, bool dmPointer)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, dmPointer ? TStreamerSTL.kSTLp : TStreamerElement.kSTL, typeName);
+        self->fSTLtype = kSTLstring;
+        self->fCtype = kSTLstring;
+        return self;
+    }
 }

@@ -27,4 +27,14 @@ public unsafe partial struct TStreamerString
     [FieldOffset(120)] public double fXmin;
     [FieldOffset(128)] public double fXmax;
     [FieldOffset(136)] public double fFactor;
+
+    /// <summary>TStreamerString(name, title, offset: type kTString).</summary>
+    public static TStreamerString* Ctor(TStreamerString* self, sbyte* name, sbyte* title, int offset)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        sbyte* typeName = Arena.CopyString("TString");
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, TStreamerElement.kTString, typeName);
+        Arena.Delete(typeName);
+        return self;
+    }
 }

@@ -11,7 +11,7 @@ namespace ROOTNET {
   /// Concrete wrapper for class TStreamerObject
   /// </summary>
   public class NTStreamerObject : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerObject {
- private new int _instance;
+    private new int _instance;
  
     /// <summary>
     /// Cast a .NET object from this class into a C++ pointer to TNamed
@@ -44,6 +44,17 @@ namespace ROOTNET {
     /// <summary>
     /// Set the C++ pointer to null. No memory is freed by this operation.
     /// </summary>
+    /// <summary>
+    /// TStreamerObject(name, title, offset, typeName)
+    /// </summary>
+    public unsafe NTStreamerObject(string name, string title, int offset, string typeName) {
+      using (var mtd_name = new NetStringToConstCPP(name))
+      using (var mtd_title = new NetStringToConstCPP(title))
+      using (var mtd_typeName = new NetStringToConstCPP(typeName)) {
+        _instance = (int) NativeMethods.TStreamerObject_TStreamerObject(mtd_name, mtd_title, offset, mtd_typeName);
+      }
+    }
+ 
     public override unsafe void SetNull() {
       _instance = 0;
       SetNullReason(ReasonPointerNullEnum.SetNullCall);
@@ -626,7 +637,7 @@ namespace ROOTNET {
   /// Concrete wrapper for class TStreamerObjectAny
   /// </summary>
   public class NTStreamerObjectAny : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStreamerObjectAny {
- private new int _instance;
+    private new int _instance;
  
     /// <summary>
     /// Cast a .NET object from this class into a C++ pointer to TNamed
@@ -659,6 +670,17 @@ namespace ROOTNET {
     /// <summary>
     /// Set the C++ pointer to null. No memory is freed by this operation.
     /// </summary>
+    /// <summary>
+    /// TStreamerObjectAny(name, title, offset, typeName)
+    /// </summary>
+    public unsafe NTStreamerObjectAny(string name, string title, int offset, string typeName) {
+      using (var mtd_name = new NetStringToConstCPP(name))
+      using (var mtd_title = new NetStringToConstCPP(title))
+      using (var mtd_typeName = new NetStringToConstCPP(typeName)) {
+        _instance = (int) NativeMethods.TStreamerObjectAny_TStreamerObjectAny(mtd_name, mtd_title, offset, mtd_typeName);
+      }
+    }
+ 
     public override unsafe void SetNull() {
       _instance = 0;
       SetNullReason(ReasonPointerNullEnum.SetNullCall);

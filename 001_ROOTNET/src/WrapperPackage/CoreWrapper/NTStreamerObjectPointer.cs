@@ -36,6 +36,17 @@ namespace ROOTNET {
 		}
 		
 		/// <summary>
+		/// TStreamerObjectPointer(name, title, offset, typeName)
+		/// </summary>
+		public NTStreamerObjectPointer(string name, string title, int offset, string typeName) {
+			using (ROOTNET.Utility.NetStringToConstCPP mUnmanagedname = new ROOTNET.Utility.NetStringToConstCPP(name))
+			using (ROOTNET.Utility.NetStringToConstCPP mUnmanagedtitle = new ROOTNET.Utility.NetStringToConstCPP(title))
+			using (ROOTNET.Utility.NetStringToConstCPP mUnmanagedtypeName = new ROOTNET.Utility.NetStringToConstCPP(typeName)) {
+				this._instance = NativeMethods.TStreamerObjectPointer_TStreamerObjectPointer(mUnmanagedname.op_Implicit(), mUnmanagedtitle.op_Implicit(), offset, mUnmanagedtypeName.op_Implicit());
+			}
+		}
+		
+		/// <summary>
 		/// Set the pointer to null.
 		/// </summary>
 		public override void SetNull() {
