@@ -36,6 +36,11 @@ namespace ROOTNET.Tests
             Assert.Equal(8, cls.GetDataMemberOffset("fBits"));
             Assert.True(cls.IsTObject());
             Assert.Equal(1, cls.GetClassVersion());
+
+            var dt = new NTDataType("Double_t");
+            Assert.Equal(8, dt.GetType());
+            Assert.Equal(8, dt.Size());
+            Assert.Equal("double", dt.GetTypeName());
         }
 
         [Fact]

@@ -17,6 +17,7 @@ public unsafe partial struct TDataType
     [FieldOffset(44)] public int fType;
     [FieldOffset(48)] public int fSize;
     [FieldOffset(52)] public TString fTrueName;
+    [FieldOffset(68)] public int fProperty;
 
     // ROOT's EDataType codes, their type names, C names and sizes (32-bit).
     static readonly (int code, string name, string trueName, int size)[] Basic =
@@ -54,29 +55,50 @@ public unsafe partial struct TDataType
         return 0;
     }
 
-    /// <summary>A TDataType for a basic type name, null when the name is not one.</summary>
-    public static TDataType* Make(string name)
+    public const int kIsFundamental = 0x40;
+
+    /// <summary>TDataType(typenam): name and true name as given, the type code, size and property from the name.</summary>
+    public static TDataType* Ctor(TDataType* self, sbyte* typenam)
     {
-        int code = TypeOf(name);
-        if (code == 0) return null;
-        var t = (TDataType*)Arena.New((ulong)sizeof(TDataType));
-        t->fClassId = ClassId;
-        using (var n = new Native(name)) TNamed.Ctor((TNamed*)t, n.P, null);
-        t->fType = code;
-        foreach (var b in Basic) if (b.code == code) { t->fSize = b.size; t->fTrueName.Assign(b.trueName); break; }
-        return t;
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TNamed.Ctor((TNamed*)self, typenam, null);
+        string name = Arena.ToManaged(typenam);
+        self->fTrueName.Assign(typenam);
+        self->fType = TypeOf(name);
+        self->fProperty = kIsFundamental;
+        foreach (var b in Basic)
+            if (b.code == self->fType) { self->fSize = b.size; if (b.name == name) self->fTrueName.Assign(b.trueName); break; }
+        return self;
     }
 
-    readonly struct Native : IDisposable
+    static TDataType()
     {
-        public readonly sbyte* P;
-        public Native(string s) { P = Arena.CopyString(s); }
-        public void Dispose() => Arena.Delete(P);
+        Classes.Get(ClassId).DestroyHook = p => ((TDataType*)p)->fTrueName.Clear();
     }
+
+    public int Property() => fProperty;
+
+    /// <summary>The value at buf printed as the type's value.</summary>
+    public sbyte* AsString(void* buf)
+    {
+        string s = buf == null ? "" : (fType switch
+        {
+            1 or 10 => (*(sbyte*)buf).ToString(), 11 => (*(byte*)buf).ToString(), 2 => (*(short*)buf).ToString(),
+            12 => (*(ushort*)buf).ToString(), 3 or 4 or 6 => (*(int*)buf).ToString(), 13 or 14 or 15 => (*(uint*)buf).ToString(),
+            5 or 19 => (*(float*)buf).ToString("g", System.Globalization.CultureInfo.InvariantCulture),
+            8 or 9 => (*(double*)buf).ToString("g", System.Globalization.CultureInfo.InvariantCulture),
+            16 => (*(long*)buf).ToString(), 17 => (*(ulong*)buf).ToString(), 18 => (*(bool*)buf) ? "true" : "false",
+            7 => Arena.ToManaged((sbyte*)*(int*)buf) ?? "", _ => "",
+        });
+        Arena.Delete(_asString);
+        return _asString = Arena.CopyString(s);
+    }
+
+    static sbyte* _asString;
 
     public int GetType() => fType;
     public int Size() => fSize;
-    public sbyte* GetTypeName() => fName.Data();
-    public sbyte* GetFullTypeName() => fName.Data();
+    public sbyte* GetTypeName() => fTrueName.Data();
+    public sbyte* GetFullTypeName() => fTrueName.Data();
     public sbyte* GetTrueTypeName() => fTrueName.Data();
 }
