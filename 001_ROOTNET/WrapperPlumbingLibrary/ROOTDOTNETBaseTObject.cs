@@ -76,7 +76,7 @@ namespace ROOTNET.Utility
         public void ROOTDOTNETBaseTObject_NativeOperator_delete(IntPtr p) => ROOT.Arena.Delete((void*)p);
 
         /// <summary>The native object: through GetRawCPPPointer, or for wrappers of non-TObject classes their own pointer field.</summary>
-        int RawPointer => this is NTObject o ? o.GetRawCPPPointer() : ROOTObjectServices.PointerField(this);
+        int RawPointer => this is ROOTNET.Interface.NTObject o ? o.GetRawCPPPointer() : ROOTObjectServices.PointerField(this);
 
         /// <summary>The native object; a wrapper without one says why.</summary>
         TObject* Native
@@ -100,7 +100,7 @@ namespace ROOTNET.Utility
             }
         }
 
-        static TObject* Of(NTObject obj) => obj == null ? null : obj.CPP_Instance_TObject();
+        static TObject* Of(ROOTNET.Interface.NTObject obj) => obj == null ? null : obj.CPP_Instance_TObject();
 
         // TObject
         public virtual string GetName() => new string(Native->GetName());
@@ -108,25 +108,25 @@ namespace ROOTNET.Utility
         public virtual string GetIconName() => new string(Native->GetIconName());
         public virtual string GetObjectInfo(int px, int py) => new string(Native->GetObjectInfo(px, py));
         public virtual string ClassName() => new string(Native->ClassName());
-        public virtual NTClass IsA() => ROOTObjectServices.GetBestObject<NTClass>(Native->IsA());
+        public virtual ROOTNET.Interface.NTClass IsA() => ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(Native->IsA());
         public virtual bool InheritsFrom(string classname)
         {
             using (var name = new NetStringToConstCPP(classname)) return Native->InheritsFrom(name);
         }
-        public virtual bool InheritsFrom(NTClass cl) => Native->InheritsFrom(cl == null ? null : cl.CPP_Instance_TClass());
+        public virtual bool InheritsFrom(ROOTNET.Interface.NTClass cl) => Native->InheritsFrom(cl == null ? null : cl.CPP_Instance_TClass());
         public virtual uint Hash() => Native->Hash();
-        public virtual int Compare(NTObject obj) => Native->Compare(Of(obj));
-        public virtual bool IsEqual(NTObject obj) => Native->IsEqual(Of(obj));
+        public virtual int Compare(ROOTNET.Interface.NTObject obj) => Native->Compare(Of(obj));
+        public virtual bool IsEqual(ROOTNET.Interface.NTObject obj) => Native->IsEqual(Of(obj));
         public virtual bool IsSortable() => Native->IsSortable();
         public virtual bool IsFolder() => Native->IsFolder();
         public virtual bool Notify() => false;
-        public virtual NTObject Clone() => Clone("");
-        public virtual NTObject Clone(string newname)
+        public virtual ROOTNET.Interface.NTObject Clone() => Clone("");
+        public virtual ROOTNET.Interface.NTObject Clone(string newname)
         {
             using (var name = new NetStringToConstCPP(newname))
-                return ROOTObjectServices.GetOwnedObject<NTObject>(Native->Clone(name));
+                return ROOTObjectServices.GetOwnedObject<ROOTNET.Interface.NTObject>(Native->Clone(name));
         }
-        public virtual void Copy(NTObject named) => Native->Copy(Of(named));
+        public virtual void Copy(ROOTNET.Interface.NTObject named) => Native->Copy(Of(named));
         public virtual uint GetUniqueID() => Native->GetUniqueID();
         public virtual void SetUniqueID(uint uid) => Native->SetUniqueID(uid);
         public virtual void Print() => Print("");
@@ -143,8 +143,8 @@ namespace ROOTNET.Utility
         public virtual void DrawClass() => Native->Dump();
         public virtual void Clear() => Clear("");
         public virtual void Clear(string option) { }
-        public virtual NTObject FindObject(string name) => null;
-        public virtual NTObject FindObject(NTObject obj) => null;
+        public virtual ROOTNET.Interface.NTObject FindObject(string name) => null;
+        public virtual ROOTNET.Interface.NTObject FindObject(ROOTNET.Interface.NTObject obj) => null;
         public virtual void SetBit(uint f, bool set) => Native->SetBit(f, set);
         public virtual void SetBit(uint f) => Native->SetBit(f);
         public virtual void ResetBit(uint f) => Native->ResetBit(f);
@@ -174,7 +174,7 @@ namespace ROOTNET.Utility
         public virtual void SysError(string method, string msgfmt) => Report("SysError", method, msgfmt);
         public virtual void Fatal(string method, string msgfmt) => Report("Fatal", method, msgfmt);
         void Report(string level, string method, string msg) => Console.Error.WriteLine($"{level} in <{ClassName()}::{method}>: {msg}");
-        public virtual void StreamerNVirtual(NTBuffer b) => Streamer(b);
+        public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) => Streamer(b);
 
         // TObject and TNamed properties
         public virtual string Name { get => GetName(); set => SetName(value); }
@@ -194,10 +194,10 @@ namespace ROOTNET.Utility
         {
             using (var o = new NetStringToConstCPP(option)) Native->Draw(o);
         }
-        public virtual NTObject DrawClone() => DrawClone("");
-        public virtual NTObject DrawClone(string option)
+        public virtual ROOTNET.Interface.NTObject DrawClone() => DrawClone("");
+        public virtual ROOTNET.Interface.NTObject DrawClone(string option)
         {
-            NTObject copy = Clone();
+            ROOTNET.Interface.NTObject copy = Clone();
             copy?.Draw(option);
             return copy;
         }
@@ -219,10 +219,10 @@ namespace ROOTNET.Utility
         public virtual void Browse(ROOTNET.Interface.NTBrowser b) { }
         public virtual void Execute(string method, string @params) => Execute(method, @params, null);
         public virtual void Execute(string method, string @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
-        public virtual void Execute(NTMethod method, ROOTNET.Interface.NTObjArray @params) => Execute(method, @params, null);
-        public virtual void Execute(NTMethod method, ROOTNET.Interface.NTObjArray @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
-        public virtual bool HandleTimer(NTTimer timer) => false;
-        public virtual void RecursiveRemove(NTObject obj) { }
+        public virtual void Execute(ROOTNET.Interface.NTMethod method, ROOTNET.Interface.NTObjArray @params) => Execute(method, @params, null);
+        public virtual void Execute(ROOTNET.Interface.NTMethod method, ROOTNET.Interface.NTObjArray @params, int[] error) { if (error != null && error.Length > 0) error[0] = 0; }
+        public virtual bool HandleTimer(ROOTNET.Interface.NTTimer timer) => false;
+        public virtual void RecursiveRemove(ROOTNET.Interface.NTObject obj) { }
         public virtual void SaveAs() => SaveAs("");
         public virtual void SaveAs(string filename) => SaveAs(filename, "");
         public virtual void SaveAs(string filename, string option) { }
@@ -231,8 +231,8 @@ namespace ROOTNET.Utility
         public virtual int Write(string name, int option) => Write(name, option, 0);
         public virtual int Write(string name, int option, int bufsize) => 0;
         public virtual int Read(string name) => 0;
-        public virtual void Streamer(NTBuffer b) { }
-        public virtual void ShowMembers(NTMemberInspector insp) { }
+        public virtual void Streamer(ROOTNET.Interface.NTBuffer b) { }
+        public virtual void ShowMembers(ROOTNET.Interface.NTMemberInspector insp) { }
         public virtual void Delete() => Delete("");
         public virtual void Delete(string option)
         {

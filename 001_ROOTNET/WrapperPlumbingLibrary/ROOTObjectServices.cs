@@ -14,7 +14,7 @@ namespace ROOTNET.Utility
     public static unsafe class ROOTObjectServices
     {
         static readonly object Gate = new object();
-        static readonly Dictionary<int, WeakReference<ROOTDOTNETBaseTObject>> Live = new Dictionary<int, WeakReference<ROOTDOTNETBaseTObject>>();
+        static readonly Dictionary<int, (WeakReference<ROOTDOTNETBaseTObject> Wrapper, int ClassId)> Live = new Dictionary<int, (WeakReference<ROOTDOTNETBaseTObject>, int)>();
         static readonly Dictionary<string, Type> WrapperTypes = new Dictionary<string, Type>();
 
         public static T GetBestObject<T>(int pointer) where T : class => GetBestObject<T>((void*)pointer);
@@ -27,14 +27,17 @@ namespace ROOTNET.Utility
             int key = (int)pointer;
             lock (Gate)
             {
-                if (Live.TryGetValue(key, out var weak) && weak.TryGetTarget(out var known) && known is T found
-                    && known is ROOTNET.Interface.NTObject o && o.GetRawCPPPointer() == key)
+                // The same wrapper while it lives and its pointer still holds an object of the same class
+                // (a deleted object's memory may since hold another one).
+                int classId = *(int*)pointer;
+                if (Live.TryGetValue(key, out var entry) && entry.Wrapper.TryGetTarget(out var known) && known is T found
+                    && entry.ClassId == classId && ROOTObjectServices.RawPointer(known) == key)
                     return found;
                 Type type = WrapperFor(ROOT.Classes.Of(pointer), typeof(T)) ?? WrapperFor(typeof(T));
                 if (type == null) return null;
                 var wrapper = Make(type, pointer);
                 wrapper._madeByServices = true;
-                Live[key] = new WeakReference<ROOTDOTNETBaseTObject>(wrapper);
+                Live[key] = (new WeakReference<ROOTDOTNETBaseTObject>(wrapper), classId);
                 return wrapper as T;
             }
         }
@@ -51,7 +54,7 @@ namespace ROOTNET.Utility
         {
             lock (Gate)
             {
-                foreach (var entry in Live.Where(e => !e.Value.TryGetTarget(out var w) || w == wrapper).ToList())
+                foreach (var entry in Live.Where(e => !e.Value.Wrapper.TryGetTarget(out var w) || w == wrapper).ToList())
                     Live.Remove(entry.Key);
             }
         }
@@ -110,6 +113,8 @@ namespace ROOTNET.Utility
                 }
             }
         }
+
+        internal static int RawPointer(ROOTDOTNETBaseTObject wrapper) => wrapper is ROOTNET.Interface.NTObject o ? o.GetRawCPPPointer() : PointerField(wrapper);
 
         /// <summary>The value of the most derived `_instance` field of a wrapper (0 when it has none).</summary>
         internal static int PointerField(ROOTDOTNETBaseTObject wrapper)

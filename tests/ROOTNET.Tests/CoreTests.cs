@@ -54,6 +54,19 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void GetBestObjectMakesANewWrapperWhenThePointerNowHoldsAnotherClass()
+        {
+            var named = (TNamed*)ROOT.Classes.New(TNamed.ClassId);
+            TNamed.Ctor(named);
+            var first = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(named);
+            // The object is deleted and its memory taken by an object of another class.
+            named->fClassId = ROOT.Classes.Find("TDictionary").Id;
+            var second = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(named);
+            Assert.NotSame(first, second);
+            Assert.Equal("TDictionary", second.ClassName());
+        }
+
+        [Fact]
         public void StringsRoundTripThroughNativeCopies()
         {
             using (var s = new NetStringToConstCPP("voilà, ROOT"))
