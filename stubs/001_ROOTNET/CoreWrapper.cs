@@ -1,5 +1,6 @@
 // Bindings of libCoreWrapper: the CoreWrapper entry points (the G1L generator's TApplication__M names and the
 // CoreWrapper/TVirtual*.cs generator's ROOTNET_Interface_NTx_M__ArgTypes names), forwarding to the ROOT stand-in.
+using System;
 using ROOT;
 
 internal static unsafe class CoreWrapper
@@ -36,24 +37,23 @@ internal static unsafe class CoreWrapper
     internal static void TObject__MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
     internal static void TObject__Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
     internal static void TObject__SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
-    // TQObject signals of TApplication: the signal/slot stand-in is not part of this area; until it is, no
-    // connection is made (false), nothing is emitted and signals are never blocked.
-    internal static bool TApplication__AreAllSignalsBlocked() => false;
-    internal static bool TApplication__BlockAllSignals(bool b) => false;
-    internal static bool TApplication__Connect(TQObject* self, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => false;
-    internal static bool TApplication__Disconnect(TQObject* self, sbyte* signal, void* receiver, sbyte* slot) => false;
-    internal static bool TQObject__Connect(TQObject* sender, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => false;
-    internal static bool TQObject__Connect(sbyte* senderClass, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => false;
-    internal static bool TQObject__Disconnect(TQObject* sender, sbyte* signal, void* receiver, sbyte* slot) => false;
-    internal static bool TQObject__Disconnect(sbyte* className, sbyte* signal, void* receiver, sbyte* slot) => false;
-    internal static void TQObject__Emit(TQObject* self, sbyte* signal) { }
-    internal static void TQObject__Emit(TQObject* self, sbyte* signal, long param) { }
-    internal static void TQObject__Emit(TQObject* self, sbyte* signal, double param) { }
-    internal static void TQObject__Emit(TQObject* self, sbyte* signal, int* paramArr) { }
-    internal static void TQObject__Emit(TQObject* self, sbyte* signal, sbyte* @params) { }
-    internal static void TQObject__EmitInt(TQObject* self, sbyte* signal, int param) { }
-    internal static void TQObject__EmitVA(TQObject* self, sbyte* signal, int nargs) { }
-    internal static void TQObject__CollectClassSignalLists(TQObject* self, TList* list, TClass* cls) { }
+    // TQObject signals of TApplication (its TQObject part at +12), through the signal/slot stand-in.
+    internal static bool TApplication__AreAllSignalsBlocked() => TQObject.AreAllSignalsBlocked();
+    internal static bool TApplication__BlockAllSignals(bool b) => TQObject.BlockAllSignals(b);
+    internal static bool TApplication__Connect(TQObject* self, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => self->Connect(signal, receiverClass, receiver, slot);
+    internal static bool TApplication__Disconnect(TQObject* self, sbyte* signal, void* receiver, sbyte* slot) => self->Disconnect(signal, receiver, slot);
+    internal static bool TQObject__Connect(TQObject* sender, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => TQObject.Connect(sender, signal, receiverClass, receiver, slot);
+    internal static bool TQObject__Connect(sbyte* senderClass, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => TQObject.Connect(senderClass, signal, receiverClass, receiver, slot);
+    internal static bool TQObject__Disconnect(TQObject* sender, sbyte* signal, void* receiver, sbyte* slot) => TQObject.Disconnect(sender, signal, receiver, slot);
+    internal static bool TQObject__Disconnect(sbyte* className, sbyte* signal, void* receiver, sbyte* slot) => TQObject.Disconnect(className, signal, receiver, slot);
+    internal static void TQObject__Emit(TQObject* self, sbyte* signal) => self->Emit(signal);
+    internal static void TQObject__Emit(TQObject* self, sbyte* signal, long param) => self->Emit(signal, param);
+    internal static void TQObject__Emit(TQObject* self, sbyte* signal, double param) => self->Emit(signal, param);
+    internal static void TQObject__Emit(TQObject* self, sbyte* signal, int* paramArr) => self->Emit(signal, new Slots.ParamArray(paramArr));
+    internal static void TQObject__Emit(TQObject* self, sbyte* signal, sbyte* @params) => self->Emit(signal, (IntPtr)@params);
+    internal static void TQObject__EmitInt(TQObject* self, sbyte* signal, int param) => self->Emit(signal, (long)param);
+    internal static void TQObject__EmitVA(TQObject* self, sbyte* signal, int nargs) => self->Emit(signal);
+    internal static void TQObject__CollectClassSignalLists(TQObject* self, TList* list, TClass* cls) => self->CollectClassSignalLists(list, cls);
     internal static void TQObject__LoadRQ_OBJECT() { }
     internal static void TQObject__StreamerNVirtual(void* self, TBuffer* b) { }
 

@@ -1,5 +1,6 @@
 // Bindings of libCoreWrapper: the libCoreWrapperMangled entry points of COREROOTNET/NTQClass.cs (TQClass: a TQObject
 // part and a TClass part), forwarding to the ROOT stand-in. What each name means is read from NTQClass's method.
+using System;
 using ROOT;
 
 internal static unsafe class libCoreWrapperMangled
@@ -15,25 +16,24 @@ internal static unsafe class libCoreWrapperMangled
     internal static void eyr(bool stat) => TObject.SetObjectStat(stat);
     internal static void bkt(TObject* self, uint f, bool set) => self->SetBit(f, set);
 
-    // TQObject's signals and slots (on the TQObject part). They belong to the signals job (C8), whose stand-in
-    // TQObject is not in this branch: here they reach nothing and report no connection.
-    internal static void bli(TQObject* self, sbyte* signal) { }
-    internal static void bli(TQObject* self, sbyte* signal, double param) { }
-    internal static void bli(TQObject* self, sbyte* signal, long param) { }
-    internal static void bli(TQObject* self, sbyte* signal, sbyte* @params) { }
-    internal static void bli(TQObject* self, sbyte* signal, int* paramArr) { }
-    internal static void hvg(TQObject* self, sbyte* signal, int param) { }
-    internal static void ezl(TQObject* self, sbyte* signal, int nargs) { }
-    internal static void ezk(TQObject* self, TList* list, TClass* cls) { }
-    internal static bool ezm(TQObject* sender, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => false;
-    internal static bool ezm(sbyte* senderClass, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => false;
-    internal static bool ezn(TQObject* sender, sbyte* signal, void* receiver, sbyte* slot) => false;
-    internal static bool ezn(sbyte* className, sbyte* signal, void* receiver, sbyte* slot) => false;
-    internal static bool ezo() => false;
-    internal static bool ezp(bool b) => false;
+    // TQObject's signals and slots (on the TQObject part), through the signal/slot stand-in.
+    internal static void bli(TQObject* self, sbyte* signal) => self->Emit(signal);
+    internal static void bli(TQObject* self, sbyte* signal, double param) => self->Emit(signal, param);
+    internal static void bli(TQObject* self, sbyte* signal, long param) => self->Emit(signal, param);
+    internal static void bli(TQObject* self, sbyte* signal, sbyte* @params) => self->Emit(signal, (IntPtr)@params);
+    internal static void bli(TQObject* self, sbyte* signal, int* paramArr) => self->Emit(signal, new Slots.ParamArray(paramArr));
+    internal static void hvg(TQObject* self, sbyte* signal, int param) => self->Emit(signal, (long)param);
+    internal static void ezl(TQObject* self, sbyte* signal, int nargs) => self->Emit(signal);
+    internal static void ezk(TQObject* self, TList* list, TClass* cls) => self->CollectClassSignalLists(list, cls);
+    internal static bool ezm(TQObject* sender, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => TQObject.Connect(sender, signal, receiverClass, receiver, slot);
+    internal static bool ezm(sbyte* senderClass, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => TQObject.Connect(senderClass, signal, receiverClass, receiver, slot);
+    internal static bool ezn(TQObject* sender, sbyte* signal, void* receiver, sbyte* slot) => TQObject.Disconnect(sender, signal, receiver, slot);
+    internal static bool ezn(sbyte* className, sbyte* signal, void* receiver, sbyte* slot) => TQObject.Disconnect(className, signal, receiver, slot);
+    internal static bool ezo() => TQObject.AreAllSignalsBlocked();
+    internal static bool ezp(bool b) => TQObject.BlockAllSignals(b);
     internal static void ezq() { }
-    internal static bool hvo(TQObject* self, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => false;
-    internal static bool hvp(TQObject* self, sbyte* signal, void* receiver, sbyte* slot) => false;
+    internal static bool hvo(TQObject* self, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => self->Connect(signal, receiverClass, receiver, slot);
+    internal static bool hvp(TQObject* self, sbyte* signal, void* receiver, sbyte* slot) => self->Disconnect(signal, receiver, slot);
 
     // TClass (on the TClass part)
     internal static void flm(TClass* self, sbyte* filename, int line) => self->AddImplFile(filename, line);

@@ -60,6 +60,7 @@ public unsafe partial struct TApplication
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
         TObject.Ctor((TObject*)self);
+        TQObject.Ctor((TQObject*)((byte*)self + 12), ClassId);
         TString.Ctor(&self->fWorkDir);
         TString.Ctor(&self->fIdleCommand);
         if (*Global != null)
