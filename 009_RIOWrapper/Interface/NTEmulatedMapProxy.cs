@@ -1,7 +1,7 @@
 namespace ROOTNET.Interface
 {
     /// <summary>TEmulatedMapProxy, emulated std::map proxy.</summary>
-    public interface NTEmulatedMapProxy : NTVirtualCollectionProxy
+    public interface NTEmulatedMapProxy : NTGenCollectionProxy
     {
         unsafe TEmulatedMapProxy* CPP_Instance_TEmulatedMapProxy();
     }

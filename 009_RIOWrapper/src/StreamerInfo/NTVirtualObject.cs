@@ -64,7 +64,24 @@ namespace ROOTNET
       get { return Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(_instance->fObject); }
       set { void* __v = ((void *)value.CPP_Instance_TObject()); _instance->fObject = __v ; }
     }
-  }
+          // Members of the interface, forwarded to the stand-in.
+        public virtual global::ROOTNET.Interface.NTClass Class
+        {
+            get { return GetClass(); }
+        }
+        public virtual unsafe global::ROOTNET.Interface.NTClass GetClass()
+        {
+            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClass>(((TVirtualObject*)_instance)->GetClass());
+        }
+        public virtual global::ROOTNET.Interface.NTClassRef fClass
+        {
+            get { return GetfClass(); }
+        }
+        public virtual unsafe global::ROOTNET.Interface.NTClassRef GetfClass()
+        {
+            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClassRef>(((TVirtualObject*)_instance)->GetfClass());
+        }
+    }
 }
 
 #pragma warning restore 1591

@@ -237,5 +237,7 @@ namespace ROOTNET
 #endregion  // END Operators
 
 
- }
+         // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
+    }
 }

@@ -8,5 +8,7 @@ public unsafe partial struct TEmulatedCollectionProxy
     public static readonly int ClassId = Classes.Register("TEmulatedCollectionProxy", 96, "TGenCollectionProxy");
 
     [FieldOffset(0)] public int fClassId;
-    [FieldOffset(8)] public int fBits;
+
+    TGenCollectionProxy* Gen { get { fixed (TEmulatedCollectionProxy* p = &this) return (TGenCollectionProxy*)p; } }
+    public bool IsValid() => Gen->IsValid();
 }

@@ -1,4 +1,7 @@
-// Stand-in for native ROOT: TStreamerInfo.
+// Stand-in for native ROOT: TStreamerInfo, the persistent layout of a class: its elements (TStreamerElement,
+// read at the main layout's offsets: fType +44, fSize +48, fArrayLength +52) and, once compiled, the per-element
+// arrays fType/fNewType/fLengths/fOffset and their count fNdata. Without dictionaries, Build keeps the elements
+// that were added to GetElements().
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -9,4 +12,167 @@ public unsafe partial struct TStreamerInfo
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(28)] public TString fTitle;
+    [FieldOffset(44)] public bool fOptimized;
+    [FieldOffset(45)] public bool fIsBuilt;
+    [FieldOffset(48)] public uint fCheckSum;
+    [FieldOffset(52)] public int fClassVersion;
+    [FieldOffset(56)] public int fNumber;
+    [FieldOffset(60)] public int fNdata;
+    [FieldOffset(64)] public int fSize;
+    [FieldOffset(68)] public int fType;
+    [FieldOffset(72)] public int fNewType;
+    [FieldOffset(76)] public int fOffset;
+    [FieldOffset(80)] public int fLengths;
+    [FieldOffset(84)] public int fElem;
+    [FieldOffset(88)] public int fMethod;
+    [FieldOffset(92)] public int fClass;
+    [FieldOffset(96)] public int fElements;
+
+    /// <summary>TStreamerInfo(cl): the (not yet built) layout of class cl, named after it.</summary>
+    public static TStreamerInfo* Ctor(TStreamerInfo* self, TClass* cl)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TNamed.Ctor((TNamed*)self);
+        if (cl != null) self->fName.Assign(cl->GetName());
+        self->fClass = (int)cl;
+        self->fClassVersion = 1;
+        self->fElements = (int)TObjArray.Ctor((TObjArray*)Classes.New(TObjArray.ClassId));
+        return self;
+    }
+
+    TCollection* Elements => (TCollection*)fElements;
+    public void* GetElements() => (void*)fElements;
+    public void* GetClass() => (void*)fClass;
+    public int GetClassVersion() => fClassVersion;
+    public int GetNumber() => fNumber;
+    public int GetSize() => fSize;
+    public bool IsBuilt() => fIsBuilt;
+    public bool IsOptimized() => fOptimized;
+
+    /// <summary>Build(): takes the elements as they are and compiles them.</summary>
+    public void Build()
+    {
+        fIsBuilt = true;
+        Compile();
+    }
+
+    static int Realloc(int old, int n)
+    {
+        Arena.Delete((void*)old);
+        return (int)Arena.New((ulong)(4 * n + 4));
+    }
+
+    static int Field(TObject* element, int offset) => *(int*)((byte*)element + offset);
+
+    /// <summary>Compile(): one entry per element in fType, fNewType, fLengths (array length, 1 for a scalar)
+    /// and fOffset (the running sum of the element sizes); fSize is their total.</summary>
+    public void Compile()
+    {
+        int n = fElements == 0 ? 0 : Elements->GetEntries();
+        fType = Realloc(fType, n);
+        fNewType = Realloc(fNewType, n);
+        fLengths = Realloc(fLengths, n);
+        fOffset = Realloc(fOffset, n);
+        fMethod = Realloc(fMethod, n);
+        int offset = 0;
+        for (int i = 0; i < n; i++)
+        {
+            var e = Elements->At(i);
+            ((int*)fType)[i] = ((int*)fNewType)[i] = Field(e, 44);
+            int len = Field(e, 52);
+            ((int*)fLengths)[i] = len > 0 ? len : 1;
+            ((int*)fOffset)[i] = offset;
+            offset += Field(e, 48);
+        }
+        fNdata = n;
+        fSize = offset;
+    }
+
+    /// <summary>The total size of the elements.</summary>
+    public int GetSizeElements()
+    {
+        int n = fElements == 0 ? 0 : Elements->GetEntries(), size = 0;
+        for (int i = 0; i < n; i++) size += Field(Elements->At(i), 48);
+        return size;
+    }
+
+    /// <summary>GetCheckSum(code): a hash of the class name and the elements' names and types (ROOT hashes the
+    /// same things with its own mixing).</summary>
+    public uint GetCheckSum() => fCheckSum != 0 ? fCheckSum : GetCheckSum(0);
+    public void SetCheckSum(uint checksum) => fCheckSum = checksum;
+    public uint GetCheckSum(uint code)
+    {
+        uint id = 0;
+        void Mix(string s) { foreach (char c in s) id = id * 3 + c; }
+        Mix(fName.ToString());
+        int n = fElements == 0 ? 0 : Elements->GetEntries();
+        for (int i = 0; i < n; i++)
+        {
+            var e = Elements->At(i);
+            Mix(Arena.ToManaged(e->GetName()));
+            id = id * 3 + (uint)Field(e, 44);
+        }
+        return id;
+    }
+
+    public void BuildCheck() { }
+    public void BuildEmulated(void* p0) { }
+    public bool BuildFor(void* p0) => default;
+    public void BuildOld() { }
+    public void CallShowMembers(void* p0, void* p1) { }
+    public bool CompareContent(void* p0, void* p1, bool p2, bool p3) => default;
+    public void DeleteArray(void* p0) { }
+    public void DeleteArray(void* p0, bool p1) { }
+    public void Destructor(void* p0) { }
+    public void Destructor(void* p0, bool p1) { }
+    public void ForceWriteInfo(void* p0) { }
+    public void ForceWriteInfo(void* p0, bool p1) { }
+    public void* GenEmulatedClassStreamer(sbyte* p0) => default;
+    public void* GenEmulatedProxy(sbyte* p0) => default;
+    public int GenerateHeaderFile(sbyte* p0) => default;
+    public int GenerateHeaderFile(sbyte* p0, void* p1) => default;
+    public int GenerateHeaderFile(sbyte* p0, void* p1, void* p2) => default;
+    public int GetDataMemberOffset(void* p0, void* p1) => default;
+    public void* GetElems() => default;
+    public int GetOffset(sbyte* p0) => default;
+    public void* GetOffsets() => default;
+    public short GetOldVersion() => default;
+    public int GetOnFileClassVersion() => default;
+    public void* GetStreamerElement(sbyte* p0, ref int p1) => default;
+    public void* GetStreamerElementReal(int p0, int p1) => default;
+    public void* New() => default;
+    public void* New(void* p0) => default;
+    public void* NewArray(int p0) => default;
+    public void* NewArray(int p0, void* p1) => default;
+    public void* NewInfo(void* p0) => default;
+    public void SetClass(void* p0) { }
+    public void SetClassVersion(int p0) { }
+    public void TagFile(void* p0) { }
+    public void Update(void* p0, void* p1) { }
+    public void* GetCurrentElement() => default;
+    public void SetFactory(void* p0) { }
+
+    public void ComputeSize() { }
+    public double GetValue(sbyte* p0, int p1, int p2, int p3) => default;
+    public double GetValueClones(TClonesArray* p0, int p1, int p2, int p3, int p4) => default;
+    public double GetValueSTL(TVirtualCollectionProxy* p0, int p1, int p2, int p3, int p4) => default;
+    public double GetValueSTLP(TVirtualCollectionProxy* p0, int p1, int p2, int p3, int p4) => default;
+    public void PrintValue(sbyte* p0, sbyte* p1, int p2, int p3, int p4) { }
+    public void PrintValueClones(sbyte* p0, TClonesArray* p1, int p2, int p3, int p4) { }
+    public void PrintValueSTL(sbyte* p0, TVirtualCollectionProxy* p1, int p2, int p3, int p4) { }
+    public int ReadBufferClones(TBuffer* p0, TClonesArray* p1, int p2, int p3, int p4) => default;
+    public int ReadBufferSTL(TBuffer* p0, TVirtualCollectionProxy* p1, int p2, int p3, int p4) => default;
+    public int WriteBuffer(TBuffer* p0, sbyte* p1, int p2) => default;
+    public int WriteBufferClones(TBuffer* p0, TClonesArray* p1, int p2, int p3, int p4) => default;
+    public int WriteBufferSTL(TBuffer* p0, TVirtualCollectionProxy* p1, int p2, int p3, int p4) => default;
+    public int WriteBufferSTLPtrs(TBuffer* p0, TVirtualCollectionProxy* p1, int p2, int p3, int p4) => default;
+    public void StreamerNVirtual(TBuffer* p0) { }
+    public static bool SetStreamMemberWise(bool p0) => default;
+    public static bool CanOptimize() => default;
+    public static bool GetStreamMemberWise() => default;
+    public static void Optimize(bool p0) { }
+    public static bool CanDelete() => default;
+    public static void SetCanDelete(bool p0) { }
 }

@@ -1,0 +1,77 @@
+// Bindings of libRIOWrapper: the obfuscated Module1 entry points of the decompiled wrappers (NTStreamerInfo,
+// NTVirtualObject) and the cll_* ones of the rootrio.net wrappers, forwarding to the ROOT stand-in. What each
+// name means is read from the wrapper method that calls it; cll_StreamerNVirtual stands for three functions.
+using ROOT;
+
+internal static unsafe class Module1
+{
+    internal static void* @new(uint size) => Arena.New(size);
+    internal static void delete(void* p) => Classes.Destroy(p);
+    /// <summary>~TVirtualObject: the object it holds goes with it (the memory itself is freed by delete).</summary>
+    internal static void aot(TVirtualObject* self) => self->Destruct();
+    internal static int bcn() => Classes.ImplFileLine("TStreamerInfo");
+
+    internal static void aaz(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
+    internal static void asf(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
+    internal static void asg(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
+    internal static void ash(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);
+    internal static int asi() => TObject.GetDtorOnly();
+    internal static void asj(void* a0) => TObject.SetDtorOnly(a0);
+    internal static bool ask() => TObject.GetObjectStat();
+    internal static void asl(bool a0) => TObject.SetObjectStat(a0);
+    internal static void bbq(TStreamerInfo* a0) => a0->ComputeSize();
+    internal static uint bbr(TStreamerInfo* a0, uint a1) => a0->GetCheckSum(a1);
+    internal static int bbt(TStreamerInfo* a0) => a0->GetSizeElements();
+    internal static double bbv(TStreamerInfo* a0, sbyte* a1, int a2, int a3, int a4) => a0->GetValue(a1, a2, a3, a4);
+    internal static double bbw(TStreamerInfo* a0, TClonesArray* a1, int a2, int a3, int a4, int a5) => a0->GetValueClones(a1, a2, a3, a4, a5);
+    internal static double bbx(TStreamerInfo* a0, TVirtualCollectionProxy* a1, int a2, int a3, int a4, int a5) => a0->GetValueSTL(a1, a2, a3, a4, a5);
+    internal static double bby(TStreamerInfo* a0, TVirtualCollectionProxy* a1, int a2, int a3, int a4, int a5) => a0->GetValueSTLP(a1, a2, a3, a4, a5);
+    internal static void bbz(TStreamerInfo* a0, sbyte* a1, sbyte* a2, int a3, int a4, int a5) => a0->PrintValue(a1, a2, a3, a4, a5);
+    internal static void bca(TStreamerInfo* a0, sbyte* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->PrintValueClones(a1, a2, a3, a4, a5);
+    internal static void bcb(TStreamerInfo* a0, sbyte* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->PrintValueSTL(a1, a2, a3, a4, a5);
+    internal static int bcc(TStreamerInfo* a0, TBuffer* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->ReadBufferClones(a1, a2, a3, a4, a5);
+    internal static int bcd(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->ReadBufferSTL(a1, a2, a3, a4, a5);
+    internal static int bce(TStreamerInfo* a0, TBuffer* a1, sbyte* a2, int a3) => a0->WriteBuffer(a1, a2, a3);
+    internal static int bcf(TStreamerInfo* a0, TBuffer* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->WriteBufferClones(a1, a2, a3, a4, a5);
+    internal static int bcg(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->WriteBufferSTL(a1, a2, a3, a4, a5);
+    internal static int bch(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->WriteBufferSTLPtrs(a1, a2, a3, a4, a5);
+    internal static sbyte* bck() => Classes.Class_Name("TStreamerInfo");
+    internal static void bcl() => Classes.Dictionary("TStreamerInfo");
+    internal static void bcm(TStreamerInfo* a0, TBuffer* a1) => a0->StreamerNVirtual(a1);
+    internal static sbyte* bco() => Classes.ImplFileName("TStreamerInfo");
+    internal static bool bcp(bool a0) => TStreamerInfo.SetStreamMemberWise(a0);
+    internal static bool bcr() => TStreamerInfo.CanOptimize();
+    internal static bool bcs() => TStreamerInfo.GetStreamMemberWise();
+    internal static void bct(bool a0) => TStreamerInfo.Optimize(a0);
+    internal static bool bcu() => TStreamerInfo.CanDelete();
+    internal static void bcv(bool a0) => TStreamerInfo.SetCanDelete(a0);
+    internal static void cll_AbstractMethod(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
+    internal static void cll_AddDirectory(bool a0) => TDirectoryFile.AddDirectory(a0);
+    internal static bool cll_AddDirectoryStatus() => TDirectoryFile.AddDirectoryStatus();
+    internal static bool cll_Cd(sbyte* a0) => TDirectoryFile.Cd(a0);
+    internal static void cll_EncodeNameCycle(sbyte* a0, sbyte* a1, short a2) => TDirectoryFile.EncodeNameCycle(a0, a1, a2);
+    internal static int cll_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static long cll_GetMemberFilePosition(TArchiveFile* a0) => a0->GetMemberFilePosition();
+    internal static int cll_GetNumberOfMembers(TArchiveFile* a0) => a0->GetNumberOfMembers();
+    internal static bool cll_GetObjectStat() => TObject.GetObjectStat();
+    internal static void cll_MayNotUse(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
+    internal static void cll_Obsolete(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);
+    internal static void cll_SetBit(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
+    internal static void cll_SetDtorOnly(void* a0) => TObject.SetDtorOnly(a0);
+    internal static void cll_SetObjectStat(bool a0) => TObject.SetObjectStat(a0);
+    internal static void cll_StreamerNVirtual(TArchiveMember* a0, TBuffer* a1) => a0->StreamerNVirtual(a1);
+    internal static void cll_StreamerNVirtual(TArchiveFile* a0, TBuffer* a1) => a0->StreamerNVirtual(a1);
+    internal static void cll_StreamerNVirtual(TDirectoryFile* a0, TBuffer* a1) => a0->StreamerNVirtual(a1);
+    internal static sbyte* cll_TArchiveFile_Class_Name() => Classes.Class_Name("TArchiveFile");
+    internal static void cll_TArchiveFile_Dictionary() => Classes.Dictionary("TArchiveFile");
+    internal static int cll_TArchiveFile_ImplFileLine() => Classes.ImplFileLine("TArchiveFile");
+    internal static sbyte* cll_TArchiveFile_ImplFileName() => Classes.ImplFileName("TArchiveFile");
+    internal static sbyte* cll_TArchiveMember_Class_Name() => Classes.Class_Name("TArchiveMember");
+    internal static void cll_TArchiveMember_Dictionary() => Classes.Dictionary("TArchiveMember");
+    internal static int cll_TArchiveMember_ImplFileLine() => Classes.ImplFileLine("TArchiveMember");
+    internal static sbyte* cll_TArchiveMember_ImplFileName() => Classes.ImplFileName("TArchiveMember");
+    internal static sbyte* cll_TDirectoryFile_Class_Name() => Classes.Class_Name("TDirectoryFile");
+    internal static void cll_TDirectoryFile_Dictionary() => Classes.Dictionary("TDirectoryFile");
+    internal static int cll_TDirectoryFile_ImplFileLine() => Classes.ImplFileLine("TDirectoryFile");
+    internal static sbyte* cll_TDirectoryFile_ImplFileName() => Classes.ImplFileName("TDirectoryFile");
+}
