@@ -3,6 +3,23 @@ namespace ROOTNET
 {
     public unsafe class NTFree : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTFree
     {
+        public unsafe NTFree(ROOTNET.Interface.NTList lfree, long first, long last)
+        {
+            {
+                TFree* memory = (TFree*)global::Module1.@new((uint)sizeof(TFree));
+                try
+                {
+                    _instance = global::Module1.TFree_ctor(memory, (lfree == null ? null : (global::TList*)lfree.CPP_Instance_TList()), first, last);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public NTFree(TFree* instance)
         {
             _instance = instance;

@@ -3,6 +3,25 @@ namespace ROOTNET
 {
     public unsafe class NTKey : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTKey
     {
+        public unsafe NTKey(string name, string title, ROOTNET.Interface.NTClass cl, int nbytes, ROOTNET.Interface.NTDirectory motherDir)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(name))
+            using (var __s1 = new ROOTNET.Utility.NetStringToConstCPP(title))
+            {
+                TKey* memory = (TKey*)global::Module1.@new((uint)sizeof(TKey));
+                try
+                {
+                    _instance = global::Module1.TKey_ctor(memory, __s0, __s1, (cl == null ? null : (global::TClass*)cl.CPP_Instance_TClass()), nbytes, (motherDir == null ? null : (void*)motherDir.GetRawCPPPointer()));
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public NTKey(TKey* instance)
         {
             _instance = instance;

@@ -4,5 +4,11 @@ namespace ROOTNET.Interface
     public interface NTArchiveMember : NTObject
     {
         unsafe TArchiveMember* CPP_Instance_TArchiveMember();
+        string GetComment();
+        long GetCompressedSize();
+        long GetDecompressedSize();
+        long GetFilePosition();
+        long GetPosition();
+        bool IsDirectory();
     }
 }

@@ -11,6 +11,14 @@ internal static unsafe class Module1
     internal static void aot(TVirtualObject* self) => self->Destruct();
     internal static int bcn() => Classes.ImplFileLine("TStreamerInfo");
 
+    // Constructors
+    internal static TKey* TKey_ctor(TKey* self, sbyte* name, sbyte* title, TClass* cl, int nbytes, void* motherDir) => TKey.Ctor(self, name, title, cl, nbytes, motherDir);
+    internal static TFree* TFree_ctor(TFree* self, TList* lfree, long first, long last) => TFree.Ctor(self, lfree, first, last);
+    internal static TStreamerInfo* TStreamerInfo_ctor(TStreamerInfo* self, TClass* cl) => TStreamerInfo.Ctor(self, cl);
+    internal static TVirtualObject* TVirtualObject_ctor(TVirtualObject* self, TClass* cl) => TVirtualObject.Ctor(self, cl);
+    /// <summary>new TZIPFile(archive, member, file): the zip reader behind TArchiveFile::Open.</summary>
+    internal static TArchiveFile* TArchiveFile_ctor(TArchiveFile* self, sbyte* archive, sbyte* member, void* file) => TArchiveFile.Ctor(self, archive, member, file);
+
     internal static void aaz(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
     internal static void asf(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
     internal static void asg(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);

@@ -133,5 +133,83 @@ namespace ROOTNET.Tests
         {
             Assert.Null(NTSQLServer.Connect("mysql://127.0.0.1/test", "u", "p"));
         }
+            [Fact]
+        public void R1_KeyLengthsFollowTheKeyFormatAndStreamerInfoCompilesItsElements()
+        {
+            // Header: nbytes 4, version 2, objlen 4, datime 4, keylen 2, cycle 2, two 4-byte seeks; then the
+            // counted class name (empty here), name and title.
+            var key = new NTKey("hist", "a histogram", null, 1000, null);
+            Assert.Equal(26 + 1 + 5 + 12, key.GetKeylen());
+            Assert.Equal(1000, key.GetObjlen());
+            Assert.Equal(1000 + key.GetKeylen(), key.GetNbytes());
+            Assert.Equal(1, key.GetCycle());
+            Assert.Equal("hist", key.GetName());
+            var longer = new NTKey("hist", new string('t', 300), null, 10, null);
+            Assert.Equal(26 + 1 + 5 + 305, longer.GetKeylen());
+
+            var info = new NTStreamerInfo(null);
+            Assert.False(info.IsBuilt());
+            info.Build();
+            Assert.True(info.IsBuilt());
+            Assert.Equal(0, info.GetNdata());
+            Assert.Equal(0, info.GetSizeElements());
+        }
+
+        [Fact]
+        public void R3_ZipArchiveMembersHaveNamesSizesAndDataPositions()
+        {
+            string zip = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-r3-{Guid.NewGuid():N}.zip");
+            byte[] second = System.Text.Encoding.ASCII.GetBytes("the second member's bytes");
+            using (var z = System.IO.Compression.ZipFile.Open(zip, System.IO.Compression.ZipArchiveMode.Create))
+            {
+                using (var w = z.CreateEntry("first.root", System.IO.Compression.CompressionLevel.Optimal).Open())
+                    w.Write(new byte[5000], 0, 5000);
+                using (var w = z.CreateEntry("second.root", System.IO.Compression.CompressionLevel.NoCompression).Open())
+                    w.Write(second, 0, second.Length);
+            }
+            try
+            {
+                var archive = new NTArchiveFile(zip, "second.root", null);
+                Assert.Equal(2, archive.GetNumberOfMembers());
+                Assert.Equal(zip, archive.GetArchiveName());
+                Assert.Equal("second.root", archive.GetMemberName());
+                Assert.Equal(1, archive.GetMemberIndex());
+                var member = archive.GetMember();
+                Assert.Equal(second.Length, member.GetDecompressedSize());
+                Assert.Equal(second.Length, member.GetCompressedSize());
+                long pos = archive.GetMemberFilePosition();
+                Assert.Equal(member.GetFilePosition(), pos);
+                byte[] all = System.IO.File.ReadAllBytes(zip);
+                Assert.Equal(second, all[(int)pos..((int)pos + second.Length)]);
+
+                var first = new NTArchiveFile(zip, "0", null);
+                Assert.Equal("0", first.GetMemberName());
+                Assert.Equal(0, first.GetMemberIndex());
+                Assert.Equal(5000, first.GetMember().GetDecompressedSize());
+                Assert.True(first.GetMember().GetCompressedSize() < 5000);
+                Assert.Equal(0, first.GetMember().GetPosition());
+
+                Assert.Null(new NTArchiveFile(zip, "missing.root", null).GetMember());
+                Assert.True(new NTArchiveFile(zip + ".none", "x", null).IsZombie());
+            }
+            finally
+            {
+                System.IO.File.Delete(zip);
+            }
+        }
+
+        [Fact]
+        public void R4_MapProxyIsValidOnlyForMapsOfKnownTypes()
+        {
+            var map = new NTEmulatedMapProxy("std::map<int,double>");
+            Assert.True(map.IsValid());
+            Assert.Equal(12u, map.Sizeof());
+            Assert.Equal(0u, map.Size());
+            Assert.True(new NTEmulatedMapProxy("map<unsigned short, float>").IsValid());
+            Assert.Equal(6u, new NTEmulatedMapProxy("map<unsigned short, float>").Sizeof());
+            Assert.False(new NTEmulatedMapProxy("map<int>").IsValid());
+            Assert.False(new NTEmulatedMapProxy("map<int,NoSuchClass>").IsValid());
+            Assert.False(new NTEmulatedMapProxy("TNamed").IsValid());
+        }
     }
 }

@@ -11,7 +11,24 @@ namespace ROOTNET
   {
   
     private unsafe TStreamerInfo *_instance;
-    public virtual unsafe TStreamerInfo *CPP_Instance_TStreamerInfo() 
+         public unsafe NTStreamerInfo(Interface.NTClass cl)
+        {
+            {
+                TStreamerInfo* memory = (TStreamerInfo*)global::Module1.@new((uint)sizeof(TStreamerInfo));
+                try
+                {
+                    _instance = global::Module1.TStreamerInfo_ctor(memory, (cl == null ? null : (global::TClass*)cl.CPP_Instance_TClass()));
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+   public virtual unsafe TStreamerInfo *CPP_Instance_TStreamerInfo() 
     { 
       return _instance; 
     }

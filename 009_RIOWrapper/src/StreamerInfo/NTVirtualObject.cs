@@ -15,6 +15,23 @@ namespace ROOTNET
       return _instance; 
     }
     
+        public unsafe NTVirtualObject(Interface.NTClass cl)
+        {
+            {
+                TVirtualObject* memory = (TVirtualObject*)global::Module1.@new((uint)sizeof(TVirtualObject));
+                try
+                {
+                    _instance = global::Module1.TVirtualObject_ctor(memory, (cl == null ? null : (global::TClass*)cl.CPP_Instance_TClass()));
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
     public unsafe NTVirtualObject(TVirtualObject *instance)
     {
       _instance = instance;

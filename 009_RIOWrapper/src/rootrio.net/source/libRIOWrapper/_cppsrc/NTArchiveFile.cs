@@ -13,7 +13,26 @@ namespace ROOTNET {
       { _instance = __unmanagedvar; }
 
       private TArchiveFile* _instance;
-      public virtual TArchiveFile* CPP_Instance_TArchiveFile() {
+         public unsafe NTArchiveFile(string archive, string member, ROOTNET.Interface.NTFile file)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(archive))
+            using (var __s1 = new ROOTNET.Utility.NetStringToConstCPP(member))
+            {
+                TArchiveFile* memory = (TArchiveFile*)global::Module1.@new((uint)sizeof(TArchiveFile));
+                try
+                {
+                    _instance = global::Module1.TArchiveFile_ctor(memory, __s0, __s1, (file == null ? null : (void*)file.GetRawCPPPointer()));
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+     public virtual TArchiveFile* CPP_Instance_TArchiveFile() {
          return _instance;
          
       }
