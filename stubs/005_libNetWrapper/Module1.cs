@@ -15,6 +15,17 @@ internal static unsafe class Module1
     internal static TSocket* TSocket_ctor(TSocket* self, sbyte* host, int port) => TSocket.Ctor(self, host, port);
     internal static TMessage* TMessage_ctor(TMessage* self, uint what) => TMessage.Ctor(self, what);
     internal static TMonitor* TMonitor_ctor(TMonitor* self) => TMonitor.Ctor(self);
+    internal static TWebFile* TWebFile_ctor(TWebFile* self, sbyte* url, sbyte* opt) => TWebFile.Ctor(self, url, opt);
+    internal static TFTP* TFTP_ctor(TFTP* self, sbyte* url, int parallel, int wsize) => TFTP.Ctor(self, url, parallel, wsize);
+    internal static TSecContext* TSecContext_ctor(TSecContext* self, sbyte* user, sbyte* host, int meth, int offset, sbyte* id, sbyte* token) => TSecContext.Ctor(self, user, host, meth, offset, id, token);
+
+    // Members the jobs need that the first commit's classes reach through no other name
+    internal static bool TWebFile_ReadBuffer(TWebFile* self, sbyte* buf, long pos, int len) => self->ReadBuffer(buf, pos, len);
+    internal static long TWebFile_GetSize(TWebFile* self) => self->GetSize();
+    internal static bool TWebFile_IsOpen(TWebFile* self) => self->IsOpen();
+    internal static long TFile_GetBytesRead(TFile* self) => self->GetBytesRead();
+    internal static TGrid* TGrid_Connect(sbyte* grid, sbyte* uid, sbyte* pw, sbyte* options) => TGrid.Connect(grid, uid, pw, options);
+    internal static bool TGrid_IsConnected(TGrid* self) => self->IsConnected();
 
     internal static void aig(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
     internal static int aze(sbyte* a0) => TFile.GetAsyncOpenStatus(a0);

@@ -211,5 +211,116 @@ namespace ROOTNET.Tests
             Assert.False(new NTEmulatedMapProxy("map<int,NoSuchClass>").IsValid());
             Assert.False(new NTEmulatedMapProxy("TNamed").IsValid());
         }
+            /// <summary>A small HTTP server on 127.0.0.1 serving one file, with byte ranges; it stops with the test.</summary>
+        sealed class LocalWebServer : IDisposable
+        {
+            readonly System.Net.HttpListener _listener = new System.Net.HttpListener();
+            readonly byte[] _content;
+            public readonly string Url;
+            public int Requests;
+
+            public LocalWebServer(byte[] content)
+            {
+                _content = content;
+                var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Url = $"http://127.0.0.1:{port}/data.root";
+                _listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+                _listener.Start();
+                System.Threading.Tasks.Task.Run(Serve);
+            }
+
+            void Serve()
+            {
+                while (_listener.IsListening)
+                {
+                    System.Net.HttpListenerContext ctx;
+                    try { ctx = _listener.GetContext(); } catch (Exception) { return; }
+                    System.Threading.Interlocked.Increment(ref Requests);
+                    var resp = ctx.Response;
+                    if (ctx.Request.Url.AbsolutePath != "/data.root") { resp.StatusCode = 404; resp.Close(); continue; }
+                    resp.Headers["Accept-Ranges"] = "bytes";
+                    int from = 0, to = _content.Length - 1;
+                    string range = ctx.Request.Headers["Range"];
+                    if (range != null && range.StartsWith("bytes="))
+                    {
+                        var parts = range.Substring(6).Split('-');
+                        from = int.Parse(parts[0]);
+                        to = int.Parse(parts[1]);
+                        resp.StatusCode = 206;
+                    }
+                    resp.ContentLength64 = to - from + 1;
+                    if (ctx.Request.HttpMethod != "HEAD") resp.OutputStream.Write(_content, from, to - from + 1);
+                    resp.Close();
+                }
+            }
+
+            public void Dispose() => _listener.Close();
+        }
+
+        [Fact]
+        public void N3_WebFileReadsByteRangesFromALocalServerAndFtpHasNoServer()
+        {
+            var content = new byte[10000];
+            for (int i = 0; i < content.Length; i++) content[i] = (byte)(i * 7 % 251);
+            using (var server = new LocalWebServer(content))
+            {
+                var file = new NTWebFile(server.Url);
+                Assert.True(file.IsOpen());
+                Assert.Equal(10000, file.GetSize());
+                long before = NTWebFile.GetFileBytesRead();
+                var buf = new byte[300];
+                Assert.False(file.ReadBuffer(buf, 4000, 300));
+                Assert.Equal(content[4000..4300], buf);
+                Assert.Equal(300, file.GetBytesRead());
+                Assert.Equal(before + 300, NTWebFile.GetFileBytesRead());
+                Assert.True(file.ReadBuffer(buf, 9900, 300)); // past the end: failure, as in ROOT
+                Assert.Equal(ROOTNET.Interface.NTFile.EFileType.kWeb, NTWebFile.GetType(server.Url, "READ"));
+
+                var missing = new NTWebFile(server.Url.Replace("data.root", "none.root"));
+                Assert.True(missing.IsZombie());
+                Assert.True(missing.ReadBuffer(buf, 0, 10));
+            }
+
+            var ftp = new NTFTP("root://127.0.0.1:1094/");
+            Assert.False(ftp.IsOpen());
+            Assert.Equal(-1, ftp.ChangeDirectory("data"));
+            Assert.Equal(-1L, ftp.PutFile("a.root", "b.root"));
+        }
+
+        [Fact]
+        public void N4_SecurityContextGettersAndTheStandInGrid()
+        {
+            var ctx = new NTSecContext("alice", "example.org", 0, 3, "id-17", "tok");
+            Assert.Equal("alice", ctx.GetUser());
+            Assert.Equal("example.org", ctx.GetHost());
+            Assert.Equal(0, ctx.GetMethod());
+            Assert.Equal("UsrPwd", ctx.GetMethodName());
+            Assert.Equal("id-17", ctx.GetID());
+            Assert.Equal("tok", ctx.GetToken());
+            Assert.Equal(3, ctx.GetOffSet());
+            Assert.True(ctx.IsA("UsrPwd"));
+            Assert.False(ctx.IsA("Krb5"));
+            Assert.True(ctx.IsActive());
+            ctx.SetUser("bob");
+            Assert.Equal("bob", ctx.GetUser());
+            ctx.AddForCleanup(1093, 11, 1);
+            var cleanups = (TCollection*)((TSecContext*)ctx.GetRawCPPPointer())->_cleanupList;
+            var cleanup = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSecContextCleanup>(cleanups->At(0));
+            Assert.Equal(1093, cleanup.GetPort());
+            Assert.Equal(11, cleanup.GetProtocol());
+
+            var grid = (NTGrid)NTGrid.Connect("alien://carol@grid.example.org:8084", null, "pw", "-debug");
+            Assert.Equal("alien", grid.GetGrid());
+            Assert.Equal("grid.example.org", grid.GetHost());
+            Assert.Equal("carol", grid.GetUser());
+            Assert.Equal(8084, grid.GetPort());
+            Assert.Equal("-debug", grid.GetOptions());
+            Assert.False(grid.IsConnected());
+            Assert.Equal(grid.GetRawCPPPointer(), NTGrid.gGrid.GetRawCPPPointer());
+            Assert.Null(NTGrid.Connect("no scheme"));
+        }
     }
 }

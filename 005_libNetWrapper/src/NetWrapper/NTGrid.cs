@@ -10,7 +10,26 @@ namespace ROOTNET
     {
         
         private global::TGrid* _instance;
-        
+         public static unsafe global::ROOTNET.Interface.NTGrid Connect(string grid, string uid, string pw, string options)
+        {
+            using (var g = new global::ROOTNET.Utility.NetStringToConstCPP(grid))
+            using (var u = new global::ROOTNET.Utility.NetStringToConstCPP(uid))
+            using (var p = new global::ROOTNET.Utility.NetStringToConstCPP(pw))
+            using (var o = new global::ROOTNET.Utility.NetStringToConstCPP(options))
+                return ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTGrid>(global::Module1.TGrid_Connect(g, u, p, o));
+        }
+
+        public static global::ROOTNET.Interface.NTGrid Connect(string grid)
+        {
+            return Connect(grid, null, null, null);
+        }
+
+        public virtual unsafe bool IsConnected()
+        {
+            return global::Module1.TGrid_IsConnected(_instance);
+        }
+
+       
         public virtual global::TGrid* CPP_Instance_TGrid()
         {
             return _instance;

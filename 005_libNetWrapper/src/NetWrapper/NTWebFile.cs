@@ -19,6 +19,55 @@ namespace ROOTNET
 
         private unsafe global::TWebFile* _instance;
 
+        public unsafe NTWebFile(string url, string opt)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(url))
+            using (var __s1 = new ROOTNET.Utility.NetStringToConstCPP(opt))
+            {
+                TWebFile* memory = (TWebFile*)global::Module1.@new((uint)sizeof(TWebFile));
+                try
+                {
+                    _instance = global::Module1.TWebFile_ctor(memory, __s0, __s1);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+        public NTWebFile(string url) : this(url, "")
+        {
+        }
+
+        //______________________________________________________________________________
+        /// <summary>Reads len bytes at pos into buffer; true on failure, as TFile::ReadBuffer.</summary>
+        public virtual unsafe bool ReadBuffer(byte[] buffer, long pos, int len)
+        {
+            if (buffer == null || buffer.Length < len) return true;
+            fixed (byte* b = buffer) return global::Module1.TWebFile_ReadBuffer(_instance, (sbyte*)b, pos, len);
+        }
+
+        //______________________________________________________________________________
+        public virtual unsafe long GetSize()
+        {
+            return global::Module1.TWebFile_GetSize(_instance);
+        }
+
+        //______________________________________________________________________________
+        public virtual unsafe bool IsOpen()
+        {
+            return global::Module1.TWebFile_IsOpen(_instance);
+        }
+
+        //______________________________________________________________________________
+        public virtual unsafe long GetBytesRead()
+        {
+            return global::Module1.TFile_GetBytesRead((global::TFile*)_instance);
+        }
+
         //______________________________________________________________________________
         public virtual unsafe global::TWebFile* CPP_Instance_TWebFile()
         {

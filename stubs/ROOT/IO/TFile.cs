@@ -1,4 +1,7 @@
-// Stand-in for native ROOT: TFile.
+// Stand-in for native ROOT: TFile, the base of the file classes. It keeps the fields the wrappers read at
+// fixed offsets, the file's extent (fBEGIN/fEND) and byte counters, and the class-wide counters and settings
+// (bytes read and written, read calls, read-ahead size, open time-out...). The ROOT file format itself is not
+// here: a TFile opens no local file.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -6,36 +9,108 @@ using ROOT;
 public unsafe partial struct TFile
 {
     public static readonly int ClassId = Classes.Register("TFile", 360, "TDirectoryFile");
+    // TFile::EFileType and EAsyncOpenStatus
+    public const int kDefault = 0, kLocal = 1, kNet = 2, kWeb = 3, kFile = 4, kMerge = 5;
+    public const int kAOSNotAsync = -1;
+
+    static long fgBytesRead, fgBytesWrite, fgFileCounter;
+    static int fgReadCalls, fgReadaheadSize = 256000;
+    static uint fgOpenTimeout;
+    static bool fgOnlyStaged, fgAddDirectory = true, fgReadInfo = true;
+    static sbyte* fgCacheFileDir = Arena.CopyString("");
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(28)] public TString fTitle;
+    [FieldOffset(232)] public int fD;
+    [FieldOffset(236)] public int fVersion;
+    [FieldOffset(240)] public int fCompress;
+    [FieldOffset(248)] public long fBEGIN;
+    [FieldOffset(256)] public long fEND;
+    [FieldOffset(264)] public long fBytesRead;
+    [FieldOffset(272)] public long fBytesWrite;
+    [FieldOffset(280)] public int fReadCalls;
+    [FieldOffset(284)] public int fSumBuffer;
+    [FieldOffset(288)] public int fNbytesSum;
+    [FieldOffset(300)] public int fFree;
+    [FieldOffset(304)] public int fClassIndex;
+    [FieldOffset(308)] public int fProcessIDs;
+    [FieldOffset(312)] public long fOffset;
+    [FieldOffset(320)] public int fArchive;
+    [FieldOffset(336)] public long fArchiveOffset;
+    [FieldOffset(346)] public bool fIsRootFile;
 
-    public int GetBestBuffer() => default;
-    public float GetCompressionFactor() => default;
-    public void SumBuffer(int p0) { }
-    public static int GetAsyncOpenStatus(sbyte* p0) => default;
-    public static void AddDirectory(bool p0) { }
-    public static bool AddDirectoryStatus() => default;
-    public static bool Cd(sbyte* p0) => default;
-    public static void EncodeNameCycle(sbyte* p0, sbyte* p1, short p2) { }
-    public static int GetType(sbyte* p0, sbyte* p1, TString* p2) => default;
-    public static long GetFileBytesRead() => default;
-    public static long GetFileBytesWritten() => default;
-    public static int GetFileReadCalls() => default;
-    public static int GetReadaheadSize() => default;
-    public static void SetFileBytesRead(long p0) { }
-    public static void SetFileBytesWritten(long p0) { }
-    public static void SetFileReadCalls(int p0) { }
-    public static void SetReadaheadSize(int p0) { }
-    public static void SetReadStreamerInfo(bool p0) { }
-    public static long GetFileCounter() => default;
-    public static void IncrementFileCounter() { }
-    public static bool SetCacheFileDir(sbyte* p0, bool p1, bool p2) => default;
-    public static sbyte* GetCacheFileDir() => default;
-    public static bool ShrinkCacheFileDir(long p0, int p1) => default;
-    public static bool Cp(sbyte* p0, sbyte* p1, bool p2, uint p3) => default;
-    public static uint SetOpenTimeout(uint p0) => default;
-    public static uint GetOpenTimeout() => default;
-    public static bool SetOnlyStaged(bool p0) => default;
-    public static bool GetOnlyStaged() => default;
+    /// <summary>Common part of the file constructors: name, title, no descriptor yet.</summary>
+    public static TFile* Init(TFile* self, sbyte* name, sbyte* title)
+    {
+        TNamed.Ctor((TNamed*)self, name, title);
+        self->fD = -1;
+        self->fVersion = 53400;
+        self->fCompress = 1;
+        self->fBEGIN = 0;
+        fgFileCounter++;
+        return self;
+    }
+
+    public long GetSize() => fEND;
+    public long GetEND() => fEND;
+    public long GetBytesRead() => fBytesRead;
+    public long GetBytesWritten() => fBytesWrite;
+    public int GetReadCalls() => fReadCalls;
+    public bool IsOpen() => fD >= 0 || fEND > 0;
+
+    /// <summary>Counts a read of len bytes in the file's and the class-wide counters.</summary>
+    public void CountRead(int len)
+    {
+        fBytesRead += len;
+        fReadCalls++;
+        fgBytesRead += len;
+        fgReadCalls++;
+    }
+
+    /// <summary>The buffer size that fits the average object written so far (ROOT's GetBestBuffer).</summary>
+    public int GetBestBuffer() => fSumBuffer == 0 ? fgReadaheadSize : fNbytesSum / fSumBuffer;
+    public float GetCompressionFactor() => 1.0f;
+    public void SumBuffer(int bufsize) { fSumBuffer++; fNbytesSum += bufsize; }
+
+    public static int GetAsyncOpenStatus(sbyte* name) => kAOSNotAsync;
+    public static void AddDirectory(bool add) => fgAddDirectory = add;
+    public static bool AddDirectoryStatus() => fgAddDirectory;
+    public static bool Cd(sbyte* path) => false;
+    public static void EncodeNameCycle(sbyte* buffer, sbyte* name, short cycle) { }
+
+    /// <summary>GetType(name, option, prefix): the kind of file a name stands for, from its URL scheme.</summary>
+    public static int GetType(sbyte* name, sbyte* option, TString* prefix)
+    {
+        string n = Arena.ToManaged(name) ?? "";
+        if (n.StartsWith("http:") || n.StartsWith("https:")) return kWeb;
+        if (n.StartsWith("root:") || n.StartsWith("roots:") || n.StartsWith("rootd:")) return kNet;
+        if (n.StartsWith("file:")) return kFile;
+        return kLocal;
+    }
+
+    public static long GetFileBytesRead() => fgBytesRead;
+    public static long GetFileBytesWritten() => fgBytesWrite;
+    public static int GetFileReadCalls() => fgReadCalls;
+    public static int GetReadaheadSize() => fgReadaheadSize;
+    public static void SetFileBytesRead(long bytes) => fgBytesRead = bytes;
+    public static void SetFileBytesWritten(long bytes) => fgBytesWrite = bytes;
+    public static void SetFileReadCalls(int calls) => fgReadCalls = calls;
+    public static void SetReadaheadSize(int size) => fgReadaheadSize = size;
+    public static void SetReadStreamerInfo(bool readinfo) => fgReadInfo = readinfo;
+    public static long GetFileCounter() => fgFileCounter;
+    public static void IncrementFileCounter() => fgFileCounter++;
+    public static bool SetCacheFileDir(sbyte* dir, bool operateDisconnected, bool forceCacheread)
+    {
+        fgCacheFileDir = Arena.CopyString(Arena.ToManaged(dir));
+        return true;
+    }
+    public static sbyte* GetCacheFileDir() => fgCacheFileDir;
+    public static bool ShrinkCacheFileDir(long shrinkSize, int cleanupInterval) => false;
+    public static bool Cp(sbyte* src, sbyte* dst, bool progressbar, uint buffersize) => false;
+    public static uint SetOpenTimeout(uint timeout) { uint old = fgOpenTimeout; fgOpenTimeout = timeout; return old; }
+    public static uint GetOpenTimeout() => fgOpenTimeout;
+    public static bool SetOnlyStaged(bool onlystaged) { bool old = fgOnlyStaged; fgOnlyStaged = onlystaged; return old; }
+    public static bool GetOnlyStaged() => fgOnlyStaged;
 }

@@ -8,7 +8,29 @@ namespace ROOTNET
     public class NTFTP : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTFTP
     {
         unsafe TFTP* _instance;
-        public unsafe virtual TFTP* CPP_Instance_TFTP()
+         public unsafe NTFTP(string url, int parallel, int wsize)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(url))
+            {
+                TFTP* memory = (TFTP*)global::Module1.@new((uint)sizeof(TFTP));
+                try
+                {
+                    _instance = global::Module1.TFTP_ctor(memory, __s0, parallel, wsize);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+        public NTFTP(string url) : this(url, 1, 65536)
+        {
+        }
+
+       public unsafe virtual TFTP* CPP_Instance_TFTP()
         {
             return _instance;
         }

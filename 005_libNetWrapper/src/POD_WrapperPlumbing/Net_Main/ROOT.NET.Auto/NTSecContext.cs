@@ -29,6 +29,27 @@ namespace ROOTNET {
 
       unsafe global::TSecContext* _instance;
 
+        public unsafe NTSecContext(string user, string host, int meth, int offset, string id, string token)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(user))
+            using (var __s1 = new ROOTNET.Utility.NetStringToConstCPP(host))
+            using (var __s2 = new ROOTNET.Utility.NetStringToConstCPP(id))
+            using (var __s3 = new ROOTNET.Utility.NetStringToConstCPP(token))
+            {
+                TSecContext* memory = (TSecContext*)global::Module1.@new((uint)sizeof(TSecContext));
+                try
+                {
+                    _instance = global::Module1.TSecContext_ctor(memory, __s0, __s1, meth, offset, __s2, __s3);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
       public virtual unsafe global::TSecContext* CPP_Instance_TSecContext () {
          return _instance;
       }
