@@ -3,6 +3,27 @@ namespace ROOTNET
 {
     public unsafe class NTFileMerger : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTFileMerger
     {
+        public unsafe NTFileMerger(bool isLocal, bool histoOneGo)
+        {
+            {
+                TFileMerger* memory = (TFileMerger*)global::Module1.@new((uint)sizeof(TFileMerger));
+                try
+                {
+                    _instance = global::Module1.TFileMerger_ctor(memory, isLocal, histoOneGo);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+        public NTFileMerger() : this(true, true)
+        {
+        }
+
         public NTFileMerger(TFileMerger* instance)
         {
             _instance = instance;

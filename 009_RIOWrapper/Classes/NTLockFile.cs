@@ -3,6 +3,24 @@ namespace ROOTNET
 {
     public unsafe class NTLockFile : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTLockFile
     {
+        public unsafe NTLockFile(string path, int timeLimit)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(path))
+            {
+                TLockFile* memory = (TLockFile*)global::Module1.@new((uint)sizeof(TLockFile));
+                try
+                {
+                    _instance = global::Module1.TLockFile_ctor(memory, __s0, timeLimit);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public NTLockFile(TLockFile* instance)
         {
             _instance = instance;

@@ -14,6 +14,8 @@ internal static unsafe class Module1
     // Constructors
     internal static TKey* TKey_ctor(TKey* self, sbyte* name, sbyte* title, TClass* cl, int nbytes, void* motherDir) => TKey.Ctor(self, name, title, cl, nbytes, motherDir);
     internal static TFree* TFree_ctor(TFree* self, TList* lfree, long first, long last) => TFree.Ctor(self, lfree, first, last);
+    internal static TFileMerger* TFileMerger_ctor(TFileMerger* self, bool isLocal, bool histoOneGo) => TFileMerger.Ctor(self, isLocal, histoOneGo);
+    internal static TLockFile* TLockFile_ctor(TLockFile* self, sbyte* path, int timeLimit) => TLockFile.Ctor(self, path, timeLimit);
     internal static TStreamerInfo* TStreamerInfo_ctor(TStreamerInfo* self, TClass* cl) => TStreamerInfo.Ctor(self, cl);
     internal static TVirtualObject* TVirtualObject_ctor(TVirtualObject* self, TClass* cl) => TVirtualObject.Ctor(self, cl);
     /// <summary>new TZIPFile(archive, member, file): the zip reader behind TArchiveFile::Open.</summary>

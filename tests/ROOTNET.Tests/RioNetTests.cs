@@ -322,5 +322,64 @@ namespace ROOTNET.Tests
             Assert.Equal(grid.GetRawCPPPointer(), NTGrid.gGrid.GetRawCPPPointer());
             Assert.Null(NTGrid.Connect("no scheme"));
         }
+            [Fact]
+        public void R2_FileUtilitiesListFilesHoldBlocksSizeCachesAndLockFiles()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-r2-{Guid.NewGuid():N}");
+            System.IO.Directory.CreateDirectory(dir);
+            try
+            {
+                string input = System.IO.Path.Combine(dir, "in.root"), output = System.IO.Path.Combine(dir, "out.root");
+                System.IO.File.WriteAllText(input, "x");
+                var merger = new NTFileMerger(true, true);
+                Assert.True(merger.AddFile(input));
+                Assert.False(merger.AddFile(input + ".missing"));
+                // The merge list is a TList; its wrapper class belongs to 001, so it is read natively here.
+                var list = (TCollection*)*(int*)((byte*)merger.GetRawCPPPointer() + 44);
+                Assert.Equal(1, list->GetEntries());
+                Assert.False(merger.OutputFile(input, false));
+                Assert.True(merger.OutputFile(output, false));
+                Assert.Equal(output, merger.GetOutputFileName());
+                merger.Reset();
+                Assert.Equal(0, list->GetEntries());
+
+                var block = new NTFPBlock(new long[] { 100, 5000 }, new[] { 40, 60 }, 2);
+                Assert.Equal(2, block.GetNoElem());
+                Assert.Equal(100, block.GetFullSize());
+                Assert.Equal(5000, block.GetPos(1));
+                Assert.Equal(60, block.GetLen(1));
+                block.ReallocBlock(new long[] { 1, 2, 3 }, new[] { 10, 20, 300 }, 3);
+                Assert.Equal(330, block.GetFullSize());
+                Assert.Equal(3, block.GetPos(2));
+
+                var read = new NTFileCacheRead(null, 5000);
+                Assert.Equal(100000, read.GetBufferSize());
+                Assert.True(read.Prefetch(0, 60000));
+                Assert.False(read.Prefetch(60000, 50000));
+                Assert.Equal(1, read.GetPrefetchedBlocks());
+
+                var write = new NTFileCacheWrite(null, 20000);
+                var bytes = new byte[100];
+                Assert.Equal(0, write.WriteBuffer(bytes, 1000, 100));
+                Assert.Equal(0, write.WriteBuffer(bytes, 1100, 50));
+                Assert.Equal(150, write.GetBytesInCache());
+                Assert.Equal(0, write.WriteBuffer(bytes, 9000, 30)); // not contiguous: the cache is flushed first
+                Assert.Equal(30, write.GetBytesInCache());
+                Assert.Equal(-1, write.WriteBuffer(new byte[30000], 0, 30000));
+
+                string lockPath = System.IO.Path.Combine(dir, "run.lock");
+                using (var held = new NTLockFile(lockPath, 0))
+                {
+                    Assert.False(held.IsZombie());
+                    Assert.True(System.IO.File.Exists(lockPath));
+                    Assert.True(new NTLockFile(lockPath, 0).IsZombie());
+                }
+                Assert.False(System.IO.File.Exists(lockPath));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
     }
 }

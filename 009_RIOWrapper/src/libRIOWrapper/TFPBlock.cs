@@ -19,6 +19,19 @@ namespace ROOTNET
 
    public override unsafe void SetNull() { _instance = null; SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.ByExternalCall);}
   public virtual unsafe int GetRawCPPPointer() { return (int)_instance;}
+  public unsafe NTFPBlock(long[] offset, int[] length, int nb) {
+    if (offset == null || length == null || offset.Length < nb || length.Length < nb) throw new ArgumentException("offset and length need nb entries");
+    fixed (long* o = offset) fixed (int* l = length) {
+    TFPBlock* memory = (TFPBlock*)Module1.@new((uint)sizeof(TFPBlock));
+    try {
+      _instance = TFPBlock.Ctor(memory, o, l, nb);
+    } catch {
+      Module1.delete(memory);
+      base.Dispose(true);
+      throw;
+    }
+    }
+  }
   /// <summary>
   ///<para>Use this method to declare a method obsolete.</para>
   /// </summary>

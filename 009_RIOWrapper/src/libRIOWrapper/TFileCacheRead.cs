@@ -19,6 +19,18 @@ namespace ROOTNET
 
    public override unsafe void SetNull() { _instance = null; SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.ByExternalCall);}
   public virtual unsafe int GetRawCPPPointer() { return (int)_instance;}
+  public unsafe NTFileCacheRead(ROOTNET.Interface.NTFile file, int buffersize) {
+    TFileCacheRead* memory = (TFileCacheRead*)Module1.@new((uint)sizeof(TFileCacheRead));
+    try {
+      _instance = TFileCacheRead.Ctor(memory, (file == null ? null : (void*)file.GetRawCPPPointer()), buffersize);
+    } catch {
+      Module1.delete(memory);
+      base.Dispose(true);
+      throw;
+    }
+  }
+  public virtual unsafe int GetBufferSize() { return _instance->GetBufferSize(); }
+  public virtual unsafe bool Prefetch(long pos, int len) { return _instance->Prefetch(pos, len); }
   /// <summary>
   ///<para>Use this method to declare a method obsolete.</para>
   /// </summary>

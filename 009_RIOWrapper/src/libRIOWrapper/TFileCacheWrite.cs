@@ -19,6 +19,23 @@ namespace ROOTNET
 
    public override unsafe void SetNull() { _instance = null; SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.ByExternalCall);}
   public virtual unsafe int GetRawCPPPointer() { return (int)_instance;}
+  public unsafe NTFileCacheWrite(ROOTNET.Interface.NTFile file, int buffersize) {
+    TFileCacheWrite* memory = (TFileCacheWrite*)Module1.@new((uint)sizeof(TFileCacheWrite));
+    try {
+      _instance = TFileCacheWrite.Ctor(memory, (file == null ? null : (void*)file.GetRawCPPPointer()), buffersize);
+    } catch {
+      Module1.delete(memory);
+      base.Dispose(true);
+      throw;
+    }
+  }
+  public virtual unsafe int GetBufferSize() { return _instance->GetBufferSize(); }
+  public virtual unsafe int GetBytesInCache() { return _instance->GetBytesInCache(); }
+  public virtual unsafe bool Flush() { return _instance->Flush(); }
+  public virtual unsafe int WriteBuffer(byte[] buf, long pos, int len) {
+    if (buf == null || buf.Length < len) return -1;
+    fixed (byte* b = buf) return _instance->WriteBuffer((sbyte*)b, pos, len);
+  }
   /// <summary>
   ///<para>Use this method to declare a method obsolete.</para>
   /// </summary>
