@@ -381,5 +381,65 @@ namespace ROOTNET.Tests
                 System.IO.Directory.Delete(dir, true);
             }
         }
+            [Fact]
+        public void SocketToAPortWithoutServerIsInvalidAndSendsNothing()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var socket = new NTSocket("127.0.0.1", port);
+            Assert.False(socket.IsValid());
+            Assert.True(socket.IsZombie());
+            Assert.Equal(-1, socket.Send("lost"));
+            Assert.Equal(0u, socket.GetBytesSent());
+        }
+
+        [Fact]
+        public void LongStringsCrossTheSocketWithTheirFullLength()
+        {
+            var server = new NTServerSocket(0, true);
+            var client = new NTSocket("localhost", server.GetLocalPort());
+            var accepted = server.Accept();
+            string text = new string('r', 254) + new string('n', 700);
+            Assert.Equal(4 + 1 + 4 + text.Length, client.Send(text));
+            var m = new NTMessage();
+            accepted.Recv(m);
+            Assert.Equal(text, m.ReadString("", 2000));
+            // A reader's limit keeps max - 1 characters, as ROOT's ReadString does.
+            client.Send("abcdef");
+            var m2 = new NTMessage();
+            accepted.Recv(m2);
+            Assert.Equal("abc", m2.ReadString("", 4));
+            client.Close();
+            server.Close();
+        }
+
+        [Fact]
+        public void SqlStatementParametersSkipQuestionMarksInsideQuotes()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-q-{Guid.NewGuid():N}.db");
+            var db = NTSQLServer.Connect("sqlite://" + file, "", "");
+            try
+            {
+                db.Exec("CREATE TABLE t (a TEXT, b INTEGER)");
+                var st = db.Statement("INSERT INTO t VALUES ('why?', ?)");
+                Assert.Equal(1, st.GetNumParameters());
+                st.NextIteration();
+                Assert.True(st.SetInt(0, 7));
+                Assert.False(st.SetInt(1, 8));
+                Assert.True(st.Process());
+                var row = db.Query("SELECT a, b FROM t").Next();
+                Assert.Equal("why?", row.GetField(0));
+                Assert.Equal("7", row.GetField(1));
+                Assert.Null(db.Query("SELECT nothing FROM nowhere"));
+                Assert.NotEqual(0, db.GetErrorCode());
+            }
+            finally
+            {
+                db.Close();
+                System.IO.File.Delete(file);
+            }
+        }
     }
 }
