@@ -441,5 +441,33 @@ namespace ROOTNET.Tests
                 System.IO.File.Delete(file);
             }
         }
+            [Fact]
+        public void MessagesStoreNumbersBigEndianAndReadThemBack()
+        {
+            var m = new NTMessage(7);
+            m.WriteShort(-3);
+            m.WriteFastArray(new[] { 1.5f, -2f }, 2);
+            m.WriteArray(new[] { 0.25, 4.0 }, 2);
+            Assert.Equal(8 + 2 + 8 + 4 + 16, m.Length());
+            var raw = m.Buffer();
+            Assert.Equal(7, raw[7]);               // the kind word, most significant byte first
+            Assert.Equal(unchecked((sbyte)0xFF), raw[8]);
+            Assert.Equal(unchecked((sbyte)0xFD), raw[9]);
+
+            m.SetReadMode();
+            m.SetBufferOffset(8);
+            short sh = 0;
+            m.ReadShort(ref sh);
+            var f = new float[2];
+            m.ReadFastArray(f, 2);
+            var d = new double[2];
+            Assert.Equal(2, m.ReadStaticArray(d));
+            Assert.Equal(-3, sh);
+            Assert.Equal(new[] { 1.5f, -2f }, f);
+            Assert.Equal(new[] { 0.25, 4.0 }, d);
+            int past = 99;
+            m.ReadInt(ref past);                   // nothing left: the value stays
+            Assert.Equal(99, past);
+        }
     }
 }

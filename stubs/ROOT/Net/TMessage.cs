@@ -59,8 +59,17 @@ public unsafe partial struct TMessage
     public uint What() => fWhat;
     public bool IsReading() => fMode == kRead;
     public bool IsWriting() => fMode == kWrite;
-    public void SetReadMode() => fMode = kRead;
-    public void SetWriteMode() => fMode = kWrite;
+    /// <summary>SetReadMode(): reading stops at the end of what was written.</summary>
+    public void SetReadMode()
+    {
+        if (fMode == kWrite) fBufMax = fBufCur;
+        fMode = kRead;
+    }
+    public void SetWriteMode()
+    {
+        fMode = kWrite;
+        fBufMax = fBuffer + fBufSize;
+    }
     public void SetBufferOffset(int offset) => fBufCur = fBuffer + offset;
     public void SetBufferOffset() => SetBufferOffset(0);
     public int GetBufferDisplacement() => 0;
@@ -78,6 +87,7 @@ public unsafe partial struct TMessage
     {
         fMode = kWrite;
         fBufCur = fBuffer + 8;
+        fBufMax = fBuffer + fBufSize;
         SetWhat(what);
     }
 
@@ -120,7 +130,7 @@ public unsafe partial struct TMessage
 
     public void WriteInt(int i) { Room(4); *(int*)Cur = System.Net.IPAddress.HostToNetworkOrder(i); fBufCur += 4; }
     public int ReadInt() { if (!Has(4)) return 0; int v = System.Net.IPAddress.NetworkToHostOrder(*(int*)Cur); fBufCur += 4; return v; }
-    public void ReadInt(ref int i) => i = ReadInt();
+    public void ReadInt(ref int i) { if (Has(4)) i = ReadInt(); }
     public void WriteDouble(double d) => WriteLong(System.BitConverter.DoubleToInt64Bits(d));
     public void ReadDouble(ref double d) { if (Has(8)) d = System.BitConverter.Int64BitsToDouble(ReadLong()); }
     public void WriteBool(bool b) { Room(1); *Cur = (byte)(b ? 1 : 0); fBufCur += 1; }
@@ -211,7 +221,6 @@ public unsafe partial struct TMessage
     public void* PopDataCache() => default;
     public void PushDataCache(void* p0) { }
     public int ReadBuf(void* p0, int p1) => default;
-    public void ReadChar(ref sbyte p0) { }
     public void ReadCharP(sbyte* p0) { }
     public void* ReadClass() => default;
     public void* ReadClass(void* p0) => default;
@@ -228,20 +237,11 @@ public unsafe partial struct TMessage
     public void ReadFastArray(void* p0, void* p1, int p2, void* p3, void* p4) { }
     public void ReadFastArray(sbyte* p0, int p1) { }
     public void ReadFastArrayString(sbyte* p0, int p1) { }
-    public void ReadFloat(ref float p0) { }
-    public void ReadLong(ref int p0) { }
-    public void ReadLong64(ref long p0) { }
     public void* ReadObject(void* p0) => default;
     public void* ReadObjectAny(void* p0) => default;
     public void* ReadProcessID(ushort p0) => default;
-    public void ReadShort(ref short p0) { }
     public int ReadStaticArray(sbyte* p0) => default;
     public void ReadTString(void* p0) { }
-    public void ReadUChar(ref byte p0) { }
-    public void ReadUInt(ref uint p0) { }
-    public void ReadULong(ref uint p0) { }
-    public void ReadULong64(ref ulong p0) { }
-    public void ReadUShort(ref ushort p0) { }
     public short ReadVersion() => default;
     public short ReadVersionForMemberWise() => default;
     public short ReadVersionForMemberWise(void* p0) => default;
@@ -277,7 +277,6 @@ public unsafe partial struct TMessage
     public int Uncompress() => default;
     public bool UsesSchemaEvolution() => default;
     public void WriteArray(sbyte* p0, int p1) { }
-    public void WriteChar(sbyte p0) { }
     public void WriteCharP(sbyte* p0) { }
     public void WriteClass(void* p0) { }
     public int WriteClassBuffer(void* p0, void* p1) => default;
@@ -287,18 +286,9 @@ public unsafe partial struct TMessage
     public void WriteFastArray(void* p0, void* p1, int p2, void* p3) { }
     public void WriteFastArray(sbyte* p0, int p1) { }
     public void WriteFastArrayString(sbyte* p0, int p1) { }
-    public void WriteFloat(float p0) { }
-    public void WriteLong(int p0) { }
-    public void WriteLong64(long p0) { }
     public void WriteObject(void* p0) { }
     public ushort WriteProcessID(void* p0) => default;
-    public void WriteShort(short p0) { }
     public void WriteTString(void* p0) { }
-    public void WriteUChar(byte p0) { }
-    public void WriteUInt(uint p0) { }
-    public void WriteULong(uint p0) { }
-    public void WriteULong64(ulong p0) { }
-    public void WriteUShort(ushort p0) { }
     public uint WriteVersion(void* p0) => default;
     public uint WriteVersion(void* p0, bool p1) => default;
     public uint WriteVersionMemberWise(void* p0) => default;
@@ -311,28 +301,12 @@ public unsafe partial struct TMessage
     public void* ReadClass(void* p0, uint[] p1) => default;
     public void ReadDouble32(double[] p0) { }
     public void ReadDouble32(double[] p0, void* p1) { }
-    public void ReadFastArray(bool[] p0, int p1) { }
-    public void ReadFastArray(byte[] p0, int p1) { }
-    public void ReadFastArray(double[] p0, int p1) { }
-    public void ReadFastArray(float[] p0, int p1) { }
-    public void ReadFastArray(long[] p0, int p1) { }
-    public void ReadFastArray(short[] p0, int p1) { }
-    public void ReadFastArray(ulong[] p0, int p1) { }
-    public void ReadFastArray(ushort[] p0, int p1) { }
     public void ReadFastArrayDouble32(double[] p0, int p1) { }
     public void ReadFastArrayDouble32(double[] p0, int p1, void* p2) { }
     public void ReadFastArrayFloat16(float[] p0, int p1) { }
     public void ReadFastArrayFloat16(float[] p0, int p1, void* p2) { }
     public void ReadFloat16(float[] p0) { }
     public void ReadFloat16(float[] p0, void* p1) { }
-    public int ReadStaticArray(bool[] p0) => default;
-    public int ReadStaticArray(byte[] p0) => default;
-    public int ReadStaticArray(double[] p0) => default;
-    public int ReadStaticArray(float[] p0) => default;
-    public int ReadStaticArray(long[] p0) => default;
-    public int ReadStaticArray(short[] p0) => default;
-    public int ReadStaticArray(ulong[] p0) => default;
-    public int ReadStaticArray(ushort[] p0) => default;
     public int ReadStaticArrayDouble32(double[] p0) => default;
     public int ReadStaticArrayDouble32(double[] p0, void* p1) => default;
     public int ReadStaticArrayFloat16(float[] p0) => default;
@@ -344,32 +318,84 @@ public unsafe partial struct TMessage
     public void ReadWithFactor(float[] p0, double p1, double p2) { }
     public void ReadWithNbits(double[] p0, int p1) { }
     public void ReadWithNbits(float[] p0, int p1) { }
-    public void WriteArray(bool[] p0, int p1) { }
-    public void WriteArray(byte[] p0, int p1) { }
-    public void WriteArray(double[] p0, int p1) { }
-    public void WriteArray(float[] p0, int p1) { }
-    public void WriteArray(long[] p0, int p1) { }
-    public void WriteArray(short[] p0, int p1) { }
-    public void WriteArray(ulong[] p0, int p1) { }
-    public void WriteArray(ushort[] p0, int p1) { }
     public void WriteArrayDouble32(double[] p0, int p1) { }
     public void WriteArrayDouble32(double[] p0, int p1, void* p2) { }
     public void WriteArrayFloat16(float[] p0, int p1) { }
     public void WriteArrayFloat16(float[] p0, int p1, void* p2) { }
     public void WriteDouble32(double[] p0) { }
     public void WriteDouble32(double[] p0, void* p1) { }
-    public void WriteFastArray(bool[] p0, int p1) { }
-    public void WriteFastArray(byte[] p0, int p1) { }
-    public void WriteFastArray(double[] p0, int p1) { }
-    public void WriteFastArray(float[] p0, int p1) { }
-    public void WriteFastArray(long[] p0, int p1) { }
-    public void WriteFastArray(short[] p0, int p1) { }
-    public void WriteFastArray(ulong[] p0, int p1) { }
-    public void WriteFastArray(ushort[] p0, int p1) { }
     public void WriteFastArrayDouble32(double[] p0, int p1) { }
     public void WriteFastArrayDouble32(double[] p0, int p1, void* p2) { }
     public void WriteFastArrayFloat16(float[] p0, int p1) { }
     public void WriteFastArrayFloat16(float[] p0, int p1, void* p2) { }
     public void WriteFloat16(float[] p0) { }
     public void WriteFloat16(float[] p0, void* p1) { }
+
+    // Scalars and arrays of the TBuffer interface: big-endian, as ROOT writes them.
+    void Put(void* v, int size)
+    {
+        Room(size);
+        for (int i = 0; i < size; i++) Cur[i] = ((byte*)v)[System.BitConverter.IsLittleEndian ? size - 1 - i : i];
+        fBufCur += size;
+    }
+
+    bool Get(void* v, int size)
+    {
+        if (!Has(size)) return false;
+        for (int i = 0; i < size; i++) ((byte*)v)[System.BitConverter.IsLittleEndian ? size - 1 - i : i] = Cur[i];
+        fBufCur += size;
+        return true;
+    }
+    public void WriteChar(sbyte v) => Put(&v, 1);
+    public void ReadChar(ref sbyte v) { sbyte x = default; if (Get(&x, 1)) v = x; }
+    public void WriteUChar(byte v) => Put(&v, 1);
+    public void ReadUChar(ref byte v) { byte x = default; if (Get(&x, 1)) v = x; }
+    public void WriteShort(short v) => Put(&v, 2);
+    public void ReadShort(ref short v) { short x = default; if (Get(&x, 2)) v = x; }
+    public void WriteUShort(ushort v) => Put(&v, 2);
+    public void ReadUShort(ref ushort v) { ushort x = default; if (Get(&x, 2)) v = x; }
+    public void WriteUInt(uint v) => Put(&v, 4);
+    public void ReadUInt(ref uint v) { uint x = default; if (Get(&x, 4)) v = x; }
+    public void WriteLong(int v) => Put(&v, 4);
+    public void ReadLong(ref int v) { int x = default; if (Get(&x, 4)) v = x; }
+    public void WriteULong(uint v) => Put(&v, 4);
+    public void ReadULong(ref uint v) { uint x = default; if (Get(&x, 4)) v = x; }
+    public void WriteLong64(long v) => Put(&v, 8);
+    public void ReadLong64(ref long v) { long x = default; if (Get(&x, 8)) v = x; }
+    public void WriteULong64(ulong v) => Put(&v, 8);
+    public void ReadULong64(ref ulong v) { ulong x = default; if (Get(&x, 8)) v = x; }
+    public void WriteFloat(float v) => Put(&v, 4);
+    public void ReadFloat(ref float v) { float x = default; if (Get(&x, 4)) v = x; }
+    public void WriteFastArray(bool[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { bool v = a[i]; Put(&v, 1); } }
+    public void ReadFastArray(bool[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { bool v = default; if (!Get(&v, 1)) return; a[i] = v; } }
+    public void WriteArray(bool[] a, int n) { WriteInt(n); WriteFastArray(a, n); }
+    public int ReadStaticArray(bool[] a) { int n = ReadInt(); ReadFastArray(a, n); return n; }
+    public void WriteFastArray(byte[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { byte v = a[i]; Put(&v, 1); } }
+    public void ReadFastArray(byte[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { byte v = default; if (!Get(&v, 1)) return; a[i] = v; } }
+    public void WriteArray(byte[] a, int n) { WriteInt(n); WriteFastArray(a, n); }
+    public int ReadStaticArray(byte[] a) { int n = ReadInt(); ReadFastArray(a, n); return n; }
+    public void WriteFastArray(double[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { double v = a[i]; Put(&v, 8); } }
+    public void ReadFastArray(double[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { double v = default; if (!Get(&v, 8)) return; a[i] = v; } }
+    public void WriteArray(double[] a, int n) { WriteInt(n); WriteFastArray(a, n); }
+    public int ReadStaticArray(double[] a) { int n = ReadInt(); ReadFastArray(a, n); return n; }
+    public void WriteFastArray(float[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { float v = a[i]; Put(&v, 4); } }
+    public void ReadFastArray(float[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { float v = default; if (!Get(&v, 4)) return; a[i] = v; } }
+    public void WriteArray(float[] a, int n) { WriteInt(n); WriteFastArray(a, n); }
+    public int ReadStaticArray(float[] a) { int n = ReadInt(); ReadFastArray(a, n); return n; }
+    public void WriteFastArray(long[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { long v = a[i]; Put(&v, 8); } }
+    public void ReadFastArray(long[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { long v = default; if (!Get(&v, 8)) return; a[i] = v; } }
+    public void WriteArray(long[] a, int n) { WriteInt(n); WriteFastArray(a, n); }
+    public int ReadStaticArray(long[] a) { int n = ReadInt(); ReadFastArray(a, n); return n; }
+    public void WriteFastArray(short[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { short v = a[i]; Put(&v, 2); } }
+    public void ReadFastArray(short[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { short v = default; if (!Get(&v, 2)) return; a[i] = v; } }
+    public void WriteArray(short[] a, int n) { WriteInt(n); WriteFastArray(a, n); }
+    public int ReadStaticArray(short[] a) { int n = ReadInt(); ReadFastArray(a, n); return n; }
+    public void WriteFastArray(ulong[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { ulong v = a[i]; Put(&v, 8); } }
+    public void ReadFastArray(ulong[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { ulong v = default; if (!Get(&v, 8)) return; a[i] = v; } }
+    public void WriteArray(ulong[] a, int n) { WriteInt(n); WriteFastArray(a, n); }
+    public int ReadStaticArray(ulong[] a) { int n = ReadInt(); ReadFastArray(a, n); return n; }
+    public void WriteFastArray(ushort[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { ushort v = a[i]; Put(&v, 2); } }
+    public void ReadFastArray(ushort[] a, int n) { for (int i = 0; i < n && a != null && i < a.Length; i++) { ushort v = default; if (!Get(&v, 2)) return; a[i] = v; } }
+    public void WriteArray(ushort[] a, int n) { WriteInt(n); WriteFastArray(a, n); }
+    public int ReadStaticArray(ushort[] a) { int n = ReadInt(); ReadFastArray(a, n); return n; }
 }
