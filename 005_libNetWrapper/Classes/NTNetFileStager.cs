@@ -3,6 +3,24 @@ namespace ROOTNET
 {
     public unsafe class NTNetFileStager : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTNetFileStager
     {
+        public unsafe NTNetFileStager(string url)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(url))
+            {
+                TNetFileStager* memory = (TNetFileStager*)global::Module1.@new((uint)sizeof(TNetFileStager));
+                try
+                {
+                    _instance = global::Module1.TNetFileStager_ctor(memory, __s0);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public NTNetFileStager(TNetFileStager* instance)
         {
             _instance = instance;

@@ -288,6 +288,11 @@ namespace ROOTNET.Tests
             Assert.False(ftp.IsOpen());
             Assert.Equal(-1, ftp.ChangeDirectory("data"));
             Assert.Equal(-1L, ftp.PutFile("a.root", "b.root"));
+
+            var stager = new NTNetFileStager("root://alice@127.0.0.1:1094//data/run1.root");
+            Assert.True(stager.Matches("root://alice@127.0.0.1:1094//data/run2.root"));
+            Assert.False(stager.Matches("root://127.0.0.1:1094//data/run2.root"));
+            Assert.False(stager.IsValid());
         }
 
         [Fact]
