@@ -474,5 +474,17 @@ namespace ROOTNET.Tests
             m.ReadInt(ref past);                   // nothing left: the value stays
             Assert.Equal(99, past);
         }
+            [Fact]
+        public void ParallelServerSocketReadsItsStringsInTheMainTStringLayout()
+        {
+            var server = new NTPServerSocket(0);
+            Assert.True(server.GetPort() > 0);
+            server.SetService("rootd");
+            Assert.Equal("rootd", server.GetService());           // short form: characters inside the TString
+            string url = "root://a-host-name-longer-than-the-short-form.example.org:1094/";
+            server.SetUrl(url);
+            Assert.Equal(url, server.GetUrl());                     // long form: pointer at +12
+            Assert.Equal("rootd", server.GetService());
+        }
     }
 }
