@@ -486,5 +486,14 @@ namespace ROOTNET.Tests
             Assert.Equal(url, server.GetUrl());                     // long form: pointer at +12
             Assert.Equal("rootd", server.GetService());
         }
+            [Fact]
+        public void EncodeNameCycleHandsBackTheNameWithItsCycle()
+        {
+            string buffer = null;
+            NTDirectoryFile.EncodeNameCycle(ref buffer, "hpt", 3);
+            Assert.Equal("hpt;3", buffer);
+            NTDirectoryFile.EncodeNameCycle(ref buffer, "énergie", -1);
+            Assert.Equal("énergie;-1", buffer);
+        }
     }
 }

@@ -13,6 +13,13 @@ public unsafe partial struct TDirectoryFile
     public static void AddDirectory(bool p0) { }
     public static bool AddDirectoryStatus() => default;
     public static bool Cd(sbyte* p0) => default;
-    public static void EncodeNameCycle(sbyte* p0, sbyte* p1, short p2) { }
+    /// <summary>EncodeNameCycle(buffer, name, cycle): writes "name;cycle" into buffer (the caller makes it large
+    /// enough, as in ROOT).</summary>
+    public static void EncodeNameCycle(sbyte* buffer, sbyte* name, short cycle)
+    {
+        byte[] text = System.Text.Encoding.UTF8.GetBytes($"{Arena.ToManaged(name)};{cycle}");
+        for (int i = 0; i < text.Length; i++) buffer[i] = (sbyte)text[i];
+        buffer[text.Length] = 0;
+    }
     public void StreamerNVirtual(TBuffer* p0) { }
 }

@@ -96,11 +96,12 @@ namespace ROOTNET {
          
       }
 
-      public static void EncodeNameCycle(string buffer, string name, short cycle) {
-         using ( NetStringToConstCPP n_buffer = new NetStringToConstCPP(buffer),
+      public static void EncodeNameCycle(ref string buffer, string name, short cycle) {
+         using ( NetStringToConstCPP n_buffer = new NetStringToConstCPP(new string(' ', 3 * (name ?? "").Length + 16)),
                n_name = new NetStringToConstCPP(name) ) {
             
             Module1.cll_EncodeNameCycle(n_buffer.op_Implicit(), n_name.op_Implicit(), cycle);
+            buffer = new string(n_buffer.op_Implicit());
             
          };
          
