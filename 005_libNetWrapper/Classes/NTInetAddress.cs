@@ -15,7 +15,8 @@ namespace ROOTNET
         }
 
         public virtual int GetRawCPPPointer() => (int)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual uint Address
         {
             get { return GetAddress(); }

@@ -36,7 +36,8 @@ namespace ROOTNET
         }
 
         public virtual int GetRawCPPPointer() => (int)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TBuffer* CPP_Instance_TBuffer() => (TBuffer*)_instance;
         public virtual unsafe TBufferFile* CPP_Instance_TBufferFile() => (TBufferFile*)_instance;
         public virtual unsafe void AutoExpand(int size_needed)
@@ -797,7 +798,8 @@ namespace ROOTNET
         {
             ((TMessage*)_instance)->SetGlobalWriteParam(value);
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe global::ROOTNET.Interface.NTClass ReadClass(global::ROOTNET.Interface.NTClass cl, uint[] objTag)
         {
             return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClass>(((TMessage*)_instance)->ReadClass((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), objTag));

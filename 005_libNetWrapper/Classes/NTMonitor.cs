@@ -32,7 +32,8 @@ namespace ROOTNET
         }
 
         public virtual int GetRawCPPPointer() => (int)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe void Activate(global::ROOTNET.Interface.NTSocket sock)
         {
             ((TMonitor*)_instance)->Activate((sock is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));

@@ -17,7 +17,8 @@ namespace ROOTNET
         public virtual int GetRawCPPPointer() => (int)_instance;
 
         public new virtual string Option { get => GetOption(); set => SetOption(value); }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TDirectoryFile* CPP_Instance_TDirectoryFile() => (TDirectoryFile*)_instance;
         public virtual unsafe TFile* CPP_Instance_TFile() => (TFile*)_instance;
         public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
@@ -1062,7 +1063,8 @@ namespace ROOTNET
         {
             ((TNetFile*)_instance)->SetReadaheadSize(value);
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe bool ReadBuffers(string buf, long[] pos, int[] len, int nbuf)
         {
             using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(buf))

@@ -33,7 +33,8 @@ namespace ROOTNET
         }
 
         public virtual int GetRawCPPPointer() => (int)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TFileStager* CPP_Instance_TFileStager() => (TFileStager*)_instance;
         public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
         public virtual unsafe TNetFileStager* CPP_Instance_TNetFileStager() => (TNetFileStager*)_instance;

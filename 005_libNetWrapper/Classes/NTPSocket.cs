@@ -7,7 +7,8 @@ namespace ROOTNET
         public NTPSocket(TPSocket* instance) : base((TSocket*)instance)
         {
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TPSocket* CPP_Instance_TPSocket() => (TPSocket*)_instance;
         public virtual unsafe int GetSize()
         {

@@ -15,7 +15,8 @@ namespace ROOTNET
         }
 
         public virtual int GetRawCPPPointer() => (int)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
         public virtual unsafe TSQLMonitoringWriter* CPP_Instance_TSQLMonitoringWriter() => (TSQLMonitoringWriter*)_instance;

@@ -17,7 +17,8 @@ namespace ROOTNET
         public virtual int GetRawCPPPointer() => (int)_instance;
 
         public virtual string this[int index] => GetField(index);
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
         public virtual unsafe TSQLRow* CPP_Instance_TSQLRow() => (TSQLRow*)_instance;
         public virtual unsafe void Close()

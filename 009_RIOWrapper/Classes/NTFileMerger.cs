@@ -36,7 +36,8 @@ namespace ROOTNET
         }
 
         public virtual int GetRawCPPPointer() => (int)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe bool AddFile(string url)
         {
             using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(url))

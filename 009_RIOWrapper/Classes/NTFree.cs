@@ -32,7 +32,8 @@ namespace ROOTNET
         }
 
         public virtual int GetRawCPPPointer() => (int)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe global::ROOTNET.Interface.NTFree AddFree(global::ROOTNET.Interface.NTList lfree, long first, long last)
         {
             return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTFree>(((TFree*)_instance)->AddFree((lfree is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), first, last));

@@ -35,7 +35,8 @@ namespace ROOTNET
         public virtual int GetRawCPPPointer() => (int)_instance;
 
         public virtual unsafe TLockFile* CPP_Instance_TLockFile() => (TLockFile*)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

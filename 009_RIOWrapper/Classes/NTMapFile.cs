@@ -17,7 +17,8 @@ namespace ROOTNET
         public virtual int GetRawCPPPointer() => (int)_instance;
 
         public virtual unsafe TMapFile* CPP_Instance_TMapFile() => (TMapFile*)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe void Add(global::ROOTNET.Interface.NTObject obj)
         {
             ((TMapFile*)_instance)->Add((obj is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));

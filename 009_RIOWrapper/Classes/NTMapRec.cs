@@ -17,7 +17,8 @@ namespace ROOTNET
         public virtual int GetRawCPPPointer() => (int)_instance;
 
         public virtual unsafe TMapRec* CPP_Instance_TMapRec() => (TMapRec*)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual int BufSize
         {
             get { return GetBufSize(); }

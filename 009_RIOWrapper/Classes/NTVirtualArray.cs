@@ -19,7 +19,8 @@ namespace ROOTNET
         public virtual unsafe string this[uint index] => GetObjectAt(index);
 
         public virtual unsafe TVirtualArray* CPP_Instance_TVirtualArray() => (TVirtualArray*)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual global::ROOTNET.Interface.NTClass Class
         {
             get { return GetClass(); }

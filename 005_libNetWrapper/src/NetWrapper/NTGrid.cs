@@ -362,7 +362,8 @@ namespace ROOTNET
                 return ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTGrid>(*((int*)(global::Module1.__imp_gGrid)));
             }
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

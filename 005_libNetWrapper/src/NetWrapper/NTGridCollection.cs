@@ -233,7 +233,8 @@ namespace ROOTNET
                 global::Module1.blr(value);
             }
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

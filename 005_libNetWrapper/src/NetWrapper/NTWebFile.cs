@@ -933,7 +933,8 @@ namespace ROOTNET
                 return returnThis;
             }
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TDirectoryFile* CPP_Instance_TDirectoryFile() => (TDirectoryFile*)_instance;
         public virtual unsafe TFile* CPP_Instance_TFile() => (TFile*)_instance;
         public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;

@@ -227,5 +227,5 @@ namespace ROOTNET
           // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
-    }
+  }
 }

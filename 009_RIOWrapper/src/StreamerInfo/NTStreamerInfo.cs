@@ -11,7 +11,7 @@ namespace ROOTNET
   {
   
     private unsafe TStreamerInfo *_instance;
-         public unsafe NTStreamerInfo(Interface.NTClass cl)
+        public unsafe NTStreamerInfo(Interface.NTClass cl)
         {
             {
                 TStreamerInfo* memory = (TStreamerInfo*)global::Module1.@new((uint)sizeof(TStreamerInfo));
@@ -28,7 +28,7 @@ namespace ROOTNET
             }
         }
 
-   public virtual unsafe TStreamerInfo *CPP_Instance_TStreamerInfo() 
+    public virtual unsafe TStreamerInfo *CPP_Instance_TStreamerInfo() 
     { 
       return _instance; 
     }
@@ -433,7 +433,7 @@ namespace ROOTNET
         public virtual unsafe void Build()
         {
             ((TStreamerInfo*)_instance)->Build();
-        }
+  }
         public virtual unsafe void BuildCheck()
         {
             ((TStreamerInfo*)_instance)->BuildCheck();

@@ -85,7 +85,7 @@ namespace ROOTNET
         public virtual global::ROOTNET.Interface.NTClass Class
         {
             get { return GetClass(); }
-        }
+  }
         public virtual unsafe global::ROOTNET.Interface.NTClass GetClass()
         {
             return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClass>(((TVirtualObject*)_instance)->GetClass());

@@ -63,11 +63,12 @@ namespace ROOTNET
         public virtual unsafe string this[uint index] => global::ROOT.Arena.ToManaged((sbyte*)((TGenCollectionProxy*)_instance)->At(index));
         public new virtual unsafe uint Sizeof() => ((TGenCollectionProxy*)_instance)->Sizeof();
         public virtual unsafe TVirtualCollectionProxy* CPP_Instance_TVirtualCollectionProxy() => (TVirtualCollectionProxy*)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe global::ROOTNET.Interface.NTObject Allocate(uint n, bool forceDelete)
         {
             return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TGenCollectionProxy*)_instance)->Allocate(n, forceDelete));
-        }
+ }
         public virtual unsafe global::ROOTNET.Interface.NTObject At(uint idx)
         {
             return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TGenCollectionProxy*)_instance)->At(idx));

@@ -256,5 +256,5 @@ namespace ROOTNET
 
          // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
-    }
+ }
 }

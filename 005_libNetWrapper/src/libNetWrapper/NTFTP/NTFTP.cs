@@ -8,7 +8,7 @@ namespace ROOTNET
     public class NTFTP : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTFTP
     {
         unsafe TFTP* _instance;
-         public unsafe NTFTP(string url, int parallel, int wsize)
+        public unsafe NTFTP(string url, int parallel, int wsize)
         {
             using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(url))
             {
@@ -30,7 +30,7 @@ namespace ROOTNET
         {
         }
 
-       public unsafe virtual TFTP* CPP_Instance_TFTP()
+        public unsafe virtual TFTP* CPP_Instance_TFTP()
         {
             return _instance;
         }
@@ -653,7 +653,8 @@ return Module1.blq();
                             *(int*)((IntPtr)_instance + 96)        );
             }
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     } // class
 } // end namespace ROOTNET

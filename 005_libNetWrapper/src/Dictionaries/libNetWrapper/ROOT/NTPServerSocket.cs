@@ -533,7 +533,8 @@ namespace ROOTNET
              }
             set { using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_url = new ROOTNET.Utility.NetStringToConstCPP(value)) { global::Module1.bps(&_instance->fUrl, AutoPtr_url.op_Implicit()); } }
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

@@ -578,5 +578,5 @@ public virtual unsafe int TestBits (uint f)
 
            // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
-    }
+   }
 }

@@ -762,7 +762,7 @@ namespace ROOTNET
         public virtual unsafe global::ROOTNET.Interface.NTSocket Accept()
         {
             return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTSocket>(((TServerSocket*)_instance)->Accept());
-        }
+	}
         public virtual unsafe global::ROOTNET.Interface.NTSocket Accept(byte Opt)
         {
             return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTSocket>(((TServerSocket*)_instance)->Accept(Opt));

@@ -13,7 +13,7 @@ namespace ROOTNET {
       { _instance = __unmanagedvar; }
 
       private TArchiveFile* _instance;
-         public unsafe NTArchiveFile(string archive, string member, ROOTNET.Interface.NTFile file)
+        public unsafe NTArchiveFile(string archive, string member, ROOTNET.Interface.NTFile file)
         {
             using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(archive))
             using (var __s1 = new ROOTNET.Utility.NetStringToConstCPP(member))
@@ -32,7 +32,7 @@ namespace ROOTNET {
             }
         }
 
-     public virtual TArchiveFile* CPP_Instance_TArchiveFile() {
+      public virtual TArchiveFile* CPP_Instance_TArchiveFile() {
          return _instance;
          
       }
@@ -391,6 +391,6 @@ namespace ROOTNET {
       #endregion 
            // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
-    }
+   }
 
 }

@@ -330,6 +330,6 @@ namespace ROOTNET {
       #endregion 
            // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
-    }
+   }
 
 }
