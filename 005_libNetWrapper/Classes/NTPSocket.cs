@@ -4,6 +4,24 @@ namespace ROOTNET
 {
     public unsafe class NTPSocket : NTSocket, ROOTNET.Interface.NTPSocket
     {
+        public unsafe NTPSocket(string host, int port, int size) : base((TSocket*)null)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(host))
+            {
+                TPSocket* memory = (TPSocket*)global::Module1.@new((uint)sizeof(TPSocket));
+                try
+                {
+                    _instance = global::Module1.TPSocket_ctor(memory, __s0, port, size);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public NTPSocket(TPSocket* instance) : base((TSocket*)instance)
         {
         }

@@ -17,6 +17,7 @@ internal static unsafe class Module1
     internal static TMonitor* TMonitor_ctor(TMonitor* self) => TMonitor.Ctor(self);
     internal static TWebFile* TWebFile_ctor(TWebFile* self, sbyte* url, sbyte* opt) => TWebFile.Ctor(self, url, opt);
     internal static TNetFileStager* TNetFileStager_ctor(TNetFileStager* self, sbyte* url) => TNetFileStager.Ctor(self, url);
+    internal static TPSocket* TPSocket_ctor(TPSocket* self, sbyte* host, int port, int size) => TPSocket.Ctor(self, host, port, size);
     internal static TFTP* TFTP_ctor(TFTP* self, sbyte* url, int parallel, int wsize) => TFTP.Ctor(self, url, parallel, wsize);
     internal static TSecContext* TSecContext_ctor(TSecContext* self, sbyte* user, sbyte* host, int meth, int offset, sbyte* id, sbyte* token) => TSecContext.Ctor(self, user, host, meth, offset, id, token);
 

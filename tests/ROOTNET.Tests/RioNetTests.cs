@@ -57,6 +57,15 @@ namespace ROOTNET.Tests
             Assert.Equal(client.GetLocalPort(), peer.GetPort());
             Assert.Equal("127.0.0.1", peer.GetHostAddress());
 
+            // A parallel socket talks to the same server.
+            var parallel = new NTPSocket("localhost", port, 4);
+            Assert.Equal(4, parallel.GetSize());
+            var second = server.Accept();
+            parallel.Send("via the parallel socket");
+            var viaParallel = new NTMessage();
+            second.Recv(viaParallel);
+            Assert.Equal("via the parallel socket", viaParallel.ReadString("", 64));
+
             client.Close();
             Assert.False(client.IsValid());
             Assert.Equal(0, accepted.Recv(new NTMessage()));
