@@ -5,14 +5,31 @@ namespace ROOTNET
     using System.Runtime.CompilerServices;
     using global::ROOTNET.Utility;
     using global::ROOTNET.Interface;
-    using global::RCSNET;
     using global::ROOTNET;
-    using TROOT = global::ROOTNET.NTROOT;
     public unsafe class NTGrid : ROOTDOTNETBaseTObject, global::ROOTNET.Interface.NTGrid
     {
         
         private global::TGrid* _instance;
-        
+         public static unsafe global::ROOTNET.Interface.NTGrid Connect(string grid, string uid, string pw, string options)
+        {
+            using (var g = new global::ROOTNET.Utility.NetStringToConstCPP(grid))
+            using (var u = new global::ROOTNET.Utility.NetStringToConstCPP(uid))
+            using (var p = new global::ROOTNET.Utility.NetStringToConstCPP(pw))
+            using (var o = new global::ROOTNET.Utility.NetStringToConstCPP(options))
+                return ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTGrid>(global::Module1.TGrid_Connect(g, u, p, o));
+        }
+
+        public static global::ROOTNET.Interface.NTGrid Connect(string grid)
+        {
+            return Connect(grid, null, null, null);
+        }
+
+        public virtual unsafe bool IsConnected()
+        {
+            return global::Module1.TGrid_IsConnected(_instance);
+        }
+
+       
         public virtual global::TGrid* CPP_Instance_TGrid()
         {
             return _instance;
@@ -345,5 +362,8 @@ namespace ROOTNET
                 return ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTGrid>(*((int*)(global::Module1.__imp_gGrid)));
             }
         }
+
+        // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

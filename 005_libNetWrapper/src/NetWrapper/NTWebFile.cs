@@ -19,6 +19,55 @@ namespace ROOTNET
 
         private unsafe global::TWebFile* _instance;
 
+        public unsafe NTWebFile(string url, string opt)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(url))
+            using (var __s1 = new ROOTNET.Utility.NetStringToConstCPP(opt))
+            {
+                TWebFile* memory = (TWebFile*)global::Module1.@new((uint)sizeof(TWebFile));
+                try
+                {
+                    _instance = global::Module1.TWebFile_ctor(memory, __s0, __s1);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+        public NTWebFile(string url) : this(url, "")
+        {
+        }
+
+        //______________________________________________________________________________
+        /// <summary>Reads len bytes at pos into buffer; true on failure, as TFile::ReadBuffer.</summary>
+        public virtual unsafe bool ReadBuffer(byte[] buffer, long pos, int len)
+        {
+            if (buffer == null || buffer.Length < len) return true;
+            fixed (byte* b = buffer) return global::Module1.TWebFile_ReadBuffer(_instance, (sbyte*)b, pos, len);
+        }
+
+        //______________________________________________________________________________
+        public virtual unsafe long GetSize()
+        {
+            return global::Module1.TWebFile_GetSize(_instance);
+        }
+
+        //______________________________________________________________________________
+        public virtual unsafe bool IsOpen()
+        {
+            return global::Module1.TWebFile_IsOpen(_instance);
+        }
+
+        //______________________________________________________________________________
+        public virtual unsafe long GetBytesRead()
+        {
+            return global::Module1.TFile_GetBytesRead((global::TFile*)_instance);
+        }
+
         //______________________________________________________________________________
         public virtual unsafe global::TWebFile* CPP_Instance_TWebFile()
         {
@@ -165,7 +214,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe ROOTNET.Interface.NTArchiveFile GetArchive()
         {
-            ROOTNET.Interface.NTArchiveFile returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArchiveFile>(*(global::TArchiveFile**)((byte*)_instance + ArchiveOffset));
+            ROOTNET.Interface.NTArchiveFile returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArchiveFile>(*(int*)((byte*)_instance + ArchiveOffset));
             return returnThis;
         }
 
@@ -196,7 +245,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe ROOTNET.Interface.NTArrayC GetClassIndex()
         {
-            ROOTNET.Interface.NTArrayC returnThis = new NTArrayC(*(global::TArrayC**)((byte*)_instance + ClassIndexOffset));
+            ROOTNET.Interface.NTArrayC returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArrayC>(*(int*)((byte*)_instance + ClassIndexOffset));
             return returnThis;
         }
 
@@ -276,14 +325,14 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe ROOTNET.Interface.NTList GetListOfFree()
         {
-            ROOTNET.Interface.NTList returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(global::TList**)((byte*)_instance + ListOfFreeOffset));
+            ROOTNET.Interface.NTList returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(int*)((byte*)_instance + ListOfFreeOffset));
             return returnThis;
         }
 
         //______________________________________________________________________________
         public virtual unsafe ROOTNET.Interface.NTObjArray GetListOfProcessIDs()
         {
-            ROOTNET.Interface.NTObjArray returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(global::TObjArray**)((byte*)_instance + ProcessIDsOffset));
+            ROOTNET.Interface.NTObjArray returnThis = ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(int*)((byte*)_instance + ProcessIDsOffset));
             return returnThis;
         }
 
@@ -625,7 +674,7 @@ namespace ROOTNET
         {
             get
             {
-                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArchiveFile>(*(global::TArchiveFile**)((byte*)_instance + ArchiveOffset));
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArchiveFile>(*(int*)((byte*)_instance + ArchiveOffset));
             }
         }
 
@@ -664,7 +713,7 @@ namespace ROOTNET
         {
             get
             {
-                return new NTArrayC(*(global::TArrayC**)((byte*)_instance + ClassIndexOffset));
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArrayC>(*(int*)((byte*)_instance + ClassIndexOffset));
             }
         }
 
@@ -778,7 +827,7 @@ namespace ROOTNET
         {
             get
             {
-                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(global::TList**)((byte*)_instance + ListOfFreeOffset));
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(*(int*)((byte*)_instance + ListOfFreeOffset));
             }
         }
 
@@ -787,7 +836,7 @@ namespace ROOTNET
         {
             get
             {
-                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(global::TObjArray**)((byte*)_instance + ProcessIDsOffset));
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObjArray>(*(int*)((byte*)_instance + ProcessIDsOffset));
             }
         }
 
@@ -884,5 +933,11 @@ namespace ROOTNET
                 return returnThis;
             }
         }
+
+        // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TDirectoryFile* CPP_Instance_TDirectoryFile() => (TDirectoryFile*)_instance;
+        public virtual unsafe TFile* CPP_Instance_TFile() => (TFile*)_instance;
+        public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     }
 }

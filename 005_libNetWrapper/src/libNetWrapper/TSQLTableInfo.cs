@@ -47,7 +47,7 @@ namespace ROOTNET
     public unsafe virtual ROOTNET.Interface.NTList GetColumns()
     {
       return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(
-       *(TList**) ((byte*) _instance + 44)
+       (TList*) *(int*) ((byte*) _instance + 44)
       );
     }
     public unsafe virtual string GetCreateTime()
@@ -186,7 +186,7 @@ namespace ROOTNET
 }}
     public unsafe virtual ROOTNET.Interface.NTList Columns { 
       get {  return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(
-       *(TList**) ((byte*) _instance + 44)
+       (TList*) *(int*) ((byte*) _instance + 44)
       );
 }}
     public unsafe virtual string CreateTime { 
@@ -224,5 +224,8 @@ namespace ROOTNET
             return new string((sbyte*)str); 
           }
 }}
+          // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
   }
 }

@@ -29,6 +29,27 @@ namespace ROOTNET {
 
       unsafe global::TSecContext* _instance;
 
+        public unsafe NTSecContext(string user, string host, int meth, int offset, string id, string token)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(user))
+            using (var __s1 = new ROOTNET.Utility.NetStringToConstCPP(host))
+            using (var __s2 = new ROOTNET.Utility.NetStringToConstCPP(id))
+            using (var __s3 = new ROOTNET.Utility.NetStringToConstCPP(token))
+            {
+                TSecContext* memory = (TSecContext*)global::Module1.@new((uint)sizeof(TSecContext));
+                try
+                {
+                    _instance = global::Module1.TSecContext_ctor(memory, __s0, __s1, meth, offset, __s2, __s3);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
       public virtual unsafe global::TSecContext* CPP_Instance_TSecContext () {
          return _instance;
       }
@@ -137,7 +158,7 @@ public static unsafe string ImplFileName ()
 public virtual unsafe void InvertBit (uint f)
 {
    global::TObject* thisNetRef = (global::TObject*)this._instance;
-   thisNetRef->_fBits = (int) (thisNetRef->_fBits ^ (System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */);
+   thisNetRef->fBits = (int) (thisNetRef->fBits ^ (System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */);
 }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 public virtual unsafe bool IsA (string methodname)
@@ -211,7 +232,7 @@ public virtual unsafe void Obsolete (string method , string asOfVers , string re
 public virtual unsafe void ResetBit (uint f)
 {
    global::TObject* thisNetRef = (global::TObject*)this._instance;
-   thisNetRef->_fBits = (int) (thisNetRef->_fBits & ~((System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */));
+   thisNetRef->fBits = (int) (thisNetRef->fBits & ~((System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */));
 }
 public virtual unsafe void SetBit (uint f , [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set)
 {
@@ -221,7 +242,7 @@ public virtual unsafe void SetBit (uint f , [System.Runtime.InteropServices.Mars
 public virtual unsafe void SetBit (uint f)
 {
    global::TObject* thisNetRef = (global::TObject*)this._instance;
-   thisNetRef->_fBits = (int) (thisNetRef->_fBits | (System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */);
+   thisNetRef->fBits = (int) (thisNetRef->fBits | (System.UInt32)f & (System.UInt32)0x00ffffff /* kBitMask */);
 }
 public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj)
 {
@@ -330,7 +351,7 @@ public virtual unsafe int TestBits (uint f)
 	public virtual unsafe uint Bit {
 		set  {
          global::TObject* thisNetRef = (global::TObject*)this._instance;
-         thisNetRef->_fBits = (int) (thisNetRef->_fBits | (System.UInt32)value & (System.UInt32)0x00ffffff /* kBitMask */);
+         thisNetRef->fBits = (int) (thisNetRef->fBits | (System.UInt32)value & (System.UInt32)0x00ffffff /* kBitMask */);
 		}
 	}
 		#endregion
@@ -555,5 +576,7 @@ public virtual unsafe int TestBits (uint f)
 
 		#endregion
 
+           // Members of the interface, forwarded to the stand-in.
+        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
    }
 }
