@@ -20,6 +20,7 @@ namespace ROOTNET
         public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
         public virtual unsafe TSQLMonitoringWriter* CPP_Instance_TSQLMonitoringWriter() => (TSQLMonitoringWriter*)_instance;
+        public virtual unsafe TVirtualMonitoringWriter* CPP_Instance_TVirtualMonitoringWriter() => (TVirtualMonitoringWriter*)_instance;
         public virtual string LogLevel
         {
             set { SetLogLevel(value); }

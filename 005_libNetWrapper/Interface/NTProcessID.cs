@@ -1,7 +1,0 @@
-namespace ROOTNET.Interface
-{
-    /// <summary>TProcessID, a process identifier.</summary>
-    public interface NTProcessID : NTObject
-    {
-    }
-}

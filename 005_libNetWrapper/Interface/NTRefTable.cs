@@ -1,7 +1,0 @@
-namespace ROOTNET.Interface
-{
-    /// <summary>TRefTable, a table of references.</summary>
-    public interface NTRefTable : NTObject
-    {
-    }
-}

@@ -1,7 +1,0 @@
-namespace ROOTNET.Interface
-{
-    /// <summary>TTimeStamp, a time stamp.</summary>
-    public interface NTTimeStamp
-    {
-    }
-}

@@ -1,7 +1,0 @@
-namespace ROOTNET.Interface
-{
-    /// <summary>TUUID, a universally unique identifier.</summary>
-    public interface NTUUID
-    {
-    }
-}

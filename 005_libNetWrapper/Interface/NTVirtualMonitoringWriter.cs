@@ -1,7 +1,0 @@
-namespace ROOTNET.Interface
-{
-    /// <summary>TVirtualMonitoringWriter, monitoring writer base.</summary>
-    public interface NTVirtualMonitoringWriter : NTNamed
-    {
-    }
-}
