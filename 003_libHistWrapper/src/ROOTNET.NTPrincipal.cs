@@ -5,6 +5,7 @@ namespace ROOTNET
 
         #region Interface stuff
         unsafe private global::TPrincipal* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
         /// <summary>
         ///
         /// <para>cast 'this' to a pointer to the C++ instance</para>

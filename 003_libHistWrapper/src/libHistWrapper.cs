@@ -4,6 +4,7 @@ namespace ROOTNET
   public partial class NTSpline3 : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSpline3 
   {
     unsafe private global::TSpline3 *_instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
     public virtual unsafe global::TSpline *CPP_Instance_TSpline() { return (global::TSpline *)_instance; }
     public virtual unsafe global::TSpline3 *CPP_Instance_TSpline3() { return _instance; }
     /// <summary>
@@ -195,6 +196,7 @@ namespace ROOTNET
   public partial class NTSpline5 : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSpline5 
   {
     unsafe private global::TSpline5 *_instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
     public virtual unsafe global::TSpline *CPP_Instance_TSpline() { return (global::TSpline *)_instance; }
     public virtual unsafe global::TSpline5 *CPP_Instance_TSpline5() { return _instance; }
     /// <summary>
@@ -386,6 +388,7 @@ namespace ROOTNET
   public partial class NTSplinePoly : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSplinePoly 
   {
     unsafe private global::TSplinePoly *_instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
     public virtual unsafe global::TSplinePoly *CPP_Instance_TSplinePoly() { return _instance; }
     /// <summary>
     ///  null out the C++ pointer to the object. 

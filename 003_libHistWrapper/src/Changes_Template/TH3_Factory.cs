@@ -13,6 +13,7 @@ namespace ROOTNET
         , ROOTNET.Interface.NTH3
     {
         private unsafe global::TH3* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
 
         public unsafe virtual  global::TH1* CPP_Instance_TH1()
             {

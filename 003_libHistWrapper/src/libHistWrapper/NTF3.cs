@@ -10,6 +10,7 @@ namespace ROOTNET
     {
         /// Internal CPP instance pointer ROOT::TF3
         private TF3* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
 
         /// <summary>
         /// return a pointer to the corresponding ROOT::TF1

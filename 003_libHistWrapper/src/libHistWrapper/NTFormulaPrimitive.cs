@@ -10,6 +10,7 @@ namespace ROOTNET
     {
         /// Internal CPP instance pointer ROOT::TFormulaPrimitive
         private TFormulaPrimitive* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
 
         /// <summary>
         /// return a pointer to the corresponding ROOT::TFormulaPrimitive

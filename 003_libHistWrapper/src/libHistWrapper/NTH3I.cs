@@ -12,6 +12,7 @@ namespace ROOTNET
     public class NTH3I : ROOTDOTNETBaseTObject, Interface.NTH3I
     {
         private unsafe TH3I* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
 
         private unsafe Int32* FieldAt(Int32 offset) { return (Int32*)((byte*)_instance + offset); }
         private unsafe Int32 _fBits { get { return *FieldAt(8); } set { *FieldAt(8) = value; } }

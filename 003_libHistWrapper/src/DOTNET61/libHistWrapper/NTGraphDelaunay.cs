@@ -11,6 +11,7 @@ namespace ROOTNET {
     public class NTGraphDelaunay : ROOTDOTNETBaseTObject, Interface.NTGraphDelaunay {
         
         private unsafe global::TGraphDelaunay* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
         
         public new virtual unsafe global::TGraphDelaunay* CPP_Instance_TGraphDelaunay() {
             return _instance;

@@ -14,6 +14,7 @@ namespace ROOTNET {
     public class NTGraphErrors : ROOTDOTNETBaseTObject, Interface.NTGraphErrors {
         
         private unsafe global::TGraphErrors* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
         
         public virtual unsafe global::TGraph* CPP_Instance_TGraph() {
             return ((global::TGraph*)(_instance));
@@ -230,7 +231,7 @@ namespace ROOTNET {
         /// <param name="f">: bit mask</param>
         public new virtual unsafe void InvertBit(uint f) {
             var _this = (TObject*)_instance;
-            ((*(_this)).fBits = (((*(_this)).fBits) ^ (((int)(f)) & 16777215)));
+            (*(_this)).fBits = (((*(_this)).fBits) ^ (((int)(f)) & 16777215));
         }
         
         /// <summary>
@@ -320,7 +321,7 @@ namespace ROOTNET {
         /// <param name="f">: bit mask</param>
         public new virtual unsafe void ResetBit(uint f) {
             var _this = (TObject*)_instance;
-            ((*(_this)).fBits = (((*(_this)).fBits) & (~(((int)(f)) & 16777215))));
+            (*(_this)).fBits = (((*(_this)).fBits) & (~(((int)(f)) & 16777215)));
         }
         
         /// <summary>
@@ -338,7 +339,7 @@ namespace ROOTNET {
         /// <param name="f">: bit mask</param>
         public new virtual unsafe void SetBit(uint f) {
             var _this = (TObject*)_instance;
-            ((*(_this)).fBits = (((*(_this)).fBits) | (((int)(f)) & 16777215)));
+            (*(_this)).fBits = (((*(_this)).fBits) | (((int)(f)) & 16777215));
         }
         
         /// <summary>
@@ -451,7 +452,7 @@ namespace ROOTNET {
         public new virtual unsafe uint Bit {
             set {
                 var _this = (TObject*)_instance;
-                ((*(_this)).fBits = (((*(_this)).fBits) | (((int)(value)) & 16777215)));
+                (*(_this)).fBits = (((*(_this)).fBits) | (((int)(value)) & 16777215));
             }
         }
         

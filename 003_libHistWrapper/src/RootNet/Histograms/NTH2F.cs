@@ -10,6 +10,7 @@ namespace ROOTNET {
 ///</remarks>
 public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   private unsafe TH2F* _instance;
+  public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
   public virtual unsafe TH1* CPP_Instance_TH1() {
    return (TH1*) _instance;
   }

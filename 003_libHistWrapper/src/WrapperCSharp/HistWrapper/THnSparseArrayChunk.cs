@@ -11,6 +11,7 @@ using ROOTNET.Interface;
 namespace ROOTNET {
    public class NTHnSparseArrayChunk : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTHnSparseArrayChunk {
       unsafe THnSparseArrayChunk* _instance;
+      public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
       public unsafe virtual THnSparseArrayChunk* CPP_Instance_THnSparseArrayChunk() {return _instance;}
       public override unsafe void SetNull() { _instance=null; SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.InterfaceCall);}
       public virtual unsafe   Int32 GetRawCPPPointer() { return (Int32)(_instance);}

@@ -12,6 +12,7 @@ using ROOTNET.Interface;
 namespace ROOTNET {
    public class NTKDE : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTKDE {
       unsafe TKDE* _instance;
+      public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
       public unsafe virtual TKDE* CPP_Instance_TKDE() {return _instance;}
       public override unsafe void SetNull() { _instance=null; SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.InterfaceCall);}
       public virtual unsafe   Int32 GetRawCPPPointer() { return (Int32)(_instance);}

@@ -8,6 +8,7 @@ namespace ROOTNET
 	public class NTH3S : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH3S
 	{
 		private unsafe TH3S* _instance;
+		public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
 		public virtual unsafe global::TH1* CPP_Instance_TH1()
 		{
 			return (global::TH1*)_instance;

@@ -8,6 +8,7 @@ namespace ROOTNET
 	public class NTHLimitsFinder : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTHLimitsFinder
 	{
 		private unsafe THLimitsFinder* _instance;
+		public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
 		public virtual unsafe THLimitsFinder* CPP_Instance_THLimitsFinder()
 		{
 			return _instance;

@@ -8,6 +8,7 @@ namespace ROOTNET
     public class NTGraph2D : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTGraph2D
     {
         unsafe private TGraph2D* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
         public unsafe virtual TGraph2D* CPP_Instance_TGraph2D() { return _instance; }
 
         public override void SetNull()

@@ -8,6 +8,7 @@ namespace ROOTNET
     public class NTSpline : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSpline
     {
         unsafe private TSpline* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
         public unsafe virtual TSpline* CPP_Instance_TSpline() { return _instance; }
 
         public override void SetNull()

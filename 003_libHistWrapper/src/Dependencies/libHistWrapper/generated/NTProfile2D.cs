@@ -5,6 +5,7 @@ namespace ROOTNET
    public partial class NTProfile2D : ROOTDOTNETBaseTObject, Interface.NTProfile2D
    {
       private unsafe global::TProfile2D* _instance;
+      public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
       public virtual unsafe global::TH1* CPP_Instance_TH1() { return (global::TH1*) this._instance; } 
       public virtual unsafe global::TH2* CPP_Instance_TH2() { return (global::TH2*) this._instance; } 
       public virtual unsafe global::TH2D* CPP_Instance_TH2D() { return (global::TH2D*) this._instance; } 

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ROOTNET.Utility;
 using ROOTNET.Interface;
-using ROOTNET.Exceptions;
 namespace ROOTNET {
    /// <summary>
    /// <para>Profile3D histogram class.</para>
@@ -21,6 +20,7 @@ namespace ROOTNET {
       /// The real type is hidden so that there are no unresolved dependencies in the dot net layer.
       /// </summary>
       private TProfile3D* _instance;
+      public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
       /// <summary>
       /// Return a pointer as a C++ TH1 object using the correct offset.
       /// </summary>

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using ROOTNET.Utility;
 using ROOTNET.Interface;
-using ROOTNET.Exceptions;
 namespace ROOTNET {
    /// <summary>
    /// <para>This class Unfolds a spectrum using Singular Value Decomposition.
@@ -25,6 +24,7 @@ namespace ROOTNET {
       /// The real type is hidden so that there are no unresolved dependencies in the dot net layer.
       /// </summary>
       private TSVDUnfold* _instance;
+      public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
       /// <summary>
       /// Returns the raw C++ pointer of type TSVDUnfold to be used with **unsafe** methods and properties of this object
       /// </summary>

@@ -28,6 +28,7 @@ namespace ROOTNET
         /// <p>Holds the CPP object instance</p>
         /// </summary>
         private global::TH1S* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
 
         /// <summary>
         /// <p>Get the <see cref="T:ROOTNET.Interface.NTH1"/> CPP instance</p>

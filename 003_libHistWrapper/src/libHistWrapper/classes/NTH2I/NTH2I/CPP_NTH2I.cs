@@ -22,6 +22,7 @@ namespace ROOTNET
         private const int ArrayOffset = 720;
         
         private global::TH2I* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
         
         public virtual global::TH1* CPP_Instance_TH1()
         {

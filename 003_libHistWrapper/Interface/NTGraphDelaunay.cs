@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TGraphDelaunay, Delaunay triangulation.</summary>
+    public interface NTGraphDelaunay : NTObject
+    {
+        unsafe TGraphDelaunay* CPP_Instance_TGraphDelaunay();
+    }
+}

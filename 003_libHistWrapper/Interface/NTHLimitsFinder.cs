@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>THLimitsFinder, histogram limits finder.</summary>
+    public interface NTHLimitsFinder : NTObject
+    {
+        unsafe THLimitsFinder* CPP_Instance_THLimitsFinder();
+    }
+}

@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TLimit, confidence limits.</summary>
+    public interface NTLimit
+    {
+        unsafe TLimit* CPP_Instance_TLimit();
+    }
+}

@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TPrincipal, principal components analysis.</summary>
+    public interface NTPrincipal : NTObject
+    {
+        unsafe TPrincipal* CPP_Instance_TPrincipal();
+    }
+}

@@ -1,0 +1,178 @@
+// Bindings of libHistWrapper: the Module1 entry points of its wrappers (the obfuscated names of one table, read from
+// the wrapper method that calls each; the names added for the constructors and key calls the jobs need are
+// descriptive), forwarding to the ROOT stand-in.
+using System;
+using ROOT;
+
+internal static unsafe class Module1
+{
+    // operator new and delete
+    internal static void* @new(uint size) => Arena.New(size);
+    internal static void delete(void* p) => Classes.Destroy(p);
+
+    // TObject (the "cic" family; TH3S passes its own pointer uncast)
+    internal static void cic(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void cid(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void cie(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static int cif() => TObject.GetDtorOnly();
+    internal static void cig(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool cih() => TObject.GetObjectStat();
+    internal static void cii(bool stat) => TObject.SetObjectStat(stat);
+    internal static void ari(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void cic(TH3S* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
+    internal static void cid(TH3S* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
+    internal static void cie(TH3S* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
+    internal static void ari(TH3S* self, uint f, bool set) => ((TObject*)self)->SetBit(f, set);
+
+    // TAttLine
+    internal static int cnx(TAttLine* self, int px, int py, double xp1, double yp1, double xp2, double yp2) => Geometry.DistancetoLine(px, py, xp1, yp1, xp2, yp2);
+
+    // TH1 statics and bin tests (TH3S passes its own pointer)
+    internal static void cxh(bool add) => TH1.AddDirectory(add);
+    internal static bool cxi() => TH1.AddDirectoryStatus();
+    internal static int cxk() => TH1.GetDefaultBufferSize();
+    internal static bool cxl() => TH1.GetDefaultSumw2();
+    internal static void cxs(int bufferSize) => TH1.SetDefaultBufferSize(bufferSize);
+    internal static void cxt(bool sumw2) => TH1.SetDefaultSumw2(sumw2);
+    internal static void cxu(int nn, double* xx, int ntimes) => TH1.SmoothArray(nn, xx, ntimes);
+    internal static void cxv(bool flag) => TH1.StatOverflows(flag);
+    internal static bool cxq(TH1* self, int bin) => self->IsBinOverflow(bin);
+    internal static bool cxr(TH1* self, int bin) => self->IsBinUnderflow(bin);
+    internal static bool cxq(TH3S* self, int bin) => ((TH1*)self)->IsBinOverflow(bin);
+    internal static bool cxr(TH3S* self, int bin) => ((TH1*)self)->IsBinUnderflow(bin);
+
+    // TArrayD/F/I/S of the histograms' contents
+    internal static void cyr(TArrayD* self, int n, double* array) => self->Adopt(n, array);
+    internal static void cys(TArrayD* self, double c, int i) => self->AddAt(c, i);
+    internal static void cyt(TArrayD* self, int n, double* array) => self->Set(n, array);
+    internal static void czc(TArrayF* self, int n, float* array) => self->Adopt(n, array);
+    internal static void czd(TArrayF* self, float c, int i) => self->AddAt(c, i);
+    internal static void cze(TArrayF* self, int n, float* array) => self->Set(n, array);
+    internal static void czv(TArrayI* self, int n, int* array) => self->Adopt(n, array);
+    internal static void czw(TArrayI* self, int c, int i) => self->AddAt(c, i);
+    internal static void czx(TArrayI* self, int n, int* array) => self->Set(n, array);
+    internal static void dat(TArrayS* self, int n, short* array) => self->Adopt(n, array);
+    internal static void dau(TArrayS* self, short c, int i) => self->AddAt(c, i);
+    internal static void dav(TArrayS* self, int n, short* array) => self->Set(n, array);
+
+    // class statics (Class_Name, Dictionary, ImplFileLine, ImplFileName) and streamers (no I/O here)
+    internal static sbyte* dca() => Classes.Class_Name("TH2F");
+    internal static void dcb() => Classes.Dictionary("TH2F");
+    internal static void dcc(TH2F* self, TBuffer* b) { }
+    internal static int dcd() => Classes.ImplFileLine("TH2F");
+    internal static sbyte* dce() => Classes.ImplFileName("TH2F");
+    internal static sbyte* dci() => Classes.Class_Name("TH2I");
+    internal static void dcj() => Classes.Dictionary("TH2I");
+    internal static void dck(TH2I* self, TBuffer* b) { }
+    internal static int dcl() => Classes.ImplFileLine("TH2I");
+    internal static sbyte* dcm() => Classes.ImplFileName("TH2I");
+    internal static sbyte* deh() => Classes.Class_Name("TH3");
+    internal static void dei() => Classes.Dictionary("TH3");
+    internal static void dej(TH3* self, TBuffer* b) { }
+    internal static int dek() => Classes.ImplFileLine("TH3");
+    internal static sbyte* del() => Classes.ImplFileName("TH3");
+    internal static sbyte* dfn() => Classes.Class_Name("TH3I");
+    internal static void dfo() => Classes.Dictionary("TH3I");
+    internal static void dfp(TH3I* self, TBuffer* b) { }
+    internal static int dfq() => Classes.ImplFileLine("TH3I");
+    internal static sbyte* dfr() => Classes.ImplFileName("TH3I");
+    internal static sbyte* dfv() => Classes.Class_Name("TH3S");
+    internal static void dfw() => Classes.Dictionary("TH3S");
+    internal static void dfx(TH3S* self, TBuffer* b) { }
+    internal static int dfy() => Classes.ImplFileLine("TH3S");
+    internal static sbyte* dfz() => Classes.ImplFileName("TH3S");
+    internal static sbyte* dmt() => Classes.Class_Name("TProfile2D");
+    internal static void dmu() => Classes.Dictionary("TProfile2D");
+    internal static void dmv(TProfile2D* self, TBuffer* b) { }
+    internal static int dmw() => Classes.ImplFileLine("TProfile2D");
+    internal static sbyte* dmx() => Classes.ImplFileName("TProfile2D");
+    internal static sbyte* dne() => Classes.Class_Name("TProfile3D");
+    internal static void dnf() => Classes.Dictionary("TProfile3D");
+    internal static void dng(TProfile3D* self, TBuffer* b) { }
+    internal static int dnh() => Classes.ImplFileLine("TProfile3D");
+    internal static sbyte* dni() => Classes.ImplFileName("TProfile3D");
+    internal static sbyte* dnz() => Classes.Class_Name("TSpline");
+    internal static void doa() => Classes.Dictionary("TSpline");
+    internal static void dob(TSpline* self, TBuffer* b) { }
+    internal static int doc() => Classes.ImplFileLine("TSpline");
+    internal static sbyte* dod() => Classes.ImplFileName("TSpline");
+    internal static sbyte* doj() => Classes.Class_Name("TSpline3");
+    internal static void dok() => Classes.Dictionary("TSpline3");
+    internal static void dom(TSpline3* self, TBuffer* b) { }
+    internal static int don() => Classes.ImplFileLine("TSpline3");
+    internal static sbyte* doo() => Classes.ImplFileName("TSpline3");
+    internal static sbyte* dpd() => Classes.Class_Name("TSpline5");
+    internal static void dpe() => Classes.Dictionary("TSpline5");
+    internal static void dpg(TSpline5* self, TBuffer* b) { }
+    internal static int dph() => Classes.ImplFileLine("TSpline5");
+    internal static sbyte* dpi() => Classes.ImplFileName("TSpline5");
+    internal static sbyte* dpj() => Classes.Class_Name("TSplinePoly");
+    internal static void dpk() => Classes.Dictionary("TSplinePoly");
+    internal static void dpl(TSplinePoly* self, TBuffer* b) { }
+    internal static int dpm() => Classes.ImplFileLine("TSplinePoly");
+    internal static sbyte* dpn() => Classes.ImplFileName("TSplinePoly");
+    internal static sbyte* cpo() => Classes.Class_Name("TF3");
+    internal static void cpp() => Classes.Dictionary("TF3");
+    internal static void cpq(TF3* self, TBuffer* b) { }
+    internal static int cpr() => Classes.ImplFileLine("TF3");
+    internal static sbyte* cps() => Classes.ImplFileName("TF3");
+    internal static sbyte* cqj() => Classes.Class_Name("TFitResultPtr");
+    internal static void cqk() => Classes.Dictionary("TFitResultPtr");
+    internal static void cql(TFitResultPtr* self, TBuffer* b) { }
+    internal static int cqm() => Classes.ImplFileLine("TFitResultPtr");
+    internal static sbyte* cqn() => Classes.ImplFileName("TFitResultPtr");
+    internal static sbyte* crb() => Classes.Class_Name("TFormulaPrimitive");
+    internal static void crc() => Classes.Dictionary("TFormulaPrimitive");
+    internal static void crd(TFormulaPrimitive* self, TBuffer* b) { }
+    internal static int cre() => Classes.ImplFileLine("TFormulaPrimitive");
+    internal static sbyte* crf() => Classes.ImplFileName("TFormulaPrimitive");
+    internal static sbyte* cvy() => Classes.Class_Name("TGraphErrors");
+    internal static void cvz() => Classes.Dictionary("TGraphErrors");
+    internal static void cwa(TGraphErrors* self, TBuffer* b) { }
+    internal static int cwb() => Classes.ImplFileLine("TGraphErrors");
+    internal static sbyte* cwc() => Classes.ImplFileName("TGraphErrors");
+
+    // TProfile2D / TProfile3D
+    internal static void dmo(bool approx) => TProfile2D.Approximate(approx);
+    internal static void dmp(TProfile2D* self, double zmin, double zmax, sbyte* option) => self->BuildOptions(zmin, zmax, option);
+    internal static sbyte* dmq(TProfile2D* self) => self->GetErrorOption();
+    internal static void dmz(bool approx) => TProfile3D.Approximate(approx);
+    internal static void dna(TProfile3D* self, double tmin, double tmax, sbyte* option) => self->BuildOptions(tmin, tmax, option);
+    internal static sbyte* dnb(TProfile3D* self) => self->GetErrorOption();
+
+    // TSpline3 / TSpline5 / TSpline (Test is ROOT's drawing self-test: nothing to draw here)
+    internal static int dof(TSpline3* self, double x) => self->FindX(x);
+    internal static double dog(TSpline3* self, double x) => self->Derivative(x);
+    internal static void doh() { }
+    internal static int doz(TSpline5* self, double x) => self->FindX(x);
+    internal static double dpa(TSpline5* self, double x) => self->Derivative(x);
+    internal static void dpb() { }
+
+    // TGraph / TGraphErrors (painting records nothing here)
+    internal static bool cst(TGraph* self) => self->GetEditable();
+    internal static void csy(TGraph* self, int npoints, double* x, double* y, sbyte* chopt) { }
+    internal static void csz(TGraph* self, int npoints, double* x, double* y, sbyte* chopt) { }
+    internal static int cvw(sbyte* fmt) => TGraphErrors.CalculateScanfFields(fmt);
+
+    // TFormula / TF1 statics
+    internal static void cny(TFormula* self) => self->Optimize();
+    internal static double cnz(TFormula* self, int ipar) => self->GetParameter(ipar);
+    internal static double cnz(TFormula* self, sbyte* name) => self->GetParameter(name);
+    internal static void coa(int maxop, int maxpar, int maxconst) => TFormula.SetMaxima(maxop, maxpar, maxconst);
+    internal static double cod() => TF1.DerivativeError();
+    internal static void coi() => TF1.InitStandardFunctions();
+    internal static void cok(bool flag) => TF1.AbsValue(flag);
+    internal static void col(bool reject) => TF1.RejectPoint(reject);
+    internal static bool com() => TF1.RejectedPoint();
+    internal static void coo(int num, double* x, double* w, double eps) => TF1.CalcGaussLegendreSamplingPoints(num, x, w, eps);
+
+    // TFitResultPtr
+    internal static TFitResultPtr* bfi(TFitResultPtr* self, TFitResultPtr* rhs) => TFitResultPtr.Ctor(self, rhs);
+    internal static TFitResultPtr* bfi(TFitResultPtr* self, TFitResult* p) => TFitResultPtr.Ctor(self, p);
+    internal static TFitResultPtr* cqg(TFitResultPtr* self, TFitResultPtr* rhs) => self->op_Assign(rhs);
+
+    // TFormulaPrimitive::Eval overloads
+    internal static double cqz(TFormulaPrimitive* self, double* x, double* param) => self->Eval(x, param);
+    internal static double cqz(TFormulaPrimitive* self, TObject* o, double* x) => self->Eval(o, x);
+    internal static double cqz(TFormulaPrimitive* self, double* x) => self->Eval(x);
+}

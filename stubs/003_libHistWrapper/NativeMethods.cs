@@ -1,0 +1,48 @@
+// Bindings of libHistWrapper: NativeMethods, the entry points of the NTH1S wrapper and of the short-array marshaller
+// (malloc/free), forwarding to the ROOT stand-in.
+using System;
+using ROOT;
+
+internal static unsafe class NativeMethods
+{
+    // C runtime (arena memory)
+    internal static void* malloc(uint size) => Arena.New(size);
+    internal static void free(void* p) => Arena.Delete(p);
+
+    // TObject
+    internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool stat) => TObject.SetObjectStat(stat);
+    internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
+
+    // TAttLine
+    internal static int TAttLine_DistancetoLine(TAttLine* self, int px, int py, double xp1, double yp1, double xp2, double yp2) => Geometry.DistancetoLine(px, py, xp1, yp1, xp2, yp2);
+
+    // TArrayS (TH1S's contents)
+    internal static void TArrayS_AddAt(TArrayS* self, short c, int i) => self->AddAt(c, i);
+    internal static void TArrayS_Adopt(TArrayS* self, int n, short* array) => self->Adopt(n, array);
+    internal static void TArrayS_Set(TArrayS* self, int n, short* array) => self->Set(n, array);
+
+    // TH1 statics and bin tests
+    internal static void TH1_AddDirectory(bool add) => TH1.AddDirectory(add);
+    internal static bool TH1_AddDirectoryStatus() => TH1.AddDirectoryStatus();
+    internal static int TH1_GetDefaultBufferSize() => TH1.GetDefaultBufferSize();
+    internal static void TH1_SetDefaultBufferSize(int size) => TH1.SetDefaultBufferSize(size);
+    internal static bool TH1_GetDefaultSumw2() => TH1.GetDefaultSumw2();
+    internal static void TH1_SetDefaultSumw2(bool sumw2) => TH1.SetDefaultSumw2(sumw2);
+    internal static void TH1_SmoothArray(int nn, double* xx, int ntimes) => TH1.SmoothArray(nn, xx, ntimes);
+    internal static void TH1_StatOverflows(bool flag) => TH1.StatOverflows(flag);
+    internal static bool TH1_IsBinOverflow(TH1* self, int bin) => self->IsBinOverflow(bin);
+    internal static bool TH1_IsBinUnderflow(TH1* self, int bin) => self->IsBinUnderflow(bin);
+
+    // TH1S class statics and streamer (no I/O here)
+    internal static sbyte* TH1S_Class_Name() => Classes.Class_Name("TH1S");
+    internal static void TH1S_Dictionary() => Classes.Dictionary("TH1S");
+    internal static int TH1S_ImplFileLine() => Classes.ImplFileLine("TH1S");
+    internal static sbyte* TH1S_ImplFileName() => Classes.ImplFileName("TH1S");
+    internal static void TH1S_StreamerNVirtual(TH1S* self, TBuffer* b) { }
+}

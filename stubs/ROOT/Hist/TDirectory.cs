@@ -1,0 +1,13 @@
+// Stand-in for native ROOT: TDirectory — directory.
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 60)]
+public unsafe partial struct TDirectory
+{
+    public static readonly int ClassId = Classes.Register("TDirectory", 60, "TNamed");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+}

@@ -1,0 +1,49 @@
+// Stand-in for native ROOT: TF1 (TFormula; TAttLine at +236, TAttFill, TAttMarker; fXmin +268, fXmax +276, fChisquare
+// +312, fParent +352, fMethodCall +376), with TF1's statics: point rejection flags, AbsValue, the derivative error and
+// Gauss-Legendre sampling points (nodes by Newton iteration on the Legendre polynomial, as ROOT's).
+using System;
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 392)]
+public unsafe partial struct TF1
+{
+    public static readonly int ClassId = Classes.Register("TF1", 392, "TFormula", "TAttLine", "TAttFill", "TAttMarker");
+    static bool _rejectPoint, _absValue;
+    static double _derivativeError;
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(268)] public double fXmin;
+    [FieldOffset(276)] public double fXmax;
+    [FieldOffset(312)] public double fChisquare;
+    [FieldOffset(352)] public int fParent;
+    [FieldOffset(376)] public int fMethodCall;
+
+    public static void RejectPoint(bool reject) => _rejectPoint = reject;
+    public static bool RejectedPoint() => _rejectPoint;
+    public static void AbsValue(bool flag) => _absValue = flag;
+    public static double DerivativeError() => _derivativeError;
+    public static void InitStandardFunctions() { }
+
+    /// <summary>TF1::CalcGaussLegendreSamplingPoints: the num nodes x and weights w of Gauss-Legendre on [-1, 1], to eps.</summary>
+    public static void CalcGaussLegendreSamplingPoints(int num, double* x, double* w, double eps)
+    {
+        if (num <= 0 || x == null || w == null) return;
+        int m = (num + 1) / 2;
+        for (int i = 0; i < m; i++)
+        {
+            double z = Math.Cos(Math.PI * (i + 0.75) / (num + 0.5)), z1, pp;
+            do
+            {
+                double p1 = 1, p2 = 0;
+                for (int j = 0; j < num; j++) { double p3 = p2; p2 = p1; p1 = ((2 * j + 1) * z * p2 - j * p3) / (j + 1); }
+                pp = num * (z * p1 - p2) / (z * z - 1);
+                z1 = z;
+                z = z1 - p1 / pp;
+            } while (Math.Abs(z - z1) > eps);
+            x[i] = -z; x[num - 1 - i] = z;
+            w[i] = w[num - 1 - i] = 2 / ((1 - z * z) * pp * pp);
+        }
+    }
+}

@@ -1,0 +1,340 @@
+// Stand-in for native ROOT: TH1, the histogram base shared by the 1-, 2- and 3-D histograms and profiles. Bins,
+// entries and moments are computed for real: fixed-width axes (fNbins/fMin/fMax per axis), cells including under-
+// and overflow ((nx+2)(ny+2)(nz+2), bin = x + (nx+2)(y + (ny+2)z) as ROOT), contents in the class's TArray
+// sub-object (at fDataOffset: +680 1-D, +712 2-D, +744 3-D, as the wrappers read it) of shorts, ints, floats or
+// doubles; the weighted sums of ROOT (fTsumw, fTsumw2, fTsumwx, fTsumwx2, ...) are kept by Fill from in-range
+// fills, and recomputed from the bin centres when SetBinContent has touched the contents (as TH1::GetStats).
+using System;
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 680)]
+public unsafe partial struct TH1
+{
+    public static readonly int ClassId = Register("TH1", 680, "TNamed", "TAttLine", "TAttFill", "TAttMarker");
+    public const int kShort = 1, kInt = 2, kFloat = 3, kDouble = 4;
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(28)] public TString fTitle;
+    [FieldOffset(76)] public int fNcells;
+    [FieldOffset(80)] public int fDimension;
+    [FieldOffset(84)] public fixed int fNbins[3];
+    [FieldOffset(96)] public fixed double fMin[3];
+    [FieldOffset(120)] public fixed double fMax[3];
+    [FieldOffset(144)] public double fEntries;
+    [FieldOffset(152)] public double fTsumw;
+    [FieldOffset(160)] public double fTsumw2;
+    [FieldOffset(168)] public fixed double fTsumwx[3];
+    [FieldOffset(192)] public fixed double fTsumwx2[3];
+    [FieldOffset(216)] public double fTsumwxy;
+    [FieldOffset(224)] public int fSumw2;          // double* of fNcells squared weights, 0 when Sumw2 is off
+    [FieldOffset(228)] public int fKind;           // element type of the contents
+    [FieldOffset(232)] public int fDataOffset;     // offset of the TArray sub-object holding the contents
+    [FieldOffset(236)] public bool fStatsStale;    // contents set directly: moments come from the bins
+    [FieldOffset(648)] public int fFunctions;
+    [FieldOffset(652)] public int fBufferSize;
+    [FieldOffset(656)] public int fBuffer;
+    [FieldOffset(660)] public int fDirectory;
+
+    static bool _addDirectory = true, _defaultSumw2, _statOverflows;
+    static int _defaultBufferSize = 1000;
+
+    /// <summary>Registers a histogram class; copies get their own contents and Sumw2 buffers.</summary>
+    internal static int Register(string name, int size, params string[] bases)
+    {
+        int id = Classes.Register(name, size, bases);
+        if (name != "TH1") return id;
+        var c = Classes.Get(id);
+        c.CopyHook = (from, to) =>
+        {
+            var h = (TH1*)to;
+            int* data = h->DataSlot;
+            *data = (int)Dup((void*)*data, (ulong)h->fNcells * (ulong)h->ElementSize);
+            h->fSumw2 = (int)Dup((void*)h->fSumw2, (ulong)h->fNcells * sizeof(double));
+        };
+        c.DestroyHook = p => { var h = (TH1*)p; Arena.Delete((void*)*h->DataSlot); Arena.Delete((void*)h->fSumw2); };
+        return id;
+    }
+
+    static void* Dup(void* p, ulong size)
+    {
+        if (p == null) return null;
+        void* q = Arena.New(size);
+        Buffer.MemoryCopy(p, q, (long)size, (long)size);
+        return q;
+    }
+
+    /// <summary>The constructors of all histogram classes: name, title, then nbins/low/up for each dimension.</summary>
+    public static TH1* Init(TH1* self, int classId, int kind, int dataOffset, sbyte* name, sbyte* title, int dim,
+        int nx, double xlow, double xup, int ny = 1, double ylow = 0, double yup = 1, int nz = 1, double zlow = 0, double zup = 1)
+    {
+        if (self->fClassId == 0) self->fClassId = classId;
+        TNamed.Ctor((TNamed*)self, name, title);
+        self->fDimension = dim;
+        self->fKind = kind;
+        self->fDataOffset = dataOffset;
+        int[] n = { Math.Max(nx, 1), dim > 1 ? Math.Max(ny, 1) : 1, dim > 2 ? Math.Max(nz, 1) : 1 };
+        double[] lo = { xlow, ylow, zlow }, hi = { xup, yup, zup };
+        for (int i = 0; i < 3; i++)
+        {
+            self->fNbins[i] = n[i];
+            self->fMin[i] = lo[i];
+            self->fMax[i] = hi[i] > lo[i] ? hi[i] : lo[i] + 1;
+        }
+        self->fNcells = (n[0] + 2) * (dim > 1 ? n[1] + 2 : 1) * (dim > 2 ? n[2] + 2 : 1);
+        var array = (TArray*)((byte*)self + dataOffset);
+        array->fClassId = kind switch { kShort => TArrayS.ClassId, kInt => TArrayI.ClassId, kFloat => TArrayF.ClassId, _ => TArrayD.ClassId };
+        array->fN = self->fNcells;
+        *self->DataSlot = (int)Arena.New((ulong)self->fNcells * (ulong)self->ElementSize);
+        self->fBufferSize = 0;
+        if (_defaultSumw2) self->Sumw2();
+        return self;
+    }
+
+    int* DataSlot { get { fixed (TH1* p = &this) return (int*)((byte*)p + fDataOffset + 8); } }
+    int ElementSize => fKind switch { kShort => 2, kInt => 4, kFloat => 4, _ => 8 };
+
+    // --- statics ---
+    public static void AddDirectory(bool add) => _addDirectory = add;
+    public static bool AddDirectoryStatus() => _addDirectory;
+    public static int GetDefaultBufferSize() => _defaultBufferSize;
+    public static void SetDefaultBufferSize(int size) => _defaultBufferSize = Math.Max(size, 0);
+    public static bool GetDefaultSumw2() => _defaultSumw2;
+    public static void SetDefaultSumw2(bool sumw2) => _defaultSumw2 = sumw2;
+    public static void StatOverflows(bool flag) => _statOverflows = flag;
+
+    /// <summary>TH1::SmoothArray, ROOT's 353QH-twice smoother, here as its plain core: ntimes passes of 3-point running medians, then the (1/4,1/2,1/4) Hanning weights; the end points are kept.</summary>
+    public static void SmoothArray(int nn, double* xx, int ntimes)
+    {
+        if (nn < 3 || xx == null) return;
+        var y = new double[nn];
+        for (int pass = 0; pass < ntimes; pass++)
+        {
+            for (int i = 0; i < nn; i++) y[i] = xx[i];
+            for (int i = 1; i < nn - 1; i++) xx[i] = Math.Max(Math.Min(y[i - 1], y[i]), Math.Min(Math.Max(y[i - 1], y[i]), y[i + 1]));
+            for (int i = 0; i < nn; i++) y[i] = xx[i];
+            for (int i = 1; i < nn - 1; i++) xx[i] = 0.25 * y[i - 1] + 0.5 * y[i] + 0.25 * y[i + 1];
+        }
+    }
+
+    // --- bins ---
+    public int GetNbinsX() => fNbins[0];
+    public int GetNbinsY() => fNbins[1];
+    public int GetNbinsZ() => fNbins[2];
+    public int GetNcells() => fNcells;
+
+    public int GetBin(int binx, int biny = 0, int binz = 0)
+    {
+        int nx = fNbins[0] + 2, ny = fDimension > 1 ? fNbins[1] + 2 : 1;
+        binx = Math.Clamp(binx, 0, nx - 1);
+        biny = fDimension > 1 ? Math.Clamp(biny, 0, ny - 1) : 0;
+        binz = fDimension > 2 ? Math.Clamp(binz, 0, fNbins[2] + 1) : 0;
+        return binx + nx * (biny + ny * binz);
+    }
+
+    /// <summary>The bin of x on axis (0..2): 0 below the range, nbins+1 at or above its upper edge.</summary>
+    public int FindAxisBin(int axis, double x)
+    {
+        if (x < fMin[axis]) return 0;
+        if (x >= fMax[axis]) return fNbins[axis] + 1;
+        return 1 + (int)(fNbins[axis] * (x - fMin[axis]) / (fMax[axis] - fMin[axis]));
+    }
+
+    public int FindBin(double x, double y = 0, double z = 0) =>
+        GetBin(FindAxisBin(0, x), fDimension > 1 ? FindAxisBin(1, y) : 0, fDimension > 2 ? FindAxisBin(2, z) : 0);
+
+    public double GetBinCenter(int axis, int bin) => fMin[axis] + (bin - 0.5) * (fMax[axis] - fMin[axis]) / fNbins[axis];
+
+    public bool IsBinUnderflow(int bin) { Decompose(bin, out int x, out int y, out int z); return x == 0 || (fDimension > 1 && y == 0) || (fDimension > 2 && z == 0); }
+    public bool IsBinOverflow(int bin)
+    {
+        Decompose(bin, out int x, out int y, out int z);
+        return x == fNbins[0] + 1 || (fDimension > 1 && y == fNbins[1] + 1) || (fDimension > 2 && z == fNbins[2] + 1);
+    }
+
+    public void Decompose(int bin, out int x, out int y, out int z)
+    {
+        int nx = fNbins[0] + 2, ny = fDimension > 1 ? fNbins[1] + 2 : 1;
+        x = bin % nx;
+        y = bin / nx % ny;
+        z = bin / nx / ny;
+    }
+
+    /// <summary>The raw content of a cell (0 outside).</summary>
+    public double RetrieveBinContent(int bin)
+    {
+        if (bin < 0 || bin >= fNcells) return 0;
+        void* data = (void*)*DataSlot;
+        return fKind switch { kShort => ((short*)data)[bin], kInt => ((int*)data)[bin], kFloat => ((float*)data)[bin], _ => ((double*)data)[bin] };
+    }
+
+    /// <summary>Stores a cell's content, saturating to the element type's range as TH1S/TH1I do.</summary>
+    public void UpdateBinContent(int bin, double content)
+    {
+        if (bin < 0 || bin >= fNcells) return;
+        void* data = (void*)*DataSlot;
+        switch (fKind)
+        {
+            case kShort: ((short*)data)[bin] = (short)Math.Clamp(Math.Round(content), short.MinValue, short.MaxValue); break;
+            case kInt: ((int*)data)[bin] = (int)Math.Clamp(Math.Round(content), int.MinValue, int.MaxValue); break;
+            case kFloat: ((float*)data)[bin] = (float)content; break;
+            default: ((double*)data)[bin] = content; break;
+        }
+    }
+
+    public void AddBinContent(int bin, double w) => UpdateBinContent(bin, RetrieveBinContent(bin) + w);
+
+    public double GetBinContent(int bin) => RetrieveBinContent(bin);
+    public double GetBinContent(int binx, int biny) => RetrieveBinContent(GetBin(binx, biny));
+    public double GetBinContent(int binx, int biny, int binz) => RetrieveBinContent(GetBin(binx, biny, binz));
+
+    /// <summary>TH1::SetBinContent: sets the cell, counts an entry and leaves the moments to be recomputed from the bins.</summary>
+    public void SetBinContent(int bin, double content)
+    {
+        UpdateBinContent(bin, content);
+        fEntries++;
+        fStatsStale = true;
+    }
+
+    public void SetBinContent(int binx, int biny, double content) => SetBinContent(GetBin(binx, biny), content);
+    public void SetBinContent(int binx, int biny, int binz, double content) => SetBinContent(GetBin(binx, biny, binz), content);
+
+    public void Sumw2()
+    {
+        if (fSumw2 != 0) return;
+        var s = (double*)Arena.New((ulong)fNcells * sizeof(double));
+        for (int i = 0; i < fNcells; i++) s[i] = RetrieveBinContent(i);
+        fSumw2 = (int)s;
+    }
+
+    public double GetBinError(int bin)
+    {
+        if (bin < 0 || bin >= fNcells) return 0;
+        return fSumw2 != 0 ? Math.Sqrt(((double*)fSumw2)[bin]) : Math.Sqrt(Math.Abs(RetrieveBinContent(bin)));
+    }
+
+    // --- filling ---
+    /// <summary>TH1::Fill: one entry of weight w at (x, y, z); the moments count only fills inside the axes' ranges.</summary>
+    public int Fill(double w, double x, double y, double z)
+    {
+        int[] b = { FindAxisBin(0, x), fDimension > 1 ? FindAxisBin(1, y) : 0, fDimension > 2 ? FindAxisBin(2, z) : 0 };
+        int bin = GetBin(b[0], b[1], b[2]);
+        fEntries++;
+        AddBinContent(bin, w);
+        if (fSumw2 != 0) ((double*)fSumw2)[bin] += w * w;
+        if (!_statOverflows && (IsBinUnderflow(bin) || IsBinOverflow(bin))) return bin;
+        double[] v = { x, y, z };
+        fTsumw += w;
+        fTsumw2 += w * w;
+        for (int i = 0; i < fDimension; i++)
+        {
+            fTsumwx[i] += w * v[i];
+            fTsumwx2[i] += w * v[i] * v[i];
+        }
+        fTsumwxy += w * x * y;
+        return bin;
+    }
+
+    public int Fill(double x) => Fill(1, x, 0, 0);
+
+    public double GetEntries() => fEntries;
+    public void SetEntries(double n) => fEntries = n;
+
+    /// <summary>TH1::GetStats for one axis: sum of weights, of w*v and of w*v^2 (from the bin centres when the contents were set directly).</summary>
+    void Stats(int axis, out double sw, out double swx, out double swx2)
+    {
+        if (!fStatsStale)
+        {
+            sw = fTsumw; swx = fTsumwx[axis]; swx2 = fTsumwx2[axis];
+            return;
+        }
+        sw = swx = swx2 = 0;
+        int[] n = { fNbins[0], fDimension > 1 ? fNbins[1] : 1, fDimension > 2 ? fNbins[2] : 1 };
+        for (int k = fDimension > 2 ? 1 : 0; k <= (fDimension > 2 ? n[2] : 0); k++)
+            for (int j = fDimension > 1 ? 1 : 0; j <= (fDimension > 1 ? n[1] : 0); j++)
+                for (int i = 1; i <= n[0]; i++)
+                {
+                    double w = RetrieveBinContent(GetBin(i, j, k));
+                    double c = GetBinCenter(axis, axis == 0 ? i : axis == 1 ? j : k);
+                    sw += w; swx += w * c; swx2 += w * c * c;
+                }
+    }
+
+    /// <summary>TH1::GetMean(axis), axis 1..3.</summary>
+    public double GetMean(int axis)
+    {
+        if (axis < 1 || axis > fDimension) return 0;
+        Stats(axis - 1, out double sw, out double swx, out _);
+        return sw == 0 ? 0 : swx / sw;
+    }
+
+    /// <summary>TH1::GetRMS(axis): the standard deviation sqrt(|<x^2> - <x>^2|).</summary>
+    public double GetRMS(int axis)
+    {
+        if (axis < 1 || axis > fDimension) return 0;
+        Stats(axis - 1, out double sw, out double swx, out double swx2);
+        if (sw == 0) return 0;
+        double mean = swx / sw;
+        return Math.Sqrt(Math.Abs(swx2 / sw - mean * mean));
+    }
+
+    /// <summary>TH1::Integral over bin ranges (first..last per axis; last &lt; first means the whole axis without under/overflow).</summary>
+    public double Integral(int x1, int x2, int y1 = 1, int y2 = -1, int z1 = 1, int z2 = -1)
+    {
+        int nx = fNbins[0], ny = fNbins[1], nz = fNbins[2];
+        if (x2 < x1) { x1 = 1; x2 = nx; }
+        if (y2 < y1) { y1 = 1; y2 = ny; }
+        if (z2 < z1) { z1 = 1; z2 = nz; }
+        if (fDimension < 2) { y1 = y2 = 0; }
+        if (fDimension < 3) { z1 = z2 = 0; }
+        double sum = 0;
+        for (int k = Math.Max(z1, 0); k <= Math.Min(z2, nz + 1); k++)
+            for (int j = Math.Max(y1, 0); j <= Math.Min(y2, ny + 1); j++)
+                for (int i = Math.Max(x1, 0); i <= Math.Min(x2, nx + 1); i++)
+                    sum += RetrieveBinContent(GetBin(i, j, k));
+        return sum;
+    }
+
+    public double Integral() => Integral(1, -1);
+
+    /// <summary>
+    /// TH2/TH3 projections onto one axis (0..2) as a TH1D: each bin sums the cells of the other axes' bin ranges
+    /// (last &lt; first: all bins including under/overflow, as ROOT); entries as the source's, moments from the bins.
+    /// </summary>
+    public TH1D* Project(sbyte* name, int axis, int a1, int a2, int b1, int b2)
+    {
+        int oa = axis == 0 ? 1 : 0, ob = axis == 2 ? 1 : 2;
+        if (a2 < a1) { a1 = 0; a2 = fNbins[oa] + 1; }
+        if (fDimension < 3 || b2 < b1) { b1 = 0; b2 = fDimension > 2 ? fNbins[ob] + 1 : 0; }
+        var p = (TH1D*)Classes.New(TH1D.ClassId);
+        string defName = Arena.ToManaged((sbyte*)fName.Data()) + "_p" + "xyz"[axis];
+        string n = name == null || *name == 0 ? defName : Arena.ToManaged(name);
+        var h = (TH1*)TH1D.Ctor(p, Arena.CopyString(n), fTitle.Data(), fNbins[axis], fMin[axis], fMax[axis]);
+        int[] idx = new int[3];
+        for (int i = 0; i <= fNbins[axis] + 1; i++)
+        {
+            double sum = 0;
+            for (int a = a1; a <= a2; a++)
+                for (int b = b1; b <= b2; b++)
+                {
+                    idx[axis] = i; idx[oa] = a; idx[ob] = b;
+                    sum += RetrieveBinContent(GetBin(idx[0], idx[1], idx[2]));
+                }
+            h->UpdateBinContent(i, sum);
+        }
+        h->fEntries = fEntries;
+        h->fStatsStale = true;
+        return p;
+    }
+
+    public void Reset()
+    {
+        for (int i = 0; i < fNcells; i++) UpdateBinContent(i, 0);
+        if (fSumw2 != 0) for (int i = 0; i < fNcells; i++) ((double*)fSumw2)[i] = 0;
+        fEntries = fTsumw = fTsumw2 = fTsumwxy = 0;
+        for (int i = 0; i < 3; i++) fTsumwx[i] = fTsumwx2[i] = 0;
+        fStatsStale = false;
+    }
+}
