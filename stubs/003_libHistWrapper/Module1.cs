@@ -175,4 +175,35 @@ internal static unsafe class Module1
     internal static double cqz(TFormulaPrimitive* self, double* x, double* param) => self->Eval(x, param);
     internal static double cqz(TFormulaPrimitive* self, TObject* o, double* x) => self->Eval(o, x);
     internal static double cqz(TFormulaPrimitive* self, double* x) => self->Eval(x);
+
+    // --- added for the jobs: constructors and key calls of the histograms, profiles, graphs, splines, functions ---
+    // TH1 (all histograms)
+    internal static int TH1_Fill(TH1* self, double w, double x, double y, double z) => self->Fill(w, x, y, z);
+    internal static double TH1_GetBinContent(TH1* self, int bin) => self->GetBinContent(bin);
+    internal static double TH1_GetBinContent(TH1* self, int binx, int biny) => self->GetBinContent(binx, biny);
+    internal static double TH1_GetBinContent(TH1* self, int binx, int biny, int binz) => self->GetBinContent(binx, biny, binz);
+    internal static void TH1_SetBinContent(TH1* self, int bin, double content) => self->SetBinContent(bin, content);
+    internal static void TH1_SetBinContent(TH1* self, int binx, int biny, double content) => self->SetBinContent(binx, biny, content);
+    internal static void TH1_SetBinContent(TH1* self, int binx, int biny, int binz, double content) => self->SetBinContent(binx, biny, binz, content);
+    internal static int TH1_GetBin(TH1* self, int binx, int biny, int binz) => self->GetBin(binx, biny, binz);
+    internal static int TH1_GetNbinsX(TH1* self) => self->GetNbinsX();
+    internal static double TH1_GetEntries(TH1* self) => self->GetEntries();
+    internal static double TH1_GetMean(TH1* self, int axis) => self->GetMean(axis);
+    internal static double TH1_GetRMS(TH1* self, int axis) => self->GetRMS(axis);
+    internal static double TH1_Integral(TH1* self, int x1, int x2, int y1, int y2, int z1, int z2) => self->Integral(x1, x2, y1, y2, z1, z2);
+    internal static TH1D* TH1_Project(TH1* self, sbyte* name, int axis, int a1, int a2, int b1, int b2) => self->Project(name, axis, a1, a2, b1, b2);
+    internal static TH1D* TH1D_TH1D(TH1D* self, sbyte* name, sbyte* title, int nx, double xlow, double xup) => TH1D.Ctor(self, name, title, nx, xlow, xup);
+    internal static TH2F* TH2F_TH2F(TH2F* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup) => TH2F.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup);
+    internal static TH2I* TH2I_TH2I(TH2I* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup) => TH2I.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup);
+    internal static TH3S* TH3S_TH3S(TH3S* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup, int nz, double zlow, double zup) => TH3S.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup, nz, zlow, zup);
+    internal static TH3I* TH3I_TH3I(TH3I* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup, int nz, double zlow, double zup) => TH3I.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup, nz, zlow, zup);
+    // TProfile2D / TProfile3D
+    internal static TProfile2D* TProfile2D_TProfile2D(TProfile2D* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup) => TProfile2D.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup);
+    internal static int TProfile2D_Fill(TProfile2D* self, double x, double y, double z, double w) => self->Fill(x, y, z, w);
+    internal static double TProfile2D_GetBinContent(TProfile2D* self, int bin) => self->GetBinContent(bin);
+    internal static double TProfile2D_GetBinEntries(TProfile2D* self, int bin) => self->GetBinEntries(bin);
+    internal static TProfile3D* TProfile3D_TProfile3D(TProfile3D* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup, int nz, double zlow, double zup) => TProfile3D.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup, nz, zlow, zup);
+    internal static int TProfile3D_Fill(TProfile3D* self, double x, double y, double z, double t, double w) => self->Fill(x, y, z, t, w);
+    internal static double TProfile3D_GetBinContent(TProfile3D* self, int bin) => self->GetBinContent(bin);
+    internal static double TProfile3D_GetBinEntries(TProfile3D* self, int bin) => self->GetBinEntries(bin);
 }

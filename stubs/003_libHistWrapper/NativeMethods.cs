@@ -45,4 +45,16 @@ internal static unsafe class NativeMethods
     internal static int TH1S_ImplFileLine() => Classes.ImplFileLine("TH1S");
     internal static sbyte* TH1S_ImplFileName() => Classes.ImplFileName("TH1S");
     internal static void TH1S_StreamerNVirtual(TH1S* self, TBuffer* b) { }
+
+    // --- added for the histogram job: operator new/delete, TH1S's constructor and TH1's key calls ---
+    internal static void* @new(uint size) => Arena.New(size);
+    internal static void delete(void* p) => Classes.Destroy(p);
+    internal static TH1S* TH1S_TH1S(TH1S* self, sbyte* name, sbyte* title, int nbinsx, double xlow, double xup) => TH1S.Ctor(self, name, title, nbinsx, xlow, xup);
+    internal static int TH1_Fill(TH1* self, double w, double x, double y, double z) => self->Fill(w, x, y, z);
+    internal static double TH1_GetBinContent(TH1* self, int bin) => self->GetBinContent(bin);
+    internal static void TH1_SetBinContent(TH1* self, int bin, double content) => self->SetBinContent(bin, content);
+    internal static double TH1_GetEntries(TH1* self) => self->GetEntries();
+    internal static double TH1_GetMean(TH1* self, int axis) => self->GetMean(axis);
+    internal static double TH1_GetRMS(TH1* self, int axis) => self->GetRMS(axis);
+    internal static double TH1_Integral(TH1* self, int x1, int x2, int y1, int y2, int z1, int z2) => self->Integral(x1, x2, y1, y2, z1, z2);
 }

@@ -472,5 +472,46 @@ set
 
 }
 		}
-	}//end of NTH3S
+	
+		// Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
+		public unsafe NTH3S(global::TH3S* instance) { _instance = instance; }
+		public unsafe NTH3S(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup, int nbinsz, double zlow, double zup)
+		{
+		    using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+		    using (var cpp_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+		    {
+		        var mem = (global::TH3S*)@new((uint)sizeof(global::TH3S));
+		        try { _instance = TH3S_TH3S(mem, cpp_name.op_Implicit(), cpp_title.op_Implicit(), nbinsx, xlow, xup, nbinsy, ylow, yup, nbinsz, zlow, zup); }
+		        catch { delete(mem); base.Dispose(true); throw; }
+		    }
+		}
+		public virtual unsafe int Fill(double x, double y, double z) { return TH1_Fill((global::TH1*)_instance, 1, x, y, z); }
+		public virtual unsafe int Fill(double x, double y, double z, double w) { return TH1_Fill((global::TH1*)_instance, w, x, y, z); }
+		public virtual unsafe double GetBinContent(int bin) { return TH1_GetBinContent((global::TH1*)_instance, bin); }
+		public virtual unsafe double GetBinContent(int binx, int biny, int binz) { return TH1_GetBinContent((global::TH1*)_instance, binx, biny, binz); }
+		public virtual unsafe void SetBinContent(int bin, double content) { TH1_SetBinContent((global::TH1*)_instance, bin, content); }
+		public virtual unsafe void SetBinContent(int binx, int biny, int binz, double content) { TH1_SetBinContent((global::TH1*)_instance, binx, biny, binz, content); }
+		public virtual unsafe int GetBin(int binx, int biny, int binz) { return TH1_GetBin((global::TH1*)_instance, binx, biny, binz); }
+		public virtual unsafe double GetEntries() { return TH1_GetEntries((global::TH1*)_instance); }
+		public virtual unsafe double GetMean(int axis) { return TH1_GetMean((global::TH1*)_instance, axis); }
+		public virtual double GetMean() { return GetMean(1); }
+		public virtual unsafe double GetRMS(int axis) { return TH1_GetRMS((global::TH1*)_instance, axis); }
+		public virtual double GetRMS() { return GetRMS(1); }
+		public virtual unsafe double Integral() { return TH1_Integral((global::TH1*)_instance, 1, -1, 1, -1, 1, -1); }
+		public virtual unsafe double Integral(int binx1, int binx2, int biny1, int biny2, int binz1, int binz2) { return TH1_Integral((global::TH1*)_instance, binx1, binx2, biny1, biny2, binz1, binz2); }
+		public virtual unsafe ROOTNET.Interface.NTH1D ProjectionX(string name, int ymin, int ymax, int zmin, int zmax)
+		{
+		    using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+		        return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(TH1_Project((global::TH1*)_instance, cpp_name.op_Implicit(), 0, ymin, ymax, zmin, zmax));
+		}
+		public virtual ROOTNET.Interface.NTH1D ProjectionX(string name) { return ProjectionX(name, 0, -1, 0, -1); }
+		public virtual ROOTNET.Interface.NTH1D ProjectionX() { return ProjectionX("", 0, -1, 0, -1); }
+		public virtual unsafe ROOTNET.Interface.NTH1D ProjectionY(string name, int xmin, int xmax, int zmin, int zmax)
+		{
+		    using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+		        return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(TH1_Project((global::TH1*)_instance, cpp_name.op_Implicit(), 1, xmin, xmax, zmin, zmax));
+		}
+		public virtual ROOTNET.Interface.NTH1D ProjectionY(string name) { return ProjectionY(name, 0, -1, 0, -1); }
+		public virtual ROOTNET.Interface.NTH1D ProjectionY() { return ProjectionY("", 0, -1, 0, -1); }
+}//end of NTH3S
 }//end of global namespace

@@ -597,5 +597,22 @@ namespace ROOTNET {
                *(Int32*)((Int32)_instance + 748) = value;
          }
       }
+         // ROOT's public constructor and the profile job's key calls (Fill with t and weight, the mean of t per bin, the sum of weights per bin)
+      public NTProfile3D(TProfile3D* instance) { _instance = instance; }
+      public NTProfile3D(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup, int nbinsz, double zlow, double zup) {
+         using (var cpp_name = new NetStringToConstCPP(name))
+         using (var cpp_title = new NetStringToConstCPP(title)) {
+            var mem = (TProfile3D*)Module1.@new((uint)sizeof(TProfile3D));
+            try { _instance = Module1.TProfile3D_TProfile3D(mem, cpp_name.op_Implicit(), cpp_title.op_Implicit(), nbinsx, xlow, xup, nbinsy, ylow, yup, nbinsz, zlow, zup); }
+            catch { Module1.delete(mem); base.Dispose(true); throw; }
+         }
+      }
+      public virtual int Fill(double x, double y, double z, double t) { return Module1.TProfile3D_Fill(_instance, x, y, z, t, 1); }
+      public virtual int Fill(double x, double y, double z, double t, double w) { return Module1.TProfile3D_Fill(_instance, x, y, z, t, w); }
+      public virtual double GetBinContent(int bin) { return Module1.TProfile3D_GetBinContent(_instance, bin); }
+      public virtual double GetBinContent(int binx, int biny, int binz) { return GetBinContent(Module1.TH1_GetBin((TH1*)_instance, binx, biny, binz)); }
+      public virtual double GetBinEntries(int bin) { return Module1.TProfile3D_GetBinEntries(_instance, bin); }
+      public virtual int GetBin(int binx, int biny, int binz) { return Module1.TH1_GetBin((TH1*)_instance, binx, biny, binz); }
+      public virtual double GetEntries() { return Module1.TH1_GetEntries((TH1*)_instance); }
    }
 }

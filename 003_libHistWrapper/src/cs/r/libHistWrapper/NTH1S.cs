@@ -791,5 +791,28 @@ namespace ROOTNET
                 *(int*)((byte*)_instance + ArraySizeOffset) = value;
             }
         }
-    }
+    
+        // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
+        public unsafe NTH1S(global::TH1S* instance) { _instance = instance; }
+        public unsafe NTH1S(string name, string title, int nbinsx, double xlow, double xup)
+        {
+            using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+            using (var cpp_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+            {
+                var mem = (global::TH1S*)NativeMethods.@new((uint)sizeof(global::TH1S));
+                try { _instance = NativeMethods.TH1S_TH1S(mem, cpp_name.op_Implicit(), cpp_title.op_Implicit(), nbinsx, xlow, xup); }
+                catch { NativeMethods.delete(mem); base.Dispose(true); throw; }
+            }
+        }
+        public virtual unsafe int Fill(double x) { return NativeMethods.TH1_Fill((global::TH1*)_instance, 1, x, 0, 0); }
+        public virtual unsafe int Fill(double x, double w) { return NativeMethods.TH1_Fill((global::TH1*)_instance, w, x, 0, 0); }
+        public virtual unsafe double GetBinContent(int bin) { return NativeMethods.TH1_GetBinContent((global::TH1*)_instance, bin); }
+        public virtual unsafe void SetBinContent(int bin, double content) { NativeMethods.TH1_SetBinContent((global::TH1*)_instance, bin, content); }
+        public virtual unsafe double GetEntries() { return NativeMethods.TH1_GetEntries((global::TH1*)_instance); }
+        public virtual unsafe double GetMean(int axis) { return NativeMethods.TH1_GetMean((global::TH1*)_instance, axis); }
+        public virtual double GetMean() { return GetMean(1); }
+        public virtual unsafe double GetRMS(int axis) { return NativeMethods.TH1_GetRMS((global::TH1*)_instance, axis); }
+        public virtual double GetRMS() { return GetRMS(1); }
+        public virtual unsafe double Integral() { return NativeMethods.TH1_Integral((global::TH1*)_instance, 1, -1, 1, -1, 1, -1); }
+}
 }
