@@ -206,4 +206,26 @@ internal static unsafe class Module1
     internal static int TProfile3D_Fill(TProfile3D* self, double x, double y, double z, double t, double w) => self->Fill(x, y, z, t, w);
     internal static double TProfile3D_GetBinContent(TProfile3D* self, int bin) => self->GetBinContent(bin);
     internal static double TProfile3D_GetBinEntries(TProfile3D* self, int bin) => self->GetBinEntries(bin);
+    // TGraph / TGraphErrors
+    internal static TGraphErrors* TGraphErrors_TGraphErrors(TGraphErrors* self, int n, double* x, double* y, double* ex, double* ey) => TGraphErrors.Ctor(self, n, x, y, ex, ey);
+    internal static void TGraph_SetPoint(TGraph* self, int i, double x, double y) => self->SetPoint(i, x, y);
+    internal static double TGraph_Eval(TGraph* self, double x) => self->Eval(x);
+    internal static void TGraphErrors_SetPointError(TGraphErrors* self, int i, double ex, double ey) => self->SetPointError(i, ex, ey);
+    internal static double TGraphErrors_GetErrorX(TGraphErrors* self, int i) => self->GetErrorX(i);
+    internal static double TGraphErrors_GetErrorY(TGraphErrors* self, int i) => self->GetErrorY(i);
+    // TSpline / TSpline3 / TSpline5 / TSplinePoly
+    internal static TSpline3* TSpline3_TSpline3(TSpline3* self, sbyte* title, double* x, double* y, int n) => TSpline3.Ctor(self, title, x, y, n);
+    internal static TSpline5* TSpline5_TSpline5(TSpline5* self, sbyte* title, double* x, double* y, int n) => TSpline5.Ctor(self, title, x, y, n);
+    internal static double TSpline_Eval(TSpline* self, double x) => self->Eval(x);
+    internal static void TSpline_GetKnot(TSpline* self, int i, double* x, double* y) => self->GetKnot(i, x, y);
+    internal static int TSpline_GetNp(TSpline* self) => self->GetNp();
+    internal static TSplinePoly* TSplinePoly_TSplinePoly(TSplinePoly* self, double x, double y) => TSplinePoly.Ctor(self, x, y);
+    // TF3 / TFormula / TFormulaPrimitive / TFitResultPtr(int status)
+    internal static TF3* TF3_TF3(TF3* self, sbyte* name, sbyte* formula, double xmin, double xmax, double ymin, double ymax, double zmin, double zmax) => TF3.Ctor(self, name, formula, xmin, xmax, ymin, ymax, zmin, zmax);
+    internal static double TF3_Eval(TF3* self, double x, double y, double z) => self->Eval(x, y, z);
+    internal static double TFormula_EvalPar(TFormula* self, double* x, double* @params) => self->EvalPar(x, @params);
+    internal static void TFormula_SetParameter(TFormula* self, int ipar, double value) => self->SetParameter(ipar, value);
+    internal static int TFormula_GetNpar(TFormula* self) => self->GetNpar();
+    internal static TFormulaPrimitive* TFormulaPrimitive_TFormulaPrimitive(TFormulaPrimitive* self, sbyte* name, sbyte* formula) => TFormulaPrimitive.Ctor(self, name, formula);
+    internal static TFitResultPtr* bfi(TFitResultPtr* self, int status) => TFitResultPtr.Ctor(self, status);
 }

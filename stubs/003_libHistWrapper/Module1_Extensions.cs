@@ -41,5 +41,8 @@ namespace ROOTNET.Wrapper
         internal static void TKDE_SetUseBinsNEvents(TKDE* self, uint n) => self->SetUseBinsNEvents(n);
         internal static double TKDE_op_FunctionCall_Double_t(TKDE* self, double x) => self->GetValue(x);
         internal static double TKDE_op_FunctionCall(TKDE* self, double* x, double* p) => self->GetValue(x[0]);
+        internal static void* TKDE_new(uint size) => Arena.New(size);
+        internal static void TKDE_delete(void* p) => Classes.Destroy(p);
+        internal static TKDE* TKDE_TKDE(TKDE* self, uint events, double* data, double xMin, double xMax, sbyte* option, double rho) => TKDE.Ctor(self, events, data, xMin, xMax, option, rho);
     }
 }

@@ -691,5 +691,26 @@ namespace ROOTNET
             return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(int*)((int)_instance + 352));
         } }
         
+            // ROOT's public constructor and the function job's key calls (Eval, SetParameter), forwarding to the stand-in
+        public NTF3(TF3* instance) { _instance = instance; }
+        public NTF3(string name, string formula, double xmin, double xmax, double ymin, double ymax, double zmin, double zmax)
+        {
+            using (var nameT = new NetStringToConstCPP(name))
+            using (var formulaT = new NetStringToConstCPP(formula))
+            {
+                TF3* mem = (TF3*) Module1.@new ((uint)sizeof(TF3));
+                try { _instance = Module1.TF3_TF3 (mem, nameT.op_Implicit(), formulaT.op_Implicit(), xmin, xmax, ymin, ymax, zmin, zmax); }
+                catch { Module1.delete (mem); base.Dispose (true); throw; }
+            }
+        }
+        public virtual double Eval(double x, double y, double z) { return Module1.TF3_Eval (_instance, x, y, z); }
+        public virtual double EvalPar(double[] x, double[] @params)
+        {
+            using (var xT = new ArrayConversionServices (x))
+            using (var pT = new ArrayConversionServices (@params))
+                return Module1.TFormula_EvalPar ((TFormula*)_instance, xT, pT);
+        }
+        public virtual void SetParameter(int ipar, double value) { Module1.TFormula_SetParameter ((TFormula*)_instance, ipar, value); }
+        public virtual int GetNpar() { return Module1.TFormula_GetNpar ((TFormula*)_instance); }
     }
 }

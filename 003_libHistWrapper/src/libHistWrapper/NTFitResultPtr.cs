@@ -174,5 +174,19 @@ namespace ROOTNET
     ));
         }
         
+            /// <summary>
+        /// Constructor mapping to this C++ constructor:
+        /// TFitResultPtr(int status = -1)
+        /// </summary>
+        public NTFitResultPtr(int status)
+        {
+          try
+          {
+            TFitResultPtr* mem = (TFitResultPtr*) Module1.@new (12);
+            try { _instance = mem == null ? null : Module1.bfi (mem, status); }
+            catch { Module1.delete (mem); throw; }
+          }
+          catch { base.Dispose (true); throw; }
+        }
     }
 }

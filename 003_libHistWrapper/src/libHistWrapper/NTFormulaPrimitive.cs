@@ -361,5 +361,17 @@ namespace ROOTNET
         Module1.cii(value);
         } }
         
+            // Constructor (the primitive's function given as formula text; ROOT's takes a C function pointer)
+        public NTFormulaPrimitive(TFormulaPrimitive* instance) { _instance = instance; }
+        public NTFormulaPrimitive(string name, string formula)
+        {
+            using (var nameT = new NetStringToConstCPP(name))
+            using (var formulaT = new NetStringToConstCPP(formula))
+            {
+                TFormulaPrimitive* mem = (TFormulaPrimitive*) Module1.@new ((uint)sizeof(TFormulaPrimitive));
+                try { _instance = Module1.TFormulaPrimitive_TFormulaPrimitive (mem, nameT.op_Implicit(), formulaT.op_Implicit()); }
+                catch { Module1.delete (mem); base.Dispose (true); throw; }
+            }
+        }
     }
 }

@@ -12,6 +12,15 @@ public unsafe partial struct TSplinePoly
     [FieldOffset(8)] public int fBits;
     [FieldOffset(16)] public double fX;
     [FieldOffset(24)] public double fY;
+
+    public static TSplinePoly* Ctor(TSplinePoly* self, double x, double y)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TObject.Ctor((TObject*)self);
+        self->fX = x;
+        self->fY = y;
+        return self;
+    }
 }
 
 [StructLayout(LayoutKind.Explicit, Size = 56)]

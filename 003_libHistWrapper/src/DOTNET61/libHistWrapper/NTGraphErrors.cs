@@ -545,6 +545,23 @@ namespace ROOTNET {
                 return new Utility.CPPArraydouble(_instance->fY);
             }
         }
+            // ROOT's public constructors and the graph job's key calls, forwarding to the stand-in
+        public unsafe NTGraphErrors(global::TGraphErrors* instance) { _instance = instance; }
+        public NTGraphErrors() : this(0, null, null, null, null) { }
+        public unsafe NTGraphErrors(int n, double[] x, double[] y, double[] ex, double[] ey) {
+            using (var px = new Utility.ab(x)) using (var py = new Utility.ab(y)) using (var pex = new Utility.ab(ex)) using (var pey = new Utility.ab(ey)) {
+                var mem = (global::TGraphErrors*)global::Module1.@new((uint)sizeof(global::TGraphErrors));
+                try { _instance = global::Module1.TGraphErrors_TGraphErrors(mem, n, px, py, pex, pey); }
+                catch { global::Module1.delete(mem); base.Dispose(true); throw; }
+            }
+        }
+        public virtual unsafe void SetPoint(int i, double x, double y) { global::Module1.TGraph_SetPoint((global::TGraph*)_instance, i, x, y); }
+        public virtual unsafe void SetPointError(int i, double ex, double ey) { global::Module1.TGraphErrors_SetPointError(_instance, i, ex, ey); }
+        public virtual unsafe double GetErrorX(int i) { return global::Module1.TGraphErrors_GetErrorX(_instance, i); }
+        public virtual unsafe double GetErrorY(int i) { return global::Module1.TGraphErrors_GetErrorY(_instance, i); }
+        public virtual unsafe Utility.CPPArraydouble GetEX() { return new Utility.CPPArraydouble(_instance->fEX); }
+        public virtual unsafe Utility.CPPArraydouble GetEY() { return new Utility.CPPArraydouble(_instance->fEY); }
+        public virtual unsafe double Eval(double x) { return global::Module1.TGraph_Eval((global::TGraph*)_instance, x); }
     }
 }
 #pragma warning restore 1591

@@ -80,5 +80,10 @@ namespace ROOTNET {
       public virtual unsafe   Double_t Sigma {get {return TKDE_GetSigma(_instance);}}
       public virtual unsafe Double_t TuneFactor {set {TKDE_SetTuneFactor(_instance, (Double_t)value);}}
       public virtual unsafe UInt32 UseBinsNEvents {set {TKDE_SetUseBinsNEvents(_instance, (UInt32)value);}}
+         // ROOT's public constructor TKDE(events, data, xMin, xMax, option, rho), forwarding to the stand-in
+      public unsafe NTKDE(TKDE* instance)    {_instance = instance;}
+      public unsafe NTKDE(UInt32 events, Double_t[] data, Double_t xMin, Double_t xMax, StdString option, Double_t rho)    {using(var data_ = new ROOTNET.Utility.NetDoubleArrayToCPP(data)){using(var option_MangledName= new ROOTNET.Utility.NetStringToConstCPP(option)){var mem = (TKDE*)TKDE_new((uint)sizeof(TKDE)); try {_instance = TKDE_TKDE(mem, events, data_.op_Implicit(), xMin, xMax, option_MangledName.op_Implicit(), rho);} catch {TKDE_delete(mem); base.Dispose(true); throw;}}}}
+      public NTKDE(UInt32 events, Double_t[] data, Double_t xMin, Double_t xMax) : this(events, data, xMin, xMax, "", 1.0) {}
+      public NTKDE(UInt32 events, Double_t[] data) : this(events, data, 0.0, 0.0, "", 1.0) {}
    }
 }
