@@ -30,6 +30,11 @@ namespace ROOTNET.Example
             // M2: complex numbers
             var z = new NTComplex(1, Math.PI / 4, true);
             Console.WriteLine($"M2 complex: polar (1, pi/4) = {z.Re():F6} + {z.Im():F6}i, Rho {z.Rho():F6}, Theta {z.Theta():F6}, Abs {NTComplex.Abs(z):F6}");
+
+            // H1: histograms
+            var h2 = new NTH2F("h2", "gaussian", 20, -3, 3, 20, -3, 3);
+            for (int i = 0; i < 1000; i++) h2.Fill(random.Gaus(0, 1), random.Gaus(0.5, 0.5));
+            Console.WriteLine($"H1 histogram: TH2F {h2.GetName()} with {h2.GetEntries()} entries, mean x {h2.GetMean(1):F3}, RMS y {h2.GetRMS(2):F3}, integral {h2.Integral()}, ProjectionX bin 10 {h2.ProjectionX().GetBinContent(10)}");
         }
     }
 }

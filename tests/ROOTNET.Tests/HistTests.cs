@@ -1,0 +1,231 @@
+using System;
+using System.Linq;
+using ROOTNET;
+using Xunit;
+
+namespace ROOTNET.Tests
+{
+    /// <summary>Part 003 (libHistWrapper): its jobs H1-H12 and the rules they rest on.</summary>
+    public unsafe class HistTests
+    {
+        [Fact]
+        public void H1_HistogramsBinFillAndComputeMoments()
+        {
+            var h1 = new NTH1S("h1", "shorts", 10, 0, 10);
+            foreach (var x in new[] { 1.5, 2.5, 2.7, 8.1 }) h1.Fill(x);
+            h1.Fill(-1);                                   // underflow: counted as an entry, not in the moments
+            Assert.Equal(5, h1.GetEntries());
+            Assert.Equal(2, h1.GetBinContent(3));
+            Assert.Equal(1, h1.GetBinContent(0));
+            Assert.Equal(4, h1.Integral());
+            double mean = (1.5 + 2.5 + 2.7 + 8.1) / 4;
+            Assert.Equal(mean, h1.GetMean(), 12);
+            double rms = Math.Sqrt(new[] { 1.5, 2.5, 2.7, 8.1 }.Select(v => v * v).Average() - mean * mean);
+            Assert.Equal(rms, h1.GetRMS(), 12);
+            Assert.Equal("h1", h1.GetName());
+            Assert.Equal("TH1S", h1.ClassName());
+            Assert.True(h1.InheritsFrom("TH1"));
+
+            var h2 = new NTH2F("h2", "floats", 4, 0, 4, 2, 0, 2);
+            h2.Fill(0.5, 0.5, 2.5);
+            h2.Fill(0.5, 1.5);
+            h2.Fill(3.5, 1.5, 0.25f);
+            Assert.Equal(2.5, h2.GetBinContent(1, 1));
+            Assert.Equal(3.75, h2.Integral());
+            var px = h2.ProjectionX("px");
+            Assert.Equal(4, px.GetNbinsX());
+            Assert.Equal(3.5, px.GetBinContent(1));
+            Assert.Equal(0.25, px.GetBinContent(4));
+            var py = h2.ProjectionY();
+            Assert.Equal(1.25, py.GetBinContent(2));
+            Assert.Equal("h2_py", py.GetName());
+
+            var h2i = new NTH2I("h2i", "ints", 2, 0, 2, 2, 0, 2);
+            h2i.SetBinContent(2, 2, 7);
+            Assert.Equal(7, h2i.GetBinContent(2, 2));
+            Assert.Equal(1, h2i.GetEntries());
+            Assert.Equal(1.5, h2i.GetMean(2), 12);        // moments from the bin centres after SetBinContent
+
+            var h3 = new NTH3I("h3", "ints", 2, 0, 2, 2, 0, 2, 2, 0, 2);
+            h3.Fill(0.5, 1.5, 1.5);
+            h3.Fill(1.5, 1.5, 0.5, 3);
+            Assert.Equal(4, h3.Integral());
+            Assert.Equal(3, h3.ProjectionX().GetBinContent(2));
+            var h3s = new NTH3S("h3s", "shorts", 3, 0, 3, 1, 0, 1, 1, 0, 1);
+            h3s.Fill(2.5, 0.5, 0.5);
+            Assert.Equal(1, h3s.GetBinContent(3, 1, 1));
+            var asTH3 = new NTH3(h3s.CPP_Instance_TH3());
+            Assert.Equal(2.5, asTH3.GetMean(1), 12);
+            Assert.Equal(1, asTH3.ProjectionY().GetEntries());
+        }
+
+        [Fact]
+        public void H2_ProfilesAverageTheFilledValuePerBin()
+        {
+            var p2 = new NTProfile2D("p2", "profile", 2, 0, 2, 2, 0, 2);
+            p2.Fill(0.5, 0.5, 10);
+            p2.Fill(0.5, 0.5, 20, 3);
+            p2.Fill(1.5, 0.5, -4);
+            int bin = p2.GetBin(1, 1);
+            Assert.Equal((10 + 60) / 4.0, p2.GetBinContent(bin), 12);
+            Assert.Equal(4, p2.GetBinEntries(bin));
+            Assert.Equal(-4, p2.GetBinContent(2, 1));
+            Assert.Equal(0, p2.GetBinContent(2, 2));
+            Assert.Equal(3, p2.GetEntries());
+
+            var p3 = new NTProfile3D("p3", "profile", 1, 0, 1, 1, 0, 1, 2, 0, 2);
+            p3.Fill(0.5, 0.5, 1.5, 2);
+            p3.Fill(0.5, 0.5, 1.5, 4);
+            Assert.Equal(3, p3.GetBinContent(1, 1, 2));
+            Assert.Equal(2, p3.GetBinEntries(p3.GetBin(1, 1, 2)));
+        }
+
+        [Fact]
+        public void H3_GraphsGrowWithTheirPointsAndMultigraphsListThem()
+        {
+            var g = new NTGraphErrors(2, new[] { 1.0, 2.0 }, new[] { 10.0, 20.0 }, new[] { 0.1, 0.2 }, new[] { 1.0, 2.0 });
+            g.SetPoint(3, 4.0, 40.0);                     // past the end: the graph grows to 4 points
+            g.SetPointError(3, 0.4, 4.0);
+            Assert.Equal(4, g.GetN());
+            Assert.Equal(4.0, g.GetX()[3]);
+            Assert.Equal(40.0, g.GetY()[3]);
+            Assert.Equal(0.0, g.GetY()[2]);
+            Assert.Equal(0.2, g.GetErrorX(1));
+            Assert.Equal(4.0, g.GetEY()[3]);
+            Assert.Equal(15.0, g.Eval(1.5), 12);
+
+            var mg = new NTMultiGraph("mg", "graphs");
+            Assert.Null(mg.GetListOfGraphs());
+            mg.Add(g);
+            // the list is a TList (its NTList wrapper class comes with the collections part): checked on the native side
+            var list = (TList*)mg.CPP_Instance_TMultiGraph()->_fGraphs;
+            Assert.Equal(1, list->fSize);
+            Assert.Equal(g.GetRawCPPPointer(), (int)list->At(0));
+
+            var pm = new NTPolyMarker(2, new[] { 1.0, 2.0 }, new[] { 3.0, 4.0 }, "");
+            pm.SetPoint(4, 5.0, 6.0);
+            Assert.Equal(5, pm.Size());
+            Assert.Equal(5.0, pm.GetX()[4]);
+            Assert.Equal(4.0, pm.GetY()[1]);
+        }
+
+        [Fact]
+        public void H5_SplinesInterpolateThroughTheirKnots()
+        {
+            double[] x = { 0, 1, 2, 3, 4 }, y = x.Select(v => Math.Sin(v)).ToArray();
+            var s3 = new NTSpline3("s3", x, y, 5);
+            var s5 = new NTSpline5("s5", x, y, 5);
+            for (int i = 0; i < 5; i++)
+            {
+                Assert.Equal(y[i], s3.Eval(x[i]), 12);
+                Assert.Equal(y[i], s5.Eval(x[i]), 12);
+            }
+            Assert.Equal(Math.Sin(2.5), s3.Eval(2.5), 1);
+            Assert.Equal(Math.Sin(2.5), s5.Eval(2.5), 1);
+            Assert.Equal(Math.Cos(2.0), s3.Derivative(2.0), 1);
+            Assert.Equal(2, s3.FindX(2.5));
+            double kx = 0, ky = 0;
+            s5.GetKnot(3, ref kx, ref ky);
+            Assert.Equal((3.0, Math.Sin(3)), (kx, ky));
+
+            // a natural cubic spline reproduces a straight line exactly
+            var line = new NTSpline3("line", new[] { 0.0, 1, 3 }, new[] { 1.0, 3, 7 }, 3);
+            Assert.Equal(6.0, line.Eval(2.5), 12);
+            Assert.Equal(2.0, line.Derivative(0.2), 12);
+            Assert.Equal(3, new NTSpline(line.CPP_Instance_TSpline()).GetNp());
+        }
+
+        [Fact]
+        public void H6_FunctionsEvaluateTheirFormulaAndFitStatusIsKept()
+        {
+            var f = new NTF3("f3", "[0]*x + y*z - [1]", -1, 1, -1, 1, -1, 1);
+            Assert.Equal(2, f.GetNpar());
+            f.SetParameter(0, 2);
+            f.SetParameter(1, 0.5);
+            Assert.Equal(2 * 3 + 4 * 5 - 0.5, f.Eval(3, 4, 5), 12);
+            Assert.Equal(0.5, f.GetParameter(1));
+            Assert.Equal(0.5, f.GetParameter("p1"));
+
+            var prim = new NTFormulaPrimitive("sq", "x[0]*x[0] + [0]");
+            Assert.Equal(9, prim.Eval(new[] { 3.0 }));
+            Assert.Equal(10, prim.Eval(new[] { 3.0 }, new[] { 1.0 }));
+
+            var fit = new NTFitResultPtr(4);
+            Assert.Equal(4, fit.op_Implicit());
+            Assert.Equal(4, new NTFitResultPtr(fit).op_Implicit());
+        }
+
+        [Fact]
+        public void H7_KernelDensityEstimateFollowsTheEvents()
+        {
+            var data = new[] { -1.0, -0.5, 0.0, 0.0, 0.5, 1.0 };
+            var kde = new NTKDE((uint)data.Length, data);
+            double n = data.Length, m = data.Average();
+            double sigma = Math.Sqrt(data.Select(v => (v - m) * (v - m)).Sum() / (n - 1));
+            double h = Math.Pow(4.0 / 3.0, 0.2) * sigma * Math.Pow(n, -0.2);
+            double expected = data.Select(v => Math.Exp(-0.5 * Math.Pow((0.3 - v) / h, 2)) / Math.Sqrt(2 * Math.PI)).Sum() / (n * h);
+            Assert.Equal(expected, kde.GetValue(0.3), 12);
+            Assert.True(kde.GetValue(0) > kde.GetValue(2));
+            Assert.Equal(Math.Sqrt(expected / (2 * Math.Sqrt(Math.PI)) / (n * h)), kde.GetError(0.3), 12);
+            kde.Fill(5);
+            Assert.Equal((data.Sum() + 5) / 7, kde.GetMean(), 12);
+        }
+
+        [Fact]
+        public void H9_PrincipalComponentsFindTheMainDirection()
+        {
+            var pca = new NTPrincipal(2, "ND");
+            var rows = new[] { new[] { 1.0, 2.1 }, new[] { 2.0, 3.9 }, new[] { 3.0, 6.2 }, new[] { 4.0, 7.8 }, new[] { 5.0, 10.1 } };
+            foreach (var r in rows) pca.AddRow(r);
+            pca.MakePrincipals();
+            Assert.Equal(3.9, pca.GetRow(1)[1]);
+            var ev = pca.GetEigenValues();
+            Assert.True(ev[0] > 0.99 && ev[0] + ev[1] > 0.999999);    // nearly all of the variance in the first component
+            var p = new double[2];
+            var back = new double[2];
+            pca.X2P(rows[2], p);
+            pca.P2X(p, back, 2);
+            Assert.Equal(rows[2][0], back[0], 10);
+            Assert.Equal(rows[2][1], back[1], 10);
+            pca.X2P(new[] { 3.0, 6.02 }, p);                             // the mean: both components 0
+            Assert.Equal(0, p[0], 10);
+        }
+
+        // --- rules the jobs rest on ---
+
+        [Fact]
+        public void HistogramCloneOwnsItsBinsAndProjectionsAreWrappedOnce()
+        {
+            var h = new NTH2F("orig", "t", 2, 0, 2, 2, 0, 2);
+            h.Fill(0.5, 0.5);
+            var copy = (NTH2F)h.Clone("copy");
+            copy.Fill(0.5, 0.5);
+            Assert.Equal(1, h.GetBinContent(1, 1));
+            Assert.Equal(2, copy.GetBinContent(1, 1));
+            Assert.Equal("copy", copy.GetName());
+            var px = h.ProjectionX();
+            Assert.Same(px, ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(px.GetRawCPPPointer()));
+            copy.Dispose();
+            Assert.Equal(1, h.GetBinContent(1, 1));
+        }
+
+        [Fact]
+        public void ShortBinsSaturateAndOutOfRangeBinsReadZero()
+        {
+            var h = new NTH1S("s", "t", 2, 0, 2);
+            h.SetBinContent(1, 40000);
+            Assert.Equal(short.MaxValue, h.GetBinContent(1));
+            Assert.Equal(0, h.GetBinContent(99));
+            Assert.True(h.IsBinOverflow(3));
+            Assert.True(h.IsBinUnderflow(0));
+            Assert.False(h.IsBinOverflow(2));
+        }
+
+        [Fact]
+        public void FormulaErrorsAreReportedNotGuessed()
+        {
+            var f = new NTF3("bad", "x + foo(y)", 0, 1, 0, 1, 0, 1);
+            Assert.Throws<FormatException>(() => f.Eval(1, 2, 3));
+        }
+    }
+}
