@@ -228,4 +228,12 @@ internal static unsafe class Module1
     internal static int TFormula_GetNpar(TFormula* self) => self->GetNpar();
     internal static TFormulaPrimitive* TFormulaPrimitive_TFormulaPrimitive(TFormulaPrimitive* self, sbyte* name, sbyte* formula) => TFormulaPrimitive.Ctor(self, name, formula);
     internal static TFitResultPtr* bfi(TFitResultPtr* self, int status) => TFitResultPtr.Ctor(self, status);
+    // TVirtualHistPainter / TVirtualGraphPainter
+    internal static TVirtualHistPainter* TVirtualHistPainter_HistPainter(TH1* obj) => TVirtualHistPainter.HistPainter(obj);
+    internal static void TVirtualHistPainter_SetPainter(sbyte* painter) => TVirtualHistPainter.SetPainter(painter);
+    internal static void TVirtualHistPainter_SetHistogram(TVirtualHistPainter* self, TH1* h) => self->SetHistogram(h);
+    internal static TList* TVirtualHistPainter_GetStack(TVirtualHistPainter* self) => self->GetStack();
+    internal static void TVirtualHistPainter_SetStack(TVirtualHistPainter* self, TList* stack) => self->SetStack(stack);
+    internal static TVirtualGraphPainter* TVirtualGraphPainter_GetPainter() => TVirtualGraphPainter.GetPainter();
+    internal static void TVirtualGraphPainter_SetPainter(TVirtualGraphPainter* painter) => TVirtualGraphPainter.SetPainter(painter);
 }

@@ -44,5 +44,19 @@ namespace ROOTNET.Wrapper
         internal static void* TKDE_new(uint size) => Arena.New(size);
         internal static void TKDE_delete(void* p) => Classes.Destroy(p);
         internal static TKDE* TKDE_TKDE(TKDE* self, uint events, double* data, double xMin, double xMax, sbyte* option, double rho) => TKDE.Ctor(self, events, data, xMin, xMax, option, rho);
+
+        // THnSparseArrayChunk
+        internal static sbyte* THnSparseArrayChunk_Class_Name() => Classes.Class_Name("THnSparseArrayChunk");
+        internal static void THnSparseArrayChunk_Dictionary() => Classes.Dictionary("THnSparseArrayChunk");
+        internal static int THnSparseArrayChunk_ImplFileLine() => Classes.ImplFileLine("THnSparseArrayChunk");
+        internal static sbyte* THnSparseArrayChunk_ImplFileName() => Classes.ImplFileName("THnSparseArrayChunk");
+        internal static void THnSparseArrayChunk_StreamerNVirtual_TBuffer(THnSparseArrayChunk* self, TBuffer* b) { }
+        internal static void* THnSparseArrayChunk_new(uint size) => Arena.New(size);
+        internal static void THnSparseArrayChunk_delete(void* p) => Classes.Destroy(p);
+        internal static THnSparseArrayChunk* THnSparseArrayChunk_THnSparseArrayChunk(THnSparseArrayChunk* self, int coordsize, bool errors, TArray* cont) => THnSparseArrayChunk.Ctor(self, coordsize, errors, cont);
+        internal static void THnSparseArrayChunk_AddBin(THnSparseArrayChunk* self, int idx, sbyte* idxbuf) => self->AddBin(idx, idxbuf);
+        internal static void THnSparseArrayChunk_AddBinContent_Int32_t_TH1(THnSparseArrayChunk* self, int idx, double v) => self->AddBinContent(idx, v);
+        internal static bool THnSparseArrayChunk_Matches(THnSparseArrayChunk* self, int idx, sbyte* idxbuf) => self->Matches(idx, idxbuf);
+        internal static void THnSparseArrayChunk_Sumw2(THnSparseArrayChunk* self) => self->Sumw2();
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using TH1=System.Double;
 using StdString = System.String;
 using Int_t = System.Int32;
 using Version_t = System.Int16;
@@ -17,7 +16,7 @@ namespace ROOTNET {
       public virtual unsafe   Int32 GetRawCPPPointer() { return (Int32)(_instance);}
       public virtual unsafe   void AbstractMethod(StdString method)    {using(var method_MangledName= new ROOTNET.Utility.NetStringToConstCPP(method)){TObject_AbstractMethod((TObject*)_instance, method_MangledName.op_Implicit());}}
       public virtual unsafe   void AddBin(Int32 idx, StdString idxbuf)    {using(var idxbuf_MangledName= new ROOTNET.Utility.NetStringToConstCPP(idxbuf)){THnSparseArrayChunk_AddBin(_instance, idx, idxbuf_MangledName.op_Implicit());}}
-      public virtual unsafe   void AddBinContent(Int32 idx, TH1 v)    {THnSparseArrayChunk_AddBinContent_Int32_t_TH1(_instance, idx, v);}
+      public virtual unsafe   void AddBinContent(Int32 idx, System.Double v)    {THnSparseArrayChunk_AddBinContent_Int32_t_TH1(_instance, idx, v);}
       public virtual unsafe   void AddBinContent(Int32 idx)    {THnSparseArrayChunk_AddBinContent_Int32_t_TH1(_instance, idx, 1.0);}
       public static  unsafe   StdString Class_Name()    {return new string(THnSparseArrayChunk_Class_Name());}
       public static  unsafe   Version_t Class_Version()    {return 1;}
@@ -46,11 +45,14 @@ namespace ROOTNET {
       public virtual unsafe UInt32 Bit {set {_instance->fBits = (UInt32)(_instance->fBits | (UInt32)(value & 16777215U));}}
       public virtual unsafe   Int_t Entries {get {return (Int32)((Int32)((_instance->fCoordinatesSize / _instance->fSingleCoordinateSize)));}}
       public virtual  bool ObjectStat {get {return TObject_GetObjectStat();} set {TObject_SetObjectStat(value);}}
-      public virtual  unsafe   ROOTNET.Interface.NTArray fContent {get {return new NTArray((Int32)(_instance->fContent)) ;}}
+      public virtual  unsafe   ROOTNET.Interface.NTArray fContent {get {return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArray>(_instance->fContent) ;}}
       public virtual unsafe   Int32 fCoordinateAllocationSize {get {return (Int32)((Int32)_instance->fCoordinateAllocationSize);} set {_instance->fCoordinateAllocationSize = (Int32)value;}}
       public virtual unsafe   StdString fCoordinates {get {return new string(_instance->fCoordinates);} set {using(var value_MangledName= new ROOTNET.Utility.NetStringToConstCPP(value)){_instance->fCoordinates = value_MangledName.op_Implicit();}}}
       public virtual unsafe   Int32 fCoordinatesSize {get {return (Int32)((Int32)_instance->fCoordinatesSize);} set {_instance->fCoordinatesSize = (Int32)value;}}
       public virtual unsafe   Int32 fSingleCoordinateSize {get {return (Int32)((Int32)_instance->fSingleCoordinateSize);} set {_instance->fSingleCoordinateSize = (Int32)value;}}
-      public virtual unsafe   ROOTNET.Interface.NTArrayD fSumw2 {get {return new NTArrayD((Int32)(_instance->fSumw2)) ;}}
+      public virtual unsafe   ROOTNET.Interface.NTArrayD fSumw2 {get {return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArrayD>(_instance->fSumw2) ;}}
+         // ROOT's public constructor THnSparseArrayChunk(coordsize, errors, cont), forwarding to the stand-in
+      public unsafe NTHnSparseArrayChunk(THnSparseArrayChunk* instance)    {_instance = instance;}
+      public unsafe NTHnSparseArrayChunk(Int32 coordsize, bool errors, ROOTNET.Interface.NTArray cont)    {var mem = (THnSparseArrayChunk*)THnSparseArrayChunk_new((uint)sizeof(THnSparseArrayChunk)); try {_instance = THnSparseArrayChunk_THnSparseArrayChunk(mem, coordsize, errors, cont == null ? null : (TArray*)cont.CPP_Instance_TArray());} catch {THnSparseArrayChunk_delete(mem); base.Dispose(true); throw;}}
    }
 }
