@@ -4,5 +4,6 @@ namespace ROOTNET.Interface
     public interface NTHLimitsFinder : NTObject
     {
         unsafe THLimitsFinder* CPP_Instance_THLimitsFinder();
+        int FindGoodLimits(NTH1 h, double xmin, double xmax);
     }
 }

@@ -236,4 +236,21 @@ internal static unsafe class Module1
     internal static void TVirtualHistPainter_SetStack(TVirtualHistPainter* self, TList* stack) => self->SetStack(stack);
     internal static TVirtualGraphPainter* TVirtualGraphPainter_GetPainter() => TVirtualGraphPainter.GetPainter();
     internal static void TVirtualGraphPainter_SetPainter(TVirtualGraphPainter* painter) => TVirtualGraphPainter.SetPainter(painter);
+    // THLimitsFinder (its wrapper passes its own pointer to the TObject entries)
+    internal static void cic(THLimitsFinder* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
+    internal static void cid(THLimitsFinder* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
+    internal static void cie(THLimitsFinder* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
+    internal static void ari(THLimitsFinder* self, uint f, bool set) => ((TObject*)self)->SetBit(f, set);
+    internal static sbyte* dgg() => Classes.Class_Name("THLimitsFinder");
+    internal static void dgh() => Classes.Dictionary("THLimitsFinder");
+    internal static void dgi(THLimitsFinder* self, TBuffer* b) { }
+    internal static int dgj() => Classes.ImplFileLine("THLimitsFinder");
+    internal static sbyte* dgk() => Classes.ImplFileName("THLimitsFinder");
+    internal static THLimitsFinder* THLimitsFinder_THLimitsFinder(THLimitsFinder* self) => THLimitsFinder.Ctor(self);
+    internal static int THLimitsFinder_FindGoodLimits(THLimitsFinder* self, TH1* h, double xmin, double xmax) => self->FindGoodLimits(h, xmin, xmax);
+    internal static void THLimitsFinder_OptimizeLimits(int nbins, int* newbins, double* xmin, double* xmax, bool isInteger) => THLimitsFinder.OptimizeLimits(nbins, newbins, xmin, xmax, isInteger);
+    internal static THLimitsFinder* THLimitsFinder_GetLimitsFinder() => THLimitsFinder.GetLimitsFinder();
+    internal static double TConfidenceLevel_CLs(TConfidenceLevel* self) => self->CLs();
+    internal static double TConfidenceLevel_CLsb(TConfidenceLevel* self) => self->CLsb();
+    internal static double TConfidenceLevel_CLb(TConfidenceLevel* self) => self->CLb();
 }

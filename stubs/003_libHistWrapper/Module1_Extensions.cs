@@ -58,5 +58,15 @@ namespace ROOTNET.Wrapper
         internal static void THnSparseArrayChunk_AddBinContent_Int32_t_TH1(THnSparseArrayChunk* self, int idx, double v) => self->AddBinContent(idx, v);
         internal static bool THnSparseArrayChunk_Matches(THnSparseArrayChunk* self, int idx, sbyte* idxbuf) => self->Matches(idx, idxbuf);
         internal static void THnSparseArrayChunk_Sumw2(THnSparseArrayChunk* self) => self->Sumw2();
+
+        // TLimit
+        internal static sbyte* TLimit_Class_Name() => Classes.Class_Name("TLimit");
+        internal static void TLimit_Dictionary() => Classes.Dictionary("TLimit");
+        internal static int TLimit_ImplFileLine() => Classes.ImplFileLine("TLimit");
+        internal static sbyte* TLimit_ImplFileName() => Classes.ImplFileName("TLimit");
+        internal static void TLimit_StreamerNVirtual_TBuffer(TLimit* self, TBuffer* b) { }
+        internal static void* TLimit_new(uint size) => Arena.New(size);
+        internal static TLimit* TLimit_TLimit(TLimit* self) => TLimit.Ctor(self);
+        internal static TConfidenceLevel* TLimit_ComputeLimit_Double_t_Double_t_Int_t(double s, double b, int d) => TLimit.ComputeLimit(s, b, d);
     }
 }

@@ -191,6 +191,61 @@ namespace ROOTNET.Tests
             Assert.Equal(0, p[0], 10);
         }
 
+        [Fact]
+        public void H10_LimitsFromPoissonCountsAndNiceAxisLimits()
+        {
+            var cl = NTLimit.ComputeLimit(3.0, 2.0, 1);
+            double pb = Math.Exp(-2) * (1 + 2), psb = Math.Exp(-5) * (1 + 5);
+            Assert.Equal(pb, cl.CLb(), 12);
+            Assert.Equal(psb, cl.CLsb(), 12);
+            Assert.Equal(psb / pb, cl.CLs(), 12);
+            Assert.NotEqual(0, new NTLimit().GetRawCPPPointer());
+
+            int nb = 0; double lo = 0.13, hi = 9.71;
+            NTHLimitsFinder.OptimizeLimits(10, ref nb, ref lo, ref hi, false);
+            Assert.Equal((0.0, 10.0, 10), (lo, hi, nb));
+            var h = new NTH1S("h", "t", 7, 0.3, 4.4);
+            NTHLimitsFinder.GetLimitsFinder().FindGoodLimits(h, 0.3, 4.4);
+            Assert.Equal((5, 0.0, 5.0), (h.CPP_Instance_TH1()->GetNbinsX(), h.CPP_Instance_TH1()->GetXmin(), h.CPP_Instance_TH1()->GetXmax()));   // 4.1/7 rounds up to width 1
+        }
+
+        sealed class NativeArray : ROOTNET.Interface.NTArray
+        {
+            public TArray* Array;
+            public TArray* CPP_Instance_TArray() => Array;
+        }
+
+        [Fact]
+        public void H11_SparseChunksStoreCoordinatesAndContents()
+        {
+            var content = new NativeArray { Array = (TArray*)TArrayD.Ctor((TArrayD*)ROOT.Classes.New(TArrayD.ClassId), 4) };
+            var chunk = new NTHnSparseArrayChunk(2, false, content);
+            chunk.AddBin(0, "ab");
+            chunk.AddBin(1, "cd");
+            chunk.AddBinContent(1, 2.5);
+            chunk.AddBinContent(1);
+            Assert.Equal(2, chunk.GetEntries());
+            Assert.True(chunk.Matches(1, "cd"));
+            Assert.False(chunk.Matches(1, "ab"));
+            Assert.Equal(3.5, ((TArrayD*)content.Array)->At(1));
+            chunk.Sumw2();
+            chunk.AddBinContent(1, 2);
+            Assert.Equal(4.0, ((TArrayD*)chunk.CPP_Instance_THnSparseArrayChunk()->fSumw2)->At(1));
+        }
+
+        [Fact]
+        public void H12_PaintersReachTheStandInPainter()
+        {
+            var h = new NTH1S("hp", "t", 2, 0, 2);
+            var painter = NTVirtualHistPainter.HistPainter(h);
+            Assert.Equal("TVirtualHistPainter", painter.ClassName());
+            Assert.Equal(h.GetRawCPPPointer(), painter.CPP_Instance_TVirtualHistPainter()->fHistogram);
+            Assert.False(painter.IsInside(1, 1));
+            var gp = NTVirtualGraphPainter.GetPainter();
+            Assert.Same(gp, NTVirtualGraphPainter.GetPainter());
+            gp.PaintGraph(null, 0, new double[0], new double[0], "");
+        }
+
         // --- rules the jobs rest on ---
 
         [Fact]

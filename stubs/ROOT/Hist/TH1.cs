@@ -337,4 +337,27 @@ public unsafe partial struct TH1
         for (int i = 0; i < 3; i++) fTsumwx[i] = fTsumwx2[i] = 0;
         fStatsStale = false;
     }
+
+    /// <summary>TH1::SetBins on the x axis: new binning, contents and statistics reset.</summary>
+    public void SetBinsX(int nx, double xmin, double xmax)
+    {
+        fixed (TH1* self = &this)
+        {
+            Arena.Delete((void*)*DataSlot);
+            Arena.Delete((void*)fSumw2);
+            bool sumw2 = fSumw2 != 0;
+            fSumw2 = 0;
+            fNbins[0] = Math.Max(nx, 1);
+            fMin[0] = xmin;
+            fMax[0] = xmax > xmin ? xmax : xmin + 1;
+            fNcells = (fNbins[0] + 2) * (fDimension > 1 ? fNbins[1] + 2 : 1) * (fDimension > 2 ? fNbins[2] + 2 : 1);
+            ((TArray*)((byte*)self + fDataOffset))->fN = fNcells;
+            *DataSlot = (int)Arena.New((ulong)fNcells * (ulong)ElementSize);
+            if (sumw2) Sumw2();
+            Reset();
+        }
+    }
+
+    public double GetXmin() => fMin[0];
+    public double GetXmax() => fMax[0];
 }

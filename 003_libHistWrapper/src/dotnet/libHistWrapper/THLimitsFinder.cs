@@ -153,5 +153,23 @@ _instance->fBits = _instance->fBits | ((int)value & 0x00ffffff);
 				cii(value);
 			}
 		}
+		// ROOT's public constructor and the limit-finding calls, forwarding to the stand-in
+		public unsafe NTHLimitsFinder(THLimitsFinder* instance) { _instance = instance; }
+		public unsafe NTHLimitsFinder() { _instance = THLimitsFinder_THLimitsFinder((THLimitsFinder*)@new((uint)sizeof(THLimitsFinder))); }
+		public virtual unsafe int FindGoodLimits(ROOTNET.Interface.NTH1 h, double xmin, double xmax)
+		{
+var retval = THLimitsFinder_FindGoodLimits(_instance, h == null ? null : h.CPP_Instance_TH1(), xmin, xmax);
+return retval;
+		}
+		public static unsafe void OptimizeLimits(int nbins, ref int newbins, ref double xmin, ref double xmax, bool isInteger)
+		{
+int nb = 0; double lo = xmin, hi = xmax;
+THLimitsFinder_OptimizeLimits(nbins, &nb, &lo, &hi, isInteger);
+newbins = nb; xmin = lo; xmax = hi;
+		}
+		public static unsafe ROOTNET.Interface.NTHLimitsFinder GetLimitsFinder()
+		{
+return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTHLimitsFinder>(THLimitsFinder_GetLimitsFinder());
+		}
 	}//end of NTHLimitsFinder
 }//end of global namespace
