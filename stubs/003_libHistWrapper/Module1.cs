@@ -253,4 +253,39 @@ internal static unsafe class Module1
     internal static double TConfidenceLevel_CLs(TConfidenceLevel* self) => self->CLs();
     internal static double TConfidenceLevel_CLsb(TConfidenceLevel* self) => self->CLsb();
     internal static double TConfidenceLevel_CLb(TConfidenceLevel* self) => self->CLb();
+    // TGraph2D
+    internal static double ctq(TGraph2D* self) => self->GetXmax();
+    internal static double ctr(TGraph2D* self) => self->GetXmin();
+    internal static double cts(TGraph2D* self) => self->GetYmax();
+    internal static double ctt(TGraph2D* self) => self->GetYmin();
+    internal static double ctu(TGraph2D* self) => self->GetZmax();
+    internal static double ctv(TGraph2D* self) => self->GetZmin();
+    internal static double ctw(TGraph2D* self, double x, double y) => self->Interpolate(x, y);
+    internal static int cty(TGraph2D* self, int ipoint) => self->RemovePoint(ipoint);
+    internal static void ctz(TGraph2D* self, double m) => self->SetMargin(m);
+    internal static void cua(TGraph2D* self, double z) => self->SetMarginBinsContent(z);
+    internal static void cub(TGraph2D* self, double maximum) => self->SetMaximum(maximum);
+    internal static void cuc(TGraph2D* self, double minimum) => self->SetMinimum(minimum);
+    internal static void cud(TGraph2D* self, int npx) => self->SetNpx(npx);
+    internal static void cue(TGraph2D* self, int npy) => self->SetNpy(npy);
+    internal static sbyte* cug() => Classes.Class_Name("TGraph2D");
+    internal static void cuh() => Classes.Dictionary("TGraph2D");
+    internal static void cui(TGraph2D* self, TBuffer* b) { }
+    internal static int cuj() => Classes.ImplFileLine("TGraph2D");
+    internal static sbyte* cuk() => Classes.ImplFileName("TGraph2D");
+    internal static TGraph2D* TGraph2D_TGraph2D(TGraph2D* self, int n, double* x, double* y, double* z) => TGraph2D.Ctor(self, n, x, y, z);
+    internal static void TGraph2D_SetPoint(TGraph2D* self, int n, double x, double y, double z) => self->SetPoint(n, x, y, z);
+
+    // TGraphDelaunay
+    internal static double cvj(TGraphDelaunay* self, double x, double y) => self->ComputeZ(x, y);
+    internal static void cvk(TGraphDelaunay* self) => self->FindAllTriangles();
+    internal static double cvl(TGraphDelaunay* self, double x, double y) => self->Interpolate(x, y);
+    internal static void cvm(TGraphDelaunay* self, int n) => self->SetMaxIter(n);
+    internal static void cvn(TGraphDelaunay* self, double z) => self->SetMarginBinsContent(z);
+    internal static sbyte* cvp() => Classes.Class_Name("TGraphDelaunay");
+    internal static void cvq() => Classes.Dictionary("TGraphDelaunay");
+    internal static void cvr(TGraphDelaunay* self, TBuffer* b) { }
+    internal static int cvs() => Classes.ImplFileLine("TGraphDelaunay");
+    internal static sbyte* cvt() => Classes.ImplFileName("TGraphDelaunay");
+    internal static TGraphDelaunay* TGraphDelaunay_TGraphDelaunay(TGraphDelaunay* self, TGraph2D* g) => TGraphDelaunay.Ctor(self, g);
 }

@@ -110,6 +110,26 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void H4_Graph2DInterpolatesOnItsDelaunayTriangles()
+        {
+            var g = new NTGraph2D();
+            double[,] pts = { { 0, 0 }, { 1, 0 }, { 0, 1 }, { 1, 1 }, { 0.5, 0.4 } };
+            for (int i = 0; i < 5; i++) g.SetPoint(i, pts[i, 0], pts[i, 1], 2 * pts[i, 0] + 3 * pts[i, 1] + 1);
+            Assert.Equal(5, g.GetN());
+            Assert.Equal(1.0, g.GetXmax());
+            Assert.Equal(2 * 0.3 + 3 * 0.7 + 1, g.Interpolate(0.3, 0.7), 10);   // a plane is reproduced exactly
+            g.SetMarginBinsContent(-5);
+            Assert.Equal(-5, g.Interpolate(2, 2));
+
+            var d = new NTGraphDelaunay(g);
+            d.FindAllTriangles();
+            Assert.Equal(4, d.GetNdt());                                   // 5 points, 4 on the hull: 2*5-2-4
+            Assert.Equal(2 * 0.9 + 3 * 0.2 + 1, d.ComputeZ(0.9, 0.2), 10);
+            Assert.Equal(4, g.RemovePoint(4));
+            Assert.Equal(4, g.GetN());
+        }
+
+        [Fact]
         public void H5_SplinesInterpolateThroughTheirKnots()
         {
             double[] x = { 0, 1, 2, 3, 4 }, y = x.Select(v => Math.Sin(v)).ToArray();

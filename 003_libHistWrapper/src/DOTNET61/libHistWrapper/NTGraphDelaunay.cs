@@ -255,7 +255,7 @@ namespace ROOTNET {
         /// <param name="f">: bit mask</param>
         public new virtual unsafe void InvertBit(uint f) {
             var _this = (TObject*)_instance;
-            ((*(_this)).fBits = (((*(_this)).fBits) ^ (((int)(f)) & 16777215)));
+            (*(_this)).fBits = (((*(_this)).fBits) ^ (((int)(f)) & 16777215));
         }
         
         /// <summary>
@@ -308,7 +308,7 @@ namespace ROOTNET {
         /// <param name="f">: bit mask</param>
         public new virtual unsafe void ResetBit(uint f) {
             var _this = (TObject*)_instance;
-            ((*(_this)).fBits = (((*(_this)).fBits) & (~(((int)(f)) & 16777215))));
+            (*(_this)).fBits = (((*(_this)).fBits) & (~(((int)(f)) & 16777215)));
         }
         
         /// <summary>
@@ -326,7 +326,7 @@ namespace ROOTNET {
         /// <param name="f">: bit mask</param>
         public new virtual unsafe void SetBit(uint f) {
             var _this = (TObject*)_instance;
-            ((*(_this)).fBits = (((*(_this)).fBits) | (((int)(f)) & 16777215)));
+            (*(_this)).fBits = (((*(_this)).fBits) | (((int)(f)) & 16777215));
         }
         
         /// <summary>
@@ -435,7 +435,7 @@ namespace ROOTNET {
         public new virtual unsafe uint Bit {
             set {
                 var _this = (TObject*)_instance;
-                ((*(_this)).fBits = (((*(_this)).fBits) | (((int)(value)) & 16777215)));
+                (*(_this)).fBits = (((*(_this)).fBits) | (((int)(value)) & 16777215));
             }
         }
         
@@ -605,6 +605,13 @@ namespace ROOTNET {
             get {
                 return _instance->fYNmin;
             }
+        }
+            // ROOT's public constructor TGraphDelaunay(TGraph2D*), forwarding to the stand-in
+        public unsafe NTGraphDelaunay(global::TGraphDelaunay* instance) { _instance = instance; }
+        public unsafe NTGraphDelaunay(Interface.NTGraph2D g) {
+            var mem = (global::TGraphDelaunay*)global::Module1.@new((uint)sizeof(global::TGraphDelaunay));
+            try { _instance = global::Module1.TGraphDelaunay_TGraphDelaunay(mem, g == null ? null : g.CPP_Instance_TGraph2D()); }
+            catch { global::Module1.delete(mem); base.Dispose(true); throw; }
         }
     }
 }

@@ -518,5 +518,18 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         return Module1.ctv(_instance);
             }} 
         }		
+            // ROOT's public constructors and the 2-D graph job's key calls, forwarding to the stand-in
+        public unsafe NTGraph2D(TGraph2D* instance) { _instance = instance; }
+        public NTGraph2D() : this(0, null, null, null) { }
+        public unsafe NTGraph2D(int n, double[] x, double[] y, double[] z)
+        {
+            using (var NetRef_x = new ab(x)) using (var NetRef_y = new ab(y)) using (var NetRef_z = new ab(z))
+            {
+                TGraph2D* mem = (TGraph2D*)Module1.@new((uint)sizeof(TGraph2D));
+                try { _instance = Module1.TGraph2D_TGraph2D(mem, n, NetRef_x, NetRef_y, NetRef_z); }
+                catch { Module1.delete(mem); base.Dispose(true); throw; }
+            }
+        }
+        public virtual unsafe void SetPoint(int n, double x, double y, double z) { Module1.TGraph2D_SetPoint(_instance, n, x, y, z); }
     }
 }
