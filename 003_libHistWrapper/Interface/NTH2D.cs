@@ -4,5 +4,6 @@ namespace ROOTNET.Interface
     public interface NTH2D : NTH2
     {
         unsafe TH2D* CPP_Instance_TH2D();
+        double GetBinContent(int binx, int biny);
     }
 }

@@ -288,4 +288,20 @@ internal static unsafe class Module1
     internal static int cvs() => Classes.ImplFileLine("TGraphDelaunay");
     internal static sbyte* cvt() => Classes.ImplFileName("TGraphDelaunay");
     internal static TGraphDelaunay* TGraphDelaunay_TGraphDelaunay(TGraphDelaunay* self, TGraph2D* g) => TGraphDelaunay.Ctor(self, g);
+    // TSVDUnfold
+    internal static double dnr(TSVDUnfold* self, TH1D* truspec, TH1D* unfspec) => self->ComputeChiSquared(truspec, unfspec);
+    internal static sbyte* dnt() => Classes.Class_Name("TSVDUnfold");
+    internal static void dnu() => Classes.Dictionary("TSVDUnfold");
+    internal static void dnv(TSVDUnfold* self, TBuffer* b) { }
+    internal static int dnw() => Classes.ImplFileLine("TSVDUnfold");
+    internal static sbyte* dnx() => Classes.ImplFileName("TSVDUnfold");
+    internal static TSVDUnfold* TSVDUnfold_TSVDUnfold(TSVDUnfold* self, TH1D* bdat, TH1D* bini, TH1D* xini, TH2D* Adet) => TSVDUnfold.Ctor(self, bdat, bini, xini, Adet);
+    internal static TH1D* TSVDUnfold_Unfold(TSVDUnfold* self, int kreg) => self->Unfold(kreg);
+    internal static TH1D* TSVDUnfold_GetD(TSVDUnfold* self) => self->GetD();
+    internal static TH1D* TSVDUnfold_GetSV(TSVDUnfold* self) => self->GetSV();
+    internal static TH2D* TSVDUnfold_GetXtau(TSVDUnfold* self) => self->GetXtau();
+    internal static TH2D* TSVDUnfold_GetXinv(TSVDUnfold* self) => self->GetXinv();
+    internal static TH2D* TSVDUnfold_GetAdetCovMatrix(TSVDUnfold* self, int ntoys, int seed) => self->GetAdetCovMatrix(ntoys, seed);
+    internal static TH2D* TSVDUnfold_GetUnfoldCovMatrix(TSVDUnfold* self, TH2D* cov, int ntoys, int seed) => self->GetUnfoldCovMatrix(cov, ntoys, seed);
+    internal static TH2D* TH2D_TH2D(TH2D* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup) => TH2D.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup);
 }

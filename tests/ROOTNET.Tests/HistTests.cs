@@ -192,6 +192,36 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void H8_SvdUnfoldingRecoversTheTruthOfItsOwnResponse()
+        {
+            double[] truth = { 100, 200, 300, 200 };
+            var xini = new NTH1D("xini", "truth", 4, 0, 4);
+            var bini = new NTH1D("bini", "reco", 4, 0, 4);
+            var adet = new NTH2D("adet", "response", 4, 0, 4, 4, 0, 4);
+            for (int j = 0; j < 4; j++)
+            {
+                xini.Fill(j + 0.5, truth[j]);
+                for (int i = 0; i < 4; i++)
+                {
+                    double share = i == j ? 0.8 : Math.Abs(i - j) == 1 ? 0.1 : 0;
+                    adet.Fill(i + 0.5, j + 0.5, share * truth[j]);
+                    bini.Fill(i + 0.5, share * truth[j]);
+                }
+            }
+            var svd = new NTSVDUnfold(bini, bini, xini, adet);
+            var result = svd.Unfold(3);
+            Assert.Equal(3, svd.GetKReg());
+            for (int j = 0; j < 4; j++) Assert.Equal(truth[j], result.GetBinContent(j + 1), 0);   // data = MC: the prior comes back
+            var sv = svd.GetSV();
+            for (int k = 1; k < 4; k++) Assert.True(sv.GetBinContent(k) >= sv.GetBinContent(k + 1) && sv.GetBinContent(k + 1) > 0);
+            Assert.Equal(4, svd.GetD().GetNbinsX());
+            Assert.True(svd.GetXtau().GetBinContent(2, 2) > 0);
+            Assert.InRange(svd.ComputeChiSquared(xini, result), 0, 1e-6);
+            var toys = svd.GetAdetCovMatrix(50, 7);
+            Assert.True(toys.GetBinContent(3, 3) > 0);
+        }
+
+        [Fact]
         public void H9_PrincipalComponentsFindTheMainDirection()
         {
             var pca = new NTPrincipal(2, "ND");

@@ -237,5 +237,25 @@ namespace ROOTNET {
             Module1.cii(value);
          }
       }
+         // ROOT's public constructor and the members its interface declares (Unfold, d, singular values, covariances), forwarding to the stand-in
+      public NTSVDUnfold(TSVDUnfold* instance) { _instance = instance; }
+      public NTSVDUnfold(ROOTNET.Interface.NTH1D bdat, ROOTNET.Interface.NTH1D bini, ROOTNET.Interface.NTH1D xini, ROOTNET.Interface.NTH2D Adet) {
+         var mem = (TSVDUnfold*)Module1.@new((uint)sizeof(TSVDUnfold));
+         try { _instance = Module1.TSVDUnfold_TSVDUnfold(mem, bdat == null ? null : bdat.CPP_Instance_TH1D(), bini == null ? null : bini.CPP_Instance_TH1D(), xini == null ? null : xini.CPP_Instance_TH1D(), Adet == null ? null : Adet.CPP_Instance_TH2D()); }
+         catch { Module1.delete(mem); base.Dispose(true); throw; }
+      }
+      public virtual ROOTNET.Interface.NTH1D Unfold(int kreg) { return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(Module1.TSVDUnfold_Unfold(_instance, kreg)); }
+      public virtual ROOTNET.Interface.NTH1D GetD() { return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(Module1.TSVDUnfold_GetD(_instance)); }
+      public virtual ROOTNET.Interface.NTH1D GetSV() { return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(Module1.TSVDUnfold_GetSV(_instance)); }
+      public virtual ROOTNET.Interface.NTH2D GetXtau() { return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH2D>(Module1.TSVDUnfold_GetXtau(_instance)); }
+      public virtual ROOTNET.Interface.NTH2D GetXinv() { return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH2D>(Module1.TSVDUnfold_GetXinv(_instance)); }
+      public virtual ROOTNET.Interface.NTH2D GetAdetCovMatrix(int ntoys, int seed) { return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH2D>(Module1.TSVDUnfold_GetAdetCovMatrix(_instance, ntoys, seed)); }
+      public virtual ROOTNET.Interface.NTH2D GetAdetCovMatrix(int ntoys) { return GetAdetCovMatrix(ntoys, 1); }
+      public virtual ROOTNET.Interface.NTH2D GetUnfoldCovMatrix(ROOTNET.Interface.NTH2D cov, int ntoys, int seed) { return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH2D>(Module1.TSVDUnfold_GetUnfoldCovMatrix(_instance, cov == null ? null : cov.CPP_Instance_TH2D(), ntoys, seed)); }
+      public virtual ROOTNET.Interface.NTH2D GetUnfoldCovMatrix(ROOTNET.Interface.NTH2D cov, int ntoys) { return GetUnfoldCovMatrix(cov, ntoys, 1); }
+      public virtual ROOTNET.Interface.NTH1D D { get { return GetD(); } }
+      public virtual ROOTNET.Interface.NTH1D SV { get { return GetSV(); } }
+      public virtual ROOTNET.Interface.NTH2D Xtau { get { return GetXtau(); } }
+      public virtual ROOTNET.Interface.NTH2D Xinv { get { return GetXinv(); } }
    }
 }
