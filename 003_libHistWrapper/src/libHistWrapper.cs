@@ -183,7 +183,7 @@ namespace ROOTNET
     public virtual ROOTNET.Interface.NTAttFill op_Assign(ROOTNET.Interface.NTAttFill arg1)  { throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed."); }
     public virtual unsafe uint Bit { set { TObject *  __this = (global::TObject *)_instance; *(uint *)((byte *)__this + 8) |= value & 0x00ffffff; } }
     public virtual unsafe ROOTNET.Interface.NTH1F Histogram { get { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1F>(*(int *)((byte *)_instance + 112)); } }
-    public virtual unsafe int Npx { set { *(int *)((byte *)_instance + 120) = value; } }
+    public virtual unsafe int Npx { set { *(int *)((byte *)_instance + 120) = value; } get { return *(int *)((byte *)_instance + 120); } }
     public virtual bool ObjectStat 
     { 
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -375,7 +375,7 @@ namespace ROOTNET
     public virtual ROOTNET.Interface.NTAttFill op_Assign(ROOTNET.Interface.NTAttFill arg1)  { throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed."); }
     public virtual unsafe uint Bit { set { TObject *  __this = (global::TObject *)_instance; *(uint *)((byte *)__this + 8) |= value & 0x00ffffff; } }
     public virtual unsafe ROOTNET.Interface.NTH1F Histogram { get { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1F>(*(int *)((byte *)_instance + 112)); } }
-    public virtual unsafe int Npx { set { *(int *)((byte *)_instance + 120) = value; } }
+    public virtual unsafe int Npx { set { *(int *)((byte *)_instance + 120) = value; } get { return *(int *)((byte *)_instance + 120); } }
     public virtual bool ObjectStat 
     { 
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -304,4 +304,12 @@ internal static unsafe class Module1
     internal static TH2D* TSVDUnfold_GetAdetCovMatrix(TSVDUnfold* self, int ntoys, int seed) => self->GetAdetCovMatrix(ntoys, seed);
     internal static TH2D* TSVDUnfold_GetUnfoldCovMatrix(TSVDUnfold* self, TH2D* cov, int ntoys, int seed) => self->GetUnfoldCovMatrix(cov, ntoys, seed);
     internal static TH2D* TH2D_TH2D(TH2D* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup) => TH2D.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup);
+    internal static void TSpline_ResetAttLine(TSpline* self) => self->ResetAttLine();
+    internal static void TSpline_ResetAttFill(TSpline* self) => self->ResetAttFill();
+    internal static void TSpline_ResetAttMarker(TSpline* self) => self->ResetAttMarker();
+    internal static bool TSpline_IsTransparent(TSpline* self) => self->IsTransparent();
+    internal static void TSpline_SetPoint(TSpline* self, int i, double x, double y) => self->SetPoint(i, x, y);
+    internal static void TSpline_SetPointCoeff(TSpline* self, int i, double* coeff, int count) => self->SetPointCoeff(i, coeff, count);
+    internal static void TSpline_GetCoeff(TSpline* self, int i, double* x, double* y, double* coeff, int count) => self->GetCoeff(i, x, y, coeff, count);
+    internal static double TSplinePoly_Eval(TSplinePoly* self, double x) => self->Eval(x);
 }

@@ -15,6 +15,14 @@ public unsafe partial struct TSpline
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
+    [FieldOffset(48)] public short fLineColor;
+    [FieldOffset(50)] public short fLineStyle;
+    [FieldOffset(52)] public short fLineWidth;
+    [FieldOffset(60)] public short fFillColor;
+    [FieldOffset(62)] public short fFillStyle;
+    [FieldOffset(68)] public short fMarkerColor;
+    [FieldOffset(70)] public short fMarkerStyle;
+    [FieldOffset(72)] public float fMarkerSize;
     [FieldOffset(80)] public double fDelta;
     [FieldOffset(88)] public double fXmin;
     [FieldOffset(96)] public double fXmax;
@@ -34,6 +42,7 @@ public unsafe partial struct TSpline
         self->fDelta = -1;
         self->fXmin = n > 0 ? x[0] : 0;
         self->fXmax = n > 0 ? x[n - 1] : 0;
+        self->ResetAttLine(); self->ResetAttFill(); self->ResetAttMarker();
         int size = degree == 3 ? sizeof(TSplinePoly3) : sizeof(TSplinePoly5);
         byte* poly = (byte*)Arena.New((ulong)(Math.Max(n, 1) * size));
         self->fPoly = (int)poly;
@@ -166,4 +175,37 @@ public unsafe partial struct TSpline
     }
 
     public int GetNp() => fNp;
+
+    // the TAttLine (+44), TAttFill (+56) and TAttMarker (+64) parts, with ROOT's defaults
+    public void ResetAttLine() { fLineColor = 1; fLineStyle = 1; fLineWidth = 1; }
+    public void ResetAttFill() { fFillColor = 1; fFillStyle = 0; }
+    public void ResetAttMarker() { fMarkerColor = 1; fMarkerStyle = 1; fMarkerSize = 1; }
+    /// <summary>TAttFill::IsTransparent: fill styles 4000-4100 are the transparent ones.</summary>
+    public bool IsTransparent() => fFillStyle >= 4000 && fFillStyle <= 4100;
+
+    /// <summary>TSpline3/5::SetPoint: moves knot i (its coefficients stay).</summary>
+    public void SetPoint(int i, double x, double y)
+    {
+        if (i < 0 || i >= fNp) return;
+        Knot(i)->fX = x;
+        Knot(i)->fY = y;
+    }
+
+    /// <summary>TSpline3/5::SetPointCoeff: the coefficients b, c, d (, e, f) of knot i.</summary>
+    public void SetPointCoeff(int i, double* coeff, int count)
+    {
+        if (i < 0 || i >= fNp) return;
+        double* k = (double*)((byte*)Knot(i) + 32);
+        for (int j = 0; j < Math.Min(count, Degree); j++) k[j] = coeff[j];
+    }
+
+    /// <summary>TSpline3/5::GetCoeff: x, y and the coefficients of knot i.</summary>
+    public void GetCoeff(int i, double* x, double* y, double* coeff, int count)
+    {
+        if (i < 0 || i >= fNp) return;
+        *x = Knot(i)->fX;
+        *y = Knot(i)->fY;
+        double* k = (double*)((byte*)Knot(i) + 32);
+        for (int j = 0; j < Math.Min(count, Degree); j++) coeff[j] = k[j];
+    }
 }
