@@ -259,17 +259,12 @@ namespace ROOTNET.Tests
             Assert.Equal((5, 0.0, 5.0), (h.CPP_Instance_TH1()->GetNbinsX(), h.CPP_Instance_TH1()->GetXmin(), h.CPP_Instance_TH1()->GetXmax()));   // 4.1/7 rounds up to width 1
         }
 
-        sealed class NativeArray : ROOTNET.Interface.NTArray
-        {
-            public TArray* Array;
-            public TArray* CPP_Instance_TArray() => Array;
-        }
-
         [Fact]
         public void H11_SparseChunksStoreCoordinatesAndContents()
         {
-            var content = new NativeArray { Array = (TArray*)TArrayD.Ctor((TArrayD*)ROOT.Classes.New(TArrayD.ClassId), 4) };
-            var chunk = new NTHnSparseArrayChunk(2, false, content);
+            // the content array is made natively: its NTArrayD wrapper class comes with the collections part
+            var content = TArrayD.Ctor((TArrayD*)ROOT.Classes.New(TArrayD.ClassId), 4);
+            var chunk = new NTHnSparseArrayChunk(THnSparseArrayChunk.Ctor((THnSparseArrayChunk*)ROOT.Classes.New(THnSparseArrayChunk.ClassId), 2, false, (TArray*)content));
             chunk.AddBin(0, "ab");
             chunk.AddBin(1, "cd");
             chunk.AddBinContent(1, 2.5);
@@ -277,7 +272,7 @@ namespace ROOTNET.Tests
             Assert.Equal(2, chunk.GetEntries());
             Assert.True(chunk.Matches(1, "cd"));
             Assert.False(chunk.Matches(1, "ab"));
-            Assert.Equal(3.5, ((TArrayD*)content.Array)->At(1));
+            Assert.Equal(3.5, content->At(1));
             chunk.Sumw2();
             chunk.AddBinContent(1, 2);
             Assert.Equal(4.0, ((TArrayD*)chunk.CPP_Instance_THnSparseArrayChunk()->fSumw2)->At(1));
