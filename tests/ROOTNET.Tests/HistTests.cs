@@ -144,15 +144,23 @@ namespace ROOTNET.Tests
             Assert.Equal(Math.Sin(2.5), s5.Eval(2.5), 1);
             Assert.Equal(Math.Cos(2.0), s3.Derivative(2.0), 1);
             Assert.Equal(2, s3.FindX(2.5));
-            double kx = 0, ky = 0;
-            s5.GetKnot(3, ref kx, ref ky);
-            Assert.Equal((3.0, Math.Sin(3)), (kx, ky));
+            double knx = 0, kny = 0;
+            s5.GetKnot(3, ref knx, ref kny);
+            Assert.Equal((3.0, Math.Sin(3)), (knx, kny));
 
             // a natural cubic spline reproduces a straight line exactly
             var line = new NTSpline3("line", new[] { 0.0, 1, 3 }, new[] { 1.0, 3, 7 }, 3);
             Assert.Equal(6.0, line.Eval(2.5), 12);
             Assert.Equal(2.0, line.Derivative(0.2), 12);
             Assert.Equal(3, new NTSpline(line.CPP_Instance_TSpline()).GetNp());
+
+            // natural end conditions keep polynomials up to degree 1 (cubic) and 2 (quintic) exact between the knots
+            double[] px = { -1, 0, 0.5, 2, 3, 4.5 }, py = px.Select(v => 2 * v * v - v + 1).ToArray();
+            var q5 = new NTSpline5("q5", px, py, px.Length);
+            foreach (var v in new[] { -0.7, 0.25, 1.3, 2.9, 4.1 }) Assert.Equal(2 * v * v - v + 1, q5.Eval(v), 9);
+            double b = 0, c = 0, d = 0, kx = 0, ky = 0;
+            line.GetCoeff(1, ref kx, ref ky, ref b, ref c, ref d);
+            Assert.Equal((1.0, 3.0, 2.0, 0.0, 0.0), (kx, ky, b, Math.Round(c, 12), Math.Round(d, 12)));
         }
 
         [Fact]
