@@ -472,7 +472,6 @@ set
 
 }
 		}
-	
 		// Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
 		public unsafe NTH3S(global::TH3S* instance) { _instance = instance; }
 		public unsafe NTH3S(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup, int nbinsz, double zlow, double zup)
@@ -513,5 +512,5 @@ set
 		}
 		public virtual ROOTNET.Interface.NTH1D ProjectionY(string name) { return ProjectionY(name, 0, -1, 0, -1); }
 		public virtual ROOTNET.Interface.NTH1D ProjectionY() { return ProjectionY("", 0, -1, 0, -1); }
-}//end of NTH3S
+	}//end of NTH3S
 }//end of global namespace

@@ -791,7 +791,6 @@ namespace ROOTNET
                 *(int*)((byte*)_instance + ArraySizeOffset) = value;
             }
         }
-    
         // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
         public unsafe NTH1S(global::TH1S* instance) { _instance = instance; }
         public unsafe NTH1S(string name, string title, int nbinsx, double xlow, double xup)
@@ -814,5 +813,5 @@ namespace ROOTNET
         public virtual unsafe double GetRMS(int axis) { return NativeMethods.TH1_GetRMS((global::TH1*)_instance, axis); }
         public virtual double GetRMS() { return GetRMS(1); }
         public virtual unsafe double Integral() { return NativeMethods.TH1_Integral((global::TH1*)_instance, 1, -1, 1, -1, 1, -1); }
-}
+    }
 }

@@ -647,7 +647,6 @@ namespace ROOTNET
                 *((int*)((byte*)this._instance + SizeOffset)) = value;
             }
         }
-    
         // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
         public unsafe NTH2I(global::TH2I* instance) { _instance = instance; }
         public unsafe NTH2I(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup)
@@ -688,5 +687,5 @@ namespace ROOTNET
         }
         public virtual ROOTNET.Interface.NTH1D ProjectionY(string name) { return ProjectionY(name, 0, -1); }
         public virtual ROOTNET.Interface.NTH1D ProjectionY() { return ProjectionY("", 0, -1); }
-}
+    }
 }
