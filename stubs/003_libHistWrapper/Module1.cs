@@ -312,4 +312,5 @@ internal static unsafe class Module1
     internal static void TSpline_SetPointCoeff(TSpline* self, int i, double* coeff, int count) => self->SetPointCoeff(i, coeff, count);
     internal static void TSpline_GetCoeff(TSpline* self, int i, double* x, double* y, double* coeff, int count) => self->GetCoeff(i, x, y, coeff, count);
     internal static double TSplinePoly_Eval(TSplinePoly* self, double x) => self->Eval(x);
+    internal static int TH3_FillLabels(TH1* self, sbyte* namex, double x, sbyte* namey, double y, double z) => self->FillLabels(namex, x, namey, y, z, 1);
 }

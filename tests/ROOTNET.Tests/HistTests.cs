@@ -330,6 +330,20 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void LabelFillsTakeTheNextFreeBinUntilNoneIsLeft()
+        {
+            var h = new NTH3I("lab", "t", 2, 0, 2, 3, 0, 3, 1, 0, 1);
+            int b1 = h.Fill("muon", 0.5, 0.5);
+            Assert.Equal(b1, h.Fill("muon", 0.5, 0.5));
+            int b2 = h.Fill("electron", "b", 0.5);
+            Assert.Equal(2, h.GetBinContent(1, 1, 1));
+            Assert.Equal(1, h.GetBinContent(2, 1, 1));                    // second x label, first y label
+            Assert.Equal(-1, h.Fill("photon", 0.5, 0.5));                  // both x bins are labelled
+            Assert.Equal(3, h.GetEntries());
+            Assert.NotEqual(b1, b2);
+        }
+
+        [Fact]
         public void FormulaErrorsAreReportedNotGuessed()
         {
             var f = new NTF3("bad", "x + foo(y)", 0, 1, 0, 1, 0, 1);

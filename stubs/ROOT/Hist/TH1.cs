@@ -360,4 +360,32 @@ public unsafe partial struct TH1
 
     public double GetXmin() => fMin[0];
     public double GetXmax() => fMax[0];
+
+    // bin labels (TAxis::FindBin(const char*)): kept per histogram and axis; a new label takes the next free bin
+    static readonly System.Collections.Generic.Dictionary<(int, int), System.Collections.Generic.List<string>> _labels = new();
+
+    /// <summary>The bin of a label on axis (0..2): its bin if known, else the next unlabelled bin, -1 when all bins have labels.</summary>
+    public int FindLabelBin(int axis, sbyte* label)
+    {
+        fixed (TH1* self = &this)
+            lock (_labels)
+            {
+                var key = ((int)self, axis);
+                if (!_labels.TryGetValue(key, out var list)) _labels[key] = list = new System.Collections.Generic.List<string>();
+                string name = Arena.ToManaged(label) ?? "";
+                int i = list.IndexOf(name);
+                if (i >= 0) return i + 1;
+                if (list.Count >= fNbins[axis]) return -1;
+                list.Add(name);
+                return list.Count;
+            }
+    }
+
+    /// <summary>TH3::Fill with labels on x and/or y (null: the coordinate is used): fills at the labelled bins' centres; -1 when a label finds no bin.</summary>
+    public int FillLabels(sbyte* namex, double x, sbyte* namey, double y, double z, double w)
+    {
+        if (namex != null) { int b = FindLabelBin(0, namex); if (b < 0) return -1; x = GetBinCenter(0, b); }
+        if (namey != null) { int b = FindLabelBin(1, namey); if (b < 0) return -1; y = GetBinCenter(1, b); }
+        return Fill(w, x, y, z);
+    }
 }
