@@ -70,7 +70,6 @@ public unsafe partial struct TFormula
 
     public void SetParameter(int ipar, double value) { if (ipar >= 0 && ipar < fNpar) ((double*)fParams)[ipar] = value; }
     public int GetNpar() => fNpar;
-    public int GetNdim() => fNdim;
 
     /// <summary>TFormula::Optimize rewrites the compiled form; the text form here has nothing to optimise.</summary>
     public void Optimize() { }

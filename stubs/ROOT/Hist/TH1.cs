@@ -121,9 +121,6 @@ public unsafe partial struct TH1
 
     // --- bins ---
     public int GetNbinsX() => fNbins[0];
-    public int GetNbinsY() => fNbins[1];
-    public int GetNbinsZ() => fNbins[2];
-    public int GetNcells() => fNcells;
 
     public int GetBin(int binx, int biny = 0, int binz = 0)
     {
@@ -207,12 +204,6 @@ public unsafe partial struct TH1
         var s = (double*)Arena.New((ulong)fNcells * sizeof(double));
         for (int i = 0; i < fNcells; i++) s[i] = RetrieveBinContent(i);
         fSumw2 = (int)s;
-    }
-
-    public double GetBinError(int bin)
-    {
-        if (bin < 0 || bin >= fNcells) return 0;
-        return fSumw2 != 0 ? Math.Sqrt(((double*)fSumw2)[bin]) : Math.Sqrt(Math.Abs(RetrieveBinContent(bin)));
     }
 
     // --- filling ---

@@ -20,13 +20,6 @@ public unsafe partial struct TSpline3
     }
 
     TSpline* S { get { fixed (TSpline3* p = &this) return (TSpline*)p; } }
-    public double Eval(double x) => S->Eval(x);
     public double Derivative(double x) => S->Derivative(x);
     public int FindX(double x) => S->FindX(x);
-    public void GetCoeff(int i, double* x, double* y, double* b, double* c, double* d)
-    {
-        if (i < 0 || i >= S->fNp) return;
-        var k = (TSplinePoly3*)S->Knot(i);
-        *x = k->fX; *y = k->fY; *b = k->fB; *c = k->fC; *d = k->fD;
-    }
 }

@@ -18,7 +18,6 @@ public unsafe partial struct TSpline5
     }
 
     TSpline* S { get { fixed (TSpline5* p = &this) return (TSpline*)p; } }
-    public double Eval(double x) => S->Eval(x);
     public double Derivative(double x) => S->Derivative(x);
     public int FindX(double x) => S->FindX(x);
 }

@@ -25,7 +25,6 @@ public unsafe partial struct TVirtualHistPainter
     }
 
     public static void SetPainter(sbyte* painter) => _painter = Arena.CopyString(Arena.ToManaged(painter) ?? "");
-    public static sbyte* GetPainterName() => _painter;
 
     public void SetHistogram(TH1* h) => fHistogram = (int)h;
     public TList* GetStack() => (TList*)fStack;
