@@ -90,6 +90,11 @@ namespace ROOTNET.Example
             // R1: the length of a key's header
             var key = new NTKey("hpt", "transverse momentum", null, 4000, null);
             Console.WriteLine($"R1 key: keylen {key.GetKeylen()}, nbytes {key.GetNbytes()}");
+
+            // H1: histograms
+            var h2 = new NTH2F("h2", "gaussian", 20, -3, 3, 20, -3, 3);
+            for (int i = 0; i < 1000; i++) h2.Fill(random.Gaus(0, 1), random.Gaus(0.5, 0.5));
+            Console.WriteLine($"H1 histogram: TH2F {h2.GetName()} with {h2.GetEntries()} entries, mean x {h2.GetMean(1):F3}, RMS y {h2.GetRMS(2):F3}, integral {h2.Integral()}, ProjectionX bin 10 {h2.ProjectionX().GetBinContent(10)}");
         }
     }
 }
