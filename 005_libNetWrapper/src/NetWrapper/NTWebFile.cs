@@ -936,6 +936,7 @@ namespace ROOTNET
 
         // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TDirectoryFile* CPP_Instance_TDirectoryFile() => (TDirectoryFile*)_instance;
+        public virtual unsafe TDirectory* CPP_Instance_TDirectory() => (TDirectory*)_instance;
         public virtual unsafe TFile* CPP_Instance_TFile() => (TFile*)_instance;
         public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;

@@ -17,6 +17,7 @@ namespace ROOTNET {
          return _instance;
          
       }
+      public virtual TDirectory* CPP_Instance_TDirectory() { return (TDirectory*)_instance; }
 
 
       #endregion 

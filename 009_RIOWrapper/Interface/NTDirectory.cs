@@ -1,7 +1,0 @@
-namespace ROOTNET.Interface
-{
-    /// <summary>TDirectory, a directory of objects.</summary>
-    public interface NTDirectory : NTNamed
-    {
-    }
-}
