@@ -1,6 +1,3 @@
-using libCoreWrapper;
-using libHistWrapper;
-using libGrafWrapper;
 using System.Runtime.InteropServices;
 using System;
 using ROOTNET.Utility;

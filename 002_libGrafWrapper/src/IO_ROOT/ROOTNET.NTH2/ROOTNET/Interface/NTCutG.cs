@@ -1,4 +1,3 @@
-using ROOTNET.Exceptions;
 
 namespace ROOTNET.Interface
 {

@@ -1,0 +1,135 @@
+// Stand-in for native ROOT: TCutG (160 bytes: TGraph's layout — TNamed, TAttLine +44, TAttFill +56, TAttMarker +64,
+// fMaxSize +76, fNpoints +80, fX +84, fY +88 (double arrays as 4-byte pointers) — then fVarX +120, fVarY +136
+// (TStrings), fObjectX +152, fObjectY +156). IsInside is the crossing-number point-in-polygon test.
+using System;
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 160)]
+public unsafe partial struct TCutG
+{
+    public static readonly int ClassId = Register();
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(0)] public TNamed fNamed;
+    [FieldOffset(44)] public TAttLine fAttLine;
+    [FieldOffset(56)] public TAttFill fAttFill;
+    [FieldOffset(64)] public TAttMarker fAttMarker;
+    [FieldOffset(76)] public int fMaxSize;
+    [FieldOffset(80)] public int fNpoints;
+    [FieldOffset(84)] public int fX;
+    [FieldOffset(88)] public int fY;
+    [FieldOffset(120)] public TString fVarX;
+    [FieldOffset(136)] public TString fVarY;
+    [FieldOffset(152)] public int fObjectX;
+    [FieldOffset(156)] public int fObjectY;
+
+    static int Register()
+    {
+        int id = Classes.Register("TCutG", 160, "TGraph");
+        var c = Classes.Get(id);
+        c.CopyHook = (from, to) =>
+        {
+            var t = (TCutG*)to;
+            t->fVarX.Detach(); t->fVarY.Detach();
+            t->fX = Copy((double*)t->fX, t->fMaxSize); t->fY = Copy((double*)t->fY, t->fMaxSize);
+        };
+        c.DestroyHook = p =>
+        {
+            var t = (TCutG*)p;
+            t->fVarX.Clear(); t->fVarY.Clear();
+            if (t->fX != 0) Arena.Delete((void*)t->fX);
+            if (t->fY != 0) Arena.Delete((void*)t->fY);
+            t->fX = t->fY = 0;
+        };
+        return id;
+    }
+
+    static int Copy(double* from, int n)
+    {
+        if (from == null || n <= 0) return 0;
+        var to = (double*)Arena.New((ulong)(n * 8));
+        Buffer.MemoryCopy(from, to, n * 8, n * 8);
+        return (int)to;
+    }
+
+    /// <summary>TCutG(name, n, x, y): a named cut through n points (zeros where an array is null).</summary>
+    public static TCutG* Ctor(TCutG* self, sbyte* name, int n, double* x, double* y)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TNamed.Ctor(&self->fNamed, name, name);
+        TAttLine.Ctor(&self->fAttLine);
+        TAttFill.Ctor(&self->fAttFill);
+        TAttMarker.Ctor(&self->fAttMarker);
+        TString.Ctor(&self->fVarX);
+        TString.Ctor(&self->fVarY);
+        self->fNpoints = 0; self->fMaxSize = 0;
+        self->Set(n);
+        for (int i = 0; i < n; i++) self->SetPoint(i, x == null ? 0 : x[i], y == null ? 0 : y[i]);
+        return self;
+    }
+
+    public int GetN() => fNpoints;
+    public double* GetX() => (double*)fX;
+    public double* GetY() => (double*)fY;
+
+    /// <summary>TGraph::Set(n): n points, the kept ones unchanged, new ones zero.</summary>
+    public void Set(int n)
+    {
+        if (n < 0) n = 0;
+        Grow(n);
+        for (int i = fNpoints; i < n; i++) { ((double*)fX)[i] = 0; ((double*)fY)[i] = 0; }
+        fNpoints = n;
+    }
+
+    void Grow(int n)
+    {
+        if (n <= fMaxSize) return;
+        int size = Math.Max(n, 2 * fMaxSize);
+        var nx = (double*)Arena.New((ulong)(size * 8)); var ny = (double*)Arena.New((ulong)(size * 8));
+        if (fX != 0) { Buffer.MemoryCopy((void*)fX, nx, size * 8, fNpoints * 8); Arena.Delete((void*)fX); }
+        if (fY != 0) { Buffer.MemoryCopy((void*)fY, ny, size * 8, fNpoints * 8); Arena.Delete((void*)fY); }
+        fX = (int)nx; fY = (int)ny; fMaxSize = size;
+    }
+
+    /// <summary>TGraph::SetPoint: sets point i, extending the graph when i is past its end.</summary>
+    public void SetPoint(int i, double x, double y)
+    {
+        if (i < 0) return;
+        if (i >= fNpoints) Set(i + 1);
+        ((double*)fX)[i] = x;
+        ((double*)fY)[i] = y;
+    }
+
+    /// <summary>TCutG::IsInside (TMath::IsInside): 1 when (x, y) is inside the polygon of the points, by the
+    /// crossing number of a horizontal ray; the polygon is closed from the last point to the first.</summary>
+    public int IsInside(double x, double y)
+    {
+        int n = fNpoints;
+        double* px = (double*)fX, py = (double*)fY;
+        bool inside = false;
+        for (int i = 0, j = n - 1; i < n; j = i++)
+        {
+            if ((py[i] > y) != (py[j] > y) && x < (px[j] - px[i]) * (y - py[i]) / (py[j] - py[i]) + px[i])
+                inside = !inside;
+        }
+        return inside ? 1 : 0;
+    }
+
+    /// <summary>TCutG::Area: the signed shoelace area of the polygon.</summary>
+    public double Area()
+    {
+        int n = fNpoints;
+        double* px = (double*)fX, py = (double*)fY;
+        double a = 0;
+        for (int i = 0, j = n - 1; i < n; j = i++) a += (px[j] + px[i]) * (py[j] - py[i]);
+        return -a / 2;
+    }
+
+    public sbyte* GetVarX() => fVarX.Data();
+    public sbyte* GetVarY() => fVarY.Data();
+    public void SetVarX(sbyte* v) => fVarX.Assign(v);
+    public void SetVarY(sbyte* v) => fVarY.Assign(v);
+    public void Draw(sbyte* option) { fixed (TCutG* p = &this) GrafPad.Draw(p, option); }
+}
