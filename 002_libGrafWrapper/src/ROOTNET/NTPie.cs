@@ -1066,5 +1066,22 @@ namespace ROOTNET {
             global::Module1.cbm(((global::TPie*)this._instance), value);
         }
         }
-    }
+    
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      public virtual unsafe TAttText* CPP_Instance_TAttText()
+      {
+         return (global::TAttText*)((byte*)_instance + 44);
+      }
+
+      public virtual unsafe TNamed* CPP_Instance_TNamed()
+      {
+         return (global::TNamed*)_instance;
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+      #endregion
+}
 }

@@ -74,4 +74,7 @@ public unsafe partial struct TArrow
         GrafPad.Draw(a, option);
         return a;
     }
+
+    /// <summary>Painting needs a screen: nothing is kept.</summary>
+    public void PaintArrow(double x1, double y1, double x2, double y2, float arrowsize, sbyte* option) { }
 }

@@ -14,10 +14,10 @@ public unsafe partial struct TAttImage
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(4)] public EImageQuality fImageQuality;
     [FieldOffset(8)] public uint fXImageCompression;
-    [FieldOffset(12)] public bool fConstRatio;
+    [FieldOffset(12)] public byte fConstRatio;
     [FieldOffset(16)] public TImagePalette fImagePalette;
     [FieldOffset(52)] public int fPaletteEditor;
-    [FieldOffset(56)] public bool fPaletteEnabled;
+    [FieldOffset(56)] public byte fPaletteEnabled;
 
     static int Register()
     {
@@ -43,7 +43,7 @@ public unsafe partial struct TAttImage
         self->fClassId = ClassId;
         self->fImageQuality = lquality;
         self->fXImageCompression = lcompression > 100 ? 100 : lcompression;
-        self->fConstRatio = constRatio;
+        self->fConstRatio = (byte)(constRatio ? 1 : 0);
         self->fImagePalette.fClassId = TImagePalette.ClassId;
         TImagePalette.Ctor(&self->fImagePalette, 2);
         ((double*)self->fImagePalette.fPoints)[1] = 1;
@@ -56,7 +56,7 @@ public unsafe partial struct TAttImage
             ((ushort*)self->fImagePalette.fColorAlpha)[i] = 0xffff;
         }
         self->fPaletteEditor = 0;
-        self->fPaletteEnabled = true;
+        self->fPaletteEnabled = 1;
         return self;
     }
 
@@ -82,13 +82,13 @@ public unsafe partial struct TAttImage
     public void SetImageQuality(EImageQuality q) => fImageQuality = q;
     /// <summary>TAttImage::SetImageCompression: capped at 100.</summary>
     public void SetImageCompression(uint c) => fXImageCompression = c > 100 ? 100 : c;
-    public void SetConstRatio(bool r) => fConstRatio = r;
-    public void SetPaletteEnabled(bool on) => fPaletteEnabled = on;
+    public void SetConstRatio(bool r) => fConstRatio = (byte)(r ? 1 : 0);
+    public void SetPaletteEnabled(bool on) => fPaletteEnabled = (byte)(on ? 1 : 0);
     public void SetPalette(TImagePalette* palette) { if (palette != null) fImagePalette.Assign(palette); }
     public TImagePalette* GetPalette() { fixed (TImagePalette* p = &fImagePalette) return p; }
     public void ResetAttImage(sbyte* option)
     {
-        fImageQuality = EImageQuality.kImgDefault; fXImageCompression = 0; fConstRatio = true; fPaletteEnabled = true;
+        fImageQuality = EImageQuality.kImgDefault; fXImageCompression = 0; fConstRatio = 1; fPaletteEnabled = 1;
     }
     /// <summary>The palette editor needs a GUI: none is started.</summary>
     public void StartPaletteEditor() { }

@@ -54,6 +54,9 @@ public unsafe partial struct TBox
         return b;
     }
 
+    /// <summary>Painting needs a screen: nothing is kept.</summary>
+    public void PaintBox(double x1, double y1, double x2, double y2, sbyte* option) { }
+
     public void Draw(sbyte* option) { fixed (TBox* p = &this) GrafPad.Draw(p, option); }
     public void Paint(sbyte* option) { fixed (TBox* p = &this) GrafPad.Paint(p, option); }
 }

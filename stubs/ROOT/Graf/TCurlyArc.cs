@@ -16,6 +16,15 @@ public unsafe partial struct TCurlyArc
     [FieldOffset(128)] public double fPhimin;
     [FieldOffset(136)] public double fPhimax;
 
+    static double fgDefaultWaveLength = 0.02, fgDefaultAmplitude = 0.01;
+    static bool fgDefaultIsCurly = true;
+    public static double GetDefaultWaveLength() => fgDefaultWaveLength;
+    public static double GetDefaultAmplitude() => fgDefaultAmplitude;
+    public static bool GetDefaultIsCurly() => fgDefaultIsCurly;
+    public static void SetDefaultWaveLength(double w) => fgDefaultWaveLength = w;
+    public static void SetDefaultAmplitude(double a) => fgDefaultAmplitude = a;
+    public static void SetDefaultIsCurly(bool c) => fgDefaultIsCurly = c;
+
     /// <summary>TCurlyArc(x1, y1, rad, phimin, phimax, wl, amp): curly arc around (x1, y1).</summary>
     public static TCurlyArc* Ctor(TCurlyArc* self, double x1, double y1, double rad, double phimin, double phimax, double wl, double amp)
     {
@@ -23,7 +32,7 @@ public unsafe partial struct TCurlyArc
         TPolyLine.Ctor(&self->fCurlyLine.fPolyLine, 0, null, null, null);
         var c = &self->fCurlyLine;
         c->fX1 = x1; c->fY1 = y1; c->fWaveLength = wl; c->fAmplitude = amp;
-        c->fIsCurly = TCurlyLine.fgDefaultIsCurly;
+        c->fIsCurly = fgDefaultIsCurly;
         self->fR1 = rad; self->fPhimin = phimin; self->fPhimax = phimax;
         self->Build();
         return self;

@@ -66,6 +66,19 @@ public unsafe partial struct TLine
         return l;
     }
 
+    /// <summary>TLine::DrawLineNDC: like DrawLine with the coordinates in NDC (the line gets the NDC bit).</summary>
+    public TLine* DrawLineNDC(double x1, double y1, double x2, double y2)
+    {
+        var l = DrawLine(x1, y1, x2, y2);
+        ((TObject*)l)->SetBit(kLineNDC);
+        return l;
+    }
+
+    /// <summary>Painting needs a screen: nothing is kept.</summary>
+    public void PaintLine(double x1, double y1, double x2, double y2) { }
+    public void PaintLineNDC(double u1, double v1, double u2, double v2) { }
+    public void SetNDC(bool isNDC) => Obj->SetBit(kLineNDC, isNDC);
+
     public void Draw(sbyte* option) { fixed (TLine* p = &this) GrafPad.Draw(p, option); }
     public void Paint(sbyte* option) { fixed (TLine* p = &this) GrafPad.Paint(p, option); }
 }

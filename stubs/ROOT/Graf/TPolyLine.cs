@@ -133,6 +133,41 @@ public unsafe partial struct TPolyLine
         fixed (double* px = x) fixed (double* py = y) SetPolyLine(x.Length, px, py, null);
     }
 
+    public const uint kPolyLineNDC = 1u << 14;
+
+    /// <summary>TPolyLine::SetNextPoint: a point after the last one.</summary>
+    public int SetNextPoint(double x, double y) => SetPoint(fLastPoint + 1, x, y);
+
+    public void SetNDC(bool isNDC) { fixed (TPolyLine* p = &this) ((TObject*)p)->SetBit(kPolyLineNDC, isNDC); }
+
+    /// <summary>TPolyLine::Merge: appends the points of every TPolyLine in the list; returns the new size.</summary>
+    public int Merge(TCollection* list)
+    {
+        if (list == null) return Size();
+        for (int k = 0; k < list->GetSize(); k++)
+        {
+            var o = list->At(k);
+            if (o == null || !o->InheritsFrom("TPolyLine")) continue;
+            var pl = (TPolyLine*)o;
+            for (int i = 0; i < pl->Size(); i++) SetNextPoint(((double*)pl->fX)[i], ((double*)pl->fY)[i]);
+        }
+        return Size();
+    }
+
+    /// <summary>TPolyLine::DrawPolyLine: a new polyline of these points with this one's attributes, drawn on the pad.</summary>
+    public TPolyLine* DrawPolyLine(int n, double* x, double* y, sbyte* option)
+    {
+        var pl = Ctor((TPolyLine*)Classes.New(ClassId), n, x, y, option);
+        fAttLine.Copy(&pl->fAttLine);
+        fAttFill.Copy(&pl->fAttFill);
+        GrafPad.Draw(pl, option);
+        return pl;
+    }
+
+    /// <summary>Painting needs a screen: nothing is kept.</summary>
+    public void PaintPolyLine(int n, double* x, double* y, sbyte* option) { }
+    public void PaintPolyLineNDC(int n, double* x, double* y, sbyte* option) { }
+
     public void Draw(sbyte* option) { fixed (TPolyLine* p = &this) GrafPad.Draw(p, option); }
     public void Paint(sbyte* option) { fixed (TPolyLine* p = &this) GrafPad.Paint(p, option); }
 }

@@ -127,7 +127,7 @@ namespace ROOTNET {
 
      public virtual unsafe void InvertBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits ^ (f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits ^ (f & 0x00ffffff));
      }
 
      public virtual unsafe bool IsHorizontal() {
@@ -166,7 +166,7 @@ namespace ROOTNET {
 
      public virtual unsafe void ResetBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits & ~(f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits & ~(f & 0x00ffffff));
      }
 
      public virtual unsafe void SetBit(uint f, bool set) {
@@ -175,7 +175,7 @@ namespace ROOTNET {
 
      public virtual unsafe void SetBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits | (f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits | (f & 0x00ffffff));
      }
 
      public static void SetDefaultAngle(float Angle) {
@@ -250,7 +250,7 @@ namespace ROOTNET {
      public virtual unsafe uint Bit {
         set {
            global::TObject* pobj = (global::TObject*) _instance;
-           pobj->fBits = pobj->fBits | (value & 0x00ffffff);
+           pobj->fBits = (int)(pobj->fBits | (value & 0x00ffffff));
         }
      }
      public virtual float DefaultAngle {
@@ -326,6 +326,250 @@ namespace ROOTNET {
      }
      #endregion
 
-  }
+  
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      unsafe float ROOTNET.Interface.NTArrow.Angle { get { return GetAngle(); } set { SetAngle(value); } }
+
+      unsafe float ROOTNET.Interface.NTArrow.ArrowSize { get { return GetArrowSize(); } set { SetArrowSize(value); } }
+
+      public virtual unsafe TAttFill* CPP_Instance_TAttFill()
+      {
+         return (global::TAttFill*)((byte*)_instance + 56);
+      }
+
+      public virtual unsafe TAttLine* CPP_Instance_TAttLine()
+      {
+         return (global::TAttLine*)((byte*)_instance + 12);
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+
+      public virtual unsafe void Copy(ROOTNET.Interface.NTAttFill attfill)
+      {
+         CPP_Instance_TAttFill()->Copy(attfill == null ? null : attfill.CPP_Instance_TAttFill());
+      }
+
+      public virtual unsafe void Copy(ROOTNET.Interface.NTAttLine attline)
+      {
+         CPP_Instance_TAttLine()->Copy(attline == null ? null : attline.CPP_Instance_TAttLine());
+      }
+
+      public virtual unsafe void DrawArrow(double x1, double y1, double x2, double y2)
+      {
+         DrawArrow(x1, y1, x2, y2, 0F, "");
+      }
+
+      public virtual unsafe void DrawArrow(double x1, double y1, double x2, double y2, float arrowsize)
+      {
+         DrawArrow(x1, y1, x2, y2, arrowsize, "");
+      }
+
+      public virtual unsafe void DrawArrow(double x1, double y1, double x2, double y2, float arrowsize, string option)
+      {
+         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+         _instance->DrawArrow(x1, y1, x2, y2, arrowsize, s_option);
+      }
+
+      public virtual unsafe ROOTNET.Interface.NTLine DrawLine(double x1, double y1, double x2, double y2)
+      {
+         return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTLine>(((global::TLine*)_instance)->DrawLine(x1, y1, x2, y2));
+      }
+
+      public virtual unsafe ROOTNET.Interface.NTLine DrawLineNDC(double x1, double y1, double x2, double y2)
+      {
+         return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTLine>(((global::TLine*)_instance)->DrawLineNDC(x1, y1, x2, y2));
+      }
+
+      public virtual unsafe short FillColor { get { return GetFillColor(); } set { SetFillColor(value); } }
+
+      public virtual unsafe short FillStyle { get { return GetFillStyle(); } set { SetFillStyle(value); } }
+
+      public virtual unsafe short GetFillColor()
+      {
+         return CPP_Instance_TAttFill()->GetFillColor();
+      }
+
+      public virtual unsafe short GetFillStyle()
+      {
+         return CPP_Instance_TAttFill()->GetFillStyle();
+      }
+
+      public virtual unsafe short GetLineColor()
+      {
+         return CPP_Instance_TAttLine()->GetLineColor();
+      }
+
+      public virtual unsafe short GetLineStyle()
+      {
+         return CPP_Instance_TAttLine()->GetLineStyle();
+      }
+
+      public virtual unsafe short GetLineWidth()
+      {
+         return CPP_Instance_TAttLine()->GetLineWidth();
+      }
+
+      public virtual unsafe bool IsTransparent()
+      {
+         return CPP_Instance_TAttFill()->IsTransparent();
+      }
+
+      public virtual unsafe short LineColor { get { return GetLineColor(); } set { SetLineColor(value); } }
+
+      public virtual unsafe short LineStyle { get { return GetLineStyle(); } set { SetLineStyle(value); } }
+
+      public virtual unsafe short LineWidth { get { return GetLineWidth(); } set { SetLineWidth(value); } }
+
+      public virtual unsafe void Modify()
+      {
+         // applies the attributes to the pad being painted: there is no screen here.
+      }
+
+      public virtual unsafe string Option { get { return GetOption(); } set { SetOption(value); } }
+
+      public virtual unsafe void PaintArrow(double x1, double y1, double x2, double y2)
+      {
+         PaintArrow(x1, y1, x2, y2, 0.05F, ">");
+      }
+
+      public virtual unsafe void PaintArrow(double x1, double y1, double x2, double y2, float arrowsize)
+      {
+         PaintArrow(x1, y1, x2, y2, arrowsize, ">");
+      }
+
+      public virtual unsafe void PaintArrow(double x1, double y1, double x2, double y2, float arrowsize, string option)
+      {
+         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+         _instance->PaintArrow(x1, y1, x2, y2, arrowsize, s_option);
+      }
+
+      public virtual unsafe void PaintLine(double x1, double y1, double x2, double y2)
+      {
+         ((global::TLine*)_instance)->PaintLine(x1, y1, x2, y2);
+      }
+
+      public virtual unsafe void PaintLineNDC(double u1, double v1, double u2, double v2)
+      {
+         ((global::TLine*)_instance)->PaintLineNDC(u1, v1, u2, v2);
+      }
+
+      public virtual unsafe void ResetAttFill()
+      {
+         ResetAttFill("");
+      }
+
+      public virtual unsafe void ResetAttFill(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) CPP_Instance_TAttFill()->ResetAttFill(o);
+      }
+
+      public virtual unsafe void ResetAttLine()
+      {
+         ResetAttLine("");
+      }
+
+      public virtual unsafe void ResetAttLine(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) CPP_Instance_TAttLine()->ResetAttLine(o);
+      }
+
+      public virtual unsafe void SetAngle()
+      {
+         _instance->SetAngle(60F);
+      }
+
+      public virtual unsafe void SetAngle(float angle)
+      {
+         _instance->SetAngle(angle);
+      }
+
+      public virtual unsafe void SetArrowSize()
+      {
+         _instance->SetArrowSize(0.05F);
+      }
+
+      public virtual unsafe void SetArrowSize(float arrowsize)
+      {
+         _instance->SetArrowSize(arrowsize);
+      }
+
+      public virtual unsafe void SetFillAttributes()
+      {
+         // opens the attribute editor: there is no GUI here.
+      }
+
+      public virtual unsafe void SetFillColor(short fcolor)
+      {
+         CPP_Instance_TAttFill()->SetFillColor(fcolor);
+      }
+
+      public virtual unsafe void SetFillStyle(short fstyle)
+      {
+         CPP_Instance_TAttFill()->SetFillStyle(fstyle);
+      }
+
+      public virtual unsafe void SetLineAttributes()
+      {
+         // opens the attribute editor: there is no GUI here.
+      }
+
+      public virtual unsafe void SetLineColor(short lcolor)
+      {
+         CPP_Instance_TAttLine()->SetLineColor(lcolor);
+      }
+
+      public virtual unsafe void SetLineStyle(short lstyle)
+      {
+         CPP_Instance_TAttLine()->SetLineStyle(lstyle);
+      }
+
+      public virtual unsafe void SetLineWidth(short lwidth)
+      {
+         CPP_Instance_TAttLine()->SetLineWidth(lwidth);
+      }
+
+      public virtual unsafe void SetOption()
+      {
+         SetOption(">");
+      }
+
+      public virtual unsafe void SetOption(string option)
+      {
+         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+         _instance->SetOption(s_option);
+      }
+
+      public virtual unsafe void SetX1(double x1)
+      {
+         ((global::TLine*)_instance)->SetX1(x1);
+      }
+
+      public virtual unsafe void SetX2(double x2)
+      {
+         ((global::TLine*)_instance)->SetX2(x2);
+      }
+
+      public virtual unsafe void SetY1(double y1)
+      {
+         ((global::TLine*)_instance)->SetY1(y1);
+      }
+
+      public virtual unsafe void SetY2(double y2)
+      {
+         ((global::TLine*)_instance)->SetY2(y2);
+      }
+
+      unsafe double ROOTNET.Interface.NTArrow.X1 { get { return GetX1(); } set { SetX1(value); } }
+
+      unsafe double ROOTNET.Interface.NTArrow.X2 { get { return GetX2(); } set { SetX2(value); } }
+
+      unsafe double ROOTNET.Interface.NTArrow.Y1 { get { return GetY1(); } set { SetY1(value); } }
+
+      unsafe double ROOTNET.Interface.NTArrow.Y2 { get { return GetY2(); } set { SetY2(value); } }
+      #endregion
+}
   #endregion
 }

@@ -190,7 +190,78 @@ namespace ROOTNET {
      }
      #endregion
 
-  }
+  
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      unsafe bool ROOTNET.Interface.NTAttImage.ConstRatio { get { return GetConstRatio(); } set { SetConstRatio(value); } }
+
+      public virtual unsafe void EditorClosed()
+      {
+         _instance->EditorClosed();
+      }
+
+      public virtual unsafe ROOTNET.Interface.NTImagePalette GetPalette()
+      {
+         return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTImagePalette>(_instance->GetPalette());
+      }
+
+      unsafe uint ROOTNET.Interface.NTAttImage.ImageCompression { get { return GetImageCompression(); } set { SetImageCompression(value); } }
+
+      unsafe ROOTNET.Interface.NTAttImage.EImageQuality ROOTNET.Interface.NTAttImage.ImageQuality { get { return GetImageQuality(); } set { SetImageQuality(value); } }
+
+      public virtual unsafe bool PaletteEnabled { set { SetPaletteEnabled(value); } }
+
+      public virtual unsafe void ResetAttImage()
+      {
+         _instance->ResetAttImage(null);
+      }
+
+      public virtual unsafe void ResetAttImage(string option)
+      {
+         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+         _instance->ResetAttImage(s_option);
+      }
+
+      public virtual unsafe void SetConstRatio()
+      {
+         _instance->SetConstRatio(true);
+      }
+
+      public virtual unsafe void SetConstRatio(bool constRatio)
+      {
+         _instance->SetConstRatio(constRatio);
+      }
+
+      public virtual unsafe void SetImageCompression(uint lcompression)
+      {
+         _instance->SetImageCompression(lcompression);
+      }
+
+      public virtual unsafe void SetImageQuality(ROOTNET.Interface.NTAttImage.EImageQuality lquality)
+      {
+         _instance->SetImageQuality((global::TAttImage.EImageQuality)lquality);
+      }
+
+      public virtual unsafe void SetPalette(ROOTNET.Interface.NTImagePalette palette)
+      {
+         _instance->SetPalette((palette == null ? null : palette.CPP_Instance_TImagePalette()));
+      }
+
+      public virtual unsafe void SetPaletteEnabled()
+      {
+         _instance->SetPaletteEnabled(true);
+      }
+
+      public virtual unsafe void SetPaletteEnabled(bool on)
+      {
+         _instance->SetPaletteEnabled(on);
+      }
+
+      public virtual unsafe void StartPaletteEditor()
+      {
+         _instance->StartPaletteEditor();
+      }
+      #endregion
+}
   #endregion
 
 }

@@ -100,7 +100,7 @@ namespace ROOTNET {
 
      public virtual unsafe void InvertBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits ^ (f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits ^ (f & 0x00ffffff));
      }
 
      public virtual unsafe bool IsHorizontal() {
@@ -139,7 +139,7 @@ namespace ROOTNET {
 
      public virtual unsafe void ResetBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits & ~(f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits & ~(f & 0x00ffffff));
      }
 
      public virtual unsafe void SetBit(uint f, bool set) {
@@ -148,7 +148,7 @@ namespace ROOTNET {
 
      public virtual unsafe void SetBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits | (f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits | (f & 0x00ffffff));
      }
 
      public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
@@ -197,7 +197,7 @@ namespace ROOTNET {
      public virtual unsafe uint Bit {
         set {
            global::TObject* pobj = (global::TObject*) _instance;
-           pobj->fBits = pobj->fBits | (value & 0x00ffffff);
+           pobj->fBits = (int)(pobj->fBits | (value & 0x00ffffff));
         }
      }
      public virtual unsafe bool Horizontal {
@@ -245,6 +245,18 @@ namespace ROOTNET {
      }
      #endregion
 
-  }
+  
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      public virtual unsafe TAttLine* CPP_Instance_TAttLine()
+      {
+         return (global::TAttLine*)((byte*)_instance + 12);
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+      #endregion
+}
   #endregion
 }

@@ -766,5 +766,22 @@ namespace ROOTNET
             }
         }
         #endregion
-    }
+    
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      public virtual unsafe TAttLine* CPP_Instance_TAttLine()
+      {
+         return (global::TAttLine*)((byte*)_instance + 12);
+      }
+
+      public virtual unsafe TAttText* CPP_Instance_TAttText()
+      {
+         return (global::TAttText*)((byte*)_instance + 56);
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+      #endregion
+}
 }

@@ -254,5 +254,22 @@ namespace ROOTNET {
     }
 
     #endregion
-  }
+  
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      public virtual unsafe TAttFill* CPP_Instance_TAttFill()
+      {
+         return (global::TAttFill*)((byte*)_instance + 24);
+      }
+
+      public virtual unsafe TAttLine* CPP_Instance_TAttLine()
+      {
+         return (global::TAttLine*)((byte*)_instance + 12);
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+      #endregion
+}
 }
