@@ -9,6 +9,31 @@ namespace ROOTNET {
     public class NTPie : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTPie {
         private unsafe global::TPie* _instance;
 
+        public unsafe NTPie(string name, string title, int n, double[] vals) {
+           bool NullConstructorAllocatedMemory = false;
+           try {
+              global::TPie* memory = (global::TPie*) global::Module1.@new(208u);
+              bool memoryUsed = false;
+              try {
+                 using (var s_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+                 using (var s_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+                 fixed (double* a_vals = vals)
+                 _instance = (memory != null) ? global::TPie.Ctor(memory, s_name, s_title, n, a_vals, null, null) : null;
+                 memoryUsed = true;
+              } finally {
+                 if (!memoryUsed)
+                    global::Module1.delete((void*) memory);
+              }
+              NullConstructorAllocatedMemory = true;
+           } finally {
+              if (!NullConstructorAllocatedMemory)
+                 Dispose(true);
+           }
+        }
+        public unsafe NTPie(global::TPie* instance) {
+           _instance = instance;
+        }
+
         /// <summary>
         /// <para>Return a pointer to the underlying, wrapped, C++ type</para>
         /// </summary>

@@ -7,6 +7,30 @@ namespace ROOTNET
      public unsafe class NTPavesText : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTPavesText
      {
         private global::TPavesText* _instance;
+
+        public unsafe NTPavesText(double x1, double y1, double x2, double y2, int npaves, string option) {
+           bool NullConstructorAllocatedMemory = false;
+           try {
+              global::TPavesText* memory = (global::TPavesText*) global::Module1.@new(220u);
+              bool memoryUsed = false;
+              try {
+                 using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+                 _instance = (memory != null) ? global::TPavesText.Ctor(memory, x1, y1, x2, y2, npaves, s_option) : null;
+                 memoryUsed = true;
+              } finally {
+                 if (!memoryUsed)
+                    global::Module1.delete((void*) memory);
+              }
+              NullConstructorAllocatedMemory = true;
+           } finally {
+              if (!NullConstructorAllocatedMemory)
+                 Dispose(true);
+           }
+        }
+        public NTPavesText(double x1, double y1, double x2, double y2) : this(x1, y1, x2, y2, 5, "br") { }
+        public unsafe NTPavesText(global::TPavesText* instance) {
+           _instance = instance;
+        }
         /// <summary>
         /// For internal use only!
         /// 

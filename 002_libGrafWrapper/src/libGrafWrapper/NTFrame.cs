@@ -19,6 +19,28 @@ namespace ROOTNET {
     /// <summary> Reference to instance of class TFrame </summary>
     unsafe private global::TFrame* _instance;
 
+    public unsafe NTFrame(double x1, double y1, double x2, double y2) {
+       bool NullConstructorAllocatedMemory = false;
+       try {
+          global::TFrame* memory = (global::TFrame*) global::Module1.@new(84u);
+          bool memoryUsed = false;
+          try {
+             _instance = (memory != null) ? global::TFrame.Ctor(memory, x1, y1, x2, y2) : null;
+             memoryUsed = true;
+          } finally {
+             if (!memoryUsed)
+                global::Module1.delete((void*) memory);
+          }
+          NullConstructorAllocatedMemory = true;
+       } finally {
+          if (!NullConstructorAllocatedMemory)
+             Dispose(true);
+       }
+    }
+    public unsafe NTFrame(global::TFrame* instance) {
+       _instance = instance;
+    }
+
     /// <summary> Return reference to instance of class TBox </summary>
     unsafe public virtual global::TBox* /*(TBox*)*/ CPP_Instance_TBox() { return (global::TBox*) _instance; }
     /// <summary> Return reference to instance of class TWbox </summary>

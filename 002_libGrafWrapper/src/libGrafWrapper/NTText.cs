@@ -19,6 +19,29 @@ namespace ROOTNET {
     /// <summary> Reference to instance of class TText </summary>
     unsafe private global::TText* _instance;
 
+    public unsafe NTText(double x, double y, string text) {
+       bool NullConstructorAllocatedMemory = false;
+       try {
+          global::TText* memory = (global::TText*) global::Module1.@new(80u);
+          bool memoryUsed = false;
+          try {
+             using (var s_text = new ROOTNET.Utility.NetStringToConstCPP(text))
+             _instance = (memory != null) ? global::TText.Ctor(memory, x, y, s_text) : null;
+             memoryUsed = true;
+          } finally {
+             if (!memoryUsed)
+                global::Module1.delete((void*) memory);
+          }
+          NullConstructorAllocatedMemory = true;
+       } finally {
+          if (!NullConstructorAllocatedMemory)
+             Dispose(true);
+       }
+    }
+    public unsafe NTText(global::TText* instance) {
+       _instance = instance;
+    }
+
     /// <summary> Return reference to instance of class TText (Actually returns "this") </summary>
     unsafe public virtual global::TText* /*(TText*)*/ CPP_Instance_TText() { return _instance; }
 

@@ -21,6 +21,29 @@ namespace ROOTNET {
     /// <summary> Reference to instance of class TWbox </summary>
     unsafe private global::TWbox* _instance;
 
+    public unsafe NTWbox(double x1, double y1, double x2, double y2, short color, short bordersize, short bordermode) {
+       bool NullConstructorAllocatedMemory = false;
+       try {
+          global::TWbox* memory = (global::TWbox*) global::Module1.@new(84u);
+          bool memoryUsed = false;
+          try {
+             _instance = (memory != null) ? global::TWbox.Ctor(memory, x1, y1, x2, y2, color, bordersize, bordermode) : null;
+             memoryUsed = true;
+          } finally {
+             if (!memoryUsed)
+                global::Module1.delete((void*) memory);
+          }
+          NullConstructorAllocatedMemory = true;
+       } finally {
+          if (!NullConstructorAllocatedMemory)
+             Dispose(true);
+       }
+    }
+    public NTWbox(double x1, double y1, double x2, double y2) : this(x1, y1, x2, y2, 18, 5, -1) { }
+    public unsafe NTWbox(global::TWbox* instance) {
+       _instance = instance;
+    }
+
     /// <summary> Return reference to instance of class TBox </summary>
     unsafe public virtual global::TBox* /*(TBox*)*/ CPP_Instance_TBox() { return (global::TBox*) _instance; }
     /// <summary> Return reference to instance of class TWbox (Actually returns "this") </summary>

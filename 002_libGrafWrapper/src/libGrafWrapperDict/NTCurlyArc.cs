@@ -10,6 +10,29 @@ namespace ROOTNET
    public partial class NTCurlyArc : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTCurlyArc
    {
       unsafe TCurlyArc* _instance;
+
+      public unsafe NTCurlyArc(double x1, double y1, double rad, double phimin, double phimax, double wl, double amp) {
+         bool NullConstructorAllocatedMemory = false;
+         try {
+            global::TCurlyArc* memory = (global::TCurlyArc*) global::Module1.@new(144u);
+            bool memoryUsed = false;
+            try {
+               _instance = (memory != null) ? global::TCurlyArc.Ctor(memory, x1, y1, rad, phimin, phimax, wl, amp) : null;
+               memoryUsed = true;
+            } finally {
+               if (!memoryUsed)
+                  global::Module1.delete((void*) memory);
+            }
+            NullConstructorAllocatedMemory = true;
+         } finally {
+            if (!NullConstructorAllocatedMemory)
+               Dispose(true);
+         }
+      }
+      public NTCurlyArc(double x1, double y1, double rad, double phimin, double phimax) : this(x1, y1, rad, phimin, phimax, GetDefaultWaveLength(), GetDefaultAmplitude()) { }
+      public unsafe NTCurlyArc(global::TCurlyArc* instance) {
+         _instance = instance;
+      }
       public virtual unsafe TCurlyLine* CPP_Instance_TCurlyLine() { return (TCurlyLine*) _instance; }
       public virtual unsafe TPolyLine* CPP_Instance_TPolyLine() { return (TPolyLine*) _instance; }
       public virtual unsafe TCurlyArc* CPP_Instance_TCurlyArc() { return (TCurlyArc*) _instance; }

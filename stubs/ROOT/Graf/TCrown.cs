@@ -21,6 +21,16 @@ public unsafe partial struct TCrown
         return self;
     }
 
+    /// <summary>TCrown::DrawCrown: a new crown with this one's attributes, drawn on the pad.</summary>
+    public TCrown* DrawCrown(double x1, double y1, double radin, double radout, double phimin, double phimax, sbyte* option)
+    {
+        var c = Ctor((TCrown*)Classes.New(ClassId), x1, y1, radin, radout, phimin, phimax);
+        fEllipse.fAttLine.Copy(&c->fEllipse.fAttLine);
+        fEllipse.fAttFill.Copy(&c->fEllipse.fAttFill);
+        GrafPad.Draw(c, option);
+        return c;
+    }
+
     /// <summary>Whether (x, y) lies in the ring between the radii and within [phimin, phimax].</summary>
     public bool IsInside(double x, double y)
     {

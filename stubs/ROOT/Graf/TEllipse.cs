@@ -42,5 +42,34 @@ public unsafe partial struct TEllipse
         return a;
     }
 
+    public const uint kNoEdges = 1u << 9;
+    TObject* Obj { get { fixed (TEllipse* p = &this) return (TObject*)p; } }
+    public bool GetNoEdges() => Obj->TestBit(kNoEdges);
+    public void SetNoEdges(bool noEdges) => Obj->SetBit(kNoEdges, noEdges);
+    public double GetPhimax() => fPhimax;
+    public double GetPhimin() => fPhimin;
+    public double GetR1() => fR1;
+    public double GetR2() => fR2;
+    public double GetTheta() => fTheta;
+    public double GetX1() => fX1;
+    public double GetY1() => fY1;
+    public void SetPhimax(double phi) => fPhimax = phi;
+    public void SetPhimin(double phi) => fPhimin = phi;
+    public void SetR1(double r) => fR1 = r;
+    public void SetR2(double r) => fR2 = r;
+    public void SetTheta(double theta) => fTheta = theta;
+    public void SetX1(double x) => fX1 = x;
+    public void SetY1(double y) => fY1 = y;
+
+    /// <summary>TEllipse::DrawEllipse: a new ellipse with this one's attributes, drawn on the pad.</summary>
+    public TEllipse* DrawEllipse(double x1, double y1, double r1, double r2, double phimin, double phimax, double theta, sbyte* option)
+    {
+        var e = Ctor((TEllipse*)Classes.New(ClassId), x1, y1, r1, r2, phimin, phimax, theta);
+        fAttLine.Copy(&e->fAttLine);
+        fAttFill.Copy(&e->fAttFill);
+        GrafPad.Draw(e, option);
+        return e;
+    }
+
     public void Draw(sbyte* option) { fixed (TEllipse* p = &this) GrafPad.Draw(p, option); }
 }

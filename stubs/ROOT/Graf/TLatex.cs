@@ -40,4 +40,9 @@ public unsafe partial struct TLatex
 
     public void SetIndiceSize(double factorSize) => fFactorSize = factorSize;
     public void SetLimitIndiceSize(int limitFactorSize) => fLimitFactorSize = limitFactorSize;
+
+    /// <summary>The formula's size needs the fonts of a graphics back end; with none it is 0.</summary>
+    public double GetHeight() => 0;
+    public double GetXsize() => 0;
+    public double GetYsize() => 0;
 }

@@ -75,4 +75,25 @@ public unsafe partial struct TLegend
     public int GetNRows() => fNColumns <= 0 ? 0 : (List->fSize + fNColumns - 1) / fNColumns;
     public void SetNColumns(int n) { if (n >= 1) fNColumns = n; }
     public void Clear(sbyte* option) { List->Clear(option); }
+
+    public float GetColumnSeparation() => fColumnSeparation;
+    public float GetEntrySeparation() => fEntrySeparation;
+    public float GetMargin() => fMargin;
+    public int GetNColumns() => fNColumns;
+    public void SetColumnSeparation(float s) => fColumnSeparation = s;
+    public void SetEntrySeparation(float s) => fEntrySeparation = s;
+    public void SetMargin(float m) => fMargin = m;
+    /// <summary>TLegend::SetDefaults: entry separation 0.1, margin 0.25, one column, no column separation.</summary>
+    public void SetDefaults() { fEntrySeparation = 0.1f; fMargin = 0.25f; fNColumns = 1; fColumnSeparation = 0; }
+
+    /// <summary>TLegend::GetEntry: the entry under the mouse; with no pad there is no mouse position: none.</summary>
+    public TLegendEntry* GetEntry() => null;
+    /// <summary>Delete/SetEntryLabel/SetEntryOption act on the entry under the mouse: with no pad, none is.</summary>
+    public void DeleteEntry() { }
+    public void SetEntryLabel(sbyte* label) { }
+    public void SetEntryOption(sbyte* option) { }
+
+    /// <summary>TLegend::InsertEntry: inserts before the entry under the mouse; with none it appends, the object
+    /// looked up by name among the pad's primitives.</summary>
+    public void InsertEntry(sbyte* objectName, sbyte* label, sbyte* option) => AddEntry(objectName, label, option);
 }

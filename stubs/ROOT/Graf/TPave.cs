@@ -60,4 +60,28 @@ public unsafe partial struct TPave
     public void SetX2NDC(double v) => fX2NDC = v;
     public void SetY1NDC(double v) => fY1NDC = v;
     public void SetY2NDC(double v) => fY2NDC = v;
+
+    public int GetBorderSize() => fBorderSize;
+    public double GetCornerRadius() => fCornerRadius;
+    public int GetShadowColor() => fShadowColor;
+    public double GetX1NDC() => fX1NDC;
+    public double GetX2NDC() => fX2NDC;
+    public double GetY1NDC() => fY1NDC;
+    public double GetY2NDC() => fY2NDC;
+
+    /// <summary>TPave::ConvertNDCtoPad: with no pad the user range is [0,1], so the corners become the NDC ones.</summary>
+    public void ConvertNDCtoPad()
+    {
+        fBox.fX1 = fX1NDC; fBox.fY1 = fY1NDC; fBox.fX2 = fX2NDC; fBox.fY2 = fY2NDC;
+    }
+
+    /// <summary>TPave::DrawPave: a new pave with this one's attributes, drawn on the pad.</summary>
+    public TPave* DrawPave(double x1, double y1, double x2, double y2, int bordersize, sbyte* option)
+    {
+        var p = Ctor((TPave*)Classes.New(ClassId), x1, y1, x2, y2, bordersize, option);
+        fBox.fAttLine.Copy(&p->fBox.fAttLine);
+        fBox.fAttFill.Copy(&p->fBox.fAttFill);
+        GrafPad.Draw(p, option);
+        return p;
+    }
 }

@@ -39,6 +39,24 @@ public unsafe partial struct TText
         return t;
     }
 
+    public const uint kTextNDC = 1u << 14;
+    public void SetNDC(bool isNDC) { fixed (TText* p = &this) ((TObject*)p)->SetBit(kTextNDC, isNDC); }
+
+    /// <summary>TText::DrawTextNDC: like DrawText with the position in NDC (the text gets the NDC bit).</summary>
+    public TText* DrawTextNDC(double x, double y, sbyte* text)
+    {
+        var t = DrawText(x, y, text);
+        ((TObject*)t)->SetBit(kTextNDC);
+        return t;
+    }
+
+    /// <summary>The text's extent needs the fonts of a graphics back end; with none it is 0 by 0.</summary>
+    public void GetBoundingBox(uint* w, uint* h, bool angle) { if (w != null) *w = 0; if (h != null) *h = 0; }
+    public void GetTextAscentDescent(uint* a, uint* d, sbyte* text) { if (a != null) *a = 0; if (d != null) *d = 0; }
+    public void GetTextExtent(uint* w, uint* h, sbyte* text) { if (w != null) *w = 0; if (h != null) *h = 0; }
+    public void GetTextAdvance(uint* a, sbyte* text, bool kern) { if (a != null) *a = 0; }
+    public void GetControlBox(int x, int y, double theta, int* cBoxX, int* cBoxY) { for (int i = 0; i < 4; i++) { cBoxX[i] = x; cBoxY[i] = y; } }
+
     public void Draw(sbyte* option) { fixed (TText* p = &this) GrafPad.Draw(p, option); }
     public void Paint(sbyte* option) { fixed (TText* p = &this) GrafPad.Paint(p, option); }
 }

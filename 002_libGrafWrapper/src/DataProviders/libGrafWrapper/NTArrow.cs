@@ -13,6 +13,31 @@ namespace ROOTNET {
 
      #region Public Properties
      private unsafe global::TArrow* _instance;
+
+     public unsafe NTArrow(double x1, double y1, double x2, double y2, float arrowsize, string option) {
+        bool NullConstructorAllocatedMemory = false;
+        try {
+           global::TArrow* memory = (global::TArrow*) global::Module1.@new(88u);
+           bool memoryUsed = false;
+           try {
+              using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+              _instance = (memory != null) ? global::TArrow.Ctor(memory, x1, y1, x2, y2, arrowsize, s_option) : null;
+              memoryUsed = true;
+           } finally {
+              if (!memoryUsed)
+                 global::Module1.delete((void*) memory);
+           }
+           NullConstructorAllocatedMemory = true;
+        } finally {
+           if (!NullConstructorAllocatedMemory)
+              Dispose(true);
+        }
+     }
+     public NTArrow(double x1, double y1, double x2, double y2, float arrowsize) : this(x1, y1, x2, y2, arrowsize, ">") { }
+     public NTArrow(double x1, double y1, double x2, double y2) : this(x1, y1, x2, y2, 0.05F, ">") { }
+     public unsafe NTArrow(global::TArrow* instance) {
+        _instance = instance;
+     }
      public virtual unsafe global::TLine* CPP_Instance_TLine() { return (global::TLine*)_instance; }
      public virtual unsafe global::TArrow* CPP_Instance_TArrow() { return _instance; }
 

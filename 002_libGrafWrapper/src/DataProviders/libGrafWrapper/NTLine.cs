@@ -11,6 +11,28 @@ namespace ROOTNET {
 
      #region Public Properties
      private unsafe global::TLine* _instance;
+
+     public unsafe NTLine(double x1, double y1, double x2, double y2) {
+        bool NullConstructorAllocatedMemory = false;
+        try {
+           global::TLine* memory = (global::TLine*) global::Module1.@new(56u);
+           bool memoryUsed = false;
+           try {
+              _instance = (memory != null) ? global::TLine.Ctor(memory, x1, y1, x2, y2) : null;
+              memoryUsed = true;
+           } finally {
+              if (!memoryUsed)
+                 global::Module1.delete((void*) memory);
+           }
+           NullConstructorAllocatedMemory = true;
+        } finally {
+           if (!NullConstructorAllocatedMemory)
+              Dispose(true);
+        }
+     }
+     public unsafe NTLine(global::TLine* instance) {
+        _instance = instance;
+     }
      public virtual unsafe global::TLine* CPP_Instance_TLine() { return _instance; }
 
      public override unsafe void SetNull() {

@@ -16,6 +16,30 @@ namespace ROOTNET
         /// Pointer to the underlying instance of TGaxis that we're wrapping
         /// </summary>
         private unsafe TGaxis* _instance;
+
+        public unsafe NTGaxis(double xmin, double ymin, double xmax, double ymax, double wmin, double wmax, int ndiv, string chopt, double gridlength) {
+           bool NullConstructorAllocatedMemory = false;
+           try {
+              global::TGaxis* memory = (global::TGaxis*) global::Module1.@new(224u);
+              bool memoryUsed = false;
+              try {
+                 using (var s_chopt = new ROOTNET.Utility.NetStringToConstCPP(chopt))
+                 _instance = (memory != null) ? global::TGaxis.Ctor(memory, xmin, ymin, xmax, ymax, wmin, wmax, ndiv, s_chopt, gridlength) : null;
+                 memoryUsed = true;
+              } finally {
+                 if (!memoryUsed)
+                    global::Module1.delete((void*) memory);
+              }
+              NullConstructorAllocatedMemory = true;
+           } finally {
+              if (!NullConstructorAllocatedMemory)
+                 Dispose(true);
+           }
+        }
+        public NTGaxis(double xmin, double ymin, double xmax, double ymax, double wmin, double wmax) : this(xmin, ymin, xmax, ymax, wmin, wmax, 510, "", 0) { }
+        public unsafe NTGaxis(global::TGaxis* instance) {
+           _instance = instance;
+        }
         public virtual unsafe TLine* CPP_Instance_TLine()
         {
             return (TLine*)_instance;

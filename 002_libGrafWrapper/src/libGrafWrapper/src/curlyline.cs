@@ -6,6 +6,29 @@ using ROOTNET;
 namespace ROOTNET {
 	public unsafe class NTCurlyLine : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTCurlyLine {
     private TCurlyLine* _instance;
+
+    public unsafe NTCurlyLine(double x1, double y1, double x2, double y2, double wl, double amp) {
+       bool NullConstructorAllocatedMemory = false;
+       try {
+          global::TCurlyLine* memory = (global::TCurlyLine*) global::Module1.@new(120u);
+          bool memoryUsed = false;
+          try {
+             _instance = (memory != null) ? global::TCurlyLine.Ctor(memory, x1, y1, x2, y2, wl, amp) : null;
+             memoryUsed = true;
+          } finally {
+             if (!memoryUsed)
+                global::Module1.delete((void*) memory);
+          }
+          NullConstructorAllocatedMemory = true;
+       } finally {
+          if (!NullConstructorAllocatedMemory)
+             Dispose(true);
+       }
+    }
+    public NTCurlyLine(double x1, double y1, double x2, double y2) : this(x1, y1, x2, y2, GetDefaultWaveLength(), GetDefaultAmplitude()) { }
+    public unsafe NTCurlyLine(global::TCurlyLine* instance) {
+       _instance = instance;
+    }
     #region Constructors
     // Default internal constructor. Used by all constructors, and casting operators.
     private NTCurlyLine() : base() {

@@ -6,6 +6,33 @@ using ROOTNET;
 namespace ROOTNET {
 	public unsafe class NTPolyLine : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTPolyLine {
     private TPolyLine* _instance;
+
+    public unsafe NTPolyLine(int n, double[] x, double[] y, string option) {
+       bool NullConstructorAllocatedMemory = false;
+       try {
+          global::TPolyLine* memory = (global::TPolyLine*) global::Module1.@new(64u);
+          bool memoryUsed = false;
+          try {
+             fixed (double* a_x = x)
+             fixed (double* a_y = y)
+             using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+             _instance = (memory != null) ? global::TPolyLine.Ctor(memory, n, a_x, a_y, s_option) : null;
+             memoryUsed = true;
+          } finally {
+             if (!memoryUsed)
+                global::Module1.delete((void*) memory);
+          }
+          NullConstructorAllocatedMemory = true;
+       } finally {
+          if (!NullConstructorAllocatedMemory)
+             Dispose(true);
+       }
+    }
+    public NTPolyLine(int n, double[] x, double[] y) : this(n, x, y, "") { }
+    public NTPolyLine(int n) : this(n, null, null, "") { }
+    public unsafe NTPolyLine(global::TPolyLine* instance) {
+       _instance = instance;
+    }
     #region Constructors
     // Default internal constructor. Used by all constructors, and casting operators.
     private NTPolyLine() : base() {
