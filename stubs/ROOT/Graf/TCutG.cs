@@ -1,5 +1,5 @@
 // Stand-in for native ROOT: TCutG (160 bytes: TGraph's layout — TNamed, TAttLine +44, TAttFill +56, TAttMarker +64,
-// fMaxSize +76, fNpoints +80, fX +84, fY +88 (double arrays as 4-byte pointers) — then fVarX +120, fVarY +136
+// fMaxSize +76, fNpoints +80, fX +84, fY +88 (double arrays as 4-byte pointers), fMinimum +104, fMaximum +112 — then fVarX +120, fVarY +136
 // (TStrings), fObjectX +152, fObjectY +156). IsInside is the crossing-number point-in-polygon test.
 using System;
 using System.Runtime.InteropServices;
@@ -20,6 +20,8 @@ public unsafe partial struct TCutG
     [FieldOffset(80)] public int fNpoints;
     [FieldOffset(84)] public int fX;
     [FieldOffset(88)] public int fY;
+    [FieldOffset(104)] public double fMinimum;
+    [FieldOffset(112)] public double fMaximum;
     [FieldOffset(120)] public TString fVarX;
     [FieldOffset(136)] public TString fVarY;
     [FieldOffset(152)] public int fObjectX;
@@ -64,7 +66,7 @@ public unsafe partial struct TCutG
         TAttMarker.Ctor(&self->fAttMarker);
         TString.Ctor(&self->fVarX);
         TString.Ctor(&self->fVarY);
-        self->fNpoints = 0; self->fMaxSize = 0;
+        self->fNpoints = 0; self->fMaxSize = 0; self->fMinimum = -1111; self->fMaximum = -1111;
         self->Set(n);
         for (int i = 0; i < n; i++) self->SetPoint(i, x == null ? 0 : x[i], y == null ? 0 : y[i]);
         return self;
