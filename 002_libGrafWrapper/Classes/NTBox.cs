@@ -259,6 +259,17 @@ namespace ROOTNET
       {
          return CPP_Instance_TAttLine()->DistancetoLine(px, py, xp1, yp1, xp2, yp2);
       }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
       #endregion
 }
 }

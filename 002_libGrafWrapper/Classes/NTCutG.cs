@@ -908,6 +908,17 @@ namespace ROOTNET
          throw new System.NotImplementedException("TGraph::Zero belongs to libHist's TGraph, which the graf stand-in does not have.");
       }
       void ROOTNET.Interface.NTCutG.Zero(ref int k, double AZ, double BZ, double E2, ref double X, ref double Y, int maxiterations) => Zero(ref k, AZ, BZ, E2, ref X, ref Y, maxiterations);
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
       #endregion
 }
 }

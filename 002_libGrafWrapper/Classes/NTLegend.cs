@@ -748,6 +748,32 @@ namespace ROOTNET
       {
          _instance->SetMargin(margin);
       }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
+
+      public override unsafe string GetOption()
+      {
+         return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPave*)_instance)->GetOption()) as string;
+      }
+
+      public override unsafe string GetName()
+      {
+         return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPave*)_instance)->GetName()) as string;
+      }
+
+      public override unsafe void SetName(string name)
+      {
+         using (var n = new ROOTNET.Utility.NetStringToConstCPP(name)) ((global::TPave*)_instance)->SetName(n);
+      }
       #endregion
 }
 }

@@ -4,5 +4,9 @@ namespace ROOTNET.Interface
     public interface NTWbox : NTBox
     {
         unsafe TWbox* CPP_Instance_TWbox();
+        short GetBorderMode();
+        short GetBorderSize();
+        void SetBorderMode(short bordermode);
+        void SetBorderSize(short bordersize);
     }
 }

@@ -1107,6 +1107,17 @@ namespace ROOTNET {
       {
          return (global::TObject*)_instance;
       }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
       #endregion
 }
 }

@@ -581,6 +581,32 @@ namespace ROOTNET
          using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
          ((global::TBox*)_instance)->PaintBox(x1, y1, x2, y2, s_option);
       }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
+
+      public override unsafe string GetOption()
+      {
+         return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPave*)_instance)->GetOption()) as string;
+      }
+
+      public override unsafe string GetName()
+      {
+         return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPave*)_instance)->GetName()) as string;
+      }
+
+      public override unsafe void SetName(string name)
+      {
+         using (var n = new ROOTNET.Utility.NetStringToConstCPP(name)) ((global::TPave*)_instance)->SetName(n);
+      }
       #endregion
 }
 }

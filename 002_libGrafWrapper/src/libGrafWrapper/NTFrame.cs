@@ -734,6 +734,27 @@ namespace ROOTNET {
          using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
          ((global::TBox*)_instance)->PaintBox(x1, y1, x2, y2, s_option);
       }
+
+      public virtual unsafe void SetBorderMode(short bordermode)
+      {
+         ((global::TWbox*)_instance)->SetBorderMode(bordermode);
+      }
+
+      public virtual unsafe void SetBorderSize(short bordersize)
+      {
+         ((global::TWbox*)_instance)->SetBorderSize(bordersize);
+      }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
       #endregion
 }
 }

@@ -902,6 +902,22 @@ namespace ROOTNET
       unsafe double ROOTNET.Interface.NTCurlyArc.WaveLength { get { return GetWaveLength(); } set { SetWaveLength(value); } }
 
       unsafe double ROOTNET.Interface.NTCurlyLine.WaveLength { get { return GetWaveLength(); } set { SetWaveLength(value); } }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
+
+      public override unsafe string GetOption()
+      {
+         return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPolyLine*)_instance)->GetOption()) as string;
+      }
       #endregion
 }
 }

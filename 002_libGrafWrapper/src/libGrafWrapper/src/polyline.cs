@@ -297,6 +297,50 @@ namespace ROOTNET {
       {
          return (global::TObject*)_instance;
       }
+
+      public virtual unsafe int GetLastPoint()
+      {
+         return _instance->GetLastPoint();
+      }
+
+      public virtual unsafe void SetPoint(int point, double x, double y)
+      {
+         _instance->SetPoint(point, x, y);
+      }
+
+      public virtual unsafe void SetPolyLine(int n)
+      {
+         _instance->SetPolyLine(n);
+      }
+
+      public virtual unsafe void SetPolyLine(int n, double[] x, double[] y)
+      {
+         SetPolyLine(n, x, y, "");
+      }
+
+      public virtual unsafe void SetPolyLine(int n, double[] x, double[] y, string option)
+      {
+         fixed (double* a_x = x)
+         fixed (double* a_y = y)
+         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+         _instance->SetPolyLine(n, a_x, a_y, s_option);
+      }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
+
+      public override unsafe string GetOption()
+      {
+         return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPolyLine*)_instance)->GetOption()) as string;
+      }
       #endregion
 }
 }
