@@ -184,6 +184,24 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void PolyAndCurlyLineExternsReachTheStandInThroughTheWrittenSharedObject()
+        {
+            if (!OperatingSystem.IsLinux()) return;     // the DllImport("*") shim is written for Linux only
+            double saved = ROOTNET.NTCurlyLine.GetDefaultWaveLength();
+            try
+            {
+                ROOTNET.NTCurlyLine.SetDefaultWaveLength(0.05);
+                var gluon = new ROOTNET.NTCurlyLine(0, 0, 1, 0);   // takes the default wave length
+                Assert.Equal((0.05, 20 * 16 + 1), (gluon.GetWaveLength(), gluon.GetN()));
+            }
+            finally { ROOTNET.NTCurlyLine.SetDefaultWaveLength(saved); }
+            var poly = new ROOTNET.NTPolyLine(2);
+            poly.SetBit(1u << 20, true);
+            Assert.True(poly.TestBit(1u << 20));
+            Assert.Equal("TPolyLine", ROOTNET.NTPolyLine.Class_Name());
+        }
+
+        [Fact]
         public void ArrowTakesRootsDefaultOptionAndItsCloneOwnsTheString()
         {
             var arrow = new ROOTNET.NTArrow(0, 0, 1, 1);
