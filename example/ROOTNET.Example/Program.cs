@@ -44,6 +44,12 @@ namespace ROOTNET.Example
             var macro = new NTMacro("m", "a macro");
             macro.AddLine("(2+5)*6");
             Console.WriteLine($"C15 macro: {macro.Exec()}");
+            // G2: graphical cuts; G3: pie charts
+            var cut = new ROOTNET.NTCutG("L", 6, new double[] { 0, 2, 2, 1, 1, 0 }, new double[] { 0, 0, 1, 1, 2, 2 });
+            Console.WriteLine($"G2 cut: (1.5,0.5) inside {cut.IsInside(1.5, 0.5)}, (1.5,1.5) inside {cut.IsInside(1.5, 1.5)}, area {cut.Integral()}");
+            var pie = new ROOTNET.NTPie("pie", "fruit", 3, new double[] { 3, 1, 2 });
+            pie.SortSlices(true, 0f);
+            Console.WriteLine($"G3 pie: sorted slices {pie.GetEntryVal(0)}, {pie.GetEntryVal(1)}, {pie.GetEntryVal(2)}");
         }
     }
 }
