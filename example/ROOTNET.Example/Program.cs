@@ -50,6 +50,11 @@ namespace ROOTNET.Example
             var pie = new ROOTNET.NTPie("pie", "fruit", 3, new double[] { 3, 1, 2 });
             pie.SortSlices(true, 0f);
             Console.WriteLine($"G3 pie: sorted slices {pie.GetEntryVal(0)}, {pie.GetEntryVal(1)}, {pie.GetEntryVal(2)}");
+
+            // H1: histograms
+            var h2 = new NTH2F("h2", "gaussian", 20, -3, 3, 20, -3, 3);
+            for (int i = 0; i < 1000; i++) h2.Fill(random.Gaus(0, 1), random.Gaus(0.5, 0.5));
+            Console.WriteLine($"H1 histogram: TH2F {h2.GetName()} with {h2.GetEntries()} entries, mean x {h2.GetMean(1):F3}, RMS y {h2.GetRMS(2):F3}, integral {h2.Integral()}, ProjectionX bin 10 {h2.ProjectionX().GetBinContent(10)}");
         }
     }
 }
