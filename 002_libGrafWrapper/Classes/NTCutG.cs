@@ -919,6 +919,11 @@ namespace ROOTNET
       {
          using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
       }
+
+      public virtual unsafe global::TGraph* CPP_Instance_TGraph()
+      {
+         return (global::TGraph*)_instance;
+      }
       #endregion
 }
 }

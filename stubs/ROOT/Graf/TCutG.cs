@@ -1,5 +1,5 @@
 // Stand-in for native ROOT: TCutG (160 bytes: TGraph's layout — TNamed, TAttLine +44, TAttFill +56, TAttMarker +64,
-// fMaxSize +76, fNpoints +80, fX +84, fY +88 (double arrays as 4-byte pointers), fMinimum +104, fMaximum +112 — then fVarX +120, fVarY +136
+// fMaxSize +76, fNpoints +80, fX +84, fY +88 (double arrays as 4-byte pointers), fMaximum +104, fMinimum +112 (as stubs/ROOT/Hist/TGraph.cs) — then fVarX +120, fVarY +136
 // (TStrings), fObjectX +152, fObjectY +156). IsInside is the crossing-number point-in-polygon test.
 using System;
 using System.Runtime.InteropServices;
@@ -20,8 +20,8 @@ public unsafe partial struct TCutG
     [FieldOffset(80)] public int fNpoints;
     [FieldOffset(84)] public int fX;
     [FieldOffset(88)] public int fY;
-    [FieldOffset(104)] public double fMinimum;
-    [FieldOffset(112)] public double fMaximum;
+    [FieldOffset(104)] public double fMaximum;
+    [FieldOffset(112)] public double fMinimum;
     [FieldOffset(120)] public TString fVarX;
     [FieldOffset(136)] public TString fVarY;
     [FieldOffset(152)] public int fObjectX;
@@ -31,29 +31,10 @@ public unsafe partial struct TCutG
     {
         int id = Classes.Register("TCutG", 160, "TGraph");
         var c = Classes.Get(id);
-        c.CopyHook = (from, to) =>
-        {
-            var t = (TCutG*)to;
-            t->fVarX.Detach(); t->fVarY.Detach();
-            t->fX = Copy((double*)t->fX, t->fMaxSize); t->fY = Copy((double*)t->fY, t->fMaxSize);
-        };
-        c.DestroyHook = p =>
-        {
-            var t = (TCutG*)p;
-            t->fVarX.Clear(); t->fVarY.Clear();
-            if (t->fX != 0) Arena.Delete((void*)t->fX);
-            if (t->fY != 0) Arena.Delete((void*)t->fY);
-            t->fX = t->fY = 0;
-        };
+        // The point arrays are copied and freed by TGraph's hooks (its base); these handle TCutG's own strings.
+        c.CopyHook = (from, to) => { ((TCutG*)to)->fVarX.Detach(); ((TCutG*)to)->fVarY.Detach(); };
+        c.DestroyHook = p => { ((TCutG*)p)->fVarX.Clear(); ((TCutG*)p)->fVarY.Clear(); };
         return id;
-    }
-
-    static int Copy(double* from, int n)
-    {
-        if (from == null || n <= 0) return 0;
-        var to = (double*)Arena.New((ulong)(n * 8));
-        Buffer.MemoryCopy(from, to, n * 8, n * 8);
-        return (int)to;
     }
 
     /// <summary>TCutG(name, n, x, y): a named cut through n points (zeros where an array is null).</summary>
