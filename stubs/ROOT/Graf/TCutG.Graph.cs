@@ -116,18 +116,8 @@ public unsafe partial struct TCutG
         return Math.Abs(s / 2);
     }
 
-    /// <summary>TGraph::Eval(x) without a spline: linear interpolation between the neighbouring points in x
-    /// (the points taken as sorted in x), extrapolated from the two end points.</summary>
-    public double Eval(double x, void* spline, sbyte* option)
-    {
-        if (fNpoints == 0) return 0;
-        if (fNpoints == 1) return Y(0);
-        int lo = 0;
-        for (int i = 0; i < fNpoints - 1; i++) if (X(i) <= x) lo = i;
-        if (x > X(fNpoints - 1)) lo = fNpoints - 2;
-        double x0 = X(lo), x1 = X(lo + 1);
-        return x1 == x0 ? Y(lo) : Y(lo) + (x - x0) * (Y(lo + 1) - Y(lo)) / (x1 - x0);
-    }
+    /// <summary>TGraph::Eval(x) without a spline: TGraph's linear interpolation.</summary>
+    public double Eval(double x, void* spline, sbyte* option) { fixed (TCutG* p = &this) return ((TGraph*)p)->Eval(x); }
 
     /// <summary>TGraph::LeastSquareLinearFit: a0 + a1*x fitted to the points with xmin &lt;= x &lt;= xmax
     /// (all when xmin &gt;= xmax); ifail 0 on success, -1 with fewer than 2 points, -2 when x does not vary.</summary>

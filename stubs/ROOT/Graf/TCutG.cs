@@ -37,19 +37,18 @@ public unsafe partial struct TCutG
         return id;
     }
 
-    /// <summary>TCutG(name, n, x, y): a named cut through n points (zeros where an array is null).</summary>
+    /// <summary>TCutG(name, n, x, y): a graph (TGraph's constructor) named and titled name.</summary>
     public static TCutG* Ctor(TCutG* self, sbyte* name, int n, double* x, double* y)
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
-        TNamed.Ctor(&self->fNamed, name, name);
+        TGraph.Init((TGraph*)self, ClassId, n, x, y);
+        self->fNamed.SetName(name);
+        self->fNamed.SetTitle(name);
         TAttLine.Ctor(&self->fAttLine);
         TAttFill.Ctor(&self->fAttFill);
         TAttMarker.Ctor(&self->fAttMarker);
         TString.Ctor(&self->fVarX);
         TString.Ctor(&self->fVarY);
-        self->fNpoints = 0; self->fMaxSize = 0; self->fMinimum = -1111; self->fMaximum = -1111;
-        self->Set(n);
-        for (int i = 0; i < n; i++) self->SetPoint(i, x == null ? 0 : x[i], y == null ? 0 : y[i]);
         return self;
     }
 
@@ -76,14 +75,8 @@ public unsafe partial struct TCutG
         fX = (int)nx; fY = (int)ny; fMaxSize = size;
     }
 
-    /// <summary>TGraph::SetPoint: sets point i, extending the graph when i is past its end.</summary>
-    public void SetPoint(int i, double x, double y)
-    {
-        if (i < 0) return;
-        if (i >= fNpoints) Set(i + 1);
-        ((double*)fX)[i] = x;
-        ((double*)fY)[i] = y;
-    }
+    /// <summary>TGraph::SetPoint (TGraph's own).</summary>
+    public void SetPoint(int i, double x, double y) { fixed (TCutG* p = &this) ((TGraph*)p)->SetPoint(i, x, y); }
 
     /// <summary>TCutG::IsInside (TMath::IsInside): 1 when (x, y) is inside the polygon of the points, by the
     /// crossing number of a horizontal ray; the polygon is closed from the last point to the first.</summary>
