@@ -86,17 +86,4 @@ public unsafe partial struct TGaxis
 
     /// <summary>TGaxis::SetTimeOffset(toffset, option): the offset is kept; option "gmt"/"local" only affects display.</summary>
     public void SetTimeOffset(double toffset, sbyte* option) => fTimeOffset = toffset;
-
-    /// <summary>The axis' value at a fraction t of its length: linear between wmin and wmax.</summary>
-    public double ValueAt(double t) => fWmin + t * (fWmax - fWmin);
-
-    /// <summary>The primary tick values (TGaxis's default ndiv = N1 + 100*N2 + ...: N1 primary divisions).</summary>
-    public double[] PrimaryTicks()
-    {
-        int n1 = Math.Abs(fNdiv) % 100;
-        if (n1 <= 0) return new double[0];
-        var t = new double[n1 + 1];
-        for (int i = 0; i <= n1; i++) t[i] = ValueAt((double)i / n1);
-        return t;
-    }
 }

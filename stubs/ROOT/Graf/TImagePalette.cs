@@ -73,17 +73,4 @@ public unsafe partial struct TImagePalette
             return self;
         }
     }
-
-    /// <summary>TImagePalette::FindColor: the index of the palette entry nearest to (r, g, b) in RGB distance.</summary>
-    public int FindColor(ushort r, ushort g, ushort b)
-    {
-        int best = 0; long bestD = long.MaxValue;
-        for (int i = 0; i < fNumPoints; i++)
-        {
-            long dr = ((ushort*)fColorRed)[i] - r, dg = ((ushort*)fColorGreen)[i] - g, db = ((ushort*)fColorBlue)[i] - b;
-            long d = dr * dr + dg * dg + db * db;
-            if (d < bestD) { bestD = d; best = i; }
-        }
-        return best;
-    }
 }

@@ -43,17 +43,4 @@ public unsafe partial struct TPaveText
     public void SetLabel(sbyte* label) => fLabel.Assign(label);
     public float GetMargin() => fMargin;
     public void SetMargin(float m) => fMargin = m;
-
-    /// <summary>TPaveText::AddText: a TText line appended to the pave's list; the longest line length follows.</summary>
-    public TText* AddText(sbyte* text)
-    {
-        if (fLines == 0) fLines = (int)TList.Ctor((TList*)Classes.New(TList.ClassId));
-        var t = TText.Ctor((TText*)Classes.New(TText.ClassId), 0, 0, text);
-        ((TList*)fLines)->Add((TObject*)t);
-        int len = Arena.Length(text);
-        if (len > fLongest) fLongest = len;
-        return t;
-    }
-
-    public int GetSize() => fLines == 0 ? 0 : ((TList*)fLines)->fSize;
 }

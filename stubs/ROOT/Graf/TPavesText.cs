@@ -21,7 +21,4 @@ public unsafe partial struct TPavesText
         self->fPaveText.fPave.fBox.fAttFill.fFillStyle = 1001;
         return self;
     }
-
-    public int GetNpaves() => fNpaves;
-    public void SetNpaves(int n) => fNpaves = n;
 }

@@ -30,8 +30,5 @@ public unsafe partial struct TPieSlice
         return self;
     }
 
-    public double GetValue() => fValue;
-    public double GetRadiusOffset() => fRadiusOffset;
-    public void SetValue(double v) => fValue = v;
     public void SetRadiusOffset(double r) => fRadiusOffset = r < 0 ? 0 : r;
 }

@@ -27,8 +27,6 @@ public unsafe partial struct TWbox
 
     public short GetBorderMode() => fBorderMode;
     public short GetBorderSize() => fBorderSize;
-    public int GetDarkColor() => fBox.fAttFill.fFillColor + 100;
-    public int GetLightColor() => fBox.fAttFill.fFillColor + 150;
     public void SetBorderMode(short mode) => fBorderMode = mode;
     public void SetBorderSize(short size) => fBorderSize = size;
 }
