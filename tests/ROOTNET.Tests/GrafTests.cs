@@ -173,6 +173,21 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void LegendFindsEntriesByNameAmongDrawnPrimitivesAndKeepsOneHeader()
+        {
+            var marker = new ROOTNET.NTText(0, 0, "x");
+            marker.SetName("graf-legend-target");
+            marker.Draw("");
+            var legend = new ROOTNET.NTLegend(0, 0, 1, 1);
+            var found = legend.AddEntry("graf-legend-target", "found", "p");
+            Assert.Equal(marker.GetRawCPPPointer(), found.GetObject().GetRawCPPPointer());
+            Assert.Null(legend.AddEntry("graf-never-drawn", "lost", "p").GetObject());
+            legend.SetHeader("first");
+            legend.SetHeader("second");                 // replaces the header entry, adds no row
+            Assert.Equal(("second", 3), (legend.GetHeader(), legend.GetNRows()));
+        }
+
+        [Fact]
         public void CurlyLineLoopsBackwardsWhileAWavyLineAlwaysAdvances()
         {
             var gluon = new ROOTNET.NTCurlyLine(0, 0, 1, 0, 0.1, 0.05);
