@@ -185,6 +185,9 @@ namespace ROOTNET.Tests
             legend.SetHeader("first");
             legend.SetHeader("second");                 // replaces the header entry, adds no row
             Assert.Equal(("second", 3), (legend.GetHeader(), legend.GetNRows()));
+            var copy = (ROOTNET.Interface.NTLegend)legend.Clone();
+            copy.AddEntry(marker, "only in the copy", "l");    // the copy has its own entries
+            Assert.Equal((4, 3), (copy.GetNRows(), legend.GetNRows()));
         }
 
         [Fact]

@@ -21,7 +21,25 @@ public unsafe partial struct TLegend
     static int Register()
     {
         int id = Classes.Register("TLegend", 208, "TPave", "TAttText");
-        Classes.Get(id).CopyHook = (from, to) => ((TLegend*)to)->fPrimitives = 0;
+        // A copy gets its own list with copies of the entries.
+        Classes.Get(id).CopyHook = (from, to) =>
+        {
+            var src = (TList*)((TLegend*)from)->fPrimitives;
+            var list = TList.Ctor((TList*)Classes.New(TList.ClassId));
+            for (int i = 0; src != null && i < src->fSize; i++) list->Add((TObject*)Classes.Copy(src->At(i)));
+            ((TLegend*)to)->fPrimitives = (int)list;
+        };
+        // The legend owns its entries.
+        Classes.Get(id).DestroyHook = p =>
+        {
+            var list = (TList*)((TLegend*)p)->fPrimitives;
+            if (list == null) return;
+            var entries = new System.Collections.Generic.List<System.IntPtr>();
+            for (int i = 0; i < list->fSize; i++) entries.Add((System.IntPtr)list->At(i));
+            Classes.Destroy(list);
+            foreach (var e in entries) Classes.Destroy((void*)e);
+            ((TLegend*)p)->fPrimitives = 0;
+        };
         return id;
     }
 
