@@ -19,6 +19,29 @@ namespace ROOTNET {
     /// <summary> Reference to instance of class TText </summary>
     unsafe private global::TText* _instance;
 
+    public unsafe NTText(double x, double y, string text) {
+       bool NullConstructorAllocatedMemory = false;
+       try {
+          global::TText* memory = (global::TText*) global::Module1.@new(80u);
+          bool memoryUsed = false;
+          try {
+             using (var s_text = new ROOTNET.Utility.NetStringToConstCPP(text))
+             _instance = (memory != null) ? global::TText.Ctor(memory, x, y, s_text) : null;
+             memoryUsed = true;
+          } finally {
+             if (!memoryUsed)
+                global::Module1.delete((void*) memory);
+          }
+          NullConstructorAllocatedMemory = true;
+       } finally {
+          if (!NullConstructorAllocatedMemory)
+             Dispose(true);
+       }
+    }
+    public unsafe NTText(global::TText* instance) {
+       _instance = instance;
+    }
+
     /// <summary> Return reference to instance of class TText (Actually returns "this") </summary>
     unsafe public virtual global::TText* /*(TText*)*/ CPP_Instance_TText() { return _instance; }
 
@@ -390,5 +413,33 @@ namespace ROOTNET {
     #endregion
 
 
-  }
+  
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      public virtual unsafe TAttText* CPP_Instance_TAttText()
+      {
+         return (global::TAttText*)((byte*)_instance + 44);
+      }
+
+      public virtual unsafe TNamed* CPP_Instance_TNamed()
+      {
+         return (global::TNamed*)_instance;
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
+      #endregion
+}
 }

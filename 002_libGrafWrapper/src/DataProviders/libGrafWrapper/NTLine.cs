@@ -11,6 +11,28 @@ namespace ROOTNET {
 
      #region Public Properties
      private unsafe global::TLine* _instance;
+
+     public unsafe NTLine(double x1, double y1, double x2, double y2) {
+        bool NullConstructorAllocatedMemory = false;
+        try {
+           global::TLine* memory = (global::TLine*) global::Module1.@new(56u);
+           bool memoryUsed = false;
+           try {
+              _instance = (memory != null) ? global::TLine.Ctor(memory, x1, y1, x2, y2) : null;
+              memoryUsed = true;
+           } finally {
+              if (!memoryUsed)
+                 global::Module1.delete((void*) memory);
+           }
+           NullConstructorAllocatedMemory = true;
+        } finally {
+           if (!NullConstructorAllocatedMemory)
+              Dispose(true);
+        }
+     }
+     public unsafe NTLine(global::TLine* instance) {
+        _instance = instance;
+     }
      public virtual unsafe global::TLine* CPP_Instance_TLine() { return _instance; }
 
      public override unsafe void SetNull() {
@@ -100,7 +122,7 @@ namespace ROOTNET {
 
      public virtual unsafe void InvertBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits ^ (f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits ^ (f & 0x00ffffff));
      }
 
      public virtual unsafe bool IsHorizontal() {
@@ -139,7 +161,7 @@ namespace ROOTNET {
 
      public virtual unsafe void ResetBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits & ~(f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits & ~(f & 0x00ffffff));
      }
 
      public virtual unsafe void SetBit(uint f, bool set) {
@@ -148,7 +170,7 @@ namespace ROOTNET {
 
      public virtual unsafe void SetBit(uint f) {
         global::TObject* pobj = (global::TObject*) _instance;
-        pobj->fBits = pobj->fBits | (f & 0x00ffffff);
+        pobj->fBits = (int)(pobj->fBits | (f & 0x00ffffff));
      }
 
      public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
@@ -197,7 +219,7 @@ namespace ROOTNET {
      public virtual unsafe uint Bit {
         set {
            global::TObject* pobj = (global::TObject*) _instance;
-           pobj->fBits = pobj->fBits | (value & 0x00ffffff);
+           pobj->fBits = (int)(pobj->fBits | (value & 0x00ffffff));
         }
      }
      public virtual unsafe bool Horizontal {
@@ -245,6 +267,29 @@ namespace ROOTNET {
      }
      #endregion
 
-  }
+  
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      public virtual unsafe TAttLine* CPP_Instance_TAttLine()
+      {
+         return (global::TAttLine*)((byte*)_instance + 12);
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
+      #endregion
+}
   #endregion
 }
