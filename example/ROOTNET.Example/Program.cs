@@ -49,6 +49,63 @@ namespace ROOTNET.Example
             for (int i = 0; i < 4; i++) ntuple.Fill(i, i * i);
             ntuple.GetEntry(3);
             Console.WriteLine($"T2 ntuple: {ntuple.GetEntries()} entries, entry 3 = ({string.Join(", ", ntuple.GetArgs())})");
+            // C4: collections
+            var sorted = new NTSortedList();
+            foreach (var n in new[] { "electrons", "muons", "jets" }) sorted.Add(new NTNamed(n, ""));
+            var hashed = new NTHashList();
+            foreach (var o in sorted) hashed.Add(o);
+            Console.WriteLine($"C4 collections: sorted [{string.Join(", ", System.Linq.Enumerable.Select(sorted, o => o.GetName()))}], hash list finds muons at {hashed.IndexOf(hashed.FindObject("muons"))} of {hashed.GetEntries()}");
+            // C8: signals and slots: the emitted text reaches the connected TNamed::SetTitle
+            var sender = new NTQObject();
+            sender.Connect("Selected(const char*)", "TNamed", named, "SetTitle(const char*)");
+            sender.Emit("Selected(const char*)", "muons passing the trigger");
+            Console.WriteLine($"C8 slot: after Emit the title of {named.GetName()} is \"{named.GetTitle()}\"");
+            // C10: reflection, C11: streamer metadata, C12: heap statistics
+            var cls = (NTQClass)named.IsA();
+            Console.WriteLine($"C10 TNamed: size {cls.Size()}, {cls.GetNdata()} data members, fTitle at +{cls.GetDataMemberOffset("fTitle")}; class table: {NTClassTable.At(0)}, {NTClassTable.At(1)}, ...");
+            var px = new NTStreamerElement("fPx", "[0,100,16] momentum x", 16, 9, "Double32_t");
+            px.SetArrayDim(1);
+            px.SetMaxIndex(0, 4);
+            Console.WriteLine($"C11 element {px.GetFullName()}: type {px.GetType()}, {px.GetSize()} bytes, packed range [{px.GetXmin()}, {px.GetXmax()}]");
+            NTStorage.EnableStatistics();
+            var grown = NTStorage.ReAllocInt(new[] { 1, 2, 3 }, 6, 3);
+            Console.WriteLine($"C12 ReAllocInt: {grown[0]} {grown[1]} {grown[2]} {grown[3]}, heap 0x{NTStorage.GetHeapBegin():x}..0x{NTStorage.GetHeapEnd():x}, largest block {NTStorage.GetMaxBlockSize()}");
+            // N1: a message over a loopback socket
+            var server = new NTServerSocket(0, true);
+            var client = new NTSocket("127.0.0.1", server.GetLocalPort());
+            var accepted = server.Accept();
+            client.Send("hello over loopback");
+            var message = new NTMessage();
+            accepted.Recv(message);
+            Console.WriteLine($"N1 socket: received \"{message.ReadString("", 256)}\" (kind {message.What()}), {client.GetBytesSent()} bytes sent");
+            client.Close();
+            server.Close();
+
+            // N2: SQL through sqlite
+            string db = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-example-{Guid.NewGuid():N}.db");
+            var sql = NTSQLServer.Connect("sqlite://" + db, "", "");
+            sql.Exec("CREATE TABLE runs (id INTEGER, energy REAL)");
+            sql.Exec("INSERT INTO runs VALUES (1, 6.5), (2, 7.0), (3, 13.6)");
+            var result = sql.Query("SELECT count(*), max(energy) FROM runs");
+            var row = result.Next();
+            Console.WriteLine($"N2 sql: {row.GetField(0)} runs, highest energy {row.GetField(1)} TeV");
+            sql.Close();
+            System.IO.File.Delete(db);
+
+            // R1: the length of a key's header
+            var key = new NTKey("hpt", "transverse momentum", null, 4000, null);
+            Console.WriteLine($"R1 key: keylen {key.GetKeylen()}, nbytes {key.GetNbytes()}");
+            // G2: graphical cuts; G3: pie charts
+            var cut = new ROOTNET.NTCutG("L", 6, new double[] { 0, 2, 2, 1, 1, 0 }, new double[] { 0, 0, 1, 1, 2, 2 });
+            Console.WriteLine($"G2 cut: (1.5,0.5) inside {cut.IsInside(1.5, 0.5)}, (1.5,1.5) inside {cut.IsInside(1.5, 1.5)}, area {cut.Integral()}");
+            var pie = new ROOTNET.NTPie("pie", "fruit", 3, new double[] { 3, 1, 2 });
+            pie.SortSlices(true, 0f);
+            Console.WriteLine($"G3 pie: sorted slices {pie.GetEntryVal(0)}, {pie.GetEntryVal(1)}, {pie.GetEntryVal(2)}");
+
+            // H1: histograms
+            var h2 = new NTH2F("h2", "gaussian", 20, -3, 3, 20, -3, 3);
+            for (int i = 0; i < 1000; i++) h2.Fill(random.Gaus(0, 1), random.Gaus(0.5, 0.5));
+            Console.WriteLine($"H1 histogram: TH2F {h2.GetName()} with {h2.GetEntries()} entries, mean x {h2.GetMean(1):F3}, RMS y {h2.GetRMS(2):F3}, integral {h2.Integral()}, ProjectionX bin 10 {h2.ProjectionX().GetBinContent(10)}");
         }
     }
 }

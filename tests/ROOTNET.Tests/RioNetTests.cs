@@ -57,6 +57,15 @@ namespace ROOTNET.Tests
             Assert.Equal(client.GetLocalPort(), peer.GetPort());
             Assert.Equal("127.0.0.1", peer.GetHostAddress());
 
+            // A parallel socket talks to the same server.
+            var parallel = new NTPSocket("localhost", port, 4);
+            Assert.Equal(4, parallel.GetSize());
+            var second = server.Accept();
+            parallel.Send("via the parallel socket");
+            var viaParallel = new NTMessage();
+            second.Recv(viaParallel);
+            Assert.Equal("via the parallel socket", viaParallel.ReadString("", 64));
+
             client.Close();
             Assert.False(client.IsValid());
             Assert.Equal(0, accepted.Recv(new NTMessage()));
@@ -132,6 +141,368 @@ namespace ROOTNET.Tests
         public void SqlConnectGivesNoServerForUrlsThatNeedOne()
         {
             Assert.Null(NTSQLServer.Connect("mysql://127.0.0.1/test", "u", "p"));
+        }
+            [Fact]
+        public void R1_KeyLengthsFollowTheKeyFormatAndStreamerInfoCompilesItsElements()
+        {
+            // Header: nbytes 4, version 2, objlen 4, datime 4, keylen 2, cycle 2, two 4-byte seeks; then the
+            // counted class name (empty here), name and title.
+            var key = new NTKey("hist", "a histogram", null, 1000, null);
+            Assert.Equal(26 + 1 + 5 + 12, key.GetKeylen());
+            Assert.Equal(1000, key.GetObjlen());
+            Assert.Equal(1000 + key.GetKeylen(), key.GetNbytes());
+            Assert.Equal(1, key.GetCycle());
+            Assert.Equal("hist", key.GetName());
+            var longer = new NTKey("hist", new string('t', 300), null, 10, null);
+            Assert.Equal(26 + 1 + 5 + 305, longer.GetKeylen());
+
+            var info = new NTStreamerInfo(null);
+            Assert.False(info.IsBuilt());
+            info.Build();
+            Assert.True(info.IsBuilt());
+            Assert.Equal(0, info.GetNdata());
+            Assert.Equal(0, info.GetSizeElements());
+        }
+
+        [Fact]
+        public void R3_ZipArchiveMembersHaveNamesSizesAndDataPositions()
+        {
+            string zip = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-r3-{Guid.NewGuid():N}.zip");
+            byte[] second = System.Text.Encoding.ASCII.GetBytes("the second member's bytes");
+            using (var z = System.IO.Compression.ZipFile.Open(zip, System.IO.Compression.ZipArchiveMode.Create))
+            {
+                using (var w = z.CreateEntry("first.root", System.IO.Compression.CompressionLevel.Optimal).Open())
+                    w.Write(new byte[5000], 0, 5000);
+                using (var w = z.CreateEntry("second.root", System.IO.Compression.CompressionLevel.NoCompression).Open())
+                    w.Write(second, 0, second.Length);
+            }
+            try
+            {
+                var archive = new NTArchiveFile(zip, "second.root", null);
+                Assert.Equal(2, archive.GetNumberOfMembers());
+                Assert.Equal(zip, archive.GetArchiveName());
+                Assert.Equal("second.root", archive.GetMemberName());
+                Assert.Equal(1, archive.GetMemberIndex());
+                var member = archive.GetMember();
+                Assert.Equal(second.Length, member.GetDecompressedSize());
+                Assert.Equal(second.Length, member.GetCompressedSize());
+                long pos = archive.GetMemberFilePosition();
+                Assert.Equal(member.GetFilePosition(), pos);
+                byte[] all = System.IO.File.ReadAllBytes(zip);
+                Assert.Equal(second, all[(int)pos..((int)pos + second.Length)]);
+
+                var first = new NTArchiveFile(zip, "0", null);
+                Assert.Equal("0", first.GetMemberName());
+                Assert.Equal(0, first.GetMemberIndex());
+                Assert.Equal(5000, first.GetMember().GetDecompressedSize());
+                Assert.True(first.GetMember().GetCompressedSize() < 5000);
+                Assert.Equal(0, first.GetMember().GetPosition());
+
+                Assert.Null(new NTArchiveFile(zip, "missing.root", null).GetMember());
+                Assert.True(new NTArchiveFile(zip + ".none", "x", null).IsZombie());
+            }
+            finally
+            {
+                System.IO.File.Delete(zip);
+            }
+        }
+
+        [Fact]
+        public void R4_MapProxyIsValidOnlyForMapsOfKnownTypes()
+        {
+            var map = new NTEmulatedMapProxy("std::map<int,double>");
+            Assert.True(map.IsValid());
+            Assert.Equal(12u, map.Sizeof());
+            Assert.Equal(0u, map.Size());
+            Assert.True(new NTEmulatedMapProxy("map<unsigned short, float>").IsValid());
+            Assert.Equal(6u, new NTEmulatedMapProxy("map<unsigned short, float>").Sizeof());
+            Assert.False(new NTEmulatedMapProxy("map<int>").IsValid());
+            Assert.False(new NTEmulatedMapProxy("map<int,NoSuchClass>").IsValid());
+            Assert.False(new NTEmulatedMapProxy("TNamed").IsValid());
+        }
+            /// <summary>A small HTTP server on 127.0.0.1 serving one file, with byte ranges; it stops with the test.</summary>
+        sealed class LocalWebServer : IDisposable
+        {
+            readonly System.Net.HttpListener _listener = new System.Net.HttpListener();
+            readonly byte[] _content;
+            public readonly string Url;
+            public int Requests;
+
+            public LocalWebServer(byte[] content)
+            {
+                _content = content;
+                var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                Url = $"http://127.0.0.1:{port}/data.root";
+                _listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+                _listener.Start();
+                System.Threading.Tasks.Task.Run(Serve);
+            }
+
+            void Serve()
+            {
+                while (_listener.IsListening)
+                {
+                    System.Net.HttpListenerContext ctx;
+                    try { ctx = _listener.GetContext(); } catch (Exception) { return; }
+                    System.Threading.Interlocked.Increment(ref Requests);
+                    var resp = ctx.Response;
+                    if (ctx.Request.Url.AbsolutePath != "/data.root") { resp.StatusCode = 404; resp.Close(); continue; }
+                    resp.Headers["Accept-Ranges"] = "bytes";
+                    int from = 0, to = _content.Length - 1;
+                    string range = ctx.Request.Headers["Range"];
+                    if (range != null && range.StartsWith("bytes="))
+                    {
+                        var parts = range.Substring(6).Split('-');
+                        from = int.Parse(parts[0]);
+                        to = int.Parse(parts[1]);
+                        resp.StatusCode = 206;
+                    }
+                    resp.ContentLength64 = to - from + 1;
+                    if (ctx.Request.HttpMethod != "HEAD") resp.OutputStream.Write(_content, from, to - from + 1);
+                    resp.Close();
+                }
+            }
+
+            public void Dispose() => _listener.Close();
+        }
+
+        [Fact]
+        public void N3_WebFileReadsByteRangesFromALocalServerAndFtpHasNoServer()
+        {
+            var content = new byte[10000];
+            for (int i = 0; i < content.Length; i++) content[i] = (byte)(i * 7 % 251);
+            using (var server = new LocalWebServer(content))
+            {
+                var file = new NTWebFile(server.Url);
+                Assert.True(file.IsOpen());
+                Assert.Equal(10000, file.GetSize());
+                long before = NTWebFile.GetFileBytesRead();
+                var buf = new byte[300];
+                Assert.False(file.ReadBuffer(buf, 4000, 300));
+                Assert.Equal(content[4000..4300], buf);
+                Assert.Equal(300, file.GetBytesRead());
+                Assert.Equal(before + 300, NTWebFile.GetFileBytesRead());
+                Assert.True(file.ReadBuffer(buf, 9900, 300)); // past the end: failure, as in ROOT
+                Assert.Equal(ROOTNET.Interface.NTFile.EFileType.kWeb, NTWebFile.GetType(server.Url, "READ"));
+
+                var missing = new NTWebFile(server.Url.Replace("data.root", "none.root"));
+                Assert.True(missing.IsZombie());
+                Assert.True(missing.ReadBuffer(buf, 0, 10));
+            }
+
+            var ftp = new NTFTP("root://127.0.0.1:1094/");
+            Assert.False(ftp.IsOpen());
+            Assert.Equal(-1, ftp.ChangeDirectory("data"));
+            Assert.Equal(-1L, ftp.PutFile("a.root", "b.root"));
+
+            var stager = new NTNetFileStager("root://alice@127.0.0.1:1094//data/run1.root");
+            Assert.True(stager.Matches("root://alice@127.0.0.1:1094//data/run2.root"));
+            Assert.False(stager.Matches("root://127.0.0.1:1094//data/run2.root"));
+            Assert.False(stager.IsValid());
+        }
+
+        [Fact]
+        public void N4_SecurityContextGettersAndTheStandInGrid()
+        {
+            var ctx = new NTSecContext("alice", "example.org", 0, 3, "id-17", "tok");
+            Assert.Equal("alice", ctx.GetUser());
+            Assert.Equal("example.org", ctx.GetHost());
+            Assert.Equal(0, ctx.GetMethod());
+            Assert.Equal("UsrPwd", ctx.GetMethodName());
+            Assert.Equal("id-17", ctx.GetID());
+            Assert.Equal("tok", ctx.GetToken());
+            Assert.Equal(3, ctx.GetOffSet());
+            Assert.True(ctx.IsA("UsrPwd"));
+            Assert.False(ctx.IsA("Krb5"));
+            Assert.True(ctx.IsActive());
+            ctx.SetUser("bob");
+            Assert.Equal("bob", ctx.GetUser());
+            ctx.AddForCleanup(1093, 11, 1);
+            var cleanups = (TCollection*)((TSecContext*)ctx.GetRawCPPPointer())->_cleanupList;
+            var cleanup = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSecContextCleanup>(cleanups->At(0));
+            Assert.Equal(1093, cleanup.GetPort());
+            Assert.Equal(11, cleanup.GetProtocol());
+
+            var grid = (NTGrid)NTGrid.Connect("alien://carol@grid.example.org:8084", null, "pw", "-debug");
+            Assert.Equal("alien", grid.GetGrid());
+            Assert.Equal("grid.example.org", grid.GetHost());
+            Assert.Equal("carol", grid.GetUser());
+            Assert.Equal(8084, grid.GetPort());
+            Assert.Equal("-debug", grid.GetOptions());
+            Assert.False(grid.IsConnected());
+            Assert.Equal(grid.GetRawCPPPointer(), NTGrid.gGrid.GetRawCPPPointer());
+            Assert.Null(NTGrid.Connect("no scheme"));
+        }
+            [Fact]
+        public void R2_FileUtilitiesListFilesHoldBlocksSizeCachesAndLockFiles()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-r2-{Guid.NewGuid():N}");
+            System.IO.Directory.CreateDirectory(dir);
+            try
+            {
+                string input = System.IO.Path.Combine(dir, "in.root"), output = System.IO.Path.Combine(dir, "out.root");
+                System.IO.File.WriteAllText(input, "x");
+                var merger = new NTFileMerger(true, true);
+                Assert.True(merger.AddFile(input));
+                Assert.False(merger.AddFile(input + ".missing"));
+                // The merge list is a TList; its wrapper class belongs to 001, so it is read natively here.
+                var list = (TCollection*)*(int*)((byte*)merger.GetRawCPPPointer() + 44);
+                Assert.Equal(1, list->GetEntries());
+                Assert.False(merger.OutputFile(input, false));
+                Assert.True(merger.OutputFile(output, false));
+                Assert.Equal(output, merger.GetOutputFileName());
+                merger.Reset();
+                Assert.Equal(0, list->GetEntries());
+
+                var block = new NTFPBlock(new long[] { 100, 5000 }, new[] { 40, 60 }, 2);
+                Assert.Equal(2, block.GetNoElem());
+                Assert.Equal(100, block.GetFullSize());
+                Assert.Equal(5000, block.GetPos(1));
+                Assert.Equal(60, block.GetLen(1));
+                block.ReallocBlock(new long[] { 1, 2, 3 }, new[] { 10, 20, 300 }, 3);
+                Assert.Equal(330, block.GetFullSize());
+                Assert.Equal(3, block.GetPos(2));
+
+                var read = new NTFileCacheRead(null, 5000);
+                Assert.Equal(100000, read.GetBufferSize());
+                Assert.True(read.Prefetch(0, 60000));
+                Assert.False(read.Prefetch(60000, 50000));
+                Assert.Equal(1, read.GetPrefetchedBlocks());
+
+                var write = new NTFileCacheWrite(null, 20000);
+                var bytes = new byte[100];
+                Assert.Equal(0, write.WriteBuffer(bytes, 1000, 100));
+                Assert.Equal(0, write.WriteBuffer(bytes, 1100, 50));
+                Assert.Equal(150, write.GetBytesInCache());
+                Assert.Equal(0, write.WriteBuffer(bytes, 9000, 30)); // not contiguous: the cache is flushed first
+                Assert.Equal(30, write.GetBytesInCache());
+                Assert.Equal(-1, write.WriteBuffer(new byte[30000], 0, 30000));
+
+                string lockPath = System.IO.Path.Combine(dir, "run.lock");
+                using (var held = new NTLockFile(lockPath, 0))
+                {
+                    Assert.False(held.IsZombie());
+                    Assert.True(System.IO.File.Exists(lockPath));
+                    Assert.True(new NTLockFile(lockPath, 0).IsZombie());
+                }
+                Assert.False(System.IO.File.Exists(lockPath));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+            [Fact]
+        public void SocketToAPortWithoutServerIsInvalidAndSendsNothing()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var socket = new NTSocket("127.0.0.1", port);
+            Assert.False(socket.IsValid());
+            Assert.True(socket.IsZombie());
+            Assert.Equal(-1, socket.Send("lost"));
+            Assert.Equal(0u, socket.GetBytesSent());
+        }
+
+        [Fact]
+        public void LongStringsCrossTheSocketWithTheirFullLength()
+        {
+            var server = new NTServerSocket(0, true);
+            var client = new NTSocket("localhost", server.GetLocalPort());
+            var accepted = server.Accept();
+            string text = new string('r', 254) + new string('n', 700);
+            Assert.Equal(4 + 1 + 4 + text.Length, client.Send(text));
+            var m = new NTMessage();
+            accepted.Recv(m);
+            Assert.Equal(text, m.ReadString("", 2000));
+            // A reader's limit keeps max - 1 characters, as ROOT's ReadString does.
+            client.Send("abcdef");
+            var m2 = new NTMessage();
+            accepted.Recv(m2);
+            Assert.Equal("abc", m2.ReadString("", 4));
+            client.Close();
+            server.Close();
+        }
+
+        [Fact]
+        public void SqlStatementParametersSkipQuestionMarksInsideQuotes()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-q-{Guid.NewGuid():N}.db");
+            var db = NTSQLServer.Connect("sqlite://" + file, "", "");
+            try
+            {
+                db.Exec("CREATE TABLE t (a TEXT, b INTEGER)");
+                var st = db.Statement("INSERT INTO t VALUES ('why?', ?)");
+                Assert.Equal(1, st.GetNumParameters());
+                st.NextIteration();
+                Assert.True(st.SetInt(0, 7));
+                Assert.False(st.SetInt(1, 8));
+                Assert.True(st.Process());
+                var row = db.Query("SELECT a, b FROM t").Next();
+                Assert.Equal("why?", row.GetField(0));
+                Assert.Equal("7", row.GetField(1));
+                Assert.Null(db.Query("SELECT nothing FROM nowhere"));
+                Assert.NotEqual(0, db.GetErrorCode());
+            }
+            finally
+            {
+                db.Close();
+                System.IO.File.Delete(file);
+            }
+        }
+            [Fact]
+        public void MessagesStoreNumbersBigEndianAndReadThemBack()
+        {
+            var m = new NTMessage(7);
+            m.WriteShort(-3);
+            m.WriteFastArray(new[] { 1.5f, -2f }, 2);
+            m.WriteArray(new[] { 0.25, 4.0 }, 2);
+            Assert.Equal(8 + 2 + 8 + 4 + 16, m.Length());
+            var raw = m.Buffer();
+            Assert.Equal(7, raw[7]);               // the kind word, most significant byte first
+            Assert.Equal(unchecked((sbyte)0xFF), raw[8]);
+            Assert.Equal(unchecked((sbyte)0xFD), raw[9]);
+
+            m.SetReadMode();
+            m.SetBufferOffset(8);
+            short sh = 0;
+            m.ReadShort(ref sh);
+            var f = new float[2];
+            m.ReadFastArray(f, 2);
+            var d = new double[2];
+            Assert.Equal(2, m.ReadStaticArray(d));
+            Assert.Equal(-3, sh);
+            Assert.Equal(new[] { 1.5f, -2f }, f);
+            Assert.Equal(new[] { 0.25, 4.0 }, d);
+            int past = 99;
+            m.ReadInt(ref past);                   // nothing left: the value stays
+            Assert.Equal(99, past);
+        }
+            [Fact]
+        public void ParallelServerSocketReadsItsStringsInTheMainTStringLayout()
+        {
+            var server = new NTPServerSocket(0);
+            Assert.True(server.GetPort() > 0);
+            server.SetService("rootd");
+            Assert.Equal("rootd", server.GetService());           // short form: characters inside the TString
+            string url = "root://a-host-name-longer-than-the-short-form.example.org:1094/";
+            server.SetUrl(url);
+            Assert.Equal(url, server.GetUrl());                     // long form: pointer at +12
+            Assert.Equal("rootd", server.GetService());
+        }
+            [Fact]
+        public void EncodeNameCycleHandsBackTheNameWithItsCycle()
+        {
+            string buffer = null;
+            NTDirectoryFile.EncodeNameCycle(ref buffer, "hpt", 3);
+            Assert.Equal("hpt;3", buffer);
+            NTDirectoryFile.EncodeNameCycle(ref buffer, "énergie", -1);
+            Assert.Equal("énergie;-1", buffer);
         }
     }
 }

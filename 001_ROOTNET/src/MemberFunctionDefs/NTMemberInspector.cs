@@ -5,6 +5,7 @@ namespace ROOTNET
 {
     public partial class NTMemberInspector : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Interface.NTMemberInspector
     {
+        private unsafe TMemberInspector* _instance;
         public virtual unsafe TMemberInspector* CPP_Instance_TMemberInspector() { return _instance; }
         public unsafe NTMemberInspector(TMemberInspector* instance) {
             _instance = instance ; 

@@ -6,6 +6,33 @@ using ROOTNET;
 namespace ROOTNET {
 	public unsafe class NTPolyLine : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTPolyLine {
     private TPolyLine* _instance;
+
+    public unsafe NTPolyLine(int n, double[] x, double[] y, string option) {
+       bool NullConstructorAllocatedMemory = false;
+       try {
+          global::TPolyLine* memory = (global::TPolyLine*) global::Module1.@new(64u);
+          bool memoryUsed = false;
+          try {
+             fixed (double* a_x = x)
+             fixed (double* a_y = y)
+             using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+             _instance = (memory != null) ? global::TPolyLine.Ctor(memory, n, a_x, a_y, s_option) : null;
+             memoryUsed = true;
+          } finally {
+             if (!memoryUsed)
+                global::Module1.delete((void*) memory);
+          }
+          NullConstructorAllocatedMemory = true;
+       } finally {
+          if (!NullConstructorAllocatedMemory)
+             Dispose(true);
+       }
+    }
+    public NTPolyLine(int n, double[] x, double[] y) : this(n, x, y, "") { }
+    public NTPolyLine(int n) : this(n, null, null, "") { }
+    public unsafe NTPolyLine(global::TPolyLine* instance) {
+       _instance = instance;
+    }
     #region Constructors
     // Default internal constructor. Used by all constructors, and casting operators.
     private NTPolyLine() : base() {
@@ -254,5 +281,66 @@ namespace ROOTNET {
     }
 
     #endregion
-  }
+  
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      public virtual unsafe TAttFill* CPP_Instance_TAttFill()
+      {
+         return (global::TAttFill*)((byte*)_instance + 24);
+      }
+
+      public virtual unsafe TAttLine* CPP_Instance_TAttLine()
+      {
+         return (global::TAttLine*)((byte*)_instance + 12);
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+
+      public virtual unsafe int GetLastPoint()
+      {
+         return _instance->GetLastPoint();
+      }
+
+      public virtual unsafe void SetPoint(int point, double x, double y)
+      {
+         _instance->SetPoint(point, x, y);
+      }
+
+      public virtual unsafe void SetPolyLine(int n)
+      {
+         _instance->SetPolyLine(n);
+      }
+
+      public virtual unsafe void SetPolyLine(int n, double[] x, double[] y)
+      {
+         SetPolyLine(n, x, y, "");
+      }
+
+      public virtual unsafe void SetPolyLine(int n, double[] x, double[] y, string option)
+      {
+         fixed (double* a_x = x)
+         fixed (double* a_y = y)
+         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+         _instance->SetPolyLine(n, a_x, a_y, s_option);
+      }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
+
+      public override unsafe string GetOption()
+      {
+         return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPolyLine*)_instance)->GetOption()) as string;
+      }
+      #endregion
+}
 }
