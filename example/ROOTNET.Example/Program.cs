@@ -44,11 +44,6 @@ namespace ROOTNET.Example
             var macro = new NTMacro("m", "a macro");
             macro.AddLine("(2+5)*6");
             Console.WriteLine($"C15 macro: {macro.Exec()}");
-            // T2: a tree of ntuple columns, filled and read back
-            var ntuple = new NTNtuple("nt", "an ntuple", "px:py");
-            for (int i = 0; i < 4; i++) ntuple.Fill(i, i * i);
-            ntuple.GetEntry(3);
-            Console.WriteLine($"T2 ntuple: {ntuple.GetEntries()} entries, entry 3 = ({string.Join(", ", ntuple.GetArgs())})");
             // C4: collections
             var sorted = new NTSortedList();
             foreach (var n in new[] { "electrons", "muons", "jets" }) sorted.Add(new NTNamed(n, ""));
@@ -106,6 +101,11 @@ namespace ROOTNET.Example
             var h2 = new NTH2F("h2", "gaussian", 20, -3, 3, 20, -3, 3);
             for (int i = 0; i < 1000; i++) h2.Fill(random.Gaus(0, 1), random.Gaus(0.5, 0.5));
             Console.WriteLine($"H1 histogram: TH2F {h2.GetName()} with {h2.GetEntries()} entries, mean x {h2.GetMean(1):F3}, RMS y {h2.GetRMS(2):F3}, integral {h2.Integral()}, ProjectionX bin 10 {h2.ProjectionX().GetBinContent(10)}");
+            // T2: a tree of ntuple columns, filled and read back
+            var ntuple = new NTNtuple("nt", "an ntuple", "px:py");
+            for (int i = 0; i < 4; i++) ntuple.Fill(i, i * i);
+            ntuple.GetEntry(3);
+            Console.WriteLine($"T2 ntuple: {ntuple.GetEntries()} entries, entry 3 = ({string.Join(", ", ntuple.GetArgs())})");
         }
     }
 }
