@@ -28,6 +28,7 @@ internal static unsafe class Module1
 
     // TSelector::IsStandardDraw, TVirtualPerfStats::EventType
     internal static bool IsSelectorName(sbyte* selec) => TSelector.IsStandardDraw(selec);
+    internal static sbyte* GetPerfEventName(ROOTNET.Interface.NTVirtualPerfStats.EEventType type) => TVirtualPerfStats.EventType((TVirtualPerfStats.EEventType)(int)type);
 
     // TTreeDrawArgsParser: Class_Name, Dictionary, ImplFileLine, ImplFileName, StreamerNVirtual
     internal static sbyte* GetArgsParserText() => Classes.Class_Name("TTreeDrawArgsParser");

@@ -7,7 +7,7 @@ using ROOTNET.Interface;
 using ROOTNET.Utility;
 
 namespace ROOTNET {
-   public unsafe class NTTreePerfStats : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTreePerfStats {
+   public unsafe partial class NTTreePerfStats : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTTreePerfStats {
       private global::TTreePerfStats* _instance;
       public virtual global::TTreePerfStats* CPP_Instance_TTreePerfStats() {
          return this._instance;
@@ -219,18 +219,21 @@ namespace ROOTNET {
       }
 
          virtual public ROOTNET.Interface.NTGraphErrors GraphIO {
+            set { this.SetGraphIO(value); }
             get {
                return this.GetGraphIO();
             }
          }
 
          virtual public ROOTNET.Interface.NTGraphErrors GraphTime {
+            set { this.SetGraphTime(value); }
             get {
                return this.GetGraphTime();
             }
          }
 
          virtual public string HostInfo {
+            set { this.SetHostInfo(value); }
             get {
                return this.GetHostInfo();
             }
