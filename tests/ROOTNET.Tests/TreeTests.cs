@@ -222,5 +222,35 @@ namespace ROOTNET.Tests
             Assert.Same(browsables, branch.GetBrowsables());                 // made once
             Assert.Equal(0, tree.GetBranch("ev") is null ? -1 : MakeTree(1, out _, out _).GetBranch("x").GetBrowsables().GetEntries());
         }
+
+        [Fact]
+        public void TreeWrappersComeFromTheObjectsClass()
+        {
+            var nt = new NTNtupleD("nt", "doubles", "a");
+            nt.Fill(2.0);
+            var asTree = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTTree>(nt.GetRawCPPPointer());
+            Assert.IsType<NTNtupleD>(asTree);                             // the class of the object, not of T
+            Assert.Same(asTree, ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTTree>(nt.GetRawCPPPointer()));
+            var leaf = nt.GetLeaf("a");
+            Assert.IsType<NTLeafD>(leaf);
+            Assert.Equal(nt.GetBranch("a").GetRawCPPPointer(), leaf.GetBranch().GetRawCPPPointer());
+        }
+
+        [Fact]
+        public void EntryListAndBufferEdgesGiveNothing()
+        {
+            var list = new NTEntryList("el", "edges");
+            Assert.False(list.Enter(-1));
+            Assert.False(list.Remove(3));
+            Assert.Equal(-1, list.Next());
+            var buffer = new NTBufferSQL(1);
+            buffer.WriteInt(5);
+            buffer.ResetOffset();
+            int a = 0, b = 9;
+            buffer.ReadInt(ref a);
+            buffer.ReadInt(ref b);                                        // past the last column
+            Assert.Equal(5, a);
+            Assert.Equal(0, b);
+        }
 }
 }
