@@ -36,6 +36,11 @@ namespace ROOTNET
         }
         public virtual unsafe int Fill() => _instance->Fill();
         public virtual unsafe long GetEntries() => _instance->GetEntries();
+        /// <summary>GetEntries(selection): the entries for which the selection holds.</summary>
+        public virtual unsafe long GetEntries(string selection)
+        {
+            using (var s = new NetStringToConstCPP(selection)) return _instance->GetEntries(s.op_Implicit());
+        }
         public virtual unsafe int GetEntry(long entry, int getall) => _instance->GetEntry(entry, getall);
         public virtual int GetEntry(long entry) => GetEntry(entry, 0);
         public virtual unsafe ROOTNET.Interface.NTBranch GetBranch(string name)

@@ -9,6 +9,7 @@ namespace ROOTNET.Interface
         NTBranch BranchOld(string name, string classname, NTObject addobj, int bufsize, int splitlevel);
         int Fill();
         long GetEntries();
+        long GetEntries(string selection);
         int GetEntry(long entry, int getall);
         int GetEntry(long entry);
         NTBranch GetBranch(string name);

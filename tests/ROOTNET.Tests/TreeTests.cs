@@ -185,6 +185,11 @@ namespace ROOTNET.Tests
             Assert.Equal(3, index.GetEntryNumberWithIndex(9, 0));
             Assert.Equal(-1, index.GetEntryNumberWithIndex(10, 0));
             Assert.Equal(3, index.GetEntryNumberWithBestIndex(10, 0));
+
+            Assert.Equal(3, tree.GetEntries("n>2"));                       // n = 0, 1, 4, 9, 16
+            var selector = new NTSelectorEntries(tree, "x<3");
+            for (long e = 0; e < tree.GetEntries(); e++) selector.Process(e);
+            Assert.Equal(2, selector.fSelectedRows);                        // x = 0, 1.5
         }
 
         [Fact]

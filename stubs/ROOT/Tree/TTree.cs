@@ -145,4 +145,15 @@ public unsafe partial struct TTree
             return b;
         }
     }
+
+    /// <summary>GetEntries(selection): the number of entries the selection holds for, counted by a TSelectorEntries.</summary>
+    public long GetEntries(sbyte* selection)
+    {
+        fixed (TTree* self = &this)
+        {
+            var sel = TSelectorEntries.Ctor((TSelectorEntries*)Classes.New(TSelectorEntries.ClassId), self, selection);
+            for (long e = 0; e < fEntries; e++) sel->Process(e);
+            return sel->GetSelectedRows();
+        }
+    }
 }
