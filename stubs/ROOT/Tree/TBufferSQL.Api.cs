@@ -6,9 +6,9 @@ using ROOT;
 
 public unsafe partial struct TBufferSQL
 {
-    public int CheckByteCount(uint startpos, uint bcnt, TClass* clss) => default;   // NEUTRAL
-    public int CheckByteCount(uint startpos, uint bcnt, sbyte* classname) => default;   // NEUTRAL
-    public bool CheckObject(TObject* obj) => default;   // NEUTRAL
+    public int CheckByteCount(uint startpos, uint bcnt, TClass* clss) => default;   // absent here (see the top of the file)
+    public int CheckByteCount(uint startpos, uint bcnt, sbyte* classname) => default;   // absent here (see the top of the file)
+    public bool CheckObject(TObject* obj) => default;   // absent here (see the top of the file)
     public void ClassBegin(TClass* arg1) { }
     public void ClassBegin(TClass* arg1, short arg2) { }
     public void ClassEnd(TClass* arg1) { }
@@ -19,28 +19,28 @@ public unsafe partial struct TBufferSQL
     public void DecrementLevel(TVirtualStreamerInfo* arg1) { }
     public void ForceWriteInfo(TVirtualStreamerInfo* info, bool force) { }
     public void ForceWriteInfoClones(TClonesArray* a) { }
-    public int GetBufferDisplacement() => default;   // NEUTRAL
-    public TVirtualStreamerInfo* GetInfo() => default;   // NEUTRAL
-    public TProcessID* GetLastProcessID(TRefTable* reftable) => default;   // NEUTRAL
-    public int GetMapCount() => default;   // NEUTRAL
-    public ushort GetPidOffset() => default;   // NEUTRAL
-    public uint GetTRefExecId() => default;   // NEUTRAL
-    public int GetVersionOwner() => default;   // NEUTRAL
+    public int GetBufferDisplacement() => default;   // absent here (see the top of the file)
+    public TVirtualStreamerInfo* GetInfo() => default;   // absent here (see the top of the file)
+    public TProcessID* GetLastProcessID(TRefTable* reftable) => default;   // absent here (see the top of the file)
+    public int GetMapCount() => default;   // absent here (see the top of the file)
+    public ushort GetPidOffset() => default;   // absent here (see the top of the file)
+    public uint GetTRefExecId() => default;   // absent here (see the top of the file)
+    public int GetVersionOwner() => default;   // absent here (see the top of the file)
     public void IncrementLevel(TVirtualStreamerInfo* info) { }
     public void InitMap() { }
     public void MapObject(TObject* obj) { }
     public void MapObject(TObject* obj, uint offset) { }
-    public TVirtualArray* PeekDataCache() => default;   // NEUTRAL
-    public TVirtualArray* PopDataCache() => default;   // NEUTRAL
+    public TVirtualArray* PeekDataCache() => default;   // absent here (see the top of the file)
+    public TVirtualArray* PopDataCache() => default;   // absent here (see the top of the file)
     public void PushDataCache(TVirtualArray* arg1) { }
-    public int ReadBuf(TObject* buf, int max) => default;   // NEUTRAL
-    public TClass* ReadClass() => default;   // NEUTRAL
-    public TClass* ReadClass(TClass* cl) => default;   // NEUTRAL
-    public TClass* ReadClass(TClass* cl, uint* objTag) => default;   // NEUTRAL
-    public int ReadClassBuffer(TClass* cl, TObject* pointer, TClass* onfile_class) => default;   // NEUTRAL
-    public int ReadClassBuffer(TClass* cl, TObject* pointer, int version, uint start, uint count, TClass* onfile_class) => default;   // NEUTRAL
-    public int ReadClassEmulated(TClass* cl, TObject* @object, TClass* onfile_class) => default;   // NEUTRAL
-    public int ReadClones(TClonesArray* a, int nobjects, short objvers) => default;   // NEUTRAL
+    public int ReadBuf(TObject* buf, int max) => default;   // absent here (see the top of the file)
+    public TClass* ReadClass() => default;   // absent here (see the top of the file)
+    public TClass* ReadClass(TClass* cl) => default;   // absent here (see the top of the file)
+    public TClass* ReadClass(TClass* cl, uint* objTag) => default;   // absent here (see the top of the file)
+    public int ReadClassBuffer(TClass* cl, TObject* pointer, TClass* onfile_class) => default;   // absent here (see the top of the file)
+    public int ReadClassBuffer(TClass* cl, TObject* pointer, int version, uint start, uint count, TClass* onfile_class) => default;   // absent here (see the top of the file)
+    public int ReadClassEmulated(TClass* cl, TObject* @object, TClass* onfile_class) => default;   // absent here (see the top of the file)
+    public int ReadClones(TClonesArray* a, int nobjects, short objvers) => default;   // absent here (see the top of the file)
     public void ReadDouble32(double* d) => ReadDouble(d);
     public void ReadDouble32(double* d, TStreamerElement* ele) => ReadDouble(d);
     public void ReadFastArray(TObject* arg1, TClass* arg2) { }
@@ -54,9 +54,9 @@ public unsafe partial struct TBufferSQL
     public void ReadFastArrayString(sbyte* arg1, int arg2) => ReadFastArray(arg1, arg2);
     public void ReadFloat16(float* f) => ReadFloat(f);
     public void ReadFloat16(float* f, TStreamerElement* ele) => ReadFloat(f);
-    public TObject* ReadObject(TClass* cl) => default;   // NEUTRAL
-    public TObject* ReadObjectAny(TClass* cast) => default;   // NEUTRAL
-    public TProcessID* ReadProcessID(ushort pidf) => default;   // NEUTRAL
+    public TObject* ReadObject(TClass* cl) => default;   // absent here (see the top of the file)
+    public TObject* ReadObjectAny(TClass* cast) => default;   // absent here (see the top of the file)
+    public TProcessID* ReadProcessID(ushort pidf) => default;   // absent here (see the top of the file)
     public int ReadStaticArray(bool* b) { int n = (int)NextLong(); ReadFastArray(b, n); return n; }
     public int ReadStaticArray(byte* c) { int n = (int)NextLong(); ReadFastArray(c, n); return n; }
     public int ReadStaticArray(double* d) { int n = (int)NextLong(); ReadFastArray(d, n); return n; }
@@ -70,12 +70,12 @@ public unsafe partial struct TBufferSQL
     public int ReadStaticArrayDouble32(double* d, TStreamerElement* ele) => ReadStaticArray(d);
     public int ReadStaticArrayFloat16(float* f) => ReadStaticArray(f);
     public int ReadStaticArrayFloat16(float* f, TStreamerElement* ele) => ReadStaticArray(f);
-    public short ReadVersion() => default;   // NEUTRAL
-    public short ReadVersion(uint* start) => default;   // NEUTRAL
-    public short ReadVersion(uint* start, uint* bcnt) => default;   // NEUTRAL
-    public short ReadVersion(uint* start, uint* bcnt, TClass* cl) => default;   // NEUTRAL
-    public short ReadVersionForMemberWise() => default;   // NEUTRAL
-    public short ReadVersionForMemberWise(TClass* cl) => default;   // NEUTRAL
+    public short ReadVersion() => default;   // absent here (see the top of the file)
+    public short ReadVersion(uint* start) => default;   // absent here (see the top of the file)
+    public short ReadVersion(uint* start, uint* bcnt) => default;   // absent here (see the top of the file)
+    public short ReadVersion(uint* start, uint* bcnt, TClass* cl) => default;   // absent here (see the top of the file)
+    public short ReadVersionForMemberWise() => default;   // absent here (see the top of the file)
+    public short ReadVersionForMemberWise(TClass* cl) => default;   // absent here (see the top of the file)
     public void ReadWithFactor(double* ptr, double factor, double minvalue) => ReadDouble(ptr);
     public void ReadWithFactor(float* ptr, double factor, double minvalue) => ReadFloat(ptr);
     public void ReadWithNbits(double* ptr, int nbits) => ReadDouble(ptr);
@@ -113,8 +113,8 @@ public unsafe partial struct TBufferSQL
     public void WriteArrayFloat16(float* f, int n) => WriteArray(f, n);
     public void WriteArrayFloat16(float* f, int n, TStreamerElement* ele) => WriteArray(f, n);
     public void WriteClass(TClass* cl) { }
-    public int WriteClassBuffer(TClass* cl, TObject* pointer) => default;   // NEUTRAL
-    public int WriteClones(TClonesArray* a, int nobjects) => default;   // NEUTRAL
+    public int WriteClassBuffer(TClass* cl, TObject* pointer) => default;   // absent here (see the top of the file)
+    public int WriteClones(TClonesArray* a, int nobjects) => default;   // absent here (see the top of the file)
     public void WriteDouble32(double* d) => WriteDouble(*d);
     public void WriteDouble32(double* d, TStreamerElement* ele) => WriteDouble(*d);
     public void WriteFastArray(TObject* start, TClass* cl) { }
@@ -128,9 +128,9 @@ public unsafe partial struct TBufferSQL
     public void WriteFloat16(float* f) => WriteFloat(*f);
     public void WriteFloat16(float* f, TStreamerElement* ele) => WriteFloat(*f);
     public void WriteObject(TObject* obj) { }
-    public ushort WriteProcessID(TProcessID* pid) => default;   // NEUTRAL
-    public uint WriteVersion(TClass* cl) => default;   // NEUTRAL
-    public uint WriteVersion(TClass* cl, bool useBcnt) => default;   // NEUTRAL
-    public uint WriteVersionMemberWise(TClass* cl) => default;   // NEUTRAL
-    public uint WriteVersionMemberWise(TClass* cl, bool useBcnt) => default;   // NEUTRAL
+    public ushort WriteProcessID(TProcessID* pid) => default;   // absent here (see the top of the file)
+    public uint WriteVersion(TClass* cl) => default;   // absent here (see the top of the file)
+    public uint WriteVersion(TClass* cl, bool useBcnt) => default;   // absent here (see the top of the file)
+    public uint WriteVersionMemberWise(TClass* cl) => default;   // absent here (see the top of the file)
+    public uint WriteVersionMemberWise(TClass* cl, bool useBcnt) => default;   // absent here (see the top of the file)
 }

@@ -8,41 +8,41 @@ public unsafe partial struct TTreeFormula
 {
     public void Analyze(sbyte* schain, int* err) { }
     public void Analyze(sbyte* schain, int* err, int offset) { }
-    public bool AnalyzeFunction(TString* chaine, int* err) => default;   // NEUTRAL
-    public bool AnalyzeFunction(TString* chaine, int* err, int offset) => default;   // NEUTRAL
-    public sbyte* DefinedString(int code) => default;   // NEUTRAL
-    public double DefinedValue(int code) => default;   // NEUTRAL
-    public int DefinedVariable(TString* variable, int* action) => default;   // NEUTRAL
-    public double Eval(double x) => default;   // NEUTRAL
-    public double Eval(double x, double y) => default;   // NEUTRAL
-    public double Eval(double x, double y, double z) => default;   // NEUTRAL
-    public double Eval(double x, double y, double z, double t) => default;   // NEUTRAL
-    public TClass* EvalClass() => default;   // NEUTRAL
-    public TObject* EvalObject() => default;   // NEUTRAL
-    public TObject* EvalObject(int i) => default;   // NEUTRAL
-    public double EvalPar(double* x) => default;   // NEUTRAL
-    public double EvalPar(double* x, double* @params) => default;   // NEUTRAL
-    public double EvalParOld(double* x) => default;   // NEUTRAL
-    public double EvalParOld(double* x, double* @params) => default;   // NEUTRAL
+    public bool AnalyzeFunction(TString* chaine, int* err) => default;   // absent here (see the top of the file)
+    public bool AnalyzeFunction(TString* chaine, int* err, int offset) => default;   // absent here (see the top of the file)
+    public sbyte* DefinedString(int code) => default;   // absent here (see the top of the file)
+    public double DefinedValue(int code) => default;   // absent here (see the top of the file)
+    public int DefinedVariable(TString* variable, int* action) => default;   // absent here (see the top of the file)
+    public double Eval(double x) => default;   // absent here (see the top of the file)
+    public double Eval(double x, double y) => default;   // absent here (see the top of the file)
+    public double Eval(double x, double y, double z) => default;   // absent here (see the top of the file)
+    public double Eval(double x, double y, double z, double t) => default;   // absent here (see the top of the file)
+    public TClass* EvalClass() => default;   // absent here (see the top of the file)
+    public TObject* EvalObject() => default;   // absent here (see the top of the file)
+    public TObject* EvalObject(int i) => default;   // absent here (see the top of the file)
+    public double EvalPar(double* x) => default;   // absent here (see the top of the file)
+    public double EvalPar(double* x, double* @params) => default;   // absent here (see the top of the file)
+    public double EvalParOld(double* x) => default;   // absent here (see the top of the file)
+    public double EvalParOld(double* x, double* @params) => default;   // absent here (see the top of the file)
     public sbyte* EvalStringInstance() => EvalStringInstance(0);
     public sbyte* EvalStringInstance(int i) => Arena.CopyString(EvalInstance(i).ToString("R", System.Globalization.CultureInfo.InvariantCulture));
     public TString* GetExpFormula(sbyte* option) => GetExpFormula();
-    public TObject* GetLinearPart(int i) => default;   // NEUTRAL
-    public TMethodCall* GetMethodCall(int code) => default;   // NEUTRAL
+    public TObject* GetLinearPart(int i) => default;   // absent here (see the top of the file)
+    public TMethodCall* GetMethodCall(int code) => default;   // absent here (see the top of the file)
     public int GetNdim() => (int)fNdim;
     public int GetNpar() => (int)fNpar;
     public int GetNumber() => fNumber;
-    public sbyte* GetParName(int ipar) => default;   // NEUTRAL
-    public int GetParNumber(sbyte* name) => default;   // NEUTRAL
-    public double GetParameter(int ipar) => default;   // NEUTRAL
-    public double GetParameter(sbyte* name) => default;   // NEUTRAL
-    public double* GetParameters() => default;   // NEUTRAL
+    public sbyte* GetParName(int ipar) => default;   // absent here (see the top of the file)
+    public int GetParNumber(sbyte* name) => -1;   // a tree formula has no parameters
+    public double GetParameter(int ipar) => default;   // absent here (see the top of the file)
+    public double GetParameter(sbyte* name) => default;   // absent here (see the top of the file)
+    public double* GetParameters() => default;   // absent here (see the top of the file)
     public void GetParameters(double* @params) { }
     public bool IsInteger() => IsInteger(true);
     public bool IsInteger(bool fast) { var l = (TObjArray*)fLeaves; if (l->GetEntriesFast() == 0) return false; for (int i = 0; i < l->GetEntriesFast(); i++) { char t = (char)((TLeaf*)l->At(i))->fTypeCode; if (t == 'F' || t == 'D') return false; } return true; }
-    public bool IsLinear() => default;   // NEUTRAL
-    public bool IsNormalized() => default;   // NEUTRAL
-    public bool IsQuickLoad() => default;   // NEUTRAL
+    public bool IsLinear() => default;   // absent here (see the top of the file)
+    public bool IsNormalized() => default;   // absent here (see the top of the file)
+    public bool IsQuickLoad() => default;   // absent here (see the top of the file)
     public bool IsString() => false;   // leaves of basic types only
     public void Optimize() { }
     public sbyte* PrintValue() => EvalStringInstance(0);
