@@ -144,8 +144,11 @@ public unsafe partial struct TObject
         Console.Error.WriteLine($"Error in <{Arena.ToManaged(ClassName())}::{kind}>: {text}");
     }
 
-    /// <summary>Drawing, printing and browsing need a screen or a terminal session: the stand-in records nothing.</summary>
-    public void Draw(sbyte* option) { }
+    /// <summary>Drawing goes to the stand-in's plain pad (GrafPad), which keeps what was drawn and shows nothing.</summary>
+    public void Draw(sbyte* option)
+    {
+        fixed (TObject* self = &this) GrafPad.Draw(self, option);
+    }
     public void Paint(sbyte* option) { }
     public void Print(sbyte* option) => Console.WriteLine($"OBJ: {Arena.ToManaged(ClassName())}\t{Arena.ToManaged(GetName())}\t{Arena.ToManaged(GetTitle())}");
     public void ls(sbyte* option) => Print(option);
