@@ -222,7 +222,7 @@ namespace ROOTNET
 
       public virtual unsafe void SetMotherDir(ROOTNET.Interface.NTDirectory dir)
       {
-         ((global::TBasket*)(_instance))->fMotherDir = (int)((global::TDirectory*)(dir == null ? ((void*)(0)) : (void*)((ROOTNET.Interface.NTObject)dir).GetRawCPPPointer()));
+         ((global::TBasket*)(_instance))->fMotherDir = (int)((global::TDirectory*)(dir == null ? ((void*)(0)) : dir.CPP_Instance_TDirectory()));
       }
 
       public virtual unsafe void SetNevBufSize(Int32 n)
@@ -287,7 +287,7 @@ namespace ROOTNET
       public virtual unsafe Int32 Last { get { return  ((Int32)(((global::TBasket*)(_instance))->fLast)); }  }
       
       public virtual unsafe ROOTNET.Interface.NTDirectory MotherDir	{	get { return  ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDirectory>((Int32)(((global::TBasket*)(_instance))->fMotherDir));	}
-		set { ((global::TBasket*)(_instance))->fMotherDir = (int)((global::TDirectory*)(value == null ? ((void*)(0)) : (void*)((ROOTNET.Interface.NTObject)value).GetRawCPPPointer())); }
+		set { ((global::TBasket*)(_instance))->fMotherDir = (int)((global::TDirectory*)(value == null ? ((void*)(0)) : value.CPP_Instance_TDirectory())); }
 		}
 		
       public virtual unsafe Int32 Nbytes { get { return  ((Int32)(((global::TKey*)(_instance))->fNbytes)); }  }
