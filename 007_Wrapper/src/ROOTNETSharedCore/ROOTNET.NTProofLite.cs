@@ -26,6 +26,9 @@ namespace ROOTNET
         /// Get back this wrapper's object as a pointer to the type it is wrapping.
         /// </summary>
         /// <returns>Pointer to the object it is wrapping.</returns>
+        public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+        public virtual unsafe global::TNamed* CPP_Instance_TNamed() => (global::TNamed*)_instance;
+        public virtual unsafe global::TQObject* CPP_Instance_TQObject() => (global::TQObject*)((byte*)_instance + 44);
         unsafe public virtual global::TProofLite* CPP_Instance_TProofLite()
         {
             return _instance;
@@ -49,6 +52,54 @@ namespace ROOTNET
 			return (int)_instance;
 		}
         #endregion
+        public unsafe NTProofLite(string url)
+        {
+            using (var urlCPP = new NetStringToConstCPP(url))
+            {
+                global::TProofLite* memory = (global::TProofLite*)global::Module1.@new(880U);
+                try
+                {
+                    _instance = global::Module1.TProofLite_ctor(memory, urlCPP.op_Implicit());
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The input list: parameters and objects sent to the workers with each query.
+        /// </summary>
+        unsafe public virtual ROOTNET.Interface.NTList GetInputList()
+        {
+            return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)global::Module1.TProof_GetInputList((global::TProof*)_instance));
+        }
+
+        /// <summary>
+        /// Process nentries of the (cycle-driven) selector; returns the entries processed, -1 on error.
+        /// </summary>
+        unsafe public virtual long Process(string selector, long nentries)
+        {
+            using (var selectorCPP = new NetStringToConstCPP(selector))
+            {
+                return global::Module1.TProof_Process((global::TProof*)_instance, selectorCPP.op_Implicit(), nentries, null);
+            }
+        }
+
+        /// <summary>
+        /// The data set registered under that name (null if none).
+        /// </summary>
+        unsafe public virtual ROOTNET.Interface.NTFileCollection GetDataSet(string dataset)
+        {
+            using (var datasetCPP = new NetStringToConstCPP(dataset))
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTFileCollection>((int)global::Module1.TProof_GetDataSet((global::TProof*)_instance, datasetCPP.op_Implicit()));
+            }
+        }
+
         #region NTProofLite Members
 
         #region Static members

@@ -8,7 +8,6 @@ namespace ROOTNET
     using System.Runtime.CompilerServices;
     using System.Linq;
     using ROOTNET.Interface;
-    using ROOTNET.Exceptions;
     using ROOTNET.Utility;
 
     public unsafe partial class NTDSetProxy : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTDSetProxy {
@@ -24,9 +23,29 @@ namespace ROOTNET
             }
             return new System.String(data);
         }
+        public NTDSetProxy(System.String type, System.String objname, System.String dir) {
+            using (NetStringToConstCPP __type = new NetStringToConstCPP(type), __objname = new NetStringToConstCPP(objname), __dir = new NetStringToConstCPP(dir)) {
+                global::TDSetProxy* memory = (global::TDSetProxy*)(global::Module1.@new(136U));
+                try {
+                    _instance = global::Module1.TDSetProxy_ctor(memory, __type.op_Implicit(), __objname.op_Implicit(), __dir.op_Implicit());
+                }
+                catch {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+        public virtual System.Boolean Add(System.String file, System.String objname, System.String dir, System.Int64 first, System.Int64 num) {
+            using (NetStringToConstCPP __file = new NetStringToConstCPP(file), __objname = new NetStringToConstCPP(objname), __dir = new NetStringToConstCPP(dir)) {
+                return ((System.Boolean)(global::Module1.TDSet_Add((global::TDSet*)(_instance), __file.op_Implicit(), __objname.op_Implicit(), __dir.op_Implicit(), first, num)));
+            }
+        }
         public virtual global::TDSet* CPP_Instance_TDSet() {
             return (global::TDSet*)(_instance);
         }
+        public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+        public virtual unsafe global::TNamed* CPP_Instance_TNamed() => (global::TNamed*)_instance;
         public virtual global::TDSetProxy* CPP_Instance_TDSetProxy() {
             return _instance;
         }

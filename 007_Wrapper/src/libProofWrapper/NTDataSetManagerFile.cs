@@ -2,13 +2,26 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using ROOTNETAssemblyManagerProof;
 
 namespace ROOTNET {
   public class NTDataSetManagerFile : ROOTNET.Utility.ROOTDOTNETBaseTObject, Interface.NTDataSetManagerFile  {
     #region Generate a valid pointer
     private unsafe TDataSetManagerFile* _instance;
+    public unsafe NTDataSetManagerFile(string group, string user, string ins) {
+        using (ROOTNET.Utility.NetStringToConstCPP pgroup = new ROOTNET.Utility.NetStringToConstCPP(group), puser = new ROOTNET.Utility.NetStringToConstCPP(user), pins = new ROOTNET.Utility.NetStringToConstCPP(ins)) {
+            TDataSetManagerFile* memory = (TDataSetManagerFile*)Module1.@new(424U);
+            try {
+                _instance = Module1.TDataSetManagerFile_ctor(memory, pgroup.op_Implicit(), puser.op_Implicit(), pins.op_Implicit());
+            }
+            catch {
+                Module1.delete(memory);
+                base.Dispose(true);
+                throw;
+            }
+        }
+    }
     public virtual unsafe TDataSetManager* CPP_Instance_TDataSetManager() { return (TDataSetManager*)_instance; }
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe TDataSetManagerFile* CPP_Instance_TDataSetManagerFile() { return (_instance); }
     public override unsafe void SetNull() { 
       _instance =  null; 
@@ -52,7 +65,7 @@ namespace ROOTNET {
     }
     public virtual unsafe string GetMSSUrl()
     {
-                return new String(ROOTNETFieldOffset.Add_(_instance, 376+(Offsets.g_TString_fData)));
+                return new String(((TString*)((byte*)_instance + 376))->Data());
     }
     public static bool GetObjectStat()
     {
@@ -60,7 +73,7 @@ namespace ROOTNET {
     }
     public virtual unsafe string GetStageOpts()
     {
-                return new String(ROOTNETFieldOffset.Add_(_instance, 392 + (Offsets.g_TString_fData)));
+                return new String(((TString*)((byte*)_instance + 392))->Data());
     }
     public static Int32 ImplFileLine()
     {
@@ -344,10 +357,10 @@ namespace ROOTNET {
     #endregion
     #region Properties
     public virtual unsafe UInt32 Bit { set { *(Int32*)((Int32)_instance + 8) |= (Int32)value & 0x00FFFFFF; } }
-    public virtual unsafe string MSSUrl { get { return new String(ROOTNETFieldOffset.Add_(_instance, 376 + (Offsets.g_TString_fData))); } }
+    public virtual unsafe string MSSUrl { get { return new String(((TString*)((byte*)_instance + 376))->Data()); } }
     public virtual bool ObjectStat { get { return Module1.bjq(); } set { Module1.bjr(value); } }
     public virtual unsafe Int32 ScanCounters { set { Module1.bnh((TDataSetManager*)_instance, value, -1, -1); } }
-    public virtual unsafe string StageOpts { get { return new String(ROOTNETFieldOffset.Add_(_instance, 392 + (Offsets.g_TString_fData))); } }
+    public virtual unsafe string StageOpts { get { return new String(((TString*)((byte*)_instance + 392))->Data()); } }
     #endregion
 
   }

@@ -10,11 +10,32 @@ namespace ROOTNET
         
         private global::TProofSuperMaster* _instance;
         
+        public unsafe NTProofSuperMaster(string masterurl)
+        {
+            using (var masterurlCPP = new ROOTNET.Utility.NetStringToConstCPP(masterurl))
+            {
+                global::TProofSuperMaster* memory = (global::TProofSuperMaster*)global::Module1.@new(1000U);
+                try
+                {
+                    _instance = global::Module1.TProofSuperMaster_ctor(memory, masterurlCPP.op_Implicit());
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public virtual global::TProof* CPP_Instance_TProof()
         {
             return ((global::TProof*) (_instance));
         }
         
+        public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+        public virtual unsafe global::TNamed* CPP_Instance_TNamed() => (global::TNamed*)_instance;
+        public virtual unsafe global::TQObject* CPP_Instance_TQObject() => (global::TQObject*)((byte*)_instance + 44);
         public virtual global::TProofSuperMaster* CPP_Instance_TProofSuperMaster()
         {
             return _instance;

@@ -13,6 +13,9 @@ namespace ROOTNET
       return (global::TProof*)tmp;
     }
 
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+    public virtual unsafe global::TNamed* CPP_Instance_TNamed() => (global::TNamed*)_instance;
+    public virtual unsafe global::TQObject* CPP_Instance_TQObject() => (global::TQObject*)((byte*)_instance + 44);
     public virtual unsafe global::TProofCondor *CPP_Instance_TProofCondor ()
     {
       return _instance;
@@ -30,6 +33,24 @@ namespace ROOTNET
     #region operator interfaces
     #endregion
     #region constructors
+
+    public unsafe NTProofCondor(string masterurl)
+    {
+        using (var masterurlCPP = new NetStringToConstCPP(masterurl))
+        {
+            global::TProofCondor* memory = (global::TProofCondor*)global::Module1.@new(1000U);
+            try
+            {
+                _instance = global::Module1.TProofCondor_ctor(memory, masterurlCPP.op_Implicit());
+            }
+            catch
+            {
+                global::Module1.delete(memory);
+                base.Dispose(true);
+                throw;
+            }
+        }
+    }
 
     public virtual unsafe int GetRawCPPPointer () {
       return ((int) _instance);

@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TDSetElement, an element of a data set.</summary>
+    public interface NTDSetElement : NTNamed
+    {
+        unsafe TDSetElement* CPP_Instance_TDSetElement();
+    }
+}

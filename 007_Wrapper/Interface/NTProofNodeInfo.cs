@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TProofNodeInfo, a node of the cluster.</summary>
+    public interface NTProofNodeInfo : NTObject
+    {
+        unsafe TProofNodeInfo* CPP_Instance_TProofNodeInfo();
+    }
+}

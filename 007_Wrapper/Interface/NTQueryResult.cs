@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TQueryResult, the result of a query.</summary>
+    public interface NTQueryResult : NTNamed
+    {
+        unsafe TQueryResult* CPP_Instance_TQueryResult();
+    }
+}

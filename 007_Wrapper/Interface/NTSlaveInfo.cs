@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TSlaveInfo, the description of a worker.</summary>
+    public interface NTSlaveInfo : NTObject
+    {
+        unsafe TSlaveInfo* CPP_Instance_TSlaveInfo();
+    }
+}

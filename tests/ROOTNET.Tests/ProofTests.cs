@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+using ROOTNET;
+using Xunit;
+
+namespace ROOTNET.Tests
+{
+    /// <summary>Parts 007 (libProofWrapper), 006 (libProofPlayerWrapper), 008 (libProofxWrapper): their jobs and the rules they rest on.</summary>
+    public unsafe class ProofTests
+    {
+        [Fact]
+        public void P1_LiteSessionKeepsParametersInputsPackagesDataSetsAndProcesses()
+        {
+            var proof = new NTProofLite("lite:///?workers=3");
+            Assert.True(proof.IsValid());
+            Assert.True(proof.IsLite());
+            Assert.Equal(3, proof.GetParallel());
+
+            proof.SetParameter("PROOF_Packetizer", "TPacketizerUnit");
+            proof.SetParameter("NEvents", 250);
+            proof.AddInput(new NTObjString("calibration"));
+            var input = proof.GetInputList();
+            Assert.Equal(3, input.GetSize());
+            var value = new NTString("");
+            Assert.Equal(0, NTProofLite.GetParameter(input, "NEvents", value));
+            Assert.Equal("250", value.Data());
+            Assert.Equal(-1, NTProofLite.GetParameter(input, "Missing", value));
+
+            Assert.Equal(0, proof.UploadPackage("/tmp/pkgs/event.par"));
+            Assert.Equal(0, proof.EnablePackage("event"));
+            Assert.Equal(-1, proof.EnablePackage("notuploaded"));
+
+            Assert.Equal(2, proof.UploadDataSet("muons", "root://a/f1.root root://a/f2.root"));
+            var ds = proof.GetDataSet("muons");
+            Assert.Equal(2L, ((NTFileCollection)ds).GetNFiles());
+
+            Assert.Equal(1000L, proof.Process("MySelector.C+", 1000));
+            Assert.Equal(1, proof.GetNumberOfQueries());
+
+            var condor = new NTProofCondor("condor://pool");
+            Assert.False(condor.IsValid());
+        }
+
+        [Fact]
+        public void P1_DataSetUploadRefusesToReplaceAnExistingSetUnlessAskedTo()
+        {
+            var proof = new NTProofLite("lite://");
+            Assert.Equal(1, proof.UploadDataSet("run1", "f1.root"));
+            Assert.Equal(-2, proof.UploadDataSet("run1", "f2.root"));          // kDataSetExists
+            Assert.Equal(1, proof.UploadDataSet("run1", "f2.root", "", 0x1)); // kAppend
+            Assert.Equal(2L, ((NTFileCollection)proof.GetDataSet("run1")).GetNFiles());
+            Assert.Equal(1, proof.UploadDataSet("run1", "f3.root", "", 0x2)); // kOverwriteDataSet
+            Assert.Equal(1L, ((NTFileCollection)proof.GetDataSet("run1")).GetNFiles());
+        }
+
+        [Fact]
+        public void P1_SettingAParameterTwiceReplacesItAndDeleteParametersMatchesTheWildcard()
+        {
+            var proof = new NTProofLite("lite://");
+            proof.SetParameter("Cut", 1.5);
+            proof.SetParameter("Cut", 2.5);
+            proof.SetParameter("Other", "x");
+            Assert.Equal(2, proof.GetInputList().GetSize());
+            var v = new NTString("");
+            NTProofLite.GetParameter(proof.GetInputList(), "Cut", v);
+            Assert.Equal("2.5", v.Data());
+            proof.DeleteParameters("C*");
+            Assert.Equal(1, proof.GetInputList().GetSize());
+        }
+
+        [Fact]
+        public void P1_DataSetProxyAndFileManagerDescribeAndStoreDataSets()
+        {
+            var dset = new NTDSetProxy("TTree", "events", "/");
+            Assert.True(dset.IsTree());
+            Assert.True(dset.Add("f1.root", null, null, 0, 100));
+            Assert.True(dset.Add("f2.root", null, null, 0, 50));
+            Assert.Equal(2, dset.GetNumOfFiles());
+            Assert.Equal("events", dset.GetObjName());
+
+            string dir = Path.Combine(Path.GetTempPath(), "proof-ds-" + Guid.NewGuid().ToString("N"));
+            var mgr = new NTDataSetManagerFile("phys", "alice", "dir:" + dir + " mss:root://mss.example.org//store");
+            Assert.Equal("root://mss.example.org//store", mgr.GetMSSUrl());
+            NTString g = new NTString(""), u = new NTString(""), n = new NTString(""), t = new NTString("");
+            Assert.True(mgr.ParseUri("/phys/bob/run7#T", g, u, n, t));
+            Assert.Equal("bob", u.Data());
+            Assert.Equal("run7", n.Data());
+            Assert.Equal("T", t.Data());
+            Assert.False(mgr.ParseUri("/only/two"));
+
+            var proof = new NTProofLite("lite://");
+            proof.UploadDataSet("run7", "root://a/x.root root://a/y.root");
+            Assert.Equal(1, mgr.WriteDataSet("phys", "alice", "run7", proof.GetDataSet("run7")));
+            Assert.Equal(new[] { "root://a/x.root", "root://a/y.root" }, File.ReadAllLines(Path.Combine(dir, "phys", "alice", "run7.txt")));
+            Directory.Delete(dir, true);
+        }
+    }
+}
