@@ -14,6 +14,7 @@ internal static unsafe class Module1
     internal static TDSetProxy* TDSetProxy_ctor(TDSetProxy* self, sbyte* type, sbyte* objname, sbyte* dir) => TDSetProxy.Ctor(self, type, objname, dir);
     internal static TDataSetManagerFile* TDataSetManagerFile_ctor(TDataSetManagerFile* self, sbyte* group, sbyte* user, sbyte* ins) => TDataSetManagerFile.Ctor(self, group, user, ins);
     internal static TList* TProof_GetInputList(TProof* self) => self->GetInputList();
+    internal static TObject* TProof_GetParameter(TProof* self, sbyte* par) => self->GetParameter(par);
     internal static long TProof_Process(TProof* self, sbyte* selector, long nentries, sbyte* option) => self->Process(selector, nentries, option);
     internal static TFileCollection* TProof_GetDataSet(TProof* self, sbyte* dataset) => self->GetDataSet(dataset);
     internal static bool TDSet_Add(TDSet* self, sbyte* file, sbyte* objname, sbyte* dir, long first, long num) => self->Add(file, objname, dir, first, num);

@@ -19,12 +19,10 @@ namespace ROOTNET.Tests
             proof.SetParameter("PROOF_Packetizer", "TPacketizerUnit");
             proof.SetParameter("NEvents", 250);
             proof.AddInput(new NTObjString("calibration"));
-            var input = proof.GetInputList();
-            Assert.Equal(3, input.GetSize());
-            var value = new NTString("");
-            Assert.Equal(0, NTProofLite.GetParameter(input, "NEvents", value));
-            Assert.Equal("250", value.Data());
-            Assert.Equal(-1, NTProofLite.GetParameter(input, "Missing", value));
+            Assert.Equal("250", proof.GetParameter("NEvents").GetTitle());
+            Assert.Equal("TPacketizerUnit", proof.GetParameter("PROOF_Packetizer").GetTitle());
+            Assert.IsType<NTObjString>(proof.GetParameter("calibration"));
+            Assert.Null(proof.GetParameter("Missing"));
 
             Assert.Equal(0, proof.UploadPackage("/tmp/pkgs/event.par"));
             Assert.Equal(0, proof.EnablePackage("event"));
@@ -60,12 +58,10 @@ namespace ROOTNET.Tests
             proof.SetParameter("Cut", 1.5);
             proof.SetParameter("Cut", 2.5);
             proof.SetParameter("Other", "x");
-            Assert.Equal(2, proof.GetInputList().GetSize());
-            var v = new NTString("");
-            NTProofLite.GetParameter(proof.GetInputList(), "Cut", v);
-            Assert.Equal("2.5", v.Data());
+            Assert.Equal("2.5", proof.GetParameter("Cut").GetTitle());
             proof.DeleteParameters("C*");
-            Assert.Equal(1, proof.GetInputList().GetSize());
+            Assert.Null(proof.GetParameter("Cut"));
+            Assert.Equal("x", proof.GetParameter("Other").GetTitle());
         }
 
         [Fact]

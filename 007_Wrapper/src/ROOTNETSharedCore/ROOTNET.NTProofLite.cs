@@ -79,6 +79,17 @@ namespace ROOTNET
         }
 
         /// <summary>
+        /// The object of that name in the input list (a parameter is a TNamed with its value as title), null if none.
+        /// </summary>
+        unsafe public virtual ROOTNET.Interface.NTObject GetParameter(string par)
+        {
+            using (var parCPP = new NetStringToConstCPP(par))
+            {
+                return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((int)global::Module1.TProof_GetParameter((global::TProof*)_instance, parCPP.op_Implicit()));
+            }
+        }
+
+        /// <summary>
         /// Process nentries of the (cycle-driven) selector; returns the entries processed, -1 on error.
         /// </summary>
         unsafe public virtual long Process(string selector, long nentries)
