@@ -4,5 +4,7 @@ namespace ROOTNET.Interface
     public interface NTProofNodeInfo : NTObject
     {
         unsafe TProofNodeInfo* CPP_Instance_TProofNodeInfo();
+
+        enum ENodeType { kMaster = 0, kSubMaster = 1, kWorker = 2 }
     }
 }

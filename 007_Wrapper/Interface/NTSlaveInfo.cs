@@ -4,5 +4,7 @@ namespace ROOTNET.Interface
     public interface NTSlaveInfo : NTObject
     {
         unsafe TSlaveInfo* CPP_Instance_TSlaveInfo();
+
+        enum ESlaveStatus { kActive = 0, kNotActive = 1, kBad = 2 }
     }
 }

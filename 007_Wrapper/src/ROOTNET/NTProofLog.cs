@@ -7,6 +7,9 @@ namespace ROOTNET
 {
     public class NTProofLog : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTProofLog
     { 
+      public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+      public virtual unsafe global::TNamed* CPP_Instance_TNamed() => (global::TNamed*)_instance;
+      public virtual unsafe global::TQObject* CPP_Instance_TQObject() => (global::TQObject*)((byte*)_instance + 44);
       new public virtual unsafe global::TProofLog *CPP_Instance_TProofLog() { return _instance; }
       override public unsafe void SetNull() { _instance = null; base.SetNullReason(ReasonPointerNullEnum.Unknown); }
       public virtual unsafe int GetRawCPPPointer() { return (int)_instance; }

@@ -1,5 +1,4 @@
-// Stand-in for native ROOT: TSlaveLite (TSlave), a PROOF-Lite worker.
-using System;
+// Stand-in for native ROOT: TSlaveLite (TSlave), a PROOF-Lite worker, a local process.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -11,5 +10,10 @@ public unsafe partial struct TSlaveLite
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
 
-
+    public static TSlaveLite* Ctor(TSlaveLite* self, sbyte* ord, int perf, sbyte* image, TProof* proof, int stype, sbyte* workdir, sbyte* msd)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TSlave.Ctor((TSlave*)self, Arena.CopyString("localhost"), ord, perf, image, proof, stype, workdir, msd);
+        return self;
+    }
 }

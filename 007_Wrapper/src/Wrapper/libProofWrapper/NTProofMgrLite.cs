@@ -16,6 +16,8 @@ namespace ROOTNET {
        /// <returns>
        ///  A pointer to the unmanaged object referenced by the current object
        /// </returns>
+       public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+       public virtual unsafe global::TNamed* CPP_Instance_TNamed() => (global::TNamed*)_instance;
        public virtual unsafe TProofMgr* CPP_Instance_TProofMgr()
        {
                return (TProofMgr*)_instance;

@@ -16,6 +16,7 @@ namespace ROOTNET {
        /// <returns>
        ///  A pointer to the unmanaged object referenced by the current object
        /// </returns>
+       public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
        public virtual unsafe TProofNodeInfo* CPP_Instance_TProofNodeInfo()
        {
                return _instance;

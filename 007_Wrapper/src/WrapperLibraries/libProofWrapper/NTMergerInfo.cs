@@ -7,6 +7,7 @@ namespace ROOTNET
     public class NTMergerInfo : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTMergerInfo
     {
         unsafe global::TMergerInfo* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
         public virtual unsafe global::TMergerInfo* CPP_Instance_TMergerInfo() { return(_instance); }
         public override unsafe void SetNull() { _instance = null; SetNullReason(ReasonPointerNullEnum.PointerSetToNullByUser); }
         /// <summary> Return the raw C++ pointer to NTMergerInfo. </summary>

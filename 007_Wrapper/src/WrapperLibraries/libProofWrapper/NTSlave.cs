@@ -7,6 +7,7 @@ namespace ROOTNET
     public class NTSlave : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSlave
     {
         unsafe global::TSlave* _instance;
+        public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
         public virtual unsafe global::TSlave* CPP_Instance_TSlave() { return(_instance); }
         public override unsafe void SetNull() { _instance = null; SetNullReason(ReasonPointerNullEnum.PointerSetToNullByUser); }
         /// <summary> Return the raw C++ pointer to NTSlave. </summary>

@@ -10,6 +10,7 @@ namespace ROOTNET {
 
 #region INSTANCE STATE
     unsafe TSlaveInfo* _instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe TSlaveInfo* CPP_Instance_TSlaveInfo()          
       { return _instance; }
     public override unsafe void SetNull() {
@@ -452,6 +453,7 @@ namespace ROOTNET {
 
 #region INSTANCE STATE
     unsafe TSlaveLite* _instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe TSlave*     CPP_Instance_TSlave()              { return (TSlave*)     _instance; }
     public virtual unsafe TSlaveLite* CPP_Instance_TSlaveLite()          { return _instance; }
     public override unsafe void SetNull() {

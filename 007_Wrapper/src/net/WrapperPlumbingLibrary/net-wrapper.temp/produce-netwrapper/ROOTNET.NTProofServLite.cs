@@ -14,6 +14,9 @@ namespace ROOTNET
     #region Raw CPP pointer
 
     unsafe private global::TProofServLite* _instance = null;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+    public virtual unsafe global::TApplication* CPP_Instance_TApplication() => (global::TApplication*)_instance;
+    public virtual unsafe global::TQObject* CPP_Instance_TQObject() => (global::TQObject*)((byte*)_instance + 12);
     virtual public unsafe global::TProofServ* CPP_Instance_TProofServ()
     {
       return (global::TProofServ*)_instance;
@@ -1724,6 +1727,80 @@ namespace ROOTNET
     /// Returns remote directory
     /// </summary>
     virtual public unsafe System.String WorkDir { get { return TStringData((global::TString*)((System.Int32)_instance + 180)); } }
+
+    // Members the implemented interface (5.34.21) declares, each forwarding to the native server.
+    public virtual ROOTNET.Interface.NTApplicationImp ApplicationImp { get { return GetApplicationImp(); } }
+    public virtual unsafe string ApplicationName() { sbyte* r = global::Module1.TProofServ_ApplicationName((global::TProofServ*)_instance); return r == null ? null : new string(r); }
+    public virtual unsafe ROOTNET.Interface.NTList Applications { get { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)global::Module1.TProofServ_GetApplications()); } }
+    public virtual unsafe void ChangedBy(string method) { using (var methodCPP = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.TProofServ_ChangedBy((global::TProofServ*)_instance, methodCPP.op_Implicit()); } }
+    public virtual unsafe void Connected(string arg1) { using (var arg1CPP = new ROOTNET.Utility.NetStringToConstCPP(arg1)) { global::Module1.TProofServ_Connected((global::TProofServ*)_instance, arg1CPP.op_Implicit()); } }
+    public virtual unsafe int CreateServer() { return global::Module1.TProofServ_CreateServer((global::TProofServ*)_instance); }
+    public virtual unsafe void Destroyed() { global::Module1.TProofServ_Destroyed((global::TProofServ*)_instance); }
+    public virtual unsafe void DisableTimeout() { global::Module1.TProofServ_DisableTimeout((global::TProofServ*)_instance); }
+    public virtual unsafe void Disconnected(string arg1) { using (var arg1CPP = new ROOTNET.Utility.NetStringToConstCPP(arg1)) { global::Module1.TProofServ_Disconnected((global::TProofServ*)_instance, arg1CPP.op_Implicit()); } }
+    public virtual bool EchoMode { set { SetEchoMode(value); } }
+    public virtual unsafe void EnableTimeout() { global::Module1.TProofServ_EnableTimeout((global::TProofServ*)_instance); }
+    public virtual unsafe ROOTNET.Interface.NTObject Get(string namecycle) { using (var namecycleCPP = new ROOTNET.Utility.NetStringToConstCPP(namecycle)) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>((int)global::Module1.TProofServ_Get((global::TProofServ*)_instance, namecycleCPP.op_Implicit())); } }
+    public virtual unsafe ROOTNET.Interface.NTApplicationImp GetApplicationImp() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTApplicationImp>((int)global::Module1.TProofServ_GetApplicationImp((global::TProofServ*)_instance)); }
+    public virtual unsafe ROOTNET.Interface.NTList GetListOfClassSignals() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)global::Module1.TProofServ_GetListOfClassSignals((global::TProofServ*)_instance)); }
+    public virtual unsafe ROOTNET.Interface.NTDSetElement GetNextPacket() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>((int)global::Module1.TProofServ_GetNextPacket((global::TProofServ*)_instance)); }
+    public virtual unsafe ROOTNET.Interface.NTDSetElement GetNextPacket(long totalEntries) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>((int)global::Module1.TProofServ_GetNextPacket((global::TProofServ*)_instance, totalEntries)); }
+    public virtual unsafe void GetOptions(int[] argc, string[] argv) { using (var argcCPP = new ROOTNET.Utility.jc(argc)) { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), null); argcCPP.Update(argc); } }
+    public virtual unsafe ROOTNET.Interface.NTProofServ.EQueryAction GetWorkers(ROOTNET.Interface.NTList workers, ref int prioritychange) { fixed (int* prioritychangePtr = &prioritychange) { return (ROOTNET.Interface.NTProofServ.EQueryAction)global::Module1.TProofServ_GetWorkers((global::TProofServ*)_instance, (workers == null ? null : workers.CPP_Instance_TList()), prioritychangePtr); } }
+    public virtual unsafe ROOTNET.Interface.NTProofServ.EQueryAction GetWorkers(ROOTNET.Interface.NTList workers, ref int prioritychange, bool resume) { fixed (int* prioritychangePtr = &prioritychange) { return (ROOTNET.Interface.NTProofServ.EQueryAction)global::Module1.TProofServ_GetWorkers((global::TProofServ*)_instance, (workers == null ? null : workers.CPP_Instance_TList()), prioritychangePtr, resume); } }
+    public virtual unsafe void HandleException(int sig) { global::Module1.TProofServ_HandleException((global::TProofServ*)_instance, sig); }
+    public virtual unsafe void HandleIdleTimer() { global::Module1.TProofServ_HandleIdleTimer((global::TProofServ*)_instance); }
+    public virtual unsafe void HandleSigPipe() { global::Module1.TProofServ_HandleSigPipe((global::TProofServ*)_instance); }
+    public virtual unsafe void HandleSocketInput() { global::Module1.TProofServ_HandleSocketInput((global::TProofServ*)_instance); }
+    public virtual unsafe int HandleSocketInput(ROOTNET.Interface.NTMessage mess, bool all) { return global::Module1.TProofServ_HandleSocketInput((global::TProofServ*)_instance, (mess == null ? null : mess.CPP_Instance_TMessage()), all); }
+    public virtual unsafe bool HandleTermInput() { return global::Module1.TProofServ_HandleTermInput((global::TProofServ*)_instance); }
+    public virtual unsafe void HandleTermination() { global::Module1.TProofServ_HandleTermination((global::TProofServ*)_instance); }
+    public virtual unsafe void HandleUrgentData() { global::Module1.TProofServ_HandleUrgentData((global::TProofServ*)_instance); }
+    public virtual unsafe bool HasConnection(string signal_name) { using (var signal_nameCPP = new ROOTNET.Utility.NetStringToConstCPP(signal_name)) { return global::Module1.TProofServ_HasConnection((global::TProofServ*)_instance, signal_nameCPP.op_Implicit()); } }
+    public virtual unsafe void Hide() { global::Module1.TProofServ_Hide((global::TProofServ*)_instance); }
+    public virtual unsafe void HighPriority(string signal_name) { using (var signal_nameCPP = new ROOTNET.Utility.NetStringToConstCPP(signal_name)) { global::Module1.TProofServ_HighPriority((global::TProofServ*)_instance, signal_nameCPP.op_Implicit()); } }
+    public virtual unsafe void HighPriority(string signal_name, string slot_name) { using (var signal_nameCPP = new ROOTNET.Utility.NetStringToConstCPP(signal_name)) { using (var slot_nameCPP = new ROOTNET.Utility.NetStringToConstCPP(slot_name)) { global::Module1.TProofServ_HighPriority((global::TProofServ*)_instance, signal_nameCPP.op_Implicit(), slot_nameCPP.op_Implicit()); } } }
+    public virtual unsafe void Iconify() { global::Module1.TProofServ_Iconify((global::TProofServ*)_instance); }
+    public virtual unsafe void Init() { global::Module1.TProofServ_Init((global::TProofServ*)_instance); }
+    public virtual unsafe bool IsCmdThread() { return global::Module1.TProofServ_IsCmdThread((global::TProofServ*)_instance); }
+    public virtual unsafe bool IsTopMaster() { return global::Module1.TProofServ_IsTopMaster((global::TProofServ*)_instance); }
+    public virtual unsafe void KeyPressed(int key) { global::Module1.TProofServ_KeyPressed((global::TProofServ*)_instance, key); }
+    public virtual unsafe void LineProcessed(string line) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { global::Module1.TProofServ_LineProcessed((global::TProofServ*)_instance, lineCPP.op_Implicit()); } }
+    public virtual ROOTNET.Interface.NTList ListOfClassSignals { get { return GetListOfClassSignals(); } }
+    public virtual unsafe void LowPriority(string signal_name) { using (var signal_nameCPP = new ROOTNET.Utility.NetStringToConstCPP(signal_name)) { global::Module1.TProofServ_LowPriority((global::TProofServ*)_instance, signal_nameCPP.op_Implicit()); } }
+    public virtual unsafe void LowPriority(string signal_name, string slot_name) { using (var signal_nameCPP = new ROOTNET.Utility.NetStringToConstCPP(signal_name)) { using (var slot_nameCPP = new ROOTNET.Utility.NetStringToConstCPP(slot_name)) { global::Module1.TProofServ_LowPriority((global::TProofServ*)_instance, signal_nameCPP.op_Implicit(), slot_nameCPP.op_Implicit()); } } }
+    public virtual unsafe void Lower() { global::Module1.TProofServ_Lower((global::TProofServ*)_instance); }
+    public virtual unsafe void Message(string msg) { using (var msgCPP = new ROOTNET.Utility.NetStringToConstCPP(msg)) { global::Module1.TProofServ_Message((global::TProofServ*)_instance, msgCPP.op_Implicit()); } }
+    public virtual ROOTNET.Interface.NTDSetElement NextPacket { get { return GetNextPacket(); } }
+    public virtual unsafe int NumberOfConnections() { return global::Module1.TProofServ_NumberOfConnections((global::TProofServ*)_instance); }
+    public virtual unsafe int NumberOfSignals() { return global::Module1.TProofServ_NumberOfSignals((global::TProofServ*)_instance); }
+    public virtual unsafe void Open() { global::Module1.TProofServ_Open((global::TProofServ*)_instance); }
+    public virtual unsafe int ProcessFile(string file) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { return global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit()); } }
+    public virtual unsafe int ProcessFile(string file, int[] error) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
+    public virtual unsafe int ProcessFile(string file, int[] error, bool keep) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit(), keep); errorCPP.Update(error); return result; } } }
+    public virtual unsafe int ProcessLine(string line) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { return global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit()); } }
+    public virtual unsafe int ProcessLine(string line, bool sync) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { return global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit(), sync); } }
+    public virtual unsafe int ProcessLine(string line, bool sync, int[] error) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit(), sync, errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
+    public virtual unsafe void Raise() { global::Module1.TProofServ_Raise((global::TProofServ*)_instance); }
+    public virtual unsafe void ReleaseWorker(string arg1) { using (var arg1CPP = new ROOTNET.Utility.NetStringToConstCPP(arg1)) { global::Module1.TProofServ_ReleaseWorker((global::TProofServ*)_instance, arg1CPP.op_Implicit()); } }
+    public virtual unsafe void RemoveIdleTimer() { global::Module1.TProofServ_RemoveIdleTimer((global::TProofServ*)_instance); }
+    public virtual unsafe void ReturnPressed(string text) { using (var textCPP = new ROOTNET.Utility.NetStringToConstCPP(text)) { global::Module1.TProofServ_ReturnPressed((global::TProofServ*)_instance, textCPP.op_Implicit()); } }
+    public virtual unsafe void Run() { global::Module1.TProofServ_Run((global::TProofServ*)_instance); }
+    public virtual unsafe void Run(bool retrn) { global::Module1.TProofServ_Run((global::TProofServ*)_instance, retrn); }
+    public virtual unsafe int SendAsynMessage(string msg) { using (var msgCPP = new ROOTNET.Utility.NetStringToConstCPP(msg)) { return global::Module1.TProofServ_SendAsynMessage((global::TProofServ*)_instance, msgCPP.op_Implicit()); } }
+    public virtual unsafe int SendAsynMessage(string msg, bool lf) { using (var msgCPP = new ROOTNET.Utility.NetStringToConstCPP(msg)) { return global::Module1.TProofServ_SendAsynMessage((global::TProofServ*)_instance, msgCPP.op_Implicit(), lf); } }
+    public virtual unsafe void SendLogFile() { global::Module1.TProofServ_SendLogFile((global::TProofServ*)_instance); }
+    public virtual unsafe void SendLogFile(int status) { global::Module1.TProofServ_SendLogFile((global::TProofServ*)_instance, status); }
+    public virtual unsafe void SendLogFile(int status, int start) { global::Module1.TProofServ_SendLogFile((global::TProofServ*)_instance, status, start); }
+    public virtual unsafe void SendLogFile(int status, int start, int end) { global::Module1.TProofServ_SendLogFile((global::TProofServ*)_instance, status, start, end); }
+    public virtual unsafe void SetEchoMode(bool mode) { global::Module1.TProofServ_SetEchoMode((global::TProofServ*)_instance, mode); }
+    public virtual unsafe void SetIdleTimer(uint idleTimeInSec, string command) { using (var commandCPP = new ROOTNET.Utility.NetStringToConstCPP(command)) { global::Module1.TProofServ_SetIdleTimer((global::TProofServ*)_instance, idleTimeInSec, commandCPP.op_Implicit()); } }
+    public virtual unsafe void Show() { global::Module1.TProofServ_Show((global::TProofServ*)_instance); }
+    public virtual unsafe void StartIdleing() { global::Module1.TProofServ_StartIdleing((global::TProofServ*)_instance); }
+    public virtual unsafe void StopIdleing() { global::Module1.TProofServ_StopIdleing((global::TProofServ*)_instance); }
+    public virtual unsafe void Terminate() { global::Module1.TProofServ_Terminate((global::TProofServ*)_instance); }
+    public virtual unsafe void Terminate(int status) { global::Module1.TProofServ_Terminate((global::TProofServ*)_instance, status); }
+    public virtual unsafe void HandleFork(ROOTNET.Interface.NTMessage mess) { global::Module1.TProofServ_HandleFork((global::TProofServ*)_instance, (mess == null ? null : mess.CPP_Instance_TMessage())); }
     #endregion
   }
 }
