@@ -13,6 +13,12 @@ internal static unsafe class Module1
     internal static TProofSuperMaster* TProofSuperMaster_ctor(TProofSuperMaster* self, sbyte* masterurl) => TProofSuperMaster.Ctor(self, masterurl, null, null, 0, null, null);
     internal static TDSetProxy* TDSetProxy_ctor(TDSetProxy* self, sbyte* type, sbyte* objname, sbyte* dir) => TDSetProxy.Ctor(self, type, objname, dir);
     internal static TDataSetManagerFile* TDataSetManagerFile_ctor(TDataSetManagerFile* self, sbyte* group, sbyte* user, sbyte* ins) => TDataSetManagerFile.Ctor(self, group, user, ins);
+    internal static TProofLog* TProofLog_ctor(TProofLog* self, sbyte* stag, sbyte* url) => TProofLog.Ctor(self, stag, url, null);
+    internal static TProofLogElem* TProofLog_Add(TProofLog* self, sbyte* ord, sbyte* url) => self->Add(ord, url);
+    internal static TMergerInfo* TMergerInfo_ctor(TMergerInfo* self, TSlave* merger, int port, int forHowManyWorkers) => TMergerInfo.Ctor(self, merger, port, forHowManyWorkers);
+    internal static TProofServLite* TProofServLite_ctor(TProofServLite* self, int* argc, sbyte** argv) => TProofServLite.Ctor(self, argc, argv);
+    internal static TProofMgrLite* TProofMgrLite_ctor(TProofMgrLite* self, sbyte* url) => TProofMgrLite.Ctor(self, url, 0, null);
+    internal static TProof* TProofMgr_CreateSession(TProofMgr* self, sbyte* cfg, sbyte* cfgdir, int loglevel) => self->CreateSession(cfg, cfgdir, loglevel);
     internal static TList* TProof_GetInputList(TProof* self) => self->GetInputList();
     internal static TObject* TProof_GetParameter(TProof* self, sbyte* par) => self->GetParameter(par);
     internal static long TProof_Process(TProof* self, sbyte* selector, long nentries, sbyte* option) => self->Process(selector, nentries, option);

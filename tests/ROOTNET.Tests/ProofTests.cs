@@ -90,5 +90,57 @@ namespace ROOTNET.Tests
             Assert.Equal(new[] { "root://a/x.root", "root://a/y.root" }, File.ReadAllLines(Path.Combine(dir, "phys", "alice", "run7.txt")));
             Directory.Delete(dir, true);
         }
+
+        [Fact]
+        public void P2_ServerLogsMergerAndManager()
+        {
+            var serv = new NTProofServLite(new[] { "proofserv", "proofslave", "--user=alice", "--ordinal=0.3" });
+            Assert.False(serv.IsMaster());
+            Assert.Equal("alice", serv.GetUser());
+            Assert.Equal("0.3", serv.GetOrdinal());
+            Assert.Equal("Wrk-0.3", serv.GetPrefix());
+            Assert.Equal(serv.GetRawCPPPointer(), NTProofServ.gProofServ.GetRawCPPPointer());
+
+            string dir = Path.Combine(Path.GetTempPath(), "proof-log-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllLines(Path.Combine(dir, "master.log"), new[] { "start", "Error in <TProof>: no workers", "end" });
+            File.WriteAllLines(Path.Combine(dir, "worker.log"), new[] { "init", "processing", "Error in <TSelector>: bad entry", "Error again" });
+            var log = new NTProofLog("session-1", dir);
+            var master = log.Add("0", Path.Combine(dir, "master.log"));
+            log.Add("0.0", Path.Combine(dir, "worker.log"));
+            Assert.Equal(0, log.Retrieve("*", ROOTNET.Interface.NTProofLog.ERetrieveOpt.kAll));
+            Assert.Equal(3, log.Grep("Error"));
+            var lines = new NTString("");
+            Assert.Equal(1, ((NTProofLogElem)master).Grep("Error", lines));
+            Assert.Equal("2", lines.Data());
+            string saved = Path.Combine(dir, "all.txt");
+            Assert.Equal(0, log.Save("0.0", saved, ""));
+            Assert.Equal(5, File.ReadAllLines(saved).Length);  // header + 4 lines
+            Directory.Delete(dir, true);
+
+            var merger = new NTMergerInfo(null, 9000, 2);
+            Assert.False(merger.AreAllWorkersMerged());
+            merger.SetMergedWorker();
+            merger.SetMergedWorker();
+            merger.SetMergedWorker();
+            Assert.Equal(2, merger.GetMergedWorkers());
+            Assert.True(merger.AreAllWorkersMerged());
+
+            var mgr = new NTProofMgrLite("lite:///?workers=2");
+            var session = mgr.CreateSession();
+            Assert.IsType<NTProofLite>(session);
+            Assert.Equal(2, ((NTProofLite)session).GetParallel());
+            Assert.Equal(mgr.GetRawCPPPointer(), ((NTProofLite)session).GetManager().GetRawCPPPointer());
+            Assert.Equal("lite:///?workers=2", new NTXProofMgr("lite:///?workers=2", 0).GetName());
+        }
+
+        [Fact]
+        public void P2_RetrieveOfAnUnknownNodeOrAMissingLogFails()
+        {
+            var log = new NTProofLog("s", "/nowhere");
+            log.Add("0", "/nowhere/master.log");
+            Assert.Equal(-1, log.Retrieve("0.7"));      // no such node
+            Assert.Equal(1, log.Retrieve("0"));         // one log that could not be read
+        }
     }
 }

@@ -399,6 +399,26 @@ namespace ROOTNET
         return (ROOTNET.Interface.NTList)(ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(ListAt(ListOfConnectionsOffset)));
       }
       
+    // Constructor: the logs of session stag, found at url
+      public unsafe NTProofLog(string stag, string url)
+      {
+        using (ROOTNET.Utility.NetStringToConstCPP stag_nse = new ROOTNET.Utility.NetStringToConstCPP( stag ))
+        using (ROOTNET.Utility.NetStringToConstCPP url_nse = new ROOTNET.Utility.NetStringToConstCPP( url ))
+        {
+          global::TProofLog* memory = (global::TProofLog*)global::Module1.@new(80U);
+          try { _instance = global::Module1.TProofLog_ctor(memory, stag_nse.op_Implicit(), url_nse.op_Implicit()); }
+          catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+        }
+      }
+    // Execute "Add" method given base instance: the log of node ord, at url
+      public virtual unsafe ROOTNET.Interface.NTProofLogElem Add(string ord, string url)
+      {
+        using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord ))
+        using (ROOTNET.Utility.NetStringToConstCPP url_nse = new ROOTNET.Utility.NetStringToConstCPP( url ))
+        {
+          return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTProofLogElem>((int)global::Module1.TProofLog_Add(_instance, ord_nse.op_Implicit(), url_nse.op_Implicit()));
+        }
+      }
     // Execute virtual "GetListOfLogs" method given base instance
       public virtual unsafe ROOTNET.Interface.NTList GetListOfLogs()
       {

@@ -22,6 +22,22 @@ namespace ROOTNET
         {
             return _instance;
         }
+        public unsafe virtual TObject* CPP_Instance_TObject() => (TObject*)_instance;
+        public unsafe virtual TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
+        public unsafe virtual TProofMgr* CPP_Instance_TProofMgr() => (TProofMgr*)_instance;
+
+        /// <summary>
+        /// The manager of the xproofd cluster at url.
+        /// </summary>
+        unsafe public NTXProofMgr(string url, int loglevel)
+        {
+            using (var urlCPP = new Utility.NetStringToConstCPP(url))
+            {
+                TXProofMgr* memory = (TXProofMgr*)Module1.@new(260U);
+                try { _instance = Module1.TXProofMgr_ctor(memory, urlCPP.op_Implicit(), loglevel, null); }
+                catch { Module1.delete((int)memory); base.Dispose(true); throw; }
+            }
+        }
 
         /// <summary>
         /// Set the C++ object to null after the .NET object has been disposed

@@ -95,8 +95,11 @@ public unsafe partial struct TProofServ
         self->fInflateFactor = 1000;
         self->fGroupSize = 1;
         self->fIdle = true;
-        self->fArgc = argc == null ? 0 : *argc;
-        self->fArgv = (int)argv;
+        // argv is kept as ROOT's 32-bit layout reads it: 4-byte pointers to copies of the strings
+        self->fArgc = args.Count;
+        var copy = (int*)Arena.New((ulong)(4 * Math.Max(args.Count, 1)));
+        for (int i = 0; i < args.Count; i++) copy[i] = (int)Arena.CopyString(args[i]);
+        self->fArgv = (int)copy;
         _log[(int)self] = new List<string>();
         *GlobalSlot = self;
         return self;

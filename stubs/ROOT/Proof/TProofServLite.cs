@@ -1,5 +1,5 @@
-// Stand-in for native ROOT: TProofServLite (TProofServ), the PROOF-Lite worker server.
-using System;
+// Stand-in for native ROOT: TProofServLite (TProofServ), the server of a PROOF-Lite session (master or worker
+// process on the local machine).
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -11,5 +11,10 @@ public unsafe partial struct TProofServLite
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
 
-
+    public static TProofServLite* Ctor(TProofServLite* self, int* argc, sbyte** argv)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TProofServ.Ctor((TProofServ*)self, argc, argv);
+        return self;
+    }
 }

@@ -32,6 +32,22 @@ namespace ROOTNET {
        {
                return _instance;
        }
+       /// <summary>
+       ///  The manager of the PROOF-Lite sessions at url ("lite://", options as "?workers=N").
+       /// </summary>
+       public unsafe NTProofMgrLite(string url) {
+               using (ROOTNET.Utility.NetStringToConstCPP __url = new ROOTNET.Utility.NetStringToConstCPP(url)) {
+                       TProofMgrLite* memory = (TProofMgrLite*)Module1.@new(248U);
+                       try { _instance = Module1.TProofMgrLite_ctor(memory, __url.op_Implicit()); }
+                       catch { Module1.delete(memory); base.Dispose(true); throw; }
+               }
+       }
+       /// <summary>
+       ///  Create a new PROOF-Lite session managed by this manager.
+       /// </summary>
+       public virtual unsafe ROOTNET.Interface.NTProof CreateSession() {
+               return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTProof>((int)Module1.TProofMgr_CreateSession((TProofMgr*)_instance, null, null, 0));
+       }
        public override unsafe void SetNull(){
                _instance = null;
                base.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.BecauseManagedClassSetNull);

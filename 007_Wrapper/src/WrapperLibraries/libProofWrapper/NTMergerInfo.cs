@@ -8,6 +8,11 @@ namespace ROOTNET
     {
         unsafe global::TMergerInfo* _instance;
         public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+        public unsafe NTMergerInfo(ROOTNET.Interface.NTSlave merger, System.Int32 port, System.Int32 forHowManyWorkers) {
+            global::TMergerInfo* memory = (global::TMergerInfo*)Module1.@new(40U);
+            try { _instance = Module1.TMergerInfo_ctor(memory, merger == null ? null : merger.CPP_Instance_TSlave(), port, forHowManyWorkers); }
+            catch { Module1.delete(memory); base.Dispose(true); throw; }
+        }
         public virtual unsafe global::TMergerInfo* CPP_Instance_TMergerInfo() { return(_instance); }
         public override unsafe void SetNull() { _instance = null; SetNullReason(ReasonPointerNullEnum.PointerSetToNullByUser); }
         /// <summary> Return the raw C++ pointer to NTMergerInfo. </summary>

@@ -17,6 +17,24 @@ namespace ROOTNET
     public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe global::TApplication* CPP_Instance_TApplication() => (global::TApplication*)_instance;
     public virtual unsafe global::TQObject* CPP_Instance_TQObject() => (global::TQObject*)((byte*)_instance + 12);
+    /// <summary>
+    /// Create a PROOF-Lite server from its command line (argv[1]: "proofserv" for a master, "proofslave" for a worker).
+    /// </summary>
+    public unsafe NTProofServLite(System.String[] argv)
+    {
+      var __argv = new ROOTNET.Utility.NetStringToConstCPP[argv.Length];
+      sbyte** __args = stackalloc sbyte*[argv.Length];
+      try
+      {
+        for (int i = 0; i < argv.Length; i++) { __argv[i] = new ROOTNET.Utility.NetStringToConstCPP(argv[i]); __args[i] = __argv[i].op_Implicit(); }
+        int argc = argv.Length;
+        global::TProofServLite* memory = (global::TProofServLite*)global::Module1.@new(800U);
+        try { _instance = global::Module1.TProofServLite_ctor(memory, &argc, __args); }
+        catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+      }
+      finally { foreach (var a in __argv) a?.Dispose(); }
+    }
+
     virtual public unsafe global::TProofServ* CPP_Instance_TProofServ()
     {
       return (global::TProofServ*)_instance;
