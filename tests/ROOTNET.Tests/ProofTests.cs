@@ -142,5 +142,49 @@ namespace ROOTNET.Tests
             Assert.Equal(-1, log.Retrieve("0.7"));      // no such node
             Assert.Equal(1, log.Retrieve("0"));         // one log that could not be read
         }
+
+        [Fact]
+        public void P3_StatusMessagesOutputFileNamesAndEventCycles()
+        {
+            var status = new NTStatus();
+            Assert.True(status.IsOk());
+            status.Add("worker 0.1: file missing");
+            status.Add("worker 0.0: bad entry");
+            status.Add("worker 0.1: file missing");
+            Assert.False(status.IsOk());
+            Assert.Equal("worker 0.0: bad entry", status.NextMesg());
+            Assert.Equal("worker 0.1: file missing", status.NextMesg());
+            Assert.Equal("", status.NextMesg());
+            status.SetMemValues(300, 120, false);
+            status.SetMemValues(200, 150, false);
+            Assert.Equal(300, status.GetVirtMemMax());
+            Assert.Equal(150, status.GetResMemMax());
+
+            var of = new NTProofOutputFile("root://srv//data/out/histos.root#opt", "M");
+            Assert.Equal("histos.root", of.GetFileName());
+            Assert.Equal("root://srv//data/out/", of.GetDir(false));
+            Assert.Equal("opt", of.GetOptionsAnchor());
+            Assert.True(of.IsMerge());
+            of.SetOutputFileName("/tmp/merged.root");
+            Assert.Equal("/tmp/merged.root", of.GetOutputFileName());
+
+            var it = new NTEventIterUnit(null, 3);
+            Assert.Equal(0L, it.GetNextEvent());
+            Assert.Equal(1L, it.GetNextEvent());
+            it.StopProcess(false);
+            Assert.Equal(-1L, it.GetNextEvent());
+        }
+
+        [Fact]
+        public void P3_DataSetOutputFileAndMemoryOfTheMasterAreKeptApart()
+        {
+            var ds = new NTProofOutputFile("out.root", "DR");
+            Assert.False(ds.IsMerge());
+            Assert.True(ds.IsRegister());
+            var status = new NTStatus();
+            status.SetMemValues(500, 400, true);
+            Assert.Equal(-1, status.GetVirtMemMax());
+            Assert.Equal(500, status.GetVirtMemMax(true));
+        }
     }
 }

@@ -21,6 +21,46 @@ namespace ROOTNET
   return _instance;
 }
 
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+
+    public unsafe NTEventIterUnit(ROOTNET.Interface.NTDSet dset, long nentries)
+{
+  global::TEventIterUnit* memory = (global::TEventIterUnit*)global::Module1.@new(112U);
+  try { _instance = _TEventIterUnit_ctor(memory, dset == null ? null : dset.CPP_Instance_TDSet(), nentries); }
+  catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+}
+
+    public virtual unsafe long GetNextEvent()
+{
+  return _TEventIterUnit_GetNextEvent(_instance);
+}
+
+    public virtual unsafe long GetCacheSize()
+{
+  return _TEventIterUnit_GetCacheSize((global::TEventIter*)_instance);
+}
+
+    public virtual unsafe int GetLearnEntries()
+{
+  return _TEventIterUnit_GetLearnEntries((global::TEventIter*)_instance);
+}
+
+    public virtual unsafe void InvalidatePacket()
+{
+  _TEventIterUnit_InvalidatePacket((global::TEventIter*)_instance);
+}
+
+    public virtual unsafe void StopProcess(bool abort)
+{
+  _TEventIterUnit_StopProcess((global::TEventIter*)_instance, abort);
+}
+
+    public virtual long CacheSize { get { return GetCacheSize(); } }
+
+    public virtual int LearnEntries { get { return GetLearnEntries(); } }
+
+    public virtual long NextEvent { get { return GetNextEvent(); } }
+
 
     public override unsafe void SetNull()
 {

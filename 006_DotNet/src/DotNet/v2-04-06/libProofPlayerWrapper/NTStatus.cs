@@ -8,6 +8,13 @@ namespace ROOTNET
  public class  NTStatus : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTStatus
   {   
    unsafe private new TStatus* _instance;
+   public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
+   public unsafe NTStatus()
+   {
+      TStatus* memory = (TStatus*)global::Module1.@new(96U);
+      try { _instance = NativeMethods.TStatus_ctor(memory); }
+      catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+   }
    public virtual unsafe TStatus* CPP_Instance_TStatus()
     {
        return (TStatus*) _instance;

@@ -1,6 +1,19 @@
 namespace ROOTNET {
  public class NTProofOutputFile : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTProofOutputFile {
 unsafe private global::TProofOutputFile* _instance;
+public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+public virtual unsafe global::TNamed* CPP_Instance_TNamed() => (global::TNamed*)_instance;
+public NTProofOutputFile(string path, string option) {
+using(var __tmp_path_0 = new ROOTNET.Utility.NetStringToConstCPP(path)){
+using(var __tmp_option_1 = new ROOTNET.Utility.NetStringToConstCPP(option)){
+unsafe {
+global::TProofOutputFile* memory = (global::TProofOutputFile*)global::Module1.@new(184U);
+try { _instance = global::Module1.TProofOutputFile_ctor(memory, __tmp_path_0, __tmp_option_1, null); }
+catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+}
+}
+}
+}
 public virtual unsafe global::TProofOutputFile* CPP_Instance_TProofOutputFile() {
 return _instance;
 } public NTProofOutputFile(ROOTNET.Interface.NTProofOutputFile input) {
@@ -149,7 +162,7 @@ unsafe {
 ROOTNET.Interface.NTProofOutputFile.ERunType __result0;
 int* __this_0;
  __this_0 = ((int*) _instance);
- __result0 = (ROOTNET.Interface.NTProofOutputFile.ERunType) *(int*)((byte*) __this_0 + 160);
+ __result0 = (ROOTNET.Interface.NTProofOutputFile.ERunType)(*(int*)((byte*) __this_0 + 160));
 return __result0;
 }
 
@@ -452,7 +465,7 @@ unsafe {
 ROOTNET.Interface.NTProofOutputFile.ERunType __result0;
 int* __this_0;
  __this_0 = ((int*) _instance);
- __result0 = (ROOTNET.Interface.NTProofOutputFile.ERunType) *(int*)((byte*) __this_0 + 160);
+ __result0 = (ROOTNET.Interface.NTProofOutputFile.ERunType)(*(int*)((byte*) __this_0 + 160));
 return __result0;
 }
 }
