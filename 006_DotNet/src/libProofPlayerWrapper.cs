@@ -1,6 +1,5 @@
 namespace ROOTNET{
 namespace Interface{
-[System.Runtime.InteropServices.ProgId( "NTPacketizerUnit")]
 [System.Runtime.InteropServices.Guid("1c180240-4a15-11e2-80b1-000c6c27c13f")]
 [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
 [ROOTNET.Utility.ROOTPreliminaryCheck("TPacketizerUnit")]
@@ -168,7 +167,6 @@ unsafe public interface NTPacketizerUnit : ROOTNET.Interface.NTObject{
 /// <summary>
 /// <para>TPerfEvent interface</para>
 /// </summary>
-[System.Runtime.InteropServices.ProgId( "NTPerfEvent")]
 [System.Runtime.InteropServices.Guid("1c0004f0-4a15-11e2-aaf0-000c6c27c13f")]
 [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
 [ROOTNET.Utility.ROOTPreliminaryCheck("TPerfEvent")]
@@ -261,7 +259,6 @@ unsafe public interface NTPerfEvent : ROOTNET.Interface.NTObject{
   /// </summary>
   ROOTNET.Interface.NTVirtualPerfStats.EEventType fType{get;}
 }
-[System.Runtime.InteropServices.ProgId( "NTPerfStats")]
 [System.Runtime.InteropServices.Guid("647814d0-5cd1-11e2-a993-000c6c27c13f")]
 [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
 [ROOTNET.Utility.ROOTPreliminaryCheck("TPerfStats")]

@@ -168,6 +168,21 @@ namespace ROOTNET.Tests
             of.SetOutputFileName("/tmp/merged.root");
             Assert.Equal("/tmp/merged.root", of.GetOutputFileName());
 
+            var pk = new NTPacketizerUnit(null, 10, null);
+            Assert.Equal(10L, pk.GetTotalEntries());
+            pk.GetNextPacket(null, null);
+            Assert.Equal(3L, pk.GetEntriesProcessed());   // packets of ceil(10 / 4) cycles for one worker
+            for (int i = 0; i < 5; i++) pk.GetNextPacket(null, null);
+            Assert.Equal(10L, pk.GetEntriesProcessed());
+
+            var ev = new NTPerfEvent();
+            ev.fEventsProcessed = 1200;
+            ev.fProcTime = 0.25;
+            Assert.Equal(1200L, ev.fEventsProcessed);
+            Assert.Equal(0.25, ev.fProcTime);
+            Assert.Equal(ROOTNET.Interface.NTVirtualPerfStats.EEventType.kUnDefined, ev.fType);
+            Assert.Equal("Packet", NTPerfStats.EventType(ROOTNET.Interface.NTVirtualPerfStats.EEventType.kPacket));
+
             var it = new NTEventIterUnit(null, 3);
             Assert.Equal(0L, it.GetNextEvent());
             Assert.Equal(1L, it.GetNextEvent());

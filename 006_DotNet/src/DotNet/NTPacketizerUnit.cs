@@ -9,6 +9,7 @@ namespace ROOTNET
 		#region CPPIntPtr
 
 		private TPacketizerUnit* _instance;
+		public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
 		public virtual TVirtualPacketizer* CPP_Instance_TVirtualPacketizer()
 		{
 			return (TVirtualPacketizer*)_instance;
@@ -16,6 +17,23 @@ namespace ROOTNET
 		public virtual TPacketizerUnit* CPP_Instance_TPacketizerUnit()
 		{
 			return (TPacketizerUnit*)_instance;
+		}
+		///<summary>A packetizer of num cycles for the workers in slaves, with the input list of the query.</summary>
+		public NTPacketizerUnit(ROOTNET.Interface.NTList slaves, System.Int64 num, ROOTNET.Interface.NTList input)
+		{
+			TPacketizerUnit* memory = (TPacketizerUnit*)global::Module1.@new(176U);
+			try { _instance = global::Module1.TPacketizerUnit_ctor(memory, slaves == null ? null : slaves.CPP_Instance_TList(), num, input == null ? null : input.CPP_Instance_TList(), null); }
+			catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+		}
+		///<summary>The next packet of cycles for worker sl (null when all are handed out).</summary>
+		public virtual ROOTNET.Interface.NTDSetElement GetNextPacket(ROOTNET.Interface.NTSlave sl, ROOTNET.Interface.NTMessage r)
+		{
+			return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>(global::Module1.TPacketizerUnit_GetNextPacket(_instance, sl == null ? null : sl.CPP_Instance_TSlave(), r == null ? null : r.CPP_Instance_TMessage()));
+		}
+		///<summary>The number of cycles handed out so far.</summary>
+		public virtual System.Int64 GetEntriesProcessed()
+		{
+			return global::Module1.TVirtualPacketizer_GetEntriesProcessed((TVirtualPacketizer*)_instance);
 		}
 		#region NoInstanceNull
 		public override void SetNull()

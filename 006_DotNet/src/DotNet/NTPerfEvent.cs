@@ -9,6 +9,13 @@ namespace ROOTNET
 		#region CPPIntPtr
 
 		private TPerfEvent* _instance;
+		public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+		public NTPerfEvent()
+		{
+			TPerfEvent* memory = (TPerfEvent*)global::Module1.@new(112U);
+			try { _instance = global::Module1.TPerfEvent_ctor(memory); }
+			catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+		}
 		public virtual TPerfEvent* CPP_Instance_TPerfEvent()
 		{
 			return (TPerfEvent*)_instance;

@@ -9,6 +9,7 @@ namespace ROOTNET
 		#region CPPIntPtr
 
 		private TPerfStats* _instance;
+		public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
 		public virtual TPerfStats* CPP_Instance_TPerfStats()
 		{
 			return (TPerfStats*)_instance;

@@ -10,6 +10,7 @@ namespace ROOTNET
     private unsafe global::TOutputListSelectorDataMap* _instance;
 
 
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe global::TOutputListSelectorDataMap* CPP_Instance_TOutputListSelectorDataMap()
 {
   return _instance;

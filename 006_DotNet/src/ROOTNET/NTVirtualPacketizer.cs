@@ -10,6 +10,7 @@ namespace ROOTNET
     private unsafe global::TVirtualPacketizer* _instance;
 
 
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe global::TVirtualPacketizer* CPP_Instance_TVirtualPacketizer()
 {
   return _instance;

@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TProofProgressStatus, the progress of a query (entries, bytes, times).</summary>
+    public interface NTProofProgressStatus : NTObject
+    {
+        unsafe TProofProgressStatus* CPP_Instance_TProofProgressStatus();
+    }
+}
