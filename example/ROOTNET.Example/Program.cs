@@ -49,6 +49,13 @@ namespace ROOTNET.Example
             for (int i = 0; i < 4; i++) ntuple.Fill(i, i * i);
             ntuple.GetEntry(3);
             Console.WriteLine($"T2 ntuple: {ntuple.GetEntries()} entries, entry 3 = ({string.Join(", ", ntuple.GetArgs())})");
+            // P1: a local PROOF session keeps parameters and data sets and processes; P3: a packetizer counts packets
+            var proof = new NTProofLite("lite:///?workers=2");
+            proof.SetParameter("NEvents", 500);
+            proof.UploadDataSet("muons", "root://a/f1.root root://a/f2.root");
+            var packetizer = new NTPacketizerUnit(null, 10, null);
+            packetizer.GetNextPacket(null, null);
+            Console.WriteLine($"P1 PROOF: {proof.GetParallel()} workers, NEvents = {proof.GetParameter("NEvents").GetTitle()}, data set muons has {((NTFileCollection)proof.GetDataSet("muons")).GetNFiles()} files, Process -> {proof.Process("MySelector.C+", 500)}; P3 first packet: {packetizer.GetEntriesProcessed()} of 10 cycles");
         }
     }
 }
