@@ -19,6 +19,7 @@ internal static unsafe class Module1
     internal static TProofServLite* TProofServLite_ctor(TProofServLite* self, int* argc, sbyte** argv) => TProofServLite.Ctor(self, argc, argv);
     internal static TProofMgrLite* TProofMgrLite_ctor(TProofMgrLite* self, sbyte* url) => TProofMgrLite.Ctor(self, url, 0, null);
     internal static TProof* TProofMgr_CreateSession(TProofMgr* self, sbyte* cfg, sbyte* cfgdir, int loglevel) => self->CreateSession(cfg, cfgdir, loglevel);
+    internal static TProofNodeInfo* TProofNodeInfo_ctor(TProofNodeInfo* self, sbyte* str) => TProofNodeInfo.Ctor(self, str);
     internal static TList* TProof_GetInputList(TProof* self) => self->GetInputList();
     internal static TObject* TProof_GetParameter(TProof* self, sbyte* par) => self->GetParameter(par);
     internal static long TProof_Process(TProof* self, sbyte* selector, long nentries, sbyte* option) => self->Process(selector, nentries, option);

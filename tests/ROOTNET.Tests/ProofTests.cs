@@ -135,6 +135,20 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void P2_NodeInfoParsesTheConfigurationLineAndAssignCopiesIt()
+        {
+            var w = new NTProofNodeInfo("worker node7.cern.ch port=2093 perf=80 workdir=/pool");
+            Assert.Equal(ROOTNET.Interface.NTProofNodeInfo.ENodeType.kWorker, w.GetNodeType());
+            Assert.Equal(2093, w.GetPort());
+            Assert.Equal(80, w.GetPerfIndex());
+            var m = new NTProofNodeInfo("master head.cern.ch");
+            Assert.Equal(ROOTNET.Interface.NTProofNodeInfo.ENodeType.kMaster, m.GetNodeType());
+            Assert.Equal(100, m.GetPerfIndex());
+            m.Assign(w);
+            Assert.Equal(2093, m.GetPort());
+        }
+
+        [Fact]
         public void P2_RetrieveOfAnUnknownNodeOrAMissingLogFails()
         {
             var log = new NTProofLog("s", "/nowhere");

@@ -17,6 +17,16 @@ namespace ROOTNET {
        ///  A pointer to the unmanaged object referenced by the current object
        /// </returns>
        public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+       /// <summary>
+       ///  A node described by a line of the PROOF configuration ("worker host port=1093 perf=80").
+       /// </summary>
+       public unsafe NTProofNodeInfo(string str) {
+               using (ROOTNET.Utility.NetStringToConstCPP __str = new ROOTNET.Utility.NetStringToConstCPP(str)) {
+                       TProofNodeInfo* memory = (TProofNodeInfo*)Module1.@new(136U);
+                       try { _instance = Module1.TProofNodeInfo_ctor(memory, __str.op_Implicit()); }
+                       catch { Module1.delete(memory); base.Dispose(true); throw; }
+               }
+       }
        public virtual unsafe TProofNodeInfo* CPP_Instance_TProofNodeInfo()
        {
                return _instance;
