@@ -1,0 +1,8 @@
+namespace ROOTNET.Interface
+{
+    /// <summary>TProofProgressInfo, a snapshot of the progress of a query.</summary>
+    public interface NTProofProgressInfo : NTObject
+    {
+        unsafe TProofProgressInfo* CPP_Instance_TProofProgressInfo();
+    }
+}
