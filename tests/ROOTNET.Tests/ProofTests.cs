@@ -40,6 +40,17 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void P1_SetParallelIsCappedByTheWorkersStartedAndANegativeCountRestoresAll()
+        {
+            var proof = new NTProofLite("lite:///?workers=4");
+            Assert.Equal(2, proof.SetParallel(2));
+            Assert.Equal(4, proof.SetParallel(9));
+            proof.SetParallel(1);
+            Assert.Equal(4, proof.SetParallel(-1));
+            Assert.Equal(-1, new NTProofCondor("condor://pool").SetParallel(2));
+        }
+
+        [Fact]
         public void P1_DataSetUploadRefusesToReplaceAnExistingSetUnlessAskedTo()
         {
             var proof = new NTProofLite("lite://");

@@ -10,7 +10,7 @@ using System.IO;
 using System.Runtime.InteropServices;
 using ROOT;
 
-[StructLayout(LayoutKind.Explicit, Size = 840)]
+[StructLayout(LayoutKind.Explicit, Size = 848)]
 public unsafe partial struct TProof
 {
     public static readonly int ClassId = Register();
@@ -69,10 +69,11 @@ public unsafe partial struct TProof
     [FieldOffset(824)] public int fParallel;
     [FieldOffset(828)] public int fQueryMode;
     [FieldOffset(832)] public long fLastProcessed;
+    [FieldOffset(840)] public int fNWorkers;
 
     static int Register()
     {
-        int id = Classes.Register("TProof", 840, "TNamed", "TQObject");
+        int id = Classes.Register("TProof", 848, "TNamed", "TQObject");
         return id;
     }
 
@@ -318,7 +319,6 @@ public unsafe partial struct TProof
         if (!fValid || string.IsNullOrEmpty(S(selector))) return -1;
         long processed = Math.Max(0, nentries);
         fSeqNum++;
-        fDrawQueries += S(selector).StartsWith("draw:", StringComparison.Ordinal) ? 1 : 0;
         var q = Named($"q{fSeqNum}", S(selector));
         ((TCollection*)L(fQueries))->Add((TObject*)q);
         fLastProcessed = processed;
@@ -360,10 +360,11 @@ public unsafe partial struct TProof
 
     // ---- workers: the local session has fParallel of them; a remote one has none here
     public int GetParallel() => fValid ? fParallel : -1;
+    /// <summary>Makes min(nodes, workers started) workers active (all for nodes &lt; 0); the number active, -1 if invalid.</summary>
     public int SetParallel(int nodes, bool random)
     {
         if (!fValid) return -1;
-        fParallel = nodes < 0 ? fParallel : Math.Min(nodes, Math.Max(fParallel, nodes));
+        fParallel = nodes < 0 ? fNWorkers : Math.Min(nodes, fNWorkers);
         return fParallel;
     }
     public int ActivateWorker(sbyte* ord) => fValid && ord != null ? 0 : -1;

@@ -20,7 +20,7 @@ public unsafe partial struct TProofLite
         p->fServType = (int)TProof.EServType.kProofLite;
         p->fMasterServ = true;
         p->fValid = true;
-        p->fParallel = GetNumberOfWorkers(url);
+        p->fNWorkers = p->fParallel = GetNumberOfWorkers(url);
         p->fMaster.Assign("lite");
         return self;
     }
