@@ -57,7 +57,6 @@ public unsafe partial struct TDSet
     public void SetDirectory(sbyte* dir) => fDir.Assign(dir);
     public void AddInput(TObject* obj) { if (obj != null) ((TCollection*)fInput)->Add(obj); }
     public void ClearInput() => ((TCollection*)fInput)->Clear(null);
-    public TList* GetInput() => (TList*)fInput;
     public int GetNumOfFiles() => Elements->GetSize();
     public int Remove(TDSetElement* elem, bool deleteElem)
     {

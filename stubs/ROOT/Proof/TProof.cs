@@ -235,8 +235,6 @@ public unsafe partial struct TProof
         ((TCollection*)L(fEnabledPackages))->Clear(null);
         return 0;
     }
-    public TList* GetListOfPackages() => L(fPackages);
-    public TList* GetListOfEnabledPackages() => L(fEnabledPackages);
     public void ShowPackages(bool all, bool redirlog) { ShowList("Packages", L(fPackages)); }
     public void ShowEnabledPackages(bool all) { ShowList("Enabled packages", L(fEnabledPackages)); }
     static void ShowList(string what, TList* l)
@@ -303,7 +301,6 @@ public unsafe partial struct TProof
         return added;
     }
     public TFileCollection* GetDataSet(sbyte* dataset) => (TFileCollection*)FindByName(L(fDataSets), S(dataset));
-    public TList* GetDataSets() => L(fDataSets);
     public void ShowDataSet(sbyte* dataset, sbyte* opt)
     {
         var fc = GetDataSet(dataset);
@@ -327,7 +324,6 @@ public unsafe partial struct TProof
         return processed;
     }
     public int GetNumberOfQueries() => ((TCollection*)L(fQueries))->GetSize();
-    public TList* GetListOfQueries() => L(fQueries);
     public int Remove(sbyte* queryref, bool all) => RemoveQuery(FindByName(L(fQueries), S(queryref)));
     public int Remove(int query, bool all) => RemoveQuery(FindByName(L(fQueries), $"q{query}"));
     int RemoveQuery(TObject* q) { if (q == null) return -1; ((TCollection*)L(fQueries))->Remove(q); return 0; }
@@ -356,7 +352,6 @@ public unsafe partial struct TProof
     public void RemoveFeedback(sbyte* name) { var o = FindByName(L(fFeedback), S(name)); if (o != null) ((TCollection*)L(fFeedback))->Remove(o); }
     public void ClearFeedback() => ((TCollection*)L(fFeedback))->Clear(null);
     public void ShowFeedback() => ShowList("Feedback", L(fFeedback));
-    public TList* GetFeedbackList() => L(fFeedback);
 
     // ---- workers: the local session has fParallel of them; a remote one has none here
     public int GetParallel() => fValid ? fParallel : -1;
@@ -373,7 +368,6 @@ public unsafe partial struct TProof
     public void SetRealTimeLog(bool on) { }
     public void SetProgressDialog(bool on) { }
     public void SetManager(TProofMgr* mgr) => fManager = (int)mgr;
-    public void SetRunStatus(ERunStatus rst) => fRunStatus = (int)rst;
 
     // ---- a cluster is needed for these: the local stand-in does nothing and reports the neutral value
     public int Exec(sbyte* cmd, bool plusMaster) => fValid ? 0 : -1;
@@ -412,7 +406,6 @@ public unsafe partial struct TProof
     public static void AddEnvVar(sbyte* name, sbyte* value) { if (name != null) _envVars[S(name)] = S(value) ?? ""; }
     public static void DelEnvVar(sbyte* name) { if (name != null) _envVars.Remove(S(name)); }
     public static void ResetEnvVars() => _envVars.Clear();
-    public static string GetEnvVar(string name) => _envVars.TryGetValue(name, out var v) ? v : null;
 
     // ---- gProofDebugLevel
     public static int* gProofDebugLevel => (int*)Globals.Slot("gProofDebugLevel", () => IntPtr.Zero);

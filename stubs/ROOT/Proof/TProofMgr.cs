@@ -37,6 +37,4 @@ public unsafe partial struct TProofMgr
         ((TCollection*)fSessions)->Add((TObject*)p);
         return (TProof*)p;
     }
-    public TList* QuerySessions() => (TList*)fSessions;
-    public bool IsLite() => fServType == (int)EServType.kProofLite;
 }

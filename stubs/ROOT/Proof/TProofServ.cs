@@ -107,11 +107,10 @@ public unsafe partial struct TProofServ
 
     TProofServ* Self { get { fixed (TProofServ* p = &this) return p; } }
     List<string> Log => _log.TryGetValue((int)Self, out var l) ? l : _log[(int)Self] = new List<string>();
-    public IReadOnlyList<string> LogLines => Log;
 
     // ---- state kept on the server
     public bool IsParallel() => fParallel;
-    public void SendParallel(bool async) => fParallel = !fMasterServ ? false : fParallel;
+    public void SendParallel(bool async) { }   // tells the client how many workers are active: no client here
     public int UpdateSessionStatus(int xst) { fSessionStatus = xst < 0 ? (fIdle ? 0 : 1) : xst; return 0; }
     public void RestartComputeTime() { fRealTime = 0; fCpuTime = 0; }
     public void Reset(sbyte* dir) { if (dir != null) fWorkingDirectory.Assign(dir); }
@@ -119,7 +118,6 @@ public unsafe partial struct TProofServ
     public void FlushLogFile() { }
     public void TruncateLogFile() { if (Log.Count > 0) Log.RemoveRange(0, Log.Count - Math.Min(Log.Count, 1000)); }
     public static void SetLastMsg(sbyte* lastmsg) => _lastMsg = Arena.ToManaged(lastmsg);
-    public static string GetLastMsg() => _lastMsg;
     public static void ErrorHandler(int level, bool abort, sbyte* location, sbyte* msg)
     {
         string line = $"{Arena.ToManaged(location)}: {Arena.ToManaged(msg)}";
@@ -175,7 +173,7 @@ public unsafe partial struct TProofServ
     public int ProcessFile(sbyte* file, int* error) => ProcessFile(file, error, false);
     public int ProcessFile(sbyte* file, int* error, bool keep) => TApplication.ExecuteFile(file, error, keep);
     public void Run() => Run(true);
-    public void Run(bool retrn) { fIdle = false; fIdle = true; }
+    public void Run(bool retrn) { }   // the event loop serves the client, which is not here: returns at once
     public void Terminate() => Terminate(0);
     public void Terminate(int status) { fTerminated = 1; if (*GlobalSlot == Self) *GlobalSlot = null; }
     public void SetEchoMode(bool mode) => fEchoMode = mode;

@@ -42,9 +42,4 @@ public unsafe partial struct TVirtualPacketizer
 
     TProofProgressStatus* Status => (TProofProgressStatus*)fProgressStatus;
     public long GetEntriesProcessed() => Status == null ? 0 : Status->fEntries;
-    public long GetBytesRead() => Status == null ? 0 : Status->fBytesRead;
-    public long GetReadCalls() => Status == null ? 0 : Status->fReadCalls;
-    public double GetCumProcTime() => Status == null ? 0 : Status->fProcTime;
-    public void SetInitTime(float t) => fInitTime = t;
-    public void StopProcess(bool abort, bool stopTimer) => fValid = false;
 }
