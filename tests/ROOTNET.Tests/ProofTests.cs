@@ -129,6 +129,12 @@ namespace ROOTNET.Tests
             Assert.Equal(5, File.ReadAllLines(saved).Length);  // header + 4 lines
             Directory.Delete(dir, true);
 
+            var info = new NTSlaveInfo("0.2", "node2", 120, "msd1", "/data");
+            info.SetStatus(ROOTNET.Interface.NTSlaveInfo.ESlaveStatus.kNotActive);
+            Assert.Equal(ROOTNET.Interface.NTSlaveInfo.ESlaveStatus.kNotActive, info.fStatus);
+            Assert.Equal("/data", info.GetDataDir());
+            Assert.Equal(120, info.fPerfIndex);
+
             var merger = new NTMergerInfo(null, 9000, 2);
             Assert.False(merger.AreAllWorkersMerged());
             merger.SetMergedWorker();

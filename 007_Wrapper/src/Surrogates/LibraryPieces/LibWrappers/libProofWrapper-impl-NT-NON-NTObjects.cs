@@ -13,6 +13,14 @@ namespace ROOTNET {
     public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe TSlaveInfo* CPP_Instance_TSlaveInfo()          
       { return _instance; }
+    public unsafe NTSlaveInfo(string ordinal, string host, int perfidx, string msd, string datadir) {
+      using (ROOTNET.Utility.NetStringToConstCPP p0 = new ROOTNET.Utility.NetStringToConstCPP(ordinal), p1 = new ROOTNET.Utility.NetStringToConstCPP(host),
+             p3 = new ROOTNET.Utility.NetStringToConstCPP(msd), p4 = new ROOTNET.Utility.NetStringToConstCPP(datadir)) {
+        TSlaveInfo* memory = (TSlaveInfo*) Module1.@new(160U);
+        try { _instance = Module1.TSlaveInfo_ctor(memory, p0.op_Implicit(), p1.op_Implicit(), perfidx, p3.op_Implicit(), p4.op_Implicit()); }
+        catch { Module1.delete(memory); base.Dispose(true); throw; }
+      }
+    }
     public override unsafe void SetNull() {
       _instance = null;
       base.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetNull);
