@@ -4,6 +4,7 @@ namespace ROOTNET
   public partial class NTSpline3 : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSpline3 
   {
     unsafe private global::TSpline3 *_instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
     public virtual unsafe global::TSpline *CPP_Instance_TSpline() { return (global::TSpline *)_instance; }
     public virtual unsafe global::TSpline3 *CPP_Instance_TSpline3() { return _instance; }
     /// <summary>
@@ -182,7 +183,7 @@ namespace ROOTNET
     public virtual ROOTNET.Interface.NTAttFill op_Assign(ROOTNET.Interface.NTAttFill arg1)  { throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed."); }
     public virtual unsafe uint Bit { set { TObject *  __this = (global::TObject *)_instance; *(uint *)((byte *)__this + 8) |= value & 0x00ffffff; } }
     public virtual unsafe ROOTNET.Interface.NTH1F Histogram { get { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1F>(*(int *)((byte *)_instance + 112)); } }
-    public virtual unsafe int Npx { set { *(int *)((byte *)_instance + 120) = value; } }
+    public virtual unsafe int Npx { set { *(int *)((byte *)_instance + 120) = value; } get { return *(int *)((byte *)_instance + 120); } }
     public virtual bool ObjectStat 
     { 
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -195,6 +196,7 @@ namespace ROOTNET
   public partial class NTSpline5 : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSpline5 
   {
     unsafe private global::TSpline5 *_instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
     public virtual unsafe global::TSpline *CPP_Instance_TSpline() { return (global::TSpline *)_instance; }
     public virtual unsafe global::TSpline5 *CPP_Instance_TSpline5() { return _instance; }
     /// <summary>
@@ -373,7 +375,7 @@ namespace ROOTNET
     public virtual ROOTNET.Interface.NTAttFill op_Assign(ROOTNET.Interface.NTAttFill arg1)  { throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed."); }
     public virtual unsafe uint Bit { set { TObject *  __this = (global::TObject *)_instance; *(uint *)((byte *)__this + 8) |= value & 0x00ffffff; } }
     public virtual unsafe ROOTNET.Interface.NTH1F Histogram { get { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1F>(*(int *)((byte *)_instance + 112)); } }
-    public virtual unsafe int Npx { set { *(int *)((byte *)_instance + 120) = value; } }
+    public virtual unsafe int Npx { set { *(int *)((byte *)_instance + 120) = value; } get { return *(int *)((byte *)_instance + 120); } }
     public virtual bool ObjectStat 
     { 
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -386,6 +388,7 @@ namespace ROOTNET
   public partial class NTSplinePoly : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTSplinePoly 
   {
     unsafe private global::TSplinePoly *_instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)_instance; }
     public virtual unsafe global::TSplinePoly *CPP_Instance_TSplinePoly() { return _instance; }
     /// <summary>
     ///  null out the C++ pointer to the object. 

@@ -3,6 +3,24 @@ namespace ROOTNET
 {
     public unsafe class NTNetFileStager : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTNetFileStager
     {
+        public unsafe NTNetFileStager(string url)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(url))
+            {
+                TNetFileStager* memory = (TNetFileStager*)global::Module1.@new((uint)sizeof(TNetFileStager));
+                try
+                {
+                    _instance = global::Module1.TNetFileStager_ctor(memory, __s0);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
         public NTNetFileStager(TNetFileStager* instance)
         {
             _instance = instance;
@@ -15,7 +33,8 @@ namespace ROOTNET
         }
 
         public virtual int GetRawCPPPointer() => (int)_instance;
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TFileStager* CPP_Instance_TFileStager() => (TFileStager*)_instance;
         public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
         public virtual unsafe TNetFileStager* CPP_Instance_TNetFileStager() => (TNetFileStager*)_instance;

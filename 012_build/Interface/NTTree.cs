@@ -6,8 +6,10 @@ namespace ROOTNET.Interface
         unsafe TTree* CPP_Instance_TTree();
         NTBranch Branch(string name, System.IntPtr address, string leaflist, int bufsize);
         NTBranch Branch(string name, System.IntPtr address, string leaflist);
+        NTBranch BranchOld(string name, string classname, NTObject addobj, int bufsize, int splitlevel);
         int Fill();
         long GetEntries();
+        long GetEntries(string selection);
         int GetEntry(long entry, int getall);
         int GetEntry(long entry);
         NTBranch GetBranch(string name);

@@ -1,6 +1,3 @@
-using libCoreWrapper;
-using libHistWrapper;
-using libGrafWrapper;
 using System.Runtime.InteropServices;
 using System;
 using ROOTNET.Utility;
@@ -11,6 +8,31 @@ namespace ROOTNET {
     /// </summary>
     public class NTPie : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTPie {
         private unsafe global::TPie* _instance;
+
+        public unsafe NTPie(string name, string title, int n, double[] vals) {
+           bool NullConstructorAllocatedMemory = false;
+           try {
+              global::TPie* memory = (global::TPie*) global::Module1.@new(208u);
+              bool memoryUsed = false;
+              try {
+                 using (var s_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+                 using (var s_title = new ROOTNET.Utility.NetStringToConstCPP(title))
+                 fixed (double* a_vals = vals)
+                 _instance = (memory != null) ? global::TPie.Ctor(memory, s_name, s_title, n, a_vals, null, null) : null;
+                 memoryUsed = true;
+              } finally {
+                 if (!memoryUsed)
+                    global::Module1.delete((void*) memory);
+              }
+              NullConstructorAllocatedMemory = true;
+           } finally {
+              if (!NullConstructorAllocatedMemory)
+                 Dispose(true);
+           }
+        }
+        public unsafe NTPie(global::TPie* instance) {
+           _instance = instance;
+        }
 
         /// <summary>
         /// <para>Return a pointer to the underlying, wrapped, C++ type</para>
@@ -1069,5 +1091,33 @@ namespace ROOTNET {
             global::Module1.cbm(((global::TPie*)this._instance), value);
         }
         }
-    }
+    
+      #region Members the interfaces require (forwards to the ROOT stand-in)
+      public virtual unsafe TAttText* CPP_Instance_TAttText()
+      {
+         return (global::TAttText*)((byte*)_instance + 44);
+      }
+
+      public virtual unsafe TNamed* CPP_Instance_TNamed()
+      {
+         return (global::TNamed*)_instance;
+      }
+
+      public virtual unsafe TObject* CPP_Instance_TObject()
+      {
+         return (global::TObject*)_instance;
+      }
+
+      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+      public override unsafe void Draw(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+      }
+
+      public override unsafe void Paint(string option)
+      {
+         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+      }
+      #endregion
+}
 }

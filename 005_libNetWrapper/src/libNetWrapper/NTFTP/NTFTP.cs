@@ -8,6 +8,28 @@ namespace ROOTNET
     public class NTFTP : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTFTP
     {
         unsafe TFTP* _instance;
+        public unsafe NTFTP(string url, int parallel, int wsize)
+        {
+            using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(url))
+            {
+                TFTP* memory = (TFTP*)global::Module1.@new((uint)sizeof(TFTP));
+                try
+                {
+                    _instance = global::Module1.TFTP_ctor(memory, __s0, parallel, wsize);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+
+        public NTFTP(string url) : this(url, 1, 65536)
+        {
+        }
+
         public unsafe virtual TFTP* CPP_Instance_TFTP()
         {
             return _instance;
@@ -631,7 +653,8 @@ return Module1.blq();
                             *(int*)((IntPtr)_instance + 96)        );
             }
         }
-            // Members of the interface, forwarded to the stand-in.
+
+        // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
     } // class
 } // end namespace ROOTNET

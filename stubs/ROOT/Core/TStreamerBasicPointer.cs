@@ -1,0 +1,56 @@
+// Stand-in for native ROOT: TStreamerBasicPointer, the streamer element of a pointer to an array of a basic type, sized by a counter member. Its data members repeat
+// TStreamerElement's at the same offsets; the element's functions are TStreamerElement's (see TStreamerElement.cs).
+using System.Runtime.InteropServices;
+using ROOT;
+
+[StructLayout(LayoutKind.Explicit, Size = 184)]
+public unsafe partial struct TStreamerBasicPointer
+{
+    public static readonly int ClassId = Classes.Register("TStreamerBasicPointer", 184, "TStreamerElement");
+
+    [FieldOffset(0)] public int fClassId;
+    [FieldOffset(8)] public int fBits;
+    [FieldOffset(12)] public TString fName;
+    [FieldOffset(28)] public TString fTitle;
+    [FieldOffset(44)] public int fType;
+    [FieldOffset(48)] public int fSize;
+    [FieldOffset(52)] public int fArrayLength;
+    [FieldOffset(56)] public int fArrayDim;
+    [FieldOffset(60)] public fixed int fMaxIndex[5];
+    [FieldOffset(80)] public int fOffset;
+    [FieldOffset(84)] public int fTObjectOffset;
+    [FieldOffset(88)] public int fNewType;
+    [FieldOffset(92)] public TString fTypeName;
+    [FieldOffset(108)] public int fClassObject;
+    [FieldOffset(112)] public int fNewClass;
+    [FieldOffset(116)] public int fStreamer;
+    [FieldOffset(120)] public double fXmin;
+    [FieldOffset(128)] public double fXmax;
+    [FieldOffset(136)] public double fFactor;
+    [FieldOffset(144)] public int fCountVersion;
+    [FieldOffset(148)] public TString fCountName;
+    [FieldOffset(164)] public TString fCountClass;
+    [FieldOffset(180)] public int fCounter;
+
+    /// <summary>TStreamerBasicPointer(name, title, offset, dtype, countName, countClass, countVersion, typeName):
+    /// a pointer type (dtype + kOffsetP) whose length is the member countName of countClass.</summary>
+    public static TStreamerBasicPointer* Ctor(TStreamerBasicPointer* self, sbyte* name, sbyte* title, int offset, int dtype,
+        sbyte* countName, sbyte* countClass, int countVersion, sbyte* typeName)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TStreamerElement.Ctor((TStreamerElement*)self, name, title, offset, dtype, typeName);
+        self->fType += TStreamerElement.kOffsetP;
+        self->fNewType = self->fType;
+        self->fCountName.Assign(countName);
+        self->fCountClass.Assign(countClass);
+        self->fCountVersion = countVersion;
+        return self;
+    }
+
+    public sbyte* GetCountName() => fCountName.Data();
+    public sbyte* GetCountClass() => fCountClass.Data();
+    public int GetCountVersion() => fCountVersion;
+    public void SetCountName(sbyte* name) => fCountName.Assign(name);
+    public void SetCountClass(sbyte* clname) => fCountClass.Assign(clname);
+    public void SetCountVersion(int count) => fCountVersion = count;
+}
