@@ -179,7 +179,7 @@ internal static unsafe class Module1
     internal static void aos(TQObject* a0, sbyte* a1, float a2) => a0->Emit(a1, a2);
     internal static void aos(TQObject* a0, sbyte* a1, int* a2) => a0->Emit(a1, a2);
     internal static void aos(TQObject* a0, sbyte* a1, long a2) => a0->Emit(a1, a2);
-    internal static void aos(TQObject* a0, sbyte* a1, sbyte* a2) => a0->Emit(a1, a2);
+    internal static void aos(TQObject* a0, sbyte* a1, sbyte* a2) => a0->Emit(a1, (object)Arena.ToManaged(a2));
     internal static void bjl(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
     internal static void bjm(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
     internal static void bjn(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);

@@ -81,6 +81,7 @@ public unsafe partial struct TProof
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
         TNamed.Ctor((TNamed*)self, masterurl, alias);
+        TQObject.Ctor((TQObject*)((byte*)self + 44), self->fClassId);
         TUrl.Ctor(&self->fUrl, masterurl, false);
         TString.Ctor(&self->fMaster, masterurl);
         TString.Ctor(&self->fConfFile, conffile);

@@ -26,6 +26,7 @@ public unsafe partial struct TProofLog
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
         TNamed.Ctor((TNamed*)self, stag, url);
+        TQObject.Ctor((TQObject*)((byte*)self + 44), self->fClassId);
         self->fMgr = (int)mgr;
         self->fElem = (int)TProof.NewList();
         return self;

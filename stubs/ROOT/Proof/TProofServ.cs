@@ -73,6 +73,7 @@ public unsafe partial struct TProofServ
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
         TObject.Ctor((TObject*)self);
+        TQObject.Ctor((TQObject*)((byte*)self + 12), self->fClassId);
         var args = new List<string>();
         for (int i = 0; argc != null && argv != null && i < *argc; i++) args.Add(Arena.ToManaged(argv[i]));
         string Opt(string name, string dflt) { foreach (var a in args) if (a.StartsWith("--" + name + "=")) return a.Substring(name.Length + 3); return dflt; }
