@@ -30,6 +30,15 @@ internal static unsafe class Module1
     internal static bool azp() => TObject.GetObjectStat();
     internal static void azq(bool stat) => TObject.SetObjectStat(stat);
 
+    // TProofLimitsFinder
+    internal static TProofLimitsFinder* TProofLimitsFinder_ctor(TProofLimitsFinder* self) => TProofLimitsFinder.Ctor(self);
+    internal static int TProofLimitsFinder_FindGoodLimits(TProofLimitsFinder* self, TH1* h, double xmin, double xmax) => ((THLimitsFinder*)self)->FindGoodLimits(h, xmin, xmax);
+    internal static sbyte* bfh() => Classes.Class_Name("TProofLimitsFinder");
+    internal static void bfi() => Classes.Dictionary("TProofLimitsFinder");
+    internal static void bfj(TProofLimitsFinder* self, TBuffer* b) { }
+    internal static int bfk() => Classes.ImplFileLine("TProofLimitsFinder");
+    internal static sbyte* bfl() => Classes.ImplFileName("TProofLimitsFinder");
+
     // TProofOutputFile
     internal static int bfp(TProofOutputFile* self, TFile* f) => self->AdoptFile(f);
     internal static long bfr(TProofOutputFile* self, TCollection* list) => self->Merge(list);

@@ -23,6 +23,11 @@ namespace ROOTNET.Tests
             Assert.Equal("TPacketizerUnit", proof.GetParameter("PROOF_Packetizer").GetTitle());
             Assert.IsType<NTObjString>(proof.GetParameter("calibration"));
             Assert.Null(proof.GetParameter("Missing"));
+            var input = proof.GetInputList();
+            Assert.Equal(3, input.GetSize());
+            var value = new NTString("");
+            Assert.Equal(0, NTProofLite.GetParameter(input, "NEvents", value));
+            Assert.Equal("250", value.Data());
 
             Assert.Equal(0, proof.UploadPackage("/tmp/pkgs/event.par"));
             Assert.Equal(0, proof.EnablePackage("event"));

@@ -1,6 +1,18 @@
 namespace ROOTNET {
  public class NTProofLimitsFinder : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTProofLimitsFinder {
 unsafe private global::TProofLimitsFinder* _instance;
+public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+public virtual unsafe global::THLimitsFinder* CPP_Instance_THLimitsFinder() => (global::THLimitsFinder*)_instance;
+public NTProofLimitsFinder() {
+unsafe {
+global::TProofLimitsFinder* memory = (global::TProofLimitsFinder*)global::Module1.@new(12U);
+try { _instance = global::Module1.TProofLimitsFinder_ctor(memory); }
+catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+}
+}
+public virtual unsafe int FindGoodLimits(ROOTNET.Interface.NTH1 h, double xmin, double xmax) {
+return global::Module1.TProofLimitsFinder_FindGoodLimits(_instance, h == null ? null : h.CPP_Instance_TH1(), xmin, xmax);
+}
 public virtual unsafe global::TProofLimitsFinder* CPP_Instance_TProofLimitsFinder() {
 return _instance;
 } public NTProofLimitsFinder(ROOTNET.Interface.NTProofLimitsFinder input) {
