@@ -219,6 +219,10 @@ namespace ROOTNET.Tests
             Assert.Equal(ROOTNET.Interface.NTVirtualPerfStats.EEventType.kUnDefined, ev.fType);
             Assert.Equal("Packet", NTPerfStats.EventType(ROOTNET.Interface.NTVirtualPerfStats.EEventType.kPacket));
 
+            var h = new NTH1D("h", "draw", 5, 0, 1);
+            Assert.Equal(0, new NTProofLimitsFinder().FindGoodLimits(h, 0.13, 4.1));
+            Assert.Equal((0.0, 5.0), (h.CPP_Instance_TH1()->GetXmin(), h.CPP_Instance_TH1()->GetXmax()));
+
             var it = new NTEventIterUnit(null, 3);
             Assert.Equal(0L, it.GetNextEvent());
             Assert.Equal(1L, it.GetNextEvent());
