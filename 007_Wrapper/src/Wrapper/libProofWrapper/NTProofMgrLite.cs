@@ -16,6 +16,8 @@ namespace ROOTNET {
        /// <returns>
        ///  A pointer to the unmanaged object referenced by the current object
        /// </returns>
+       public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
+       public virtual unsafe global::TNamed* CPP_Instance_TNamed() => (global::TNamed*)_instance;
        public virtual unsafe TProofMgr* CPP_Instance_TProofMgr()
        {
                return (TProofMgr*)_instance;
@@ -29,6 +31,22 @@ namespace ROOTNET {
        public virtual unsafe TProofMgrLite* CPP_Instance_TProofMgrLite()
        {
                return _instance;
+       }
+       /// <summary>
+       ///  The manager of the PROOF-Lite sessions at url ("lite://", options as "?workers=N").
+       /// </summary>
+       public unsafe NTProofMgrLite(string url) {
+               using (ROOTNET.Utility.NetStringToConstCPP __url = new ROOTNET.Utility.NetStringToConstCPP(url)) {
+                       TProofMgrLite* memory = (TProofMgrLite*)Module1.@new(248U);
+                       try { _instance = Module1.TProofMgrLite_ctor(memory, __url.op_Implicit()); }
+                       catch { Module1.delete(memory); base.Dispose(true); throw; }
+               }
+       }
+       /// <summary>
+       ///  Create a new PROOF-Lite session managed by this manager.
+       /// </summary>
+       public virtual unsafe ROOTNET.Interface.NTProof CreateSession() {
+               return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTProof>((int)Module1.TProofMgr_CreateSession((TProofMgr*)_instance, null, null, 0));
        }
        public override unsafe void SetNull(){
                _instance = null;

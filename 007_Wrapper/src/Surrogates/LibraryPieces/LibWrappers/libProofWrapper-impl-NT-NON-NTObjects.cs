@@ -10,8 +10,17 @@ namespace ROOTNET {
 
 #region INSTANCE STATE
     unsafe TSlaveInfo* _instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe TSlaveInfo* CPP_Instance_TSlaveInfo()          
       { return _instance; }
+    public unsafe NTSlaveInfo(string ordinal, string host, int perfidx, string msd, string datadir) {
+      using (ROOTNET.Utility.NetStringToConstCPP p0 = new ROOTNET.Utility.NetStringToConstCPP(ordinal), p1 = new ROOTNET.Utility.NetStringToConstCPP(host),
+             p3 = new ROOTNET.Utility.NetStringToConstCPP(msd), p4 = new ROOTNET.Utility.NetStringToConstCPP(datadir)) {
+        TSlaveInfo* memory = (TSlaveInfo*) Module1.@new(160U);
+        try { _instance = Module1.TSlaveInfo_ctor(memory, p0.op_Implicit(), p1.op_Implicit(), perfidx, p3.op_Implicit(), p4.op_Implicit()); }
+        catch { Module1.delete(memory); base.Dispose(true); throw; }
+      }
+    }
     public override unsafe void SetNull() {
       _instance = null;
       base.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetNull);
@@ -452,6 +461,7 @@ namespace ROOTNET {
 
 #region INSTANCE STATE
     unsafe TSlaveLite* _instance;
+    public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe TSlave*     CPP_Instance_TSlave()              { return (TSlave*)     _instance; }
     public virtual unsafe TSlaveLite* CPP_Instance_TSlaveLite()          { return _instance; }
     public override unsafe void SetNull() {

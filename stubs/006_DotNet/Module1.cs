@@ -1,0 +1,81 @@
+// Bindings of libProofPlayerWrapper: the Module1 entry points of its wrappers (the obfuscated names of
+// NTProofOutputFile and NTProofLimitsFinder, the descriptive TClass_Method names of the generated classes),
+// forwarding to the ROOT stand-in. What each name means is read from the wrapper method that calls it.
+using ROOT;
+
+internal static unsafe class Module1
+{
+    // operator new and delete; the constructors the jobs use
+    internal static void* @new(uint size) => Arena.New(size);
+    internal static void delete(void* p) => Classes.Destroy(p);
+    internal static TProofOutputFile* TProofOutputFile_ctor(TProofOutputFile* self, sbyte* path, sbyte* option, sbyte* dsname) => TProofOutputFile.Ctor(self, path, option, dsname);
+
+    // TObject, as the generated classes (NTPacketizerUnit, NTPerfEvent, NTPerfStats) name it
+    internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool stat) => TObject.SetObjectStat(stat);
+    internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
+
+    // TObject (NTProofOutputFile / NTProofLimitsFinder)
+    internal static void adf(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void azk(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void azl(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void azm(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static int azn() => TObject.GetDtorOnly();
+    internal static void azo(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool azp() => TObject.GetObjectStat();
+    internal static void azq(bool stat) => TObject.SetObjectStat(stat);
+
+    // TProofLimitsFinder
+    internal static TProofLimitsFinder* TProofLimitsFinder_ctor(TProofLimitsFinder* self) => TProofLimitsFinder.Ctor(self);
+    internal static int TProofLimitsFinder_FindGoodLimits(TProofLimitsFinder* self, TH1* h, double xmin, double xmax) => ((THLimitsFinder*)self)->FindGoodLimits(h, xmin, xmax);
+    internal static sbyte* bfh() => Classes.Class_Name("TProofLimitsFinder");
+    internal static void bfi() => Classes.Dictionary("TProofLimitsFinder");
+    internal static void bfj(TProofLimitsFinder* self, TBuffer* b) { }
+    internal static int bfk() => Classes.ImplFileLine("TProofLimitsFinder");
+    internal static sbyte* bfl() => Classes.ImplFileName("TProofLimitsFinder");
+
+    // TProofOutputFile
+    internal static int bfp(TProofOutputFile* self, TFile* f) => self->AdoptFile(f);
+    internal static long bfr(TProofOutputFile* self, TCollection* list) => self->Merge(list);
+    internal static void bfs(TProofOutputFile* self, sbyte* name) => self->SetOutputFileName(name);
+    internal static int bft(sbyte* dirpath) => TProofOutputFile.AssertDir(dirpath);
+    internal static sbyte* bfv() => Classes.Class_Name("TProofOutputFile");
+    internal static void bfw() => Classes.Dictionary("TProofOutputFile");
+    internal static void bfx(TProofOutputFile* self, TBuffer* b) { }
+    internal static int bfy() => Classes.ImplFileLine("TProofOutputFile");
+    internal static sbyte* bfz() => Classes.ImplFileName("TProofOutputFile");
+
+    // TPacketizerUnit
+    internal static TPacketizerUnit* TPacketizerUnit_ctor(TPacketizerUnit* self, TList* slaves, long num, TList* input, TProofProgressStatus* st) => TPacketizerUnit.Ctor(self, slaves, num, input, st);
+    internal static TDSetElement* TPacketizerUnit_GetNextPacket(TPacketizerUnit* self, TSlave* sl, TMessage* r) => self->GetNextPacket(sl, r);
+    internal static long TVirtualPacketizer_GetEntriesProcessed(TVirtualPacketizer* self) => self->GetEntriesProcessed();
+    internal static double TPacketizerUnit_GetCurrentTime(TPacketizerUnit* self) => self->GetCurrentTime();
+    internal static sbyte* TPacketizerUnit_Class_Name() => Classes.Class_Name("TPacketizerUnit");
+    internal static void TPacketizerUnit_Dictionary() => Classes.Dictionary("TPacketizerUnit");
+    internal static int TPacketizerUnit_ImplFileLine() => Classes.ImplFileLine("TPacketizerUnit");
+    internal static sbyte* TPacketizerUnit_ImplFileName() => Classes.ImplFileName("TPacketizerUnit");
+    internal static void TPacketizerUnit_Streamer(TPacketizerUnit* self, TBuffer* b) { }
+
+    // TPerfEvent
+    internal static TPerfEvent* TPerfEvent_ctor(TPerfEvent* self) => TPerfEvent.Ctor(self, null);
+    internal static sbyte* TPerfEvent_Class_Name() => Classes.Class_Name("TPerfEvent");
+    internal static void TPerfEvent_Dictionary() => Classes.Dictionary("TPerfEvent");
+    internal static int TPerfEvent_ImplFileLine() => Classes.ImplFileLine("TPerfEvent");
+    internal static sbyte* TPerfEvent_ImplFileName() => Classes.ImplFileName("TPerfEvent");
+    internal static void TPerfEvent_Streamer(TPerfEvent* self, TBuffer* b) { }
+
+    // TPerfStats
+    internal static sbyte* TPerfStats_Class_Name() => Classes.Class_Name("TPerfStats");
+    internal static void TPerfStats_Dictionary() => Classes.Dictionary("TPerfStats");
+    internal static int TPerfStats_ImplFileLine() => Classes.ImplFileLine("TPerfStats");
+    internal static sbyte* TPerfStats_ImplFileName() => Classes.ImplFileName("TPerfStats");
+    internal static void TPerfStats_Streamer(TPerfStats* self, TBuffer* b) { }
+    internal static sbyte* TPerfStats_EventType(ROOTNET.Interface.NTVirtualPerfStats.EEventType type) => TVirtualPerfStats.EventType((TVirtualPerfStats.EEventType)type);
+    internal static void TPerfStats_SetMemValues() => TPerfStats.SetMemValues();
+    internal static void TPerfStats_Stop() => TPerfStats.Stop();
+}
