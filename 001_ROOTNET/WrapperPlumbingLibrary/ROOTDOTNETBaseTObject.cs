@@ -36,9 +36,11 @@ namespace ROOTNET.Utility
             _nullReason = reason;
         }
 
+        /// <summary>Take on a native object: later lookups of its pointer give this wrapper.</summary>
         protected void SetCPPInstance(TObject* instance)
         {
             _instance = instance;
+            ROOTObjectServices.Register(this, instance);
         }
 
         /// <summary>Remove this wrapper from the table that maps native pointers to wrappers.</summary>

@@ -42,6 +42,13 @@ namespace ROOTNET.Utility
             }
         }
 
+        /// <summary>Records a wrapper that took on a native object itself, so that lookups of the pointer give it.</summary>
+        internal static void Register(ROOTDOTNETBaseTObject wrapper, void* pointer)
+        {
+            if (pointer == null) return;
+            lock (Gate) Live[(int)pointer] = (new WeakReference<ROOTDOTNETBaseTObject>(wrapper), *(int*)pointer);
+        }
+
         /// <summary>A wrapper for an object the caller owns (a clone, a new object): disposing it deletes the object.</summary>
         internal static T GetOwnedObject<T>(void* pointer) where T : class
         {
