@@ -4,5 +4,8 @@ namespace ROOTNET.Interface
     public interface NTProofProgressStatus : NTObject
     {
         unsafe TProofProgressStatus* CPP_Instance_TProofProgressStatus();
+        long GetEntries();
+        long GetBytesRead();
+        long GetReadCalls();
     }
 }

@@ -4,5 +4,8 @@ namespace ROOTNET.Interface
     public interface NTDSetElement : NTNamed
     {
         unsafe TDSetElement* CPP_Instance_TDSetElement();
+        string GetFileName();
+        long GetFirst();
+        long GetNum();
     }
 }

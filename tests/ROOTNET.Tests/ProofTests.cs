@@ -208,8 +208,13 @@ namespace ROOTNET.Tests
             Assert.Equal(10L, pk.GetTotalEntries());
             pk.GetNextPacket(null, null);
             Assert.Equal(3L, pk.GetEntriesProcessed());   // packets of ceil(10 / 4) cycles for one worker
-            for (int i = 0; i < 5; i++) pk.GetNextPacket(null, null);
+            var packet = pk.GetNextPacket(null, null);
+            Assert.Equal((3L, 3L), (packet.GetFirst(), packet.GetNum()));
+            Assert.Equal("unit", packet.GetFileName());
+            Assert.Equal(6L, pk.GetStatus().GetEntries());
+            for (int i = 0; i < 4; i++) pk.GetNextPacket(null, null);
             Assert.Equal(10L, pk.GetEntriesProcessed());
+            Assert.Null(pk.GetNextPacket(null, null));
 
             var ev = new NTPerfEvent();
             ev.fEventsProcessed = 1200;

@@ -31,6 +31,10 @@ public unsafe partial struct TDSetElement
         return self;
     }
 
+    public sbyte* GetFileName() => fName.Data();
+    public long GetFirst() => fFirst;
+    public long GetNum() => fNum;
+
     /// <summary>Without reading the file, an element is valid once its number of entries is known.</summary>
     public void Validate(bool isTree) => fValid = fNum >= 0 || !isTree;
 }

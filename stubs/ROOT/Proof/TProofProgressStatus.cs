@@ -27,6 +27,10 @@ public unsafe partial struct TProofProgressStatus
         return self;
     }
 
+    public long GetEntries() => fEntries;
+    public long GetBytesRead() => fBytesRead;
+    public long GetReadCalls() => fReadCalls;
+
     public void Incr(long entries, long bytes, long calls, double proc, double cpu)
     {
         fLastEntries = entries;
