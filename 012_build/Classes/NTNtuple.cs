@@ -1,11 +1,10 @@
 // Wrapper class for TNtuple (the first commit has its interface only): the ROOT constructor and Fill(values);
-// the tree members come from NTTree. It does not claim ROOTNET.Interface.NTNtuple, whose ~500 TTree members have no
-// forwards yet.
+// it claims ROOTNET.Interface.NTNtuple: the tree members the NTTree class has are inherited, the rest forward in NTNtuple.Members.cs.
 using ROOTNET.Utility;
 
 namespace ROOTNET
 {
-    public class NTNtuple : NTTree
+    public partial class NTNtuple : NTTree, ROOTNET.Interface.NTNtuple
     {
         /// <summary>TNtuple(name, title, varlist, bufsize): one float column per name in "x:y:z".</summary>
         public unsafe NTNtuple(string name, string title, string varlist, int bufsize = 32000)

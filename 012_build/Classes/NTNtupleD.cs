@@ -1,11 +1,10 @@
 // Wrapper class for TNtupleD (the first commit has its interface only): the ROOT constructor and Fill(values);
-// the tree members come from NTTree. It does not claim ROOTNET.Interface.NTNtupleD, whose ~500 TTree members have no
-// forwards yet.
+// it claims ROOTNET.Interface.NTNtupleD: the tree members the NTTree class has are inherited, the rest forward in NTNtupleD.Members.cs.
 using ROOTNET.Utility;
 
 namespace ROOTNET
 {
-    public class NTNtupleD : NTTree
+    public partial class NTNtupleD : NTTree, ROOTNET.Interface.NTNtupleD
     {
         /// <summary>TNtupleD(name, title, varlist, bufsize): one double column per name in "x:y:z".</summary>
         public unsafe NTNtupleD(string name, string title, string varlist, int bufsize = 32000)

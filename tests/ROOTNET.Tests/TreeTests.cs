@@ -36,6 +36,15 @@ namespace ROOTNET.Tests
             Assert.Equal(2, nt.GetEntries());
             nt.GetEntry(0);
             Assert.Equal(new[] { 1f, 2f, 3f }, nt.GetArgs());
+            var ntIface = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTNtuple>(nt.GetRawCPPPointer());
+            Assert.Equal(12, ntIface.Fill(-7f, 8f));                      // 3 floats written; the missing column is 0
+            Assert.Equal(3, ntIface.GetEntries());
+            ntIface.GetEntry(2);
+            Assert.Equal(0f, ntIface.GetArgs()[2]);
+            Assert.Equal(8.0, ntIface.GetMaximum("b"));
+            Assert.Equal(-7.0, ntIface.GetMinimum("a"));
+            Assert.True(ntIface.SetAlias("ab", "a+b"));
+            Assert.Equal("a+b", ntIface.GetAlias("ab"));
             var ntd = new NTNtupleD("ntd", "a double ntuple", "u:v");
             ntd.Fill(0.1, 0.2);
             ntd.Fill(1e300, -2.5);

@@ -14,7 +14,36 @@ public unsafe partial struct TTree
     [FieldOffset(28)] public TString fTitle;
     [FieldOffset(80)] public long fEntries;
     [FieldOffset(88)] public long fTotBytes;
+    [FieldOffset(96)] public long fZipBytes;
+    [FieldOffset(104)] public double fWeight;
+    [FieldOffset(112)] public long fAutoSave;
+    [FieldOffset(120)] public long fAutoFlush;
+    [FieldOffset(128)] public int fTimerInterval;
+    [FieldOffset(132)] public int fScanField;
+    [FieldOffset(136)] public int fUpdate;
     [FieldOffset(140)] public int fDefaultEntryOffsetLen;
+    [FieldOffset(144)] public int fPacketSize;
+    [FieldOffset(148)] public int fCacheLearnEntries;
+    [FieldOffset(152)] public long fMaxEntries;
+    [FieldOffset(160)] public long fMaxEntryLoop;
+    [FieldOffset(168)] public long fMaxVirtualSize;
+    [FieldOffset(176)] public long fEstimate;
+    [FieldOffset(184)] public long fChainOffset;
+    [FieldOffset(192)] public long fCacheSize;
+    [FieldOffset(200)] public int fTotalBuffers;
+    [FieldOffset(204)] public int fAliases;     // TList* of TNamed(alias, formula)
+    [FieldOffset(208)] public int fUserInfo;    // TList*
+    [FieldOffset(212)] public int fEntryList;   // TEntryList*
+    [FieldOffset(216)] public int fParallelUnzip;
+    [FieldOffset(220)] public float fParallelUnzipRelSize;
+    [FieldOffset(224)] public long fCacheFirst;
+    [FieldOffset(232)] public long fCacheLast;
+    [FieldOffset(248)] public int fDebug;
+    [FieldOffset(256)] public long fDebugMin;
+    [FieldOffset(264)] public long fDebugMax;
+    [FieldOffset(272)] public int fMakeClass;
+    [FieldOffset(276)] public int fFileNumber;
+    [FieldOffset(280)] public int fNotify;      // TObject*
     [FieldOffset(284)] public int fDirectory;
     [FieldOffset(288)] public int fBranches;    // TObjArray*
     [FieldOffset(292)] public int fLeaves;      // TObjArray*
@@ -30,6 +59,10 @@ public unsafe partial struct TTree
         self->fLeaves = (int)TObjArray.Ctor((TObjArray*)Classes.New(TObjArray.ClassId));
         self->fReadEntry = -1;
         self->fDefaultEntryOffsetLen = 1000;
+        TAttLine.Ctor(self->AttLine); TAttFill.Ctor(self->AttFill); TAttMarker.Ctor(self->AttMarker);
+        self->fWeight = 1; self->fScanField = 25; self->fPacketSize = 100; self->fCacheLearnEntries = 10;
+        self->fMaxEntries = 1000000000000L; self->fMaxEntryLoop = 1000000000000L; self->fEstimate = 1000000;
+        self->fAutoSave = -300000000; self->fAutoFlush = -30000000; self->fDebugMax = 9999999; self->fCacheFirst = -1; self->fCacheLast = -1;
         return self;
     }
 
