@@ -238,6 +238,24 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void NtupleThroughItsInterfaceEdges()
+        {
+            ROOTNET.Interface.NTNtupleD nt = new NTNtupleD("nt", "doubles", "px:py:e");
+            nt.Fill(1.0, 2.0);
+            var found = new uint[1];
+            nt.SetBranchStatus("p*", false, found);                       // wildcard: px and py, not e
+            Assert.Equal(2u, found[0]);
+            Assert.False(nt.GetBranchStatus("py"));
+            Assert.True(nt.GetBranchStatus("e"));
+            Assert.Equal(-1, nt.GetEntryWithIndex(1));                    // no index built
+            Assert.Equal(-2, nt.LoadTree(1));                             // past the last entry
+            Assert.Equal(0.0, nt.GetMaximum("nosuch"));
+            nt.Reset();
+            Assert.Equal(0, nt.GetEntries());
+            Assert.Equal(0.0, nt.GetMaximum("px"));                       // no entries left
+        }
+
+        [Fact]
         public void TreeWrappersComeFromTheObjectsClass()
         {
             var nt = new NTNtupleD("nt", "doubles", "a");
