@@ -45,6 +45,11 @@ namespace ROOTNET.Tests
             Assert.Equal(-7.0, ntIface.GetMinimum("a"));
             Assert.True(ntIface.SetAlias("ab", "a+b"));
             Assert.Equal("a+b", ntIface.GetAlias("ab"));
+            var copy = ntIface.CloneTree(2);                              // the first two entries, copied
+            Assert.Equal(2, copy.GetEntries());
+            Assert.Equal(24, ntIface.CopyEntries(copy));                 // appended back: 2 entries of 3 floats
+            ntIface.GetEntry(4);
+            Assert.Equal(new[] { 4f, 5f, 6f }, nt.GetArgs());
             var ntd = new NTNtupleD("ntd", "a double ntuple", "u:v");
             ntd.Fill(0.1, 0.2);
             ntd.Fill(1e300, -2.5);

@@ -1,6 +1,7 @@
 // Stand-in for native ROOT: TTree, the members the ntuple wrappers forward to (their flat TTree interfaces). Settings are
 // stored and read back, counters count, lookups search the branches, leaves, aliases and entries kept here, and
-// GetMaximum/GetMinimum/GetEntryWithIndex/CopyAddresses/SetEntries compute from the stored entries.
+// GetMaximum/GetMinimum/GetEntryWithIndex/CopyAddresses/SetEntries/CloneTree/CopyEntries compute from the stored entries
+// (CloneTree makes a TTree with the same basic-type branches, also for an ntuple; object branches are not cloned).
 // Absent here, so they record nothing and return the neutral value (0, false, null):
 // - files: AutoSave, ChangeFile, GetCurrentFile, ReadFile, FlushBaskets, LoadBaskets, DropBaskets, DropBuffers,
 //   OptimizeBaskets, CreateBasket, the read cache (AddBranchToCache, PrintCacheStats, StopCacheLearningPhase),
@@ -9,8 +10,7 @@
 // - the tree player and a screen: Draw, Scan, Show, Project, Process, Query, Fit, UnbinnedFit, Principal, CopyTree,
 //   MakeClass, MakeCode, MakeProxy, MakeSelector, StartViewer, GetPlayer, GetHistogram, GetSelectedRows,
 //   GetV1..V4/GetW/GetVal, Modify and the Set*Attributes editors;
-// - dictionaries: Branch(list|folder), BranchRef/GetBranchRef, BuildStreamerInfo, CloneTree, CopyEntries,
-//   GetListOfClones, GetIteratorOnAllLeaves (TTreeFriendLeafIter), GetIndex/GetIndexValues (a chain's index);
+// - dictionaries: Branch(list|folder), BranchRef/GetBranchRef, BuildStreamerInfo, GetListOfClones, GetIteratorOnAllLeaves (TTreeFriendLeafIter), GetIndex/GetIndexValues (a chain's index);
 //   Branch(name, address-as-string, ...) gets a temporary copy of the string, which no branch can keep reading.
 using ROOT;
 
@@ -90,8 +90,6 @@ public unsafe partial struct TTree
     public TBranch* BranchRef() => null;
     public TBranchRef* GetBranchRef() => null;
     public TStreamerInfo* BuildStreamerInfo(TClass* cl, TObject* pointer = null, bool canOptimize = true) => null;
-    public TTree* CloneTree(long nentries = -1, sbyte* option = null) => null;
-    public long CopyEntries(TTree* tree, long nentries = -1, sbyte* option = null) => 0;
     public TList* GetListOfClones() => null;
     public TIterator* GetIteratorOnAllLeaves(bool dir = true) => null;
     public int* GetIndex() => null;
@@ -198,6 +196,49 @@ public unsafe partial struct TTree
     public TList* GetListOfAliases() => (TList*)fAliases;
     public TList* GetUserInfo() { if (fUserInfo == 0) fUserInfo = (int)TList.Ctor((TList*)Classes.New(TList.ClassId)); return (TList*)fUserInfo; }
     public void SetObject(sbyte* name, sbyte* title) { fixed (TTree* s = &this) { ((TNamed*)s)->SetName(name); ((TNamed*)s)->SetTitle(title); } }
+
+    /// <summary>CloneTree(nentries): a TTree of the same name with the same basic-type branches (sharing their addresses)
+    /// holding a copy of the first nentries entries (all for -1).</summary>
+    public TTree* CloneTree(long nentries = -1, sbyte* option = null)
+    {
+        var clone = Ctor((TTree*)Classes.New(ClassId), fName.Data(), fTitle.Data());
+        var l = GetListOfBranches();
+        for (int i = 0; i < l->GetEntriesFast(); i++)
+        {
+            var b = (TBranch*)l->At(i);
+            if (b->fClassId == TBranch.ClassId) clone->Branch(b->fName.Data(), (void*)b->fAddress, b->fTitle.Data(), b->fBasketSize);
+        }
+        clone->CopyEntries(Self, nentries);
+        return clone;
+    }
+    /// <summary>CopyEntries(tree, nentries): appends the first nentries entries of tree (all for -1), branch by branch of the
+    /// same name; returns the bytes written.</summary>
+    public long CopyEntries(TTree* tree, long nentries = -1, sbyte* option = null)
+    {
+        if (tree == null) return 0;
+        long n = nentries < 0 || nentries > tree->fEntries ? tree->fEntries : nentries, bytes = 0;
+        var l = GetListOfBranches();
+        int count = l->GetEntriesFast();
+        var from = new System.IntPtr[count]; var saved = new int[count];
+        for (int i = 0; i < count; i++)
+        {
+            var b = (TBranch*)l->At(i);
+            from[i] = (System.IntPtr)tree->GetBranch(b->fName.Data());
+            saved[i] = b->fAddress;
+        }
+        for (long e = 0; e < n; e++)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                var src = (TBranch*)from[i];
+                byte* data = src == null || src->fEntrySize != ((TBranch*)l->At(i))->fEntrySize ? null : src->EntryData(e);
+                ((TBranch*)l->At(i))->fAddress = (int)data;   // no data: the entry is filled with zeros
+            }
+            bytes += Fill();
+        }
+        for (int i = 0; i < count; i++) ((TBranch*)l->At(i))->fAddress = saved[i];
+        return bytes;
+    }
 
     // settings and counters
     public void AddTotBytes(int tot) => fTotBytes += tot;
