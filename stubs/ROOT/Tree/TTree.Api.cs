@@ -5,12 +5,14 @@
 // Absent here, so they record nothing and return the neutral value (0, false, null):
 // - files: AutoSave, ChangeFile, GetCurrentFile, ReadFile, FlushBaskets, LoadBaskets, DropBaskets, DropBuffers,
 //   OptimizeBaskets, CreateBasket, the read cache (AddBranchToCache, PrintCacheStats, StopCacheLearningPhase),
-//   Refresh, Merge, friends (AddFriend, GetFriend, GetFriendAlias, RemoveFriend, LoadTreeFriend, GetListOfFriends),
-//   GetTransientBuffer, DirectoryAutoAdd;
+//   Refresh, Merge, GetTransientBuffer, DirectoryAutoAdd;
+// - a wrapper class to hand the result back through (none in the build): friends (AddFriend, GetFriend, GetFriendAlias,
+//   RemoveFriend, LoadTreeFriend, GetListOfFriends: TFriendElement) and GetIteratorOnAllLeaves (a TIterator);
 // - the tree player and a screen: Draw, Scan, Show, Project, Process, Query, Fit, UnbinnedFit, Principal, CopyTree,
 //   MakeClass, MakeCode, MakeProxy, MakeSelector, StartViewer, GetPlayer, GetHistogram, GetSelectedRows,
 //   GetV1..V4/GetW/GetVal, Modify and the Set*Attributes editors;
-// - dictionaries: Branch(list|folder), BranchRef/GetBranchRef, BuildStreamerInfo, GetListOfClones, GetIteratorOnAllLeaves (TTreeFriendLeafIter), GetIndex/GetIndexValues (a chain's index);
+// - dictionaries: Branch(list|folder), BranchRef/GetBranchRef, BuildStreamerInfo, GetListOfClones,
+//   GetIndex/GetIndexValues (a chain's index);
 //   Branch(name, address-as-string, ...) gets a temporary copy of the string, which no branch can keep reading.
 using ROOT;
 
