@@ -13,7 +13,7 @@
 //   GetV1..V4/GetW/GetVal, Modify and the Set*Attributes editors;
 // - dictionaries: Branch(list|folder), BranchRef/GetBranchRef, BuildStreamerInfo, GetListOfClones,
 //   GetIndex/GetIndexValues (a chain's index);
-//   Branch(name, address-as-string, ...) gets a temporary copy of the string, which no branch can keep reading.
+// - Branch(name, address given as a string, ...): the call gets a temporary copy of the string, which no branch can keep.
 using ROOT;
 
 public unsafe partial struct TTree
