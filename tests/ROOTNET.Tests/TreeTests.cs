@@ -36,6 +36,20 @@ namespace ROOTNET.Tests
             Assert.Equal(2, nt.GetEntries());
             nt.GetEntry(0);
             Assert.Equal(new[] { 1f, 2f, 3f }, nt.GetArgs());
+            var ntIface = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTNtuple>(nt.GetRawCPPPointer());
+            Assert.Equal(12, ntIface.Fill(-7f, 8f));                      // 3 floats written; the missing column is 0
+            Assert.Equal(3, ntIface.GetEntries());
+            ntIface.GetEntry(2);
+            Assert.Equal(0f, ntIface.GetArgs()[2]);
+            Assert.Equal(8.0, ntIface.GetMaximum("b"));
+            Assert.Equal(-7.0, ntIface.GetMinimum("a"));
+            Assert.True(ntIface.SetAlias("ab", "a+b"));
+            Assert.Equal("a+b", ntIface.GetAlias("ab"));
+            var copy = ntIface.CloneTree(2);                              // the first two entries, copied
+            Assert.Equal(2, copy.GetEntries());
+            Assert.Equal(24, ntIface.CopyEntries(copy));                 // appended back: 2 entries of 3 floats
+            ntIface.GetEntry(4);
+            Assert.Equal(new[] { 4f, 5f, 6f }, nt.GetArgs());
             var ntd = new NTNtupleD("ntd", "a double ntuple", "u:v");
             ntd.Fill(0.1, 0.2);
             ntd.Fill(1e300, -2.5);
@@ -226,6 +240,24 @@ namespace ROOTNET.Tests
             Assert.Equal("ev.TNamed", scope.Data());
             Assert.Same(browsables, branch.GetBrowsables());                 // made once
             Assert.Equal(0, tree.GetBranch("ev") is null ? -1 : MakeTree(1, out _, out _).GetBranch("x").GetBrowsables().GetEntries());
+        }
+
+        [Fact]
+        public void NtupleThroughItsInterfaceEdges()
+        {
+            ROOTNET.Interface.NTNtupleD nt = new NTNtupleD("nt", "doubles", "px:py:e");
+            nt.Fill(1.0, 2.0);
+            var found = new uint[1];
+            nt.SetBranchStatus("p*", false, found);                       // wildcard: px and py, not e
+            Assert.Equal(2u, found[0]);
+            Assert.False(nt.GetBranchStatus("py"));
+            Assert.True(nt.GetBranchStatus("e"));
+            Assert.Equal(-1, nt.GetEntryWithIndex(1));                    // no index built
+            Assert.Equal(-2, nt.LoadTree(1));                             // past the last entry
+            Assert.Equal(0.0, nt.GetMaximum("nosuch"));
+            nt.Reset();
+            Assert.Equal(0, nt.GetEntries());
+            Assert.Equal(0.0, nt.GetMaximum("px"));                       // no entries left
         }
 
         [Fact]
