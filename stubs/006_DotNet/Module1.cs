@@ -8,6 +8,9 @@ internal static unsafe class Module1
     // operator new and delete; the constructors the jobs use
     internal static void* @new(uint size) => Arena.New(size);
     internal static void delete(void* p) => Classes.Destroy(p);
+    internal static TProofPlayerSlave* TProofPlayerSlave_ctor(TProofPlayerSlave* self, TSocket* socket) => TProofPlayerSlave.Ctor(self, socket);
+    internal static TProofPlayerSuperMaster* TProofPlayerSuperMaster_ctor(TProofPlayerSuperMaster* self, TProof* proof) => TProofPlayerSuperMaster.Ctor(self, proof);
+    internal static TDrawFeedback* TDrawFeedback_ctor(TDrawFeedback* self, TProof* p, TSeqCollection* names) => TDrawFeedback.Ctor(self, p, names);
     internal static TProofOutputFile* TProofOutputFile_ctor(TProofOutputFile* self, sbyte* path, sbyte* option, sbyte* dsname) => TProofOutputFile.Ctor(self, path, option, dsname);
 
     // TObject, as the generated classes (NTPacketizerUnit, NTPerfEvent, NTPerfStats) name it

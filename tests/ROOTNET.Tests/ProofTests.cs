@@ -233,6 +233,24 @@ namespace ROOTNET.Tests
             Assert.Equal(1L, it.GetNextEvent());
             it.StopProcess(false);
             Assert.Equal(-1L, it.GetNextEvent());
+
+            var player = new NTProofPlayerSlave();
+            player.AddEventsProcessed(250);
+            player.AddEventsProcessed(50);
+            Assert.Equal(300L, player.GetEventsProcessed());
+            Assert.Equal(300L, player.GetProgressStatus().GetEntries());
+            var names = new NTList();
+            names.Add(new NTObjString("hpx"));
+            var fb = new NTDrawFeedback(null, names);
+            player.SetDrawFeedbackOption(fb, "hist");
+            NTH1D hpx = new NTH1D("hpx", "px", 4, 0, 1), hpy = new NTH1D("hpy", "py", 4, 0, 1);
+            var objs = new NTList();
+            objs.Add(hpx);
+            objs.Add(hpy);
+            fb.Feedback(objs);                              // draws only the objects it was given the names of
+            Assert.Equal(1, ROOT.GrafPad.TimesDrawn((void*)hpx.GetRawCPPPointer(), out string drawOption));
+            Assert.Equal("hist", drawOption);
+            Assert.Equal(0, ROOT.GrafPad.TimesDrawn((void*)hpy.GetRawCPPPointer(), out _));
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using ROOT;
 public unsafe partial struct TVirtualProofPlayer
 {
     public static readonly int ClassId = Classes.Register("TVirtualProofPlayer", 64, "TObject", "TQObject");
+    public enum EExitStatus { kFinished = 0, kStopped = 1, kAborted = 2 }
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
