@@ -486,7 +486,7 @@ namespace ROOTNET
          get {
          return ROOTNET.Utility.ROOTObjectServices.GetBestObject<Interface.NTDirectory>(*((int*)(((int)(this._instance)) + 660)));
          }
-         
+         set { SetDirectory(value); }
       }
       public virtual unsafe string ErrorOption
       {
