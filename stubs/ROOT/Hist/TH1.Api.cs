@@ -1,8 +1,10 @@
 // Stand-in for native ROOT: the rest of TH1's public API that the TH2/TH2F wrapper interfaces (NTH2, NTH2F) declare.
 // Neutral here (they need a screen, fitting machinery or files): DrawCopy, DrawNormalized, DrawPanel, FitPanel, Fit,
-// FitSlicesX/Y, GetPainter, GetContourLevelPad, SetShowProjectionX/Y, Modify, DistancetoLine (screen); ShowBackground,
-// ShowPeaks, FFT (TSpectrum/FFT machinery); Eval, FillRandom(function name) and Add/Multiply/Divide by a TF1 (the
-// stand-in TF1 is not evaluated, that is fitting machinery); ProfileX/Y (no TProfile filling in the stand-in).
+// FitSlicesX/Y, GetPainter, GetContourLevelPad, SetShowProjectionX/Y, Modify, DistancetoLine, Set{Line,Fill,Marker}-
+// Attributes (editors on the screen); ShowBackground, ShowPeaks, FFT (TSpectrum/FFT machinery); Eval, FillRandom(function
+// name) and Add/Multiply/Divide by a TF1 (the stand-in TF1 is not evaluated: fitting machinery); ProfileX/Y (no TProfile
+// filling in the stand-in). No-ops because fills go straight to the bins (no fill buffer, no growing/labelled axes):
+// BufferEmpty, Rebuild, RebinAxis, LabelsDeflate, LabelsInflate, SetBinsLength.
 // Everything else is computed from the bins, or stores what it is given and returns what was stored.
 using System;
 using System.Collections.Generic;
@@ -561,13 +563,14 @@ public unsafe partial struct TH1
     }
     public void Reset(sbyte* option) => Reset();
     /// <summary>TH1::Merge: adds the compatible histograms of the list; returns the entries after merging.</summary>
+    static readonly int _th1Name = (int)Arena.CopyString("TH1");
     public long Merge(TCollection* list)
     {
         if (list == null) return (long)fEntries;
         for (int i = 0; i < list->GetEntries(); i++)
         {
             var o = (TH1*)list->At(i);
-            if (o != null && ((TObject*)o)->InheritsFrom(Arena.CopyString("TH1"))) Add(o, 1);
+            if (o != null && ((TObject*)o)->InheritsFrom((sbyte*)_th1Name)) Add(o, 1);
         }
         return (long)fEntries;
     }
