@@ -318,6 +318,17 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void TwoDHistogramsRejectTheOneDFillSignatures()
+        {
+            var h = new NTH2F("one", "t", 2, 0, 2, 2, 0, 2);
+            Assert.Equal(-1, h.Fill(0.5));                                // TH2::Fill(x): invalid signature, nothing filled
+            h.FillN(2, new[] { 0.5, 1.5 }, new[] { 0.5, 1.5 }, new[] { 1.0, 2.0 });
+            Assert.Equal(2, h.GetBinContent(2, 2));
+            Assert.Equal(3, h.Integral());
+            Assert.Equal(2, h.GetEntries());
+        }
+
+        [Fact]
         public void ShortBinsSaturateAndOutOfRangeBinsReadZero()
         {
             var h = new NTH1S("s", "t", 2, 0, 2);

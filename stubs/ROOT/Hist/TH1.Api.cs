@@ -201,9 +201,9 @@ public unsafe partial struct TH1
     public int Fill(double x, sbyte* namey, double w) => FillLabels(null, x, namey, 0, 0, w);
     public int Fill(sbyte* namex, double y, double w) => FillLabels(namex, 0, null, y, 0, w);
     public int Fill(sbyte* namex, sbyte* namey, double w) => FillLabels(namex, 0, namey, 0, 0, w);
-    public int Fill(sbyte* namex, double w) => FillLabels(namex, 0, null, 0, 0, w);
+    public int Fill(sbyte* namex, double w) => fDimension > 1 ? -1 : FillLabels(namex, 0, null, 0, 0, w);
     public void FillN(int ntimes, double* x, double* w) => FillN(ntimes, x, w, 1);
-    public void FillN(int ntimes, double* x, double* w, int stride) { for (int i = 0; i < ntimes; i += stride) Fill(w == null ? 1 : w[i], x[i], 0, 0); }
+    public void FillN(int ntimes, double* x, double* w, int stride) { if (fDimension == 1) for (int i = 0; i < ntimes; i += stride) Fill(w == null ? 1 : w[i], x[i], 0, 0); }
     public void FillN(int ntimes, double* x, double* y, double* w, int stride) { for (int i = 0; i < ntimes; i += stride) Fill(w == null ? 1 : w[i], x[i], y[i], 0); }
     static readonly Random _random = new Random(65539);
     /// <summary>TH1::GetRandom: an x drawn from the contents (bin by the cumulative integral, uniform within the bin).</summary>

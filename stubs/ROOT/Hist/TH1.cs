@@ -228,7 +228,8 @@ public unsafe partial struct TH1
         return bin;
     }
 
-    public int Fill(double x) => Fill(1, x, 0, 0);
+    /// <summary>TH1::Fill(x); TH2/TH3 reject this signature (-1, nothing filled) as ROOT does.</summary>
+    public int Fill(double x) => fDimension > 1 ? -1 : Fill(1, x, 0, 0);
 
     public double GetEntries() => fEntries;
     public void SetEntries(double n) => fEntries = n;
