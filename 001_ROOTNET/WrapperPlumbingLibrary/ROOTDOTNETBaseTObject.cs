@@ -78,7 +78,7 @@ namespace ROOTNET.Utility
         public void ROOTDOTNETBaseTObject_NativeOperator_delete(IntPtr p) => ROOT.Arena.Delete((void*)p);
 
         /// <summary>The native object: through GetRawCPPPointer, or for wrappers of non-TObject classes their own pointer field.</summary>
-        int RawPointer => this is ROOTNET.Interface.NTObject o ? o.GetRawCPPPointer() : ROOTObjectServices.PointerField(this);
+        int RawPointer => ROOTObjectServices.RawPointer(this);
 
         /// <summary>The native object; a wrapper without one says why.</summary>
         TObject* Native

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 
@@ -59,10 +58,11 @@ namespace ROOTNET.Utility
 
         internal static void Forget(ROOTDOTNETBaseTObject wrapper)
         {
+            int key = RawPointer(wrapper);
             lock (Gate)
             {
-                foreach (var entry in Live.Where(e => !e.Value.Wrapper.TryGetTarget(out var w) || w == wrapper).ToList())
-                    Live.Remove(entry.Key);
+                if (Live.TryGetValue(key, out var entry) && entry.Wrapper.TryGetTarget(out var w) && w == wrapper)
+                    Live.Remove(key);
             }
         }
 
@@ -124,7 +124,7 @@ namespace ROOTNET.Utility
         internal static int RawPointer(ROOTDOTNETBaseTObject wrapper) => wrapper is ROOTNET.Interface.NTObject o ? o.GetRawCPPPointer() : PointerField(wrapper);
 
         /// <summary>The value of the most derived `_instance` field of a wrapper (0 when it has none).</summary>
-        internal static int PointerField(ROOTDOTNETBaseTObject wrapper)
+        static int PointerField(ROOTDOTNETBaseTObject wrapper)
         {
             const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
             for (Type t = wrapper.GetType(); t != null; t = t.BaseType)
