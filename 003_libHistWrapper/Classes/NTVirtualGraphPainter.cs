@@ -19,13 +19,14 @@ namespace ROOTNET
         public static void SetPainter(ROOTNET.Interface.NTVirtualGraphPainter painter) { Module1.TVirtualGraphPainter_SetPainter(painter == null ? null : painter.CPP_Instance_TVirtualGraphPainter()); }
         public virtual ROOTNET.Interface.NTVirtualGraphPainter Painter { get { return GetPainter(); } set { SetPainter(value); } }
 
-        public virtual int DistancetoPrimitiveHelper(ROOTNET.Interface.NTGraph theGraph, int px, int py) { return 9999; }
-        public virtual void ExecuteEventHelper(ROOTNET.Interface.NTGraph theGraph, int @event, int px, int py) { }
-        public virtual string GetObjectInfoHelper(ROOTNET.Interface.NTGraph theGraph, int px, int py) { return ""; }
-        public virtual void DrawPanelHelper(ROOTNET.Interface.NTGraph theGraph) { }
-        public virtual void PaintGrapHist(ROOTNET.Interface.NTGraph theGraph, int npoints, double[] x, double[] y, string chopt) { }
-        public virtual void PaintGraph(ROOTNET.Interface.NTGraph theGraph, int npoints, double[] x, double[] y, string chopt) { }
-        public virtual void PaintHelper(ROOTNET.Interface.NTGraph theGraph, string option) { }
-        public virtual void PaintStats(ROOTNET.Interface.NTGraph theGraph, ROOTNET.Interface.NTF1 fit) { }
+        public virtual int DistancetoPrimitiveHelper(ROOTNET.Interface.NTGraph theGraph, int px, int py) { return Module1.TVirtualGraphPainter_DistancetoPrimitiveHelper(_instance, G(theGraph), px, py); }
+        public virtual void ExecuteEventHelper(ROOTNET.Interface.NTGraph theGraph, int @event, int px, int py) { Module1.TVirtualGraphPainter_ExecuteEventHelper(_instance, G(theGraph), @event, px, py); }
+        public virtual string GetObjectInfoHelper(ROOTNET.Interface.NTGraph theGraph, int px, int py) { var s = Module1.TVirtualGraphPainter_GetObjectInfoHelper(_instance, G(theGraph), px, py); return s == null ? "" : new string(s); }
+        public virtual void DrawPanelHelper(ROOTNET.Interface.NTGraph theGraph) { Module1.TVirtualGraphPainter_DrawPanelHelper(_instance, G(theGraph)); }
+        public virtual void PaintGrapHist(ROOTNET.Interface.NTGraph theGraph, int npoints, double[] x, double[] y, string chopt) { using (var c = new ROOTNET.Utility.NetStringToConstCPP(chopt)) fixed (double* px = x) fixed (double* py = y) Module1.TVirtualGraphPainter_PaintGrapHist(_instance, G(theGraph), npoints, px, py, c.op_Implicit()); }
+        public virtual void PaintGraph(ROOTNET.Interface.NTGraph theGraph, int npoints, double[] x, double[] y, string chopt) { using (var c = new ROOTNET.Utility.NetStringToConstCPP(chopt)) fixed (double* px = x) fixed (double* py = y) Module1.TVirtualGraphPainter_PaintGraph(_instance, G(theGraph), npoints, px, py, c.op_Implicit()); }
+        public virtual void PaintHelper(ROOTNET.Interface.NTGraph theGraph, string option) { using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) Module1.TVirtualGraphPainter_PaintHelper(_instance, G(theGraph), o.op_Implicit()); }
+        public virtual void PaintStats(ROOTNET.Interface.NTGraph theGraph, ROOTNET.Interface.NTF1 fit) { Module1.TVirtualGraphPainter_PaintStats(_instance, G(theGraph), fit == null ? null : fit.CPP_Instance_TF1()); }
+        static global::TGraph* G(ROOTNET.Interface.NTGraph g) { return g == null ? null : g.CPP_Instance_TGraph(); }
     }
 }

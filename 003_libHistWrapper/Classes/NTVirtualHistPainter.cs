@@ -30,14 +30,14 @@ namespace ROOTNET
         public virtual void SetStack(ROOTNET.Interface.NTList stack) { Module1.TVirtualHistPainter_SetStack(_instance, stack == null ? null : (global::TList*)stack.CPP_Instance_TObject()); }
         public virtual ROOTNET.Interface.NTList Stack { get { return GetStack(); } set { SetStack(value); } }
 
-        // painting needs a screen: nothing is drawn here
-        public virtual void DrawPanel() { }
-        public virtual ROOTNET.Interface.NTList GetContourList(double contour) { return null; }
-        public virtual bool IsInside(int x, int y) { return false; }
-        public virtual bool IsInside(double x, double y) { return false; }
-        public virtual int MakeCuts(string cutsopt) { return 0; }
-        public virtual void PaintStat(int dostat, ROOTNET.Interface.NTF1 fit) { }
-        public virtual void ProcessMessage(string mess, ROOTNET.Interface.NTObject obj) { }
-        public virtual void SetShowProjection(string option, int nbins) { }
+        // painting needs a screen: the stand-in painter draws nothing
+        public virtual void DrawPanel() { Module1.TVirtualHistPainter_DrawPanel(_instance); }
+        public virtual ROOTNET.Interface.NTList GetContourList(double contour) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>(Module1.TVirtualHistPainter_GetContourList(_instance, contour)); }
+        public virtual bool IsInside(int x, int y) { return Module1.TVirtualHistPainter_IsInside(_instance, x, y); }
+        public virtual bool IsInside(double x, double y) { return Module1.TVirtualHistPainter_IsInside(_instance, x, y); }
+        public virtual int MakeCuts(string cutsopt) { using (var c = new ROOTNET.Utility.NetStringToConstCPP(cutsopt)) return Module1.TVirtualHistPainter_MakeCuts(_instance, c.op_Implicit()); }
+        public virtual void PaintStat(int dostat, ROOTNET.Interface.NTF1 fit) { Module1.TVirtualHistPainter_PaintStat(_instance, dostat, fit == null ? null : fit.CPP_Instance_TF1()); }
+        public virtual void ProcessMessage(string mess, ROOTNET.Interface.NTObject obj) { using (var m = new ROOTNET.Utility.NetStringToConstCPP(mess)) Module1.TVirtualHistPainter_ProcessMessage(_instance, m.op_Implicit(), obj == null ? null : obj.CPP_Instance_TObject()); }
+        public virtual void SetShowProjection(string option, int nbins) { using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) Module1.TVirtualHistPainter_SetShowProjection(_instance, o.op_Implicit(), nbins); }
     }
 }

@@ -234,8 +234,24 @@ internal static unsafe class Module1
     internal static void TVirtualHistPainter_SetHistogram(TVirtualHistPainter* self, TH1* h) => self->SetHistogram(h);
     internal static TList* TVirtualHistPainter_GetStack(TVirtualHistPainter* self) => self->GetStack();
     internal static void TVirtualHistPainter_SetStack(TVirtualHistPainter* self, TList* stack) => self->SetStack(stack);
+    internal static void TVirtualHistPainter_DrawPanel(TVirtualHistPainter* self) => self->DrawPanel();
+    internal static TList* TVirtualHistPainter_GetContourList(TVirtualHistPainter* self, double contour) => self->GetContourList(contour);
+    internal static bool TVirtualHistPainter_IsInside(TVirtualHistPainter* self, int x, int y) => self->IsInside(x, y);
+    internal static bool TVirtualHistPainter_IsInside(TVirtualHistPainter* self, double x, double y) => self->IsInside(x, y);
+    internal static int TVirtualHistPainter_MakeCuts(TVirtualHistPainter* self, sbyte* cutsopt) => self->MakeCuts(cutsopt);
+    internal static void TVirtualHistPainter_PaintStat(TVirtualHistPainter* self, int dostat, TF1* fit) => self->PaintStat(dostat, fit);
+    internal static void TVirtualHistPainter_ProcessMessage(TVirtualHistPainter* self, sbyte* mess, TObject* obj) => self->ProcessMessage(mess, obj);
+    internal static void TVirtualHistPainter_SetShowProjection(TVirtualHistPainter* self, sbyte* option, int nbins) => self->SetShowProjection(option, nbins);
     internal static TVirtualGraphPainter* TVirtualGraphPainter_GetPainter() => TVirtualGraphPainter.GetPainter();
     internal static void TVirtualGraphPainter_SetPainter(TVirtualGraphPainter* painter) => TVirtualGraphPainter.SetPainter(painter);
+    internal static int TVirtualGraphPainter_DistancetoPrimitiveHelper(TVirtualGraphPainter* self, TGraph* g, int px, int py) => self->DistancetoPrimitiveHelper(g, px, py);
+    internal static void TVirtualGraphPainter_ExecuteEventHelper(TVirtualGraphPainter* self, TGraph* g, int @event, int px, int py) => self->ExecuteEventHelper(g, @event, px, py);
+    internal static sbyte* TVirtualGraphPainter_GetObjectInfoHelper(TVirtualGraphPainter* self, TGraph* g, int px, int py) => self->GetObjectInfoHelper(g, px, py);
+    internal static void TVirtualGraphPainter_DrawPanelHelper(TVirtualGraphPainter* self, TGraph* g) => self->DrawPanelHelper(g);
+    internal static void TVirtualGraphPainter_PaintGrapHist(TVirtualGraphPainter* self, TGraph* g, int npoints, double* x, double* y, sbyte* chopt) => self->PaintGrapHist(g, npoints, x, y, chopt);
+    internal static void TVirtualGraphPainter_PaintGraph(TVirtualGraphPainter* self, TGraph* g, int npoints, double* x, double* y, sbyte* chopt) => self->PaintGraph(g, npoints, x, y, chopt);
+    internal static void TVirtualGraphPainter_PaintHelper(TVirtualGraphPainter* self, TGraph* g, sbyte* option) => self->PaintHelper(g, option);
+    internal static void TVirtualGraphPainter_PaintStats(TVirtualGraphPainter* self, TGraph* g, TF1* fit) => self->PaintStats(g, fit);
     // THLimitsFinder (its wrapper passes its own pointer to the TObject entries)
     internal static void cic(THLimitsFinder* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
     internal static void cid(THLimitsFinder* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
@@ -312,7 +328,6 @@ internal static unsafe class Module1
     internal static void TSpline_SetPointCoeff(TSpline* self, int i, double* coeff, int count) => self->SetPointCoeff(i, coeff, count);
     internal static void TSpline_GetCoeff(TSpline* self, int i, double* x, double* y, double* coeff, int count) => self->GetCoeff(i, x, y, coeff, count);
     internal static double TSplinePoly_Eval(TSplinePoly* self, double x) => self->Eval(x);
-    internal static int TH3_FillLabels(TH1* self, sbyte* namex, double x, sbyte* namey, double y, double z) => self->FillLabels(namex, x, namey, y, z, 1);
     // the TH1/TH2 members of the NTH2/NTH2F interfaces (TH2F's TArrayF ones on its sub-object)
     internal static void TH1_Add(TH1* self, TF1* a0, double a1, sbyte* a2) => self->Add(a0, a1, a2);
     internal static void TH1_Add(TH1* self, TH1* a0, double a1) => self->Add(a0, a1);

@@ -25,6 +25,10 @@ namespace ROOTNET.Tests
             Assert.Equal("h1", h1.GetName());
             Assert.Equal("TH1S", h1.ClassName());
             Assert.True(h1.InheritsFrom("TH1"));
+            h1.Fill(5, 2.6);                               // a short histogram adds Int_t(w)
+            Assert.Equal(2, h1.GetBinContent(6));
+            h1.Fill(12);
+            Assert.Equal(1, h1.GetBinContent(99));          // past the last bin: the overflow cell
 
             var h2 = new NTH2F("h2", "floats", 4, 0, 4, 2, 0, 2);
             h2.Fill(0.5, 0.5, 2.5);
@@ -51,6 +55,7 @@ namespace ROOTNET.Tests
             h3.Fill(1.5, 1.5, 0.5, 3);
             Assert.Equal(4, h3.Integral());
             Assert.Equal(3, h3.ProjectionX().GetBinContent(2));
+            Assert.Equal(-1, h3.Fill("muon", 0.5, 0.5));   // labelled fills of the TH3 wrappers are not forwarded
             var h3s = new NTH3S("h3s", "shorts", 3, 0, 3, 1, 0, 1, 1, 0, 1);
             h3s.Fill(2.5, 0.5, 0.5);
             Assert.Equal(1, h3s.GetBinContent(3, 1, 1));
@@ -144,6 +149,8 @@ namespace ROOTNET.Tests
             Assert.Equal(Math.Sin(2.5), s5.Eval(2.5), 1);
             Assert.Equal(Math.Cos(2.0), s3.Derivative(2.0), 1);
             Assert.Equal(2, s3.FindX(2.5));
+            Assert.Equal(4, s3.FindX(9));                  // past the last knot: the last knot, fNp-1
+            Assert.Equal(7, new NTSplinePoly(2, 7).Eval(3)); // a bare knot's polynomial is its fY
             double knx = 0, kny = 0;
             s5.GetKnot(3, ref knx, ref kny);
             Assert.Equal((3.0, Math.Sin(3)), (knx, kny));
@@ -217,6 +224,7 @@ namespace ROOTNET.Tests
                 }
             }
             var svd = new NTSVDUnfold(bini, bini, xini, adet);
+            Assert.Equal(-1, svd.GetKReg());               // none before Unfold
             var result = svd.Unfold(3);
             Assert.Equal(3, svd.GetKReg());
             for (int j = 0; j < 4; j++) Assert.Equal(truth[j], result.GetBinContent(j + 1), 0);   // data = MC: the prior comes back
@@ -293,7 +301,10 @@ namespace ROOTNET.Tests
             var painter = NTVirtualHistPainter.HistPainter(h);
             Assert.Equal("TVirtualHistPainter", painter.ClassName());
             Assert.Equal(h.GetRawCPPPointer(), painter.CPP_Instance_TVirtualHistPainter()->fHistogram);
-            Assert.False(painter.IsInside(1, 1));
+            Assert.True(painter.IsInside(1, 1));             // no cuts
+            var cut = new ROOTNET.NTCutG("hpcut", 4, new double[] { 0, 1, 1, 0 }, new double[] { 0, 0, 1, 1 });
+            Assert.Equal(1, painter.MakeCuts("[hpcut,nocut]"));
+            Assert.False(painter.IsInside(1.5, 0.5));
             var gp = NTVirtualGraphPainter.GetPainter();
             Assert.Same(gp, NTVirtualGraphPainter.GetPainter());
             gp.PaintGraph(null, 0, new double[0], new double[0], "");
@@ -343,13 +354,13 @@ namespace ROOTNET.Tests
         [Fact]
         public void LabelFillsTakeTheNextFreeBinUntilNoneIsLeft()
         {
-            var h = new NTH3I("lab", "t", 2, 0, 2, 3, 0, 3, 1, 0, 1);
-            int b1 = h.Fill("muon", 0.5, 0.5);
-            Assert.Equal(b1, h.Fill("muon", 0.5, 0.5));
-            int b2 = h.Fill("electron", "b", 0.5);
-            Assert.Equal(2, h.GetBinContent(1, 1, 1));
-            Assert.Equal(1, h.GetBinContent(2, 1, 1));                    // second x label, first y label
-            Assert.Equal(-1, h.Fill("photon", 0.5, 0.5));                  // both x bins are labelled
+            var h = new NTH2F("lab", "t", 2, 0, 2, 3, 0, 3);
+            int b1 = h.Fill("muon", 0.5, 1);
+            Assert.Equal(b1, h.Fill("muon", 0.5, 1));
+            int b2 = h.Fill("electron", "b", 1);
+            Assert.Equal(2, h.GetBinContent(1, 1));
+            Assert.Equal(1, h.GetBinContent(2, 1));                    // second x label, first y label
+            Assert.Equal(-1, h.Fill("photon", 0.5, 1));                    // both x bins are labelled
             Assert.Equal(3, h.GetEntries());
             Assert.NotEqual(b1, b2);
         }

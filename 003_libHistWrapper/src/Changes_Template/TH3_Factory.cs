@@ -102,7 +102,7 @@ namespace ROOTNET
             {
             using (NetStringToConstCPP text = new NetStringToConstCPP(arg2))
             {
-                sbyte* converted = (sbyte*) text; return Module1.TH3_FillLabels((global::TH1*)_instance, null, arg1, converted, 0, arg3);
+                sbyte* converted = (sbyte*) text;
             }
             return -1;
             }
@@ -110,7 +110,7 @@ namespace ROOTNET
             {
             using (NetStringToConstCPP text = new NetStringToConstCPP(arg1))
             {
-                sbyte* converted = (sbyte*) text; return Module1.TH3_FillLabels((global::TH1*)_instance, converted, 0, null, arg2, arg3);
+                sbyte* converted = (sbyte*) text;
             }
             return -1;
             }
@@ -120,7 +120,7 @@ namespace ROOTNET
             using (NetStringToConstCPP secondText = new NetStringToConstCPP(arg2))
             {
                 sbyte* secondConverted = (sbyte*) secondText;
-                sbyte* firstConverted = (sbyte*) firstText; return Module1.TH3_FillLabels((global::TH1*)_instance, firstConverted, 0, secondConverted, 0, arg3);
+                sbyte* firstConverted = (sbyte*) firstText;
             }
             return -1;
             }

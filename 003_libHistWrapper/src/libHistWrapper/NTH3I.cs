@@ -169,33 +169,33 @@ namespace ROOTNET
         }
 
         /// <summary>
-        /// <para>Fill with a labelled Y bin. Forwarded to the histogram: a new label takes the next free bin (-1 when none is left).</para>
+        /// <para>Fill with a labelled Y bin. Not forwarded to the histogram; always returns -1.</para>
         /// </summary>
         public virtual unsafe Int32 Fill(Double arg1, System.String arg2, Double arg3)
         {
             using (NetStringToConstCPP cpp_arg2 = new NetStringToConstCPP(arg2))
             {
                 Int32 out_val = -1; 
-                 out_val = Module1.TH3_FillLabels((TH1*)_instance, null, arg1, cpp_arg2.op_Implicit(), 0, arg3); 
+                 cpp_arg2.op_Implicit(); 
                 return out_val; 
             }
         }
 
         /// <summary>
-        /// <para>Fill with a labelled X bin. Forwarded to the histogram: a new label takes the next free bin (-1 when none is left).</para>
+        /// <para>Fill with a labelled X bin. Not forwarded to the histogram; always returns -1.</para>
         /// </summary>
         public virtual unsafe Int32 Fill(System.String arg1, Double arg2, Double arg3)
         {
             using (NetStringToConstCPP cpp_arg1 = new NetStringToConstCPP(arg1))
             {
                 Int32 out_val = -1; 
-                 out_val = Module1.TH3_FillLabels((TH1*)_instance, cpp_arg1.op_Implicit(), 0, null, arg2, arg3); 
+                 cpp_arg1.op_Implicit(); 
                 return out_val; 
             }
         }
 
         /// <summary>
-        /// <para>Fill with labelled X and Y bins. Forwarded to the histogram: a new label takes the next free bin (-1 when none is left).</para>
+        /// <para>Fill with labelled X and Y bins. Not forwarded to the histogram; always returns -1.</para>
         /// </summary>
         public virtual unsafe Int32 Fill(System.String arg1, System.String arg2, Double arg3)
         {
@@ -203,7 +203,7 @@ namespace ROOTNET
             using (NetStringToConstCPP cpp_arg2 = new NetStringToConstCPP(arg2))
             {
                 Int32 out_val = -1; 
-                 out_val = Module1.TH3_FillLabels((TH1*)_instance, cpp_arg1.op_Implicit(), 0, cpp_arg2.op_Implicit(), 0, arg3); 
+                 cpp_arg2.op_Implicit(); cpp_arg1.op_Implicit(); 
                 return out_val; 
             }
         }

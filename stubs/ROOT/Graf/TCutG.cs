@@ -1,6 +1,7 @@
 // Stand-in for native ROOT: TCutG (160 bytes: TGraph's layout — TNamed, TAttLine +44, TAttFill +56, TAttMarker +64,
 // fMaxSize +76, fNpoints +80, fX +84, fY +88 (double arrays as 4-byte pointers), fMaximum +104, fMinimum +112 (as stubs/ROOT/Hist/TGraph.cs) — then fVarX +120, fVarY +136
-// (TStrings), fObjectX +152, fObjectY +156). IsInside is the crossing-number point-in-polygon test.
+// (TStrings), fObjectX +152, fObjectY +156). IsInside is the crossing-number point-in-polygon test. A cut joins
+// gROOT's list of specials when made (replacing one of the same name there) and leaves it when deleted.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -9,6 +10,7 @@ using ROOT;
 public unsafe partial struct TCutG
 {
     public static readonly int ClassId = Register();
+    static TList* _specials;
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
@@ -33,7 +35,7 @@ public unsafe partial struct TCutG
         var c = Classes.Get(id);
         // The point arrays are copied and freed by TGraph's hooks (its base); these handle TCutG's own strings.
         c.CopyHook = (from, to) => { ((TCutG*)to)->fVarX.Detach(); ((TCutG*)to)->fVarY.Detach(); };
-        c.DestroyHook = p => { ((TCutG*)p)->fVarX.Clear(); ((TCutG*)p)->fVarY.Clear(); };
+        c.DestroyHook = p => { ((TCutG*)p)->fVarX.Clear(); ((TCutG*)p)->fVarY.Clear(); Specials()->Remove((TObject*)p); };
         return id;
     }
 
@@ -49,7 +51,21 @@ public unsafe partial struct TCutG
         TAttMarker.Ctor(&self->fAttMarker);
         TString.Ctor(&self->fVarX);
         TString.Ctor(&self->fVarY);
+        Specials()->Remove((TObject*)FindSpecial(Arena.ToManaged(name)));
+        Specials()->Add((TObject*)self);
         return self;
+    }
+
+    /// <summary>gROOT->GetListOfSpecials(), as far as cuts go.</summary>
+    static TList* Specials() => _specials != null ? _specials : (_specials = TList.Ctor((TList*)Classes.New(TList.ClassId)));
+
+    /// <summary>The cut of that name in gROOT's list of specials, or null.</summary>
+    public static TCutG* FindSpecial(string name)
+    {
+        var n = Arena.CopyString(name ?? "");
+        var cut = (TCutG*)((TCollection*)Specials())->FindObject(n);
+        Arena.Delete(n);
+        return cut;
     }
 
     public int GetN() => fNpoints;

@@ -167,23 +167,25 @@ public unsafe partial struct TH1
         return fKind switch { kShort => ((short*)data)[bin], kInt => ((int*)data)[bin], kFloat => ((float*)data)[bin], _ => ((double*)data)[bin] };
     }
 
-    /// <summary>Stores a cell's content, saturating to the element type's range as TH1S/TH1I do.</summary>
+    /// <summary>Stores a cell's content, truncated (Short_t/Int_t) and saturating to the element type's range as TH1S/TH1I do.</summary>
     public void UpdateBinContent(int bin, double content)
     {
         if (bin < 0 || bin >= fNcells) return;
         void* data = (void*)*DataSlot;
         switch (fKind)
         {
-            case kShort: ((short*)data)[bin] = (short)Math.Clamp(Math.Round(content), short.MinValue, short.MaxValue); break;
-            case kInt: ((int*)data)[bin] = (int)Math.Clamp(Math.Round(content), int.MinValue, int.MaxValue); break;
+            case kShort: ((short*)data)[bin] = (short)Math.Clamp(Math.Truncate(content), short.MinValue, short.MaxValue); break;
+            case kInt: ((int*)data)[bin] = (int)Math.Clamp(Math.Truncate(content), int.MinValue, int.MaxValue); break;
             case kFloat: ((float*)data)[bin] = (float)content; break;
             default: ((double*)data)[bin] = content; break;
         }
     }
 
-    public void AddBinContent(int bin, double w) => UpdateBinContent(bin, RetrieveBinContent(bin) + w);
+    /// <summary>TH1::AddBinContent: short and int histograms add Int_t(w).</summary>
+    public void AddBinContent(int bin, double w) => UpdateBinContent(bin, RetrieveBinContent(bin) + (fKind == kShort || fKind == kInt ? Math.Truncate(w) : w));
 
-    public double GetBinContent(int bin) => RetrieveBinContent(bin);
+    /// <summary>TH1::GetBinContent: a bin past either end gives the underflow/overflow cell (clamped to 0 … ncells-1).</summary>
+    public double GetBinContent(int bin) => RetrieveBinContent(Math.Clamp(bin, 0, fNcells - 1));
     public double GetBinContent(int binx, int biny) => RetrieveBinContent(GetBin(binx, biny));
     public double GetBinContent(int binx, int biny, int binz) => RetrieveBinContent(GetBin(binx, biny, binz));
 

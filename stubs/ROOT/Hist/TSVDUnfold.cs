@@ -38,6 +38,7 @@ public unsafe partial struct TSVDUnfold
         self->fDdim = ((TH1*)bdat)->GetNbinsX();
         self->fNdim = ((TH1*)xini)->GetNbinsX();
         self->fNormalize = true;
+        self->fKReg = -1;                 // no regularisation chosen until Unfold
         return self;
     }
 

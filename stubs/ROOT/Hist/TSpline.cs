@@ -133,11 +133,11 @@ public unsafe partial struct TSpline
     int PolySize => Degree == 3 ? sizeof(TSplinePoly3) : sizeof(TSplinePoly5);
     public TSplinePoly* Knot(int i) => (TSplinePoly*)((byte*)fPoly + i * PolySize);
 
-    /// <summary>TSpline3/5::FindX: the knot klow with x_klow &lt;= x &lt; x_klow+1 (0 below, fNp-2 above the range), by bisection.</summary>
+    /// <summary>TSpline3/5::FindX: the knot klow with x_klow &lt;= x &lt; x_klow+1 (0 below, fNp-1 at or above the end of the range), by bisection.</summary>
     public int FindX(double x)
     {
         if (fNp < 2 || x <= fXmin) return 0;
-        if (x >= fXmax) return fNp - 2;
+        if (x >= fXmax) return fNp - 1;
         int lo = 0, hi = fNp - 1;
         while (hi - lo > 1)
         {

@@ -22,13 +22,13 @@ public unsafe partial struct TSplinePoly
         return self;
     }
 
-    /// <summary>TSplinePoly::Eval: the knot's polynomial at x (TSplinePoly3/5), 0 for a bare knot (ROOT's base).</summary>
+    /// <summary>TSplinePoly::Eval: the knot's polynomial at x (TSplinePoly3/5), fY for a bare knot (ROOT's base).</summary>
     public double Eval(double x)
     {
         fixed (TSplinePoly* self = &this)
         {
             int d = fClassId == TSplinePoly3.ClassId ? 3 : fClassId == TSplinePoly5.ClassId ? 5 : 0;
-            if (d == 0) return 0;
+            if (d == 0) return fY;
             double* k = (double*)((byte*)self + 32);
             double dx = x - fX, r = 0;
             for (int m = d; m >= 1; m--) r = r * dx + k[m - 1];

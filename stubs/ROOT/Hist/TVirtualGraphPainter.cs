@@ -1,5 +1,5 @@
 // Stand-in for native ROOT: TVirtualGraphPainter, the graph painter (TObject). The current painter (fgPainter) is made
-// on first use; there is no screen: painting calls record nothing.
+// on first use; there is no screen: painting calls record nothing and the pixel helpers answer neutrally.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -20,4 +20,14 @@ public unsafe partial struct TVirtualGraphPainter
     }
 
     public static void SetPainter(TVirtualGraphPainter* painter) => _painter = painter;
+
+    /// <summary>TGraphPainter::DistancetoPrimitiveHelper: pixel distances need a pad; none here, so ROOT's "far" 9999.</summary>
+    public int DistancetoPrimitiveHelper(TGraph* theGraph, int px, int py) => 9999;
+    public void ExecuteEventHelper(TGraph* theGraph, int @event, int px, int py) { }
+    public sbyte* GetObjectInfoHelper(TGraph* theGraph, int px, int py) => null;
+    public void DrawPanelHelper(TGraph* theGraph) { }
+    public void PaintGrapHist(TGraph* theGraph, int npoints, double* x, double* y, sbyte* chopt) { }
+    public void PaintGraph(TGraph* theGraph, int npoints, double* x, double* y, sbyte* chopt) { }
+    public void PaintHelper(TGraph* theGraph, sbyte* option) { }
+    public void PaintStats(TGraph* theGraph, TF1* fit) { }
 }

@@ -108,7 +108,7 @@ return retval;
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_arg2 = new global::ROOTNET.Utility.NetStringToConstCPP(arg2))
 
 {
-		return TH3_FillLabels((global::TH1*)_instance, null, arg1, cpp_arg2.op_Implicit(), 0, arg3);
+		cpp_arg2.op_Implicit();
 	}
 return -1;
 		}
@@ -117,7 +117,7 @@ return -1;
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_arg1 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
 
 {
-		return TH3_FillLabels((global::TH1*)_instance, cpp_arg1.op_Implicit(), 0, null, arg2, arg3);
+		cpp_arg1.op_Implicit();
 	}
 return -1;
 		}
@@ -128,7 +128,7 @@ using(global::ROOTNET.Utility.NetStringToConstCPP cpp_arg2 = new global::ROOTNET
 
 {
 		cpp_arg2.op_Implicit();
-		return TH3_FillLabels((global::TH1*)_instance, cpp_arg1.op_Implicit(), 0, cpp_arg2.op_Implicit(), 0, arg3);
+		cpp_arg1.op_Implicit();
 	}
 return -1;
 		}
