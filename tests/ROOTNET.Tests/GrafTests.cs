@@ -106,6 +106,9 @@ namespace ROOTNET.Tests
             pie.SortSlices(true, 0f);                   // ascending
             Assert.Equal(new[] { 2.0, 3.0, 4.0 }, new[] { pie.GetEntryVal(0), pie.GetEntryVal(1), pie.GetEntryVal(2) });
             Assert.Equal(new[] { "plums", "apples", "pears" }, new[] { pie.GetEntryLabel(0), pie.GetEntryLabel(1), pie.GetEntryLabel(2) });
+            var small = new ROOTNET.NTPie("small", "t", 5, new double[] { 10, 0.3, 5, 0.2, 20 });
+            small.SortSlices(true, 1.0f);               // the two values below 1 become one slice "other", first
+            Assert.Equal((4, "other", 0.5, 20.0), (small.GetEntries(), small.GetEntryLabel(0), small.GetEntryVal(0), small.GetEntryVal(3)));
             pie.Draw("3d");
             Assert.Equal(1, Drawn(pie, out string opt));
             Assert.Equal("3d", opt);
@@ -123,6 +126,9 @@ namespace ROOTNET.Tests
             Assert.True(axis.IsHorizontal() || axis.GetY1() == axis.GetY2());
             axis.SetFunction("");                       // no function: the axis stays linear
             Assert.Null(axis.GetFunction());
+            var f = new ROOTNET.NTF3("gaxisf", "x", 1, 1000, 0, 1, 0, 1);
+            axis.SetFunction("gaxisf");                 // found among the functions made so far; its range labels the axis
+            Assert.Equal((f.GetRawCPPPointer(), 1.0, 1000.0), (axis.GetFunction().GetRawCPPPointer(), axis.GetWmin(), axis.GetWmax()));
         }
 
         [Fact]
@@ -165,10 +171,10 @@ namespace ROOTNET.Tests
         public void PieSortMergesSlicesBelowTheThresholdIntoOne()
         {
             var pie = new ROOTNET.NTPie("p", "t", 4, new double[] { 1, 50, 2, 47 });
-            pie.SortSlices(false, 0.05f);               // 1 and 2 are 1% and 2% of 100: merged
+            pie.SortSlices(false, 5f);                  // 1 and 2 are below 5: merged, last
             Assert.Equal(3, pie.GetEntries());
             Assert.Equal(new[] { 50.0, 47.0, 3.0 }, new[] { pie.GetEntryVal(0), pie.GetEntryVal(1), pie.GetEntryVal(2) });
-            Assert.Equal("merged", pie.GetEntryLabel(2));
+            Assert.Equal("other", pie.GetEntryLabel(2));
             Assert.Throws<IndexOutOfRangeException>(() => pie.GetEntryVal(3));
         }
 

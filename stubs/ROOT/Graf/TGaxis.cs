@@ -69,15 +69,18 @@ public unsafe partial struct TGaxis
     /// <summary>TGaxis::SetMaxDigits: at least one digit.</summary>
     public static void SetMaxDigits(int maxd) => fgMaxDigits = maxd > 1 ? maxd : 1;
 
-    /// <summary>TGaxis::SetFunction: the axis follows the named function: the name is kept and the function
-    /// looked up (here among the pad's primitives); an empty name, or an unknown one, leaves the axis linear.</summary>
+    /// <summary>TGaxis::SetFunction: the axis follows the named function: the name is kept, the function looked
+    /// up in gROOT's list of functions and Wmin/Wmax taken from its range; an empty name, or an unknown one, leaves
+    /// the axis linear.</summary>
     public void SetFunction(sbyte* funcname)
     {
         fFunctionName.Assign(funcname);
         fFunction = 0;
         if (funcname == null || *funcname == 0) return;
-        var f = GrafPad.FindObject(funcname);
-        if (f != null && f->InheritsFrom("TF1")) fFunction = (int)f;
+        var f = (TObject*)TFormula.GetFunction(funcname);
+        if (f == null || !f->InheritsFrom("TF1")) return;
+        fFunction = (int)f;
+        fWmin = ((TF1*)f)->fXmin; fWmax = ((TF1*)f)->fXmax;
     }
 
     public void SetOption(sbyte* option) => fChopt.Assign(option);

@@ -185,8 +185,8 @@ public unsafe partial struct TPie
     }
 
     /// <summary>TPie::SortSlices(amode, merge_thresold): bubble sort of the slices by value, ascending when
-    /// amode is true, descending otherwise; then the slices whose fraction of the sum is below the threshold
-    /// are merged into one slice labelled "merged" placed last.</summary>
+    /// amode is true, descending otherwise; then, when at least two slices have a value below the threshold, they
+    /// are merged into one slice named "merged" and titled "other", placed first (ascending) or last (descending).</summary>
     public void SortSlices(bool amode, float merge_thresold)
     {
         var s = (int*)fPieSlices;
@@ -201,21 +201,22 @@ public unsafe partial struct TPie
         }
         if (merge_thresold > 0)
         {
-            MakeSlices(true);
             int kept = 0; double merged = 0; int nmerged = 0;
-            for (int i = 0; i < fNvals; i++)
+            for (int i = 0; i < fNvals; i++) if (((TPieSlice*)s[i])->fValue < merge_thresold) { merged += ((TPieSlice*)s[i])->fValue; nmerged++; }
+            if (nmerged > 1)
             {
-                var sl = (TPieSlice*)s[i];
-                if (fSum > 0 && sl->fValue / fSum < merge_thresold) { merged += sl->fValue; nmerged++; Classes.Destroy(sl); }
-                else s[kept++] = (int)sl;
+                if (amode) kept = 1;
+                for (int i = 0; i < fNvals; i++)
+                {
+                    var sl = (TPieSlice*)s[i];
+                    if (sl->fValue < merge_thresold) Classes.Destroy(sl);
+                    else s[kept++] = (int)sl;
+                }
+                sbyte* name = Arena.CopyString("merged"), title = Arena.CopyString("other");
+                s[amode ? 0 : kept++] = (int)TPieSlice.Ctor((TPieSlice*)Classes.New(TPieSlice.ClassId), name, title, Self, merged);
+                Arena.Delete(name); Arena.Delete(title);
+                fNvals = kept;
             }
-            if (nmerged > 0)
-            {
-                var name = Arena.CopyString("merged");
-                s[kept++] = (int)TPieSlice.Ctor((TPieSlice*)Classes.New(TPieSlice.ClassId), name, name, Self, merged);
-                Arena.Delete(name);
-            }
-            fNvals = kept;
         }
         MakeSlices(true);
     }

@@ -1,6 +1,7 @@
 // Stand-in for native ROOT: TFormula (TNamed; the formula text fFormula at +44 as a TString, fNdim +60, fNpar +64,
 // fParams +68 an arena double array, fNames? none: parameters are named p0, p1, ... as ROOT's defaults). Evaluation by
-// ROOT.FormulaEvaluator on the text.
+// ROOT.FormulaEvaluator on the text. A new formula joins gROOT's list of functions (replacing one of the same name
+// there) and leaves it when deleted.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -10,6 +11,7 @@ public unsafe partial struct TFormula
 {
     public static readonly int ClassId = Register();
     static int _maxop = 1000, _maxpar = 1000, _maxconst = 1000;
+    static TList* _functions;
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
@@ -30,7 +32,7 @@ public unsafe partial struct TFormula
             if (f->fNpar > 0) Buffer.MemoryCopy((void*)f->fParams, p, f->fNpar * sizeof(double), f->fNpar * sizeof(double));
             f->fParams = (int)p;
         };
-        Classes.Get(id).DestroyHook = p => { ((TFormula*)p)->fFormula.Clear(); Arena.Delete((void*)((TFormula*)p)->fParams); };
+        Classes.Get(id).DestroyHook = p => { ((TFormula*)p)->fFormula.Clear(); Arena.Delete((void*)((TFormula*)p)->fParams); ListOfFunctions()->Remove((TObject*)p); };
         return id;
     }
 
@@ -45,8 +47,16 @@ public unsafe partial struct TFormula
         self->fNdim = FormulaEvaluator.CountDimensions(text);
         self->fNpar = FormulaEvaluator.CountParameters(text);
         self->fParams = (int)Arena.New((ulong)Math.Max(self->fNpar, 1) * sizeof(double));
+        ListOfFunctions()->Remove((TObject*)GetFunction(name));
+        ListOfFunctions()->Add((TObject*)self);
         return self;
     }
+
+    /// <summary>gROOT->GetListOfFunctions().</summary>
+    public static TList* ListOfFunctions() => _functions != null ? _functions : (_functions = TList.Ctor((TList*)Classes.New(TList.ClassId)));
+
+    /// <summary>gROOT->GetFunction(name): the function of that name, or null.</summary>
+    public static TFormula* GetFunction(sbyte* name) => (TFormula*)((TCollection*)ListOfFunctions())->FindObject(name);
 
     public string Text => fFormula.ToString();
 
