@@ -440,7 +440,7 @@ namespace ROOTNET
         }
         public virtual unsafe void ReadTString(global::ROOTNET.Interface.NTString s)
         {
-            ((TMessage*)_instance)->ReadTString((s is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+            ((TMessage*)_instance)->ReadTString(s == null ? null : (void*)s.CPP_Instance_TString());
         }
         public virtual unsafe void ReadUChar(ref byte c)
         {
@@ -743,7 +743,7 @@ namespace ROOTNET
         }
         public virtual unsafe void WriteTString(global::ROOTNET.Interface.NTString s)
         {
-            ((TMessage*)_instance)->WriteTString((s is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+            ((TMessage*)_instance)->WriteTString(s == null ? null : (void*)s.CPP_Instance_TString());
         }
         public virtual unsafe void WriteUChar(byte c)
         {

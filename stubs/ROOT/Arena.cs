@@ -79,6 +79,9 @@ namespace ROOT
 
         public static bool Contains(void* p) => _start != null && (byte*)p >= _start + Header && (byte*)p < _next;
 
+        /// <summary>The usable size of the block that starts at p, or -1 when p starts no live block.</summary>
+        public static long Capacity(void* p) => Contains(p) && *(int*)((byte*)p - Header + 8) == Magic ? *(long*)((byte*)p - Header) : -1;
+
         /// <summary>A NUL-terminated ANSI copy of a .NET string in the arena (null stays null).</summary>
         public static sbyte* CopyString(string s)
         {

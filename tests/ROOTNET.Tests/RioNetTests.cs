@@ -39,6 +39,9 @@ namespace ROOTNET.Tests
             var m = new NTMessage(1000);
             m.WriteInt(-42);
             m.WriteDouble(2.5);
+            m.WriteTString(new NTString("a TString"));
+            m.WriteArray("chars", 5);
+            m.WriteCharP("char*");
             accepted.Send(m);
             var ready = monitor.Select(2000);
             Assert.Equal(client.GetRawCPPPointer(), ready.GetRawCPPPointer());
@@ -51,6 +54,14 @@ namespace ROOTNET.Tests
             Assert.Equal(1000u, back.What());
             Assert.Equal(-42, i);
             Assert.Equal(2.5, d);
+            var ts = new NTString("");
+            back.ReadTString(ts);
+            var chars = new byte[5];
+            Assert.Equal(5, back.ReadStaticArray(chars));
+            var charp = new byte[5];
+            back.ReadInt(ref i);                        // a char* goes as its length, then its characters
+            back.ReadFastArray(charp, i);
+            Assert.Equal(("a TString", "chars", "char*"), (ts.Data(), System.Text.Encoding.ASCII.GetString(chars), System.Text.Encoding.ASCII.GetString(charp)));
 
             // The ends know each other's address.
             var peer = accepted.GetInetAddress();
@@ -297,6 +308,7 @@ namespace ROOTNET.Tests
             Assert.False(ftp.IsOpen());
             Assert.Equal(-1, ftp.ChangeDirectory("data"));
             Assert.Equal(-1L, ftp.PutFile("a.root", "b.root"));
+            Assert.False(new NTFTP("not a url").IsOpen());
 
             var stager = new NTNetFileStager("root://alice@127.0.0.1:1094//data/run1.root");
             Assert.True(stager.Matches("root://alice@127.0.0.1:1094//data/run2.root"));
@@ -318,6 +330,7 @@ namespace ROOTNET.Tests
             Assert.True(ctx.IsA("UsrPwd"));
             Assert.False(ctx.IsA("Krb5"));
             Assert.True(ctx.IsActive());
+            Assert.False(new NTSecContext("alice", "example.org", 0, -1, "id-18", "tok").IsActive());   // no remote offset
             ctx.SetUser("bob");
             Assert.Equal("bob", ctx.GetUser());
             ctx.AddForCleanup(1093, 11, 1);

@@ -20,15 +20,15 @@ public unsafe partial struct TFTP
     [FieldOffset(72)] public long fRestartAt;
     [FieldOffset(96)] public int fSocket;
 
-    /// <summary>TFTP(url, parallel, wsize): keeps the URL's host and port; the connection fails (no rootd).</summary>
+    /// <summary>TFTP(url, parallel, wsize): keeps the URL's host and port; the connection fails (no rootd), as it does for an invalid URL.</summary>
     public static TFTP* Ctor(TFTP* self, sbyte* url, int parallel, int wsize)
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
         TObject.Ctor((TObject*)self);
         TString.Ctor(&self->fUrl, url);
-        var u = new System.Uri(Arena.ToManaged(url) ?? "root://localhost", System.UriKind.Absolute);
-        TString.Ctor(&self->fHost, Arena.CopyString(u.Host));
-        self->fPort = u.Port;
+        System.Uri.TryCreate(Arena.ToManaged(url) ?? "root://localhost", System.UriKind.Absolute, out var u);   // an invalid URL: no host, port 0
+        TString.Ctor(&self->fHost, Arena.CopyString(u?.Host ?? ""));
+        self->fPort = u?.Port ?? 0;
         self->fParallel = parallel;
         self->fWindowSize = wsize;
         self->fBlockSize = 0x10000;

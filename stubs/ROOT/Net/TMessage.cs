@@ -170,6 +170,74 @@ public unsafe partial struct TMessage
         return r;
     }
 
+    /// <summary>WriteTString: the TString's streamer: its length as WriteString's and its characters.</summary>
+    public void WriteTString(void* s)
+    {
+        var t = (TString*)s;
+        int n = t == null ? 0 : t->Length();
+        Room(n + 5);
+        if (n < 255) { *Cur = (byte)n; fBufCur += 1; }
+        else { *Cur = 255; fBufCur += 1; WriteInt(n); }
+        if (n > 0) System.Buffer.MemoryCopy(t->Data(), Cur, n, n);
+        fBufCur += n;
+    }
+
+    public void ReadTString(void* s)
+    {
+        int n = ReadStringLength();
+        if (n < 0 || s == null) return;
+        ((TString*)s)->Assign((sbyte*)Cur, n);
+        fBufCur += n;
+    }
+
+    /// <summary>Char arrays and char*: WriteFastArray the n characters, WriteArray n then the characters,
+    /// WriteFastArrayString a WriteString length then the characters, WriteCharP its strlen then the characters.</summary>
+    public void WriteFastArray(sbyte* c, int n) { if (n <= 0 || c == null) return; Room(n); System.Buffer.MemoryCopy(c, Cur, n, n); fBufCur += n; }
+    public void WriteArray(sbyte* c, int n) { WriteInt(n); WriteFastArray(c, n); }
+    public void WriteCharP(sbyte* c) { int n = Arena.Length(c); WriteInt(n); WriteFastArray(c, n); }
+    public void WriteFastArrayString(sbyte* c, int n)
+    {
+        if (n < 0) return;
+        Room(n + 5);
+        if (n < 255) { *Cur = (byte)n; fBufCur += 1; }
+        else { *Cur = 255; fBufCur += 1; WriteInt(n); }
+        WriteFastArray(c, n);
+    }
+
+    /// <summary>The reads of the above into the caller's buffer c. A wrapper passes a copy of its .NET string as c:
+    /// the characters kept are bounded by that copy's arena block, the message moves past all of them.</summary>
+    public void ReadFastArray(sbyte* c, int n) { if (n <= 0 || !Has(n)) return; Keep(c, n); fBufCur += n; }
+    public int ReadStaticArray(sbyte* c)
+    {
+        int n = ReadInt();
+        if (n <= 0 || !Has(n) || c == null) return 0;
+        ReadFastArray(c, n);
+        return n;
+    }
+    public void ReadCharP(sbyte* c)
+    {
+        int n = ReadInt();
+        if (n < 0 || !Has(n)) return;
+        Keep(c, n, true);
+        fBufCur += n;
+    }
+    public void ReadFastArrayString(sbyte* c, int n)
+    {
+        int len = ReadStringLength();
+        if (len < 0) return;
+        Keep(c, System.Math.Min(len, n - 1), true);
+        fBufCur += len;
+    }
+
+    void Keep(sbyte* c, int n, bool terminate = false)
+    {
+        if (c == null || n < 0) return;
+        long room = Arena.Capacity(c) < 0 ? n : Arena.Capacity(c) - (terminate ? 1 : 0);
+        int k = (int)System.Math.Min(n, room);
+        System.Buffer.MemoryCopy(Cur, c, k, k);
+        if (terminate) c[k] = 0;
+    }
+
     /// <summary>ReadString into a buffer of max bytes the caller owns.</summary>
     public void ReadStringInto(sbyte* s, int max)
     {
@@ -221,7 +289,6 @@ public unsafe partial struct TMessage
     public void* PopDataCache() => default;
     public void PushDataCache(void* p0) { }
     public int ReadBuf(void* p0, int p1) => default;
-    public void ReadCharP(sbyte* p0) { }
     public void* ReadClass() => default;
     public void* ReadClass(void* p0) => default;
     public int ReadClassBuffer(void* p0, void* p1) => default;
@@ -235,13 +302,9 @@ public unsafe partial struct TMessage
     public void ReadFastArray(void* p0, void* p1, int p2) { }
     public void ReadFastArray(void* p0, void* p1, int p2, void* p3) { }
     public void ReadFastArray(void* p0, void* p1, int p2, void* p3, void* p4) { }
-    public void ReadFastArray(sbyte* p0, int p1) { }
-    public void ReadFastArrayString(sbyte* p0, int p1) { }
     public void* ReadObject(void* p0) => default;
     public void* ReadObjectAny(void* p0) => default;
     public void* ReadProcessID(ushort p0) => default;
-    public int ReadStaticArray(sbyte* p0) => default;
-    public void ReadTString(void* p0) { }
     public short ReadVersion() => default;
     public short ReadVersionForMemberWise() => default;
     public short ReadVersionForMemberWise(void* p0) => default;
@@ -276,19 +339,14 @@ public unsafe partial struct TMessage
     public void TagStreamerInfo(void* p0) { }
     public int Uncompress() => default;
     public bool UsesSchemaEvolution() => default;
-    public void WriteArray(sbyte* p0, int p1) { }
-    public void WriteCharP(sbyte* p0) { }
     public void WriteClass(void* p0) { }
     public int WriteClassBuffer(void* p0, void* p1) => default;
     public int WriteClones(void* p0, int p1) => default;
     public void WriteFastArray(void* p0, void* p1) { }
     public void WriteFastArray(void* p0, void* p1, int p2) { }
     public void WriteFastArray(void* p0, void* p1, int p2, void* p3) { }
-    public void WriteFastArray(sbyte* p0, int p1) { }
-    public void WriteFastArrayString(sbyte* p0, int p1) { }
     public void WriteObject(void* p0) { }
     public ushort WriteProcessID(void* p0) => default;
-    public void WriteTString(void* p0) { }
     public uint WriteVersion(void* p0) => default;
     public uint WriteVersion(void* p0, bool p1) => default;
     public uint WriteVersionMemberWise(void* p0) => default;

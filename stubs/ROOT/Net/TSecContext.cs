@@ -12,6 +12,7 @@ public unsafe partial struct TSecContext
     [FieldOffset(8)] public int _fBits;
     [FieldOffset(12)] public int _context;
     [FieldOffset(16)] public int _cleanupList;
+    [FieldOffset(20)] public long _expDate;     // expiry, DateTime ticks (0: ROOT's kROOTTZERO, long past)
     [FieldOffset(28)] public TString _host;
     [FieldOffset(44)] public TString _id;
     [FieldOffset(60)] public int _method;
@@ -36,6 +37,7 @@ public unsafe partial struct TSecContext
         TString.Ctor(&self->_methodName);
         self->_methodName.Assign(Arena.CopyString(name));
         self->_offset = offset;
+        if (offset > -1) self->_expDate = System.DateTime.Now.AddDays(1).Ticks;   // ROOT's default expiry: a day from now
         return self;
     }
 
@@ -48,7 +50,7 @@ public unsafe partial struct TSecContext
     }
     /// <summary>IsA(methodname): whether the context uses the named authentication method.</summary>
     public bool IsA(sbyte* methname) => _methodName.ToString() == Arena.ToManaged(methname);
-    /// <summary>Active unless the expiry was reached; the stand-in keeps no expiry date, so a context with a method is active.</summary>
-    public bool IsActive() => _method >= 0 && _methodName.Length() > 0;
+    /// <summary>TSecContext::IsActive: a remote offset (> -1) and an expiry date still ahead.</summary>
+    public bool IsActive() => _offset > -1 && _expDate > System.DateTime.Now.Ticks;
     public void StreamerNVirtual(TBuffer* p0) { }
 }
