@@ -114,6 +114,17 @@ namespace ROOTNET.Tests
             Assert.Equal(3, leaf.GetLen());
             Assert.Equal(3.0, leaf.GetValue(2));
             Assert.Equal(0.0, leaf.GetValue(3));          // past the end of the leaf
+
+            sbyte* s = (sbyte*)ROOT.Arena.New(16);
+            var names = new NTTree("names", "strings");
+            names.Branch("s", (IntPtr)s, "s/C");
+            foreach (var w in new[] { "electron", "muon", "tau", "photon", "gluon" })
+            {
+                for (int i = 0; i <= w.Length; i++) s[i] = i < w.Length ? (sbyte)w[i] : (sbyte)0;
+                names.Fill();
+            }
+            names.GetEntry(3);
+            Assert.Equal("photon", new string(s));         // a C leaf keeps the whole string
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 // Stand-in for native ROOT: TBranch. A branch of basic types: its leaves come from the leaf list ("x/D:n/I"),
 // Fill appends the bytes at its address to its own store and counts them into baskets of fBasketSize bytes,
-// GetEntry copies an entry back to the address.
+// GetEntry copies an entry back to the address (a C leaf's whole string: see TLeafC.cs).
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -134,6 +134,11 @@ public unsafe partial struct TBranch
             }
             basket->Append(fEntrySize);
         }
+        for (int i = 0; i < fNleaves; i++)
+        {
+            var leaf = (TLeaf*)GetListOfLeaves()->At(i);
+            if (leaf->fClassId == TLeafC.ClassId) TLeafC.Fill(leaf, fAddress == 0 ? null : (byte*)fAddress + leaf->fOffset, fEntries);
+        }
         fEntries++;
         fEntryNumber = fEntries;
         fTotBytes += fEntrySize;
@@ -147,7 +152,13 @@ public unsafe partial struct TBranch
         if (entry < 0 || entry >= fEntries) return 0;
         fReadEntry = entry;
         if (fEntrySize == 0) return 0;
-        if (fAddress != 0) System.Buffer.MemoryCopy((byte*)fData + entry * fEntrySize, (void*)fAddress, fEntrySize, fEntrySize);
+        if (fAddress == 0) return fEntrySize;
+        System.Buffer.MemoryCopy((byte*)fData + entry * fEntrySize, (void*)fAddress, fEntrySize, fEntrySize);
+        for (int i = 0; i < fNleaves; i++)
+        {
+            var leaf = (TLeaf*)GetListOfLeaves()->At(i);
+            if (leaf->fClassId == TLeafC.ClassId) TLeafC.Read(leaf, entry, (byte*)fAddress + leaf->fOffset);
+        }
         return fEntrySize;
     }
 

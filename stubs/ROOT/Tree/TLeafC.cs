@@ -1,11 +1,22 @@
-// Stand-in for native ROOT: TLeafC.
+// Stand-in for native ROOT: TLeafC. A C leaf holds a string up to its terminating zero: Fill keeps each entry's
+// whole string (ROOT's FillBasket) and GetEntry writes it back, with its zero, at the address (ReadBasket).
+using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using ROOT;
 
 [StructLayout(LayoutKind.Explicit, Size = 84)]
 public unsafe partial struct TLeafC
 {
-    public static readonly int ClassId = Classes.Register("TLeafC", 84, "TLeaf");
+    public static readonly int ClassId = Register();
+    static readonly Dictionary<IntPtr, List<byte[]>> Strings = new Dictionary<IntPtr, List<byte[]>>();   // per leaf, one per entry
+
+    static int Register()
+    {
+        int id = Classes.Register("TLeafC", 84, "TLeaf");
+        Classes.Get(id).DestroyHook = p => { lock (Strings) Strings.Remove(p); };
+        return id;
+    }
 
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
@@ -16,5 +27,26 @@ public unsafe partial struct TLeafC
     {
         var b = (TBranch*)fBranch;
         return b == null || b->fAddress == 0 ? null : (sbyte*)(b->fAddress + ((TLeaf*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this))->fOffset);
+    }
+
+    /// <summary>Keeps the string at `at` (none: empty), up to its terminating zero, as the leaf's entry `entry`.</summary>
+    public static void Fill(TLeaf* leaf, byte* at, long entry)
+    {
+        lock (Strings)
+        {
+            if (!Strings.TryGetValue((IntPtr)leaf, out var list)) Strings[(IntPtr)leaf] = list = new List<byte[]>();
+            if (list.Count > entry) list.RemoveRange((int)entry, list.Count - (int)entry);
+            list.Add(at == null ? new byte[0] : new ReadOnlySpan<byte>(at, Arena.Length((sbyte*)at)).ToArray());
+        }
+    }
+
+    /// <summary>Writes the leaf's string of entry `entry` and its terminating zero at `at`.</summary>
+    public static void Read(TLeaf* leaf, long entry, byte* at)
+    {
+        byte[] s = null;
+        lock (Strings) if (Strings.TryGetValue((IntPtr)leaf, out var list) && entry < list.Count) s = list[(int)entry];
+        if (s == null || at == null) return;
+        for (int i = 0; i < s.Length; i++) at[i] = s[i];
+        at[s.Length] = 0;
     }
 }
