@@ -29,7 +29,10 @@ namespace ROOTNET.Tests
             Assert.Equal(0, NTProofLite.GetParameter(input, "NEvents", value));
             Assert.Equal("250", value.Data());
 
-            Assert.Equal(0, proof.UploadPackage("/tmp/pkgs/event.par"));
+            string par = Path.Combine(Directory.CreateTempSubdirectory("rootnet-p1-").FullName, "event.par");
+            File.WriteAllText(par, "");
+            Assert.Equal(0, proof.UploadPackage(par));
+            Assert.Equal(-1, proof.UploadPackage("/tmp/pkgs/missing.par"));   // no such .par file
             Assert.Equal(0, proof.EnablePackage("event"));
             Assert.Equal(-1, proof.EnablePackage("notuploaded"));
 

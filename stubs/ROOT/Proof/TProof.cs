@@ -198,10 +198,12 @@ public unsafe partial struct TProof
         TObjString.Ctor(o, c);
         ((TCollection*)l)->Add((TObject*)o);
     }
+    /// <summary>TProof::UploadPackage: the .par file (".par" added to a bare name) must exist, else -1.</summary>
     public int UploadPackage(sbyte* par, EUploadPackageOpt opt)
     {
         string name = PackageName(S(par));
         if (string.IsNullOrEmpty(name)) return -1;
+        if (!File.Exists(S(par).EndsWith(".par", StringComparison.Ordinal) ? S(par) : S(par) + ".par")) return -1;
         var old = FindByName(L(fPackages), name);
         if (old != null)
         {
