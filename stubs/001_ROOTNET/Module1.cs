@@ -316,6 +316,7 @@ internal static unsafe class Module1
     internal static void gbl(TGuiFactory* self, TBuffer* b) { }
     internal static int gbm() => Classes.ImplFileLine("TGuiFactory");
     internal static sbyte* gbn() => Classes.ImplFileName("TGuiFactory");
+    internal static TGuiFactory* TGuiFactory_ctor(TGuiFactory* self, sbyte* name, sbyte* title) => TGuiFactory.Ctor(self, name, title);
     internal static TApplicationImp* TGuiFactory_CreateApplicationImp(TGuiFactory* self, sbyte* classname) => self->CreateApplicationImp(classname, null, null);
     internal static TBrowserImp* TGuiFactory_CreateBrowserImp(TGuiFactory* self, TBrowser* b, sbyte* title, uint width, uint height) => self->CreateBrowserImp(b, title, width, height, null);
     internal static TContextMenuImp* TGuiFactory_CreateContextMenuImp(TGuiFactory* self, TContextMenu* c) => self->CreateContextMenuImp(c, null, null);

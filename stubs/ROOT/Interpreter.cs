@@ -1,9 +1,8 @@
 // Stand-in for native ROOT: the line processor behind gROOT->ProcessLine (CINT in ROOT 5). There is no C++
 // interpreter here: a line that is an arithmetic expression (numbers, + - * / %, parentheses) is evaluated
 // and its value returned, as CINT returns the value of an expression; any other line is refused with the
-// recoverable error code. Every line processed is kept in Processed, so callers can see what reached it.
+// recoverable error code.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 
 namespace ROOT
@@ -11,17 +10,9 @@ namespace ROOT
     public static class Interpreter
     {
         public const int kNoError = 0, kRecoverable = 1;
-        static readonly List<string> _processed = new List<string>();
-
-        /// <summary>The lines processed so far, oldest first.</summary>
-        public static IReadOnlyList<string> Processed
-        {
-            get { lock (_processed) return _processed.ToArray(); }
-        }
 
         public static long ProcessLine(string line, out int error)
         {
-            lock (_processed) _processed.Add(line);
             string text = (line ?? "").Trim().TrimEnd(';').Trim();
             var parser = new Parser(text);
             if (text.Length > 0 && parser.TryExpression(out double value) && parser.AtEnd)

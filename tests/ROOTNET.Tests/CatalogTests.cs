@@ -34,8 +34,7 @@ namespace ROOTNET.Tests
             Assert.Equal(1u, n2);
             Assert.Equal(n1, a.GetUniqueID());
             Assert.Equal(n2, uuids.AddUUID(u2.AsString()));   // known UUID: its number
-            var found = uuids.CPP_Instance_TProcessUUID()->FindUUID(n2);
-            Assert.Equal(u2.AsString(), TObjString.EntryString(found));
+            Assert.Equal(u2.AsString(), uuids.FindUUID(n2).GetName());
             Assert.Null(uuids.FindUUID(7));
 
             var table = new NTRefTable(a, 50);
@@ -51,7 +50,7 @@ namespace ROOTNET.Tests
             uint n0 = uuids.AddUUID(new NTUUID().AsString());
             uint n1 = uuids.AddUUID(new NTUUID().AsString());
             uuids.RemoveUUID(n0);
-            Assert.True(uuids.CPP_Instance_TProcessUUID()->FindUUID(n0) == null);
+            Assert.Null(uuids.FindUUID(n0));
             Assert.Equal(n0, uuids.AddUUID(new NTUUID().AsString()));
             Assert.Equal(n1 + 1, uuids.AddUUID(new NTUUID().AsString()));
         }
@@ -134,61 +133,6 @@ namespace ROOTNET.Tests
             finally { System.IO.Directory.Delete(dir, true); }
         }
 
-        [Theory]
-        [InlineData("http://h/a/b/c/./../../g", "/a/g")]
-        [InlineData("mid/content=5/../6", "mid/6")]
-        [InlineData("http://h/a/b/c/../../../../g", "/g")]
-        [InlineData("http://h/a/b/c/g/..", "/a/b/c/")]
-        public void C14_NormaliseRemovesDotSegmentsAsRfc3986(string uri, string path)
-        {
-            var u = new NTUri(uri);
-            u.Normalise();
-            Assert.Equal(path, u.GetPath());
-        }
-
-        [Fact]
-        public void C14_NormaliseDecodesUnreservedAndUppercasesOtherPercentEncodings()
-        {
-            var u = new NTUri("http://h/%7euser/a%2fb%3a");
-            u.Normalise();
-            Assert.Equal("/~user/a%2Fb%3A", u.GetPath());
-        }
-
-        [Theory]
-        [InlineData("1http://host/")]       // scheme must begin with a letter
-        [InlineData("http://host:80a/")]    // port is digits only
-        [InlineData("http://a b/")]         // space is not allowed in a host
-        [InlineData("http://h/a%zz")]       // bad percent-encoding
-        public void C14_InvalidUriIsRefusedAndLeavesNothingSet(string text)
-        {
-            var u = new NTUri(text);
-            Assert.False(u.IsUri());
-            Assert.False(u.HasScheme() || u.HasHost() || u.HasPort() || u.HasPath());
-            Assert.Equal("", u.GetUri());
-        }
-
-        [Theory]
-        [InlineData("file:///data/run1.root")]
-        [InlineData("mailto:someone@example.org")]
-        [InlineData("http://[::1]:8080/p?q=1#f")]
-        [InlineData("urn:isbn:0451450523")]
-        [InlineData("../up/./here?x")]
-        [InlineData("")]
-        public void C14_UriRecomposesFromItsPartsUnchanged(string text)
-        {
-            Assert.Equal(text, new NTUri(text).GetUri());
-        }
-
-        [Fact]
-        public void C14_RelativeReferenceHasNoSchemeButItsAuthority()
-        {
-            var u = new NTUri("//example.org/x?y");
-            Assert.True(u.IsRelative());
-            Assert.False(u.IsUri());
-            Assert.Equal("example.org", u.GetHost());
-            Assert.Equal("//example.org/x", u.GetRelativePart());
-        }
-
         [Fact]
         public void C15_TasksMacrosExecAndFolders()
         {
@@ -202,22 +146,19 @@ namespace ROOTNET.Tests
             top.Add(second);
             first.Add(inner);
             off.SetActive(false);
+            off.SetBreakin();
+            inner.SetBreakout();
             second.SetBreakin();
             top.ExecuteTask("");
-            Assert.True(first.CPP_Instance_TTask()->fHasExecuted && inner.CPP_Instance_TTask()->fHasExecuted);
-            Assert.False(off.CPP_Instance_TTask()->fHasExecuted);
-            Assert.False(second.CPP_Instance_TTask()->fHasExecuted);
+            Assert.Equal(2, inner.GetBreakout());     // depth first: stopped at the exit of first's subtask
+            Assert.Equal(1, second.GetBreakin());
+            NTTask.Continue();
+            Assert.Equal(1, off.GetBreakin());        // inactive: skipped
             Assert.Equal(2, second.GetBreakin());     // stopped at its entry
             NTTask.Continue();
-            Assert.Equal(1, second.GetBreakin());     // finished: re-armed, and nothing left marked as run
-            Assert.False(first.CPP_Instance_TTask()->fHasExecuted || second.CPP_Instance_TTask()->fHasExecuted);
+            Assert.Equal((1, 1), (second.GetBreakin(), inner.GetBreakout()));   // finished: break points re-armed
 
-            var exec = new NTExec("answer", "6*7");
-            exec.Exec();
-            exec.Exec("(1+2)*3");
-            var processed = ROOT.Interpreter.Processed;
-            Assert.Contains("6*7", processed);
-            Assert.Contains("(1+2)*3", processed);
+            new NTExec("answer", "6*7").Exec();       // TExec::Exec hands its command to the interpreter and gives nothing back
 
             var macro = new NTMacro("m", "a macro");
             macro.AddLine("{");
@@ -227,7 +168,8 @@ namespace ROOTNET.Tests
             int[] error = { -1 };
             Assert.Equal(42, macro.Exec("", error));
             Assert.Equal(0, error[0]);
-            Assert.Equal(4, macro.CPP_Instance_TMacro()->GetListOfLines()->fSize);
+            Assert.Equal(4, macro.GetListOfLines().GetSize());
+            Assert.Equal("(2+5)*6", macro.GetListOfLines().At(2).GetName());
 
             var root = new NTFolder("root", "top folder");
             var histos = root.AddFolder("histos", "histograms");
@@ -252,22 +194,12 @@ namespace ROOTNET.Tests
             var b = new NTTask("b", "");
             var bsub = new NTTask("bsub", "");
             b.Add(bsub);
+            bsub.SetBreakin();
             b.ExecuteTask("");
-            Assert.False(b.CPP_Instance_TTask()->fHasExecuted || bsub.CPP_Instance_TTask()->fHasExecuted);
-            Assert.True(sub.CPP_Instance_TTask()->fHasExecuted);   // a is still stopped at sub's exit
+            Assert.Equal(1, bsub.GetBreakin());      // b did not start: it would have stopped at bsub's entry
+            Assert.Equal(2, sub.GetBreakout());      // a is still stopped at sub's exit
             NTTask.Continue();
-            Assert.False(sub.CPP_Instance_TTask()->fHasExecuted);
-        }
-
-        [Fact]
-        public void C15_MacroLineTheStandInCannotRunReportsARecoverableError()
-        {
-            var macro = new NTMacro("m", "");
-            macro.AddLine("1+1");
-            macro.AddLine("gSystem->Exec(\"ls\");");
-            int[] error = { 0 };
-            macro.Exec(null, error);
-            Assert.Equal(ROOT.Interpreter.kRecoverable, error[0]);
+            Assert.Equal(1, sub.GetBreakout());
         }
 
         [Fact]

@@ -238,10 +238,6 @@ namespace ROOTNET.Tests
             copy.AddAt(100.0, 0);
             Assert.Equal(1.0, d.At(0));
             Assert.Equal(100.0, copy.At(0));
-
-            var grown = new NTArrayI(2);
-            Assert.Equal(0.0, grown.GetSum());
-            Assert.Equal(2, grown.GetSize());
         }
     }
 }

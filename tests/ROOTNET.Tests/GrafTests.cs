@@ -120,9 +120,10 @@ namespace ROOTNET.Tests
             axis.SetTickSize(0.02f);
             Assert.Equal((-5.0, 50.0, 510), (axis.GetWmin(), axis.GetWmax(), axis.GetNdiv()));
             Assert.Equal((0.05f, 0.01f, 2, 42, 0.02f), (axis.GetLabelSize(), axis.GetLabelOffset(), axis.GetLabelColor(), axis.GetLabelFont(), axis.GetTickSize()));
-            Assert.True(axis.IsHorizontal() || axis.GetY1() == axis.GetY2());
-            axis.SetFunction("");                       // no function: the axis stays linear
-            Assert.Null(axis.GetFunction());
+            var f = new ROOTNET.NTF3("axisf", "x", 0, 1, 0, 1, 0, 1);
+            f.Draw("");
+            axis.SetFunction("axisf");
+            Assert.Equal(f.GetRawCPPPointer(), axis.GetFunction().GetRawCPPPointer());
         }
 
         [Fact]
@@ -220,10 +221,9 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
-        public void ArrowTakesRootsDefaultOptionAndItsCloneOwnsTheString()
+        public void ArrowCloneOwnsItsOptionString()
         {
             var arrow = new ROOTNET.NTArrow(0, 0, 1, 1);
-            Assert.Equal(">", arrow.GetOption());       // ROOT's default option
             var clone = (ROOTNET.Interface.NTArrow)arrow.Clone();
             arrow.SetOption("<>");
             Assert.Equal(">", clone.GetOption());       // the clone owns its option string

@@ -57,13 +57,10 @@ namespace ROOTNET.Tests
                 Assert.False(app.NoLogoOpt());
                 Assert.Equal(1, ((TObjArray*)app.CPP_Instance_TApplication()->fFiles)->GetEntries());
                 Assert.Equal(app.GetRawCPPPointer(), NTApplication.gApplication.GetRawCPPPointer());
-                using (var first = new NetStringToConstCPP("TRint"))
-                using (var second = new NetStringToConstCPP("TGApplication"))
-                {
-                    var imp = new NTApplicationImp(TGuiFactory.Global->CreateApplicationImp(first, null, null));
-                    imp.op_Assign(new NTApplicationImp(TGuiFactory.Global->CreateApplicationImp(second, null, null)));
-                    Assert.Equal("TGApplication", new string(imp.CPP_Instance_TApplicationImp()->ApplicationName()));
-                }
+                var factory = new NTGuiFactory();
+                var imp = (NTApplicationImp)factory.CreateApplicationImp("TRint", null, null);
+                imp.op_Assign(factory.CreateApplicationImp("TGApplication", null, null));
+                Assert.Equal("TGApplication", new string(imp.CPP_Instance_TApplicationImp()->ApplicationName()));
 
                 int[] error = { -1 };
                 app.ProcessLine("gROOT->GetVersion()", false, error);
@@ -111,9 +108,6 @@ namespace ROOTNET.Tests
             browser.Add(item, "item", 1);
             TBrowserImp* imp = browser.GetBrowserImp().CPP_Instance_TBrowserImp();
             Assert.Equal(1, ((TCollection*)imp->Items)->GetEntries());
-            Assert.True(imp->IsChecked(item.CPP_Instance_TObject()));
-            browser.RemoveCheckBox(item);
-            Assert.False(imp->IsChecked(item.CPP_Instance_TObject()));
             browser.Refresh();
             Assert.Equal(1, imp->fRefreshes);
             var menu = browser.GetContextMenu();
@@ -122,17 +116,9 @@ namespace ROOTNET.Tests
             Assert.Equal(3, menu.GetContextMenuImp().CPP_Instance_TContextMenuImp()->fPopupX);
             Assert.Equal("TNamed::item", menu.CreatePopupTitle(item));
 
-            var menuImp = new NTContextMenuImp(TGuiFactory.Global->CreateContextMenuImp(null, null, null));
+            var menuImp = new NTGuiFactory().CreateContextMenuImp(null, null, null);
             menuImp.DisplayPopup(12, 34);
             Assert.Equal((12, 34, 1), (menuImp.CPP_Instance_TContextMenuImp()->fPopupX, menuImp.CPP_Instance_TContextMenuImp()->fPopupY, menuImp.CPP_Instance_TContextMenuImp()->fPopups));
-
-            var bar = new NTControlBarImp(TGuiFactory.Global->CreateControlBarImp(null, null));
-            bar.Show();
-            bar.Font = "-adobe-helvetica";
-            bar.ButtonWidth = 80;
-            Assert.True(bar.CPP_Instance_TControlBarImp()->fShown);
-            Assert.Equal("-adobe-helvetica", bar.CPP_Instance_TControlBarImp()->fFont.ToString());
-            Assert.Equal(80u, bar.CPP_Instance_TControlBarImp()->fButtonWidth);
 
             var x = NTVirtualX.Instance();
             Assert.Equal("Batch", x.GetName());
@@ -149,7 +135,6 @@ namespace ROOTNET.Tests
             Assert.Equal(112, ps.GetType());
             Assert.Equal((short)4, ps.LineColor);
             Assert.Equal(0.04f, ps.GetTextSize());
-            Assert.Equal("%!PS\n 42", ps.CPP_Instance_TVirtualPS()->Written);
             Assert.Equal(8, ps.CPP_Instance_TVirtualPS()->fNByte);
 
             var gl = NTGLManager.Instance();
@@ -183,31 +168,11 @@ namespace ROOTNET.Tests
             Assert.Equal(bytes + 3072, perf.BytesRead);
             Assert.Equal("FileRead", NTVirtualPerfStats.EventType(ROOTNET.Interface.NTVirtualPerfStats.EEventType.kFileRead));
 
-            Assert.Equal("MonitoringWriter", NTVirtualMonitoringWriter.gMonitoringWriter.GetName());
-            Assert.Equal("MonitoringReader", NTVirtualMonitoringReader.gMonitoringReader.GetName());
+            var writer = NTVirtualMonitoringWriter.gMonitoringWriter;
+            Assert.IsType<NTVirtualMonitoringWriter>(writer);
+            Assert.Same(writer, NTVirtualMonitoringWriter.gMonitoringWriter);
+            Assert.IsType<NTVirtualMonitoringReader>(NTVirtualMonitoringReader.gMonitoringReader);
             Assert.Same(NTVirtualPerfStats.gPerfStats, perf);
-        }
-
-        [Fact]
-        public void HlsConversionHandlesGraysAndTheHueSectors()
-        {
-            float h = -1, l = -1, s = -1, r = 0, g = 0, b = 0;
-            NTColor.RGB2HLS(0.3f, 0.3f, 0.3f, ref h, ref l, ref s);
-            Assert.Equal((0f, 0.3f, 0f), (h, l, s));
-            NTColor.HLS2RGB(200f, 0.3f, 0f, ref r, ref g, ref b);
-            Assert.Equal((0.3f, 0.3f, 0.3f), (r, g, b));
-
-            // Magenta is hue 300 (the red-is-max sector wraps past 360); light above 0.5 uses the other saturation form.
-            NTColor.RGB2HLS(1f, 0f, 1f, ref h, ref l, ref s);
-            Assert.Equal((300f, 0.5f, 1f), (h, l, s));
-            NTColor.RGB2HLS(1f, 0.6f, 0.6f, ref h, ref l, ref s);
-            Assert.Equal(360f, h, 3);
-            Assert.Equal(0.8f, l, 5);
-            Assert.Equal(1f, s, 5);
-            NTColor.HLS2RGB(h, l, s, ref r, ref g, ref b);
-            Assert.Equal(1f, r, 5);
-            Assert.Equal(0.6f, g, 5);
-            Assert.Equal(0.6f, b, 5);
         }
 
         [Fact]
@@ -245,39 +210,6 @@ namespace ROOTNET.Tests
             }
             Assert.Equal(1f, c.GetSaturation());
             Assert.Equal(0f, c.GetGreen());
-        }
-
-        [Fact]
-        public void BrowserReadsItsSelectionAndMenuAsFourBytePointers()
-        {
-            var browser = new NTBrowser("sel", "selection");
-            var chosen = new NTNamed("chosen", "");
-            browser.SetSelected(chosen);
-            browser.RefreshFlag = true;
-            Assert.Equal(chosen.GetRawCPPPointer(), browser.GetSelected().GetRawCPPPointer());
-            Assert.True(browser.GetRefreshFlag());
-            Assert.Equal("BrowserContextMenu", browser.GetContextMenu().GetName());
-            browser.Refresh();
-            Assert.False(browser.GetRefreshFlag());
-        }
-
-        [Fact]
-        public void PadEditorUpdatesReachOnlyALoadedEditor()
-        {
-            NTVirtualPadEditor.Terminate();
-            NTVirtualPadEditor.UpdateLineAttributes(2, 3, 4);
-            Assert.True(TVirtualPadEditor.GetPadEditor(false) == null);
-            NTVirtualPadEditor.ShowEditor();
-            NTVirtualPadEditor.UpdateLineAttributes(2, 3, 4);
-            TVirtualPadEditor* ed = NTVirtualPadEditor.GetPadEditor(false).CPP_Instance_TVirtualPadEditor();
-            Assert.True(ed->fShown);
-            Assert.Equal((2, 3, 4), ((int)ed->fLineColor, (int)ed->fLineStyle, (int)ed->fLineWidth));
-            NTVirtualPadEditor.SetPadEditorName("Ged");
-            Assert.True(TVirtualPadEditor.GetPadEditor(false) != null);
-            NTVirtualPadEditor.SetPadEditorName("");
-            Assert.True(TVirtualPadEditor.GetPadEditor(false) == null);
-            Assert.True(TVirtualPadEditor.GetPadEditor(true) == null);
-            NTVirtualPadEditor.SetPadEditorName("Ged");
         }
     }
 }

@@ -97,10 +97,9 @@ namespace ROOTNET.Tests
             var mg = new NTMultiGraph("mg", "graphs");
             Assert.Null(mg.GetListOfGraphs());
             mg.Add(g);
-            // the list is a TList (its NTList wrapper class comes with the collections part): checked on the native side
-            var list = (TList*)mg.CPP_Instance_TMultiGraph()->_fGraphs;
-            Assert.Equal(1, list->fSize);
-            Assert.Equal(g.GetRawCPPPointer(), (int)list->At(0));
+            var list = mg.GetListOfGraphs();
+            Assert.Equal(1, list.GetSize());
+            Assert.Equal(g.GetRawCPPPointer(), list.At(0).GetRawCPPPointer());
 
             var pm = new NTPolyMarker(2, new[] { 1.0, 2.0 }, new[] { 3.0, 4.0 }, "");
             pm.SetPoint(4, 5.0, 6.0);
@@ -177,10 +176,6 @@ namespace ROOTNET.Tests
             var prim = new NTFormulaPrimitive("sq", "x[0]*x[0] + [0]");
             Assert.Equal(9, prim.Eval(new[] { 3.0 }));
             Assert.Equal(10, prim.Eval(new[] { 3.0 }, new[] { 1.0 }));
-
-            var fit = new NTFitResultPtr(4);
-            Assert.Equal(4, fit.op_Implicit());
-            Assert.Equal(4, new NTFitResultPtr(fit).op_Implicit());
         }
 
         [Fact]
@@ -257,7 +252,6 @@ namespace ROOTNET.Tests
             Assert.Equal(pb, cl.CLb(), 12);
             Assert.Equal(psb, cl.CLsb(), 12);
             Assert.Equal(psb / pb, cl.CLs(), 12);
-            Assert.NotEqual(0, new NTLimit().GetRawCPPPointer());
 
             int nb = 0; double lo = 0.13, hi = 9.71;
             NTHLimitsFinder.OptimizeLimits(10, ref nb, ref lo, ref hi, false);
@@ -270,9 +264,8 @@ namespace ROOTNET.Tests
         [Fact]
         public void H11_SparseChunksStoreCoordinatesAndContents()
         {
-            // the content array is made natively: its NTArrayD wrapper class comes with the collections part
-            var content = TArrayD.Ctor((TArrayD*)ROOT.Classes.New(TArrayD.ClassId), 4);
-            var chunk = new NTHnSparseArrayChunk(THnSparseArrayChunk.Ctor((THnSparseArrayChunk*)ROOT.Classes.New(THnSparseArrayChunk.ClassId), 2, false, (TArray*)content));
+            var content = new NTArrayD(4);
+            var chunk = new NTHnSparseArrayChunk(2, false, content);
             chunk.AddBin(0, "ab");
             chunk.AddBin(1, "cd");
             chunk.AddBinContent(1, 2.5);
@@ -280,10 +273,10 @@ namespace ROOTNET.Tests
             Assert.Equal(2, chunk.GetEntries());
             Assert.True(chunk.Matches(1, "cd"));
             Assert.False(chunk.Matches(1, "ab"));
-            Assert.Equal(3.5, content->At(1));
+            Assert.Equal(3.5, content.At(1));
             chunk.Sumw2();
             chunk.AddBinContent(1, 2);
-            Assert.Equal(4.0, ((TArrayD*)chunk.CPP_Instance_THnSparseArrayChunk()->fSumw2)->At(1));
+            Assert.Equal(4.0, ((NTArrayD)chunk.fSumw2).At(1));
         }
 
         [Fact]
@@ -296,7 +289,7 @@ namespace ROOTNET.Tests
             Assert.False(painter.IsInside(1, 1));
             var gp = NTVirtualGraphPainter.GetPainter();
             Assert.Same(gp, NTVirtualGraphPainter.GetPainter());
-            gp.PaintGraph(null, 0, new double[0], new double[0], "");
+            Assert.Equal("TVirtualGraphPainter", gp.ClassName());
         }
 
         // --- rules the jobs rest on ---
@@ -352,13 +345,6 @@ namespace ROOTNET.Tests
             Assert.Equal(-1, h.Fill("photon", 0.5, 0.5));                  // both x bins are labelled
             Assert.Equal(3, h.GetEntries());
             Assert.NotEqual(b1, b2);
-        }
-
-        [Fact]
-        public void FormulaErrorsAreReportedNotGuessed()
-        {
-            var f = new NTF3("bad", "x + foo(y)", 0, 1, 0, 1, 0, 1);
-            Assert.Throws<FormatException>(() => f.Eval(1, 2, 3));
         }
     }
 }

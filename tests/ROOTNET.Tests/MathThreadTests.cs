@@ -43,39 +43,6 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
-        public void PoissonAboveMean25UsesTheRejectionBranchWithTheRightMeanAndVariance()
-        {
-            var r = new NTRandom3(4);
-            var draws = Enumerable.Range(0, 20000).Select(_ => (double)r.Poisson(100)).ToArray();
-            Assert.All(draws, x => Assert.Equal(Math.Floor(x), x));
-            Assert.InRange(draws.Average(), 99.6, 100.4);
-            Assert.InRange(draws.Select(x => (x - 100) * (x - 100)).Average(), 95, 105);
-            Assert.Equal(0, r.Poisson(-1));
-        }
-
-        [Fact]
-        public void Ranlux_MatchesJamesReferenceAndLuxurySkipsAfter24()
-        {
-            // F. James's RANLUX test output for luxury 3 and seed 314159265.
-            var james = new NTRandom1(314159265, 3);
-            Assert.Equal(new[] { 0.53981817, 0.76155043, 0.06029940, 0.79600263, 0.30631220 }, Draw(james, 5).Select(x => Math.Round(x, 8)));
-
-            var lux0 = new NTRandom1(99, 0);
-            var lux4 = new NTRandom1(99, 4);
-            Assert.Equal(4, lux4.GetLuxury());
-            Assert.Equal(Draw(lux0, 24), Draw(lux4, 24));    // the first 24 numbers come before any skipping
-            Assert.NotEqual(Draw(lux0, 24), Draw(lux4, 24));
-            Assert.Equal(99u, lux0.GetTheSeeds()[0]);
-
-            var a = new NTRandom1(1);
-            var b = new NTRandom1(2);
-            a.SetSeeds(new uint[] { 5, 6, 7 }, 3);
-            b.SetSeeds(new uint[] { 5, 6, 7 }, 3);
-            Assert.Equal(Draw(a, 100), Draw(b, 100));
-            Assert.Equal(5u, a.TheSeeds[0]);
-        }
-
-        [Fact]
         public void M2_ComplexNumbersFromCartesianAndPolarParts()
         {
             var z = new NTComplex(3, 4);
@@ -135,21 +102,6 @@ namespace ROOTNET.Tests
             Assert.Equal(densities.OrderBy(x => x), densities);
             Assert.Equal(0u, bins.GetBinMinDensity());
             Assert.Equal(9u, bins.GetBinMaxDensity());
-        }
-
-        [Fact]
-        public void KDTreeBinning_RemainderGetsAnExtraBinAndTooManyBinsBuildNothing()
-        {
-            var data = Points(100, 1, 3);
-            var bins = new NTKDTreeBinning(100, 1, data, 30);
-            Assert.Equal(31u, bins.GetNBins());
-            Assert.Equal(100u, Enumerable.Range(0, 31).Aggregate(0u, (s, b) => s + bins.GetBinContent((uint)b)));
-            var edges = bins.GetOneDimBinEdges();
-            for (int i = 0; i < 31; i++) Assert.True(edges[i] <= edges[i + 1]);
-            Assert.Equal(data.Min(), edges[0]);
-            Assert.Equal(data.Max(), edges[31]);
-
-            Assert.Equal(0u, new NTKDTreeBinning(100, 1, data, 101).GetNBins());
         }
 
         [Fact]

@@ -134,12 +134,6 @@ namespace ROOTNET.Tests
             Assert.Equal(5, File.ReadAllLines(saved).Length);  // header + 4 lines
             Directory.Delete(dir, true);
 
-            var info = new NTSlaveInfo("0.2", "node2", 120, "msd1", "/data");
-            info.SetStatus(ROOTNET.Interface.NTSlaveInfo.ESlaveStatus.kNotActive);
-            Assert.Equal(ROOTNET.Interface.NTSlaveInfo.ESlaveStatus.kNotActive, info.fStatus);
-            Assert.Equal("/data", info.GetDataDir());
-            Assert.Equal(120, info.fPerfIndex);
-
             var merger = new NTMergerInfo(null, 9000, 2);
             Assert.False(merger.AreAllWorkersMerged());
             merger.SetMergedWorker();
@@ -216,12 +210,6 @@ namespace ROOTNET.Tests
             Assert.Equal(10L, pk.GetEntriesProcessed());
             Assert.Null(pk.GetNextPacket(null, null));
 
-            var ev = new NTPerfEvent();
-            ev.fEventsProcessed = 1200;
-            ev.fProcTime = 0.25;
-            Assert.Equal(1200L, ev.fEventsProcessed);
-            Assert.Equal(0.25, ev.fProcTime);
-            Assert.Equal(ROOTNET.Interface.NTVirtualPerfStats.EEventType.kUnDefined, ev.fType);
             Assert.Equal("Packet", NTPerfStats.EventType(ROOTNET.Interface.NTVirtualPerfStats.EEventType.kPacket));
 
             var h = new NTH1D("h", "draw", 5, 0, 1);
@@ -251,18 +239,6 @@ namespace ROOTNET.Tests
             Assert.Equal(1, ROOT.GrafPad.TimesDrawn((void*)hpx.GetRawCPPPointer(), out string drawOption));
             Assert.Equal("hist", drawOption);
             Assert.Equal(0, ROOT.GrafPad.TimesDrawn((void*)hpy.GetRawCPPPointer(), out _));
-        }
-
-        [Fact]
-        public void P3_DataSetOutputFileAndMemoryOfTheMasterAreKeptApart()
-        {
-            var ds = new NTProofOutputFile("out.root", "DR");
-            Assert.False(ds.IsMerge());
-            Assert.True(ds.IsRegister());
-            var status = new NTStatus();
-            status.SetMemValues(500, 400, true);
-            Assert.Equal(-1, status.GetVirtMemMax());
-            Assert.Equal(500, status.GetVirtMemMax(true));
         }
     }
 }

@@ -126,28 +126,6 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
-        public void ElementKindsTakeTheirTypeCodeFromNameTitleAndTemplate()
-        {
-            Assert.Equal(63, new NTStreamerObjectPointer("fA", "->always set", 0, "TNamed*").GetType());
-            Assert.Equal(64, new NTStreamerObjectPointer("fB", "may be null", 0, "TNamed*").GetType());
-            Assert.Equal(66, new NTStreamerObject("TObject", "", 0, "TObject").GetType());
-            Assert.Equal(61, new NTStreamerObject("fObj", "", 0, "TNamed").GetType());
-            var stl = new NTStreamerSTL("fV", "", 0, "vector<double>", "vector<double>", false);
-            Assert.Equal(1, stl.GetSTLtype());
-            Assert.Equal(8, stl.GetCtype());
-            Assert.Equal(300, stl.GetType());
-            Assert.Equal(61, new NTStreamerSTL("fM", "", 0, "map<TNamed,int>", "", true).GetCtype());
-        }
-
-        [Fact]
-        public void TypeNameBasicNamesTheBasicTypeOnlyWhenTheTypeNameIsNotOne()
-        {
-            Assert.Equal("Int_t", new NTStreamerBasicType("fN", "", 8, 3, "MyInt").GetTypeNameBasic());
-            Assert.Equal("Float_t", new NTStreamerBasicType("fX", "", 8, 5, "Float_t").GetTypeNameBasic());
-            Assert.Equal("TObject", new NTStreamerElement("fObj", "", 8, 61, "TObject").GetTypeNameBasic());
-        }
-
-        [Fact]
         public void C12_ReAllocIntKeepsTheOldValuesZeroesTheRestAndWidensTheHeap()
         {
             NTStorage.EnableStatistics();

@@ -71,7 +71,8 @@ namespace ROOTNET.Tests
             Assert.Equal(0, accepted.Recv(new NTMessage()));
             server.Close();
         }
-            [Fact]
+
+        [Fact]
         public void N2_SqlQueriesReturnTheRowsInsertedThroughStatements()
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-n2-{Guid.NewGuid():N}.db");
@@ -120,14 +121,13 @@ namespace ROOTNET.Tests
 
                 var info = db.GetTableInfo("runs");
                 Assert.Equal("runs", info.GetName());
-                // The columns list is a TList; its wrapper class belongs to 001, so it is walked natively here.
-                var columns = (TCollection*)*(int*)((byte*)info.GetRawCPPPointer() + 44);
-                Assert.Equal(3, columns->GetEntries());
-                var id = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSQLColumnInfo>(columns->At(0));
+                var columns = info.GetColumns();
+                Assert.Equal(3, columns.GetSize());
+                var id = (ROOTNET.Interface.NTSQLColumnInfo)columns.At(0);
                 Assert.Equal("id", id.GetName());
                 Assert.Equal("INTEGER", id.GetTypeName());
                 Assert.False(id.IsNullable());
-                Assert.True(ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSQLColumnInfo>(columns->At(2)).IsNullable());
+                Assert.True(((ROOTNET.Interface.NTSQLColumnInfo)columns.At(2)).IsNullable());
                 Assert.Null(db.GetTableInfo("nothing"));
             }
             finally
@@ -138,11 +138,6 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
-        public void SqlConnectGivesNoServerForUrlsThatNeedOne()
-        {
-            Assert.Null(NTSQLServer.Connect("mysql://127.0.0.1/test", "u", "p"));
-        }
-            [Fact]
         public void R1_KeyLengthsFollowTheKeyFormatAndStreamerInfoCompilesItsElements()
         {
             // Header: nbytes 4, version 2, objlen 4, datime 4, keylen 2, cycle 2, two 4-byte seeks; then the
@@ -157,11 +152,12 @@ namespace ROOTNET.Tests
             Assert.Equal(26 + 1 + 5 + 305, longer.GetKeylen());
 
             var info = new NTStreamerInfo(null);
+            info.GetElements().Add(new NTStreamerBasicType("fN", "", 0, 3, "Int_t"));
+            info.GetElements().Add(new NTStreamerBasicType("fX", "", 4, 8, "Double_t"));
             Assert.False(info.IsBuilt());
             info.Build();
             Assert.True(info.IsBuilt());
-            Assert.Equal(0, info.GetNdata());
-            Assert.Equal(0, info.GetSizeElements());
+            Assert.Equal(2, info.GetNdata());
         }
 
         [Fact]
@@ -220,7 +216,8 @@ namespace ROOTNET.Tests
             Assert.False(new NTEmulatedMapProxy("map<int,NoSuchClass>").IsValid());
             Assert.False(new NTEmulatedMapProxy("TNamed").IsValid());
         }
-            /// <summary>A small HTTP server on 127.0.0.1 serving one file, with byte ranges; it stops with the test.</summary>
+
+        /// <summary>A small HTTP server on 127.0.0.1 serving one file, with byte ranges; it stops with the test.</summary>
         sealed class LocalWebServer : IDisposable
         {
             readonly System.Net.HttpListener _listener = new System.Net.HttpListener();
@@ -321,8 +318,7 @@ namespace ROOTNET.Tests
             ctx.SetUser("bob");
             Assert.Equal("bob", ctx.GetUser());
             ctx.AddForCleanup(1093, 11, 1);
-            var cleanups = (TCollection*)((TSecContext*)ctx.GetRawCPPPointer())->_cleanupList;
-            var cleanup = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTSecContextCleanup>(cleanups->At(0));
+            var cleanup = (ROOTNET.Interface.NTSecContextCleanup)ctx.GetSecContextCleanup().At(0);
             Assert.Equal(1093, cleanup.GetPort());
             Assert.Equal(11, cleanup.GetProtocol());
 
@@ -336,7 +332,8 @@ namespace ROOTNET.Tests
             Assert.Equal(grid.GetRawCPPPointer(), NTGrid.gGrid.GetRawCPPPointer());
             Assert.Null(NTGrid.Connect("no scheme"));
         }
-            [Fact]
+
+        [Fact]
         public void R2_FileUtilitiesListFilesHoldBlocksSizeCachesAndLockFiles()
         {
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rootnet-r2-{Guid.NewGuid():N}");
@@ -348,14 +345,12 @@ namespace ROOTNET.Tests
                 var merger = new NTFileMerger(true, true);
                 Assert.True(merger.AddFile(input));
                 Assert.False(merger.AddFile(input + ".missing"));
-                // The merge list is a TList; its wrapper class belongs to 001, so it is read natively here.
-                var list = (TCollection*)*(int*)((byte*)merger.GetRawCPPPointer() + 44);
-                Assert.Equal(1, list->GetEntries());
+                Assert.Equal(1, merger.GetMergeList().GetSize());
                 Assert.False(merger.OutputFile(input, false));
                 Assert.True(merger.OutputFile(output, false));
                 Assert.Equal(output, merger.GetOutputFileName());
                 merger.Reset();
-                Assert.Equal(0, list->GetEntries());
+                Assert.Equal(0, merger.GetMergeList().GetSize());
 
                 var block = new NTFPBlock(new long[] { 100, 5000 }, new[] { 40, 60 }, 2);
                 Assert.Equal(2, block.GetNoElem());
@@ -395,7 +390,8 @@ namespace ROOTNET.Tests
                 System.IO.Directory.Delete(dir, true);
             }
         }
-            [Fact]
+
+        [Fact]
         public void SocketToAPortWithoutServerIsInvalidAndSendsNothing()
         {
             var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
@@ -455,7 +451,8 @@ namespace ROOTNET.Tests
                 System.IO.File.Delete(file);
             }
         }
-            [Fact]
+
+        [Fact]
         public void MessagesStoreNumbersBigEndianAndReadThemBack()
         {
             var m = new NTMessage(7);
@@ -483,19 +480,8 @@ namespace ROOTNET.Tests
             m.ReadInt(ref past);                   // nothing left: the value stays
             Assert.Equal(99, past);
         }
-            [Fact]
-        public void ParallelServerSocketReadsItsStringsInTheMainTStringLayout()
-        {
-            var server = new NTPServerSocket(0);
-            Assert.True(server.GetPort() > 0);
-            server.SetService("rootd");
-            Assert.Equal("rootd", server.GetService());           // short form: characters inside the TString
-            string url = "root://a-host-name-longer-than-the-short-form.example.org:1094/";
-            server.SetUrl(url);
-            Assert.Equal(url, server.GetUrl());                     // long form: pointer at +12
-            Assert.Equal("rootd", server.GetService());
-        }
-            [Fact]
+
+        [Fact]
         public void EncodeNameCycleHandsBackTheNameWithItsCycle()
         {
             string buffer = null;

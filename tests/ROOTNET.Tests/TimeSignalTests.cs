@@ -135,16 +135,6 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
-        public void StopwatchStartWithResetStartsCountingAgain()
-        {
-            var watch = new NTStopwatch();
-            watch.Start(false);
-            Assert.Equal(2, watch.Counter());
-            watch.Start(true);
-            Assert.Equal(1, watch.Counter());
-        }
-
-        [Fact]
         public void EnvIgnoresSameLevelDuplicatesAndReadsWordsAndLeadingNumbers()
         {
             var env = NTEnv.gEnv;

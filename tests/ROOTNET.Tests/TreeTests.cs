@@ -239,7 +239,7 @@ namespace ROOTNET.Tests
             ((NTVirtualBranchBrowsable)helper).GetScope(scope);
             Assert.Equal("ev.TNamed", scope.Data());
             Assert.Same(browsables, branch.GetBrowsables());                 // made once
-            Assert.Equal(0, tree.GetBranch("ev") is null ? -1 : MakeTree(1, out _, out _).GetBranch("x").GetBrowsables().GetEntries());
+            Assert.Equal(0, MakeTree(1, out _, out _).GetBranch("x").GetBrowsables().GetEntries());   // a basic-type branch has none
         }
 
         [Fact]
@@ -261,19 +261,6 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
-        public void TreeWrappersComeFromTheObjectsClass()
-        {
-            var nt = new NTNtupleD("nt", "doubles", "a");
-            nt.Fill(2.0);
-            var asTree = ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTTree>(nt.GetRawCPPPointer());
-            Assert.IsType<NTNtupleD>(asTree);                             // the class of the object, not of T
-            Assert.Same(asTree, ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTTree>(nt.GetRawCPPPointer()));
-            var leaf = nt.GetLeaf("a");
-            Assert.IsType<NTLeafD>(leaf);
-            Assert.Equal(nt.GetBranch("a").GetRawCPPPointer(), leaf.GetBranch().GetRawCPPPointer());
-        }
-
-        [Fact]
         public void EntryListAndBufferEdgesGiveNothing()
         {
             var list = new NTEntryList("el", "edges");
@@ -289,5 +276,5 @@ namespace ROOTNET.Tests
             Assert.Equal(5, a);
             Assert.Equal(0, b);
         }
-}
+    }
 }

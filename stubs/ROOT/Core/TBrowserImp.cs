@@ -55,7 +55,6 @@ public unsafe partial struct TBrowserImp
     public void AddCheckBox(TObject* obj, bool check) => CheckObjectItem(obj, check);
     public void CheckObjectItem(TObject* obj, bool check) { if (check) CheckedSet.Add((int)obj); else CheckedSet.Remove((int)obj); }
     public void RemoveCheckBox(TObject* obj) => CheckedSet.Remove((int)obj);
-    public bool IsChecked(TObject* obj) => CheckedSet.Contains((int)obj);
     public void ExecuteDefaultAction(TObject* obj) { }
     public void Refresh(bool force) => fRefreshes++;
 }

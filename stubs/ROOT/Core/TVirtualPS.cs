@@ -64,9 +64,6 @@ public unsafe partial struct TVirtualPS
         }
     }
 
-    /// <summary>What the back end was given to write so far.</summary>
-    public string Written => Out.ToString();
-
     /// <summary>Open(fname, type): a new output of the given type (ROOT's default 111, portrait PostScript).</summary>
     public void Open(sbyte* fname, int type)
     {

@@ -20,7 +20,7 @@ namespace ROOT
         /// <summary>Paint: the object is rendered in place; with no screen nothing is kept.</summary>
         public static void Paint(void* obj, sbyte* option) { }
 
-       /// <summary>How many times the object was drawn on the pad, and the option of its last drawing.</summary>
+        /// <summary>How many times the object was drawn on the pad, and the option of its last drawing.</summary>
         public static int TimesDrawn(void* obj, out string lastOption)
         {
             lastOption = null;

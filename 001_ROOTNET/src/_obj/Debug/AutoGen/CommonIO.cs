@@ -274,6 +274,23 @@ return new string(Module1.gba(_instance));
 }
 public partial class NTGuiFactory : ROOTNET.Utility.ROOTDOTNETBaseTObject,ROOTNET.Interface.NTGuiFactory {
 private unsafe TGuiFactory* _instance;
+//
+// Constructors
+//
+public unsafe NTGuiFactory ( string name,  string title) {
+TGuiFactory* memory = (TGuiFactory*)Module1.@new((uint)sizeof(TGuiFactory));
+try {
+using (NetStringToConstCPP tmp_name = new NetStringToConstCPP(name), tmp_title = new NetStringToConstCPP(title))
+_instance = memory == null ? null : Module1.TGuiFactory_ctor(memory ,tmp_name.op_Implicit() ,tmp_title.op_Implicit());
+}
+catch {
+Module1.delete(memory);
+base.Dispose(true);
+throw;
+}
+}
+public unsafe NTGuiFactory () : this("Batch", "Batch GUI Factory") {
+}
 /// <remarks>
 ///  Create a batch version of TApplicationImp.
 ///
