@@ -4,9 +4,8 @@ using ROOTNET.Utility;
 namespace ROOTNET
 {
     /// <summary>
-    /// Wrapper of TDatime (date and time packed in 32 bits, 1995..2058, seconds precision). The first commit has
-    /// only its interface (Root/Interface_2/NTDatime.cs); job C6 creates it, so this class forwards each member to
-    /// the native struct's own function.
+    /// Wrapper of TDatime (date and time packed in 32 bits, 1995..2058, seconds precision) for the interface in
+    /// Root/Interface_2/NTDatime.cs: each member forwards to the native struct's own function.
     /// </summary>
     public unsafe class NTDatime : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTDatime
     {

@@ -4,9 +4,8 @@ using ROOTNET.Utility;
 namespace ROOTNET
 {
     /// <summary>
-    /// Wrapper of TQCommand: a redo and an undo slot of one object, the unit an NTQUndoManager records. The first
-    /// commit has no wrapper of it; job C9 needs commands to add, so this class offers ROOT's constructor and the
-    /// members the undo manager's callers use.
+    /// Wrapper of TQCommand: a redo and an undo slot of one object, the unit an NTQUndoManager records, with ROOT's
+    /// constructor and the members the undo manager's callers use.
     /// </summary>
     public unsafe class NTQCommand : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTQCommand
     {

@@ -1,5 +1,5 @@
 // Wrapper class for TProofPlayerSlave (the player of a query on a worker); the first commit has its interface only.
-// Members generated from the interface declarations (see the report of issue 10); the player members are the
+// Members generated from the interface declarations; the player members are the
 // TProofPlayer part's, the signal members the TQObject part's.
 namespace ROOTNET
 {

@@ -11,22 +11,22 @@ namespace ROOTNET
   {
   
     private unsafe TStreamerInfo *_instance;
-        public unsafe NTStreamerInfo(Interface.NTClass cl)
+    public unsafe NTStreamerInfo(Interface.NTClass cl)
+    {
+      {
+        TStreamerInfo* memory = (TStreamerInfo*)global::Module1.@new((uint)sizeof(TStreamerInfo));
+        try
         {
-            {
-                TStreamerInfo* memory = (TStreamerInfo*)global::Module1.@new((uint)sizeof(TStreamerInfo));
-                try
-                {
-                    _instance = global::Module1.TStreamerInfo_ctor(memory, (cl == null ? null : (global::TClass*)cl.CPP_Instance_TClass()));
-                }
-                catch
-                {
-                    global::Module1.delete(memory);
-                    base.Dispose(true);
-                    throw;
-                }
-            }
+          _instance = global::Module1.TStreamerInfo_ctor(memory, (cl == null ? null : (global::TClass*)cl.CPP_Instance_TClass()));
         }
+        catch
+        {
+          global::Module1.delete(memory);
+          base.Dispose(true);
+          throw;
+        }
+      }
+    }
 
     public virtual unsafe TStreamerInfo *CPP_Instance_TStreamerInfo() 
     { 
@@ -427,247 +427,247 @@ namespace ROOTNET
       get { return new Utility.CPPArrayint(_instance->fType); }
     }
     
-          // Members of the interface, forwarded to the stand-in.
-        public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
-        public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
-        public virtual unsafe void Build()
-        {
-            ((TStreamerInfo*)_instance)->Build();
-  }
-        public virtual unsafe void BuildCheck()
-        {
-            ((TStreamerInfo*)_instance)->BuildCheck();
-        }
-        public virtual unsafe void BuildEmulated(global::ROOTNET.Interface.NTFile file)
-        {
-            ((TStreamerInfo*)_instance)->BuildEmulated((file is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe bool BuildFor(global::ROOTNET.Interface.NTClass cl)
-        {
-            return ((TStreamerInfo*)_instance)->BuildFor((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe void BuildOld()
-        {
-            ((TStreamerInfo*)_instance)->BuildOld();
-        }
-        public virtual unsafe void CallShowMembers(global::ROOTNET.Interface.NTObject obj, global::ROOTNET.Interface.NTMemberInspector insp)
-        {
-            ((TStreamerInfo*)_instance)->CallShowMembers((obj is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (insp is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null));
-        }
-        public virtual uint CheckSum
-        {
-            get { return GetCheckSum(); }
-            set { SetCheckSum(value); }
-        }
-        public virtual int ClassVersion
-        {
-            get { return GetClassVersion(); }
-            set { SetClassVersion(value); }
-        }
-        public virtual global::ROOTNET.Interface.NTClass Class_GetSetProperty
-        {
-            get { return GetClass(); }
-            set { SetClass(value); }
-        }
-        public virtual unsafe bool CompareContent(global::ROOTNET.Interface.NTClass cl, global::ROOTNET.Interface.NTVirtualStreamerInfo info, bool warn, bool complete)
-        {
-            return ((TStreamerInfo*)_instance)->CompareContent((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (info is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), warn, complete);
-        }
-        public virtual unsafe void Compile()
-        {
-            ((TStreamerInfo*)_instance)->Compile();
-        }
-        public virtual global::ROOTNET.Interface.NTStreamerElement CurrentElement
-        {
-            get { return GetCurrentElement(); }
-        }
-        public virtual unsafe void DeleteArray(global::ROOTNET.Interface.NTObject p)
-        {
-            ((TStreamerInfo*)_instance)->DeleteArray((p is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe void DeleteArray(global::ROOTNET.Interface.NTObject p, bool dtorOnly)
-        {
-            ((TStreamerInfo*)_instance)->DeleteArray((p is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), dtorOnly);
-        }
-        public virtual unsafe void Destructor(global::ROOTNET.Interface.NTObject p)
-        {
-            ((TStreamerInfo*)_instance)->Destructor((p is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe void Destructor(global::ROOTNET.Interface.NTObject p, bool dtorOnly)
-        {
-            ((TStreamerInfo*)_instance)->Destructor((p is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), dtorOnly);
-        }
-        public virtual global::ROOTNET.Interface.NTObjArray Elements
-        {
-            get { return GetElements(); }
-        }
-        public virtual global::ROOTNET.Utility.CPPArrayunsigned_long Elems
-        {
-            get { return GetElems(); }
-        }
-        public virtual global::ROOTNET.Interface.NTVirtualStreamerInfo Factory_GetSetProperty
-        {
-            set { SetFactory(value); }
-        }
-        public virtual unsafe void ForceWriteInfo(global::ROOTNET.Interface.NTFile file)
-        {
-            ((TStreamerInfo*)_instance)->ForceWriteInfo((file is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe void ForceWriteInfo(global::ROOTNET.Interface.NTFile file, bool force)
-        {
-            ((TStreamerInfo*)_instance)->ForceWriteInfo((file is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), force);
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTClassStreamer GenEmulatedClassStreamer(string class_name)
-        {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(class_name))
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClassStreamer>(((TStreamerInfo*)_instance)->GenEmulatedClassStreamer(__s0.op_Implicit()));
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTVirtualCollectionProxy GenEmulatedProxy(string class_name)
-        {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(class_name))
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTVirtualCollectionProxy>(((TStreamerInfo*)_instance)->GenEmulatedProxy(__s0.op_Implicit()));
-        }
-        public virtual unsafe int GenerateHeaderFile(string dirname)
-        {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(dirname))
-            return ((TStreamerInfo*)_instance)->GenerateHeaderFile(__s0.op_Implicit());
-        }
-        public virtual unsafe int GenerateHeaderFile(string dirname, global::ROOTNET.Interface.NTList subClasses)
-        {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(dirname))
-            return ((TStreamerInfo*)_instance)->GenerateHeaderFile(__s0.op_Implicit(), (subClasses is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe int GenerateHeaderFile(string dirname, global::ROOTNET.Interface.NTList subClasses, global::ROOTNET.Interface.NTList extrainfos)
-        {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(dirname))
-            return ((TStreamerInfo*)_instance)->GenerateHeaderFile(__s0.op_Implicit(), (subClasses is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), (extrainfos is global::ROOTNET.Interface.NTObject __o2 ? (void*)__o2.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe uint GetCheckSum()
-        {
-            return ((TStreamerInfo*)_instance)->GetCheckSum();
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTClass GetClass()
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClass>(((TStreamerInfo*)_instance)->GetClass());
-        }
-        public virtual unsafe int GetClassVersion()
-        {
-            return ((TStreamerInfo*)_instance)->GetClassVersion();
-        }
-        public virtual unsafe int GetDataMemberOffset(global::ROOTNET.Interface.NTDataMember dm, global::ROOTNET.Interface.NTMemberStreamer streamer)
-        {
-            return ((TStreamerInfo*)_instance)->GetDataMemberOffset((dm is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (streamer is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTObjArray GetElements()
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObjArray>(((TStreamerInfo*)_instance)->GetElements());
-        }
-        public virtual unsafe global::ROOTNET.Utility.CPPArrayunsigned_long GetElems()
-        {
-            return new global::ROOTNET.Utility.CPPArrayunsigned_long((int)((TStreamerInfo*)_instance)->GetElems());
-        }
-        public virtual unsafe int GetNumber()
-        {
-            return ((TStreamerInfo*)_instance)->GetNumber();
-        }
-        public virtual unsafe int GetOffset(string arg1)
-        {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
-            return ((TStreamerInfo*)_instance)->GetOffset(__s0.op_Implicit());
-        }
-        public virtual unsafe global::ROOTNET.Utility.CPPArrayint GetOffsets()
-        {
-            return new global::ROOTNET.Utility.CPPArrayint((int)((TStreamerInfo*)_instance)->GetOffsets());
-        }
-        public virtual unsafe short GetOldVersion()
-        {
-            return ((TStreamerInfo*)_instance)->GetOldVersion();
-        }
-        public virtual unsafe int GetOnFileClassVersion()
-        {
-            return ((TStreamerInfo*)_instance)->GetOnFileClassVersion();
-        }
-        public virtual unsafe int GetSize()
-        {
-            return ((TStreamerInfo*)_instance)->GetSize();
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTStreamerElement GetStreamerElement(string datamember, ref int offset)
-        {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(datamember))
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTStreamerElement>(((TStreamerInfo*)_instance)->GetStreamerElement(__s0.op_Implicit(), ref offset));
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTStreamerElement GetStreamerElementReal(int i, int j)
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTStreamerElement>(((TStreamerInfo*)_instance)->GetStreamerElementReal(i, j));
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTObject New()
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TStreamerInfo*)_instance)->New());
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTObject New(global::ROOTNET.Interface.NTObject obj)
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TStreamerInfo*)_instance)->New((obj is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null)));
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTObject NewArray(int nElements)
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TStreamerInfo*)_instance)->NewArray(nElements));
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTObject NewArray(int nElements, global::ROOTNET.Interface.NTObject ary)
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TStreamerInfo*)_instance)->NewArray(nElements, (ary is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null)));
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTVirtualStreamerInfo NewInfo(global::ROOTNET.Interface.NTClass cl)
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTVirtualStreamerInfo>(((TStreamerInfo*)_instance)->NewInfo((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null)));
-        }
-        public virtual int Number
-        {
-            get { return GetNumber(); }
-        }
-        public virtual global::ROOTNET.Utility.CPPArrayint Offsets
-        {
-            get { return GetOffsets(); }
-        }
-        public virtual short OldVersion
-        {
-            get { return GetOldVersion(); }
-        }
-        public virtual int OnFileClassVersion
-        {
-            get { return GetOnFileClassVersion(); }
-        }
-        public virtual unsafe void SetCheckSum(uint checksum)
-        {
-            ((TStreamerInfo*)_instance)->SetCheckSum(checksum);
-        }
-        public virtual unsafe void SetClass(global::ROOTNET.Interface.NTClass cl)
-        {
-            ((TStreamerInfo*)_instance)->SetClass((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe void SetClassVersion(int vers)
-        {
-            ((TStreamerInfo*)_instance)->SetClassVersion(vers);
-        }
-        public virtual int Size
-        {
-            get { return GetSize(); }
-        }
-        public virtual unsafe void TagFile(global::ROOTNET.Interface.NTFile fFile)
-        {
-            ((TStreamerInfo*)_instance)->TagFile((fFile is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe void Update(global::ROOTNET.Interface.NTClass oldClass, global::ROOTNET.Interface.NTClass newClass)
-        {
-            ((TStreamerInfo*)_instance)->Update((oldClass is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (newClass is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null));
-        }
-        public virtual unsafe TVirtualStreamerInfo* CPP_Instance_TVirtualStreamerInfo() => (TVirtualStreamerInfo*)_instance;
-        public virtual unsafe global::ROOTNET.Interface.NTStreamerElement GetCurrentElement()
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTStreamerElement>(((TStreamerInfo*)_instance)->GetCurrentElement());
-        }
-        public virtual unsafe void SetFactory(global::ROOTNET.Interface.NTVirtualStreamerInfo value)
-        {
-            ((TStreamerInfo*)_instance)->SetFactory((value is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
-        }
+    // Members of the interface, forwarded to the stand-in.
+    public virtual unsafe TNamed* CPP_Instance_TNamed() => (TNamed*)_instance;
+    public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
+    public virtual unsafe void Build()
+    {
+      ((TStreamerInfo*)_instance)->Build();
     }
+    public virtual unsafe void BuildCheck()
+    {
+      ((TStreamerInfo*)_instance)->BuildCheck();
+    }
+    public virtual unsafe void BuildEmulated(global::ROOTNET.Interface.NTFile file)
+    {
+      ((TStreamerInfo*)_instance)->BuildEmulated((file is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe bool BuildFor(global::ROOTNET.Interface.NTClass cl)
+    {
+      return ((TStreamerInfo*)_instance)->BuildFor((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe void BuildOld()
+    {
+      ((TStreamerInfo*)_instance)->BuildOld();
+    }
+    public virtual unsafe void CallShowMembers(global::ROOTNET.Interface.NTObject obj, global::ROOTNET.Interface.NTMemberInspector insp)
+    {
+      ((TStreamerInfo*)_instance)->CallShowMembers((obj is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (insp is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null));
+    }
+    public virtual uint CheckSum
+    {
+      get { return GetCheckSum(); }
+      set { SetCheckSum(value); }
+    }
+    public virtual int ClassVersion
+    {
+      get { return GetClassVersion(); }
+      set { SetClassVersion(value); }
+    }
+    public virtual global::ROOTNET.Interface.NTClass Class_GetSetProperty
+    {
+      get { return GetClass(); }
+      set { SetClass(value); }
+    }
+    public virtual unsafe bool CompareContent(global::ROOTNET.Interface.NTClass cl, global::ROOTNET.Interface.NTVirtualStreamerInfo info, bool warn, bool complete)
+    {
+      return ((TStreamerInfo*)_instance)->CompareContent((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (info is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), warn, complete);
+    }
+    public virtual unsafe void Compile()
+    {
+      ((TStreamerInfo*)_instance)->Compile();
+    }
+    public virtual global::ROOTNET.Interface.NTStreamerElement CurrentElement
+    {
+      get { return GetCurrentElement(); }
+    }
+    public virtual unsafe void DeleteArray(global::ROOTNET.Interface.NTObject p)
+    {
+      ((TStreamerInfo*)_instance)->DeleteArray((p is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe void DeleteArray(global::ROOTNET.Interface.NTObject p, bool dtorOnly)
+    {
+      ((TStreamerInfo*)_instance)->DeleteArray((p is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), dtorOnly);
+    }
+    public virtual unsafe void Destructor(global::ROOTNET.Interface.NTObject p)
+    {
+      ((TStreamerInfo*)_instance)->Destructor((p is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe void Destructor(global::ROOTNET.Interface.NTObject p, bool dtorOnly)
+    {
+      ((TStreamerInfo*)_instance)->Destructor((p is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), dtorOnly);
+    }
+    public virtual global::ROOTNET.Interface.NTObjArray Elements
+    {
+      get { return GetElements(); }
+    }
+    public virtual global::ROOTNET.Utility.CPPArrayunsigned_long Elems
+    {
+      get { return GetElems(); }
+    }
+    public virtual global::ROOTNET.Interface.NTVirtualStreamerInfo Factory_GetSetProperty
+    {
+      set { SetFactory(value); }
+    }
+    public virtual unsafe void ForceWriteInfo(global::ROOTNET.Interface.NTFile file)
+    {
+      ((TStreamerInfo*)_instance)->ForceWriteInfo((file is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe void ForceWriteInfo(global::ROOTNET.Interface.NTFile file, bool force)
+    {
+      ((TStreamerInfo*)_instance)->ForceWriteInfo((file is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), force);
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTClassStreamer GenEmulatedClassStreamer(string class_name)
+    {
+      using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(class_name))
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClassStreamer>(((TStreamerInfo*)_instance)->GenEmulatedClassStreamer(__s0.op_Implicit()));
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTVirtualCollectionProxy GenEmulatedProxy(string class_name)
+    {
+      using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(class_name))
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTVirtualCollectionProxy>(((TStreamerInfo*)_instance)->GenEmulatedProxy(__s0.op_Implicit()));
+    }
+    public virtual unsafe int GenerateHeaderFile(string dirname)
+    {
+      using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(dirname))
+      return ((TStreamerInfo*)_instance)->GenerateHeaderFile(__s0.op_Implicit());
+    }
+    public virtual unsafe int GenerateHeaderFile(string dirname, global::ROOTNET.Interface.NTList subClasses)
+    {
+      using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(dirname))
+      return ((TStreamerInfo*)_instance)->GenerateHeaderFile(__s0.op_Implicit(), (subClasses is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe int GenerateHeaderFile(string dirname, global::ROOTNET.Interface.NTList subClasses, global::ROOTNET.Interface.NTList extrainfos)
+    {
+      using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(dirname))
+      return ((TStreamerInfo*)_instance)->GenerateHeaderFile(__s0.op_Implicit(), (subClasses is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), (extrainfos is global::ROOTNET.Interface.NTObject __o2 ? (void*)__o2.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe uint GetCheckSum()
+    {
+      return ((TStreamerInfo*)_instance)->GetCheckSum();
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTClass GetClass()
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClass>(((TStreamerInfo*)_instance)->GetClass());
+    }
+    public virtual unsafe int GetClassVersion()
+    {
+      return ((TStreamerInfo*)_instance)->GetClassVersion();
+    }
+    public virtual unsafe int GetDataMemberOffset(global::ROOTNET.Interface.NTDataMember dm, global::ROOTNET.Interface.NTMemberStreamer streamer)
+    {
+      return ((TStreamerInfo*)_instance)->GetDataMemberOffset((dm is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (streamer is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTObjArray GetElements()
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObjArray>(((TStreamerInfo*)_instance)->GetElements());
+    }
+    public virtual unsafe global::ROOTNET.Utility.CPPArrayunsigned_long GetElems()
+    {
+      return new global::ROOTNET.Utility.CPPArrayunsigned_long((int)((TStreamerInfo*)_instance)->GetElems());
+    }
+    public virtual unsafe int GetNumber()
+    {
+      return ((TStreamerInfo*)_instance)->GetNumber();
+    }
+    public virtual unsafe int GetOffset(string arg1)
+    {
+      using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
+      return ((TStreamerInfo*)_instance)->GetOffset(__s0.op_Implicit());
+    }
+    public virtual unsafe global::ROOTNET.Utility.CPPArrayint GetOffsets()
+    {
+      return new global::ROOTNET.Utility.CPPArrayint((int)((TStreamerInfo*)_instance)->GetOffsets());
+    }
+    public virtual unsafe short GetOldVersion()
+    {
+      return ((TStreamerInfo*)_instance)->GetOldVersion();
+    }
+    public virtual unsafe int GetOnFileClassVersion()
+    {
+      return ((TStreamerInfo*)_instance)->GetOnFileClassVersion();
+    }
+    public virtual unsafe int GetSize()
+    {
+      return ((TStreamerInfo*)_instance)->GetSize();
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTStreamerElement GetStreamerElement(string datamember, ref int offset)
+    {
+      using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(datamember))
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTStreamerElement>(((TStreamerInfo*)_instance)->GetStreamerElement(__s0.op_Implicit(), ref offset));
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTStreamerElement GetStreamerElementReal(int i, int j)
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTStreamerElement>(((TStreamerInfo*)_instance)->GetStreamerElementReal(i, j));
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTObject New()
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TStreamerInfo*)_instance)->New());
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTObject New(global::ROOTNET.Interface.NTObject obj)
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TStreamerInfo*)_instance)->New((obj is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null)));
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTObject NewArray(int nElements)
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TStreamerInfo*)_instance)->NewArray(nElements));
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTObject NewArray(int nElements, global::ROOTNET.Interface.NTObject ary)
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTObject>(((TStreamerInfo*)_instance)->NewArray(nElements, (ary is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null)));
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTVirtualStreamerInfo NewInfo(global::ROOTNET.Interface.NTClass cl)
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTVirtualStreamerInfo>(((TStreamerInfo*)_instance)->NewInfo((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null)));
+    }
+    public virtual int Number
+    {
+      get { return GetNumber(); }
+    }
+    public virtual global::ROOTNET.Utility.CPPArrayint Offsets
+    {
+      get { return GetOffsets(); }
+    }
+    public virtual short OldVersion
+    {
+      get { return GetOldVersion(); }
+    }
+    public virtual int OnFileClassVersion
+    {
+      get { return GetOnFileClassVersion(); }
+    }
+    public virtual unsafe void SetCheckSum(uint checksum)
+    {
+      ((TStreamerInfo*)_instance)->SetCheckSum(checksum);
+    }
+    public virtual unsafe void SetClass(global::ROOTNET.Interface.NTClass cl)
+    {
+      ((TStreamerInfo*)_instance)->SetClass((cl is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe void SetClassVersion(int vers)
+    {
+      ((TStreamerInfo*)_instance)->SetClassVersion(vers);
+    }
+    public virtual int Size
+    {
+      get { return GetSize(); }
+    }
+    public virtual unsafe void TagFile(global::ROOTNET.Interface.NTFile fFile)
+    {
+      ((TStreamerInfo*)_instance)->TagFile((fFile is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe void Update(global::ROOTNET.Interface.NTClass oldClass, global::ROOTNET.Interface.NTClass newClass)
+    {
+      ((TStreamerInfo*)_instance)->Update((oldClass is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (newClass is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null));
+    }
+    public virtual unsafe TVirtualStreamerInfo* CPP_Instance_TVirtualStreamerInfo() => (TVirtualStreamerInfo*)_instance;
+    public virtual unsafe global::ROOTNET.Interface.NTStreamerElement GetCurrentElement()
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTStreamerElement>(((TStreamerInfo*)_instance)->GetCurrentElement());
+    }
+    public virtual unsafe void SetFactory(global::ROOTNET.Interface.NTVirtualStreamerInfo value)
+    {
+      ((TStreamerInfo*)_instance)->SetFactory((value is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null));
+    }
+  }
 }

@@ -15,22 +15,22 @@ namespace ROOTNET
       return _instance; 
     }
     
-        public unsafe NTVirtualObject(Interface.NTClass cl)
+    public unsafe NTVirtualObject(Interface.NTClass cl)
+    {
+      {
+        TVirtualObject* memory = (TVirtualObject*)global::Module1.@new((uint)sizeof(TVirtualObject));
+        try
         {
-            {
-                TVirtualObject* memory = (TVirtualObject*)global::Module1.@new((uint)sizeof(TVirtualObject));
-                try
-                {
-                    _instance = global::Module1.TVirtualObject_ctor(memory, (cl == null ? null : (global::TClass*)cl.CPP_Instance_TClass()));
-                }
-                catch
-                {
-                    global::Module1.delete(memory);
-                    base.Dispose(true);
-                    throw;
-                }
-            }
+          _instance = global::Module1.TVirtualObject_ctor(memory, (cl == null ? null : (global::TClass*)cl.CPP_Instance_TClass()));
         }
+        catch
+        {
+          global::Module1.delete(memory);
+          base.Dispose(true);
+          throw;
+        }
+      }
+    }
 
     public unsafe NTVirtualObject(TVirtualObject *instance)
     {
@@ -81,24 +81,24 @@ namespace ROOTNET
       get { return Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(_instance->fObject); }
       set { void* __v = ((void *)value.CPP_Instance_TObject()); _instance->fObject = __v ; }
     }
-          // Members of the interface, forwarded to the stand-in.
-        public virtual global::ROOTNET.Interface.NTClass Class
-        {
-            get { return GetClass(); }
-  }
-        public virtual unsafe global::ROOTNET.Interface.NTClass GetClass()
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClass>(((TVirtualObject*)_instance)->GetClass());
-        }
-        public virtual global::ROOTNET.Interface.NTClassRef fClass
-        {
-            get { return GetfClass(); }
-        }
-        public virtual unsafe global::ROOTNET.Interface.NTClassRef GetfClass()
-        {
-            return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClassRef>(((TVirtualObject*)_instance)->GetfClass());
-        }
+    // Members of the interface, forwarded to the stand-in.
+    public virtual global::ROOTNET.Interface.NTClass Class
+    {
+      get { return GetClass(); }
     }
+    public virtual unsafe global::ROOTNET.Interface.NTClass GetClass()
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClass>(((TVirtualObject*)_instance)->GetClass());
+    }
+    public virtual global::ROOTNET.Interface.NTClassRef fClass
+    {
+      get { return GetfClass(); }
+    }
+    public virtual unsafe global::ROOTNET.Interface.NTClassRef GetfClass()
+    {
+      return global::ROOTNET.Utility.ROOTObjectServices.GetBestObject<global::ROOTNET.Interface.NTClassRef>(((TVirtualObject*)_instance)->GetfClass());
+    }
+  }
 }
 
 #pragma warning restore 1591

@@ -427,296 +427,245 @@ namespace ROOTNET {
     }
 
     #endregion
-  
-      #region Members the interfaces require (forwards to the ROOT stand-in)
-      unsafe double ROOTNET.Interface.NTCurlyLine.Amplitude { get { return GetAmplitude(); } set { SetAmplitude(value); } }
+    #region Members the interfaces require (forwards to the ROOT stand-in)
+    unsafe double ROOTNET.Interface.NTCurlyLine.Amplitude { get { return GetAmplitude(); } set { SetAmplitude(value); } }
 
-      public virtual unsafe void Build()
-      {
-         _instance->Build();
-      }
+    public virtual unsafe void Build() {
+      _instance->Build();
+    }
 
-      public virtual unsafe TAttFill* CPP_Instance_TAttFill()
-      {
-         return (global::TAttFill*)((byte*)_instance + 24);
-      }
+    public virtual unsafe TAttFill* CPP_Instance_TAttFill() {
+      return (global::TAttFill*)((byte*)_instance + 24);
+    }
 
-      public virtual unsafe TAttLine* CPP_Instance_TAttLine()
-      {
-         return (global::TAttLine*)((byte*)_instance + 12);
-      }
+    public virtual unsafe TAttLine* CPP_Instance_TAttLine() {
+      return (global::TAttLine*)((byte*)_instance + 12);
+    }
 
-      public virtual unsafe TObject* CPP_Instance_TObject()
-      {
-         return (global::TObject*)_instance;
-      }
+    public virtual unsafe TObject* CPP_Instance_TObject() {
+      return (global::TObject*)_instance;
+    }
 
-      public virtual unsafe void DrawPolyLine(int n, double[] x, double[] y)
-      {
-         DrawPolyLine(n, x, y, "");
-      }
+    public virtual unsafe void DrawPolyLine(int n, double[] x, double[] y) {
+      DrawPolyLine(n, x, y, "");
+    }
 
-      public virtual unsafe void DrawPolyLine(int n, double[] x, double[] y, string option)
-      {
-         fixed (double* a_x = x)
-         fixed (double* a_y = y)
-         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-         ((global::TPolyLine*)_instance)->DrawPolyLine(n, a_x, a_y, s_option);
-      }
+    public virtual unsafe void DrawPolyLine(int n, double[] x, double[] y, string option) {
+      fixed (double* a_x = x)
+      fixed (double* a_y = y)
+      using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+      ((global::TPolyLine*)_instance)->DrawPolyLine(n, a_x, a_y, s_option);
+    }
 
-      public virtual unsafe short FillColor { get { return GetFillColor(); } set { SetFillColor(value); } }
+    public virtual unsafe short FillColor { get { return GetFillColor(); } set { SetFillColor(value); } }
 
-      public virtual unsafe short FillStyle { get { return GetFillStyle(); } set { SetFillStyle(value); } }
+    public virtual unsafe short FillStyle { get { return GetFillStyle(); } set { SetFillStyle(value); } }
 
-      public virtual unsafe short GetFillColor()
-      {
-         return CPP_Instance_TAttFill()->GetFillColor();
-      }
+    public virtual unsafe short GetFillColor() {
+      return CPP_Instance_TAttFill()->GetFillColor();
+    }
 
-      public virtual unsafe short GetFillStyle()
-      {
-         return CPP_Instance_TAttFill()->GetFillStyle();
-      }
+    public virtual unsafe short GetFillStyle() {
+      return CPP_Instance_TAttFill()->GetFillStyle();
+    }
 
-      public virtual unsafe int GetLastPoint()
-      {
-         return ((global::TPolyLine*)_instance)->GetLastPoint();
-      }
+    public virtual unsafe int GetLastPoint() {
+      return ((global::TPolyLine*)_instance)->GetLastPoint();
+    }
 
-      public virtual unsafe short GetLineColor()
-      {
-         return CPP_Instance_TAttLine()->GetLineColor();
-      }
+    public virtual unsafe short GetLineColor() {
+      return CPP_Instance_TAttLine()->GetLineColor();
+    }
 
-      public virtual unsafe short GetLineStyle()
-      {
-         return CPP_Instance_TAttLine()->GetLineStyle();
-      }
+    public virtual unsafe short GetLineStyle() {
+      return CPP_Instance_TAttLine()->GetLineStyle();
+    }
 
-      public virtual unsafe short GetLineWidth()
-      {
-         return CPP_Instance_TAttLine()->GetLineWidth();
-      }
+    public virtual unsafe short GetLineWidth() {
+      return CPP_Instance_TAttLine()->GetLineWidth();
+    }
 
-      public virtual unsafe bool IsTransparent()
-      {
-         return CPP_Instance_TAttFill()->IsTransparent();
-      }
+    public virtual unsafe bool IsTransparent() {
+      return CPP_Instance_TAttFill()->IsTransparent();
+    }
 
-      public virtual unsafe int LastPoint { get { return GetLastPoint(); } }
+    public virtual unsafe int LastPoint { get { return GetLastPoint(); } }
 
-      public virtual unsafe short LineColor { get { return GetLineColor(); } set { SetLineColor(value); } }
+    public virtual unsafe short LineColor { get { return GetLineColor(); } set { SetLineColor(value); } }
 
-      public virtual unsafe short LineStyle { get { return GetLineStyle(); } set { SetLineStyle(value); } }
+    public virtual unsafe short LineStyle { get { return GetLineStyle(); } set { SetLineStyle(value); } }
 
-      public virtual unsafe short LineWidth { get { return GetLineWidth(); } set { SetLineWidth(value); } }
+    public virtual unsafe short LineWidth { get { return GetLineWidth(); } set { SetLineWidth(value); } }
 
-      public virtual unsafe int Merge(ROOTNET.Interface.NTCollection list)
-      {
-         return ((global::TPolyLine*)_instance)->Merge((list == null ? null : list.CPP_Instance_TCollection()));
-      }
+    public virtual unsafe int Merge(ROOTNET.Interface.NTCollection list) {
+      return ((global::TPolyLine*)_instance)->Merge((list == null ? null : list.CPP_Instance_TCollection()));
+    }
 
-      public virtual unsafe bool NDC { set { SetNDC(value); } }
+    public virtual unsafe bool NDC { set { SetNDC(value); } }
 
-      public virtual unsafe string Option { get { return GetOption(); } set { SetOption(value); } }
+    public virtual unsafe string Option { get { return GetOption(); } set { SetOption(value); } }
 
-      public virtual unsafe void PaintPolyLine(int n, double[] x, double[] y)
-      {
-         PaintPolyLine(n, x, y, "");
-      }
+    public virtual unsafe void PaintPolyLine(int n, double[] x, double[] y) {
+      PaintPolyLine(n, x, y, "");
+    }
 
-      public virtual unsafe void PaintPolyLine(int n, double[] x, double[] y, string option)
-      {
-         fixed (double* a_x = x)
-         fixed (double* a_y = y)
-         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-         ((global::TPolyLine*)_instance)->PaintPolyLine(n, a_x, a_y, s_option);
-      }
+    public virtual unsafe void PaintPolyLine(int n, double[] x, double[] y, string option) {
+      fixed (double* a_x = x)
+      fixed (double* a_y = y)
+      using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+      ((global::TPolyLine*)_instance)->PaintPolyLine(n, a_x, a_y, s_option);
+    }
 
-      public virtual unsafe void PaintPolyLineNDC(int n, double[] x, double[] y)
-      {
-         PaintPolyLineNDC(n, x, y, "");
-      }
+    public virtual unsafe void PaintPolyLineNDC(int n, double[] x, double[] y) {
+      PaintPolyLineNDC(n, x, y, "");
+    }
 
-      public virtual unsafe void PaintPolyLineNDC(int n, double[] x, double[] y, string option)
-      {
-         fixed (double* a_x = x)
-         fixed (double* a_y = y)
-         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-         ((global::TPolyLine*)_instance)->PaintPolyLineNDC(n, a_x, a_y, s_option);
-      }
+    public virtual unsafe void PaintPolyLineNDC(int n, double[] x, double[] y, string option) {
+      fixed (double* a_x = x)
+      fixed (double* a_y = y)
+      using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+      ((global::TPolyLine*)_instance)->PaintPolyLineNDC(n, a_x, a_y, s_option);
+    }
 
-      public virtual unsafe int PolyLine { set { SetPolyLine(value); } }
+    public virtual unsafe int PolyLine { set { SetPolyLine(value); } }
 
-      public virtual unsafe void ResetAttFill()
-      {
-         ResetAttFill("");
-      }
+    public virtual unsafe void ResetAttFill() {
+      ResetAttFill("");
+    }
 
-      public virtual unsafe void ResetAttFill(string option)
-      {
-         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) CPP_Instance_TAttFill()->ResetAttFill(o);
-      }
+    public virtual unsafe void ResetAttFill(string option) {
+      using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) CPP_Instance_TAttFill()->ResetAttFill(o);
+    }
 
-      public virtual unsafe void ResetAttLine()
-      {
-         ResetAttLine("");
-      }
+    public virtual unsafe void ResetAttLine() {
+      ResetAttLine("");
+    }
 
-      public virtual unsafe void ResetAttLine(string option)
-      {
-         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) CPP_Instance_TAttLine()->ResetAttLine(o);
-      }
+    public virtual unsafe void ResetAttLine(string option) {
+      using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) CPP_Instance_TAttLine()->ResetAttLine(o);
+    }
 
-      public virtual unsafe void SetAmplitude(double x)
-      {
-         _instance->SetAmplitude(x);
-      }
+    public virtual unsafe void SetAmplitude(double x) {
+      _instance->SetAmplitude(x);
+    }
 
-      public virtual unsafe void SetCurly()
-      {
-         _instance->SetCurly();
-      }
+    public virtual unsafe void SetCurly() {
+      _instance->SetCurly();
+    }
 
-      public virtual unsafe void SetEndPoint(double x2, double y2)
-      {
-         _instance->SetEndPoint(x2, y2);
-      }
+    public virtual unsafe void SetEndPoint(double x2, double y2) {
+      _instance->SetEndPoint(x2, y2);
+    }
 
-      public virtual unsafe void SetFillAttributes()
-      {
-         // opens the attribute editor: there is no GUI here.
-      }
+    public virtual unsafe void SetFillAttributes() {
+      // opens the attribute editor: there is no GUI here.
+    }
 
-      public virtual unsafe void SetFillColor(short fcolor)
-      {
-         CPP_Instance_TAttFill()->SetFillColor(fcolor);
-      }
+    public virtual unsafe void SetFillColor(short fcolor) {
+      CPP_Instance_TAttFill()->SetFillColor(fcolor);
+    }
 
-      public virtual unsafe void SetFillStyle(short fstyle)
-      {
-         CPP_Instance_TAttFill()->SetFillStyle(fstyle);
-      }
+    public virtual unsafe void SetFillStyle(short fstyle) {
+      CPP_Instance_TAttFill()->SetFillStyle(fstyle);
+    }
 
-      public virtual unsafe void SetLineAttributes()
-      {
-         // opens the attribute editor: there is no GUI here.
-      }
+    public virtual unsafe void SetLineAttributes() {
+      // opens the attribute editor: there is no GUI here.
+    }
 
-      public virtual unsafe void SetLineColor(short lcolor)
-      {
-         CPP_Instance_TAttLine()->SetLineColor(lcolor);
-      }
+    public virtual unsafe void SetLineColor(short lcolor) {
+      CPP_Instance_TAttLine()->SetLineColor(lcolor);
+    }
 
-      public virtual unsafe void SetLineStyle(short lstyle)
-      {
-         CPP_Instance_TAttLine()->SetLineStyle(lstyle);
-      }
+    public virtual unsafe void SetLineStyle(short lstyle) {
+      CPP_Instance_TAttLine()->SetLineStyle(lstyle);
+    }
 
-      public virtual unsafe void SetLineWidth(short lwidth)
-      {
-         CPP_Instance_TAttLine()->SetLineWidth(lwidth);
-      }
+    public virtual unsafe void SetLineWidth(short lwidth) {
+      CPP_Instance_TAttLine()->SetLineWidth(lwidth);
+    }
 
-      public virtual unsafe void SetNDC()
-      {
-         ((global::TPolyLine*)_instance)->SetNDC(true);
-      }
+    public virtual unsafe void SetNDC() {
+      ((global::TPolyLine*)_instance)->SetNDC(true);
+    }
 
-      public virtual unsafe void SetNDC(bool isNDC)
-      {
-         ((global::TPolyLine*)_instance)->SetNDC(isNDC);
-      }
+    public virtual unsafe void SetNDC(bool isNDC) {
+      ((global::TPolyLine*)_instance)->SetNDC(isNDC);
+    }
 
-      public virtual unsafe int SetNextPoint(double x, double y)
-      {
-         return ((global::TPolyLine*)_instance)->SetNextPoint(x, y);
-      }
+    public virtual unsafe int SetNextPoint(double x, double y) {
+      return ((global::TPolyLine*)_instance)->SetNextPoint(x, y);
+    }
 
-      public virtual unsafe void SetOption()
-      {
-         SetOption("");
-      }
+    public virtual unsafe void SetOption() {
+      SetOption("");
+    }
 
-      public virtual unsafe void SetOption(string option)
-      {
-         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-         ((global::TPolyLine*)_instance)->SetOption(s_option);
-      }
+    public virtual unsafe void SetOption(string option) {
+      using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+      ((global::TPolyLine*)_instance)->SetOption(s_option);
+    }
 
-      public virtual unsafe void SetPoint(int point, double x, double y)
-      {
-         ((global::TPolyLine*)_instance)->SetPoint(point, x, y);
-      }
+    public virtual unsafe void SetPoint(int point, double x, double y) {
+      ((global::TPolyLine*)_instance)->SetPoint(point, x, y);
+    }
 
-      public virtual unsafe void SetPolyLine(int n)
-      {
-         ((global::TPolyLine*)_instance)->SetPolyLine(n);
-      }
+    public virtual unsafe void SetPolyLine(int n) {
+      ((global::TPolyLine*)_instance)->SetPolyLine(n);
+    }
 
-      public virtual unsafe void SetPolyLine(int n, double[] x, double[] y3)
-      {
-         SetPolyLine(n, x, y3, "");
-      }
+    public virtual unsafe void SetPolyLine(int n, double[] x, double[] y3) {
+      SetPolyLine(n, x, y3, "");
+    }
 
-      public virtual unsafe void SetPolyLine(int n, double[] x, double[] y3, string option)
-      {
-         fixed (double* a_x = x)
-         fixed (double* a_y3 = y3)
-         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-         ((global::TPolyLine*)_instance)->SetPolyLine(n, a_x, a_y3, s_option);
-      }
+    public virtual unsafe void SetPolyLine(int n, double[] x, double[] y3, string option) {
+      fixed (double* a_x = x)
+      fixed (double* a_y3 = y3)
+      using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+      ((global::TPolyLine*)_instance)->SetPolyLine(n, a_x, a_y3, s_option);
+    }
 
-      public virtual unsafe void SetPolyLine(int n, float[] x, float[] y)
-      {
-         SetPolyLine(n, x, y, "");
-      }
+    public virtual unsafe void SetPolyLine(int n, float[] x, float[] y) {
+      SetPolyLine(n, x, y, "");
+    }
 
-      public virtual unsafe void SetPolyLine(int n, float[] x, float[] y, string option)
-      {
-         fixed (float* a_x = x)
-         fixed (float* a_y = y)
-         using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-         ((global::TPolyLine*)_instance)->SetPolyLine(n, a_x, a_y, s_option);
-      }
+    public virtual unsafe void SetPolyLine(int n, float[] x, float[] y, string option) {
+      fixed (float* a_x = x)
+      fixed (float* a_y = y)
+      using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
+      ((global::TPolyLine*)_instance)->SetPolyLine(n, a_x, a_y, s_option);
+    }
 
-      public virtual unsafe void SetStartPoint(double x1, double y1)
-      {
-         _instance->SetStartPoint(x1, y1);
-      }
+    public virtual unsafe void SetStartPoint(double x1, double y1) {
+      _instance->SetStartPoint(x1, y1);
+    }
 
-      public virtual unsafe void SetWaveLength(double WaveLength)
-      {
-         _instance->SetWaveLength(WaveLength);
-      }
+    public virtual unsafe void SetWaveLength(double WaveLength) {
+      _instance->SetWaveLength(WaveLength);
+    }
 
-      public virtual unsafe void SetWavy()
-      {
-         _instance->SetWavy();
-      }
+    public virtual unsafe void SetWavy() {
+      _instance->SetWavy();
+    }
 
-      public virtual unsafe int Size()
-      {
-         return ((global::TPolyLine*)_instance)->Size();
-      }
+    public virtual unsafe int Size() {
+      return ((global::TPolyLine*)_instance)->Size();
+    }
 
-      unsafe double ROOTNET.Interface.NTCurlyLine.WaveLength { get { return GetWaveLength(); } set { SetWaveLength(value); } }
+    unsafe double ROOTNET.Interface.NTCurlyLine.WaveLength { get { return GetWaveLength(); } set { SetWaveLength(value); } }
 
-      /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
-      public override unsafe void Draw(string option)
-      {
-         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
-      }
+    /// <summary>TObject::Draw appends the object to the pad: the stand-in's plain renderer keeps it.</summary>
+    public override unsafe void Draw(string option) {
+      using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Draw(_instance, o);
+    }
 
-      public override unsafe void Paint(string option)
-      {
-         using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
-      }
+    public override unsafe void Paint(string option) {
+      using (var o = new ROOTNET.Utility.NetStringToConstCPP(option)) global::ROOT.GrafPad.Paint(_instance, o);
+    }
 
-      public override unsafe string GetOption()
-      {
-         return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPolyLine*)_instance)->GetOption()) as string;
-      }
-      #endregion
-}
+    public override unsafe string GetOption() {
+      return ROOTNET.Utility.ROOTDOTNETUtilities.MakeNetCopy(((global::TPolyLine*)_instance)->GetOption()) as string;
+    }
+    #endregion
+  }
 }

@@ -407,15 +407,13 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   }
   // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
   public unsafe NTH2F(global::TH2F* instance) { _instance = instance; }
-  public unsafe NTH2F(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup)
-  {
-      using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
-      using (var cpp_title = new ROOTNET.Utility.NetStringToConstCPP(title))
-      {
-          var mem = (global::TH2F*)Module1.@new((uint)sizeof(global::TH2F));
-          try { _instance = Module1.TH2F_TH2F(mem, cpp_name.op_Implicit(), cpp_title.op_Implicit(), nbinsx, xlow, xup, nbinsy, ylow, yup); }
-          catch { Module1.delete(mem); base.Dispose(true); throw; }
-      }
+  public unsafe NTH2F(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup) {
+   using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+   using (var cpp_title = new ROOTNET.Utility.NetStringToConstCPP(title)) {
+    var mem = (global::TH2F*)Module1.@new((uint)sizeof(global::TH2F));
+    try { _instance = Module1.TH2F_TH2F(mem, cpp_name.op_Implicit(), cpp_title.op_Implicit(), nbinsx, xlow, xup, nbinsy, ylow, yup); }
+    catch { Module1.delete(mem); base.Dispose(true); throw; }
+   }
   }
   public virtual unsafe int Fill(double x, double y) { return Module1.TH1_Fill((global::TH1*)_instance, 1, x, y, 0); }
   public virtual unsafe int Fill(double x, double y, double w) { return Module1.TH1_Fill((global::TH1*)_instance, w, x, y, 0); }
@@ -431,17 +429,15 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   public virtual double GetRMS() { return GetRMS(1); }
   public virtual unsafe double Integral() { return Module1.TH1_Integral((global::TH1*)_instance, 1, -1, 1, -1, 1, -1); }
   public virtual unsafe double Integral(int binx1, int binx2, int biny1, int biny2) { return Module1.TH1_Integral((global::TH1*)_instance, binx1, binx2, biny1, biny2, 1, -1); }
-  public virtual unsafe ROOTNET.Interface.NTH1D ProjectionX(string name, int firstybin, int lastybin)
-  {
-      using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
-          return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(Module1.TH1_Project((global::TH1*)_instance, cpp_name.op_Implicit(), 0, firstybin, lastybin, 0, -1));
+  public virtual unsafe ROOTNET.Interface.NTH1D ProjectionX(string name, int firstybin, int lastybin) {
+   using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+    return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(Module1.TH1_Project((global::TH1*)_instance, cpp_name.op_Implicit(), 0, firstybin, lastybin, 0, -1));
   }
   public virtual ROOTNET.Interface.NTH1D ProjectionX(string name) { return ProjectionX(name, 0, -1); }
   public virtual ROOTNET.Interface.NTH1D ProjectionX() { return ProjectionX("", 0, -1); }
-  public virtual unsafe ROOTNET.Interface.NTH1D ProjectionY(string name, int firstxbin, int lastxbin)
-  {
-      using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
-          return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(Module1.TH1_Project((global::TH1*)_instance, cpp_name.op_Implicit(), 1, firstxbin, lastxbin, 0, -1));
+  public virtual unsafe ROOTNET.Interface.NTH1D ProjectionY(string name, int firstxbin, int lastxbin) {
+   using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
+    return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1D>(Module1.TH1_Project((global::TH1*)_instance, cpp_name.op_Implicit(), 1, firstxbin, lastxbin, 0, -1));
   }
   public virtual ROOTNET.Interface.NTH1D ProjectionY(string name) { return ProjectionY(name, 0, -1); }
   public virtual ROOTNET.Interface.NTH1D ProjectionY() { return ProjectionY("", 0, -1); }
