@@ -1,6 +1,5 @@
 using System;
 using ROOTNET;
-using ROOTNET.Utility;
 using Xunit;
 
 namespace ROOTNET.Tests
