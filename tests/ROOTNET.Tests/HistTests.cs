@@ -333,12 +333,13 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
-        public void ShortBinsSaturateAndOutOfRangeBinsReadZero()
+        public void ShortBinsSaturateAndBinsPastTheEndReadTheOverflow()
         {
             var h = new NTH1S("s", "t", 2, 0, 2);
             h.SetBinContent(1, 40000);
             Assert.Equal(short.MaxValue, h.GetBinContent(1));
-            Assert.Equal(0, h.GetBinContent(99));
+            h.SetBinContent(3, 7);
+            Assert.Equal(7, h.GetBinContent(99));
             Assert.True(h.IsBinOverflow(3));
             Assert.True(h.IsBinUnderflow(0));
             Assert.False(h.IsBinOverflow(2));
