@@ -48,7 +48,6 @@ internal static unsafe class NativeModule
     internal static int TList_IndexOf(TList* self, TObject* obj) => ((TCollection*)self)->IndexOf(obj);
     internal static TObject* TList_After(TList* self, TObject* obj) => ((TCollection*)self)->IndexOf(obj) is int i && i >= 0 ? ((TCollection*)self)->At(i + 1) : null;
     internal static TObject* TList_Before(TList* self, TObject* obj) => ((TCollection*)self)->IndexOf(obj) is int i && i > 0 ? self->At(i - 1) : null;
-    internal static TIter* TList_MakeIterator(TList* self, bool dir) => ((TCollection*)self)->MakeIterator(dir);
     internal static TObject* TList_Remove(TList* self, TObject* obj) => self->Remove(obj);
     internal static TObject* TList_RemoveAt(TList* self, int idx) => self->RemoveAt(idx);
     internal static void TList_RemoveFirst(TList* self) => self->RemoveFirst();

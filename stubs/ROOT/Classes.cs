@@ -49,7 +49,7 @@ namespace ROOT
 
         public static ClassInfo Find(string name)
         {
-            if (name == null) return null;
+            if (string.IsNullOrEmpty(name)) return null;
             lock (Gate) if (ByName.TryGetValue(name, out var c)) return c;
             // A class registers itself in its struct's static constructor: run it on first need.
             var type = typeof(Classes).Assembly.GetType(name);

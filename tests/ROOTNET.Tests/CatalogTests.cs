@@ -238,6 +238,7 @@ namespace ROOTNET.Tests
             Assert.Null(root.FindObject("h1"));
             Assert.Equal("h1", root.FindObjectAny("h1").GetName());
             Assert.Equal("//root/histos/h1", root.FindFullPathName("h1"));
+            Assert.Equal("h1", histos.FindFullPathName("h1"));
             Assert.Same(histos, root.FindObject("histos"));
         }
 

@@ -37,6 +37,7 @@ namespace ROOTNET.Tests
                 Assert.Equal(a.GetRawCPPPointer(), coll.Remove(a).GetRawCPPPointer());
                 Assert.Null(coll.FindObject("a"));
                 Assert.Equal(new[] { "b", "c" }, Names(coll));
+                Assert.Equal(new[] { "c", "b" }, Names(Assert.IsType<NTIter>(coll.MakeReverseIterator())));
             }
 
             var table = new NTHashTable();
@@ -83,6 +84,7 @@ namespace ROOTNET.Tests
             Assert.Equal(inner.GetRawCPPPointer(), entry.GetRawCPPPointer());
             Assert.Same(entry, list.First());
             Assert.Equal("inner", entry.GetName());
+            Assert.Same(entry, list.FindObject("inner"));
 
             // Objects made natively come back as the wrapper of their own class.
             var clones = new NTClonesArray("TList", 2);

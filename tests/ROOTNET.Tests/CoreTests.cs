@@ -24,8 +24,8 @@ namespace ROOTNET.Tests
             Assert.Equal("gamma", copy.GetName());
             Assert.Equal(named.GetTitle(), copy.GetTitle());
             Assert.NotEqual(named.GetRawCPPPointer(), copy.GetRawCPPPointer());
-            Assert.True(named.Compare(copy) < 0);
-            Assert.True(copy.Compare(named) > 0);
+            Assert.Equal(-1, named.Compare(copy));
+            Assert.Equal(1, copy.Compare(named));
             Assert.Equal(named.Hash(), new NTNamed("beta", "other").Hash());
             Assert.NotEqual(named.Hash(), copy.Hash());
 

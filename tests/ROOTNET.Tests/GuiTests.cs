@@ -68,6 +68,8 @@ namespace ROOTNET.Tests
                 int[] error = { -1 };
                 app.ProcessLine("gROOT->GetVersion()", false, error);
                 Assert.Equal(1, error[0]);
+                Assert.Equal(36, app.ProcessLine("(8+4)*3", false, error));
+                Assert.Equal(0, error[0]);
                 Assert.False(app.CPP_Instance_TApplication()->fExitRequested);
 
                 app.SetReturnFromRun(true);
@@ -99,8 +101,8 @@ namespace ROOTNET.Tests
             hist.SetFolder(true);
             Assert.True(hist.IsFolder());
 
-            Assert.True(new NTRemoteObject("run1", "a directory", "TDirectoryFile").IsFolder());
-            Assert.True(new NTRemoteObject("list", "", "TList").IsFolder());
+            Assert.True(new NTRemoteObject("run1", "a directory", "TSystemDirectory").IsFolder());
+            Assert.False(new NTRemoteObject("run2", "a directory", "TDirectoryFile").IsFolder());
         }
 
         [Fact]
@@ -168,11 +170,11 @@ namespace ROOTNET.Tests
         [Fact]
         public void C20_PlugInSlotsAndStaticsReachTheStandIn()
         {
-            Assert.Equal("fftw", NTVirtualFFT.GetDefaultFFT());
+            Assert.Equal("", NTVirtualFFT.GetDefaultFFT());
             NTVirtualFFT.SetDefaultFFT("fftjw");
             Assert.Equal("fftjw", NTVirtualFFT.GetDefaultFFT());
             NTVirtualFFT.SetDefaultFFT("");
-            Assert.Equal("fftw", NTVirtualFFT.GetDefaultFFT());
+            Assert.Equal("", NTVirtualFFT.GetDefaultFFT());
 
             var perf = NTVirtualPerfStats.gPerfStats;
             long events = perf.GetNumEvents(), bytes = perf.GetBytesRead();

@@ -26,6 +26,7 @@ namespace ROOTNET.Tests
             Assert.Equal("", NTClassTable.At(100000));
             Assert.Equal(1, NTClassTable.GetID("TNamed"));
             Assert.Equal(-1, NTClassTable.GetID("NoSuchClass"));
+            Assert.Equal(-1, NTClassTable.GetID(""));
 
             var cls = Assert.IsType<NTQClass>(named.IsA());
             Assert.Equal("TNamed", cls.GetName());

@@ -38,6 +38,10 @@ namespace ROOTNET.Tests
             Assert.Equal(20020712, datime.GetDate());
             Assert.Equal(143617, datime.GetTime());
             Assert.Equal("2002-07-12 14:36:17", datime.AsSQLString());
+            var sunday = new NTDatime(2024, 3, 10, 9, 5, 3);
+            Assert.Equal(7, sunday.GetDayOfWeek());
+            Assert.Equal("Sun Mar 10 09:05:03 2024", sunday.AsString());
+            Assert.Equal("Thu Mar  7 09:05:03 2024", new NTDatime(2024, 3, 7, 9, 5, 3).AsString());
         }
 
         [Fact]
@@ -57,6 +61,9 @@ namespace ROOTNET.Tests
 
             var rec = env.Lookup("Test.C7.Verbose");
             Assert.Equal("yes", rec.GetValue());
+            Assert.Equal("Test.C7.Verbose", rec.GetName());
+            env.SetValue("*.Test.C7.Mode", "fast");
+            Assert.Equal("fast", env.GetValue("Test.C7.Mode", "none"));
             Assert.Equal(EEnvLevel.kEnvChange, rec.GetLevel());
             Assert.Null(env.Lookup("Test.C7.Missing"));
         }
@@ -98,20 +105,22 @@ namespace ROOTNET.Tests
         public void C9_UndoManagerUndoesAndRedoesCommandsInOrder()
         {
             var doc = new NTNamed("doc", "v0");
+            var page = new NTNamed("page", "w0");
             var undo = new NTQUndoManager();
             Assert.False(undo.CanUndo());
-            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v1\")", "SetTitle(=\"v0\")"), "redo");
-            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v2\")", "SetTitle(=\"v1\")"), "redo");
-            Assert.Equal("v2", doc.GetTitle());
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v1\")", "SetTitle(=\"v0\")"));
+            undo.Add(new NTQCommand("TNamed", page, "SetTitle(=\"w1\")", "SetTitle(=\"w0\")"));
+            Assert.Equal("v1 w1", doc.GetTitle() + " " + page.GetTitle());
+            Assert.True(undo.CanUndo());
 
             undo.Undo();
-            Assert.Equal("v1", doc.GetTitle());
+            Assert.Equal("v1 w0", doc.GetTitle() + " " + page.GetTitle());
             undo.Undo();
-            Assert.Equal("v0", doc.GetTitle());
+            Assert.Equal("v0 w0", doc.GetTitle() + " " + page.GetTitle());
             Assert.False(undo.CanUndo());
 
             undo.Redo();
-            Assert.Equal("v1", doc.GetTitle());
+            Assert.Equal("v1 w0", doc.GetTitle() + " " + page.GetTitle());
             Assert.True(undo.CanUndo());
         }
 
@@ -219,10 +228,10 @@ namespace ROOTNET.Tests
         {
             var doc = new NTNamed("doc", "v0");
             var undo = new NTQUndoManager();
-            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v1\")", "SetTitle(=\"v0\")"), "redo");
-            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v2\")", "SetTitle(=\"v1\")"), "redo");
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v1\")", "SetTitle(=\"v0\")"));
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v2\")", "SetTitle(=\"v1\")"));
             undo.Undo();
-            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v3\")", "SetTitle(=\"v1\")"), "redo");
+            undo.Add(new NTQCommand("TNamed", doc, "SetTitle(=\"v3\")", "SetTitle(=\"v1\")"));
             Assert.Equal("v3", doc.GetTitle());
             Assert.Equal(2, undo.Capacity());
             undo.Undo();

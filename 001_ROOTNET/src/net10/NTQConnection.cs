@@ -1324,7 +1324,7 @@ public virtual bool IsEmpty() { return global::NativeModule.TCollection_IsEmpty(
 public virtual bool IsSorted() { return *((byte *)_instance + 32) != 0; }
 public virtual ROOTNET.Interface.NTObject Last() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(global::NativeModule.TList_Last(CPP_Instance_TList())); }
 public virtual int LastIndex() { return global::NativeModule.TSeqCollection_GetLast(CPP_Instance_TSeqCollection()); }
-public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTIterator>(global::NativeModule.TList_MakeIterator(CPP_Instance_TList(), dir)); }
+public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { return new ROOTNET.NTIter(this, dir); }
 public virtual ROOTNET.Interface.NTIterator MakeIterator() { return MakeIterator(true); }
 public virtual ROOTNET.Interface.NTIterator MakeReverseIterator() { return MakeIterator(false); }
 public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp, int recurse) { Print(option); }

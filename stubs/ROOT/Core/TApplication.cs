@@ -1,9 +1,9 @@
 // Stand-in for native ROOT: TApplication (100 bytes: TObject, TQObject at +12 (+16 signals, +20 connections,
 // +24 blocked), fArgc +28, fArgv +32 (char**), fAppImp +36, fIsRunning +40, fReturnFromRun +41, fNoLog +42,
 // fNoLogo +43, fQuit +44, fFiles +48 (TObjArray*), fWorkDir +52 and fIdleCommand +68 (TString), fIdleTimer +84,
-// fSigHandler +88, fExitOnException +92, fAppRemote +96; the stand-in adds fExitRequested +100, fExitStatus +104). There is no interpreter and no event loop here:
+// fSigHandler +88, fExitOnException +92, fAppRemote +96; the stand-in adds fExitRequested +100, fExitStatus +104). There is no C++ interpreter and no event loop here:
 // the constructor parses the command line as TApplication::GetOptions does, ProcessLine handles the .q family
-// (Terminate) and hands nothing else on.
+// (Terminate) and hands the other lines to the line processor (Interpreter.cs).
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -127,8 +127,8 @@ public unsafe partial struct TApplication
         Ctor((TApplication*)Classes.New(ClassId), name, &argc, argv, null, 0);
     }
 
-    /// <summary>TApplication::ProcessLine: ".q", ".qqq..", ".exit" terminate; the interpreter the other lines
-    /// need is absent, so they are not run (error set to 1, result 0).</summary>
+    /// <summary>TApplication::ProcessLine: ".q", ".qqq..", ".exit" terminate; the other lines go to the line
+    /// processor (ROOT.Interpreter), whose value and error code are handed back.</summary>
     public int ProcessLine(sbyte* line, bool sync, int* error)
     {
         string s = Arena.ToManaged(line)?.Trim() ?? "";
@@ -138,8 +138,9 @@ public unsafe partial struct TApplication
             Terminate(0);
             return 0;
         }
-        if (error != null && s.Length > 0) *error = 1;
-        return 0;
+        long value = Interpreter.ProcessLine(s, out int err);
+        if (error != null) *error = err;
+        return (int)value;
     }
 
     /// <summary>TApplication::Terminate: leaves the event loop; when fReturnFromRun is not set ROOT then exits the

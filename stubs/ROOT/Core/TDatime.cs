@@ -76,12 +76,12 @@ public unsafe partial struct TDatime
     public int GetSecond() => (int)fDatime & 0x3f;
     public int GetDate() => GetYear() * 10000 + GetMonth() * 100 + GetDay();
     public int GetTime() => GetHour() * 10000 + GetMinute() * 100 + GetSecond();
-    /// <summary>0 = Sunday.</summary>
-    public int GetDayOfWeek() => (int)new DateTime(GetYear(), GetMonth(), GetDay()).DayOfWeek;
+    /// <summary>1 = Monday … 7 = Sunday.</summary>
+    public int GetDayOfWeek() => ((int)new DateTime(GetYear(), GetMonth(), GetDay()).DayOfWeek + 6) % 7 + 1;
 
     DateTime ToDateTime() => new DateTime(GetYear(), GetMonth(), GetDay(), GetHour(), GetMinute(), GetSecond());
 
-    /// <summary>ctime() form: "Fri Jul 12 14:36:17 2002".</summary>
-    public sbyte* AsString() => Ring.Keep(ToDateTime().ToString("ddd MMM dd HH:mm:ss yyyy", CultureInfo.InvariantCulture));
+    /// <summary>ctime() form, the day padded with a space: "Fri Jul 12 14:36:17 2002", "Thu Mar  7 09:05:03 2024".</summary>
+    public sbyte* AsString() => Ring.Keep(string.Format(CultureInfo.InvariantCulture, "{0:ddd MMM} {1,2} {0:HH:mm:ss yyyy}", ToDateTime(), GetDay()));
     public sbyte* AsSQLString() => Ring.Keep(ToDateTime().ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
 }

@@ -71,9 +71,15 @@ public unsafe partial struct TEnv
         return old ? 1 : 0;
     }
 
+    /// <summary>As in ROOT's resource files, "*.*.name" and then "*.name" are found before the plain name.</summary>
     sbyte* Getvalue(sbyte* name)
     {
-        var rec = Lookup(name);
+        if (name == null) return null;
+        using var anyAny = new Text("*.*." + new string(name));
+        using var any = new Text("*." + new string(name));
+        var rec = Lookup(anyAny);
+        if (rec == null) rec = Lookup(any);
+        if (rec == null) rec = Lookup(name);
         return rec == null ? null : rec->fValue.Data();
     }
 

@@ -107,11 +107,14 @@ public unsafe partial struct TFolder
         return null;
     }
 
-    /// <summary>TFolder::FindFullPathName: "//" + the names of the folders down to the object + its name, or null.</summary>
+    /// <summary>TFolder::FindFullPathName: the names of the folders below this one down to the object + its name
+    /// ("//root/" in front when this folder is named "root"), or null.</summary>
     public sbyte* FindFullPathName(sbyte* name)
     {
         string path = FullPath(Arena.ToManaged(name));
-        return path == null ? null : Arena.CopyString("/" + path);
+        if (path == null) return null;
+        string top = fName.ToString();
+        return Arena.CopyString((top == "root" ? "//root/" : "") + path.Substring(top.Length + 2));
     }
 
     string FullPath(string name)

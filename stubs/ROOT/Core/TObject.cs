@@ -51,7 +51,24 @@ public unsafe partial struct TObject
     public sbyte* GetName()
     {
         TString* name = NameString();
-        return name != null ? name->Data() : ClassName();
+        return name != null ? name->Data() : OwnName();
+    }
+
+    /// <summary>GetName of the classes that keep a name of their own outside TNamed; else the class name.</summary>
+    sbyte* OwnName()
+    {
+        fixed (TObject* self = &this)
+        {
+            if (InheritsFrom("TEnvRec")) return ((TEnvRec*)self)->fName.Data();
+            if (InheritsFrom("TArchiveMember")) return ((TArchiveMember*)self)->GetName();
+            if (InheritsFrom("TQCommand")) return ((TQCommand*)self)->fName.Data();
+            if (InheritsFrom("TQConnection")) return ((TQConnection*)self)->fName.Data();
+            if (InheritsFrom("TCollection")) return ((TCollection*)self)->GetName();
+            if (InheritsFrom("TPave")) return ((TPave*)self)->GetName();
+            if (InheritsFrom("TGaxis")) return ((TGaxis*)self)->fName.Data();
+            if (InheritsFrom("TSlave")) return ((TSlave*)self)->fName.Data();
+            return ClassName();
+        }
     }
 
     public sbyte* GetTitle()
@@ -66,10 +83,16 @@ public unsafe partial struct TObject
     public uint GetUniqueID() => fUniqueID;
     public void SetUniqueID(uint uid) => fUniqueID = uid;
 
+    /// <summary>TObject::Hash is the address; TNamed, TObjString, TEnvRec and TCollection hash their names.</summary>
     public uint Hash()
     {
         TString* name = NameString();
-        fixed (TObject* self = &this) return name != null ? name->Hash() : (uint)(int)self;
+        fixed (TObject* self = &this)
+        {
+            if (name == null && InheritsFrom("TEnvRec")) name = &((TEnvRec*)self)->fName;
+            if (name == null && InheritsFrom("TCollection")) name = &((TCollection*)self)->fName;
+            return name != null ? name->Hash() : (uint)(int)self;
+        }
     }
 
     /// <summary>TObject::Compare is abstract (0); TNamed and TObjString compare their names.</summary>

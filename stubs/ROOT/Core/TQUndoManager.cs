@@ -34,7 +34,7 @@ public unsafe partial struct TQUndoManager
     public uint GetLimit() => fLimit;
     public bool IsLogging() => fLogging;
 
-    /// <summary>Add a command (anything else is ignored); with "redo" in opt it is run at once.</summary>
+    /// <summary>Add a command (anything else is ignored) and run its redo at once.</summary>
     public void Add(TObject* obj, sbyte* opt)
     {
         if (obj == null || !obj->InheritsFrom("TQCommand")) return;
@@ -49,7 +49,7 @@ public unsafe partial struct TQUndoManager
         List->AddLast(obj);
         fCursor = fLast;
         fCurrent = (int)obj;
-        if (opt != null && new string(opt).Contains("redo")) ((TQCommand*)obj)->Redo();
+        ((TQCommand*)obj)->Redo();
         if (fLimit > 0 && ((TCollection*)List)->Count() > fLimit) Classes.Destroy(List->RemoveFirst());
     }
 

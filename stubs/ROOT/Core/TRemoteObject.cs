@@ -28,7 +28,7 @@ public unsafe partial struct TRemoteObject
     }
 
     /// <summary>TRemoteObject(name, title, classname): the description of an object living in a remote session.
-    /// A folder-like class (TDirectory, TFolder, TList, collections) makes a folder, as ROOT's browser needs.</summary>
+    /// Class "TSystemDirectory" or "TFile" makes a folder (as in ROOT).</summary>
     public static TRemoteObject* Ctor(TRemoteObject* self, sbyte* name, sbyte* title, sbyte* classname)
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
@@ -37,8 +37,7 @@ public unsafe partial struct TRemoteObject
         TString.Ctor(&self->fObjectName);
         TString.Ctor(&self->fKeyClassName);
         string cls = Arena.ToManaged(classname) ?? "";
-        self->fIsFolder = cls == "TFolder" || cls.StartsWith("TDirectory") || cls == "TFile" ||
-                          Classes.InheritsFrom(Classes.Find(cls)?.Id ?? 0, "TCollection");
+        self->fIsFolder = cls == "TSystemDirectory" || cls == "TFile";
         self->fRAddress = 0;
         return self;
     }

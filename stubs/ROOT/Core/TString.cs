@@ -130,6 +130,6 @@ public unsafe partial struct TString
         if (other == null) return Length() == 0 ? 0 : 1;
         int i = 0;
         for (; a[i] != 0 && a[i] == other[i]; i++) { }
-        return ((byte)a[i]).CompareTo((byte)other[i]);
+        return Math.Sign(((byte)a[i]).CompareTo((byte)other[i]));
     }
 }

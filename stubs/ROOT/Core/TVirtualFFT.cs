@@ -1,5 +1,5 @@
 // Stand-in for native ROOT: TVirtualFFT (TObject; the FFT plug-in interface). The default FFT library name is
-// kept as ROOT keeps it ("fftw" until set); no FFT plug-in is here to load.
+// kept as ROOT keeps it ("" until set); no FFT plug-in is here to load.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -15,7 +15,6 @@ public unsafe partial struct TVirtualFFT
 
     public static sbyte* GetDefaultFFT()
     {
-        if (_default.Length == 0) _default = "fftw";
         if (_defaultC == null || Arena.ToManaged(_defaultC) != _default) _defaultC = Arena.CopyString(_default);
         return _defaultC;
     }

@@ -242,7 +242,7 @@ namespace ROOTNET {
 		public virtual void Print(string option, string wildcard) { Print(option, wildcard, 1); }
 		public virtual void Print(string option, ROOTNET.Interface.NTPRegexp regexp) { Print(option, regexp, 1); }
 		public virtual ROOTNET.Interface.NTIterator MakeIterator() { return MakeIterator(true); }
-		public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { throw new System.NotImplementedException("TIterator has no .NET wrapper class: enumerate the collection with foreach."); }
+		public virtual ROOTNET.Interface.NTIterator MakeIterator(bool dir) { return new ROOTNET.NTIter(this, dir); }
 		public virtual ROOTNET.Interface.NTIterator MakeReverseIterator() { return MakeIterator(false); }
 		public virtual ROOTNET.Interface.NTCollection CurrentCollection { get { return GetCurrentCollection(); } }
 		public virtual int Entries { get { return GetEntries(); } }
