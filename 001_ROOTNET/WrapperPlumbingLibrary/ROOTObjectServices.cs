@@ -8,7 +8,8 @@ namespace ROOTNET.Utility
     /// <summary>
     /// Turns native pointers that ROOT hands back into wrappers: null for 0, the same wrapper for the same
     /// pointer while that wrapper lives, otherwise a new wrapper of the object's most derived class that has
-    /// one and implements the wanted interface.
+    /// one and implements the wanted interface (memory of no known class asked for as an NTObject: a plain
+    /// holder of the pointer).
     /// </summary>
     public static unsafe class ROOTObjectServices
     {
@@ -33,12 +34,21 @@ namespace ROOTNET.Utility
                     && entry.ClassId == classId && ROOTObjectServices.RawPointer(known) == key)
                     return found;
                 Type type = WrapperFor(ROOT.Classes.Of(pointer), typeof(T)) ?? WrapperFor(typeof(T));
+                if (type == null && typeof(T) == typeof(ROOTNET.Interface.NTObject) && ROOT.Classes.Of(pointer) == null) type = typeof(VoidObject);
                 if (type == null) return null;
                 var wrapper = Make(type, pointer);
                 wrapper._madeByServices = true;
                 Live[key] = (new WeakReference<ROOTDOTNETBaseTObject>(wrapper), classId);
                 return wrapper as T;
             }
+        }
+
+        /// <summary>What a void* member (typed NTObject) hands back for memory that is no object of a known class
+        /// (an emulated container, a buffer): it carries the pointer on to the calls that take one.</summary>
+        sealed class VoidObject : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTObject
+        {
+            public TObject* CPP_Instance_TObject() => (TObject*)_instance;
+            public int GetRawCPPPointer() => (int)_instance;
         }
 
         /// <summary>Records a wrapper that took on a native object itself, so that lookups of the pointer give it.</summary>

@@ -156,12 +156,20 @@ namespace ROOTNET.Tests
             var longer = new NTKey("hist", new string('t', 300), null, 10, null);
             Assert.Equal(26 + 1 + 5 + 305, longer.GetKeylen());
 
-            var info = new NTStreamerInfo(null);
+            var info = new NTStreamerInfo(new NTNamed("n", "t").IsA());
             Assert.False(info.IsBuilt());
             info.Build();
             Assert.True(info.IsBuilt());
-            Assert.Equal(0, info.GetNdata());
-            Assert.Equal(0, info.GetSizeElements());
+            Assert.Equal(3, info.GetNdata());
+            Assert.Equal("TObject", info.GetElements().At(0).GetName());
+            Assert.Equal("fTitle", info.GetElements().At(2).GetName());
+            Assert.Equal(44, info.GetSizeElements());
+
+            var free = new ROOTNET.NTList();
+            var segment = new NTFree(free, 10, 19);
+            Assert.Null(segment.AddFree(free, 30, 39));
+            Assert.Equal(1, free.GetSize());
+            Assert.Equal(29, segment.AddFree(free, 20, 29).GetLast());
         }
 
         [Fact]
@@ -192,7 +200,8 @@ namespace ROOTNET.Tests
                 Assert.Equal(second, all[(int)pos..((int)pos + second.Length)]);
 
                 var first = new NTArchiveFile(zip, "0", null);
-                Assert.Equal("0", first.GetMemberName());
+                Assert.Equal("first.root", first.GetMemberName());
+                Assert.Equal("second.root", archive.GetMembers().FindObject("second.root").GetName());
                 Assert.Equal(0, first.GetMemberIndex());
                 Assert.Equal(5000, first.GetMember().GetDecompressedSize());
                 Assert.True(first.GetMember().GetCompressedSize() < 5000);
@@ -214,6 +223,9 @@ namespace ROOTNET.Tests
             Assert.True(map.IsValid());
             Assert.Equal(12u, map.Sizeof());
             Assert.Equal(0u, map.Size());
+            map.PushProxy(map.New());
+            map.Allocate(3, true);
+            Assert.Equal(3u, map.Size());
             Assert.True(new NTEmulatedMapProxy("map<unsigned short, float>").IsValid());
             Assert.Equal(6u, new NTEmulatedMapProxy("map<unsigned short, float>").Sizeof());
             Assert.False(new NTEmulatedMapProxy("map<int>").IsValid());

@@ -75,8 +75,8 @@ public unsafe partial struct TArchiveFile
     static uint U32(byte[] b, int i) => (uint)(b[i] | b[i + 1] << 8 | b[i + 2] << 16 | b[i + 3] << 24);
     static int U16(byte[] b, int i) => b[i] | b[i + 1] << 8;
 
-    /// <summary>SetCurrentMember(): the member named fMemberName, or with that index if the name is a number.
-    /// 0 on success, -1 if there is no such member.</summary>
+    /// <summary>SetCurrentMember(): the member named fMemberName, or with that index if the name is a number
+    /// (fMemberName then becomes the member's name). 0 on success, -1 if there is no such member.</summary>
     public int SetCurrentMember()
     {
         fCurMember = 0;
@@ -89,6 +89,7 @@ public unsafe partial struct TArchiveFile
             if (i == index || (index < 0 && m->fName.ToString() == want))
             {
                 fCurMember = (int)m;
+                fMemberName.Assign(m->fName.Data());
                 fMemberIndex = i;
                 return 0;
             }

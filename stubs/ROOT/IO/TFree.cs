@@ -34,7 +34,8 @@ public unsafe partial struct TFree
     }
 
     /// <summary>AddFree(lfree, first, last): adds [first, last] to the ordered list, merging it with the
-    /// segments it touches; returns the segment that now holds it (null if it lay inside an existing one).</summary>
+    /// segments it touches; returns the segment that now holds it (null if it lay inside an existing one, or
+    /// after the last one: then nothing is added, as in ROOT).</summary>
     public void* AddFree(void* list, long first, long last)
     {
         var lfree = (TList*)list;
@@ -62,9 +63,7 @@ public unsafe partial struct TFree
             }
             if (first <= curlast) return null; // already free
         }
-        var end = New(first, last);
-        lfree->Add((TObject*)end);
-        return end;
+        return null;
     }
 
     /// <summary>GetBestFree(lfree, nbytes): the first segment with room for nbytes (an exact fit if there is

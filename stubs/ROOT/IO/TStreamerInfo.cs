@@ -1,7 +1,7 @@
 // Stand-in for native ROOT: TStreamerInfo, the persistent layout of a class: its elements (TStreamerElement,
 // read at the main layout's offsets: fType +44, fSize +48, fArrayLength +52) and, once compiled, the per-element
-// arrays fType/fNewType/fLengths/fOffset and their count fNdata. Without dictionaries, Build keeps the elements
-// that were added to GetElements().
+// arrays fType/fNewType/fLengths/fOffset and their count fNdata. Without dictionaries, Build makes the elements
+// from the stand-in's description of the class (ROOT.Members) after those that were added to GetElements().
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -51,11 +51,40 @@ public unsafe partial struct TStreamerInfo
     public bool IsBuilt() => fIsBuilt;
     public bool IsOptimized() => fOptimized;
 
-    /// <summary>Build(): takes the elements as they are and compiles them.</summary>
+    /// <summary>Build(), once: adds an element per base class (TStreamerBase) and per data member of the class
+    /// (TStreamerString for a TString, TStreamerBasicType for a basic type, a fixed buffer as a one-dimensional
+    /// array, TStreamerObject(Any) for another class), each with its size, and compiles them.</summary>
     public void Build()
     {
+        if (fIsBuilt) return;
         fIsBuilt = true;
+        var cl = (TClass*)fClass;
+        var info = cl == null ? null : cl->Info();
+        if (info != null)
+        {
+            foreach (var b in info.Bases)
+                AddElement((TStreamerElement*)TStreamerBase.Ctor((TStreamerBase*)Classes.New(TStreamerBase.ClassId), b.NativeName, TNamed.Empty, cl->GetBaseClassOffset(TClass.GetClass(b.Name))));
+            foreach (var m in Members.Of(info.Name))
+            {
+                sbyte* name = Arena.CopyString(m.Name), type = Arena.CopyString(m.TypeName);
+                TStreamerElement* e;
+                if (m.TypeName == "TString") e = (TStreamerElement*)TStreamerString.Ctor((TStreamerString*)Classes.New(TStreamerString.ClassId), name, TNamed.Empty, m.Offset);
+                else if (m.IsBasic) e = (TStreamerElement*)TStreamerBasicType.Ctor((TStreamerBasicType*)Classes.New(TStreamerBasicType.ClassId), name, TNamed.Empty, m.Offset, TDataType.TypeOf(m.TypeName), type);
+                else if (Classes.InheritsFrom(Classes.Find(m.TypeName)?.Id ?? 0, "TObject")) e = (TStreamerElement*)TStreamerObject.Ctor((TStreamerObject*)Classes.New(TStreamerObject.ClassId), name, TNamed.Empty, m.Offset, type);
+                else e = (TStreamerElement*)TStreamerObjectAny.Ctor((TStreamerObjectAny*)Classes.New(TStreamerObjectAny.ClassId), name, TNamed.Empty, m.Offset, type);
+                if (m.Length > 0) { e->SetArrayDim(1); e->SetMaxIndex(0, m.Length); }
+                AddElement(e);
+                Arena.Delete(name);
+                Arena.Delete(type);
+            }
+        }
         Compile();
+    }
+
+    void AddElement(TStreamerElement* e)
+    {
+        e->SetSize(e->GetSize());
+        ((TCollection*)fElements)->Add((TObject*)e);
     }
 
     static int Realloc(int old, int n)
