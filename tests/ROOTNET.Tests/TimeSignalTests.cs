@@ -64,6 +64,7 @@ namespace ROOTNET.Tests
             Assert.Equal("Test.C7.Verbose", rec.GetName());
             env.SetValue("*.Test.C7.Mode", "fast");
             Assert.Equal("fast", env.GetValue("Test.C7.Mode", "none"));
+            Assert.True(env.Defined("Test.C7.Mode"));
             Assert.Equal(EEnvLevel.kEnvChange, rec.GetLevel());
             Assert.Null(env.Lookup("Test.C7.Missing"));
         }

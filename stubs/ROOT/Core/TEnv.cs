@@ -62,7 +62,7 @@ public unsafe partial struct TEnv
         return null;
     }
 
-    public int Defined(sbyte* name) => Lookup(name) != null ? 1 : 0;
+    public int Defined(sbyte* name) => Getvalue(name) != null ? 1 : 0;
 
     public int IgnoreDuplicates(int ignore)
     {
