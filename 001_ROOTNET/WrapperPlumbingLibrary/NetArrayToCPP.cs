@@ -46,7 +46,8 @@ namespace ROOTNET.Utility
 
     /// <summary>The int form, under the names the generators gave it.</summary>
     public unsafe class NetArrayToCPP : NetArrayToCPP<int> { public NetArrayToCPP(int[] data) : base(data) { } }
-    public unsafe class NetIntArrayToCPP : NetArrayToCPP { public NetIntArrayToCPP(int[] data) : base(data) { } }
+    public unsafe class NetIntArrayToCPP : NetIntArrayToCPPBase { public NetIntArrayToCPP(int[] data) : base(data) { } }
+    public abstract unsafe class NetIntArrayToCPPBase : NetArrayToCPP { protected NetIntArrayToCPPBase(int[] data) : base(data) { } }
     public unsafe class IntArrayToCPP : NetArrayToCPP { public IntArrayToCPP(int[] data) : base(data) { } }
     public unsafe class NetArrayIntToCPP : NetArrayToCPP { public NetArrayIntToCPP(int[] data) : base(data) { } }
     public unsafe class ElementPinner : NetArrayToCPP { public ElementPinner(int[] data) : base(data) { } }

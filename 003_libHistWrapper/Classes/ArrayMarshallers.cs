@@ -53,6 +53,5 @@ namespace ROOTNET.Utility
     internal class NetArrayToDblConstCPP : NetArrayMarshal<double> { public NetArrayToDblConstCPP(double[] a) : base(a) { } }
     internal class NetArrayToDblCPP : NetArrayToDblConstCPP { public NetArrayToDblCPP(double[] a) : base(a) { } }
     internal class NetToDoubleArray : NetArrayMarshal<double> { public NetToDoubleArray(double[] a) : base(a) { } }
-    internal class NetDoubleArrayToCPP : NetArrayMarshal<double> { public NetDoubleArrayToCPP(double[] a) : base(a) { } }
     internal class NetToCPPArraydouble : NetArrayMarshal<double> { public NetToCPPArraydouble(double[] a) : base(a) { } }
 }

@@ -2,8 +2,9 @@ using System;
 
 namespace ROOTNET.Utility
 {
-    // A .NET array copied to a native one for a call, and copied back after it (Update); disposing frees the
-    // native copy. Only NTFPBlock.ReallocBlock uses them, so they are internal to libRIOWrapper.
+    // A .NET long array copied to a native one for a call, and copied back after it (Update); disposing frees the
+    // native copy. Only NTFPBlock.ReallocBlock uses it, so it is internal to libRIOWrapper (its int array is the
+    // plumbing's NetIntArrayToCPP).
     internal abstract unsafe class NetLongArrayToCPPBase : AutoCleanup
     {
         protected long* _native;
@@ -22,25 +23,5 @@ namespace ROOTNET.Utility
             for (int i = 0; i < _n; i++) _native[i] = a[i];
         }
         public void Update(long[] a) { for (int i = 0; a != null && i < _n; i++) a[i] = _native[i]; }
-    }
-
-    internal abstract unsafe class NetIntArrayToCPPBase : AutoCleanup
-    {
-        protected int* _native;
-        public int* op_Implicit() => _native;
-        protected override void Cleanup() { ROOT.Arena.Delete(_native); _native = null; }
-    }
-
-    internal sealed unsafe class NetIntArrayToCPP : NetIntArrayToCPPBase
-    {
-        readonly int _n;
-        public NetIntArrayToCPP(int[] a)
-        {
-            _n = a?.Length ?? 0;
-            if (a == null) return;
-            _native = (int*)ROOT.Arena.New((ulong)(4 * Math.Max(_n, 1)));
-            for (int i = 0; i < _n; i++) _native[i] = a[i];
-        }
-        public void Update(int[] a) { for (int i = 0; a != null && i < _n; i++) a[i] = _native[i]; }
     }
 }
