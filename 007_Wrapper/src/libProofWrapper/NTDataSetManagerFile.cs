@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using ROOTNETAssemblyManagerProof;
 
 namespace ROOTNET {
   public class NTDataSetManagerFile : ROOTNET.Utility.ROOTDOTNETBaseTObject, Interface.NTDataSetManagerFile  {
@@ -65,7 +66,7 @@ namespace ROOTNET {
     }
     public virtual unsafe string GetMSSUrl()
     {
-                return new String(((TString*)((byte*)_instance + 376))->Data());
+                return new String(ROOTNETFieldOffset.Add_(_instance, 376+(Offsets.g_TString_fData)));
     }
     public static bool GetObjectStat()
     {
@@ -73,7 +74,7 @@ namespace ROOTNET {
     }
     public virtual unsafe string GetStageOpts()
     {
-                return new String(((TString*)((byte*)_instance + 392))->Data());
+                return new String(ROOTNETFieldOffset.Add_(_instance, 392 + (Offsets.g_TString_fData)));
     }
     public static Int32 ImplFileLine()
     {
@@ -357,10 +358,10 @@ namespace ROOTNET {
     #endregion
     #region Properties
     public virtual unsafe UInt32 Bit { set { *(Int32*)((Int32)_instance + 8) |= (Int32)value & 0x00FFFFFF; } }
-    public virtual unsafe string MSSUrl { get { return new String(((TString*)((byte*)_instance + 376))->Data()); } }
+    public virtual unsafe string MSSUrl { get { return new String(ROOTNETFieldOffset.Add_(_instance, 376 + (Offsets.g_TString_fData))); } }
     public virtual bool ObjectStat { get { return Module1.bjq(); } set { Module1.bjr(value); } }
     public virtual unsafe Int32 ScanCounters { set { Module1.bnh((TDataSetManager*)_instance, value, -1, -1); } }
-    public virtual unsafe string StageOpts { get { return new String(((TString*)((byte*)_instance + 392))->Data()); } }
+    public virtual unsafe string StageOpts { get { return new String(ROOTNETFieldOffset.Add_(_instance, 392 + (Offsets.g_TString_fData))); } }
     #endregion
 
   }
