@@ -16,6 +16,8 @@ internal static unsafe class Module1
     internal static TMessage* TMessage_ctor(TMessage* self, uint what) => TMessage.Ctor(self, what);
     internal static TMonitor* TMonitor_ctor(TMonitor* self) => TMonitor.Ctor(self);
     internal static TWebFile* TWebFile_ctor(TWebFile* self, sbyte* url, sbyte* opt) => TWebFile.Ctor(self, url, opt);
+    internal static TFileStager* TFileStager_ctor(TFileStager* self, sbyte* stager) => TFileStager.Ctor(self, stager);
+    internal static TGridCollection* TGridCollection_ctor(TGridCollection* self) => TGridCollection.Ctor(self);
     internal static TNetFileStager* TNetFileStager_ctor(TNetFileStager* self, sbyte* url) => TNetFileStager.Ctor(self, url);
     internal static TPSocket* TPSocket_ctor(TPSocket* self, sbyte* host, int port, int size) => TPSocket.Ctor(self, host, port, size);
     internal static TFTP* TFTP_ctor(TFTP* self, sbyte* url, int parallel, int wsize) => TFTP.Ctor(self, url, parallel, wsize);

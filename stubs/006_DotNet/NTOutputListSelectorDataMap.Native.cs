@@ -6,6 +6,7 @@ namespace ROOTNET
 {
     public unsafe partial class NTOutputListSelectorDataMap
     {
+        private static TOutputListSelectorDataMap* _TOutputListSelectorDataMap_ctor(TOutputListSelectorDataMap* self, TSelector* sel) => TOutputListSelectorDataMap.Ctor(self, sel);
         private static void _TOutputListSelectorDataMap_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
         private static void _TOutputListSelectorDataMap_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
         private static void _TOutputListSelectorDataMap_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);

@@ -21,6 +21,7 @@ internal static unsafe class Module1
     internal static TProof* TProofMgr_CreateSession(TProofMgr* self, sbyte* cfg, sbyte* cfgdir, int loglevel) => self->CreateSession(cfg, cfgdir, loglevel);
     internal static TProofNodeInfo* TProofNodeInfo_ctor(TProofNodeInfo* self, sbyte* str) => TProofNodeInfo.Ctor(self, str);
     internal static TSlaveInfo* TSlaveInfo_ctor(TSlaveInfo* self, sbyte* ordinal, sbyte* host, int perfidx, sbyte* msd, sbyte* datadir) => TSlaveInfo.Ctor(self, ordinal, host, perfidx, msd, datadir);
+    internal static TSlaveLite* TSlaveLite_ctor(TSlaveLite* self, sbyte* ord, int perf, sbyte* image, TProof* proof, int stype, sbyte* workdir, sbyte* msd) => TSlaveLite.Ctor(self, ord, perf, image, proof, stype, workdir, msd);
     internal static TList* TProof_GetInputList(TProof* self) => self->GetInputList();
     internal static TObject* TProof_GetParameter(TProof* self, sbyte* par) => self->GetParameter(par);
     internal static long TProof_Process(TProof* self, sbyte* selector, long nentries, sbyte* option) => self->Process(selector, nentries, option);

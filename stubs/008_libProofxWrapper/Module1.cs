@@ -8,6 +8,7 @@ internal static unsafe class Module1
     internal static void* @new(uint size) => Arena.New(size);
     internal static void delete(int p) => Classes.Destroy((void*)p);
     internal static void abn(void* p) => Arena.Delete(p);
+    internal static TXHandler* TXHandler_ctor(TXHandler* self) => TXHandler.Ctor(self);
     internal static TXProofMgr* TXProofMgr_ctor(TXProofMgr* self, sbyte* url, int loglevel, sbyte* alias) => TXProofMgr.Ctor(self, url, loglevel, alias);
 
     // TObject (the "acg" family and uy)

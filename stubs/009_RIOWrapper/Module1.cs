@@ -20,6 +20,8 @@ internal static unsafe class Module1
     internal static TVirtualObject* TVirtualObject_ctor(TVirtualObject* self, TClass* cl) => TVirtualObject.Ctor(self, cl);
     /// <summary>new TZIPFile(archive, member, file): the zip reader behind TArchiveFile::Open.</summary>
     internal static TArchiveFile* TArchiveFile_ctor(TArchiveFile* self, sbyte* archive, sbyte* member, void* file) => TArchiveFile.Ctor(self, archive, member, file);
+    internal static TArchiveMember* TArchiveMember_ctor(TArchiveMember* self, sbyte* name) => TArchiveMember.Ctor(self, name);
+    internal static TDirectoryFile* TDirectoryFile_ctor(TDirectoryFile* self, sbyte* name, sbyte* title) => TDirectoryFile.Ctor(self, name, title);
 
     internal static void aaz(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
     internal static void asf(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);

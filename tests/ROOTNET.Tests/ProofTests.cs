@@ -154,6 +154,10 @@ namespace ROOTNET.Tests
             Assert.Equal(2, ((NTProofLite)session).GetParallel());
             Assert.Equal(mgr.GetRawCPPPointer(), ((NTProofLite)session).GetManager().GetRawCPPPointer());
             Assert.Equal("lite:///?workers=2", new NTXProofMgr("lite:///?workers=2", 0).GetName());
+
+            var lite = new NTSlaveLite("0.1", 100, "/img", null, 1, "/work", "msd0");
+            Assert.Equal(("0.1", "/work", 100), (lite.GetOrdinal(), lite.GetWorkDir(), lite.GetPerfIdx()));
+            Assert.NotEqual(0, new NTXHandler().GetRawCPPPointer());
         }
 
         [Fact]
@@ -251,6 +255,7 @@ namespace ROOTNET.Tests
             Assert.Equal(1, ROOT.GrafPad.TimesDrawn((void*)hpx.GetRawCPPPointer(), out string drawOption));
             Assert.Equal("hist", drawOption);
             Assert.Equal(0, ROOT.GrafPad.TimesDrawn((void*)hpy.GetRawCPPPointer(), out _));
+            Assert.Null(new NTOutputListSelectorDataMap(new NTSelectorDraw()).GetMap());   // no data members of a selector to map here
         }
 
         [Fact]

@@ -200,6 +200,7 @@ namespace ROOTNET.Tests
 
                 Assert.Null(new NTArchiveFile(zip, "missing.root", null).GetMember());
                 Assert.True(new NTArchiveFile(zip + ".none", "x", null).IsZombie());
+                Assert.Equal("extra.root", new NTArchiveMember("extra.root").GetName());
             }
             finally
             {
@@ -302,6 +303,7 @@ namespace ROOTNET.Tests
             Assert.True(stager.Matches("root://alice@127.0.0.1:1094//data/run2.root"));
             Assert.False(stager.Matches("root://127.0.0.1:1094//data/run2.root"));
             Assert.False(stager.IsValid());
+            Assert.Equal("root://127.0.0.1:1094/", new NTFileStager("root://127.0.0.1:1094/").GetName());
         }
 
         [Fact]
@@ -335,6 +337,7 @@ namespace ROOTNET.Tests
             Assert.False(grid.IsConnected());
             Assert.Equal(grid.GetRawCPPPointer(), NTGrid.gGrid.GetRawCPPPointer());
             Assert.Null(NTGrid.Connect("no scheme"));
+            Assert.Equal("TGridCollection", new NTGridCollection().ClassName());
         }
             [Fact]
         public void R2_FileUtilitiesListFilesHoldBlocksSizeCachesAndLockFiles()
@@ -389,6 +392,9 @@ namespace ROOTNET.Tests
                     Assert.True(new NTLockFile(lockPath, 0).IsZombie());
                 }
                 Assert.False(System.IO.File.Exists(lockPath));
+
+                var sub = new NTDirectoryFile("sub", "a subdirectory");
+                Assert.Equal(("sub", "a subdirectory"), (sub.GetName(), sub.GetTitle()));
             }
             finally
             {

@@ -204,6 +204,10 @@ namespace ROOTNET.Tests
             var selector = new NTSelectorEntries(tree, "x<3");
             for (long e = 0; e < tree.GetEntries(); e++) selector.Process(e);
             Assert.Equal(2, selector.fSelectedRows);                        // x = 0, 1.5
+
+            Assert.Equal(0, new NTSelectorDraw().GetMultiplicity());
+            var perf = new NTTreePerfStats("io", tree);
+            Assert.Equal(("io", 2), (perf.GetName(), perf.GetNleaves()));   // leaves x and n
         }
 
         [Fact]

@@ -11,6 +11,24 @@ namespace ROOTNET
         
         private global::TFileStager* _instance;
         
+        public NTFileStager(string stager)
+        {
+            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(stager))
+            {
+                global::TFileStager* memory = (global::TFileStager*)global::Module1.@new((uint)sizeof(global::TFileStager));
+                try
+                {
+                    _instance = global::Module1.TFileStager_ctor(memory, __s0);
+                }
+                catch
+                {
+                    global::Module1.delete(memory);
+                    base.Dispose(true);
+                    throw;
+                }
+            }
+        }
+        
         public virtual global::TFileStager* CPP_Instance_TFileStager()
         {
             return _instance;

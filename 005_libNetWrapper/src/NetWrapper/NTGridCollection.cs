@@ -11,6 +11,21 @@ namespace ROOTNET
         
         private global::TGridCollection* _instance;
         
+        public NTGridCollection()
+        {
+            global::TGridCollection* memory = (global::TGridCollection*)global::Module1.@new((uint)sizeof(global::TGridCollection));
+            try
+            {
+                _instance = global::Module1.TGridCollection_ctor(memory);
+            }
+            catch
+            {
+                global::Module1.delete(memory);
+                base.Dispose(true);
+                throw;
+            }
+        }
+        
         public virtual global::TGridCollection* CPP_Instance_TGridCollection()
         {
             return _instance;

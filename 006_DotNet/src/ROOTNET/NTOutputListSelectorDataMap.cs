@@ -30,6 +30,14 @@ namespace ROOTNET
 }
 
 
+    public unsafe NTOutputListSelectorDataMap(ROOTNET.Interface.NTSelector sel)
+{
+  global::TOutputListSelectorDataMap* memory = (global::TOutputListSelectorDataMap*)global::Module1.@new((uint)sizeof(global::TOutputListSelectorDataMap));
+  try { _instance = _TOutputListSelectorDataMap_ctor(memory, sel == null ? null : sel.CPP_Instance_TSelector()); }
+  catch { global::Module1.delete(memory); base.Dispose(true); throw; }
+}
+
+
     public virtual unsafe void AbstractMethod(string method)
 {
 ROOTNET.Utility.NetStringToConstCPP libPar_method;

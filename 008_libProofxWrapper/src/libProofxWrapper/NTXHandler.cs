@@ -18,6 +18,13 @@ namespace ROOTNET
             _instance = instance;
         }
 
+        unsafe public NTXHandler()
+        {
+            TXHandler* memory = (TXHandler*)Module1.@new(8U);
+            try { _instance = Module1.TXHandler_ctor(memory); }
+            catch { Module1.delete((int)memory); base.Dispose(true); throw; }
+        }
+
         /// <summary>
         /// Set the C++ object to null after the .NET object has been disposed
         /// so that no methods can be called on the disposed C++ object.

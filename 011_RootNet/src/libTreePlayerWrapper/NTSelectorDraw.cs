@@ -20,6 +20,21 @@ namespace ROOTNET
             return (int)_instance;
         }
 
+        public unsafe NTSelectorDraw()
+        {
+            global::TSelectorDraw* memory = (global::TSelectorDraw*)global::Module1.@new((uint)sizeof(global::TSelectorDraw));
+            try
+            {
+                _instance = global::TSelectorDraw.Ctor(memory);
+            }
+            catch
+            {
+                global::Module1.delete(memory);
+                base.Dispose(true);
+                throw;
+            }
+        }
+
         // ---- Methods...
 
         public static int GetDtorOnly() {

@@ -37,13 +37,15 @@ public unsafe partial struct TObject
 
     public TClass* IsA() => TClass.GetClass(Class()?.Name);
 
-    /// <summary>The name a class's GetName gives: a TNamed's fName, a TObjString's string, else the class name.</summary>
+    /// <summary>The name a class's GetName gives: a TNamed's fName, a TObjString's string, a TTreePerfStats's or TArchiveMember's fName, else the class name.</summary>
     TString* NameString()
     {
         fixed (TObject* self = &this)
         {
             if (InheritsFrom("TNamed")) return &((TNamed*)self)->fName;
             if (InheritsFrom("TObjString")) return &((TObjString*)self)->fString;
+            if (InheritsFrom("TTreePerfStats")) return &((TTreePerfStats*)self)->fName;
+            if (InheritsFrom("TArchiveMember")) return &((TArchiveMember*)self)->fName;
             return null;
         }
     }

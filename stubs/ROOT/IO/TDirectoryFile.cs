@@ -10,6 +10,14 @@ public unsafe partial struct TDirectoryFile
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
 
+    /// <summary>TDirectoryFile(name, title): a directory of that name and title (no file holds it here).</summary>
+    public static TDirectoryFile* Ctor(TDirectoryFile* self, sbyte* name, sbyte* title)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TNamed.Ctor((TNamed*)self, name, title);
+        return self;
+    }
+
     public static void AddDirectory(bool p0) { }
     public static bool AddDirectoryStatus() => default;
     public static bool Cd(sbyte* p0) => default;

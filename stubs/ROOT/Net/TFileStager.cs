@@ -11,5 +11,13 @@ public unsafe partial struct TFileStager
     [FieldOffset(8)] public int fBits;
     [FieldOffset(12)] public TString fName;
 
+    /// <summary>TFileStager(stager): a TNamed whose name and title are the stager's URL.</summary>
+    public static TFileStager* Ctor(TFileStager* self, sbyte* stager)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TNamed.Ctor((TNamed*)self, stager, stager);
+        return self;
+    }
+
     public void StreamerNVirtual(TBuffer* p0) { }
 }

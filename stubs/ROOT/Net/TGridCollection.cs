@@ -10,5 +10,13 @@ public unsafe partial struct TGridCollection
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
 
+    /// <summary>TGridCollection(): an empty collection of grid query results.</summary>
+    public static TGridCollection* Ctor(TGridCollection* self)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TObject.Ctor((TObject*)self);
+        return self;
+    }
+
     public void StreamerNVirtual(TBuffer* p0) { }
 }

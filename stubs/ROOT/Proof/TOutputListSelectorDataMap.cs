@@ -14,6 +14,16 @@ public unsafe partial struct TOutputListSelectorDataMap
     [FieldOffset(8)] public int fBits;
     [FieldOffset(12)] public int fMap;
 
+    /// <summary>TOutputListSelectorDataMap(sel): no map yet; Init(sel) when a selector is given.</summary>
+    public static TOutputListSelectorDataMap* Ctor(TOutputListSelectorDataMap* self, TSelector* sel)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TObject.Ctor((TObject*)self);
+        self->fMap = 0;
+        if (sel != null) self->Init(sel);
+        return self;
+    }
+
     public bool Init(TSelector* sel) => false;
     public bool SetDataMembers(TSelector* sel) => false;
     public bool Merge(TObject* obj)

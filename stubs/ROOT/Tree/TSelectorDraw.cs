@@ -10,5 +10,13 @@ public unsafe partial struct TSelectorDraw
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
 
+    /// <summary>TSelectorDraw(): no tree, selection or histogram yet.</summary>
+    public static TSelectorDraw* Ctor(TSelectorDraw* self)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TObject.Ctor((TObject*)self);
+        return self;
+    }
+
     public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
 }

@@ -29,6 +29,20 @@ public unsafe partial struct TTreePerfStats
     [FieldOffset(144)] public int fPave;         // TPaveText*
     [FieldOffset(148)] public int fWatch;        // TStopwatch*
     [FieldOffset(152)] public TString fHostInfo;
+    [FieldOffset(168)] public TString fName;
+    [FieldOffset(184)] public int fTree;         // TTree*
+
+    /// <summary>TTreePerfStats(name, T): the statistics of tree T under that name; it counts T's leaves.</summary>
+    public static TTreePerfStats* Ctor(TTreePerfStats* self, sbyte* name, TTree* T)
+    {
+        if (self->fClassId == 0) self->fClassId = ClassId;
+        TObject.Ctor((TObject*)self);
+        TString.Ctor(&self->fName, name);
+        TString.Ctor(&self->fHostInfo);
+        self->fTree = (int)T;
+        self->fNleaves = T == null ? 0 : ((TCollection*)T->GetListOfLeaves())->GetEntries();
+        return self;
+    }
 
     public void SetGraphIO(TGraphErrors* gr) => fGraphIO = (int)gr;
     public void SetGraphTime(TGraphErrors* gr) => fGraphTime = (int)gr;

@@ -20,6 +20,21 @@ namespace ROOTNET {
       }
 
       virtual public int GetRawCPPPointer() { return (int) _instance; }
+
+      public NTTreePerfStats(string name, ROOTNET.Interface.NTTree T)
+      {
+         using(NetStringToConstCPP ptr0 = new NetStringToConstCPP(name)) {
+            global::TTreePerfStats* memory = (global::TTreePerfStats*)global::Module1.@new((uint)sizeof(global::TTreePerfStats));
+            try {
+               _instance = global::TTreePerfStats.Ctor(memory, ptr0.op_Implicit(), T == null ? null : T.CPP_Instance_TTree());
+            }
+            catch {
+               global::Module1.delete(memory);
+               base.Dispose(true);
+               throw;
+            }
+         }
+      }
       [SpecialName]
       public virtual ROOTNET.Interface.NTVirtualPerfStats op_Assign(ROOTNET.Interface.NTVirtualPerfStats arg1)
       {

@@ -464,6 +464,14 @@ namespace ROOTNET {
     public virtual unsafe global::TObject* CPP_Instance_TObject() => (global::TObject*)_instance;
     public virtual unsafe TSlave*     CPP_Instance_TSlave()              { return (TSlave*)     _instance; }
     public virtual unsafe TSlaveLite* CPP_Instance_TSlaveLite()          { return _instance; }
+    public unsafe NTSlaveLite(string ord, int perf, string image, ROOTNET.Interface.NTProof proof, int stype, string workdir, string msd) {
+      using (ROOTNET.Utility.NetStringToConstCPP p0 = new ROOTNET.Utility.NetStringToConstCPP(ord), p2 = new ROOTNET.Utility.NetStringToConstCPP(image),
+             p5 = new ROOTNET.Utility.NetStringToConstCPP(workdir), p6 = new ROOTNET.Utility.NetStringToConstCPP(msd)) {
+        TSlaveLite* memory = (TSlaveLite*) Module1.@new(252U);
+        try { _instance = Module1.TSlaveLite_ctor(memory, p0.op_Implicit(), perf, p2.op_Implicit(), proof == null ? null : proof.CPP_Instance_TProof(), stype, p5.op_Implicit(), p6.op_Implicit()); }
+        catch { Module1.delete(memory); base.Dispose(true); throw; }
+      }
+    }
     public override unsafe void SetNull() {
       _instance = null;
       base.SetNullReason(ROOTNET.Utility.ReasonPointerNullEnum.SetNull);

@@ -12,6 +12,14 @@ namespace ROOTNET {
 
       { _instance = __unmanagedvar; }
 
+      public NTArchiveMember(string name) {
+         using ( NetStringToConstCPP n_name = new NetStringToConstCPP(name) ) {
+            TArchiveMember* memory = (TArchiveMember*)Module1.@new((uint)sizeof(TArchiveMember));
+            try { _instance = Module1.TArchiveMember_ctor(memory, n_name.op_Implicit()); }
+            catch { Module1.delete(memory); base.Dispose(true); throw; }
+         }
+      }
+
       private TArchiveMember* _instance;
       public virtual TArchiveMember* CPP_Instance_TArchiveMember() {
          return _instance;

@@ -12,6 +12,14 @@ namespace ROOTNET {
 
       { _instance = __unmanagedvar; }
 
+      public NTDirectoryFile(string name, string title) {
+         using ( NetStringToConstCPP n_name = new NetStringToConstCPP(name), n_title = new NetStringToConstCPP(title) ) {
+            TDirectoryFile* memory = (TDirectoryFile*)Module1.@new((uint)sizeof(TDirectoryFile));
+            try { _instance = Module1.TDirectoryFile_ctor(memory, n_name.op_Implicit(), n_title.op_Implicit()); }
+            catch { Module1.delete(memory); base.Dispose(true); throw; }
+         }
+      }
+
       private TDirectoryFile* _instance;
       public virtual TDirectoryFile* CPP_Instance_TDirectoryFile() {
          return _instance;
