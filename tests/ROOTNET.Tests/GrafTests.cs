@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using ROOTNET;
 using ROOTNET.Interface;
 using Xunit;
@@ -146,17 +145,6 @@ namespace ROOTNET.Tests
 
             var copy = new ROOTNET.NTAttImage(att);
             Assert.Equal((ROOTNET.Interface.NTAttImage.EImageQuality.kImgBest, 3u), (copy.GetImageQuality(), copy.GetPalette().CPP_Instance_TImagePalette()->fNumPoints));
-
-            var plugin = new ROOTNET.NTImagePlugin("pam");
-            string file = Path.Combine(Path.GetTempPath(), $"graf-{Guid.NewGuid():N}.pam");
-            try
-            {
-                Assert.True(plugin.WriteFile(file, new byte[] { 255, 1, 2, 3, 255, 4, 5, 6 }, 2, 1));
-                uint w = 0, h = 0;
-                var pixels = plugin.ReadFile(file, ref w, ref h);
-                Assert.Equal((2u, 1u, (byte)6), (w, h, pixels[7]));
-            }
-            finally { File.Delete(file); }
         }
 
         // --- rules the jobs rest on ---

@@ -126,14 +126,6 @@ namespace ROOTNET.Tests
             menuImp.DisplayPopup(12, 34);
             Assert.Equal((12, 34, 1), (menuImp.CPP_Instance_TContextMenuImp()->fPopupX, menuImp.CPP_Instance_TContextMenuImp()->fPopupY, menuImp.CPP_Instance_TContextMenuImp()->fPopups));
 
-            var bar = new NTControlBarImp(TGuiFactory.Global->CreateControlBarImp(null, null));
-            bar.Show();
-            bar.Font = "-adobe-helvetica";
-            bar.ButtonWidth = 80;
-            Assert.True(bar.CPP_Instance_TControlBarImp()->fShown);
-            Assert.Equal("-adobe-helvetica", bar.CPP_Instance_TControlBarImp()->fFont.ToString());
-            Assert.Equal(80u, bar.CPP_Instance_TControlBarImp()->fButtonWidth);
-
             var x = NTVirtualX.Instance();
             Assert.Equal("Batch", x.GetName());
             Assert.Equal(ROOTNET.Interface.NTVirtualX.EDrawMode.kCopy, ((NTVirtualX)x).GetDrawMode());

@@ -1,6 +1,6 @@
 // Stand-in for native ROOT: TGuiFactory (44 bytes: TNamed). gGuiFactory is the batch factory, as in ROOT
 // without a display: it makes the plain back ends (TBrowserImp, TContextMenuImp, TApplicationImp,
-// TControlBarImp, TInspectorImp), which show nothing and keep what is set on them.
+// TInspectorImp), which show nothing and keep what is set on them.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -40,9 +40,6 @@ public unsafe partial struct TGuiFactory
 
     public TContextMenuImp* CreateContextMenuImp(TContextMenu* c, sbyte* name, sbyte* title) =>
         TContextMenuImp.Ctor((TContextMenuImp*)Classes.New(TContextMenuImp.ClassId), c);
-
-    public TControlBarImp* CreateControlBarImp(void* c, sbyte* title) =>
-        TControlBarImp.Ctor((TControlBarImp*)Classes.New(TControlBarImp.ClassId), c, title);
 
     public TInspectorImp* CreateInspectorImp(TObject* obj, uint width, uint height) =>
         TInspectorImp.Ctor((TInspectorImp*)Classes.New(TInspectorImp.ClassId), obj, width, height);

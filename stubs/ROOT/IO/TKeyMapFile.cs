@@ -1,4 +1,4 @@
-// Stand-in for native ROOT: TKeyMapFile.
+// Stand-in for native ROOT: TKeyMapFile, only its type (named by the interface NTKeyMapFile; no wrapper class of it is built).
 using System.Runtime.InteropServices;
 using ROOT;
 

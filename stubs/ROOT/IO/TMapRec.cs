@@ -1,4 +1,4 @@
-// Stand-in for native ROOT: TMapRec.
+// Stand-in for native ROOT: TMapRec, only its type (named by the interface NTMapRec; no wrapper class of it is built).
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -8,14 +8,4 @@ public unsafe partial struct TMapRec
     public static readonly int ClassId = Classes.Register("TMapRec", 32);
 
     [FieldOffset(0)] public int fClassId;
-
-    public int GetBufSize() => default;
-    public void* GetBuffer() => default;
-    public void* GetBuffer(int p0) => default;
-    public sbyte* GetClassName() => default;
-    public sbyte* GetClassName(int p0) => default;
-    public sbyte* GetName(int p0) => default;
-    public void* GetNext() => default;
-    public void* GetNext(int p0) => default;
-    public void* GetObject() => default;
 }
