@@ -117,6 +117,12 @@ internal static unsafe class Module1
     internal static void ccn(TLeafD* self, TBuffer* b) => self->StreamerNVirtual(b);
     internal static int cco() => Classes.ImplFileLine("TLeafD");
     internal static sbyte* ccp() => Classes.ImplFileName("TLeafD");
+    // TLeafElement
+    internal static sbyte* cct() => Classes.Class_Name("TLeafElement");
+    internal static void ccu() => Classes.Dictionary("TLeafElement");
+    internal static void ccv(TLeafElement* self, TBuffer* b) => self->StreamerNVirtual(b);
+    internal static int ccw() => Classes.ImplFileLine("TLeafElement");
+    internal static sbyte* ccx() => Classes.ImplFileName("TLeafElement");
     // TLeafF
     internal static sbyte* cda() => Classes.Class_Name("TLeafF");
     internal static void cdb() => Classes.Dictionary("TLeafF");

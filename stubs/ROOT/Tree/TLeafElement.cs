@@ -1,5 +1,4 @@
-// Stand-in for native ROOT: TLeafElement, only its type (named by the interface NTLeafElement; nothing here makes
-// one, as there are no object branches).
+// Stand-in for native ROOT: TLeafElement.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -11,4 +10,6 @@ public unsafe partial struct TLeafElement
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
     [FieldOffset(68)] public int fBranch;
+
+    public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
 }
