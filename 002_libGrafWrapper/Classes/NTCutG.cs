@@ -611,7 +611,7 @@ namespace ROOTNET
       public virtual unsafe double Eval(double x, ROOTNET.Interface.NTSpline spline, string option)
       {
          using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-         return _instance->Eval(x, (void*)null /* libHist object: not in the graf stand-in */, s_option);
+         return _instance->Eval(x, spline == null ? null : (void*)spline.CPP_Instance_TSpline(), s_option);
       }
 
       public virtual unsafe void Expand(int newsize, int step)

@@ -93,6 +93,8 @@ namespace ROOTNET.Tests
             var cut = new ROOTNET.NTCutG("cut", 6, new double[] { 0, 2, 2, 1, 1, 0 }, new double[] { 0, 0, 1, 1, 2, 2 });
             Assert.Equal((1, 1, 0, 0), (cut.IsInside(1.5, 0.5), cut.IsInside(0.5, 1.5), cut.IsInside(1.5, 1.5), cut.IsInside(-1, 0.5)));
             Assert.Equal(3.0, cut.Integral(), 9);       // its area
+            var spline = new ROOTNET.NTSpline3("sq", new[] { 0.0, 1, 2, 3 }, new[] { 0.0, 1, 4, 9 }, 4);
+            Assert.Equal(spline.Eval(1.5), cut.Eval(1.5, spline), 9);  // a given spline is evaluated instead of the cut's points
         }
 
         [Fact]

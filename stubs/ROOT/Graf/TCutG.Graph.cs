@@ -116,8 +116,8 @@ public unsafe partial struct TCutG
         return Math.Abs(s / 2);
     }
 
-    /// <summary>TGraph::Eval(x) without a spline: TGraph's linear interpolation.</summary>
-    public double Eval(double x, void* spline, sbyte* option) { fixed (TCutG* p = &this) return ((TGraph*)p)->Eval(x); }
+    /// <summary>TGraph::Eval(x, spline): the spline's value where one is given, else TGraph's linear interpolation.</summary>
+    public double Eval(double x, void* spline, sbyte* option) { fixed (TCutG* p = &this) return spline != null ? ((TSpline*)spline)->Eval(x) : ((TGraph*)p)->Eval(x); }
 
     /// <summary>TGraph::LeastSquareLinearFit: a0 + a1*x fitted to the points with xmin &lt;= x &lt;= xmax
     /// (all when xmin &gt;= xmax); ifail 0 on success, -1 with fewer than 2 points, -2 when x does not vary.</summary>
