@@ -37,15 +37,13 @@ public unsafe partial struct TObject
 
     public TClass* IsA() => TClass.GetClass(Class()?.Name);
 
-    /// <summary>The name a class's GetName gives: a TNamed's fName, a TObjString's string, a TTreePerfStats's or TArchiveMember's fName, else the class name.</summary>
+    /// <summary>The name a class's GetName gives: a TNamed's fName, a TObjString's string, else the class name.</summary>
     TString* NameString()
     {
         fixed (TObject* self = &this)
         {
             if (InheritsFrom("TNamed")) return &((TNamed*)self)->fName;
             if (InheritsFrom("TObjString")) return &((TObjString*)self)->fString;
-            if (InheritsFrom("TTreePerfStats")) return &((TTreePerfStats*)self)->fName;
-            if (InheritsFrom("TArchiveMember")) return &((TArchiveMember*)self)->fName;
             return null;
         }
     }
@@ -63,6 +61,7 @@ public unsafe partial struct TObject
         {
             if (InheritsFrom("TEnvRec")) return ((TEnvRec*)self)->fName.Data();
             if (InheritsFrom("TArchiveMember")) return ((TArchiveMember*)self)->GetName();
+            if (InheritsFrom("TTreePerfStats")) return ((TTreePerfStats*)self)->fName.Data();
             if (InheritsFrom("TQCommand")) return ((TQCommand*)self)->fName.Data();
             if (InheritsFrom("TQConnection")) return ((TQConnection*)self)->fName.Data();
             if (InheritsFrom("TCollection")) return ((TCollection*)self)->GetName();
