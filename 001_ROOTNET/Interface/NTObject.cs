@@ -1,6 +1,6 @@
 namespace ROOTNET.Interface
 {
-    /// <summary>TObject: the members every wrapper offers (declared where the code and the jobs call them).</summary>
+    /// <summary>TObject: the members every wrapper offers (declared where the code calls them).</summary>
     public interface NTObject
     {
         unsafe TObject* CPP_Instance_TObject();

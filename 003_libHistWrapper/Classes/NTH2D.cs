@@ -1,7 +1,7 @@
 namespace ROOTNET
 {
     /// <summary>
-    /// Wrapper of TH2D, the 2-D histogram of doubles (the first commit has no class for it): the unfolding job's response
+    /// Wrapper of TH2D, the 2-D histogram of doubles (the first commit has no class for it): the unfolding's response
     /// matrix and covariances, and the calls made on them.
     /// </summary>
     public unsafe class NTH2D : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2D

@@ -1,12 +1,12 @@
 namespace ROOTNET
 {
     /// <summary>
-    /// The other piece of the partial NTH3 (TH3_Factory.cs): the interface it implements and the histogram job's key
+    /// The other piece of the partial NTH3 (TH3_Factory.cs): the interface it implements and the histogram's key
     /// calls. TH3's constructors are protected in ROOT: an NTH3 wraps a TH3S/TH3I/TH3D made elsewhere.
     /// </summary>
     public partial class NTH3 : ROOTNET.Interface.NTH3
     {
-        // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
+        // Constructors and the key calls of the histogram (ROOT's public API), forwarding to the stand-in
         public unsafe NTH3(global::TH3* instance) { _instance = instance; }
         public virtual unsafe int Fill(double x, double y, double z) { return Module1.TH1_Fill((global::TH1*)_instance, 1, x, y, z); }
         public virtual unsafe int Fill(double x, double y, double z, double w) { return Module1.TH1_Fill((global::TH1*)_instance, w, x, y, z); }

@@ -1,7 +1,7 @@
 namespace ROOTNET
 {
     /// <summary>
-    /// The other piece of the partial NTProfile2D: ROOT's public constructor and the profile job's key calls
+    /// The other piece of the partial NTProfile2D: ROOT's public constructor and the profile's key calls
     /// (Fill with z and weight, the mean of z per bin, the sum of weights per bin), forwarding to the stand-in.
     /// </summary>
     public partial class NTProfile2D

@@ -1,6 +1,6 @@
 namespace ROOTNET
 {
-    /// <summary>The other piece of the partial NTSpline3 (libHistWrapper.cs): ROOT's constructor from points and the spline job's key calls, forwarding to the stand-in.</summary>
+    /// <summary>The other piece of the partial NTSpline3 (libHistWrapper.cs): ROOT's constructor from points and the spline's key calls, forwarding to the stand-in.</summary>
     public partial class NTSpline3
     {
         public unsafe NTSpline3(global::TSpline3* instance) { _instance = instance; }

@@ -1,6 +1,6 @@
 namespace ROOTNET
 {
-    /// <summary>The other piece of the partial NTSpline5 (libHistWrapper.cs): ROOT's constructor from points and the spline job's key calls, forwarding to the stand-in.</summary>
+    /// <summary>The other piece of the partial NTSpline5 (libHistWrapper.cs): ROOT's constructor from points and the spline's key calls, forwarding to the stand-in.</summary>
     public partial class NTSpline5
     {
         public unsafe NTSpline5(global::TSpline5* instance) { _instance = instance; }

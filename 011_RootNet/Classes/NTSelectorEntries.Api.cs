@@ -1,4 +1,4 @@
-// The ROOT constructor of TSelectorEntries and the selector calls the drawing job needs (the first-commit class has
+// The ROOT constructor of TSelectorEntries and the selector calls that drawing makes (the first-commit class has
 // the data members only): one forward each to the stand-in.
 using ROOTNET.Utility;
 

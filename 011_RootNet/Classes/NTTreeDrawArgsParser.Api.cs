@@ -1,4 +1,4 @@
-// The ROOT constructor of TTreeDrawArgsParser the drawing job needs (the first-commit class has none).
+// The ROOT constructor of TTreeDrawArgsParser (the first-commit class has none).
 namespace ROOTNET
 {
     public partial class NTTreeDrawArgsParser

@@ -1,5 +1,5 @@
-// Wrapper class for TTreeFormula (the first commit has its interface only; the formula job evaluates one on a tree's
-// entries through it): the ROOT constructor; the members are in NTTreeFormula.Members.cs, one forward each.
+// Wrapper class for TTreeFormula (the first commit has its interface only; it evaluates a formula on a tree's
+// entries): the ROOT constructor; the members are in NTTreeFormula.Members.cs, one forward each.
 using ROOTNET.Utility;
 
 namespace ROOTNET

@@ -1,4 +1,4 @@
-// The entry, leaf and basket members of TBranch the branch job needs (the first-commit class has the byte counts and
+// The entry, leaf and basket members of TBranch (the first-commit class has the byte counts and
 // compression only): one forward each to the stand-in.
 using ROOTNET.Utility;
 

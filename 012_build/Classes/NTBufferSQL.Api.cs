@@ -1,4 +1,4 @@
-// The ROOT constructor of TBufferSQL the SQL-buffer job needs (the first-commit class has none).
+// The ROOT constructor of TBufferSQL (the first-commit class has none).
 namespace ROOTNET
 {
     public partial class NTBufferSQL

@@ -1,4 +1,4 @@
-// The ROOT constructor of TChainElement the tree job needs (the first-commit class has none).
+// The ROOT constructor of TChainElement (the first-commit class has none).
 using ROOTNET.Utility;
 
 namespace ROOTNET

@@ -1,4 +1,4 @@
-// The ROOT constructor of TEntryListBlock the entry-list job needs (the first-commit class has none).
+// The ROOT constructor of TEntryListBlock (the first-commit class has none).
 namespace ROOTNET
 {
     public partial class NTEntryListBlock

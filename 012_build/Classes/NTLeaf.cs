@@ -1,5 +1,5 @@
-// Wrapper class for TLeaf (the first commit has its interface only; the leaf job reads the leaves of a tree through
-// it). Its members are in NTLeaf.Members.cs, one forward each to the stand-in; NTLeafB/C/I/L derive from it.
+// Wrapper class for TLeaf (the first commit has its interface only; it reads the leaves of a
+// tree). Its members are in NTLeaf.Members.cs, one forward each to the stand-in; NTLeafB/C/I/L derive from it.
 using ROOTNET.Utility;
 
 namespace ROOTNET

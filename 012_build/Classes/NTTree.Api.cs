@@ -1,4 +1,4 @@
-// The ROOT constructor and the entry members of TTree the tree job needs (the first-commit class has only statics
+// The ROOT constructor and the entry members of TTree (the first-commit class has only statics
 // and debug getters): one forward each to the stand-in.
 using System;
 using ROOTNET.Utility;

@@ -1,6 +1,6 @@
 namespace ROOTNET.Interface
 {
-    /// <summary>TBasket, a basket of a branch: the members the branch job calls.</summary>
+    /// <summary>TBasket, a basket of a branch: the members the wrappers call.</summary>
     public interface NTBasket : NTObject
     {
         unsafe TBasket* CPP_Instance_TBasket();

@@ -1,6 +1,6 @@
 namespace ROOTNET.Interface
 {
-    /// <summary>TBranch, a branch of a tree: the members the branch job and the other wrappers call.</summary>
+    /// <summary>TBranch, a branch of a tree: the members the wrappers call.</summary>
     public interface NTBranch : NTNamed
     {
         unsafe TBranch* CPP_Instance_TBranch();

@@ -1,6 +1,6 @@
 namespace ROOTNET.Interface
 {
-    /// <summary>TTree, a tree of entries: the members the tree jobs and the other wrappers call.</summary>
+    /// <summary>TTree, a tree of entries: the members the wrappers call.</summary>
     public interface NTTree : NTNamed
     {
         unsafe TTree* CPP_Instance_TTree();

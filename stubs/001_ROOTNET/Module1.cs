@@ -328,7 +328,7 @@ internal static unsafe class Module1
     internal static sbyte* gdh() => Classes.ImplFileName("TInspectorImp");
     internal static void TInspectorImp_Show(TInspectorImp* self) => self->Show();
     internal static void TInspectorImp_Hide(TInspectorImp* self) => self->Hide();
-    // TObjArray (the class written for the C4 job, 001_ROOTNET/Classes/NTObjArray.cs)
+    // TObjArray (001_ROOTNET/Classes/NTObjArray.cs)
     internal static TObjArray* TObjArray_ctor(TObjArray* self, int s, int lowerBound) => TObjArray.Ctor(self, s, lowerBound);
     internal static int TObjArray_LowerBound(TObjArray* self) => self->LowerBound();
     internal static int TObjArray_GetEntriesFast(TObjArray* self) => self->GetEntriesFast();

@@ -1,5 +1,5 @@
 // Bindings of libHistWrapper: the Module1 entry points of its wrappers (the obfuscated names of one table, read from
-// the wrapper method that calls each; the names added for the constructors and key calls the jobs need are
+// the wrapper method that calls each; the names added for the constructors and key calls are
 // descriptive), forwarding to the ROOT stand-in.
 using System;
 using ROOT;
@@ -176,7 +176,7 @@ internal static unsafe class Module1
     internal static double cqz(TFormulaPrimitive* self, TObject* o, double* x) => self->Eval(o, x);
     internal static double cqz(TFormulaPrimitive* self, double* x) => self->Eval(x);
 
-    // --- added for the jobs: constructors and key calls of the histograms, profiles, graphs, splines, functions ---
+    // --- constructors and key calls of the histograms, profiles, graphs, splines, functions ---
     // TH1 (all histograms)
     internal static int TH1_Fill(TH1* self, double w, double x, double y, double z) => self->Fill(w, x, y, z);
     internal static double TH1_GetBinContent(TH1* self, int bin) => self->GetBinContent(bin);

@@ -46,7 +46,7 @@ internal static unsafe class NativeMethods
     internal static sbyte* TH1S_ImplFileName() => Classes.ImplFileName("TH1S");
     internal static void TH1S_StreamerNVirtual(TH1S* self, TBuffer* b) { }
 
-    // --- added for the histogram job: operator new/delete, TH1S's constructor and TH1's key calls ---
+    // --- operator new/delete, TH1S's constructor and TH1's key calls ---
     internal static void* @new(uint size) => Arena.New(size);
     internal static void delete(void* p) => Classes.Destroy(p);
     internal static TH1S* TH1S_TH1S(TH1S* self, sbyte* name, sbyte* title, int nbinsx, double xlow, double xup) => TH1S.Ctor(self, name, title, nbinsx, xlow, xup);

@@ -23,7 +23,7 @@ internal static unsafe class Module1
     internal static TFTP* TFTP_ctor(TFTP* self, sbyte* url, int parallel, int wsize) => TFTP.Ctor(self, url, parallel, wsize);
     internal static TSecContext* TSecContext_ctor(TSecContext* self, sbyte* user, sbyte* host, int meth, int offset, sbyte* id, sbyte* token) => TSecContext.Ctor(self, user, host, meth, offset, id, token);
 
-    // Members the jobs need that the first commit's classes reach through no other name
+    // Members that the first commit's classes reach through no other name
     internal static bool TWebFile_ReadBuffer(TWebFile* self, sbyte* buf, long pos, int len) => self->ReadBuffer(buf, pos, len);
     internal static long TWebFile_GetSize(TWebFile* self) => self->GetSize();
     internal static bool TWebFile_IsOpen(TWebFile* self) => self->IsOpen();

@@ -5,7 +5,7 @@ using ROOT;
 
 internal static unsafe class Module1
 {
-    // operator new and delete; the constructors the jobs use
+    // operator new and delete; the constructors
     internal static void* @new(uint size) => Arena.New(size);
     internal static void delete(void* p) => Classes.Destroy(p);
     internal static TProofPlayerSlave* TProofPlayerSlave_ctor(TProofPlayerSlave* self, TSocket* socket) => TProofPlayerSlave.Ctor(self, socket);

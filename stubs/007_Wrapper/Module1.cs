@@ -5,7 +5,7 @@ using ROOT;
 
 internal static unsafe class Module1
 {
-    // operator new and delete; the constructors the jobs use; members added for the jobs
+    // operator new and delete; the constructors; added members
     internal static void* @new(uint size) => Arena.New(size);
     internal static void delete(void* p) => Classes.Destroy(p);
     internal static TProofLite* TProofLite_ctor(TProofLite* self, sbyte* url) => TProofLite.Ctor(self, url, null, null, 0, null, null);

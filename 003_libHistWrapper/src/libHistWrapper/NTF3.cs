@@ -691,7 +691,7 @@ namespace ROOTNET
             return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(int*)((int)_instance + 352));
         } }
         
-            // ROOT's public constructor and the function job's key calls (Eval, SetParameter), forwarding to the stand-in
+            // ROOT's public constructor and the function's key calls (Eval, SetParameter), forwarding to the stand-in
         public NTF3(TF3* instance) { _instance = instance; }
         public NTF3(string name, string formula, double xmin, double xmax, double ymin, double ymax, double zmin, double zmax)
         {

@@ -653,7 +653,7 @@ namespace ROOTNET
         public virtual unsafe CPPArrayint fArray { get { return new CPPArrayint(_fArrayData); } }
         /// <summary>total number of cells (bins) including under/overflow</summary>
         public virtual unsafe Int32 fN { get { return _fN; } set { _fN = value; } }
-        // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
+        // Constructors and the key calls of the histogram (ROOT's public API), forwarding to the stand-in
         public unsafe NTH3I(global::TH3I* instance) { _instance = instance; }
         public unsafe NTH3I(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup, int nbinsz, double zlow, double zup)
         {

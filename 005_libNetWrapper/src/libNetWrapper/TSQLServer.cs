@@ -22,7 +22,7 @@ namespace ROOTNET
       return (int) _instance;
     }
 
-    // The calls of the SQL job: the stand-in hands sqlite:// connections on to Microsoft.Data.Sqlite.
+    // The SQL server calls: the stand-in hands sqlite:// connections on to Microsoft.Data.Sqlite.
     public unsafe static ROOTNET.Interface.NTSQLServer Connect(string dbase, string uid, string pw)
     {
       using (var a = new NetStringToConstCPP(dbase)) using (var b = new NetStringToConstCPP(uid)) using (var c = new NetStringToConstCPP(pw))

@@ -22,7 +22,7 @@ namespace ROOTNET
       return (int) _instance;
     }
 
-    // The calls of the SQL job: parameters, processing and reading the result rows.
+    // The SQL statement calls: parameters, processing and reading the result rows.
     public unsafe virtual int GetNumParameters() { return _instance->GetNumParameters(); }
     public unsafe virtual bool NextIteration() { return _instance->NextIteration(); }
     public unsafe virtual bool SetInt(int npar, int value) { return _instance->SetInt(npar, value); }

@@ -545,7 +545,7 @@ namespace ROOTNET {
                 return new Utility.CPPArraydouble(_instance->fY);
             }
         }
-            // ROOT's public constructors and the graph job's key calls, forwarding to the stand-in
+            // ROOT's public constructors and the graph's key calls, forwarding to the stand-in
         public unsafe NTGraphErrors(global::TGraphErrors* instance) { _instance = instance; }
         public NTGraphErrors() : this(0, null, null, null, null) { }
         public unsafe NTGraphErrors(int n, double[] x, double[] y, double[] ex, double[] ey) {

@@ -405,7 +405,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    get {return  *(int*) (((int) _instance) + 716);}
    set {*(int*) (((int) _instance) + 716) = value;}
   }
-  // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
+  // Constructors and the key calls of the histogram (ROOT's public API), forwarding to the stand-in
   public unsafe NTH2F(global::TH2F* instance) { _instance = instance; }
   public unsafe NTH2F(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup) {
    using (var cpp_name = new ROOTNET.Utility.NetStringToConstCPP(name))

@@ -472,7 +472,7 @@ set
 
 }
 		}
-		// Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
+		// Constructors and the key calls of the histogram (ROOT's public API), forwarding to the stand-in
 		public unsafe NTH3S(global::TH3S* instance) { _instance = instance; }
 		public unsafe NTH3S(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup, int nbinsz, double zlow, double zup)
 		{

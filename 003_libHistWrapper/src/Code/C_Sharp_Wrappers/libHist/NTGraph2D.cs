@@ -518,7 +518,7 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         return Module1.ctv(_instance);
             }} 
         }		
-            // ROOT's public constructors and the 2-D graph job's key calls, forwarding to the stand-in
+            // ROOT's public constructors and the 2-D graph's key calls, forwarding to the stand-in
         public unsafe NTGraph2D(TGraph2D* instance) { _instance = instance; }
         public NTGraph2D() : this(0, null, null, null) { }
         public unsafe NTGraph2D(int n, double[] x, double[] y, double[] z)

@@ -258,7 +258,7 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         Module1.cii(value);
                 }}
         }		
-            // The spline job's key calls on any spline (TSpline is abstract: made as a TSpline3 or TSpline5)
+            // The key calls on any spline (TSpline is abstract: made as a TSpline3 or TSpline5)
         public unsafe NTSpline(TSpline* instance) { _instance = instance; }
         public virtual unsafe double Eval(double x) { return Module1.TSpline_Eval(_instance, x); }
         public virtual unsafe void GetKnot(int i, ref double x, ref double y) { double kx = 0, ky = 0; Module1.TSpline_GetKnot(_instance, i, &kx, &ky); x = kx; y = ky; }

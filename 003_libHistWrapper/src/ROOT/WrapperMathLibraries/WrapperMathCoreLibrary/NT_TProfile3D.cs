@@ -597,7 +597,7 @@ namespace ROOTNET {
                *(Int32*)((Int32)_instance + 748) = value;
          }
       }
-         // ROOT's public constructor and the profile job's key calls (Fill with t and weight, the mean of t per bin, the sum of weights per bin)
+         // ROOT's public constructor and the profile's key calls (Fill with t and weight, the mean of t per bin, the sum of weights per bin)
       public NTProfile3D(TProfile3D* instance) { _instance = instance; }
       public NTProfile3D(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup, int nbinsz, double zlow, double zup) {
          using (var cpp_name = new NetStringToConstCPP(name))

@@ -791,7 +791,7 @@ namespace ROOTNET
                 *(int*)((byte*)_instance + ArraySizeOffset) = value;
             }
         }
-        // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
+        // Constructors and the key calls of the histogram (ROOT's public API), forwarding to the stand-in
         public unsafe NTH1S(global::TH1S* instance) { _instance = instance; }
         public unsafe NTH1S(string name, string title, int nbinsx, double xlow, double xup)
         {

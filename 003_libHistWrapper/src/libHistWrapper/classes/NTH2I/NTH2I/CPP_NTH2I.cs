@@ -648,7 +648,7 @@ namespace ROOTNET
                 *((int*)((byte*)this._instance + SizeOffset)) = value;
             }
         }
-        // Constructors and the key calls of the histogram job (ROOT's public API), forwarding to the stand-in
+        // Constructors and the key calls of the histogram (ROOT's public API), forwarding to the stand-in
         public unsafe NTH2I(global::TH2I* instance) { _instance = instance; }
         public unsafe NTH2I(string name, string title, int nbinsx, double xlow, double xup, int nbinsy, double ylow, double yup)
         {
