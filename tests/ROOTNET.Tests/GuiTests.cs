@@ -55,7 +55,7 @@ namespace ROOTNET.Tests
                 Assert.True(app.QuitOpt());
                 Assert.True(app.NoLogOpt());
                 Assert.False(app.NoLogoOpt());
-                Assert.Equal(1, ((TObjArray*)app.CPP_Instance_TApplication()->fFiles)->GetEntries());
+                Assert.Equal(1, app.InputFiles().GetEntries());
                 Assert.Equal(app.GetRawCPPPointer(), NTApplication.gApplication.GetRawCPPPointer());
                 var factory = new NTGuiFactory();
                 var imp = (NTApplicationImp)factory.CreateApplicationImp("TRint", null, null);

@@ -214,7 +214,7 @@ namespace ROOTNET.Tests
             Assert.Equal(3, tree.GetEntries("n>2"));                       // n = 0, 1, 4, 9, 16
             var selector = new NTSelectorEntries(tree, "x<3");
             for (long e = 0; e < tree.GetEntries(); e++) selector.Process(e);
-            Assert.Equal(2, selector.fSelectedRows);                        // x = 0, 1.5
+            Assert.Equal(2, selector.GetSelectedRows());                     // x = 0, 1.5
 
             Assert.Equal(0, new NTSelectorDraw().GetMultiplicity());
             var perf = new NTTreePerfStats("io", tree);
