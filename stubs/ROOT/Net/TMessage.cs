@@ -139,15 +139,7 @@ public unsafe partial struct TMessage
     long ReadLong() { long v = System.Net.IPAddress.NetworkToHostOrder(*(long*)Cur); fBufCur += 8; return v; }
 
     /// <summary>WriteString: a length byte (255 then a 4-byte length for long strings) and the characters.</summary>
-    public void WriteString(sbyte* s)
-    {
-        int n = Arena.Length(s);
-        Room(n + 5);
-        if (n < 255) { *Cur = (byte)n; fBufCur += 1; }
-        else { *Cur = 255; fBufCur += 1; WriteInt(n); }
-        System.Buffer.MemoryCopy(s, Cur, n, n);
-        fBufCur += n;
-    }
+    public void WriteString(sbyte* s) => WriteFastArrayString(s, Arena.Length(s));
 
     int ReadStringLength()
     {
@@ -174,12 +166,7 @@ public unsafe partial struct TMessage
     public void WriteTString(void* s)
     {
         var t = (TString*)s;
-        int n = t == null ? 0 : t->Length();
-        Room(n + 5);
-        if (n < 255) { *Cur = (byte)n; fBufCur += 1; }
-        else { *Cur = 255; fBufCur += 1; WriteInt(n); }
-        if (n > 0) System.Buffer.MemoryCopy(t->Data(), Cur, n, n);
-        fBufCur += n;
+        if (t == null) WriteFastArrayString(null, 0); else WriteFastArrayString(t->Data(), t->Length());
     }
 
     public void ReadTString(void* s)
