@@ -21,7 +21,7 @@ namespace ROOTNET
         public virtual unsafe double Eval(double x) { return global::Module1.TSpline_Eval((global::TSpline*)_instance, x); }
         public virtual unsafe void GetKnot(int i, ref double x, ref double y) { double kx = 0, ky = 0; global::Module1.TSpline_GetKnot((global::TSpline*)_instance, i, &kx, &ky); x = kx; y = ky; }
         public virtual unsafe int GetNp() { return global::Module1.TSpline_GetNp((global::TSpline*)_instance); }
-            // The TSpline interface's members: attributes (TAttLine +44, TAttFill +56, TAttMarker +64) and range as raw reads like the
+        // The TSpline interface's members: attributes (TAttLine +44, TAttFill +56, TAttMarker +64) and range as raw reads like the
         // first piece's, the rest forwarding to the stand-in (attribute editors need a GUI: nothing to open here)
         public virtual unsafe global::TNamed* CPP_Instance_TNamed() { return (global::TNamed*)_instance; }
         public virtual unsafe global::TAttLine* CPP_Instance_TAttLine() { return (global::TAttLine*)((byte*)_instance + 44); }
