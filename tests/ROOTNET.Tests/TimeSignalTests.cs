@@ -67,6 +67,19 @@ namespace ROOTNET.Tests
             Assert.True(env.Defined("Test.C7.Mode"));
             Assert.Equal(EEnvLevel.kEnvChange, rec.GetLevel());
             Assert.Null(env.Lookup("Test.C7.Missing"));
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"c7_{Guid.NewGuid():N}.env");
+            System.IO.File.WriteAllText(file, "# analysis settings\nFoo: 42\n  Analysis.Cut:   25\n");
+            try
+            {
+                var fromFile = new NTEnv(file);
+                Assert.Equal(42, fromFile.GetValue("Foo", -1));
+                Assert.True(fromFile.Defined("Analysis.Cut"));
+                Assert.Equal(25.0, fromFile.GetValue("Analysis.Cut", 0.0));
+                Assert.Equal(2, fromFile.GetTable().GetSize());
+                Assert.Equal(EEnvLevel.kEnvLocal, fromFile.Lookup("Foo").GetLevel());
+            }
+            finally { System.IO.File.Delete(file); }
         }
 
         [Fact]

@@ -1,8 +1,10 @@
 // Stand-in for native ROOT: TEnv (36 bytes: TObject, fTable THashList* at +12, fRcName TString at +16,
-// fIgnoreDup at +32), the resource table behind gEnv. No resource files are read here: the table holds
-// what SetValue put in it.
+// fIgnoreDup at +32), the resource table behind gEnv. The constructor reads the resource file of its name from
+// the home directory and then the working directory ("Name: value" lines, '#' comments); the system file of
+// ROOT's etc directory, "(type)" annotations and "+Name" appends are not read here.
 using System;
 using System.Globalization;
+using System.IO;
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -45,7 +47,29 @@ public unsafe partial struct TEnv
         TList.Ctor((TList*)table);
         self->fTable = (int)table;
         TString.Ctor(&self->fRcName, name);
+        string file = Arena.ToManaged(name);
+        if (string.IsNullOrEmpty(file)) return self;
+        string home = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
+        self->ReadFile(home + "/" + file, EEnvLevel.kEnvUser);
+        if (home != Environment.CurrentDirectory) self->ReadFile(file, EEnvLevel.kEnvLocal);
         return self;
+    }
+
+    /// <summary>TEnv::ReadFile: sets each "Name: value" line of the file at level ('#' lines are comments);
+    /// 0, or -1 when the file cannot be read.</summary>
+    public int ReadFile(string fname, EEnvLevel level)
+    {
+        if (!File.Exists(fname)) return -1;
+        foreach (string raw in File.ReadAllLines(fname))
+        {
+            string line = raw.TrimStart(' ', '\t');
+            int end = line.IndexOfAny(new[] { ' ', '\t', ':' });
+            if (line.Length == 0 || line[0] == '#' || end == 0) continue;
+            using var key = new Text(end < 0 ? line : line.Substring(0, end));
+            using var value = new Text(end < 0 ? "" : line.Substring(end + 1).TrimStart(' ', '\t'));
+            SetValue(key, value, level, null);
+        }
+        return 0;
     }
 
     TCollection* Table => (TCollection*)fTable;
