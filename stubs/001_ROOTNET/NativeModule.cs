@@ -33,8 +33,7 @@ internal static unsafe class NativeModule
     internal static bool TCollection_IsEmpty(TCollection* self) => self->IsEmpty();
     internal static int TCollection_GrowBy(TCollection* self, int delta) => self->GetSize() + Math.Clamp(delta < 0 ? self->GetSize() : delta, 2, int.MaxValue - self->GetSize());
     internal static int TSeqCollection_GetLast(TSeqCollection* self) => ((TCollection*)self)->Count() - 1;
-    /// <summary>TSeqCollection::Merge merges entries that have a Merge function of their own; a connection's have none.</summary>
-    internal static long TSeqCollection_Merge(TSeqCollection* self, TCollection* list) => 0;
+    internal static long TSeqCollection_Merge(TSeqCollection* self, TCollection* list) => self->Merge(list);
     internal static void TList_Add(TList* self, TObject* obj) => self->Add(obj);
     internal static void TList_AddFirst(TList* self, TObject* obj) => self->AddFirst(obj);
     internal static void TList_AddLast(TList* self, TObject* obj) => self->AddLast(obj);

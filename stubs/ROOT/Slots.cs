@@ -88,6 +88,16 @@ namespace ROOT
                     .FirstOrDefault(m => m.Name == name && (nargs < 0 || m.GetParameters().Length == nargs)))
                 .FirstOrDefault(m => m != null);
 
+        /// <summary>The member function name(types) of the object's class or of its nearest base that has one
+        /// (TMethodCall::InitWithPrototype); null when there is none.</summary>
+        public static MethodInfo Method(void* obj, string name, params Type[] types) =>
+            Candidates(obj, null)
+                .Select(t => t.GetMethod(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, types, null))
+                .FirstOrDefault(m => m != null);
+
+        /// <summary>obj-&gt;method(args), pointers passed as IntPtr; the result boxed.</summary>
+        public static object Call(MethodInfo method, void* obj, params object[] args) => Thunk(method)((IntPtr)obj, args);
+
         /// <summary>True if the receiver has a member function of the slot's name.</summary>
         public static bool HasSlot(void* receiver, string receiverClass, string slot) => Find(receiver, receiverClass, NameOf(slot), -1) != null;
 

@@ -40,6 +40,23 @@ namespace ROOTNET.Tests
                 Assert.Equal(new[] { "c", "b" }, Names(Assert.IsType<NTIter>(coll.MakeReverseIterator())));
             }
 
+            // Merge: an entry whose class has a Merge takes in the entries at its place; the others come in as clones.
+            var h = new NTH1D("h", "", 4, 0, 4);
+            var other = new NTH1D("h", "", 4, 0, 4);
+            h.Fill(1); h.Fill(2);
+            other.Fill(1); other.Fill(2); other.Fill(3);
+            var mine = new ROOTNET.NTList();
+            mine.Add(h);
+            mine.Add(new NTNamed("n", ""));
+            var theirs = new ROOTNET.NTObjArray();
+            theirs.Add(other);
+            theirs.Add(new NTNamed("m", ""));
+            var inputs = new ROOTNET.NTList();
+            inputs.Add(theirs);
+            Assert.Equal(1, mine.Merge(inputs));
+            Assert.Equal(5, h.GetEntries());
+            Assert.Equal(new[] { "h", "n", "m" }, Names(mine));
+
             var table = new NTHashTable();
             table.Add(new NTNamed("x", ""));
             table.Add(new NTNamed("y", ""));

@@ -113,8 +113,44 @@ public unsafe partial struct TSeqCollection
     public bool IsSorted() => Sorted ? ((TSortedList*)Self)->fSorted != 0 : fSorted;
     public void UnSort() => fSorted = false;
 
-    /// <summary>TSeqCollection::Merge merges the entries through their classes' Merge functions, which the stand-in lacks: nothing is merged.</summary>
-    public long Merge(TCollection* list) => 0;
+    /// <summary>TSeqCollection::Merge: each entry is merged, through its class's Merge(TCollection*), with the entries
+    /// at its position in the collections of list, which must be of its class (else nothing more is merged and 0 is
+    /// returned); those of an entry whose class has no Merge are added as clones. Returns the number merged.</summary>
+    public long Merge(TCollection* list)
+    {
+        if (Coll->IsEmpty() || list == null || list->IsEmpty()) return 0;
+        long merged = 0;
+        var plain = new System.Collections.Generic.List<System.IntPtr>();
+        for (int i = 0, indobj = 0, n = Coll->Count(); i < n; i++)
+        {
+            TObject* obj = Coll->Entry(i);
+            if (obj == null) continue;
+            var merge = Slots.Method(obj, "Merge", typeof(TCollection*));
+            var same = TList.Ctor((TList*)Classes.New(TList.ClassId));
+            for (int l = 0, nl = list->Count(); l < nl; l++)
+            {
+                var coll = (TSeqCollection*)list->Entry(l);
+                if (coll == null) continue;
+                bool seq = ((TObject*)coll)->InheritsFrom("TSeqCollection");
+                TObject* other = seq && indobj <= coll->LastIndex() ? coll->At(indobj) : null;
+                if (!seq || (other != null && Classes.Of(other) != Classes.Of(obj)))
+                {
+                    System.Console.Error.WriteLine(seq ? $"Error in <TSeqCollection::Merge>: object of type {Classes.Of(obj).Name} at index {indobj} not matching object of type {Classes.Of(other).Name} in input list"
+                        : "Error in <TSeqCollection::Merge>: some objects in the input list are not collections - merging aborted");
+                    Classes.Destroy(same);
+                    return 0;
+                }
+                if (other == null) continue;
+                if (merge != null) { same->AddLast(other); merged++; }
+                else plain.Add((System.IntPtr)other);
+            }
+            if (merge != null) Slots.Call(merge, obj, (System.IntPtr)same);
+            Classes.Destroy(same);
+            indobj++;
+        }
+        foreach (var o in plain) Coll->Add(((TObject*)o)->Clone(null));
+        return merged;
+    }
 
     /// <summary>TSeqCollection::Sort: a list orders its links, an array its slots (the empty ones last).</summary>
     public void Sort(bool order = true)
