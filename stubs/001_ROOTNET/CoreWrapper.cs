@@ -21,14 +21,7 @@ internal static unsafe class CoreWrapper
     internal static void TApplication__NeedGraphicsLibs() => TApplication.NeedGraphicsLibs();
     internal static int TApplication__ProcessLine(TApplication* self, sbyte* line, bool sync, int* error) => self->ProcessLine(line, sync, error);
     internal static void TApplication__Terminate(TApplication* self, int status) => self->Terminate(status);
-    /// <summary>TApplication::ExecuteFile: macros need the interpreter, absent here; a missing file is error 1 (kRecoverable) as in ROOT.</summary>
-    internal static int TApplication__ExecuteFile(sbyte* file, int* error, bool keep)
-    {
-        string name = Arena.ToManaged(file) ?? "";
-        int q = name.IndexOfAny(new[] { '(', '+' });
-        if (error != null) *error = System.IO.File.Exists(q >= 0 ? name.Substring(0, q) : name) ? 0 : 1;
-        return 0;
-    }
+    internal static int TApplication__ExecuteFile(sbyte* file, int* error, bool keep) => TApplication.ExecuteFile(file, error, keep);
     internal static int TApplication__GetDtorOnly() => TObject.GetDtorOnly();
     internal static void TApplication__SetDtorOnly(void* obj) => TObject.SetDtorOnly(obj);
     internal static bool TApplication__GetObjectStat() => TObject.GetObjectStat();

@@ -170,6 +170,18 @@ namespace ROOTNET.Tests
             Assert.Equal(0, error[0]);
             Assert.Equal(4, macro.GetListOfLines().GetSize());
             Assert.Equal("(2+5)*6", macro.GetListOfLines().At(2).GetName());
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"c15_{Guid.NewGuid():N}");
+            System.IO.Directory.CreateDirectory(dir);
+            string path = System.IO.Path.Combine(dir, "m.C");
+            System.IO.File.WriteAllLines(path, new[] { "{", "2*3", "(2+5)*6", "}" });
+            try
+            {
+                var fromFile = new NTMacro(path, "");
+                Assert.Equal(("m", path), (fromFile.GetName(), fromFile.GetTitle()));
+                Assert.Equal(4, fromFile.GetListOfLines().GetSize());
+                Assert.Equal(42, fromFile.Exec("", error));
+            }
+            finally { System.IO.Directory.Delete(dir, true); }
 
             var root = new NTFolder("root", "top folder");
             var histos = root.AddFolder("histos", "histograms");

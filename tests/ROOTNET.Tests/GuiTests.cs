@@ -68,6 +68,17 @@ namespace ROOTNET.Tests
                 Assert.Equal(36, app.ProcessLine("(8+4)*3", false, error));
                 Assert.Equal(0, error[0]);
                 Assert.False(app.CPP_Instance_TApplication()->fExitRequested);
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"c17_{Guid.NewGuid():N}.C");
+                System.IO.File.WriteAllLines(file, new[] { "{", "2*3", "(8+4)*3", "}" });
+                try
+                {
+                    error[0] = -1;
+                    Assert.Equal(36, NTApplication.ExecuteFile(file, error));
+                    Assert.Equal(0, error[0]);
+                }
+                finally { System.IO.File.Delete(file); }
+                Assert.Equal(0, NTApplication.ExecuteFile(file, error));
+                Assert.Equal(1, error[0]);
 
                 app.SetReturnFromRun(true);
                 app.Terminate(3);

@@ -3,7 +3,8 @@
 // fNoLogo +43, fQuit +44, fFiles +48 (TObjArray*), fWorkDir +52 and fIdleCommand +68 (TString), fIdleTimer +84,
 // fSigHandler +88, fExitOnException +92, fAppRemote +96; the stand-in adds fExitRequested +100, fExitStatus +104). There is no C++ interpreter and no event loop here:
 // the constructor parses the command line as TApplication::GetOptions does, ProcessLine handles the .q family
-// (Terminate) and hands the other lines to the line processor (Interpreter.cs).
+// (Terminate) and hands the other lines to the line processor (Interpreter.cs); ExecuteFile hands it a file's
+// lines as TMacro::Exec does.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -141,6 +142,28 @@ public unsafe partial struct TApplication
         long value = Interpreter.ProcessLine(s, out int err);
         if (error != null) *error = err;
         return (int)value;
+    }
+
+    /// <summary>TApplication::ExecuteFile: the file's lines run as TMacro::Exec runs them (an ACLiC mode or arguments
+    /// after the name are cut off); the value of the last line, and error 1 (kRecoverable) for a missing file.</summary>
+    public static int ExecuteFile(sbyte* file, int* error, bool keep)
+    {
+        string name = Arena.ToManaged(file) ?? "";
+        int q = name.IndexOfAny(new[] { '(', '+' });
+        if (q >= 0) name = name.Substring(0, q);
+        if (!System.IO.File.Exists(name))
+        {
+            Console.Error.WriteLine($"Error in <TApplication::ExecuteFile>: macro {name} not found");
+            if (error != null) *error = Interpreter.kRecoverable;
+            return 0;
+        }
+        var macro = TMacro.Ctor((TMacro*)Classes.New(TMacro.ClassId), null, null);
+        sbyte* path = Arena.CopyString(name);
+        macro->ReadFile(path);
+        int value = macro->Exec(null, error);
+        Arena.Delete(path);
+        Classes.Destroy(macro);
+        return value;
     }
 
     /// <summary>TApplication::Terminate: leaves the event loop; when fReturnFromRun is not set ROOT then exits the

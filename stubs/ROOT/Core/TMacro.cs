@@ -30,13 +30,20 @@ public unsafe partial struct TMacro
         return id;
     }
 
-    /// <summary>TMacro(name, title): an empty macro (ROOT also reads a file of that name when the name has a dot).</summary>
+    /// <summary>TMacro(name, title): an empty macro; a name with a dot after its last '/' is a file whose lines are
+    /// read, the name becoming the file's base name and an empty title its path.</summary>
     public static TMacro* Ctor(TMacro* self, sbyte* name, sbyte* title)
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
         TNamed.Ctor((TNamed*)self, name, title);
         TString.Ctor(&self->fParams);
         self->fLines = (int)TList.Ctor((TList*)Classes.New(TList.ClassId));
+        string path = Arena.ToManaged(name) ?? "";
+        string file = path.Substring(path.LastIndexOf('/') + 1);
+        if (file.IndexOf('.') < 0) return self;
+        self->fName.Assign(file.Substring(0, file.IndexOf('.')));
+        if (self->fTitle.Length() == 0) self->fTitle.Assign(name);
+        self->ReadFile(name);
         return self;
     }
 
