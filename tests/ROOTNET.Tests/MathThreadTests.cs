@@ -122,6 +122,7 @@ namespace ROOTNET.Tests
             Assert.Equal(2, fitter.GetNumberTotalParameters());
             Assert.Equal(1, fitter.GetNumberFreeParameters());
             Assert.Equal(1, fitter.SetParameter(5, "beyond maxpar", 0, 0, 0, 0));
+            Assert.Equal(4.787, fitter.GetSumLog(5), 3);     // ln(5!)
         }
 
         [Fact]

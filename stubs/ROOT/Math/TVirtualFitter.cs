@@ -1,8 +1,9 @@
 // Stand-in for native ROOT: TVirtualFitter, the minimiser interface. The minimisers behind it (TFitter, Minuit)
 // are in libMinuit, which is not here: the stand-in fitter keeps what is set on it (parameters with errors,
 // limits and fixed flags, the fit ranges, the object and function to fit, the cache) and gives it back;
-// minimising commands reach it and do nothing (ExecuteCommand returns 0). GetFitter/Fitter hand out the current
-// fitter as ROOT does, Fitter making one (named by the default fitter) when there is none.
+// minimising commands reach it and do nothing (ExecuteCommand returns 0); GetSumLog, which needs no minimiser,
+// computes ln(i!). GetFitter/Fitter hand out the current fitter as ROOT does, Fitter making one (named by the
+// default fitter) when there is none.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -157,7 +158,8 @@ public unsafe partial struct TVirtualFitter
         *nvpar = GetNumberFreeParameters(); *nparx = GetNumberTotalParameters();
         return 0;
     }
-    public double GetSumLog(int i) => 0;
+    /// <summary>TVirtualFitter::GetSumLog: ln(i!), the sum of ln(j) for j = 2..i (0 for i below 2), which log-likelihood fits use.</summary>
+    public double GetSumLog(int i) { double sum = 0; for (int j = 2; j <= i; j++) sum += Math.Log(j); return sum; }
     public double Chisquare(int npar, double* @params) => 0;
     public int ExecuteCommand(sbyte* command, double* args, int nargs) => 0;
     public void PrintResults(int level, double amin) { }
