@@ -113,6 +113,16 @@ namespace ROOTNET.Tests
             Assert.False(signals.Notify());
             Assert.Equal("caught", target.GetTitle());
             Assert.Equal(ESignals.kSigUser1, signals.GetSignal());
+
+            // A connection is the list of the connection lists it is in; Merge merges them place by place.
+            var one = new NTQObject();
+            var two = new NTQObject();
+            one.Connect("Changed()", "TNamed", target, "SetTitle(=\"one\")");
+            two.Connect("Changed()", "TNamed", target, "SetTitle(=\"two\")");
+            var connection = (NTQConnection)((ROOTNET.NTList)one.GetListOfSignals().At(0)).At(0);
+            var inputs = new ROOTNET.NTList();
+            inputs.Add(((ROOTNET.NTList)two.GetListOfSignals().At(0)).At(0));
+            Assert.Equal(1, connection.Merge(inputs));
         }
 
         [Fact]

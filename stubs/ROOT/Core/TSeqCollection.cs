@@ -115,10 +115,21 @@ public unsafe partial struct TSeqCollection
 
     /// <summary>TSeqCollection::Merge: each entry is merged, through its class's Merge(TCollection*), with the entries
     /// at its position in the collections of list, which must be of its class (else nothing more is merged and 0 is
-    /// returned); those of an entry whose class has no Merge are added as clones. Returns the number merged.</summary>
+    /// returned); those of an entry whose class has no Merge are added as clones. Returns the number merged. A
+    /// collection already being merged (collections that hold each other, as a connection and its connection
+    /// lists do) is not merged again inside it.</summary>
     public long Merge(TCollection* list)
     {
-        if (Coll->IsEmpty() || list == null || list->IsEmpty()) return 0;
+        _merging ??= new System.Collections.Generic.HashSet<int>();
+        if (Coll->IsEmpty() || list == null || list->IsEmpty() || !_merging.Add((int)Self)) return 0;
+        try { return MergeEntries(list); }
+        finally { _merging.Remove((int)Self); }
+    }
+
+    [System.ThreadStatic] static System.Collections.Generic.HashSet<int> _merging;
+
+    long MergeEntries(TCollection* list)
+    {
         long merged = 0;
         var plain = new System.Collections.Generic.List<System.IntPtr>();
         for (int i = 0, indobj = 0, n = Coll->Count(); i < n; i++)
