@@ -332,7 +332,7 @@ namespace ROOTNET
             ((TMonitor*)_instance)->SetInterest((sock is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), interest);
         }
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;
-        public virtual unsafe TQObject* CPP_Instance_TQObject() => (TQObject*)_instance;
+        public virtual unsafe TQObject* CPP_Instance_TQObject() => (TQObject*)((byte*)_instance + 12);
         public virtual unsafe void Emit(string signal, int param)
         {
             using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(signal))

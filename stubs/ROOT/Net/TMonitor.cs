@@ -1,5 +1,8 @@
-// Stand-in for native ROOT: TMonitor, which watches sockets. Its sockets (with their interest and whether
-// they are active) are kept in a table beside the object; Select polls them through System.Net.
+// Stand-in for native ROOT: TMonitor (TObject, TQObject part at +12), which watches sockets. Its sockets (with
+// their interest and whether they are active) are kept in a table beside the object; Select polls them through
+// System.Net and emits Ready(TSocket*) for the socket it returns. Its signals are the TQObject stand-in's. There
+// is no event loop: Interrupt does nothing.
+using System;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,49 +16,57 @@ public unsafe partial struct TMonitor
     [FieldOffset(0)] public int fClassId;
     [FieldOffset(8)] public int fBits;
 
-    public bool AreSignalsBlocked() => default;
-    public bool BlockSignals(bool p0) => default;
-    public void ChangedBy(sbyte* p0) { }
-    public void CollectClassSignalLists(void* p0, void* p1) { }
-    public bool Connect(sbyte* p0, sbyte* p1, void* p2, sbyte* p3) => default;
-    public void Connected(sbyte* p0) { }
-    public void Destroyed() { }
-    public bool Disconnect() => default;
-    public bool Disconnect(sbyte* p0) => default;
-    public bool Disconnect(sbyte* p0, void* p1) => default;
-    public bool Disconnect(sbyte* p0, void* p1, sbyte* p2) => default;
-    public void Disconnected(sbyte* p0) { }
-    public void Emit(sbyte* p0) { }
-    public void Emit(sbyte* p0, bool p1) { }
-    public void Emit(sbyte* p0, byte p1) { }
-    public void Emit(sbyte* p0, double p1) { }
-    public void Emit(sbyte* p0, float p1) { }
-    public void Emit(sbyte* p0, int[] p1) { }
-    public void Emit(sbyte* p0, long p1) { }
-    public void Emit(sbyte* p0, sbyte p1) { }
-    public void Emit(sbyte* p0, short p1) { }
-    public void Emit(sbyte* p0, sbyte* p1) { }
-    public void Emit(sbyte* p0, ulong p1) { }
-    public void Emit(sbyte* p0, ushort p1) { }
-    public void EmitVA(sbyte* p0, int p1) { }
-    public void* GetListOfActives() => default;
-    public void* GetListOfClassSignals() => default;
-    public void* GetListOfConnections() => default;
-    public void* GetListOfDeActives() => default;
-    public void* GetListOfSignals() => default;
-    public bool HasConnection(sbyte* p0) => default;
-    public void HighPriority(sbyte* p0) { }
-    public void HighPriority(sbyte* p0, sbyte* p1) { }
+    [FieldOffset(12)] public TQObject fQObject;
+
+    static TMonitor() => Classes.Get(ClassId).DestroyHook = p => ((TMonitor*)p)->fQObject.FreeSignals();
+
+    TQObject* Q { get { fixed (TMonitor* p = &this) return &p->fQObject; } }
+
+    // The TQObject members, reached through the monitor's TQObject part.
+    public bool AreSignalsBlocked() => Q->AreSignalsBlocked();
+    public bool BlockSignals(bool b) => Q->BlockSignals(b);
+    public void ChangedBy(sbyte* method) => Q->ChangedBy(method);
+    public void CollectClassSignalLists(void* list, void* cls) => Q->CollectClassSignalLists((TList*)list, (TClass*)cls);
+    public bool Connect(sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => Q->Connect(signal, receiverClass, receiver, slot);
+    public void Connected(sbyte* signal) => Q->Connected(signal);
+    public void Destroyed() => Q->Destroyed();
+    public bool Disconnect() => Q->Disconnect();
+    public bool Disconnect(sbyte* signal) => Q->Disconnect(signal);
+    public bool Disconnect(sbyte* signal, void* receiver) => Q->Disconnect(signal, receiver);
+    public bool Disconnect(sbyte* signal, void* receiver, sbyte* slot) => Q->Disconnect(signal, receiver, slot);
+    public void Disconnected(sbyte* signal) => Q->Disconnected(signal);
+    public void Emit(sbyte* signal) => Q->Emit(signal);
+    public void Emit(sbyte* signal, bool param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, byte param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, double param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, float param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, int[] paramArr) { fixed (int* a = paramArr) Q->Emit(signal, new Slots.ParamArray(a)); }
+    public void Emit(sbyte* signal, long param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, sbyte param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, short param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, sbyte* @params) => Q->Emit(signal, @params);
+    public void Emit(sbyte* signal, ulong param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, ushort param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, int param) => Q->Emit(signal, param);
+    public void Emit(sbyte* signal, uint param) => Q->Emit(signal, param);
+    public void EmitVA(sbyte* signal, int nargs) => Q->EmitVA(signal, nargs);
+    public void* GetListOfClassSignals() => Q->GetListOfClassSignals();
+    public void* GetListOfConnections() => Q->GetListOfConnections();
+    public void* GetListOfSignals() => Q->GetListOfSignals();
+    public bool HasConnection(sbyte* signal) => Q->HasConnection(signal);
+    public void HighPriority(sbyte* signal) => Q->HighPriority(signal);
+    public void HighPriority(sbyte* signal, sbyte* slot) => Q->HighPriority(signal, slot);
+    public void LowPriority(sbyte* signal) => Q->LowPriority(signal);
+    public void LowPriority(sbyte* signal, sbyte* slot) => Q->LowPriority(signal, slot);
+    public void Message(sbyte* msg) => Q->Message(msg);
+    public int NumberOfConnections() => Q->NumberOfConnections();
+    public int NumberOfSignals() => Q->NumberOfSignals();
+    /// <summary>The signal Ready(TSocket*), emitted when Select finds a socket ready.</summary>
+    public void Ready(void* sock) => Q->Emit("Ready(TSocket*)", (IntPtr)sock);
+
+    // Interrupting a Select waiting in the event loop: no event loop here.
     public void Interrupt() { }
-    public void LowPriority(sbyte* p0) { }
-    public void LowPriority(sbyte* p0, sbyte* p1) { }
-    public void Message(sbyte* p0) { }
-    public int NumberOfConnections() => default;
-    public int NumberOfSignals() => default;
-    public void Ready(void* p0) { }
     public void ResetInterrupt() { }
-    public void Emit(sbyte* p0, int p1) { }
-    public void Emit(sbyte* p0, uint p1) { }
 
     sealed class Entry { public int Sock; public int Interest; public bool Active = true; }
     static readonly Dictionary<int, List<Entry>> Watched = new Dictionary<int, List<Entry>>();
@@ -77,6 +88,7 @@ public unsafe partial struct TMonitor
     {
         if (self->fClassId == 0) self->fClassId = ClassId;
         TObject.Ctor((TObject*)self);
+        TQObject.Ctor(&self->fQObject, self->fClassId);
         return self;
     }
 
@@ -103,6 +115,16 @@ public unsafe partial struct TMonitor
     public int GetActive(int timeout) => Entries.Count(e => e.Active);
     public int GetDeActive() => Entries.Count(e => !e.Active);
 
+    /// <summary>A new list (the caller deletes it) of the sockets that are active, or deactivated.</summary>
+    public void* GetListOfActives() => ListOf(true);
+    public void* GetListOfDeActives() => ListOf(false);
+    TList* ListOf(bool active)
+    {
+        var l = TList.Ctor((TList*)Classes.New(TList.ClassId));
+        foreach (var e in Entries) if (e.Active == active) ((TCollection*)l)->Add((TObject*)e.Sock);
+        return l;
+    }
+
     /// <summary>Select(timeout ms): the first active socket ready for its interest; null when none is ready in
     /// time (ROOT returns (TSocket*)-1 then). A negative timeout waits until one is ready.</summary>
     public void* Select() => Select(-1);
@@ -112,7 +134,7 @@ public unsafe partial struct TMonitor
         do
         {
             foreach (var e in Entries.Where(e => e.Active).ToList())
-                if (((TSocket*)e.Sock)->Select(e.Interest, 0) > 0) return (void*)e.Sock;
+                if (((TSocket*)e.Sock)->Select(e.Interest, 0) > 0) { Ready((void*)e.Sock); return (void*)e.Sock; }
             if (timeout == 0) break;
             System.Threading.Thread.Sleep(1);
         } while (System.Environment.TickCount64 < deadline);

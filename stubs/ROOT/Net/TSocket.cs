@@ -1,6 +1,8 @@
 // Stand-in for native ROOT: TSocket, a TCP connection. The connection itself is a System.Net socket kept in
 // NetSockets under the descriptor stored in fSocket; messages go over it in ROOT's framing (a 4-byte
-// big-endian length, then the message buffer: kind and payload).
+// big-endian length, then the message buffer: kind and payload). SetOption/GetOption set and read the System.Net
+// socket's options (kProcessGroup and kAtMark are not available: -1). Authentication (ROOT daemons) and object
+// streaming (SendObject: ROOT's streamer format) stay neutral.
 using System;
 using System.Net;
 using System.Net.Sockets;
@@ -272,12 +274,57 @@ public unsafe partial struct TSocket
     public void* GetSecContext() => (void*)fSecContext;
     public void SetSecContext(void* ctx) => fSecContext = (int)ctx;
 
-    // Authentication, options and object streaming need the ROOT daemons and the I/O layer: neutral.
+    // ESockOptions of TSystem.h.
+    public const int kSendBuffer = 0, kRecvBuffer = 1, kOobInline = 2, kKeepAlive = 3, kReuseAddr = 4, kNoDelay = 5, kNoBlock = 6, kBytesToRead = 9;
+
+    static (SocketOptionLevel, SocketOptionName)? OptionOf(int opt) => opt switch
+    {
+        kSendBuffer => (SocketOptionLevel.Socket, SocketOptionName.SendBuffer),
+        kRecvBuffer => (SocketOptionLevel.Socket, SocketOptionName.ReceiveBuffer),
+        kOobInline => (SocketOptionLevel.Socket, SocketOptionName.OutOfBandInline),
+        kKeepAlive => (SocketOptionLevel.Socket, SocketOptionName.KeepAlive),
+        kReuseAddr => (SocketOptionLevel.Socket, SocketOptionName.ReuseAddress),
+        kNoDelay => (SocketOptionLevel.Tcp, SocketOptionName.NoDelay),
+        _ => null
+    };
+
+    /// <summary>SetOption(opt, val): sets the option on the socket; 0 on success, -1 on a closed socket or
+    /// an option the system refuses (kProcessGroup, kAtMark, kBytesToRead cannot be set here).</summary>
+    public int SetOption(int opt, int val)
+    {
+        var s = Sock;
+        if (s == null) return -1;
+        try
+        {
+            if (opt == kNoBlock) s.Blocking = val == 0;
+            else if (OptionOf(opt) is { } o) s.SetSocketOption(o.Item1, o.Item2, val);
+            else return -1;
+        }
+        catch (SocketException) { return -1; }
+        return 0;
+    }
+
+    /// <summary>GetOption(opt, val): reads the option into val (kNoBlock: 1 when non-blocking; kBytesToRead: the
+    /// bytes waiting to be read); 0 on success, -1 on a closed socket or an unknown option.</summary>
+    public int GetOption(int opt, ref int val)
+    {
+        var s = Sock;
+        if (s == null) return -1;
+        try
+        {
+            if (opt == kNoBlock) val = s.Blocking ? 0 : 1;
+            else if (opt == kBytesToRead) val = s.Available;
+            else if (OptionOf(opt) is { } o) val = (int)s.GetSocketOption(o.Item1, o.Item2);
+            else return -1;
+        }
+        catch (SocketException) { return -1; }
+        return 0;
+    }
+
+    // Authentication and object streaming need the ROOT daemons and ROOT's streamer format: neutral.
     public void* GetLastUsage() => default;
-    public int GetOption(int p0, ref int p1) => default;
     public bool IsAuthenticated() => default;
     public int Reconnect() => default;
     public int SendObject(void* p0) => default;
     public int SendObject(void* p0, int p1) => default;
-    public int SetOption(int p0, int p1) => default;
     public int GetClientProtocol() => default;}
