@@ -23,5 +23,15 @@ namespace ROOTNET.Interface
         long GetLong(int npar);
         double GetDouble(int npar);
         string GetString(int npar);
+        bool SetDate(int npar, NTDatime tm);
+        bool SetTime(int npar, NTDatime tm);
+        bool SetDatime(int npar, NTDatime tm);
+        bool SetTimestamp(int npar, NTDatime tm);
+        int GetYear(int npar);
+        int GetMonth(int npar);
+        int GetDay(int npar);
+        int GetHour(int npar);
+        int GetMinute(int npar);
+        int GetSecond(int npar);
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in for native ROOT: TSQLStatement, a statement with '?' parameters. Parameter rows gathered with
 // NextIteration/Set* are run one by one by Process; a query's rows are read by StoreResult and walked with
-// NextResultRow. The managed side (connection, rows) is kept in NetSql.Statements.
+// NextResultRow. The managed side (connection, rows) is kept in NetSql.Statements. Dates are bound and read as
+// SQLite's date text (SQLite has no date type).
 using System;
 using System.Globalization;
 using System.Linq;
@@ -160,10 +161,11 @@ public unsafe partial struct TSQLStatement
     public int GetMinute(int n) => Date(n).Minute;
     public int GetSecond(int n) => Date(n).Second;
 
-    // The TDatime stand-in (Core) keeps no date yet, so date parameters cannot be set from one.
-    public bool SetDate(int p0, TDatime* p1) => false;
-    public bool SetTime(int p0, TDatime* p1) => false;
-    public bool SetDatime(int p0, TDatime* p1) => false;
-    public bool SetTimestamp(int p0, TDatime* p1) => false;
+    /// <summary>Date parameters are bound as SQLite's date and time text, as TSQLiteStatement does:
+    /// "yyyy-mm-dd", "hh:mm:ss", "yyyy-mm-dd hh:mm:ss" (datime and timestamp).</summary>
+    public bool SetDate(int npar, TDatime* d) => d != null && Set(npar, $"{d->GetYear():D4}-{d->GetMonth():D2}-{d->GetDay():D2}");
+    public bool SetTime(int npar, TDatime* d) => d != null && Set(npar, $"{d->GetHour():D2}:{d->GetMinute():D2}:{d->GetSecond():D2}");
+    public bool SetDatime(int npar, TDatime* d) => d != null && Set(npar, $"{d->GetYear():D4}-{d->GetMonth():D2}-{d->GetDay():D2} {d->GetHour():D2}:{d->GetMinute():D2}:{d->GetSecond():D2}");
+    public bool SetTimestamp(int npar, TDatime* d) => SetDatime(npar, d);
     public void StreamerNVirtual(TBuffer* p0) { }
 }
