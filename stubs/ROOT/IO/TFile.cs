@@ -1,7 +1,8 @@
 // Stand-in for native ROOT: TFile, the base of the file classes. It keeps the fields the wrappers read at
 // fixed offsets, the file's extent (fBEGIN/fEND) and byte counters, and the class-wide counters and settings
 // (bytes read and written, read calls, read-ahead size, open time-out...). The ROOT file format itself is not
-// here: a TFile opens no local file.
+// here: a TFile opens no local file. Cp copies the raw bytes of a local or http file, with no progress bar.
+using System;
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -108,7 +109,41 @@ public unsafe partial struct TFile
     }
     public static sbyte* GetCacheFileDir() => fgCacheFileDir;
     public static bool ShrinkCacheFileDir(long shrinkSize, int cleanupInterval) => false;
-    public static bool Cp(sbyte* src, sbyte* dst, bool progressbar, uint buffersize) => false;
+    /// <summary>TFile::Cp(src, dst): copies src (a local path, a file: URL, or an http(s) URL read through TWebFile
+    /// in pieces of buffersize bytes) to the local file dst, replacing it; false when src cannot be read.</summary>
+    public static bool Cp(sbyte* src, sbyte* dst, bool progressbar, uint buffersize)
+    {
+        string s = Arena.ToManaged(src), d = LocalPath(Arena.ToManaged(dst));
+        if (string.IsNullOrEmpty(s) || string.IsNullOrEmpty(d)) return false;
+        try
+        {
+            if (GetType(src, null, null) != kWeb)
+            {
+                System.IO.File.Copy(LocalPath(s), d, true);
+                return true;
+            }
+            var web = TWebFile.Ctor((TWebFile*)Classes.New(TWebFile.ClassId), src, null);
+            try
+            {
+                if (!web->IsOpen()) return false;
+                long size = web->GetSize();
+                var buffer = new byte[Math.Max(1, Math.Min(Math.Max(buffersize, 1u), size))];
+                using var output = System.IO.File.Create(d);
+                fixed (byte* b = buffer)
+                    for (long pos = 0; pos < size; pos += buffer.Length)
+                    {
+                        int n = (int)Math.Min(buffer.Length, size - pos);
+                        if (web->ReadBuffer((sbyte*)b, pos, n)) return false;
+                        output.Write(buffer, 0, n);
+                    }
+                return true;
+            }
+            finally { Classes.Destroy(web); }
+        }
+        catch (Exception e) when (e is System.IO.IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException) { return false; }
+    }
+
+    static string LocalPath(string url) => url == null ? null : url.StartsWith("file://") ? url.Substring(7) : url.StartsWith("file:") ? url.Substring(5) : url;
     public static uint SetOpenTimeout(uint timeout) { uint old = fgOpenTimeout; fgOpenTimeout = timeout; return old; }
     public static uint GetOpenTimeout() => fgOpenTimeout;
     public static bool SetOnlyStaged(bool onlystaged) { bool old = fgOnlyStaged; fgOnlyStaged = onlystaged; return old; }
