@@ -2,6 +2,8 @@
 // read at the main layout's offsets: fType +44, fSize +48, fArrayLength +52) and, once compiled, the per-element
 // arrays fType/fNewType/fLengths/fOffset and their count fNdata. Without dictionaries, Build makes the elements
 // from the stand-in's description of the class (ROOT.Members) after those that were added to GetElements().
+// New makes an object as ROOT does for an emulated class: zeroed memory with its TObject part and TStrings
+// constructed (no other constructor runs). Reading, writing and printing values stay neutral.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -96,7 +98,7 @@ public unsafe partial struct TStreamerInfo
     static int Field(TObject* element, int offset) => *(int*)((byte*)element + offset);
 
     /// <summary>Compile(): one entry per element in fType, fNewType, fLengths (array length, 1 for a scalar)
-    /// and fOffset (the running sum of the element sizes); fSize is their total.</summary>
+    /// and fOffset (the element's offset in the object); fSize is the total of the element sizes.</summary>
     public void Compile()
     {
         int n = fElements == 0 ? 0 : Elements->GetEntries();
@@ -112,7 +114,7 @@ public unsafe partial struct TStreamerInfo
             ((int*)fType)[i] = ((int*)fNewType)[i] = Field(e, 44);
             int len = Field(e, 52);
             ((int*)fLengths)[i] = len > 0 ? len : 1;
-            ((int*)fOffset)[i] = offset;
+            ((int*)fOffset)[i] = Field(e, 80);
             offset += Field(e, 48);
         }
         fNdata = n;
@@ -146,6 +148,59 @@ public unsafe partial struct TStreamerInfo
         return id;
     }
 
+    /// <summary>GetOffset(name): the offset in the object of the element of that name, 0 when there is none.</summary>
+    public int GetOffset(sbyte* name)
+    {
+        var e = fElements == 0 || name == null ? null : Elements->FindObject(name);
+        return e == null ? 0 : Field(e, 80);
+    }
+
+    /// <summary>GetStreamerElement(name, offset): the element of that name in this class or, through the base
+    /// class elements, in a base class, with its offset in this class; null (offset untouched) when none has it.</summary>
+    public void* GetStreamerElement(sbyte* datamember, ref int offset) =>
+        fElements == 0 || datamember == null ? null : FindElement(Elements, new string(datamember), ref offset);
+
+    static TStreamerElement* FindElement(TCollection* elements, string name, ref int offset)
+    {
+        int n = elements->GetEntries();
+        for (int i = 0; i < n; i++)
+        {
+            var e = (TStreamerElement*)elements->At(i);
+            if (e->fName.ToString() == name) { offset = e->fOffset; return e; }
+        }
+        for (int i = 0; i < n; i++)
+        {
+            var e = (TStreamerElement*)elements->At(i);
+            var cl = e->fClassId == TStreamerBase.ClassId ? TClass.GetClass(e->fName.ToString()) : null;
+            if (cl == null || cl->fCurrentInfo == 0) continue;
+            var info = (TVirtualStreamerInfo*)cl->fCurrentInfo;
+            info->Build();
+            int local = 0;
+            var found = FindElement((TCollection*)info->GetElements(), name, ref local);
+            if (found != null) { offset = e->fOffset + local; return found; }
+        }
+        return null;
+    }
+
+    /// <summary>New(obj): an object of the class at obj (zeroed new memory when null), stamped with the class id,
+    /// with its TObject part and its TString elements constructed; null when the class is not known.</summary>
+    public void* New() => New(null);
+    public void* New(void* obj)
+    {
+        var info = fClass == 0 ? null : ((TClass*)fClass)->Info();
+        if (info == null) return null;
+        Build();
+        byte* p = obj != null ? (byte*)obj : (byte*)Classes.New(info.Id);
+        *(int*)p = info.Id;
+        if (Classes.InheritsFrom(info.Id, "TObject")) TObject.Ctor((TObject*)p);
+        for (int i = 0, n = Elements->GetEntries(); i < n; i++)
+        {
+            var e = (TStreamerElement*)Elements->At(i);
+            if (e->fClassId == TStreamerString.ClassId) TString.Ctor((TString*)(p + e->fOffset));
+        }
+        return p;
+    }
+
     public void BuildCheck() { }
     public void BuildEmulated(void* p0) { }
     public bool BuildFor(void* p0) => default;
@@ -165,14 +220,10 @@ public unsafe partial struct TStreamerInfo
     public int GenerateHeaderFile(sbyte* p0, void* p1, void* p2) => default;
     public int GetDataMemberOffset(void* p0, void* p1) => default;
     public void* GetElems() => default;
-    public int GetOffset(sbyte* p0) => default;
-    public void* GetOffsets() => default;
+    public void* GetOffsets() => (void*)fOffset;
     public short GetOldVersion() => default;
     public int GetOnFileClassVersion() => default;
-    public void* GetStreamerElement(sbyte* p0, ref int p1) => default;
     public void* GetStreamerElementReal(int p0, int p1) => default;
-    public void* New() => default;
-    public void* New(void* p0) => default;
     public void* NewArray(int p0) => default;
     public void* NewArray(int p0, void* p1) => default;
     public void* NewInfo(void* p0) => default;
