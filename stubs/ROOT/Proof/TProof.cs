@@ -3,7 +3,9 @@
 // object and read back: parameters and input objects in the input list (a parameter is a TNamed holding its
 // value as text), uploaded and enabled packages, registered data sets (TFileCollection by name), the queries
 // Process ran, feedback names and the log level. Process records the query and counts the entries it is given
-// (a cycle-driven selector over nentries from firstentry); no selector code is run.
+// (a cycle-driven selector over nentries from firstentry); no selector code is run. Progress and Feedback emit
+// their signals through the TQObject stand-in (ROOT prints a progress bar instead in batch mode; here they are
+// always emitted).
 using System;
 using System.Globalization;
 using System.IO;
@@ -393,10 +395,15 @@ public unsafe partial struct TProof
     public void LogMessage(sbyte* msg, bool all) { }
     public void AddChain(TChain* chain) { }
     public void RemoveChain(TChain* chain) { }
-    public void Progress(long total, long processed) { }
-    public void Progress(long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti) { }
-    public void Progress(long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti, int actw, int tses, float eses) { }
-    public void Feedback(TList* objs) { }
+    // ---- the progress and feedback signals, emitted through the session's TQObject part
+    TQObject* Q => (TQObject*)((byte*)Self + 44);
+    public void Progress(long total, long processed) =>
+        Q->Emit("Progress(Long64_t,Long64_t)", total, processed);
+    public void Progress(long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti) =>
+        Q->Emit("Progress(Long64_t,Long64_t,Long64_t,Float_t,Float_t,Float_t,Float_t)", total, processed, bytesread, initTime, procTime, evtrti, mbrti);
+    public void Progress(long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti, int actw, int tses, float eses) =>
+        Q->Emit("Progress(Long64_t,Long64_t,Long64_t,Float_t,Float_t,Float_t,Float_t,Int_t,Int_t,Float_t)", total, processed, bytesread, initTime, procTime, evtrti, mbrti, actw, tses, eses);
+    public void Feedback(TList* objs) => Q->Emit("Feedback(TList*)", (IntPtr)objs);
     public void QueryResultReady(sbyte* @ref) { }
     public void CloseProgressDialog() { }
     public void ResetProgressDialog(sbyte* sel, int sz, long fst, long ent) { }
