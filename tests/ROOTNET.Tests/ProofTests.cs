@@ -40,7 +40,10 @@ namespace ROOTNET.Tests
             var ds = proof.GetDataSet("muons");
             Assert.Equal(2L, ((NTFileCollection)ds).GetNFiles());
 
+            var progress = new NTNamed("progress", "");
+            Assert.True(proof.Connect("Progress(Long64_t,Long64_t)", "TNamed", progress, "SetTitle(=\"progressed\")"));
             Assert.Equal(1000L, proof.Process("MySelector.C+", 1000));
+            Assert.Equal("progressed", progress.GetTitle());
             Assert.Equal(1, proof.GetNumberOfQueries());
 
             var condor = new NTProofCondor("condor://pool");
@@ -236,13 +239,14 @@ namespace ROOTNET.Tests
             Assert.Equal(300L, player.GetProgressStatus().GetEntries());
             var names = new NTList();
             names.Add(new NTObjString("hpx"));
-            var fb = new NTDrawFeedback(null, names);
+            var session = new NTProofLite("lite:///?workers=1");
+            var fb = new NTDrawFeedback(session, names);
             player.SetDrawFeedbackOption(fb, "hist");
             NTH1D hpx = new NTH1D("hpx", "px", 4, 0, 1), hpy = new NTH1D("hpy", "py", 4, 0, 1);
             var objs = new NTList();
             objs.Add(hpx);
             objs.Add(hpy);
-            fb.Feedback(objs);                              // draws only the objects it was given the names of
+            session.Feedback(objs);                         // the session's Feedback signal reaches fb, which draws only the objects it was given the names of
             Assert.Equal(1, ROOT.GrafPad.TimesDrawn((void*)hpx.GetRawCPPPointer(), out string drawOption));
             Assert.Equal("hist", drawOption);
             Assert.Equal(0, ROOT.GrafPad.TimesDrawn((void*)hpy.GetRawCPPPointer(), out _));

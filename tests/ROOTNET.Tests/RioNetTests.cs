@@ -31,9 +31,26 @@ namespace ROOTNET.Tests
             Assert.Equal(15u, client.GetBytesSent());
             Assert.Equal(15u, accepted.GetBytesRecv());
 
-            // A message of the user's kind, with numbers, the other way.
+            // Options are the system socket's; kBytesToRead counts what waits to be read.
+            int opt = 0;
+            Assert.Equal(0, client.SetOption(ESockOptions.kNoDelay, 1));
+            Assert.Equal(0, client.GetOption(ESockOptions.kNoDelay, ref opt));
+            Assert.Equal(1, opt);
+            Assert.Equal(0, client.SetOption(ESockOptions.kRecvBuffer, 65536));
+            client.GetOption(ESockOptions.kRecvBuffer, ref opt);
+            Assert.True(opt >= 65536);
+            server.GetOption(ESockOptions.kReuseAddr, ref opt);
+            Assert.Equal(1, opt);
+
+            // A message of the user's kind, with numbers, the other way. The monitor signals the socket it finds ready.
             var monitor = new NTMonitor();
             monitor.Add(client);
+            monitor.Add(accepted);
+            monitor.DeActivate(accepted);
+            Assert.Equal(client.GetRawCPPPointer(), ((ROOTNET.Interface.NTObject)monitor.GetListOfActives().At(0)).GetRawCPPPointer());
+            Assert.Equal(accepted.GetRawCPPPointer(), ((ROOTNET.Interface.NTObject)monitor.GetListOfDeActives().At(0)).GetRawCPPPointer());
+            var readyOnes = new NTList();
+            Assert.True(monitor.Connect("Ready(TSocket*)", "TList", readyOnes, "Add(TObject*)"));
             Assert.Null(monitor.Select(20));
             var m = new NTMessage(1000);
             m.WriteInt(-42);
@@ -41,9 +58,12 @@ namespace ROOTNET.Tests
             m.WriteTString(new NTString("a TString"));
             m.WriteArray("chars", 5);
             m.WriteCharP("char*");
-            accepted.Send(m);
+            int sent = accepted.Send(m);
             var ready = monitor.Select(2000);
             Assert.Equal(client.GetRawCPPPointer(), ready.GetRawCPPPointer());
+            Assert.Equal(client.GetRawCPPPointer(), ((ROOTNET.Interface.NTObject)readyOnes.At(0)).GetRawCPPPointer());
+            client.GetOption(ESockOptions.kBytesToRead, ref opt);
+            Assert.Equal(sent + 4, opt);
             var back = new NTMessage();
             client.Recv(back);
             int i = 0;
@@ -78,6 +98,8 @@ namespace ROOTNET.Tests
 
             client.Close();
             Assert.False(client.IsValid());
+            Assert.Equal(-1, client.SetOption(ESockOptions.kNoDelay, 1));
+            Assert.Equal(-1, client.GetOption(ESockOptions.kKeepAlive, ref opt));
             Assert.Equal(0, accepted.Recv(new NTMessage()));
             server.Close();
         }
@@ -129,6 +151,19 @@ namespace ROOTNET.Tests
                 Assert.Equal(2, select.GetInt(1));
                 Assert.False(select.NextResultRow());
 
+                // Dates go in as SQLite's date text and read back as text or as their parts.
+                Assert.True(db.Exec("CREATE TABLE shifts (start TEXT, day TEXT, clock TEXT, stamp TEXT)"));
+                var shift = db.Statement("INSERT INTO shifts VALUES (?, ?, ?, ?)");
+                var when = new NTDatime(2024, 3, 5, 10, 20, 30);
+                shift.NextIteration();
+                Assert.True(shift.SetDatime(0, when) && shift.SetDate(1, when) && shift.SetTime(2, when) && shift.SetTimestamp(3, when));
+                Assert.True(shift.Process());
+                var shifts = db.Query("SELECT start, day, clock, stamp FROM shifts").Next();
+                Assert.Equal(("2024-03-05 10:20:30", "2024-03-05", "10:20:30", "2024-03-05 10:20:30"), (shifts.GetField(0), shifts.GetField(1), shifts.GetField(2), shifts.GetField(3)));
+                var dates = db.Statement("SELECT start FROM shifts");
+                Assert.True(dates.Process() && dates.StoreResult() && dates.NextResultRow());
+                Assert.Equal((2024, 3, 5, 10, 20, 30), (dates.GetYear(0), dates.GetMonth(0), dates.GetDay(0), dates.GetHour(0), dates.GetMinute(0), dates.GetSecond(0)));
+
                 var info = db.GetTableInfo("runs");
                 Assert.Equal("runs", info.GetName());
                 var columns = info.GetColumns();
@@ -169,6 +204,18 @@ namespace ROOTNET.Tests
             Assert.Equal("TObject", info.GetElements().At(0).GetName());
             Assert.Equal("fTitle", info.GetElements().At(2).GetName());
             Assert.Equal(44, info.GetSizeElements());
+            Assert.Equal(12, info.GetOffset("fName"));
+            Assert.Equal(0, info.GetOffset("fNothing"));
+            Assert.Equal(28, info.GetOffsets()[2]);
+            int offset = 0;
+            Assert.Equal("fTitle", info.GetStreamerElement("fTitle", ref offset).GetName());
+            Assert.Equal(28, offset);
+            Assert.Null(info.GetStreamerElement("fNothing", ref offset));
+            Assert.Equal(28, offset);
+            Assert.Equal("fBits", info.GetStreamerElement("fBits", ref offset).GetName());   // found in the TObject base
+            Assert.Equal(8, offset);
+            var made = Assert.IsType<NTNamed>(info.New());
+            Assert.Equal("", made.GetName());
 
             var free = new ROOTNET.NTList();
             var segment = new NTFree(free, 10, 19);
@@ -310,6 +357,15 @@ namespace ROOTNET.Tests
                 var missing = new NTWebFile(server.Url.Replace("data.root", "none.root"));
                 Assert.True(missing.IsZombie());
                 Assert.True(missing.ReadBuffer(buf, 0, 10));
+
+                // Cp copies an http URL or a local file; a missing source copies nothing.
+                string dir = System.IO.Directory.CreateTempSubdirectory("rootnet-n3-").FullName;
+                Assert.True(NTWebFile.Cp(server.Url, System.IO.Path.Combine(dir, "web.root"), false, 4096));
+                Assert.True(NTWebFile.Cp(System.IO.Path.Combine(dir, "web.root"), System.IO.Path.Combine(dir, "local.root")));
+                Assert.Equal(content, System.IO.File.ReadAllBytes(System.IO.Path.Combine(dir, "local.root")));
+                Assert.False(NTWebFile.Cp(System.IO.Path.Combine(dir, "none.root"), System.IO.Path.Combine(dir, "copy.root")));
+                Assert.False(NTWebFile.Cp(server.Url.Replace("data.root", "none.root"), System.IO.Path.Combine(dir, "copy.root")));
+                System.IO.Directory.Delete(dir, true);
             }
 
             var ftp = new NTFTP("root://127.0.0.1:1094/");

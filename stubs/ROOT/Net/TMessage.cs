@@ -1,5 +1,6 @@
 // Stand-in for native ROOT: TMessage, a message for a socket: a growing buffer that starts with a length word
-// and the message kind (both big-endian, as ROOT writes them), then what was written in order.
+// and the message kind (both big-endian, as ROOT writes them), then what was written in order. Object streaming
+// (WriteObject/ReadObject) stays neutral: it needs ROOT's streamer format, which the stand-in does not have.
 using System.Runtime.InteropServices;
 using ROOT;
 
