@@ -53,6 +53,14 @@ namespace ROOTNET
             using (var n = new NetStringToConstCPP(name))
                 return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTLeaf>(_instance->GetLeaf(n.op_Implicit()));
         }
+        /// <summary>ReadFile(filename, branchDescriptor, delimiter): one entry per row of a plain-text file; returns the rows read.</summary>
+        public virtual unsafe long ReadFile(string filename, string branchDescriptor, sbyte delimiter)
+        {
+            using (var f = new NetStringToConstCPP(filename)) using (var d = new NetStringToConstCPP(branchDescriptor ?? ""))
+                return _instance->ReadFile(f.op_Implicit(), d.op_Implicit(), delimiter);
+        }
+        public virtual long ReadFile(string filename, string branchDescriptor) => ReadFile(filename, branchDescriptor, (sbyte)' ');
+        public virtual long ReadFile(string filename) => ReadFile(filename, "", (sbyte)' ');
         public virtual unsafe int SetBranchAddress(string bname, IntPtr address)
         {
             using (var n = new NetStringToConstCPP(bname)) return _instance->SetBranchAddress(n.op_Implicit(), (void*)address);

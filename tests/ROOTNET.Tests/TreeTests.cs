@@ -56,6 +56,44 @@ namespace ROOTNET.Tests
             ntd.GetEntry(1);
             Assert.Equal(new[] { 1e300, -2.5 }, ntd.GetArgs());
 
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rows-{Guid.NewGuid():N}.txt");
+            System.IO.File.WriteAllText(path, "# u k\n0.5 7\n\n-2 9\n");
+            var fromText = new NTTree("text", "rows of a text file");
+            Assert.Equal(2, fromText.ReadFile(path, "u/D:k/I"));        // '#' and blank lines skipped
+            fromText.GetEntry(1);
+            Assert.Equal((-2.0, 9.0), (fromText.GetLeaf("u").GetValue(), fromText.GetLeaf("k").GetValue()));
+            var ntText = new NTNtuple("ntText", "", "u:k");
+            Assert.Equal((2L, 0L), (ntText.ReadFile(path), ntText.ReadFile(path + ".missing")));
+            System.IO.File.Delete(path);
+
+            var merged = new NTNtuple("m", "", "a:b");
+            merged.Fill(1f, 2f); merged.Fill(3f, 4f);
+            var other = new NTNtuple("m", "", "a:b");
+            for (int i = 0; i < 3; i++) other.Fill(i, -i);
+            var toMerge = new ROOTNET.NTList();
+            toMerge.Add(other);
+            Assert.Equal(5, merged.Merge(toMerge));                       // 2 + 3 entries
+            merged.GetEntry(4);
+            Assert.Equal(new[] { 2f, -2f }, merged.GetArgs());
+
+            var friendly = new NTNtuple("friendly", "with a friend", "a");
+            for (int i = 0; i < 5; i++) friendly.Fill(i);
+            var ft = MakeTree(5, out double* fx, out _);
+            Assert.Equal("ft", friendly.AddFriend(ft, "ft").GetName());
+            Assert.Equal("t", friendly.GetFriend("ft").GetName());
+            Assert.Equal(1, friendly.GetListOfFriends().GetEntries());
+            friendly.GetEntry(3);                                           // reads entry 3 of the friend too
+            Assert.Equal(4.5, *fx);
+            Assert.Equal(friendly.GetLeaf("ft.x").GetRawCPPPointer(), friendly.GetLeaf("x").GetRawCPPPointer());
+            Assert.Equal(3, friendly.GetEntries("ft.n > a"));               // i*i > i for i = 2, 3, 4
+
+            var ring = new NTNtuple("ring", "circular", "a");
+            ring.SetCircular(2);
+            for (int i = 1; i <= 5; i++) ring.Fill(i);
+            Assert.Equal(2, ring.GetEntries());                             // the last two: 4 and 5
+            ring.GetEntry(0);
+            Assert.Equal(4f, ring.GetArgs()[0]);
+
             var element = new NTChainElement("t", "run1.root");
             element.SetNumberEntries(250);
             element.SetPacketSize(100);
@@ -125,6 +163,26 @@ namespace ROOTNET.Tests
             }
             names.GetEntry(3);
             Assert.Equal("photon", new string(s));         // a C leaf keeps the whole string
+
+            int* count = (int*)ROOT.Arena.New(4);
+            float* xs = (float*)ROOT.Arena.New(40);
+            var varying = new NTTree("varying", "variable-length arrays");
+            varying.Branch("n", (IntPtr)count, "n/I");
+            varying.Branch("x", (IntPtr)xs, "x[n]/F");
+            *count = 5; for (int i = 0; i < 5; i++) xs[i] = i + 0.5f;
+            varying.Fill();
+            *count = 2; xs[0] = 9; xs[1] = 8;
+            varying.Fill();
+            for (int i = 0; i < 5; i++) xs[i] = 0;
+            varying.GetEntry(0);
+            Assert.Equal(new[] { 0.5f, 1.5f, 2.5f, 3.5f, 4.5f }, new ReadOnlySpan<float>(xs, 5).ToArray());
+            var lxs = varying.GetLeaf("x");
+            Assert.Equal(5, lxs.GetLen());
+            varying.GetEntry(1);
+            Assert.Equal((2, 8.0), (lxs.GetLen(), lxs.GetValue(1)));
+            int countval = 0;
+            Assert.Equal("n", lxs.GetLeafCounter(ref countval).GetName());
+            Assert.Equal(1, countval);
         }
 
         [Fact]
@@ -160,6 +218,13 @@ namespace ROOTNET.Tests
             Assert.Equal(6, tree.BuildIndex("n", "0"));
             Assert.Equal(4, tree.GetEntryNumberWithIndex(16, 0));
             Assert.Equal(-1, tree.GetEntryNumberWithIndex(15, 0));
+
+            var picked = new NTNtuple("picked", "", "a");
+            for (int i = 0; i < 5; i++) picked.Fill(i);
+            var chosen = new NTEntryList("chosen", "entries 1 and 3");
+            chosen.Enter(1); chosen.Enter(3);
+            picked.SetEntryList(chosen);
+            Assert.Equal((3L, -1L), (picked.GetEntryNumber(1), picked.GetEntryNumber(2)));
         }
 
         [Fact]

@@ -55,7 +55,6 @@ public unsafe partial struct TBranch
     public long GetTotalSize() => fTotBytes;
     public long GetZipBytes() => (long)fZipBytes;
     public bool IsTransparent() => false;
-    public void KeepCircular(long maxEntries) { }
     public int LoadBaskets() => GetListOfBaskets()->GetEntriesFast();   // all baskets are in memory
     public void Modify() { }
     public void ReadBasket(TBuffer* b) { }

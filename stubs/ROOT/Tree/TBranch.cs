@@ -1,6 +1,8 @@
-// Stand-in for native ROOT: TBranch. A branch of basic types: its leaves come from the leaf list ("x/D:n/I"),
-// Fill appends the bytes at its address to its own store and counts them into baskets of fBasketSize bytes,
-// GetEntry copies an entry back to the address (a C leaf's whole string: see TLeafC.cs).
+// Stand-in for native ROOT: TBranch. A branch of basic types: its leaves come from the leaf list ("x/D:n/I", "x[4]/F",
+// "x[n]/F" with a counter leaf n of this branch or the tree), Fill appends the bytes at its address to its own store
+// (n values of a counted leaf) and counts them into baskets of fBasketSize bytes, GetEntry copies an entry back to the
+// address (a C leaf's whole string: see TLeafC.cs). A circular tree's KeepCircular drops the oldest entries from the
+// store; the baskets keep counting every entry filled. Only one dimension is read from "x[...]".
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -45,6 +47,8 @@ public unsafe partial struct TBranch
     [FieldOffset(404)] public int fData;       // entry store
     [FieldOffset(408)] public int fDataCap;
     [FieldOffset(412)] public int fBrowsables;  // TList*
+    [FieldOffset(432)] public int fEntryStart;  // int*: where each entry starts in the store, for a branch with a counted leaf
+    [FieldOffset(436)] public int fEntryStartCap;
 
     public static TBranch* Ctor(TBranch* self, TTree* tree, sbyte* name, void* address, sbyte* leaflist, int bufsize = 32000)
     {
@@ -74,8 +78,10 @@ public unsafe partial struct TBranch
             int slash = item.LastIndexOf('/');
             if (slash >= 0) { lname = item.Substring(0, slash); if (slash + 1 < item.Length) type = item[slash + 1]; }
             int len = 1, br = lname.IndexOf('[');
-            if (br >= 0) { int.TryParse(lname.Substring(br + 1).TrimEnd(']'), out len); if (len < 1) len = 1; lname = lname.Substring(0, br); }
+            TLeaf* count = null;
+            if (br >= 0) { string dim = lname.Substring(br + 1).TrimEnd(']'); if (!int.TryParse(dim, out len)) count = self->FindCounter(tree, dim); if (len < 1) len = 1; lname = lname.Substring(0, br); }
             var leaf = TLeaf.Make(self, lname, type, len, offset);
+            if (count != null) { leaf->fLeafCount = (int)count; count->SetRange(); if (self->fEntryStart == 0) self->GrowEntryStart(16); }
             offset += leaf->fLenType * len;
             self->GetListOfLeaves()->Add((TObject*)leaf);
         }
@@ -111,6 +117,7 @@ public unsafe partial struct TBranch
     public int Fill()
     {
         if (fEntrySize == 0) { fEntries++; return 0; }
+        if (fEntryStart != 0) return FillCounted();
         long need = (fEntries + 1) * fEntrySize;
         if (need > fDataCap)
         {
@@ -152,6 +159,7 @@ public unsafe partial struct TBranch
         if (entry < 0 || entry >= fEntries) return 0;
         fReadEntry = entry;
         if (fEntrySize == 0) return 0;
+        if (fEntryStart != 0) return GetEntryCounted(entry);
         if (fAddress == 0) return fEntrySize;
         System.Buffer.MemoryCopy((byte*)fData + entry * fEntrySize, (void*)fAddress, fEntrySize, fEntrySize);
         for (int i = 0; i < fNleaves; i++)
@@ -163,7 +171,105 @@ public unsafe partial struct TBranch
     }
 
     /// <summary>The bytes of entry in the store (for the leaves' GetValue).</summary>
-    public byte* EntryData(long entry) => entry < 0 || entry >= fEntries ? null : (byte*)fData + entry * fEntrySize;
+    public byte* EntryData(long entry) => entry < 0 || entry >= fEntries ? null : (byte*)fData + Start(entry);
+    long Start(long entry) => fEntryStart == 0 ? entry * fEntrySize : ((int*)fEntryStart)[entry];
+
+    // variable-length leaves ("x[n]/F"): each entry holds, leaf after leaf, as many values as the counter leaf n gives
+    TLeaf* FindCounter(TTree* tree, string name)
+    {
+        sbyte* n = Arena.CopyString(name);
+        var leaf = GetLeaf(n);
+        if (leaf == null && tree != null) leaf = tree->GetLeaf(n);
+        Arena.Delete(n);
+        return leaf;
+    }
+    void GrowEntryStart(long count)
+    {
+        int cap = fEntryStartCap == 0 ? 16 : fEntryStartCap;
+        while (cap < count) cap *= 2;
+        if (cap == fEntryStartCap) return;
+        int* starts = (int*)Arena.New((ulong)(cap * sizeof(int)));
+        if (fEntryStart != 0) { System.Buffer.MemoryCopy((void*)fEntryStart, starts, cap * sizeof(int), fEntryStartCap * sizeof(int)); Arena.Delete((void*)fEntryStart); }
+        else starts[0] = 0;
+        fEntryStart = (int)starts; fEntryStartCap = cap;
+    }
+    /// <summary>Fill of a branch with a counted leaf: the current length of each leaf (GetLen) is stored.</summary>
+    int FillCounted()
+    {
+        var leaves = GetListOfLeaves();
+        int size = 0;
+        for (int i = 0; i < fNleaves; i++) { var l = (TLeaf*)leaves->At(i); size += l->GetLen() * l->fLenType; }
+        GrowEntryStart(fEntries + 2);
+        long start = Start(fEntries), need = start + size;
+        if (need > fDataCap)
+        {
+            int cap = fDataCap == 0 ? 256 : fDataCap * 2;
+            while (cap < need) cap *= 2;
+            byte* store = (byte*)Arena.New((ulong)cap);
+            if (fData != 0) { System.Buffer.MemoryCopy((void*)fData, store, cap, start); Arena.Delete((void*)fData); }
+            fData = (int)store; fDataCap = cap;
+        }
+        byte* dst = (byte*)fData + start;
+        for (int i = 0; i < fNleaves; i++)
+        {
+            var l = (TLeaf*)leaves->At(i);
+            int n = l->GetLen() * l->fLenType;
+            if (fAddress != 0) System.Buffer.MemoryCopy((byte*)fAddress + l->fOffset, dst, n, n);
+            else System.Runtime.CompilerServices.Unsafe.InitBlock(dst, 0, (uint)n);
+            if (l->fClassId == TLeafC.ClassId) TLeafC.Fill(l, fAddress == 0 ? null : (byte*)fAddress + l->fOffset, fEntries);
+            dst += n;
+        }
+        ((int*)fEntryStart)[fEntries + 1] = (int)need;
+        fixed (TBranch* self = &this)
+        {
+            var basket = GetBasket(fWriteBasket);
+            if (basket == null || basket->fLast + size > basket->fBufferSize)
+            {
+                basket = TBasket.Ctor((TBasket*)Classes.New(TBasket.ClassId), fName.Data(), GetTree() == null ? null : GetTree()->fName.Data(), self);
+                GetListOfBaskets()->Add((TObject*)basket);
+                fWriteBasket = GetListOfBaskets()->GetEntriesFast() - 1;
+            }
+            basket->Append(size);
+        }
+        fEntries++;
+        fEntryNumber = fEntries;
+        fTotBytes += size;
+        fZipBytes += size;
+        return size;
+    }
+    /// <summary>GetEntry of a branch with a counted leaf: each leaf's values of the entry go back to its place at the address.</summary>
+    int GetEntryCounted(long entry)
+    {
+        int size = (int)(Start(entry + 1) - Start(entry));
+        if (fAddress == 0) return size;
+        byte* src = EntryData(entry);
+        for (int i = 0; i < fNleaves; i++)
+        {
+            var l = (TLeaf*)GetListOfLeaves()->At(i);
+            int n = l->LenOfEntry(entry) * l->fLenType;
+            System.Buffer.MemoryCopy(src, (byte*)fAddress + l->fOffset, n, n);
+            if (l->fClassId == TLeafC.ClassId) TLeafC.Read(l, entry, (byte*)fAddress + l->fOffset);
+            src += n;
+        }
+        return size;
+    }
+
+    /// <summary>KeepCircular(maxEntries): drops the oldest entries so that the last maxEntries remain.</summary>
+    public void KeepCircular(long maxEntries)
+    {
+        long drop = fEntries - maxEntries;
+        if (drop <= 0) return;
+        long cut = Start(drop), end = Start(fEntries);
+        if (fData != 0) System.Buffer.MemoryCopy((byte*)fData + cut, (void*)fData, fDataCap, end - cut);
+        if (fEntryStart != 0) for (long e = 0; e <= maxEntries; e++) ((int*)fEntryStart)[e] = ((int*)fEntryStart)[e + drop] - (int)cut;
+        for (int i = 0; i < fNleaves; i++)
+        {
+            var leaf = (TLeaf*)GetListOfLeaves()->At(i);
+            if (leaf->fClassId == TLeafC.ClassId) TLeafC.Drop(leaf, drop);
+        }
+        fEntries = maxEntries;
+        fEntryNumber = maxEntries;
+    }
 
     public void StreamerNVirtual(TBuffer* b) { }   // streaming to files is absent here
 

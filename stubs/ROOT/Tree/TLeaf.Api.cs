@@ -7,10 +7,11 @@ public unsafe partial struct TLeaf
 {
     public void Export(TClonesArray* arg1, int arg2) { }
     public void FillBasket(TBuffer* b) { }
-    public TLeaf* GetLeafCounter(int* countval) { *countval = fLen; return null; }   // fixed-size leaves: the count is the length
+    /// <summary>The counter leaf of "x[n]" (count 1); a fixed-size leaf has none and its length as the count.</summary>
+    public TLeaf* GetLeafCounter(int* countval) { *countval = fLeafCount == 0 ? fLen : 1; return (TLeaf*)fLeafCount; }
     public int GetLenStatic() => fLen;
-    public int GetMaximum() { var b = GetBranch(); double m = 0; for (long e = 0; b != null && e < b->fEntries; e++) for (int i = 0; i < fLen; i++) m = System.Math.Max(m, GetValueOfEntry(e, i)); return (int)m; }
-    public int GetMinimum() { var b = GetBranch(); double m = 0; for (long e = 0; b != null && e < b->fEntries; e++) for (int i = 0; i < fLen; i++) m = e == 0 && i == 0 ? GetValueOfEntry(e, i) : System.Math.Min(m, GetValueOfEntry(e, i)); return (int)m; }
+    public int GetMaximum() { var b = GetBranch(); double m = 0; for (long e = 0; b != null && e < b->fEntries; e++) for (int i = 0; i < LenOfEntry(e); i++) m = System.Math.Max(m, GetValueOfEntry(e, i)); return (int)m; }
+    public int GetMinimum() { var b = GetBranch(); double m = 0; for (long e = 0; b != null && e < b->fEntries; e++) for (int i = 0; i < LenOfEntry(e); i++) m = e == 0 && i == 0 ? GetValueOfEntry(e, i) : System.Math.Min(m, GetValueOfEntry(e, i)); return (int)m; }
     public double GetValue() => GetValue(0);
     public TObject* GetValuePointer() { var b = GetBranch(); return b == null || b->fAddress == 0 ? null : (TObject*)(b->fAddress + fOffset); }
     public void Import(TClonesArray* arg1, int arg2) { }

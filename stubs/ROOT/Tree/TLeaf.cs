@@ -1,5 +1,6 @@
 // Stand-in for native ROOT: TLeaf. A leaf is one typed column of a branch; its values are read at the branch
-// address (or, for an entry read through the tree, at the entry's bytes in the branch store).
+// address (or, for an entry read through the tree, at the entry's bytes in the branch store). A counted leaf ("x[n]")
+// has as many values as its counter leaf n holds (ROOT's check against the counter's maximum is left out).
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -52,7 +53,10 @@ public unsafe partial struct TLeaf
     }
 
     public TBranch* GetBranch() => (TBranch*)fBranch;
-    public int GetLen() => fLen;
+    /// <summary>The number of values: fLen, times the counter's current value for a counted leaf ("x[n]").</summary>
+    public int GetLen() => fLeafCount == 0 ? fLen : (int)((TLeaf*)fLeafCount)->GetValue() * fLen;
+    /// <summary>The number of values in a stored entry.</summary>
+    public int LenOfEntry(long entry) => fLeafCount == 0 ? fLen : (int)((TLeaf*)fLeafCount)->GetValueOfEntry(entry) * fLen;
     public int GetLenType() => fLenType;
     public int GetNdata() => fNdata;
     public int GetOffset() => fOffset;
@@ -69,7 +73,7 @@ public unsafe partial struct TLeaf
     public double GetValue(int i = 0)
     {
         var b = GetBranch();
-        if (b == null || b->fAddress == 0 || i < 0 || i >= fLen) return 0;
+        if (b == null || b->fAddress == 0 || i < 0 || i >= GetLen()) return 0;
         return ValueAt((byte*)b->fAddress + fOffset + i * fLenType);
     }
 
@@ -78,8 +82,14 @@ public unsafe partial struct TLeaf
     {
         var b = GetBranch();
         byte* data = b == null ? null : b->EntryData(entry);
-        if (data == null || i < 0 || i >= fLen) return 0;
-        return ValueAt(data + fOffset + i * fLenType);
+        if (data == null || i < 0 || i >= LenOfEntry(entry)) return 0;
+        if (b->fEntryStart == 0) return ValueAt(data + fOffset + i * fLenType);
+        for (int k = 0; k < b->fNleaves && b->GetListOfLeaves()->At(k) != (TObject*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this); k++)
+        {
+            var before = (TLeaf*)b->GetListOfLeaves()->At(k);
+            data += before->LenOfEntry(entry) * before->fLenType;   // the leaves before this one in a branch with a counted leaf
+        }
+        return ValueAt(data + i * fLenType);
     }
 
     double ValueAt(byte* p) => (char)fTypeCode switch
@@ -87,6 +97,26 @@ public unsafe partial struct TLeaf
         'B' or 'C' => *(sbyte*)p, 'b' or 'O' => *p, 'S' => *(short*)p, 's' => *(ushort*)p, 'I' => *(int*)p, 'i' => *(uint*)p,
         'L' => *(long*)p, 'l' => *(ulong*)p, 'D' => *(double*)p, _ => *(float*)p
     };
+
+    /// <summary>Writes the i-th value, read from text, at the branch address; false without an address, for text that is no
+    /// number of the leaf's type, or for a C leaf.</summary>
+    public bool SetValueText(int i, string text)
+    {
+        var b = GetBranch();
+        if (b == null || b->fAddress == 0 || fTypeCode == 'C') return false;
+        byte* p = (byte*)b->fAddress + fOffset + i * fLenType;
+        var inv = System.Globalization.CultureInfo.InvariantCulture;
+        char type = char.ToUpper((char)fTypeCode);
+        if (type == 'F' || type == 'D')
+        {
+            if (!double.TryParse(text, System.Globalization.NumberStyles.Float, inv, out double d)) return false;
+            if (type == 'D') *(double*)p = d; else *(float*)p = (float)d;
+            return true;
+        }
+        if (!long.TryParse(text, System.Globalization.NumberStyles.Integer, inv, out long v)) return false;
+        switch (fLenType) { case 1: *p = (byte)v; break; case 2: *(short*)p = (short)v; break; case 4: *(int*)p = (int)v; break; default: *(long*)p = v; break; }
+        return true;
+    }
 
     public int ResetAddress(void* add, bool destructor = false)
     {

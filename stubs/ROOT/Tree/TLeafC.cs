@@ -1,5 +1,6 @@
 // Stand-in for native ROOT: TLeafC. A C leaf holds a string up to its terminating zero: Fill keeps each entry's
-// whole string (ROOT's FillBasket) and GetEntry writes it back, with its zero, at the address (ReadBasket).
+// whole string (ROOT's FillBasket) and GetEntry writes it back, with its zero, at the address (ReadBasket); a circular
+// tree drops the oldest strings.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -38,6 +39,12 @@ public unsafe partial struct TLeafC
             if (list.Count > entry) list.RemoveRange((int)entry, list.Count - (int)entry);
             list.Add(at == null ? new byte[0] : new ReadOnlySpan<byte>(at, Arena.Length((sbyte*)at)).ToArray());
         }
+    }
+
+    /// <summary>Forgets the leaf's first n strings (the entries a circular tree drops).</summary>
+    public static void Drop(TLeaf* leaf, long n)
+    {
+        lock (Strings) if (Strings.TryGetValue((IntPtr)leaf, out var list)) list.RemoveRange(0, (int)System.Math.Min(n, list.Count));
     }
 
     /// <summary>Writes the leaf's string of entry `entry` and its terminating zero at `at`.</summary>

@@ -2,12 +2,15 @@
 // stored and read back, counters count, lookups search the branches, leaves, aliases and entries kept here, and
 // GetMaximum/GetMinimum/GetEntryWithIndex/CopyAddresses/SetEntries/CloneTree/CopyEntries compute from the stored entries
 // (CloneTree makes a TTree with the same basic-type branches, also for an ntuple; object branches are not cloned).
+// Merge appends the trees of a list through CopyEntries; ReadFile fills entries from the numbers of a plain-text file (no C
+// leaves); friend trees (AddFriend of a tree, GetFriend, GetFriendAlias, RemoveFriend, GetListOfFriends) are kept and read
+// along entry by entry (no friend index, no guard against trees that are friends of each other); GetEntryNumber follows
+// the entry list set; a circular tree (SetCircular) keeps its last entries.
 // Absent here, so they record nothing and return the neutral value (0, false, null):
-// - files: AutoSave, ChangeFile, GetCurrentFile, ReadFile, FlushBaskets, LoadBaskets, DropBaskets, DropBuffers,
-//   OptimizeBaskets, CreateBasket, the read cache (AddBranchToCache, PrintCacheStats, StopCacheLearningPhase),
-//   Refresh, Merge, GetTransientBuffer, DirectoryAutoAdd;
-// - a wrapper class to hand the result back through (none in the build): friends (AddFriend, GetFriend, GetFriendAlias,
-//   RemoveFriend, LoadTreeFriend, GetListOfFriends: TFriendElement) and GetIteratorOnAllLeaves (a TIterator);
+// - files: AutoSave, ChangeFile, GetCurrentFile, AddFriend(tree name[, file]), LoadTreeFriend, FlushBaskets, LoadBaskets,
+//   DropBaskets, DropBuffers, OptimizeBaskets, CreateBasket, the read cache (AddBranchToCache, PrintCacheStats,
+//   StopCacheLearningPhase), Refresh, GetTransientBuffer, DirectoryAutoAdd;
+// - a wrapper class to hand the result back through (none in the build): GetIteratorOnAllLeaves (a TIterator);
 // - the tree player and a screen: Draw, Scan, Show, Project, Process, Query, Fit, UnbinnedFit, Principal, CopyTree,
 //   MakeClass, MakeCode, MakeProxy, MakeSelector, StartViewer, GetPlayer, GetHistogram, GetSelectedRows,
 //   GetV1..V4/GetW/GetVal, Modify and the Set*Attributes editors;
@@ -26,13 +29,11 @@ public unsafe partial struct TTree
     // files
     public void AddBranchToCache(sbyte* bname, bool subbranches = false) { }
     public void AddBranchToCache(TBranch* branch, bool subbranches = false) { }
-    public TFriendElement* AddFriend(TTree* tree, sbyte* alias = null, bool warn = false) => null;
     public TFriendElement* AddFriend(sbyte* treename, sbyte* filename = null) => null;
     public TFriendElement* AddFriend(sbyte* treename, TFile* file) => null;
     public long AutoSave(sbyte* option = null) => 0;
     public TFile* ChangeFile(TFile* file) => null;
     public TFile* GetCurrentFile() => null;
-    public long ReadFile(sbyte* filename, sbyte* branchDescriptor = null, sbyte delimiter = (sbyte)' ') => 0;
     public int FlushBaskets() => 0;
     public int LoadBaskets(long maxmemory = 2000000000) => 0;
     public void DropBaskets() { }
@@ -42,13 +43,7 @@ public unsafe partial struct TTree
     public void PrintCacheStats(sbyte* option = null) { }
     public void StopCacheLearningPhase() { }
     public void Refresh() { }
-    public long Merge(TCollection* list, sbyte* option = null) => 0;
-    public long Merge(TCollection* list, TFileMergeInfo* info) => 0;
-    public TTree* GetFriend(sbyte* name) => null;
-    public sbyte* GetFriendAlias(TTree* tree) => null;
-    public void RemoveFriend(TTree* tree) { }
     public long LoadTreeFriend(long entry, TTree* T) => 0;
-    public TList* GetListOfFriends() => null;
     public TBuffer* GetTransientBuffer(int size) => null;
     public void DirectoryAutoAdd(TDirectory* dir) { }
 
@@ -116,8 +111,10 @@ public unsafe partial struct TTree
     public int GetEntry() => GetEntry(0, 0);
     public int GetEvent(long entry = 0, int getall = 0) => GetEntry(entry, getall);
     public long GetReadEvent() => fReadEntry;
-    public long GetEntriesFriend() => fEntries;          // no friends here
-    public long GetEntryNumber(long entry) => entry;
+    /// <summary>GetEntriesFriend(): the entries, or without any those of the first friend.</summary>
+    public long GetEntriesFriend() { var l = GetListOfFriends(); return fEntries != 0 || l == null || l->fSize == 0 ? fEntries : ((TFriendElement*)l->At(0))->GetTree()->GetEntriesFriend(); }
+    /// <summary>GetEntryNumber(i): the i-th entry of the entry list set (-1 past its end), else i.</summary>
+    public long GetEntryNumber(long entry) => fEntryList != 0 ? ((TEntryList*)fEntryList)->GetEntry((int)entry) : entry;
     public long GetChainEntryNumber(long entry) => entry;
     /// <summary>LoadTree(entry): makes entry the current one; -2 past the last entry.</summary>
     public long LoadTree(long entry) { if (entry >= fEntries) return -2; fReadEntry = entry; return entry; }
@@ -150,6 +147,126 @@ public unsafe partial struct TTree
         if (n < 0) { n = 0; var l = GetListOfBranches(); for (int i = 0; i < l->GetEntriesFast(); i++) n = System.Math.Max(n, ((TBranch*)l->At(i))->fEntries); }
         return fEntries = n;
     }
+
+    // friends, merging, text files, circular trees
+    /// <summary>AddFriend(tree, alias): keeps tree as a friend named alias (or by its own name); GetEntry reads its entries along
+    /// and GetLeaf finds its leaves as "alias.leaf" or "leaf".</summary>
+    public TFriendElement* AddFriend(TTree* tree, sbyte* alias = null, bool warn = false)
+    {
+        if (tree == null) return null;
+        if (fFriends == 0) fFriends = (int)TList.Ctor((TList*)Classes.New(TList.ClassId));
+        var fe = TFriendElement.Ctor((TFriendElement*)Classes.New(TFriendElement.ClassId), Self, tree, alias);
+        GetListOfFriends()->Add((TObject*)fe);
+        return fe;
+    }
+    public TList* GetListOfFriends() => (TList*)fFriends;
+    /// <summary>GetFriend(name): the friend tree of that alias or tree name, null for none.</summary>
+    public TTree* GetFriend(sbyte* name) { var fe = FindFriend(name == null ? "" : new string(name), null); return fe == null ? null : fe->GetTree(); }
+    public sbyte* GetFriendAlias(TTree* tree) { var fe = FindFriend(null, tree); return fe == null ? null : fe->fName.Data(); }
+    public void RemoveFriend(TTree* tree) { var fe = FindFriend(null, tree); if (fe != null) GetListOfFriends()->Remove((TObject*)fe); }
+    TFriendElement* FindFriend(string name, TTree* tree)
+    {
+        var l = GetListOfFriends();
+        for (int i = 0; l != null && i < l->fSize; i++)
+        {
+            var fe = (TFriendElement*)l->At(i);
+            if (fe->GetTree() == tree || name == new string(fe->fName.Data()) || name == new string(fe->GetTreeName())) return fe;
+        }
+        return null;
+    }
+    /// <summary>A friend's leaf, as ROOT looks: "name" in each friend, then "alias.name" in the friend of that alias.</summary>
+    TLeaf* GetLeafOfFriends(string name)
+    {
+        var l = GetListOfFriends();
+        for (int pass = 0; pass < 2; pass++)
+            for (int i = 0; l != null && i < l->fSize; i++)
+            {
+                var fe = (TFriendElement*)l->At(i);
+                string alias = new string(fe->fName.Data()) + ".";
+                if (pass == 1 && !name.StartsWith(alias)) continue;
+                sbyte* n = Arena.CopyString(pass == 0 ? name : name.Substring(alias.Length));
+                var leaf = fe->GetTree()->GetLeaf(n);
+                Arena.Delete(n);
+                if (leaf != null) return leaf;
+            }
+        return null;
+    }
+    int GetEntryOfFriends(long entry, int getall)
+    {
+        int nbytes = 0; var l = GetListOfFriends();
+        for (int i = 0; l != null && i < l->fSize; i++) nbytes += ((TFriendElement*)l->At(i))->GetTree()->GetEntry(entry, getall);
+        return nbytes;
+    }
+
+    /// <summary>Merge(list): appends the entries of each tree in the list (branch by branch of the same name, as CopyEntries);
+    /// returns the new number of entries, -1 when the list holds an object that is no tree.</summary>
+    public long Merge(TCollection* list, sbyte* option = null)
+    {
+        if (list == null) return 0;
+        for (int i = 0; i < list->GetEntries(); i++)
+        {
+            var t = (TTree*)list->At(i);
+            if (t == null || t == Self) continue;
+            if (!((TObject*)t)->InheritsFrom("TTree")) return -1;
+            CopyEntries(t);
+        }
+        return fEntries;
+    }
+    public long Merge(TCollection* list, TFileMergeInfo* info) => Merge(list, (sbyte*)null);
+
+    /// <summary>ReadFile(filename, descriptor, delimiter): fills one entry per row of a plain-text file (blank and '#' lines skipped,
+    /// a row with too few or bad values too), its values going to the tree's leaves in order. A tree without branches first
+    /// gets one per "name/T" of the descriptor ("a/F:b/I"; no type: F), or of the file's first line without one. Returns the
+    /// rows read, 0 for a missing file.</summary>
+    public long ReadFile(sbyte* filename, sbyte* branchDescriptor = null, sbyte delimiter = (sbyte)' ')
+    {
+        string path = filename == null ? "" : new string(filename);
+        if (!System.IO.File.Exists(path)) return 0;
+        var lines = new System.Collections.Generic.List<string>(System.IO.File.ReadAllLines(path));
+        char[] seps = delimiter == ' ' ? new[] { ' ', '\t' } : new[] { (char)delimiter };
+        if (GetNbranches() == 0)
+        {
+            string bd = branchDescriptor == null ? "" : new string(branchDescriptor);
+            if (bd.Length == 0 && lines.Count > 0) { bd = lines[0]; lines.RemoveAt(0); }
+            foreach (var item in bd.Split(new[] { ':', ' ', '\t', (char)delimiter }, System.StringSplitOptions.RemoveEmptyEntries))
+            {
+                string desc = item.Contains('/') ? item : item + "/F", bname = desc.Substring(0, desc.IndexOfAny(new[] { '/', '[' }));
+                sbyte* n = Arena.CopyString(bname), d = Arena.CopyString(desc);
+                var b = Branch(n, (void*)null, d);
+                b->SetAddress(Arena.New((ulong)System.Math.Max(b->fEntrySize, 1)));
+                Arena.Delete(n); Arena.Delete(d);
+            }
+        }
+        var leaves = GetListOfLeaves();
+        long rows = 0;
+        foreach (string line in lines)
+        {
+            string row = line.Trim();
+            if (row.Length == 0 || row[0] == '#') continue;
+            var values = row.Split(seps, System.StringSplitOptions.RemoveEmptyEntries);
+            int k = 0; bool ok = true;
+            for (int i = 0; i < leaves->GetEntriesFast() && ok; i++)
+            {
+                var leaf = (TLeaf*)leaves->At(i);
+                for (int j = 0; j < leaf->fLen && ok; j++) ok = k < values.Length && leaf->SetValueText(j, values[k++].Trim());
+            }
+            if (!ok) continue;
+            Fill();
+            rows++;
+        }
+        return rows;
+    }
+
+    /// <summary>KeepCircular(): a circular tree past its size keeps its last fMaxEntries - fMaxEntries/10 entries, as ROOT does.</summary>
+    public void KeepCircular()
+    {
+        long keep = fMaxEntries - fMaxEntries / 10;
+        var l = GetListOfBranches();
+        for (int i = 0; i < l->GetEntriesFast(); i++) ((TBranch*)l->At(i))->KeepCircular(keep);
+        if (l->GetEntriesFast() > 0) fEntries = keep;
+        fReadEntry = -1;
+    }
+
     /// <summary>The largest value of the column (a leaf name) over the entries.</summary>
     public double GetMaximum(sbyte* columname) => Extreme(columname, true);
     public double GetMinimum(sbyte* columname) => Extreme(columname, false);
@@ -159,7 +276,7 @@ public unsafe partial struct TTree
         if (leaf == null) return 0;
         double m = max ? double.MinValue : double.MaxValue;
         for (long e = 0; e < fEntries; e++)
-            for (int i = 0; i < leaf->fLen; i++) { double v = leaf->GetValueOfEntry(e, i); m = max ? System.Math.Max(m, v) : System.Math.Min(m, v); }
+            for (int i = 0; i < leaf->LenOfEntry(e); i++) { double v = leaf->GetValueOfEntry(e, i); m = max ? System.Math.Max(m, v) : System.Math.Min(m, v); }
         return fEntries == 0 ? 0 : m;
     }
     const int kDoNotProcess = 1 << 10;
@@ -257,7 +374,8 @@ public unsafe partial struct TTree
     public void SetCacheLearnEntries(int n = 10) => fCacheLearnEntries = n;
     public long GetChainOffset() => fChainOffset;
     public void SetChainOffset(long offset = 0) => fChainOffset = offset;
-    public void SetCircular(long maxEntries) => fMaxEntries = maxEntries;
+    /// <summary>SetCircular(n): the tree keeps at most its last n entries (none or a negative n: no limit).</summary>
+    public void SetCircular(long maxEntries) => fMaxEntries = maxEntries <= 0 ? 1000000000000L : maxEntries;
     public void SetDebug(int level = 1, long min = 0, long max = 9999999) { fDebug = level; fDebugMin = min; fDebugMax = max; }
     /// <summary>SetDefaultEntryOffsetLen(n, updateExisting): the default for new branches, and for the present ones too.</summary>
     public void SetDefaultEntryOffsetLen(int newdefault, bool updateExisting = false)

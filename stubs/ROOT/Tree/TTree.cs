@@ -1,5 +1,6 @@
 // Stand-in for native ROOT: TTree. Entries are kept for real: each branch copies the bytes at its address into
-// its own arena store on Fill and copies them back on GetEntry (no compression, no file I/O).
+// its own arena store on Fill and copies them back on GetEntry (no compression, no file I/O); GetEntry and GetLeaf
+// reach the friends too.
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -49,6 +50,7 @@ public unsafe partial struct TTree
     [FieldOffset(292)] public int fLeaves;      // TObjArray*
     [FieldOffset(296)] public long fReadEntry;
     [FieldOffset(304)] public int fTreeIndex;   // TVirtualIndex*
+    [FieldOffset(384)] public int fFriends;     // TList* of TFriendElement
     [FieldOffset(388)] public int fEventList;
 
     public static TTree* Ctor(TTree* self, sbyte* name, sbyte* title, int splitlevel = 99)
@@ -99,7 +101,7 @@ public unsafe partial struct TTree
         return null;
     }
 
-    /// <summary>The leaf "name" or "branch.leaf".</summary>
+    /// <summary>The leaf "name" or "branch.leaf", else the friends' leaf "alias.leaf" or "leaf".</summary>
     public TLeaf* GetLeaf(sbyte* name)
     {
         string n = new string(name);
@@ -110,7 +112,7 @@ public unsafe partial struct TTree
             string ln = new string(l->fName.Data());
             if (ln == n || new string(l->GetBranch()->fName.Data()) + "." + ln == n) return l;
         }
-        return null;
+        return GetLeafOfFriends(n);
     }
 
     public int SetBranchAddress(sbyte* name, void* address)
@@ -121,18 +123,19 @@ public unsafe partial struct TTree
         return 0;
     }
 
-    /// <summary>Fill every branch from its address; returns the bytes written.</summary>
+    /// <summary>Fill every branch from its address (a circular tree then drops its oldest entries); returns the bytes written.</summary>
     public int Fill()
     {
         int nbytes = 0;
         var list = GetListOfBranches();
         for (int i = 0; i < list->GetEntriesFast(); i++) nbytes += ((TBranch*)list->At(i))->Fill();
         fEntries++;
+        if (fEntries > fMaxEntries) KeepCircular();
         fTotBytes += nbytes;
         return nbytes;
     }
 
-    /// <summary>Read entry into the branch addresses; returns the bytes read, 0 when out of range.</summary>
+    /// <summary>Read entry into the branch addresses and the same entry of each friend; returns the bytes read, 0 when out of range.</summary>
     public int GetEntry(long entry, int getall = 0)
     {
         if (entry < 0 || entry >= fEntries) return 0;
@@ -140,7 +143,7 @@ public unsafe partial struct TTree
         var list = GetListOfBranches();
         for (int i = 0; i < list->GetEntriesFast(); i++) nbytes += ((TBranch*)list->At(i))->GetEntry(entry, getall);
         fReadEntry = entry;
-        return nbytes;
+        return nbytes + GetEntryOfFriends(entry, getall);
     }
 
     /// <summary>Entry number of the (major, minor) pair through the index built by BuildIndex, -1 without one.</summary>
