@@ -555,7 +555,7 @@ namespace ROOTNET
 
       public virtual unsafe void Apply(ROOTNET.Interface.NTF1 f)
       {
-         _instance->Apply((void*)null /* libHist object: not in the graf stand-in */);
+         _instance->Apply(f == null ? null : f.CPP_Instance_TF1());
       }
 
       public virtual unsafe void Center(ref double cx, ref double cy)
@@ -567,7 +567,7 @@ namespace ROOTNET
 
       public virtual unsafe double Chisquare(ROOTNET.Interface.NTF1 f1)
       {
-         return _instance->Chisquare((void*)null /* libHist object: not in the graf stand-in */);
+         return _instance->Chisquare(f1 == null ? null : f1.CPP_Instance_TF1());
       }
 
       public virtual unsafe void ComputeRange(ref double xmin, ref double ymin, ref double xmax, ref double ymax)
@@ -623,7 +623,7 @@ namespace ROOTNET
       {
          using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
          using (var s_goption = new ROOTNET.Utility.NetStringToConstCPP(goption))
-         return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTFitResultPtr>(_instance->Fit((void*)null /* libHist object: not in the graf stand-in */, s_option, s_goption, xmin, xmax));
+         return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTFitResultPtr>(_instance->Fit(f1 == null ? null : f1.CPP_Instance_TF1(), s_option, s_goption, xmin, xmax));
       }
 
       public virtual unsafe ROOTNET.Interface.NTFitResultPtr Fit(string formula, string option, string goption, double xmin, double xmax)
@@ -830,7 +830,7 @@ namespace ROOTNET
       public virtual unsafe double IntegralHist(ROOTNET.Interface.NTH2 h, string option)
       {
          using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-         return _instance->IntegralHist((void*)null /* libHist object: not in the graf stand-in */, s_option);
+         return _instance->IntegralHist(h == null ? null : h.CPP_Instance_TH2(), s_option);
       }
 
       public virtual unsafe void LeastSquareFit(int m, double[] a, double xmin, double xmax)
@@ -869,7 +869,7 @@ namespace ROOTNET
 
       public virtual unsafe void SetHistogram(ROOTNET.Interface.NTH1F h)
       {
-         _instance->SetHistogram((void*)null /* libHist object: not in the graf stand-in */);
+         _instance->SetHistogram(h == null ? null : h.CPP_Instance_TH1F());
       }
 
       public virtual unsafe void SetMaximum(double maximum)
@@ -902,10 +902,13 @@ namespace ROOTNET
          return _instance->IsEditable();
       }
 
-      /// <summary>TGraph::Zero, libHist's reverse-communication root finder, is not in the graf stand-in.</summary>
-      public static void Zero(ref int k, double AZ, double BZ, double E2, ref double X, ref double Y, int maxiterations)
+      /// <summary>TGraph::Zero, the reverse-communication root finder (static).</summary>
+      public static unsafe void Zero(ref int k, double AZ, double BZ, double E2, ref double X, ref double Y, int maxiterations)
       {
-         throw new System.NotImplementedException("TGraph::Zero belongs to libHist's TGraph, which the graf stand-in does not have.");
+         fixed (int* r_k = &k)
+         fixed (double* r_X = &X)
+         fixed (double* r_Y = &Y)
+         global::TCutG.Zero(r_k, AZ, BZ, E2, r_X, r_Y, maxiterations);
       }
       void ROOTNET.Interface.NTCutG.Zero(ref int k, double AZ, double BZ, double E2, ref double X, ref double Y, int maxiterations) => Zero(ref k, AZ, BZ, E2, ref X, ref Y, maxiterations);
 

@@ -226,6 +226,9 @@ internal static unsafe class Module1
     internal static double TFormula_EvalPar(TFormula* self, double* x, double* @params) => self->EvalPar(x, @params);
     internal static void TFormula_SetParameter(TFormula* self, int ipar, double value) => self->SetParameter(ipar, value);
     internal static int TFormula_GetNpar(TFormula* self) => self->GetNpar();
+    internal static double TF1_GetParError(TF1* self, int ipar) => self->GetParError(ipar);
+    internal static int TF1_GetNDF(TF1* self) => self->GetNDF();
+    internal static int TF1_GetNumberFitPoints(TF1* self) => self->GetNumberFitPoints();
     internal static TFormulaPrimitive* TFormulaPrimitive_TFormulaPrimitive(TFormulaPrimitive* self, sbyte* name, sbyte* formula) => TFormulaPrimitive.Ctor(self, name, formula);
     internal static TFitResultPtr* bfi(TFitResultPtr* self, int status) => TFitResultPtr.Ctor(self, status);
     // TVirtualHistPainter / TVirtualGraphPainter

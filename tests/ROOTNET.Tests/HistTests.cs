@@ -303,6 +303,29 @@ namespace ROOTNET.Tests
             Assert.Equal("TVirtualGraphPainter", gp.ClassName());
         }
 
+        [Fact]
+        public void H13_HistogramFitEvalAndCutIntegral()
+        {
+            var h = new NTH2F("hplane", "z = 2 + x/2 + y/4", 4, 0, 4, 4, 0, 4);
+            for (int i = 1; i <= 4; i++)
+                for (int j = 1; j <= 4; j++) h.SetBinContent(i, j, 2 + (i - 0.5) / 2 + (j - 0.5) / 4);
+            var f = new NTF3("fplane", "[0]+[1]*x+[2]*y", 0, 4, 0, 4, 0, 1);
+            Assert.Equal(0, ((NTFitResultPtr)h.Fit(f)).op_Implicit());
+            Assert.Equal(new[] { 2, 0.5, 0.25 }, new[] { f.GetParameter(0), f.GetParameter(1), f.GetParameter(2) }.Select(p => Math.Round(p, 6)));
+            Assert.True(f.GetChisquare() < 1e-9 && f.GetParError(1) > 0);
+            Assert.Equal(13, f.GetNDF());
+            Assert.Equal(0.5, ((NTF3)h.GetFunction("fplane")).GetParameter(1), 6);
+            Assert.Equal(-1, ((NTFitResultPtr)h.Fit("no_such_function")).op_Implicit());
+
+            var cut = new NTCutG("square", 4, new double[] { 0, 2, 2, 0 }, new double[] { 0, 0, 2, 2 });
+            Assert.Equal(11, cut.IntegralHist(h));                     // the four bins with centres inside
+
+            for (int p = 0; p < 3; p++) f.SetParameter(p, 1);
+            h.Eval(f);
+            Assert.Equal(2, h.GetBinContent(1, 1));
+            Assert.Equal(4, h.GetBinContent(2, 2));
+        }
+
         // --- rules the jobs rest on ---
 
         [Fact]

@@ -691,7 +691,7 @@ namespace ROOTNET
             return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTObject>(*(int*)((int)_instance + 352));
         } }
         
-            // ROOT's public constructor and the function's key calls (Eval, SetParameter), forwarding to the stand-in
+            // ROOT's public constructor and the function's key calls (Eval, SetParameter, the fit's errors and counts), forwarding to the stand-in
         public NTF3(TF3* instance) { _instance = instance; }
         public NTF3(string name, string formula, double xmin, double xmax, double ymin, double ymax, double zmin, double zmax)
         {
@@ -712,5 +712,8 @@ namespace ROOTNET
         }
         public virtual void SetParameter(int ipar, double value) { Module1.TFormula_SetParameter ((TFormula*)_instance, ipar, value); }
         public virtual int GetNpar() { return Module1.TFormula_GetNpar ((TFormula*)_instance); }
+        public virtual double GetParError(int ipar) { return Module1.TF1_GetParError ((TF1*)_instance, ipar); }
+        public virtual int GetNDF() { return Module1.TF1_GetNDF ((TF1*)_instance); }
+        public virtual int GetNumberFitPoints() { return Module1.TF1_GetNumberFitPoints ((TF1*)_instance); }
     }
 }

@@ -1,6 +1,8 @@
 // Stand-in for native ROOT: the TGraph members of TCutG (the graph of its points). TGraph itself belongs to
-// libHist; these work on TCutG's own copy of its layout. What needs a TF1, a histogram or a GUI (fits, the
-// fit/draw panels, axes) is libHist's or the screen's: with neither here they return the neutral value.
+// libHist; these work on TCutG's own copy of its layout. Fits go through the histograms' least-squares fit
+// (ROOT.LeastSquares in stubs/ROOT/Hist/TH1.Fit.cs, every point of weight 1 as a graph without errors). Neutral: the
+// fit/draw panels (a GUI), the axes and the frame histogram that drawing makes (GetHistogram gives the one set, else
+// null), and InitExpo/InitGaus/InitPolynom (starting values: the fit starts from the function's parameters).
 using System;
 using ROOT;
 
@@ -235,22 +237,117 @@ public unsafe partial struct TCutG
     public double* GetEYhighd() => null;
     public double* GetEYlowd() => null;
 
-    /// <summary>Fits and the functions, histogram and axes of a graph are libHist's (TF1, TH1F, TAxis); the graf
-    /// stand-in has none of them: no function is fitted, none is found, there is no histogram.</summary>
-    public void* Fit(void* f1, sbyte* option, sbyte* goption, double xmin, double xmax) => null;
-    public void* Fit(sbyte* formula, sbyte* option, sbyte* goption, double xmin, double xmax) => null;
-    public void Apply(void* f) { }
-    public double Chisquare(void* f1) => 0;
+    /// <summary>TGraph::Fit(f1, option, goption, xmin, xmax): the chi-square fit of f1 to the points (those in f1's
+    /// range with option "R", xmin &lt;= x &lt;= xmax when xmin &lt; xmax); a copy of f1 joins the list of functions unless "N".</summary>
+    public void* Fit(TF1* f1, sbyte* option, sbyte* goption, double xmin, double xmax)
+    {
+        string opt = LeastSquares.Option(option);
+        if (f1 == null) return LeastSquares.Result(-1, null, null, false);
+        var x = new System.Collections.Generic.List<double[]>(); var y = new System.Collections.Generic.List<double>(); var e = new System.Collections.Generic.List<double>();
+        for (int i = 0; i < fNpoints; i++)
+        {
+            double[] v = { X(i), 0, 0, 0 };
+            if ((xmin < xmax && (v[0] < xmin || v[0] > xmax)) || (opt.Contains('R') && !LeastSquares.Inside(f1, v))) continue;
+            x.Add(v); y.Add(Y(i)); e.Add(1);
+        }
+        int status = LeastSquares.Fit(f1, x, y, e);
+        fixed (TCutG* p = &this) if (status != -1) LeastSquares.Keep(&p->fFunctions, f1, p, opt);
+        return LeastSquares.Result(status, fNamed.GetName(), f1, opt.Contains('S'));
+    }
+
+    /// <summary>TGraph::Fit(fname, ...): the function of that name in gROOT's list of functions; an unknown name gives -1.</summary>
+    public void* Fit(sbyte* formula, sbyte* option, sbyte* goption, double xmin, double xmax)
+    {
+        var f = (TObject*)TFormula.GetFunction(formula);
+        return f != null && f->InheritsFrom("TF1") ? Fit((TF1*)f, option, goption, xmin, xmax) : LeastSquares.Result(-1, null, null, false);
+    }
+
+    /// <summary>TGraph::Apply: each point's y becomes f(x, y).</summary>
+    public void Apply(TF1* f)
+    {
+        if (f == null) return;
+        for (int i = 0; i < fNpoints; i++) ((double*)fY)[i] = LeastSquares.Eval(f, new[] { X(i), Y(i), 0, 0 });
+    }
+
+    /// <summary>TGraph::Chisquare of a graph without errors: the sum over the points of (y - f(x))^2.</summary>
+    public double Chisquare(TF1* f1)
+    {
+        if (f1 == null) return 0;
+        double s = 0;
+        for (int i = 0; i < fNpoints; i++) { double d = Y(i) - LeastSquares.Eval(f1, new[] { X(i), 0, 0, 0 }); s += d * d; }
+        return s;
+    }
+
     public void InitExpo(double xmin, double xmax) { }
     public void InitGaus(double xmin, double xmax) { }
     public void InitPolynom(double xmin, double xmax) { }
-    public void* GetFunction(sbyte* name) => null;
-    public void* GetHistogram() => null;
-    public void SetHistogram(void* h) { }
-    public void* GetListOfFunctions() => null;
+    public void* GetFunction(sbyte* name) => fFunctions == 0 ? null : ((TCollection*)fFunctions)->FindObject(name);
+    public void* GetHistogram() => (void*)fHistogram;
+    public void SetHistogram(TH1F* h) => fHistogram = (int)h;
+    public void* GetListOfFunctions() => (void*)fFunctions;
     public void* GetXaxis() => null;
     public void* GetYaxis() => null;
-    public double IntegralHist(void* h, sbyte* option) => 0;
+    /// <summary>TCutG::IntegralHist: the sum of the contents of h's bins whose centres are inside the cut (option
+    /// "width": each times the bin's area).</summary>
+    public double IntegralHist(TH2* h2, sbyte* option)
+    {
+        var h = (TH1*)h2;
+        if (h == null) return 0;
+        bool width = (Arena.ToManaged(option) ?? "").ToLowerInvariant().Contains("width");
+        double s = 0;
+        for (int j = 1; j <= h->fNbins[1]; j++)
+            for (int i = 1; i <= h->fNbins[0]; i++)
+                if (IsInside(h->GetBinCenter(0, i), h->GetBinCenter(1, j)) == 1)
+                    s += h->GetBinContent(i, j) * (width ? h->GetBinWidth(i) * (h->fMax[1] - h->fMin[1]) / h->fNbins[1] : 1);
+        return s;
+    }
+
+    static double _za, _zb, _zya, _zyb, _zytest, _zy1, _zx1, _zh;
+    static int _zj1, _zit, _zj2, _zj3;
+
+    /// <summary>TGraph::Zero: a zero of Y(X) on [AZ, BZ] by reverse communication, as ROOT's: called with k &lt;= 0 it
+    /// starts; while it returns k = 1 the caller sets Y = f(X) and calls again; k = 2 gives X with |Y| &lt;= E2 (or
+    /// the bracket can shrink no further). Without a sign change in [AZ, BZ] it halves the steps of its search; after
+    /// maxiterations values it stops with k = 1 or 3 or 4 (the stage it had reached).</summary>
+    public static void Zero(int* k, double AZ, double BZ, double E2, double* X, double* Y, int maxiterations)
+    {
+        double x2;
+        if (*k <= 0) { _za = AZ; _zb = BZ; *X = _za; _zj1 = 1; _zit = 1; *k = _zj1; return; }
+        if (Math.Abs(*Y) <= E2) { *k = 2; return; }
+        if (_zj1 == 1) { _zya = *Y; *X = _zb; _zj1 = 2; return; }
+        if (_zj1 == 2)
+        {
+            if (_zya * *Y < 0) { _zb = *X; _zyb = *Y; _zj1 = 4; goto L130; }
+            _zx1 = _za; _zy1 = _zya; _zj1 = 3; _zh = _zb - _za; _zj2 = 1; x2 = _za + 0.5 * _zh; _zj3 = 1;
+            goto Next;
+        }
+        if (_zj1 == 3)
+        {
+            if (_zya * *Y < 0) { _zb = *X; _zyb = *Y; _zj1 = 4; goto L130; }
+            if (_zj3 >= _zj2) { _zh *= 0.5; _zj2 *= 2; _za = _zx1; _zya = _zy1; x2 = _za + 0.5 * _zh; _zj3 = 1; }
+            else { _za = *X; _zya = *Y; x2 = *X + _zh; _zj3++; }
+            goto Next;
+        }
+        if (_zya * *Y < 0) { _zb = *X; _zyb = *Y; } else { _za = *X; _zya = *Y; }
+        if (_zytest <= 0) goto L130;
+        if (Math.Abs(*Y) - _zytest <= 0) goto L150;
+        goto L160;
+    L130:
+        if (Math.Abs(_zya) > Math.Abs(_zyb)) { _zx1 = _za; _zy1 = _zya; *X = _zb; *Y = _zyb; }
+        else { _zx1 = _zb; _zy1 = _zyb; *X = _za; *Y = _zya; }
+    L150:
+        x2 = *X - *Y * (*X - _zx1) / (*Y - _zy1);
+        _zx1 = *X; _zy1 = *Y;
+        _zytest = 0.5 * Math.Min(Math.Abs(_zya), Math.Abs(_zyb));
+        if ((x2 - _za) * (x2 - _zb) < 0) goto Next;
+    L160:
+        x2 = 0.5 * (_za + _zb);
+        _zytest = 0;
+        if ((x2 - _za) * (x2 - _zb) >= 0) { *k = 2; return; }
+    Next:
+        _zit++;
+        if (_zit >= maxiterations) *k = _zj1; else *X = x2;
+    }
     /// <summary>The draw and fit panels need a GUI: none opens.</summary>
     public void DrawPanel() { }
     public void FitPanel() { }

@@ -1,5 +1,5 @@
 // Stand-in for native ROOT: TCutG (160 bytes: TGraph's layout — TNamed, TAttLine +44, TAttFill +56, TAttMarker +64,
-// fMaxSize +76, fNpoints +80, fX +84, fY +88 (double arrays as 4-byte pointers), fMaximum +104, fMinimum +112 (as stubs/ROOT/Hist/TGraph.cs) — then fVarX +120, fVarY +136
+// fMaxSize +76, fNpoints +80, fX +84, fY +88 (double arrays as 4-byte pointers), fFunctions +92, fHistogram +96, fMaximum +104, fMinimum +112 (as stubs/ROOT/Hist/TGraph.cs) — then fVarX +120, fVarY +136
 // (TStrings), fObjectX +152, fObjectY +156). IsInside is the crossing-number point-in-polygon test. A cut joins
 // gROOT's list of specials when made (replacing one of the same name there) and leaves it when deleted.
 using System;
@@ -22,6 +22,8 @@ public unsafe partial struct TCutG
     [FieldOffset(80)] public int fNpoints;
     [FieldOffset(84)] public int fX;
     [FieldOffset(88)] public int fY;
+    [FieldOffset(92)] public int fFunctions;
+    [FieldOffset(96)] public int fHistogram;
     [FieldOffset(104)] public double fMaximum;
     [FieldOffset(112)] public double fMinimum;
     [FieldOffset(120)] public TString fVarX;

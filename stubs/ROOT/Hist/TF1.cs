@@ -1,6 +1,7 @@
-// Stand-in for native ROOT: TF1 (TFormula; TAttLine at +236, TAttFill, TAttMarker; fXmin +268, fXmax +276, fChisquare
-// +312, fParent +352, fMethodCall +376), with TF1's statics: point rejection flags, AbsValue, the derivative error and
-// Gauss-Legendre sampling points (nodes by Newton iteration on the Legendre polynomial, as ROOT's).
+// Stand-in for native ROOT: TF1 (TFormula; TAttLine at +236, TAttFill, TAttMarker; fXmin +268, fXmax +276, fNpfits +292,
+// fNDF +296, fChisquare +312, fParErrors +324 (an arena double array, made by the first fit), fParent +352, fMethodCall
+// +376), with TF1's statics: point rejection flags, AbsValue, the derivative error and Gauss-Legendre sampling points
+// (nodes by Newton iteration on the Legendre polynomial, as ROOT's). The fit results are set by the fits (TH1.Fit.cs).
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -8,7 +9,7 @@ using ROOT;
 [StructLayout(LayoutKind.Explicit, Size = 392)]
 public unsafe partial struct TF1
 {
-    public static readonly int ClassId = Classes.Register("TF1", 392, "TFormula", "TAttLine", "TAttFill", "TAttMarker");
+    public static readonly int ClassId = Register();
     static bool _rejectPoint, _absValue;
     static double _derivativeError;
 
@@ -16,9 +17,52 @@ public unsafe partial struct TF1
     [FieldOffset(8)] public int fBits;
     [FieldOffset(268)] public double fXmin;
     [FieldOffset(276)] public double fXmax;
+    [FieldOffset(292)] public int fNpfits;
+    [FieldOffset(296)] public int fNDF;
     [FieldOffset(312)] public double fChisquare;
+    [FieldOffset(324)] public int fParErrors;
     [FieldOffset(352)] public int fParent;
     [FieldOffset(376)] public int fMethodCall;
+
+    static int Register()
+    {
+        int id = Classes.Register("TF1", 392, "TFormula", "TAttLine", "TAttFill", "TAttMarker");
+        Classes.Get(id).CopyHook = (from, to) =>
+        {
+            var f = (TF1*)to;
+            if (f->fParErrors == 0) return;
+            int n = ((TFormula*)to)->fNpar;
+            var e = (double*)Arena.New((ulong)Math.Max(n, 1) * sizeof(double));
+            Buffer.MemoryCopy((void*)f->fParErrors, e, n * sizeof(double), n * sizeof(double));
+            f->fParErrors = (int)e;
+        };
+        Classes.Get(id).DestroyHook = p => Arena.Delete((void*)((TF1*)p)->fParErrors);
+        return id;
+    }
+
+    /// <summary>TF1(name, formula, xmin, xmax).</summary>
+    public static TF1* Ctor(TF1* self, sbyte* name, sbyte* formula, double xmin, double xmax)
+    {
+        TFormula.Init((TFormula*)self, ClassId, name, formula);
+        self->fXmin = xmin; self->fXmax = xmax;
+        return self;
+    }
+
+    public double GetParError(int ipar) => fParErrors == 0 || ipar < 0 || ipar >= ((TFormula*)Self)->fNpar ? 0 : ((double*)fParErrors)[ipar];
+    public int GetNDF() => fNDF;
+    public int GetNumberFitPoints() => fNpfits;
+    TF1* Self { get { fixed (TF1* p = &this) return p; } }
+
+    /// <summary>What a fit leaves in the function: parameters, their errors, chi-square and the point counts.</summary>
+    public void SetFitResult(double[] pars, double[] errors, double chi2, int npoints)
+    {
+        var f = (TFormula*)Self;
+        if (fParErrors == 0) fParErrors = (int)Arena.New((ulong)Math.Max(f->fNpar, 1) * sizeof(double));
+        for (int i = 0; i < f->fNpar; i++) { f->SetParameter(i, pars[i]); ((double*)fParErrors)[i] = errors[i]; }
+        fChisquare = chi2;
+        fNpfits = npoints;
+        fNDF = npoints - f->fNpar;
+    }
 
     public static void RejectPoint(bool reject) => _rejectPoint = reject;
     public static bool RejectedPoint() => _rejectPoint;

@@ -1,10 +1,10 @@
 // Stand-in for native ROOT: the rest of TH1's public API that the TH2/TH2F wrapper interfaces (NTH2, NTH2F) declare.
-// Neutral here (they need a screen, fitting machinery or files): DrawCopy, DrawNormalized, DrawPanel, FitPanel, Fit,
-// FitSlicesX/Y, GetPainter, GetContourLevelPad, SetShowProjectionX/Y, Modify, DistancetoLine, Set{Line,Fill,Marker}-
-// Attributes (editors on the screen); ShowBackground, ShowPeaks, FFT (TSpectrum/FFT machinery); Eval, FillRandom(function
-// name) and Add/Multiply/Divide by a TF1 (the stand-in TF1 is not evaluated: fitting machinery); ProfileX/Y (no TProfile
-// filling in the stand-in). No-ops because fills go straight to the bins (no fill buffer, no growing/labelled axes):
-// BufferEmpty, Rebuild, RebinAxis, LabelsDeflate, LabelsInflate, SetBinsLength.
+// Neutral here (they need a screen or files): DrawCopy, DrawNormalized, DrawPanel, FitPanel, FitSlicesX/Y, GetPainter,
+// GetContourLevelPad, SetShowProjectionX/Y, Modify, DistancetoLine, Set{Line,Fill,Marker}Attributes (editors on the
+// screen); ShowBackground, ShowPeaks, FFT (TSpectrum/FFT machinery); ProfileX/Y (no TProfile filling in the stand-in).
+// Fit, Eval, FillRandom(function name) and Add/Multiply/Divide by a TF1 are in TH1.Fit.cs. No-ops because fills go
+// straight to the bins (no fill buffer, no growing/labelled axes): BufferEmpty, Rebuild, RebinAxis, LabelsDeflate,
+// LabelsInflate, SetBinsLength.
 // Everything else is computed from the bins, or stores what it is given and returns what was stored.
 using System;
 using System.Collections.Generic;
@@ -12,13 +12,11 @@ using ROOT;
 
 public unsafe partial struct TH1
 {
-    // --- neutral: screen, fitting machinery, files ---
+    // --- neutral: screen, files ---
     public void* DrawCopy(sbyte* option) => null;
     public void* DrawNormalized(sbyte* option, double norm) => null;
     public void DrawPanel() { }
     public void FitPanel() { }
-    public void* Fit(TF1* f1, sbyte* option, sbyte* goption, double xmin, double xmax) => null;
-    public void* Fit(sbyte* formula, sbyte* option, sbyte* goption, double xmin, double xmax) => null;
     public void FitSlicesX(TF1* f1, int firstybin, int lastybin, int cut, sbyte* option, TObjArray* arr) { }
     public void FitSlicesY(TF1* f1, int firstxbin, int lastxbin, int cut, sbyte* option, TObjArray* arr) { }
     public void* GetPainter(sbyte* option) => null;
@@ -30,13 +28,6 @@ public unsafe partial struct TH1
     public void* ShowBackground(int niter, sbyte* option) => null;
     public int ShowPeaks(double sigma, sbyte* option, double threshold) => 0;
     public void* FFT(TH1* h_output, sbyte* option) => null;
-    public void Eval(TF1* f1, sbyte* option) { }
-    public void FillRandom(sbyte* fname, int ntimes) { }
-    public void Add(TF1* f1, double c1, sbyte* option) { }
-    public void Multiply(TF1* f1) { }
-    public void Multiply(TF1* f1, double c1) { }
-    public void Divide(TF1* f1) { }
-    public void Divide(TF1* f1, double c1) { }
     public void* ProfileX(sbyte* name, int firstybin, int lastybin, sbyte* option) => null;
     public void* ProfileY(sbyte* name, int firstxbin, int lastxbin, sbyte* option) => null;
 
