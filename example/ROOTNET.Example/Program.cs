@@ -101,6 +101,10 @@ namespace ROOTNET.Example
             var h2 = new NTH2F("h2", "gaussian", 20, -3, 3, 20, -3, 3);
             for (int i = 0; i < 1000; i++) h2.Fill(random.Gaus(0, 1), random.Gaus(0.5, 0.5));
             Console.WriteLine($"H1 histogram: TH2F {h2.GetName()} with {h2.GetEntries()} entries, mean x {h2.GetMean(1):F3}, RMS y {h2.GetRMS(2):F3}, integral {h2.Integral()}, ProjectionX bin 10 {h2.ProjectionX().GetBinContent(10)}");
+            // H13: a 2-D Gaussian fitted to that histogram
+            var fg = new NTF3("gxy", "[0]*exp(-0.5*((x-[1])/[2])^2-0.5*((y-[3])/[4])^2)", -3, 3, -3, 3, 0, 1);
+            foreach (var (p, v) in new[] { (0, 10.0), (2, 1.0), (4, 1.0) }) fg.SetParameter(p, v);
+            Console.WriteLine($"H13 fit: status {((NTFitResultPtr)h2.Fit(fg, "Q")).op_Implicit()}, mean x {fg.GetParameter(1):F3} +- {fg.GetParError(1):F3}, sigma y {fg.GetParameter(4):F3}, chi2/ndf {fg.GetChisquare():F1}/{fg.GetNDF()}");
             // T2: a tree of ntuple columns, filled and read back
             var ntuple = new NTNtuple("nt", "an ntuple", "px:py");
             for (int i = 0; i < 4; i++) ntuple.Fill(i, i * i);
