@@ -31,6 +31,7 @@ namespace ROOTNET
         public virtual int Fill(double x, double w) { return Module1.TH1_Fill((global::TH1*)_instance, w, x, 0, 0); }
         public virtual int GetNbinsX() { return Module1.TH1_GetNbinsX((global::TH1*)_instance); }
         public virtual double GetBinContent(int bin) { return Module1.TH1_GetBinContent((global::TH1*)_instance, bin); }
+        public virtual double GetBinError(int bin) { return Module1.TH1_GetBinError((global::TH1*)_instance, bin); }
         public virtual double GetEntries() { return Module1.TH1_GetEntries((global::TH1*)_instance); }
         public virtual double GetMean() { return Module1.TH1_GetMean((global::TH1*)_instance, 1); }
         public virtual double GetRMS() { return Module1.TH1_GetRMS((global::TH1*)_instance, 1); }

@@ -43,6 +43,15 @@ namespace ROOTNET.Tests
             var py = h2.ProjectionY();
             Assert.Equal(1.25, py.GetBinContent(2));
             Assert.Equal("h2_py", py.GetName());
+            var hs = new NTH2F("hs", "gaussian slices", 20, -5, 5, 2, 0, 2);
+            for (int i = 1; i <= 20; i++)
+                for (int j = 1; j <= 2; j++) hs.SetBinContent(i, j, 100 * Math.Exp(-0.5 * Math.Pow(-5.25 + 0.5 * i - (j == 1 ? -1 : 1.5), 2)));
+            var slices = new NTObjArray();
+            hs.FitSlicesX(null, 0, -1, 0, "QNR", slices);                  // a Gaussian per y bin: hs_0, hs_1, hs_2, hs_chi2
+            var means = (NTH1D)slices.At(1);
+            Assert.Equal(new[] { -1, 1.5 }, new[] { means.GetBinContent(1), means.GetBinContent(2) }.Select(m => Math.Round(m, 4)));
+            Assert.True(means.GetBinError(1) > 0);
+            Assert.Equal("hs_chi2", slices.At(3).GetName());
 
             var h2i = new NTH2I("h2i", "ints", 2, 0, 2, 2, 0, 2);
             h2i.SetBinContent(2, 2, 7);

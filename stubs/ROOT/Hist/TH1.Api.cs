@@ -1,10 +1,10 @@
 // Stand-in for native ROOT: the rest of TH1's public API that the TH2/TH2F wrapper interfaces (NTH2, NTH2F) declare.
-// Neutral here (they need a screen or files): DrawCopy, DrawNormalized, DrawPanel, FitPanel, FitSlicesX/Y, GetPainter,
+// Neutral here (they need a screen or files): DrawCopy, DrawNormalized, DrawPanel, FitPanel, GetPainter,
 // GetContourLevelPad, SetShowProjectionX/Y, Modify, DistancetoLine, Set{Line,Fill,Marker}Attributes (editors on the
 // screen); ShowBackground, ShowPeaks, FFT (TSpectrum/FFT machinery); ProfileX/Y (no TProfile filling in the stand-in).
-// Fit, Eval, FillRandom(function name) and Add/Multiply/Divide by a TF1 are in TH1.Fit.cs. No-ops because fills go
-// straight to the bins (no fill buffer, no growing/labelled axes): BufferEmpty, Rebuild, RebinAxis, LabelsDeflate,
-// LabelsInflate, SetBinsLength.
+// Fit, FitSlicesX/Y, Eval, FillRandom(function name) and Add/Multiply/Divide by a TF1 are in TH1.Fit.cs. No-ops
+// because fills go straight to the bins (no fill buffer, no growing/labelled axes): BufferEmpty, Rebuild, RebinAxis,
+// LabelsDeflate, LabelsInflate, SetBinsLength.
 // Everything else is computed from the bins, or stores what it is given and returns what was stored.
 using System;
 using System.Collections.Generic;
@@ -17,8 +17,6 @@ public unsafe partial struct TH1
     public void* DrawNormalized(sbyte* option, double norm) => null;
     public void DrawPanel() { }
     public void FitPanel() { }
-    public void FitSlicesX(TF1* f1, int firstybin, int lastybin, int cut, sbyte* option, TObjArray* arr) { }
-    public void FitSlicesY(TF1* f1, int firstxbin, int lastxbin, int cut, sbyte* option, TObjArray* arr) { }
     public void* GetPainter(sbyte* option) => null;
     public double GetContourLevelPad(int level) => 0;
     public void SetShowProjectionX(int nbins) { }

@@ -1,9 +1,10 @@
-// Stand-in for native ROOT: TH1's fitting and its calls with a function (Fit, Eval, FillRandom by name, Add/Multiply/
-// Divide by a TF1), and ROOT.LeastSquares, the chi-square fit that the histogram and graph fits share. The minimisation
-// is MathNet.Numerics' Levenberg-Marquardt (ROOT's default is MINUIT's MIGRAD); parameter errors come from the chi-square
-// curvature at the minimum, as MIGRAD's. Simplified: functions are taken at the bin centres (no integral option "I"),
-// the fit options read are R, N, S and +; of ROOT's starting values for its predefined functions only gaus's is
-// computed (from the bins' moments); FillRandom draws bins by the function at their centres and fills those centres.
+// Stand-in for native ROOT: TH1's fitting and its calls with a function (Fit, FitSlicesX/Y, Eval, FillRandom by name,
+// Add/Multiply/Divide by a TF1), and ROOT.LeastSquares, the chi-square fit that the histogram and graph fits share. The
+// minimisation is MathNet.Numerics' Levenberg-Marquardt (ROOT's default is MINUIT's MIGRAD); parameter errors come from
+// the chi-square curvature at the minimum, as MIGRAD's. Simplified: functions are taken at the bin centres (no integral
+// option "I"), the fit options read are R, N, S and +; of ROOT's starting values for its predefined functions only
+// gaus's is computed (from the bins' moments); FillRandom draws bins by the function at their centres and fills those
+// centres; FitSlices fits one bin a slice (no "Gn" grouping).
 using System;
 using System.Collections.Generic;
 using MathNet.Numerics.LinearAlgebra;
@@ -50,6 +51,63 @@ public unsafe partial struct TH1
     {
         var f = (TObject*)TFormula.GetFunction(fname);
         return f != null && f->InheritsFrom("TF1") ? Fit((TF1*)f, option, goption, xmin, xmax) : LeastSquares.Result(-1, null, null, false);
+    }
+
+    /// <summary>TH2::FitSlicesX: f1 (gROOT's "gaus", made over the x axis when there is none, when f1 is null) fitted
+    /// with the option to the projection along x of each y bin firstybin..lastybin (0..n+1 by default) that has at
+    /// least cut entries; the array gets name_0, name_1, ... (each parameter and its error per y bin) and name_chi2
+    /// (chi-square/NDF), binned as the y axis. Without an array they are made all the same (ROOT puts them in
+    /// gDirectory, which the stand-in does not have).</summary>
+    public void FitSlicesX(TF1* f1, int firstybin, int lastybin, int cut, sbyte* option, TObjArray* arr) => FitSlices(0, f1, firstybin, lastybin, cut, option, arr);
+    /// <summary>TH2::FitSlicesY: as FitSlicesX with the axes swapped (projections along y of each x bin).</summary>
+    public void FitSlicesY(TF1* f1, int firstxbin, int lastxbin, int cut, sbyte* option, TObjArray* arr) => FitSlices(1, f1, firstxbin, lastxbin, cut, option, arr);
+
+    static readonly sbyte* _gaus = Arena.CopyString("gaus"), _slice = Arena.CopyString("_temp");
+
+    void FitSlices(int axis, TF1* f1, int first, int last, int cut, sbyte* option, TObjArray* arr)
+    {
+        if (fDimension != 2) return;
+        int other = 1 - axis, nbins = fNbins[other];
+        if (first < 0) first = 0;
+        if (last < 0 || last > nbins + 1) last = nbins + 1;
+        if (f1 == null)
+        {
+            var g = (TObject*)TFormula.GetFunction(_gaus);
+            f1 = g != null && g->InheritsFrom("TF1") ? (TF1*)g : TF1.Ctor((TF1*)Classes.New(TF1.ClassId), _gaus, _gaus, 0, 0);
+            f1->fXmin = fMin[axis]; f1->fXmax = fMax[axis];
+        }
+        var f = (TFormula*)f1;
+        int npar = f->fNpar;
+        if (npar <= 0) return;
+        var save = new double[npar];
+        for (int i = 0; i < npar; i++) save[i] = f->GetParameter(i);
+        if (arr != null) ((TCollection*)arr)->SetOwner(true);
+        string name = Arena.ToManaged((sbyte*)fName.Data());
+        var hlist = new TH1*[npar + 1];
+        for (int i = 0; i <= npar; i++)
+        {
+            string n = name + (i < npar ? "_" + i : "_chi2"), t = i < npar ? $"Fitted value of par[{i}]=p{i}" : "chisquare";
+            hlist[i] = (TH1*)TH1D.Ctor((TH1D*)Classes.New(TH1D.ClassId), Arena.CopyString(n), Arena.CopyString(t), nbins, fMin[other], fMax[other]);
+            if (arr != null) arr->AddAt((TObject*)hlist[i], i);
+        }
+        for (int bin = first; bin <= last; bin++)
+        {
+            var p = (TH1*)Project(_slice, axis, bin, bin, 0, -1);
+            double entries = p->Integral(0, p->fNbins[0] + 1);
+            if (entries > 0 && entries >= cut)
+            {
+                for (int i = 0; i < npar; i++) f->SetParameter(i, save[i]);
+                p->Fit(f1, option, null, 0, 0);
+                int npfits = f1->fNpfits;
+                if (npfits > npar && npfits >= cut)
+                {
+                    int binOn = hlist[0]->FindAxisBin(0, GetBinCenter(other, bin));
+                    for (int i = 0; i < npar; i++) { hlist[i]->SetBinContent(binOn, f->GetParameter(i)); hlist[i]->SetBinError(binOn, f1->GetParError(i)); }
+                    hlist[npar]->SetBinContent(binOn, f1->fChisquare / (npfits - npar));
+                }
+            }
+            Classes.Destroy(p);
+        }
     }
 
     /// <summary>TH1::Eval: each bin's content is f1 at the bin centre (option "A": added to the content).</summary>
