@@ -4,6 +4,7 @@
 // fit/draw panels (a GUI), the axes and the frame histogram that drawing makes (GetHistogram gives the one set, else
 // null), and InitExpo/InitGaus/InitPolynom (starting values: the fit starts from the function's parameters).
 using System;
+using System.Collections.Generic;
 using ROOT;
 
 public unsafe partial struct TCutG
@@ -243,7 +244,7 @@ public unsafe partial struct TCutG
     {
         string opt = LeastSquares.Option(option);
         if (f1 == null) return LeastSquares.Result(-1, null, null, false);
-        var x = new System.Collections.Generic.List<double[]>(); var y = new System.Collections.Generic.List<double>(); var e = new System.Collections.Generic.List<double>();
+        var x = new List<double[]>(); var y = new List<double>(); var e = new List<double>();
         for (int i = 0; i < fNpoints; i++)
         {
             double[] v = { X(i), 0, 0, 0 };
@@ -282,6 +283,7 @@ public unsafe partial struct TCutG
     public void InitGaus(double xmin, double xmax) { }
     public void InitPolynom(double xmin, double xmax) { }
     public void* GetFunction(sbyte* name) => fFunctions == 0 ? null : ((TCollection*)fFunctions)->FindObject(name);
+    /// <summary>TGraph::GetHistogram/SetHistogram: the histogram set (ROOT makes a frame histogram for drawing when none is).</summary>
     public void* GetHistogram() => (void*)fHistogram;
     public void SetHistogram(TH1F* h) => fHistogram = (int)h;
     public void* GetListOfFunctions() => (void*)fFunctions;

@@ -250,11 +250,12 @@ namespace ROOT
             if (opt.Contains('N')) return;
             if (*list == 0) *list = (int)TList.Ctor((TList*)Classes.New(TList.ClassId));
             var l = (TCollection*)*list;
+            var copy = (TF1*)((TObject*)f)->Clone(null);
+            copy->fParent = (int)parent;
+            l->Remove((TObject*)f);                                  // a listed function that was fitted lives on
             var old = l->FindObject(((TNamed*)f)->GetName());
             if (!opt.Contains('+')) l->Delete(null);
             else if (old != null) { l->Remove(old); Classes.Destroy(old); }
-            var copy = (TF1*)((TObject*)f)->Clone(null);
-            copy->fParent = (int)parent;
             l->Add((TObject*)copy);
         }
 
