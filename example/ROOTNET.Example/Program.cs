@@ -106,6 +106,8 @@ namespace ROOTNET.Example
             for (int i = 0; i < 4; i++) ntuple.Fill(i, i * i);
             ntuple.GetEntry(3);
             Console.WriteLine($"T2 ntuple: {ntuple.GetEntries()} entries, entry 3 = ({string.Join(", ", ntuple.GetArgs())})");
+            // T8: the ntuple's analysis calls
+            Console.WriteLine($"T8 tree analysis: Draw(\"py\", \"px>1\") -> {ntuple.Draw("py", "px>1", "goff")} rows, V1 = ({ntuple.GetV1()[0]}, {ntuple.GetV1()[1]}), htemp mean {((NTH1D)ntuple.GetHistogram()).GetMean()}");
             // P1: a local PROOF session keeps parameters and data sets and processes; P3: a packetizer counts packets
             var proof = new NTProofLite("lite:///?workers=2");
             proof.SetParameter("NEvents", 500);

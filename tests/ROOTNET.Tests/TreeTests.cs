@@ -239,6 +239,24 @@ namespace ROOTNET.Tests
         }
 
         [Fact]
+        public void T8_DrawProjectAndProcessComputeFromTheEntries()
+        {
+            var mu = new NTNtuple("mu", "muons", "pt:eta:q");
+            mu.Fill(25f, 0.5f, 1f); mu.Fill(40f, -1.2f, -1f); mu.Fill(12f, 2f, 1f); mu.Fill(60f, 0.1f, 1f);
+            Assert.Equal(3, mu.Draw("pt", "q>0", "goff"));
+            Assert.Equal(new[] { 25.0, 12.0, 60.0 }, new[] { mu.GetV1()[0], mu.GetV1()[1], mu.GetV1()[2] });
+            Assert.Equal(3, ((NTH1D)mu.GetHistogram()).GetEntries());
+            Assert.Equal(-1, mu.Draw("px", ""));
+            var hpt = new NTH1D("t8_hpt", "pt", 10, 0, 100);
+            Assert.Equal(3, mu.Project("t8_hpt", "pt", "eta<1"));
+            Assert.Equal(new[] { 1.0, 1.0, 1.0 }, new[] { hpt.GetBinContent(3), hpt.GetBinContent(5), hpt.GetBinContent(7) });
+            var entries = new NTSelectorEntries(null, "pt>20");
+            mu.Process(entries);
+            Assert.Equal(3, entries.GetSelectedRows());
+            Assert.Equal(-1, mu.Fit("t8_nofunction", "pt"));
+        }
+
+        [Fact]
         public void T5_UnsplitObjectBranchHasANonSplitBrowsable()
         {
             var tree = new NTTree("objs", "objects");

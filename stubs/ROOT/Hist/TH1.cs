@@ -3,7 +3,9 @@
 // and overflow ((nx+2)(ny+2)(nz+2), bin = x + (nx+2)(y + (ny+2)z) as ROOT), contents in the class's TArray
 // sub-object (at fDataOffset: +680 1-D, +712 2-D, +744 3-D, as the wrappers read it) of shorts, ints, floats or
 // doubles; the weighted sums of ROOT (fTsumw, fTsumw2, fTsumwx, fTsumwx2, ...) are kept by Fill from in-range
-// fills, and recomputed from the bin centres when SetBinContent has touched the contents (as TH1::GetStats).
+// fills, and recomputed from the bin centres when SetBinContent has touched the contents (as TH1::GetStats). A histogram
+// made while AddDirectory is on joins gDirectory's histograms (a list here, where it replaces one of the same name) and
+// leaves them when deleted.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -40,6 +42,11 @@ public unsafe partial struct TH1
 
     static bool _addDirectory = true, _defaultSumw2, _statOverflows;
     static int _defaultBufferSize = 1000;
+    static TList* _directory;
+    static readonly object DirectoryGate = new object();
+    static TList* Directory() => _directory != null ? _directory : (_directory = TList.Ctor((TList*)Classes.New(TList.ClassId)));
+    /// <summary>gDirectory->Get(name) for histograms: the last one made under that name that still exists, or null.</summary>
+    public static TH1* FindInDirectory(sbyte* name) { lock (DirectoryGate) return (TH1*)((TCollection*)Directory())->FindObject(name); }
 
     /// <summary>Registers a histogram class; copies get their own contents and Sumw2 buffers.</summary>
     internal static int Register(string name, int size, params string[] bases)
@@ -54,7 +61,7 @@ public unsafe partial struct TH1
             *data = (int)Dup((void*)*data, (ulong)h->fNcells * (ulong)h->ElementSize);
             h->fSumw2 = (int)Dup((void*)h->fSumw2, (ulong)h->fNcells * sizeof(double));
         };
-        c.DestroyHook = p => { var h = (TH1*)p; Arena.Delete((void*)*h->DataSlot); Arena.Delete((void*)h->fSumw2); };
+        c.DestroyHook = p => { var h = (TH1*)p; Arena.Delete((void*)*h->DataSlot); Arena.Delete((void*)h->fSumw2); lock (DirectoryGate) Directory()->Remove((TObject*)h); };
         return id;
     }
 
@@ -90,6 +97,7 @@ public unsafe partial struct TH1
         *self->DataSlot = (int)Arena.New((ulong)self->fNcells * (ulong)self->ElementSize);
         self->fBufferSize = 0;
         if (_defaultSumw2) self->Sumw2();
+        if (_addDirectory) lock (DirectoryGate) { Directory()->Remove(((TCollection*)Directory())->FindObject(name)); Directory()->Add((TObject*)self); }
         return self;
     }
 

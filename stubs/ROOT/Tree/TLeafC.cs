@@ -1,5 +1,6 @@
 // Stand-in for native ROOT: TLeafC. A C leaf holds a string up to its terminating zero: Fill keeps each entry's
-// whole string (ROOT's FillBasket) and GetEntry writes it back, with its zero, at the address (ReadBasket).
+// whole string (ROOT's FillBasket) and GetEntry writes it back, with its zero, at the address (ReadBasket); a copied entry
+// takes the source's whole string (CopyStrings).
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -37,6 +38,26 @@ public unsafe partial struct TLeafC
             if (!Strings.TryGetValue((IntPtr)leaf, out var list)) Strings[(IntPtr)leaf] = list = new List<byte[]>();
             if (list.Count > entry) list.RemoveRange((int)entry, list.Count - (int)entry);
             list.Add(at == null ? new byte[0] : new ReadOnlySpan<byte>(at, Arena.Length((sbyte*)at)).ToArray());
+        }
+    }
+
+    /// <summary>The leaf's string of entry `entry` ("" when it has none).</summary>
+    public static string StringOf(TLeaf* leaf, long entry)
+    {
+        lock (Strings) return Strings.TryGetValue((IntPtr)leaf, out var list) && entry >= 0 && entry < list.Count ? System.Text.Encoding.UTF8.GetString(list[(int)entry]) : "";
+    }
+
+    /// <summary>Gives each C leaf of branch `to`, as its entry `toEntry`, the whole string of entry `entry` of the C leaf of
+    /// the same name in branch `from` (for the entries CopyEntries copies byte by byte).</summary>
+    public static void CopyStrings(TBranch* from, long entry, TBranch* to, long toEntry)
+    {
+        if (from == null) return;
+        for (int i = 0; i < to->fNleaves; i++)
+        {
+            var leaf = (TLeaf*)to->GetListOfLeaves()->At(i);
+            var src = leaf->fClassId == TLeafC.ClassId ? from->GetLeaf(leaf->fName.Data()) : null;
+            if (src == null || src->fClassId != TLeafC.ClassId) continue;
+            lock (Strings) if (Strings.TryGetValue((IntPtr)src, out var list) && entry < list.Count && Strings.TryGetValue((IntPtr)leaf, out var dst) && toEntry < dst.Count) dst[(int)toEntry] = list[(int)entry];
         }
     }
 

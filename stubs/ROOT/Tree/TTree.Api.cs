@@ -1,16 +1,18 @@
 // Stand-in for native ROOT: TTree, the members the ntuple wrappers forward to (their flat TTree interfaces). Settings are
 // stored and read back, counters count, lookups search the branches, leaves, aliases and entries kept here, and
 // GetMaximum/GetMinimum/GetEntryWithIndex/CopyAddresses/SetEntries/CloneTree/CopyEntries compute from the stored entries
-// (CloneTree makes a TTree with the same basic-type branches, also for an ntuple; object branches are not cloned).
+// (CloneTree makes a TTree with the same basic-type branches, also for an ntuple; object branches are not cloned; a C
+// leaf's whole string is copied). The analysis calls (Draw, Project, Scan, Show, Process(selector), Query, Fit,
+// UnbinnedFit, Principal, CopyTree, then GetHistogram, GetSelectedRows, GetV1..V4/GetW/GetVal) go to the tree's player
+// (TTreePlayer.cs), which computes them from the entries.
 // Absent here, so they record nothing and return the neutral value (0, false, null):
 // - files: AutoSave, ChangeFile, GetCurrentFile, ReadFile, FlushBaskets, LoadBaskets, DropBaskets, DropBuffers,
 //   OptimizeBaskets, CreateBasket, the read cache (AddBranchToCache, PrintCacheStats, StopCacheLearningPhase),
 //   Refresh, Merge, GetTransientBuffer, DirectoryAutoAdd;
 // - a wrapper class to hand the result back through (none in the build): friends (AddFriend, GetFriend, GetFriendAlias,
 //   RemoveFriend, LoadTreeFriend, GetListOfFriends: TFriendElement) and GetIteratorOnAllLeaves (a TIterator);
-// - the tree player and a screen: Draw, Scan, Show, Project, Process, Query, Fit, UnbinnedFit, Principal, CopyTree,
-//   MakeClass, MakeCode, MakeProxy, MakeSelector, StartViewer, GetPlayer, GetHistogram, GetSelectedRows,
-//   GetV1..V4/GetW/GetVal, Modify and the Set*Attributes editors;
+// - an interpreter, code generation or a screen: Process(filename) (a selector compiled from a file), MakeClass, MakeCode,
+//   MakeProxy, MakeSelector, StartViewer, Modify and the Set*Attributes editors; GetPlayer (no wrapper class for the player);
 // - dictionaries: Branch(list|folder), BranchRef/GetBranchRef, BuildStreamerInfo, GetListOfClones,
 //   GetIndex/GetIndexValues (a chain's index);
 // - Branch(name, address given as a string, ...): the call gets a temporary copy of the string, which no branch can keep.
@@ -53,32 +55,32 @@ public unsafe partial struct TTree
     public void DirectoryAutoAdd(TDirectory* dir) { }
 
     // the tree player and a screen
-    public long Draw(sbyte* varexp, sbyte* selection, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => 0;
-    public long Draw(sbyte* varexp, TCut* selection, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => 0;
-    public long Scan(sbyte* varexp = null, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => 0;
-    public void Show(long entry = -1, int lenmax = 20) { }
-    public long Project(sbyte* hname, sbyte* varexp, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => 0;
+    public long Draw(sbyte* varexp, sbyte* selection, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->DrawSelect(varexp, selection, option, nentries, firstentry);
+    public long Draw(sbyte* varexp, TCut* selection, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->DrawSelect(varexp, selection == null ? null : selection->fTitle.Data(), option, nentries, firstentry);
+    public long Scan(sbyte* varexp = null, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->Scan(varexp, selection, option, nentries, firstentry);
+    public void Show(long entry = -1, int lenmax = 20) => TTreePlayer.Show(Self, entry, lenmax);
+    public long Project(sbyte* hname, sbyte* varexp, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->Project(hname, varexp, selection, option, nentries, firstentry);
     public long Process(sbyte* filename, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => 0;
-    public long Process(TSelector* selector, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => 0;
-    public TSQLResult* Query(sbyte* varexp = null, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => null;
-    public int Fit(sbyte* funcname, sbyte* varexp, sbyte* selection = null, sbyte* option = null, sbyte* goption = null, long nentries = 1000000000, long firstentry = 0) => 0;
-    public int UnbinnedFit(sbyte* funcname, sbyte* varexp, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => 0;
-    public TPrincipal* Principal(sbyte* varexp = null, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => null;
-    public TTree* CopyTree(sbyte* selection, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => null;
+    public long Process(TSelector* selector, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->Process(selector, option, nentries, firstentry);
+    public TSQLResult* Query(sbyte* varexp = null, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->Query(varexp, selection, option, nentries, firstentry);
+    public int Fit(sbyte* funcname, sbyte* varexp, sbyte* selection = null, sbyte* option = null, sbyte* goption = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->Fit(funcname, varexp, selection, option, goption, nentries, firstentry);
+    public int UnbinnedFit(sbyte* funcname, sbyte* varexp, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->UnbinnedFit(funcname, varexp, selection, option, nentries, firstentry);
+    public TPrincipal* Principal(sbyte* varexp = null, sbyte* selection = null, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->Principal(varexp, selection, option, nentries, firstentry);
+    public TTree* CopyTree(sbyte* selection, sbyte* option = null, long nentries = 1000000000, long firstentry = 0) => TTreePlayer.Of(Self)->CopyTree(selection, option, nentries, firstentry);
     public int MakeClass(sbyte* classname = null, sbyte* option = null) => 0;
     public int MakeCode(sbyte* filename = null) => 0;
     public int MakeProxy(sbyte* classname, sbyte* macrofilename = null, sbyte* cutfilename = null, sbyte* option = null, int maxUnrolling = 3) => 0;
     public int MakeSelector(sbyte* selector = null) => 0;
     public void StartViewer() { }
     public TVirtualTreePlayer* GetPlayer() => null;
-    public TH1* GetHistogram() => null;
-    public long GetSelectedRows() => 0;
-    public double* GetV1() => null;
-    public double* GetV2() => null;
-    public double* GetV3() => null;
-    public double* GetV4() => null;
-    public double* GetW() => null;
-    public double* GetVal(int i) => null;
+    public TH1* GetHistogram() => fPlayer == 0 ? null : ((TTreePlayer*)fPlayer)->GetHistogram();
+    public long GetSelectedRows() => fPlayer == 0 ? 0 : ((TTreePlayer*)fPlayer)->GetSelectedRows();
+    public double* GetV1() => GetVal(0);
+    public double* GetV2() => GetVal(1);
+    public double* GetV3() => GetVal(2);
+    public double* GetV4() => GetVal(3);
+    public double* GetW() => fPlayer == 0 ? null : ((TTreePlayer*)fPlayer)->GetW();
+    public double* GetVal(int i) => fPlayer == 0 ? null : ((TTreePlayer*)fPlayer)->GetVal(i);
     public void Modify() { }
     public void SetLineAttributes() { }
     public void SetFillAttributes() { }
@@ -237,6 +239,7 @@ public unsafe partial struct TTree
                 ((TBranch*)l->At(i))->fAddress = (int)data;   // no data: the entry is filled with zeros
             }
             bytes += Fill();
+            for (int i = 0; i < count; i++) TLeafC.CopyStrings((TBranch*)from[i], e, (TBranch*)l->At(i), ((TBranch*)l->At(i))->fEntries - 1);
         }
         for (int i = 0; i < count; i++) ((TBranch*)l->At(i))->fAddress = saved[i];
         return bytes;

@@ -49,6 +49,7 @@ public unsafe partial struct TTree
     [FieldOffset(292)] public int fLeaves;      // TObjArray*
     [FieldOffset(296)] public long fReadEntry;
     [FieldOffset(304)] public int fTreeIndex;   // TVirtualIndex*
+    [FieldOffset(384)] public int fPlayer;      // TTreePlayer*, made on first use
     [FieldOffset(388)] public int fEventList;
 
     public static TTree* Ctor(TTree* self, sbyte* name, sbyte* title, int splitlevel = 99)
