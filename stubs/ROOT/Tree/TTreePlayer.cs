@@ -150,7 +150,7 @@ public unsafe partial struct TTreePlayer
 
     static string Fit9(string s) => s.Length > 9 ? s.Substring(0, 9) : s.PadLeft(9);   // "%9.9s"
 
-    /// <summary>TTree::Show: "======> EVENT:n", then each leaf's name and value(s) (at most lenmax of an array).</summary>
+    /// <summary>TTree::Show: "======> EVENT:n", then each leaf's name and value(s) as "%g" (at most lenmax of an array).</summary>
     public static void Show(TTree* tree, long entry, int lenmax)
     {
         if (entry != -1 && tree->LoadTree(entry) < 0) { Console.Error.WriteLine($"Error in <TTree::Show>: Cannot read entry {entry} (entry does not exist)"); return; }
@@ -162,7 +162,7 @@ public unsafe partial struct TTreePlayer
             var leaf = (TLeaf*)l->At(i);
             var values = new List<string>();
             if (leaf->fClassId == TLeafC.ClassId) values.Add(TLeafC.StringOf(leaf, e));
-            else for (int k = 0; k < Math.Min(leaf->fLen, lenmax); k++) values.Add(leaf->GetValueOfEntry(e, k).ToString("G9", CultureInfo.InvariantCulture));
+            else for (int k = 0; k < Math.Min(leaf->fLen, lenmax); k++) values.Add(G(leaf->GetValueOfEntry(e, k)));
             text.Append(' ').Append(leaf->fName.ToString().PadRight(15)).Append(" = ").AppendLine(string.Join(", ", values));
         }
         Console.Out.Write(text.ToString());
