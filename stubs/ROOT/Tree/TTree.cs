@@ -52,6 +52,7 @@ public unsafe partial struct TTree
     [FieldOffset(304)] public int fTreeIndex;   // TVirtualIndex*
     [FieldOffset(384)] public int fFriends;     // TList* of TFriendElement
     [FieldOffset(388)] public int fEventList;
+    [FieldOffset(392)] public int fPlayer;      // TTreePlayer*, made on first use
 
     public static TTree* Ctor(TTree* self, sbyte* name, sbyte* title, int splitlevel = 99)
     {
