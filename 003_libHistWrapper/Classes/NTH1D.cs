@@ -34,6 +34,6 @@ namespace ROOTNET
         public virtual double GetEntries() { return Module1.TH1_GetEntries((global::TH1*)_instance); }
         public virtual double GetMean() { return Module1.TH1_GetMean((global::TH1*)_instance, 1); }
         public virtual double GetRMS() { return Module1.TH1_GetRMS((global::TH1*)_instance, 1); }
-        public virtual double Integral() { return Module1.TH1_Integral((global::TH1*)_instance, 1, -1, 1, -1, 1, -1); }
+        public virtual double Integral() { return Module1.TH1_Integral((global::TH1*)_instance); }
     }
 }

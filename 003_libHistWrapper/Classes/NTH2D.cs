@@ -242,7 +242,7 @@ namespace ROOTNET
         public virtual unsafe ROOTNET.Interface.NTAxis GetXaxis() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTAxis>(global::Module1.TH1_GetXaxis((global::TH1*)_instance)); }
         public virtual unsafe ROOTNET.Interface.NTAxis GetYaxis() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTAxis>(global::Module1.TH1_GetYaxis((global::TH1*)_instance)); }
         public virtual unsafe ROOTNET.Interface.NTAxis GetZaxis() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTAxis>(global::Module1.TH1_GetZaxis((global::TH1*)_instance)); }
-        public virtual unsafe double Integral() { return Integral(-1, -1, 1, -1, 1, -1, ""); }
+        public virtual unsafe double Integral() { return global::Module1.TH1_Integral((global::TH1*)_instance); }
         public virtual unsafe double Integral(int binx1, int binx2) { return Integral(binx1, binx2, 1, -1, ""); }
         public virtual unsafe double Integral(int binx1, int binx2, int biny1, int biny2) { return Integral(binx1, binx2, biny1, biny2, ""); }
         public virtual unsafe double Integral(int arg1, int arg2, int arg3, int arg4, int arg5, int arg6) { return Integral(arg1, arg2, arg3, arg4, arg5, arg6, ""); }

@@ -191,6 +191,7 @@ internal static unsafe class Module1
     internal static double TH1_GetMean(TH1* self, int axis) => self->GetMean(axis);
     internal static double TH1_GetRMS(TH1* self, int axis) => self->GetRMS(axis);
     internal static double TH1_Integral(TH1* self, int x1, int x2, int y1, int y2, int z1, int z2) => self->Integral(x1, x2, y1, y2, z1, z2);
+    internal static double TH1_Integral(TH1* self) => self->Integral();
     internal static TH1D* TH1_Project(TH1* self, sbyte* name, int axis, int a1, int a2, int b1, int b2) => self->Project(name, axis, a1, a2, b1, b2);
     internal static TH1D* TH1D_TH1D(TH1D* self, sbyte* name, sbyte* title, int nx, double xlow, double xup) => TH1D.Ctor(self, name, title, nx, xlow, xup);
     internal static TH2F* TH2F_TH2F(TH2F* self, sbyte* name, sbyte* title, int nx, double xlow, double xup, int ny, double ylow, double yup) => TH2F.Ctor(self, name, title, nx, xlow, xup, ny, ylow, yup);

@@ -57,4 +57,5 @@ internal static unsafe class NativeMethods
     internal static double TH1_GetMean(TH1* self, int axis) => self->GetMean(axis);
     internal static double TH1_GetRMS(TH1* self, int axis) => self->GetRMS(axis);
     internal static double TH1_Integral(TH1* self, int x1, int x2, int y1, int y2, int z1, int z2) => self->Integral(x1, x2, y1, y2, z1, z2);
+    internal static double TH1_Integral(TH1* self) => self->Integral();
 }

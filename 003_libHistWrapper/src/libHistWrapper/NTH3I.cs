@@ -677,7 +677,7 @@ namespace ROOTNET
         public virtual double GetMean() { return GetMean(1); }
         public virtual unsafe double GetRMS(int axis) { return Module1.TH1_GetRMS((global::TH1*)_instance, axis); }
         public virtual double GetRMS() { return GetRMS(1); }
-        public virtual unsafe double Integral() { return Module1.TH1_Integral((global::TH1*)_instance, 1, -1, 1, -1, 1, -1); }
+        public virtual unsafe double Integral() { return Module1.TH1_Integral((global::TH1*)_instance); }
         public virtual unsafe double Integral(int binx1, int binx2, int biny1, int biny2, int binz1, int binz2) { return Module1.TH1_Integral((global::TH1*)_instance, binx1, binx2, biny1, biny2, binz1, binz2); }
         public virtual unsafe ROOTNET.Interface.NTH1D ProjectionX(string name, int ymin, int ymax, int zmin, int zmax)
         {

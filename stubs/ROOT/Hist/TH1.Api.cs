@@ -3,11 +3,14 @@
 // FitSlicesX/Y, GetPainter, GetContourLevelPad, SetShowProjectionX/Y, Modify, DistancetoLine, Set{Line,Fill,Marker}-
 // Attributes (editors on the screen); ShowBackground, ShowPeaks, FFT (TSpectrum/FFT machinery); Eval, FillRandom(function
 // name) and Add/Multiply/Divide by a TF1 (the stand-in TF1 is not evaluated: fitting machinery); ProfileX/Y (no TProfile
-// filling in the stand-in). No-ops because fills go straight to the bins (no fill buffer, no growing/labelled axes):
-// BufferEmpty, Rebuild, RebinAxis, LabelsDeflate, LabelsInflate, SetBinsLength.
-// Everything else is computed from the bins, or stores what it is given and returns what was stored.
+// filling in the stand-in). No-ops because fills go straight to the bins (no fill buffer, no growing axes):
+// BufferEmpty, Rebuild, RebinAxis, LabelsInflate, SetBinsLength. Simplified: bin labels are kept per histogram and
+// axis (a clone does not carry them); Interpolate takes the mean bin width of a variable-bin axis.
+// Everything else is computed from the bins (in the axes' ranges where ROOT uses them), or stores what it is given and
+// returns what was stored.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using ROOT;
 
 public unsafe partial struct TH1
@@ -111,13 +114,60 @@ public unsafe partial struct TH1
     public void SetOption(sbyte* option) => Put("Option", (int)Arena.CopyString(Arena.ToManaged(option) ?? ""));
     public sbyte* GetOption() { int p = Get("Option", 0); return p == 0 ? Arena.CopyString("") : (sbyte*)p; }
     public void SetStats(bool stats) => Put("Stats", stats);
-    public void LabelsOption(sbyte* option, sbyte* axis) => PutAxis("LabelsOption", Arena.ToManaged(option), axis);
+    /// <summary>TH1::LabelsOption: stores the drawing option; "a" sorts the labelled bins alphabetically, ">" / "&lt;" by decreasing / increasing content (summed over the other axes; not in 3-D), moving the contents and errors with their labels.</summary>
+    public void LabelsOption(sbyte* option, sbyte* axis)
+    {
+        string o = Arena.ToManaged(option) ?? "";
+        PutAxis("LabelsOption", o, axis);
+        int a = Axes(axis)[0] - 'X', sort = o.Contains('<') ? 2 : o.Contains('>') ? 1 : o.ToLowerInvariant().Contains('a') ? 0 : -1;
+        if (sort < 0 || a < 0 || a >= fDimension || (sort > 0 && fDimension > 2)) return;
+        List<string> labels;
+        lock (_labels) if (!_labels.TryGetValue((Key, a), out labels)) return;
+        int n = Math.Min(fNbins[a], labels.Count);
+        var slice = new double[n];
+        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { int l = (a == 0 ? i : a == 1 ? j : k) - 1; if (l < n) slice[l] += h->RetrieveBinContent(b); }, false); }
+        var order = Enumerable.Range(0, n);
+        order = sort == 0 ? order.OrderBy(l => labels[l], StringComparer.Ordinal) : sort == 1 ? order.OrderByDescending(l => slice[l]) : order.OrderBy(l => slice[l]);
+        int[] from = order.ToArray();
+        var old = new double[fNcells];
+        var oldErr = new double[fNcells];
+        for (int b = 0; b < fNcells; b++) { old[b] = RetrieveBinContent(b); if (fSumw2 != 0) oldErr[b] = ((double*)fSumw2)[b]; }
+        for (int b = 0; b < fNcells; b++)
+        {
+            Decompose(b, out int x, out int y, out int z);
+            int[] c = { x, y, z };
+            if (c[a] < 1 || c[a] > n) continue;
+            c[a] = from[c[a] - 1] + 1;
+            int src = GetBin(c[0], c[1], c[2]);
+            UpdateBinContent(b, old[src]);
+            if (fSumw2 != 0) ((double*)fSumw2)[b] = oldErr[src];
+        }
+        var sorted = from.Select(l => labels[l]).ToList();
+        lock (_labels) { labels.RemoveRange(0, n); labels.InsertRange(0, sorted); }
+        fStatsStale = true;
+    }
     public double GetMaximumStored() => Get("Maximum", -1111.0);
     public double GetMinimumStored() => Get("Minimum", -1111.0);
     public void SetMaximum(double maximum) => Put("Maximum", maximum);
     public void SetMinimum(double minimum) => Put("Minimum", minimum);
-    /// <summary>TH1::SetAxisRange: the shown range of an axis, kept per axis (the bins are not changed).</summary>
-    public void SetAxisRange(double xmin, double xmax, sbyte* axis) { PutAxis("RangeMin", xmin, axis); PutAxis("RangeMax", xmax, axis); }
+    /// <summary>TH1::SetAxisRange: the bin range of the axis from the bins of xmin and xmax (TAxis::SetRange); on an axis past the histogram's dimension, the minimum and maximum.</summary>
+    public void SetAxisRange(double xmin, double xmax, sbyte* axis)
+    {
+        int a = Axes(axis)[0] - 'X';
+        if (a < 0 || a > 2) return;
+        if (a >= fDimension) { SetMinimum(xmin); SetMaximum(xmax); return; }
+        SetRange(a, FindAxisBin(a, xmin), FindAxisBin(a, xmax));
+    }
+    /// <summary>TAxis::SetRange (ROOT 5.34): last 0 or past n is n, first below 1 (or past last) is 1; 1..n clears the range.</summary>
+    public void SetRange(int axis, int first, int last)
+    {
+        int n = fNbins[axis];
+        if (last == 0 || last > n) last = n;
+        if (last < first) first = 1;
+        if (first < 1) first = 1;
+        fFirst[axis] = first == 1 && last == n ? 0 : first;
+        fLast[axis] = first == 1 && last == n ? 0 : last;
+    }
 
     // --- directory, functions, axes ---
     public void* GetDirectory() => (void*)fDirectory;
@@ -152,8 +202,8 @@ public unsafe partial struct TH1
     public int GetNbinsY() => fNbins[1];
     public int GetNbinsZ() => fNbins[2];
     public int FindFixBin(double x, double y, double z) => FindBin(x, y, z);
-    public double GetBinWidth(int bin) => (fMax[0] - fMin[0]) / fNbins[0];
-    public double GetBinLowEdge(int bin) => fMin[0] + (bin - 1) * GetBinWidth(bin);
+    public double GetBinWidth(int bin) => AxisWidth(0, bin);
+    public double GetBinLowEdge(int bin) => AxisLowEdge(0, bin);
     public double GetBinCenter(int bin) => GetBinCenter(0, bin);
     public void GetCenter(double* center) { for (int i = 1; i <= fNbins[0]; i++) center[i - 1] = GetBinCenter(0, i); }
     public void GetLowEdge(double* edge) { for (int i = 1; i <= fNbins[0]; i++) edge[i - 1] = GetBinLowEdge(i); }
@@ -168,23 +218,51 @@ public unsafe partial struct TH1
     public void SetBinsLength(int n) { }
     public void SetBins(int nx, double xmin, double xmax) => SetBins(nx, xmin, xmax, fNbins[1], fMin[1], fMax[1], fNbins[2], fMin[2], fMax[2]);
     public void SetBins(int nx, double xmin, double xmax, int ny, double ymin, double ymax) => SetBins(nx, xmin, xmax, ny, ymin, ymax, fNbins[2], fMin[2], fMax[2]);
-    /// <summary>TH1::SetBins: new fixed-width binning (variable edges keep their first and last edge), contents reset.</summary>
+    /// <summary>TH1::SetBins: new fixed-width binning without ranges, contents reset.</summary>
     public void SetBins(int nx, double xmin, double xmax, int ny, double ymin, double ymax, int nz, double zmin, double zmax)
     {
-        if (fDimension > 1) { fNbins[1] = Math.Max(ny, 1); fMin[1] = ymin; fMax[1] = ymax > ymin ? ymax : ymin + 1; }
-        if (fDimension > 2) { fNbins[2] = Math.Max(nz, 1); fMin[2] = zmin; fMax[2] = zmax > zmin ? zmax : zmin + 1; }
+        if (fDimension > 1) { SetEdges(1, null); fFirst[1] = 0; fNbins[1] = Math.Max(ny, 1); fMin[1] = ymin; fMax[1] = ymax > ymin ? ymax : ymin + 1; }
+        if (fDimension > 2) { SetEdges(2, null); fFirst[2] = 0; fNbins[2] = Math.Max(nz, 1); fMin[2] = zmin; fMax[2] = zmax > zmin ? zmax : zmin + 1; }
         SetBinsX(nx, xmin, xmax);
     }
-    public void SetBins(int nx, double* xBins) => SetBins(nx, xBins[0], xBins[nx]);
-    public void SetBins(int nx, double* xBins, int ny, double* yBins) => SetBins(nx, xBins[0], xBins[nx], ny, yBins[0], yBins[ny]);
-    public void SetBins(int nx, double* xBins, int ny, double* yBins, int nz, double* zBins) =>
+    /// <summary>TH1::SetBins with variable bins: the axes keep their n+1 edges.</summary>
+    public void SetBins(int nx, double* xBins) { SetBins(nx, xBins[0], xBins[nx]); SetEdges(0, xBins); }
+    public void SetBins(int nx, double* xBins, int ny, double* yBins) { SetBins(nx, xBins[0], xBins[nx], ny, yBins[0], yBins[ny]); SetEdges(0, xBins); SetEdges(1, yBins); }
+    public void SetBins(int nx, double* xBins, int ny, double* yBins, int nz, double* zBins)
+    {
         SetBins(nx, xBins[0], xBins[nx], ny, yBins[0], yBins[ny], nz, zBins[0], zBins[nz]);
+        SetEdges(0, xBins); SetEdges(1, yBins); SetEdges(2, zBins);
+    }
     public void RebinAxis(double x, TAxis* axis) { }
-    public void LabelsDeflate(sbyte* axis) { }
+    /// <summary>TH1::LabelsDeflate: the axis shrinks to its labelled bins (same bin width); the contents of bins past them go to the overflow.</summary>
+    public void LabelsDeflate(sbyte* axis)
+    {
+        int a = Axes(axis)[0] - 'X', n;
+        if (a < 0 || a >= fDimension) return;
+        lock (_labels) { if (!_labels.TryGetValue((Key, a), out var labels) || labels.Count == 0) return; n = labels.Count; }
+        int[] on = { fNbins[0], fNbins[1], fNbins[2] };
+        int oncells = fNcells;
+        var old = new double[oncells];
+        var oldErr = fSumw2 != 0 ? new double[oncells] : null;
+        for (int b = 0; b < oncells; b++) { old[b] = RetrieveBinContent(b); if (oldErr != null) oldErr[b] = ((double*)fSumw2)[b]; }
+        double entries = fEntries;
+        SetAxisBins(a, n, fMin[a], AxisLowEdge(a, n + 1));
+        for (int b = 0; b < oncells; b++)
+        {
+            int x = b % (on[0] + 2), y = b / (on[0] + 2) % (fDimension > 1 ? on[1] + 2 : 1), z = b / (on[0] + 2) / (fDimension > 1 ? on[1] + 2 : 1);
+            int nbin = GetBin(x, y, z);
+            AddBinContent(nbin, old[b]);
+            if (oldErr != null) ((double*)fSumw2)[nbin] += oldErr[b];
+        }
+        fEntries = entries;
+        fStatsStale = true;
+    }
     public void LabelsInflate(sbyte* axis) { }
 
     // --- errors ---
-    public double GetBinError(int bin) => bin < 0 || bin >= fNcells ? 0 : fSumw2 != 0 ? Math.Sqrt(((double*)fSumw2)[bin]) : Math.Sqrt(Math.Abs(RetrieveBinContent(bin)));
+    /// <summary>TH1::GetBinError: sqrt of the summed squared weights (Sumw2), else sqrt of the content; a profile's is the error of its bin mean.</summary>
+    public double GetBinError(int bin) => bin < 0 || bin >= fNcells ? 0 : fClassId == TProfile2D.ClassId ? ((TProfile2D*)Key)->GetBinError(bin)
+        : fSumw2 != 0 ? Math.Sqrt(((double*)fSumw2)[bin]) : Math.Sqrt(Math.Abs(RetrieveBinContent(bin)));
     public double GetBinError(int binx, int biny, int binz) => GetBinError(GetBin(binx, biny, binz));
     public void SetBinError(int bin, double error) { if (bin < 0 || bin >= fNcells) return; Sumw2(); ((double*)fSumw2)[bin] = error * error; }
     public void SetBinError(int binx, int biny, double error) => SetBinError(GetBin(binx, biny), error);
@@ -215,7 +293,7 @@ public unsafe partial struct TH1
         double r = _random.NextDouble();
         int i = 0;
         while (i < n - 1 && c[i + 1] < r) i++;
-        return fMin[0] + (i + _random.NextDouble()) * GetBinWidth(1);
+        return GetBinLowEdge(i + 1) + _random.NextDouble() * GetBinWidth(i + 1);
     }
     public void GetRandom2(double* x, double* y)
     {
@@ -233,25 +311,20 @@ public unsafe partial struct TH1
     public void FillRandom(TH1* h, int ntimes) { for (int i = 0; i < ntimes; i++) Fill(h->GetRandom()); }
 
     // --- integral, extremes ---
-    double Width() { double w = 1; for (int a = 0; a < fDimension; a++) w *= (fMax[a] - fMin[a]) / fNbins[a]; return w; }
     static bool HasWidth(sbyte* option) => (Arena.ToManaged(option) ?? "").ToLowerInvariant().Contains("width");
-    public double Integral(sbyte* option) => Integral(1, -1, option);
-    public double Integral(int binx1, int binx2, sbyte* option) => Integral(binx1, binx2, 1, -1, 1, -1, option);
-    public double Integral(int binx1, int binx2, int biny1, int biny2, sbyte* option) => Integral(binx1, binx2, biny1, biny2, 1, -1, option);
-    public double Integral(int x1, int x2, int y1, int y2, int z1, int z2, sbyte* option) => Integral(x1, x2, y1, y2, z1, z2) * (HasWidth(option) ? Width() : 1);
-    public double IntegralAndError(int binx1, int binx2, double* err, sbyte* option) => IntegralAndError(binx1, binx2, 1, -1, err, option);
+    /// <summary>TH1::Integral(option): the bins of the axes' ranges.</summary>
+    public double Integral(sbyte* option) => DoIntegral(First(0), Last(0), First(1), Last(1), First(2), Last(2), HasWidth(option), null);
+    public double Integral(int binx1, int binx2, sbyte* option) => Integral(binx1, binx2, 0, -1, 0, -1, option);
+    public double Integral(int binx1, int binx2, int biny1, int biny2, sbyte* option) => Integral(binx1, binx2, biny1, biny2, 0, -1, option);
+    public double Integral(int x1, int x2, int y1, int y2, int z1, int z2, sbyte* option) => DoIntegral(x1, x2, y1, y2, z1, z2, HasWidth(option), null);
+    public double IntegralAndError(int binx1, int binx2, double* err, sbyte* option) => IntegralAndError(binx1, binx2, 0, -1, err, option);
     /// <summary>TH1::IntegralAndError: the integral and sqrt of the summed squared bin errors over the same bins.</summary>
     public double IntegralAndError(int x1, int x2, int y1, int y2, double* err, sbyte* option)
     {
-        int nx = fNbins[0], ny = fNbins[1];
-        if (x2 < x1) { x1 = 1; x2 = nx; }
-        if (y2 < y1) { y1 = 1; y2 = ny; }
-        if (fDimension < 2) y1 = y2 = 0;
-        double e2 = 0;
-        for (int j = y1; j <= y2; j++) for (int i = x1; i <= x2; i++) { double e = GetBinError(GetBin(i, j)); e2 += e * e; }
-        double f = HasWidth(option) ? Width() : 1;
-        if (err != null) *err = Math.Sqrt(e2) * f;
-        return Integral(x1, x2, y1, y2, 1, -1) * f;
+        double e;
+        double sum = DoIntegral(x1, x2, y1, y2, 0, -1, HasWidth(option), &e);
+        if (err != null) *err = e;
+        return sum;
     }
     /// <summary>TH1::ComputeIntegral: the normalised cumulative contents of the x bins (fIntegral), n+1 values from 0 to 1.</summary>
     public double ComputeIntegral() { var p = ComputeIntegralPtr(); return p == null ? 0 : Integral(); }
@@ -261,7 +334,7 @@ public unsafe partial struct TH1
         var c = (double*)Get("Integral", 0);
         if (c == null) { c = (double*)Arena.New((ulong)(n + 2) * sizeof(double)); Put("Integral", (int)c); }
         c[0] = 0;
-        for (int i = 1; i <= n; i++) c[i] = c[i - 1] + Integral(i, i, 1, -1, 1, -1);
+        for (int i = 1; i <= n; i++) c[i] = c[i - 1] + Integral(i, i, 1, fNbins[1], 1, fNbins[2]);
         if (c[n] == 0) return null;
         for (int i = 1; i <= n; i++) c[i] /= c[n];
         return c;
@@ -269,25 +342,32 @@ public unsafe partial struct TH1
     public double* GetIntegral() => (double*)ComputeIntegralPtr();
 
     delegate void CellAction(int i, int j, int k, int bin);
-    void Cells(CellAction a)
+    /// <summary>Runs over the bins of the axes' ranges (all bins 1..n when inRange is false), without under/overflow.</summary>
+    void Cells(CellAction a, bool inRange = true)
     {
-        int ny = fDimension > 1 ? fNbins[1] : 0, nz = fDimension > 2 ? fNbins[2] : 0;
-        for (int k = nz > 0 ? 1 : 0; k <= nz; k++)
-            for (int j = ny > 0 ? 1 : 0; j <= ny; j++)
-                for (int i = 1; i <= fNbins[0]; i++) a(i, j, k, GetBin(i, j, k));
+        int[] lo = new int[3], hi = new int[3];
+        for (int x = 0; x < 3; x++)
+        {
+            lo[x] = x >= fDimension ? 0 : inRange ? First(x) : 1;
+            hi[x] = x >= fDimension ? 0 : inRange ? Last(x) : fNbins[x];
+        }
+        for (int k = lo[2]; k <= hi[2]; k++)
+            for (int j = lo[1]; j <= hi[1]; j++)
+                for (int i = lo[0]; i <= hi[0]; i++) a(i, j, k, GetBin(i, j, k));
     }
+    /// <summary>TH1::GetMaximum/GetMinimum: the stored one, else the extreme bin content (a profile's bin mean) in the axes' ranges.</summary>
     public double GetMaximum(double maxval)
     {
         double m = GetMaximumStored(); if (m != -1111) return m;
         double best = double.MinValue;
-        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { double c = h->RetrieveBinContent(b); if (c > best && c < maxval) best = c; }); }
+        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { double c = h->Content(b); if (c > best && c < maxval) best = c; }); }
         return best;
     }
     public double GetMinimum(double minval)
     {
         double m = GetMinimumStored(); if (m != -1111) return m;
         double best = double.MaxValue;
-        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { double c = h->RetrieveBinContent(b); if (c < best && c > minval) best = c; }); }
+        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { double c = h->Content(b); if (c < best && c > minval) best = c; }); }
         return best;
     }
     public int GetMaximumBin() { int x, y, z; return GetMaximumBin(&x, &y, &z); }
@@ -296,8 +376,8 @@ public unsafe partial struct TH1
     public int GetMinimumBin(int* x, int* y, int* z) => Extreme(x, y, z, -1);
     int Extreme(int* x, int* y, int* z, int sign)
     {
-        int best = GetBin(1, 1, 1); double bv = sign * RetrieveBinContent(best);
-        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { double c = sign * h->RetrieveBinContent(b); if (c > bv) { bv = c; best = b; } }); }
+        int best = GetBin(First(0), First(1), First(2)); double bv = sign * Content(best);
+        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { double c = sign * h->Content(b); if (c > bv) { bv = c; best = b; } }); }
         Decompose(best, out int a, out int bb, out int cc); *x = a; *y = bb; *z = cc;
         return best;
     }
@@ -317,7 +397,7 @@ public unsafe partial struct TH1
     double AxisSlice(int a, int bin)
     {
         double m = double.MinValue;
-        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { if ((a == 0 ? i : a == 1 ? j : k) == bin) m = Math.Max(m, h->RetrieveBinContent(b)); }); }
+        fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { if ((a == 0 ? i : a == 1 ? j : k) == bin) m = Math.Max(m, h->RetrieveBinContent(b)); }, false); }
         return m;
     }
     public double GetBinWithContent(double c, int* binx, int firstx, int lastx, double maxdiff)
@@ -417,14 +497,14 @@ public unsafe partial struct TH1
     /// <summary>TH1::GetStats: sumw, sumw2, then sumwx, sumwx2 per axis (and sumwxy in 2-D).</summary>
     public void GetStats(double* stats)
     {
-        stats[0] = fStatsStale ? BinMoment(0, 0) : fTsumw;
-        stats[1] = fStatsStale ? GetSumw2Total() : fTsumw2;
+        stats[0] = FromBins ? BinMoment(0, 0) : fTsumw;
+        stats[1] = FromBins ? GetSumw2Total() : fTsumw2;
         for (int a = 0; a < fDimension; a++)
         {
-            stats[2 + 2 * a] = fStatsStale ? BinMoment(a, 1) : fTsumwx[a];
-            stats[3 + 2 * a] = fStatsStale ? BinMoment(a, 2) : fTsumwx2[a];
+            stats[2 + 2 * a] = FromBins ? BinMoment(a, 1) : fTsumwx[a];
+            stats[3 + 2 * a] = FromBins ? BinMoment(a, 2) : fTsumwx2[a];
         }
-        if (fDimension == 2) stats[6] = fStatsStale ? BinMoment(0, 1, 1, 1) : fTsumwxy;
+        if (fDimension == 2) stats[6] = FromBins ? BinMoment(0, 1, 1, 1) : fTsumwxy;
     }
     double GetSumw2Total() { double s2 = 0; fixed (TH1* s = &this) { var h = s; Cells((i, j, k, b) => { double e = h->GetBinError(b); s2 += e * e; }); } return s2; }
     public void PutStats(double* stats)
@@ -434,7 +514,7 @@ public unsafe partial struct TH1
         if (fDimension == 2) fTsumwxy = stats[6];
         fStatsStale = false;
     }
-    public void ResetStats() { fStatsStale = true; fEntries = Integral(1, -1, 1, -1, 1, -1); }
+    public void ResetStats() { fStatsStale = true; fEntries = Integral(); }
     public int GetQuantiles(int nprobSum, double* q, double* probSum)
     {
         var c = (double*)ComputeIntegralPtr();
@@ -446,7 +526,7 @@ public unsafe partial struct TH1
             int i = 0;
             while (i < n - 1 && c[i + 1] < prob) i++;
             double dc = c[i + 1] - c[i];
-            q[p] = GetBinLowEdge(i + 1) + (dc > 0 ? (prob - c[i]) / dc : 0) * GetBinWidth(1);
+            q[p] = GetBinLowEdge(i + 1) + (dc > 0 ? (prob - c[i]) / dc : 0) * GetBinWidth(i + 1);
         }
         return nprobSum;
     }
@@ -530,9 +610,13 @@ public unsafe partial struct TH1
     /// <summary>TH1::Scale: every cell (and its error) times c1; option "width" also divides by the bin width.</summary>
     public void Scale(double c1, sbyte* option)
     {
-        double f = HasWidth(option) ? c1 / Width() : c1;
-        for (int b = 0; b < fNcells; b++) UpdateBinContent(b, RetrieveBinContent(b) * f);
-        if (fSumw2 != 0) for (int b = 0; b < fNcells; b++) ((double*)fSumw2)[b] *= f * f;
+        bool width = HasWidth(option);
+        for (int b = 0; b < fNcells; b++)
+        {
+            double f = width ? c1 / Volume(b) : c1;
+            UpdateBinContent(b, RetrieveBinContent(b) * f);
+            if (fSumw2 != 0) ((double*)fSumw2)[b] *= f * f;
+        }
         fStatsStale = true;
     }
     public void* GetAsymmetry(TH1* h2, double c2, double dc2)
@@ -607,7 +691,7 @@ public unsafe partial struct TH1
         double r1 = 0, r2 = 0, d = 0;
         for (int i = 1; i <= fNbins[0]; i++)
         {
-            r1 += Integral(i, i, 1, -1, 1, -1) / s1; r2 += h2->Integral(i, i, 1, -1, 1, -1) / s2;
+            r1 += Integral(i, i, 1, fNbins[1], 1, fNbins[2]) / s1; r2 += h2->Integral(i, i, 1, h2->fNbins[1], 1, h2->fNbins[2]) / s2;
             d = Math.Max(d, Math.Abs(r1 - r2));
         }
         if ((Arena.ToManaged(option) ?? "").Contains("M")) return d;
@@ -616,8 +700,30 @@ public unsafe partial struct TH1
     }
 
     // --- rebinning ---
-    /// <summary>TH1::Rebin: groups ngroup x bins into one (in place when newname is empty, else into a clone); variable edges are not kept.</summary>
-    public void* Rebin(int ngroup, sbyte* newname, double* xbins) => RebinXY(ngroup, 1, newname);
+    /// <summary>TH1::Rebin: groups ngroup x bins into one (in place when newname is empty, else into a clone); with xbins, ngroup new bins of those n+1 edges, each old bin going to the new bin of its centre.</summary>
+    public void* Rebin(int ngroup, sbyte* newname, double* xbins)
+    {
+        if (xbins == null) return RebinXY(ngroup, 1, newname);
+        fixed (TH1* self = &this)
+        {
+            if (ngroup < 1 || fDimension > 2) return null;
+            TH1* h = newname != null && *newname != 0 ? (TH1*)((TObject*)self)->Clone(newname) : self;
+            int onx = h->fNbins[0], ony = h->fDimension > 1 ? h->fNbins[1] + 2 : 1;
+            var old = new double[h->fNcells];
+            var centre = new double[onx + 2];
+            for (int b = 0; b < h->fNcells; b++) old[b] = h->RetrieveBinContent(b);
+            for (int i = 0; i <= onx + 1; i++) centre[i] = h->GetBinCenter(0, i);
+            double entries = h->fEntries;
+            h->SetBinsX(ngroup, xbins[0], xbins[ngroup]);
+            h->SetEdges(0, xbins);
+            for (int j = 0; j < ony; j++)
+                for (int i = 0; i <= onx + 1; i++)
+                    h->AddBinContent(h->GetBin(i == 0 ? 0 : i > onx ? ngroup + 1 : h->FindAxisBin(0, centre[i]), j), old[i + (onx + 2) * j]);
+            h->fEntries = entries;
+            h->fStatsStale = true;
+            return h;
+        }
+    }
     public void* RebinX(int ngroup, sbyte* newname) => RebinXY(ngroup, 1, newname);
     public void* RebinY(int ngroup, sbyte* newname) => RebinXY(1, ngroup, newname);
     public void* Rebin2D(int nxgroup, int nygroup, sbyte* newname) => RebinXY(nxgroup, nygroup, newname);
@@ -633,10 +739,13 @@ public unsafe partial struct TH1
             for (int b = 0; b < h->fNcells; b++) old[b] = h->RetrieveBinContent(b);
             int onx = h->fNbins[0], ony = h->fNbins[1];
             double entries = h->fEntries;
-            double xmax = h->fMin[0] + nx * gx * (h->fMax[0] - h->fMin[0]) / onx;
-            double ymax = h->fDimension > 1 ? h->fMin[1] + ny * gy * (h->fMax[1] - h->fMin[1]) / ony : 1;
-            if (h->fDimension > 1) { h->fNbins[1] = Math.Max(ny, 1); h->fMax[1] = ymax; }
+            double xmax = h->AxisLowEdge(0, nx * gx + 1);
+            double ymax = h->fDimension > 1 ? h->AxisLowEdge(1, ny * gy + 1) : 1;
+            double[] ex = h->GroupedEdges(0, nx, gx), ey = h->fDimension > 1 ? h->GroupedEdges(1, ny, gy) : null;
+            if (h->fDimension > 1) { h->SetEdges(1, null); h->fFirst[1] = 0; h->fNbins[1] = Math.Max(ny, 1); h->fMax[1] = ymax; }
             h->SetBinsX(Math.Max(nx, 1), h->fMin[0], xmax);
+            if (ex != null) fixed (double* e = ex) h->SetEdges(0, e);
+            if (ey != null) fixed (double* e = ey) h->SetEdges(1, e);
             int ONX = onx + 2;
             for (int j = 0; j <= (ony > 1 || h->fDimension > 1 ? ony + 1 : 0); j++)
                 for (int i = 0; i <= onx + 1; i++)
@@ -649,6 +758,15 @@ public unsafe partial struct TH1
             h->fStatsStale = true;
             return h;
         }
+    }
+
+    /// <summary>The edges of a variable-bin axis after grouping g bins into each of n (null for a fixed-width axis).</summary>
+    double[] GroupedEdges(int axis, int n, int g)
+    {
+        if (fEdges[axis] == 0 || n < 1) return null;
+        var e = new double[n + 1];
+        for (int i = 0; i <= n; i++) e[i] = ((double*)fEdges[axis])[i * g];
+        return e;
     }
 
     // --- projections (TH2) with the option argument ---

@@ -1,9 +1,11 @@
 // Stand-in for native ROOT: TH1, the histogram base shared by the 1-, 2- and 3-D histograms and profiles. Bins,
-// entries and moments are computed for real: fixed-width axes (fNbins/fMin/fMax per axis), cells including under-
-// and overflow ((nx+2)(ny+2)(nz+2), bin = x + (nx+2)(y + (ny+2)z) as ROOT), contents in the class's TArray
-// sub-object (at fDataOffset: +680 1-D, +712 2-D, +744 3-D, as the wrappers read it) of shorts, ints, floats or
+// entries and moments are computed for real: axes of fixed width (fNbins/fMin/fMax per axis) or with variable edges
+// (fEdges: n+1 doubles, as TAxis::fXbins), a bin range per axis (fFirst/fLast, TAxis::SetRange; 0 = none), cells
+// including under- and overflow ((nx+2)(ny+2)(nz+2), bin = x + (nx+2)(y + (ny+2)z) as ROOT), contents in the class's
+// TArray sub-object (at fDataOffset: +680 1-D, +712 2-D, +744 3-D, as the wrappers read it) of shorts, ints, floats or
 // doubles; the weighted sums of ROOT (fTsumw, fTsumw2, fTsumwx, fTsumwx2, ...) are kept by Fill from in-range
-// fills, and recomputed from the bin centres when SetBinContent has touched the contents (as TH1::GetStats).
+// fills, and recomputed from the bin centres in the axes' ranges when SetBinContent has touched the contents or a
+// range is set (as TH1::GetStats).
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -33,6 +35,9 @@ public unsafe partial struct TH1
     [FieldOffset(228)] public int fKind;           // element type of the contents
     [FieldOffset(232)] public int fDataOffset;     // offset of the TArray sub-object holding the contents
     [FieldOffset(236)] public bool fStatsStale;    // contents set directly: moments come from the bins
+    [FieldOffset(240)] public fixed int fFirst[3];  // first bin of each axis's range, 0 when no range is set
+    [FieldOffset(252)] public fixed int fLast[3];   // last bin of each axis's range
+    [FieldOffset(264)] public fixed int fEdges[3];  // double* of the n+1 bin edges of a variable-bin axis, else 0
     [FieldOffset(648)] public int fFunctions;
     [FieldOffset(652)] public int fBufferSize;
     [FieldOffset(656)] public int fBuffer;
@@ -53,8 +58,14 @@ public unsafe partial struct TH1
             int* data = h->DataSlot;
             *data = (int)Dup((void*)*data, (ulong)h->fNcells * (ulong)h->ElementSize);
             h->fSumw2 = (int)Dup((void*)h->fSumw2, (ulong)h->fNcells * sizeof(double));
+            for (int a = 0; a < 3; a++) h->fEdges[a] = (int)Dup((void*)h->fEdges[a], (ulong)(h->fNbins[a] + 1) * sizeof(double));
         };
-        c.DestroyHook = p => { var h = (TH1*)p; Arena.Delete((void*)*h->DataSlot); Arena.Delete((void*)h->fSumw2); };
+        c.DestroyHook = p =>
+        {
+            var h = (TH1*)p;
+            Arena.Delete((void*)*h->DataSlot); Arena.Delete((void*)h->fSumw2);
+            for (int a = 0; a < 3; a++) Arena.Delete((void*)h->fEdges[a]);
+        };
         return id;
     }
 
@@ -131,18 +142,44 @@ public unsafe partial struct TH1
         return binx + nx * (biny + ny * binz);
     }
 
-    /// <summary>The bin of x on axis (0..2): 0 below the range, nbins+1 at or above its upper edge.</summary>
+    /// <summary>The bin of x on axis (0..2): 0 below the range, nbins+1 at or above its upper edge; variable edges by binary search.</summary>
     public int FindAxisBin(int axis, double x)
     {
         if (x < fMin[axis]) return 0;
         if (x >= fMax[axis]) return fNbins[axis] + 1;
-        return 1 + (int)(fNbins[axis] * (x - fMin[axis]) / (fMax[axis] - fMin[axis]));
+        var e = (double*)fEdges[axis];
+        if (e == null) return 1 + (int)(fNbins[axis] * (x - fMin[axis]) / (fMax[axis] - fMin[axis]));
+        int lo = 0, hi = fNbins[axis];
+        while (hi - lo > 1) { int m = (lo + hi) / 2; if (e[m] <= x) lo = m; else hi = m; }
+        return lo + 1;
     }
 
     public int FindBin(double x, double y = 0, double z = 0) =>
         GetBin(FindAxisBin(0, x), fDimension > 1 ? FindAxisBin(1, y) : 0, fDimension > 2 ? FindAxisBin(2, z) : 0);
 
-    public double GetBinCenter(int axis, int bin) => fMin[axis] + (bin - 0.5) * (fMax[axis] - fMin[axis]) / fNbins[axis];
+    /// <summary>TAxis::GetBinLowEdge/GetBinWidth/GetBinCenter: the variable edges for bins 1..n, the mean width elsewhere (width clamps the bin).</summary>
+    public double AxisLowEdge(int axis, int bin) => fEdges[axis] != 0 && bin > 0 && bin <= fNbins[axis] ? ((double*)fEdges[axis])[bin - 1] : fMin[axis] + (bin - 1) * (fMax[axis] - fMin[axis]) / fNbins[axis];
+    public double AxisWidth(int axis, int bin)
+    {
+        if (fEdges[axis] == 0) return (fMax[axis] - fMin[axis]) / fNbins[axis];
+        bin = Math.Clamp(bin, 1, fNbins[axis]);
+        return ((double*)fEdges[axis])[bin] - ((double*)fEdges[axis])[bin - 1];
+    }
+    public double GetBinCenter(int axis, int bin) => fEdges[axis] != 0 && bin > 0 && bin <= fNbins[axis]
+        ? AxisLowEdge(axis, bin) + 0.5 * AxisWidth(axis, bin) : fMin[axis] + (bin - 0.5) * (fMax[axis] - fMin[axis]) / fNbins[axis];
+
+    /// <summary>Keeps n+1 edges for an axis (null: fixed width again); the axis's limits become the first and last edge.</summary>
+    public void SetEdges(int axis, double* edges)
+    {
+        Arena.Delete((void*)fEdges[axis]);
+        fEdges[axis] = (int)Dup(edges, (ulong)(fNbins[axis] + 1) * sizeof(double));
+        if (edges != null) { fMin[axis] = edges[0]; fMax[axis] = edges[fNbins[axis]]; }
+    }
+
+    /// <summary>TAxis::GetFirst/GetLast: the axis's bin range, 1..n when none is set.</summary>
+    public int First(int axis) => fFirst[axis] > 0 ? fFirst[axis] : 1;
+    public int Last(int axis) => fFirst[axis] > 0 ? fLast[axis] : fNbins[axis];
+    bool FromBins => fStatsStale || fFirst[0] > 0 || fFirst[1] > 0 || fFirst[2] > 0;
 
     public bool IsBinUnderflow(int bin) { Decompose(bin, out int x, out int y, out int z); return x == 0 || (fDimension > 1 && y == 0) || (fDimension > 2 && z == 0); }
     public bool IsBinOverflow(int bin)
@@ -236,19 +273,18 @@ public unsafe partial struct TH1
     public double GetEntries() => fEntries;
     public void SetEntries(double n) => fEntries = n;
 
-    /// <summary>TH1::GetStats for one axis: sum of weights, of w*v and of w*v^2 (from the bin centres when the contents were set directly).</summary>
+    /// <summary>TH1::GetStats for one axis: sum of weights, of w*v and of w*v^2 (from the bin centres in the axes' ranges when the contents were set directly or a range is set).</summary>
     void Stats(int axis, out double sw, out double swx, out double swx2)
     {
-        if (!fStatsStale)
+        if (!FromBins)
         {
             sw = fTsumw; swx = fTsumwx[axis]; swx2 = fTsumwx2[axis];
             return;
         }
         sw = swx = swx2 = 0;
-        int[] n = { fNbins[0], fDimension > 1 ? fNbins[1] : 1, fDimension > 2 ? fNbins[2] : 1 };
-        for (int k = fDimension > 2 ? 1 : 0; k <= (fDimension > 2 ? n[2] : 0); k++)
-            for (int j = fDimension > 1 ? 1 : 0; j <= (fDimension > 1 ? n[1] : 0); j++)
-                for (int i = 1; i <= n[0]; i++)
+        for (int k = fDimension > 2 ? First(2) : 0; k <= (fDimension > 2 ? Last(2) : 0); k++)
+            for (int j = fDimension > 1 ? First(1) : 0; j <= (fDimension > 1 ? Last(1) : 0); j++)
+                for (int i = First(0); i <= Last(0); i++)
                 {
                     double w = RetrieveBinContent(GetBin(i, j, k));
                     double c = GetBinCenter(axis, axis == 0 ? i : axis == 1 ? j : k);
@@ -274,40 +310,70 @@ public unsafe partial struct TH1
         return Math.Sqrt(Math.Abs(swx2 / sw - mean * mean));
     }
 
-    /// <summary>TH1::Integral over bin ranges (first..last per axis; last &lt; first means the whole axis without under/overflow).</summary>
-    public double Integral(int x1, int x2, int y1 = 1, int y2 = -1, int z1 = 1, int z2 = -1)
+    /// <summary>
+    /// TH1::DoIntegral over bins first..last per axis, clamped as ROOT (a first bin below 0 becomes 0, a last bin past
+    /// n+1 or below the first becomes n+1); sums the contents as GetBinContent gives them (times the bin's width, area or
+    /// volume with width), and the squared errors into err when it is given.
+    /// </summary>
+    public double DoIntegral(int x1, int x2, int y1, int y2, int z1, int z2, bool width, double* err)
     {
-        int nx = fNbins[0], ny = fNbins[1], nz = fNbins[2];
-        if (x2 < x1) { x1 = 1; x2 = nx; }
-        if (y2 < y1) { y1 = 1; y2 = ny; }
-        if (z2 < z1) { z1 = 1; z2 = nz; }
-        if (fDimension < 2) { y1 = y2 = 0; }
-        if (fDimension < 3) { z1 = z2 = 0; }
-        double sum = 0;
-        for (int k = Math.Max(z1, 0); k <= Math.Min(z2, nz + 1); k++)
-            for (int j = Math.Max(y1, 0); j <= Math.Min(y2, ny + 1); j++)
-                for (int i = Math.Max(x1, 0); i <= Math.Min(x2, nx + 1); i++)
-                    sum += RetrieveBinContent(GetBin(i, j, k));
+        int[] lo = { x1, y1, z1 }, hi = { x2, y2, z2 };
+        for (int a = 0; a < 3; a++)
+        {
+            if (a >= fDimension) { lo[a] = hi[a] = 0; continue; }
+            if (lo[a] < 0) lo[a] = 0;
+            if (hi[a] > fNbins[a] + 1 || hi[a] < lo[a]) hi[a] = fNbins[a] + 1;
+        }
+        double sum = 0, e2 = 0;
+        for (int k = lo[2]; k <= hi[2]; k++)
+            for (int j = lo[1]; j <= hi[1]; j++)
+                for (int i = lo[0]; i <= hi[0]; i++)
+                {
+                    int bin = GetBin(i, j, k);
+                    double v = width ? Volume(bin) : 1, e = err == null ? 0 : GetBinError(bin) * v;
+                    sum += Content(bin) * v;
+                    e2 += e * e;
+                }
+        if (err != null) *err = Math.Sqrt(e2);
         return sum;
     }
 
-    public double Integral() => Integral(1, -1);
+    public double Integral(int x1, int x2, int y1 = 0, int y2 = -1, int z1 = 0, int z2 = -1) => DoIntegral(x1, x2, y1, y2, z1, z2, false, null);
+
+    /// <summary>TH1::Integral(): the bins of the axes' ranges (1..n each when none is set).</summary>
+    public double Integral() => Integral(First(0), Last(0), First(1), Last(1), First(2), Last(2));
+
+    /// <summary>The width (1-D), area (2-D) or volume (3-D) of a cell.</summary>
+    double Volume(int bin)
+    {
+        Decompose(bin, out int x, out int y, out int z);
+        return AxisWidth(0, x) * (fDimension > 1 ? AxisWidth(1, y) : 1) * (fDimension > 2 ? AxisWidth(2, z) : 1);
+    }
+
+    /// <summary>GetBinContent as the class gives it (virtual in ROOT): a profile's bin mean, else the stored content.</summary>
+    double Content(int bin) => fClassId == TProfile2D.ClassId ? ((TProfile2D*)Key)->GetBinContent(bin) : RetrieveBinContent(bin);
 
     /// <summary>
     /// TH2/TH3 projections onto one axis (0..2) as a TH1D: each bin sums the cells of the other axes' bin ranges
-    /// (last &lt; first: all bins including under/overflow, as ROOT); entries as the source's, moments from the bins.
+    /// (last &lt; first: the axis's range when one is set, else all bins including under/overflow, as ROOT); with a
+    /// range on the projected axis the TH1D has only its bins (variable edges kept); entries as the source's, moments
+    /// from the bins.
     /// </summary>
     public TH1D* Project(sbyte* name, int axis, int a1, int a2, int b1, int b2)
     {
         int oa = axis == 0 ? 1 : 0, ob = axis == 2 ? 1 : 2;
-        if (a2 < a1) { a1 = 0; a2 = fNbins[oa] + 1; }
-        if (fDimension < 3 || b2 < b1) { b1 = 0; b2 = fDimension > 2 ? fNbins[ob] + 1 : 0; }
+        if (a2 < a1) { a1 = fFirst[oa] > 0 ? First(oa) : 0; a2 = fFirst[oa] > 0 ? Last(oa) : fNbins[oa] + 1; }
+        if (fDimension < 3) { b1 = b2 = 0; }
+        else if (b2 < b1) { b1 = fFirst[ob] > 0 ? First(ob) : 0; b2 = fFirst[ob] > 0 ? Last(ob) : fNbins[ob] + 1; }
+        bool ranged = fFirst[axis] > 0;
+        int first = First(axis), last = Last(axis), shift = ranged ? first - 1 : 0;
         var p = (TH1D*)Classes.New(TH1D.ClassId);
         string defName = Arena.ToManaged((sbyte*)fName.Data()) + "_p" + "xyz"[axis];
         string n = name == null || *name == 0 ? defName : Arena.ToManaged(name);
-        var h = (TH1*)TH1D.Ctor(p, Arena.CopyString(n), fTitle.Data(), fNbins[axis], fMin[axis], fMax[axis]);
+        var h = (TH1*)TH1D.Ctor(p, Arena.CopyString(n), fTitle.Data(), last - first + 1, AxisLowEdge(axis, first), AxisLowEdge(axis, last + 1));
+        if (fEdges[axis] != 0) h->SetEdges(0, (double*)fEdges[axis] + shift);
         int[] idx = new int[3];
-        for (int i = 0; i <= fNbins[axis] + 1; i++)
+        for (int i = ranged ? first : 0; i <= (ranged ? last : fNbins[axis] + 1); i++)
         {
             double sum = 0;
             for (int a = a1; a <= a2; a++)
@@ -316,7 +382,7 @@ public unsafe partial struct TH1
                     idx[axis] = i; idx[oa] = a; idx[ob] = b;
                     sum += RetrieveBinContent(GetBin(idx[0], idx[1], idx[2]));
                 }
-            h->UpdateBinContent(i, sum);
+            h->UpdateBinContent(i - shift, sum);
         }
         h->fEntries = fEntries;
         h->fStatsStale = true;
@@ -332,8 +398,11 @@ public unsafe partial struct TH1
         fStatsStale = false;
     }
 
-    /// <summary>TH1::SetBins on the x axis: new binning, contents and statistics reset.</summary>
-    public void SetBinsX(int nx, double xmin, double xmax)
+    /// <summary>TH1::SetBins on the x axis: new fixed-width binning without a range, contents and statistics reset.</summary>
+    public void SetBinsX(int nx, double xmin, double xmax) => SetAxisBins(0, nx, xmin, xmax);
+
+    /// <summary>New fixed-width binning of one axis (0..2) without a range; contents and statistics reset.</summary>
+    public void SetAxisBins(int axis, int n, double min, double max)
     {
         fixed (TH1* self = &this)
         {
@@ -341,9 +410,11 @@ public unsafe partial struct TH1
             Arena.Delete((void*)fSumw2);
             bool sumw2 = fSumw2 != 0;
             fSumw2 = 0;
-            fNbins[0] = Math.Max(nx, 1);
-            fMin[0] = xmin;
-            fMax[0] = xmax > xmin ? xmax : xmin + 1;
+            SetEdges(axis, null);
+            fFirst[axis] = 0;
+            fNbins[axis] = Math.Max(n, 1);
+            fMin[axis] = min;
+            fMax[axis] = max > min ? max : min + 1;
             fNcells = (fNbins[0] + 2) * (fDimension > 1 ? fNbins[1] + 2 : 1) * (fDimension > 2 ? fNbins[2] + 2 : 1);
             ((TArray*)((byte*)self + fDataOffset))->fN = fNcells;
             *DataSlot = (int)Arena.New((ulong)fNcells * (ulong)ElementSize);

@@ -1,5 +1,7 @@
 // Stand-in for native ROOT: TProfile2D, a 2-D profile: TH2D's doubles hold the sum of w*z per cell, fBinEntries (double*
-// at +724) the sum of w, fBinSumw2 (+728) the sum of w*z^2; a bin's content is the mean of z in it (as ROOT).
+// at +724) the sum of w, fBinSumw2 (+728) the sum of w*z^2; a bin's content is the mean of z in it and its error the
+// error of that mean (or the spread, per the error option), as ROOT. Simplified: the effective entries of a bin are its
+// sum of weights (ROOT's value for unweighted fills; no per-bin sum of w^2 is kept), and Approximate is only stored.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -73,6 +75,16 @@ public unsafe partial struct TProfile2D
     }
 
     public double GetBinEntries(int bin) => bin < 0 || bin >= H->fNcells ? 0 : ((double*)fBinEntries)[bin];
+
+    /// <summary>TProfile2D::GetBinError: the spread s of z in the bin ("s"), s/sqrt(n) by default (the error of the mean),
+    /// with 1/sqrt(12 n) when s is 0 ("i"), or 1/sqrt(n) ("g"); 0 for an empty bin.</summary>
+    public double GetBinError(int bin)
+    {
+        double n = GetBinEntries(bin);
+        if (n == 0) return 0;
+        double mean = H->RetrieveBinContent(bin) / n, spread = Math.Sqrt(Math.Abs(((double*)fBinSumw2)[bin] / n - mean * mean));
+        return fErrorMode switch { 1 => spread, 2 when spread == 0 => 1 / Math.Sqrt(12 * n), 3 => 1 / Math.Sqrt(n), _ => spread / Math.Sqrt(n) };
+    }
 
     static readonly sbyte*[] _errorOptions = { Arena.CopyString(""), Arena.CopyString("s"), Arena.CopyString("i"), Arena.CopyString("g") };
     static sbyte* ErrorOption(int mode) => _errorOptions[mode is >= 0 and <= 3 ? mode : 0];

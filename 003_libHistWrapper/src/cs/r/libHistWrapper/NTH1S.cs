@@ -812,6 +812,6 @@ namespace ROOTNET
         public virtual double GetMean() { return GetMean(1); }
         public virtual unsafe double GetRMS(int axis) { return NativeMethods.TH1_GetRMS((global::TH1*)_instance, axis); }
         public virtual double GetRMS() { return GetRMS(1); }
-        public virtual unsafe double Integral() { return NativeMethods.TH1_Integral((global::TH1*)_instance, 1, -1, 1, -1, 1, -1); }
+        public virtual unsafe double Integral() { return NativeMethods.TH1_Integral((global::TH1*)_instance); }
     }
 }
