@@ -2,7 +2,7 @@ namespace ROOTNET
 {
     /// <summary>
     /// Wrapper of TH1D, the 1-D histogram of doubles the projections of the 2-D and 3-D histograms return (the first
-    /// commit has no class for it): the calls made on a projection.
+    /// commit has no class for it): the calls made on a projection, and its bins (variable edges, rebinning).
     /// </summary>
     public unsafe class NTH1D : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH1D
     {
@@ -35,5 +35,11 @@ namespace ROOTNET
         public virtual double GetMean() { return Module1.TH1_GetMean((global::TH1*)_instance, 1); }
         public virtual double GetRMS() { return Module1.TH1_GetRMS((global::TH1*)_instance, 1); }
         public virtual double Integral() { return Module1.TH1_Integral((global::TH1*)_instance); }
+        public virtual int FindBin(double x) { return Module1.TH1_FindBin((global::TH1*)_instance, x, 0, 0); }
+        public virtual double GetBinCenter(int bin) { return Module1.TH1_GetBinCenter((global::TH1*)_instance, bin); }
+        public virtual double GetBinLowEdge(int bin) { return Module1.TH1_GetBinLowEdge((global::TH1*)_instance, bin); }
+        public virtual double GetBinWidth(int bin) { return Module1.TH1_GetBinWidth((global::TH1*)_instance, bin); }
+        public virtual void SetBins(int nx, double[] xBins) { fixed (double* p_xBins = xBins) Module1.TH1_SetBins((global::TH1*)_instance, nx, p_xBins); }
+        public virtual ROOTNET.Interface.NTH1 Rebin(int ngroup, string newname, double[] xbins) { using (var s_newname = new ROOTNET.Utility.NetStringToConstCPP(newname)) fixed (double* p_xbins = xbins) return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTH1>(Module1.TH1_Rebin((global::TH1*)_instance, ngroup, s_newname.op_Implicit(), p_xbins)); }
     }
 }

@@ -44,6 +44,49 @@ namespace ROOTNET.Tests
             Assert.Equal(1.25, py.GetBinContent(2));
             Assert.Equal("h2_py", py.GetName());
 
+            var h2d = new NTH2D("h2d", "doubles", 2, 0, 2, 2, 0, 2);
+            h2d.Fill(0.5, 0.5);
+            h2d.Fill(1.5, 1.5, 2);
+            h2d.Fill(3, 0.5);                              // x overflow
+            Assert.Equal(3, h2d.Integral());
+            Assert.Equal(4, h2d.Integral(-1, -1, 1, -1));  // clamped as ROOT: x bins 0..3, y bins 1..3
+
+            var r = new NTH2F("r", "range", 10, 0, 10, 1, 0, 1);
+            for (int i = 0; i < 10; i++) r.Fill(i + 0.5, 0.5);
+            r.Fill(7.5, 0.5, 4);
+            r.SetAxisRange(2.2, 3.8, "X");                 // bins 3 and 4
+            Assert.Equal(2, r.Integral());
+            Assert.Equal(3, r.GetMean(1), 12);
+            Assert.Equal(1, r.GetMaximum());
+            Assert.Equal(2, r.ProjectionX().GetNbinsX());
+            Assert.Equal(2, r.ProjectionY().GetBinContent(1));
+
+            var lab = new NTH2F("lab1", "labels", 4, 0, 4, 1, 0, 1);
+            lab.Fill("b", 0.5, 1);
+            lab.Fill("c", 0.5, 3);
+            lab.Fill("a", 0.5, 2);
+            lab.LabelsOption("a");                         // a, b, c
+            Assert.Equal(new[] { 2.0, 1, 3 }, new[] { 1, 2, 3 }.Select(i => lab.GetBinContent(i, 1)));
+            Assert.Equal(lab.GetBin(1, 1), lab.Fill("a", 0.5, 0));
+            lab.LabelsOption(">");                         // c, a, b
+            Assert.Equal(new[] { 3.0, 2, 1 }, new[] { 1, 2, 3 }.Select(i => lab.GetBinContent(i, 1)));
+            Assert.Equal(lab.GetBin(3, 1), lab.Fill("b", 0.5, 0));
+            lab.LabelsDeflate("X");
+            Assert.Equal(3, lab.GetNbinsX());
+            Assert.Equal(6, lab.Integral());
+
+            var v = new NTH1D("v", "variable", 4, 0, 4);
+            v.SetBins(3, new[] { 0.0, 1, 3, 10 });
+            Assert.Equal(2, v.FindBin(2.5));
+            Assert.Equal(3, v.GetBinLowEdge(3));
+            Assert.Equal(6.5, v.GetBinCenter(3));
+            Assert.Equal(2, v.GetBinWidth(2));
+            foreach (var x in new[] { 0.5, 2, 5, 9 }) v.Fill(x);
+            var v2 = (NTH1D)v.Rebin(2, "v2", new[] { 0.0, 3, 10 });
+            Assert.Equal(2, v2.GetBinContent(2));
+            Assert.Equal(7, v2.GetBinWidth(2));
+            Assert.Equal(3, v.GetNbinsX());                 // the clone was rebinned
+
             var h2i = new NTH2I("h2i", "ints", 2, 0, 2, 2, 0, 2);
             h2i.SetBinContent(2, 2, 7);
             Assert.Equal(7, h2i.GetBinContent(2, 2));
@@ -77,6 +120,11 @@ namespace ROOTNET.Tests
             Assert.Equal(-4, p2.GetBinContent(2, 1));
             Assert.Equal(0, p2.GetBinContent(2, 2));
             Assert.Equal(3, p2.GetEntries());
+            Assert.Equal(17.5 - 4, p2.Integral(), 12);    // the bin means
+            Assert.Equal(17.5, p2.GetMaximum(), 12);
+            p2.Fill(1.5, 1.5, 3);
+            p2.Fill(1.5, 1.5, 5);
+            Assert.Equal(Math.Sqrt(0.5), p2.GetBinError(p2.GetBin(2, 2)), 12);   // spread 1 over sqrt(2): the error of the mean
 
             var p3 = new NTProfile3D("p3", "profile", 1, 0, 1, 1, 0, 1, 2, 0, 2);
             p3.Fill(0.5, 0.5, 1.5, 2);

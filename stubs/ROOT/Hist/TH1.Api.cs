@@ -700,15 +700,15 @@ public unsafe partial struct TH1
     }
 
     // --- rebinning ---
-    /// <summary>TH1::Rebin: groups ngroup x bins into one (in place when newname is empty, else into a clone); with xbins, ngroup new bins of those n+1 edges, each old bin going to the new bin of its centre.</summary>
+    /// <summary>TH1::Rebin: groups ngroup x bins into one (in place when newname is empty, else into a clone); with xbins (1-D only, as ROOT), ngroup new bins of those ngroup+1 edges, each old bin going to the new bin of its centre.</summary>
     public void* Rebin(int ngroup, sbyte* newname, double* xbins)
     {
         if (xbins == null) return RebinXY(ngroup, 1, newname);
         fixed (TH1* self = &this)
         {
-            if (ngroup < 1 || fDimension > 2) return null;
+            if (ngroup < 1 || fDimension > 1) return null;
             TH1* h = newname != null && *newname != 0 ? (TH1*)((TObject*)self)->Clone(newname) : self;
-            int onx = h->fNbins[0], ony = h->fDimension > 1 ? h->fNbins[1] + 2 : 1;
+            int onx = h->fNbins[0];
             var old = new double[h->fNcells];
             var centre = new double[onx + 2];
             for (int b = 0; b < h->fNcells; b++) old[b] = h->RetrieveBinContent(b);
@@ -716,9 +716,7 @@ public unsafe partial struct TH1
             double entries = h->fEntries;
             h->SetBinsX(ngroup, xbins[0], xbins[ngroup]);
             h->SetEdges(0, xbins);
-            for (int j = 0; j < ony; j++)
-                for (int i = 0; i <= onx + 1; i++)
-                    h->AddBinContent(h->GetBin(i == 0 ? 0 : i > onx ? ngroup + 1 : h->FindAxisBin(0, centre[i]), j), old[i + (onx + 2) * j]);
+            for (int i = 0; i <= onx + 1; i++) h->AddBinContent(i == 0 ? 0 : i > onx ? ngroup + 1 : h->FindAxisBin(0, centre[i]), old[i]);
             h->fEntries = entries;
             h->fStatsStale = true;
             return h;

@@ -1,7 +1,7 @@
 // Stand-in for native ROOT: TProfile2D, a 2-D profile: TH2D's doubles hold the sum of w*z per cell, fBinEntries (double*
-// at +724) the sum of w, fBinSumw2 (+728) the sum of w*z^2; a bin's content is the mean of z in it and its error the
-// error of that mean (or the spread, per the error option), as ROOT. Simplified: the effective entries of a bin are its
-// sum of weights (ROOT's value for unweighted fills; no per-bin sum of w^2 is kept), and Approximate is only stored.
+// at +724) the sum of w, fBinSumw2 (+728) the sum of w*z^2, fBinWeights2 (+736) the sum of w^2; a bin's content is the
+// mean of z in it and its error the error of that mean (or the spread, per the error option), as ROOT. Approximate is
+// only stored.
 using System;
 using System.Runtime.InteropServices;
 using ROOT;
@@ -16,6 +16,7 @@ public unsafe partial struct TProfile2D
     [FieldOffset(724)] public int fBinEntries;
     [FieldOffset(728)] public int fBinSumw2;
     [FieldOffset(732)] public int fErrorMode;
+    [FieldOffset(736)] public int fBinWeights2;
 
     static int Register()
     {
@@ -27,8 +28,13 @@ public unsafe partial struct TProfile2D
             int n = ((TH1*)to)->fNcells;
             p->fBinEntries = (int)Dup((double*)p->fBinEntries, n);
             p->fBinSumw2 = (int)Dup((double*)p->fBinSumw2, n);
+            p->fBinWeights2 = (int)Dup((double*)p->fBinWeights2, n);
         };
-        c.DestroyHook = p => { Arena.Delete((void*)((TProfile2D*)p)->fBinEntries); Arena.Delete((void*)((TProfile2D*)p)->fBinSumw2); };
+        c.DestroyHook = p =>
+        {
+            Arena.Delete((void*)((TProfile2D*)p)->fBinEntries); Arena.Delete((void*)((TProfile2D*)p)->fBinSumw2);
+            Arena.Delete((void*)((TProfile2D*)p)->fBinWeights2);
+        };
         return id;
     }
 
@@ -47,6 +53,7 @@ public unsafe partial struct TProfile2D
         int n = ((TH1*)self)->fNcells;
         self->fBinEntries = (int)Dup(null, n);
         self->fBinSumw2 = (int)Dup(null, n);
+        self->fBinWeights2 = (int)Dup(null, n);
         return self;
     }
 
@@ -57,6 +64,7 @@ public unsafe partial struct TProfile2D
         H->AddBinContent(bin, w * z);
         ((double*)fBinEntries)[bin] += w;
         ((double*)fBinSumw2)[bin] += w * z * z;
+        ((double*)fBinWeights2)[bin] += w * w;
         H->fEntries++;
         if (H->IsBinUnderflow(bin) || H->IsBinOverflow(bin)) return bin;
         H->fTsumw += w;
@@ -76,14 +84,15 @@ public unsafe partial struct TProfile2D
 
     public double GetBinEntries(int bin) => bin < 0 || bin >= H->fNcells ? 0 : ((double*)fBinEntries)[bin];
 
-    /// <summary>TProfile2D::GetBinError: the spread s of z in the bin ("s"), s/sqrt(n) by default (the error of the mean),
-    /// with 1/sqrt(12 n) when s is 0 ("i"), or 1/sqrt(n) ("g"); 0 for an empty bin.</summary>
+    /// <summary>TProfile2D::GetBinError: the spread s of z in the bin ("s"), s/sqrt(neff) by default (the error of the mean;
+    /// neff = (sum w)^2 / sum w^2), with 1/sqrt(12 neff) when s is 0 ("i"), or 1/sqrt(sum w) ("g"); 0 for an empty bin.</summary>
     public double GetBinError(int bin)
     {
-        double n = GetBinEntries(bin);
-        if (n == 0) return 0;
-        double mean = H->RetrieveBinContent(bin) / n, spread = Math.Sqrt(Math.Abs(((double*)fBinSumw2)[bin] / n - mean * mean));
-        return fErrorMode switch { 1 => spread, 2 when spread == 0 => 1 / Math.Sqrt(12 * n), 3 => 1 / Math.Sqrt(n), _ => spread / Math.Sqrt(n) };
+        double sw = GetBinEntries(bin);
+        if (sw == 0) return 0;
+        double neff = sw * sw / ((double*)fBinWeights2)[bin];
+        double mean = H->RetrieveBinContent(bin) / sw, spread = Math.Sqrt(Math.Abs(((double*)fBinSumw2)[bin] / sw - mean * mean));
+        return fErrorMode switch { 1 => spread, 2 when spread == 0 => 1 / Math.Sqrt(12 * neff), 3 => 1 / Math.Sqrt(sw), _ => spread / Math.Sqrt(neff) };
     }
 
     static readonly sbyte*[] _errorOptions = { Arena.CopyString(""), Arena.CopyString("s"), Arena.CopyString("i"), Arena.CopyString("g") };
