@@ -1,4 +1,4 @@
-// Stand-in for native ROOT: TAxis — histogram axis (not used for the bins here; TH1 keeps its axes' ranges).
+// Stand-in for native ROOT: TAxis — histogram axis (not used for the bins here; TH1 keeps its axes' bins, edges and ranges).
 using System.Runtime.InteropServices;
 using ROOT;
 

@@ -5,7 +5,8 @@
 // name) and Add/Multiply/Divide by a TF1 (the stand-in TF1 is not evaluated: fitting machinery); ProfileX/Y (no TProfile
 // filling in the stand-in). No-ops because fills go straight to the bins (no fill buffer, no growing axes):
 // BufferEmpty, Rebuild, RebinAxis, LabelsInflate, SetBinsLength. Simplified: bin labels are kept per histogram and
-// axis (a clone does not carry them); Interpolate takes the mean bin width of a variable-bin axis.
+// axis (a clone does not carry them); Interpolate takes the mean bin width of a variable-bin axis; Rebin and
+// LabelsDeflate carry the contents, not the fill sums (moments afterwards from the bins), and Rebin not the Sumw2 errors.
 // Everything else is computed from the bins (in the axes' ranges where ROOT uses them), or stores what it is given and
 // returns what was stored.
 using System;
