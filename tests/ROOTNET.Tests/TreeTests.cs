@@ -319,6 +319,7 @@ namespace ROOTNET.Tests
             mu.Process(entries);
             Assert.Equal(3, entries.GetSelectedRows());
             Assert.Equal(-1, mu.Fit("t8_nofunction", "pt"));
+            Assert.Equal(0, mu.Fit("gaus", "pt"));                      // gROOT's standard gaus, fitted to the drawn pt
         }
 
         [Fact]

@@ -68,7 +68,22 @@ public unsafe partial struct TF1
     public static bool RejectedPoint() => _rejectPoint;
     public static void AbsValue(bool flag) => _absValue = flag;
     public static double DerivativeError() => _derivativeError;
-    public static void InitStandardFunctions() { }
+    /// <summary>TF1::InitStandardFunctions: gROOT's "gaus", "expo" and "pol0".."pol9" over [-1, 1], with parameters 1
+    /// (gaus: 1, 0, 1), made once (the landau and normalised forms are not in the formula evaluator).</summary>
+    public static void InitStandardFunctions()
+    {
+        sbyte* gaus = Arena.CopyString("gaus");
+        bool made = ((TCollection*)TFormula.ListOfFunctions())->FindObject(gaus) != null;
+        Arena.Delete(gaus);
+        if (made) return;
+        foreach (string n in new[] { "gaus", "expo", "pol0", "pol1", "pol2", "pol3", "pol4", "pol5", "pol6", "pol7", "pol8", "pol9" })
+        {
+            sbyte* name = Arena.CopyString(n);
+            var f = (TFormula*)Ctor((TF1*)Classes.New(ClassId), name, name, -1, 1);
+            for (int i = 0; i < f->fNpar; i++) f->SetParameter(i, n == "gaus" && i == 1 ? 0 : 1);
+            Arena.Delete(name);
+        }
+    }
 
     /// <summary>TF1::CalcGaussLegendreSamplingPoints: the num nodes x and weights w of Gauss-Legendre on [-1, 1], to eps.</summary>
     public static void CalcGaussLegendreSamplingPoints(int num, double* x, double* w, double eps)

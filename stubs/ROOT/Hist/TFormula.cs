@@ -47,7 +47,7 @@ public unsafe partial struct TFormula
         self->fNdim = FormulaEvaluator.CountDimensions(text);
         self->fNpar = FormulaEvaluator.CountParameters(text);
         self->fParams = (int)Arena.New((ulong)Math.Max(self->fNpar, 1) * sizeof(double));
-        ListOfFunctions()->Remove((TObject*)GetFunction(name));
+        ListOfFunctions()->Remove(((TCollection*)ListOfFunctions())->FindObject(name));
         ListOfFunctions()->Add((TObject*)self);
         return self;
     }
@@ -55,8 +55,15 @@ public unsafe partial struct TFormula
     /// <summary>gROOT->GetListOfFunctions().</summary>
     public static TList* ListOfFunctions() => _functions != null ? _functions : (_functions = TList.Ctor((TList*)Classes.New(TList.ClassId)));
 
-    /// <summary>gROOT->GetFunction(name): the function of that name, or null.</summary>
-    public static TFormula* GetFunction(sbyte* name) => (TFormula*)((TCollection*)ListOfFunctions())->FindObject(name);
+    /// <summary>gROOT->GetFunction(name): the function of that name, after making the standard ones when it is not
+    /// found (TF1::InitStandardFunctions), or null.</summary>
+    public static TFormula* GetFunction(sbyte* name)
+    {
+        var f = (TFormula*)((TCollection*)ListOfFunctions())->FindObject(name);
+        if (f != null) return f;
+        TF1.InitStandardFunctions();
+        return (TFormula*)((TCollection*)ListOfFunctions())->FindObject(name);
+    }
 
     public string Text => fFormula.ToString();
 
