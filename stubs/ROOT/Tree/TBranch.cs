@@ -118,39 +118,48 @@ public unsafe partial struct TBranch
     {
         if (fEntrySize == 0) { fEntries++; return 0; }
         if (fEntryStart != 0) return FillCounted();
-        long need = (fEntries + 1) * fEntrySize;
-        if (need > fDataCap)
-        {
-            int cap = fDataCap == 0 ? fEntrySize * 16 : fDataCap * 2;
-            while (cap < need) cap *= 2;
-            byte* store = (byte*)Arena.New((ulong)cap);
-            if (fData != 0) { System.Buffer.MemoryCopy((void*)fData, store, cap, fEntries * fEntrySize); Arena.Delete((void*)fData); }
-            fData = (int)store; fDataCap = cap;
-        }
+        Reserve((fEntries + 1) * fEntrySize, fEntries * fEntrySize, fEntrySize * 16);
         byte* dst = (byte*)fData + fEntries * fEntrySize;
         if (fAddress != 0) System.Buffer.MemoryCopy((void*)fAddress, dst, fEntrySize, fEntrySize);
         else System.Runtime.CompilerServices.Unsafe.InitBlock(dst, 0, (uint)fEntrySize);
-        fixed (TBranch* self = &this)
-        {
-            var basket = GetBasket(fWriteBasket);
-            if (basket == null || basket->fLast + fEntrySize > basket->fBufferSize)
-            {
-                basket = TBasket.Ctor((TBasket*)Classes.New(TBasket.ClassId), fName.Data(), GetTree() == null ? null : GetTree()->fName.Data(), self);
-                GetListOfBaskets()->Add((TObject*)basket);
-                fWriteBasket = GetListOfBaskets()->GetEntriesFast() - 1;
-            }
-            basket->Append(fEntrySize);
-        }
         for (int i = 0; i < fNleaves; i++)
         {
             var leaf = (TLeaf*)GetListOfLeaves()->At(i);
             if (leaf->fClassId == TLeafC.ClassId) TLeafC.Fill(leaf, fAddress == 0 ? null : (byte*)fAddress + leaf->fOffset, fEntries);
         }
+        return Filled(fEntrySize);
+    }
+
+    /// <summary>Makes the store hold need bytes (starting at first, doubling), keeping its first used bytes.</summary>
+    void Reserve(long need, long used, int first)
+    {
+        if (need <= fDataCap) return;
+        int cap = fDataCap == 0 ? first : fDataCap * 2;
+        while (cap < need) cap *= 2;
+        byte* store = (byte*)Arena.New((ulong)cap);
+        if (fData != 0) { System.Buffer.MemoryCopy((void*)fData, store, cap, used); Arena.Delete((void*)fData); }
+        fData = (int)store; fDataCap = cap;
+    }
+
+    /// <summary>Counts an entry of size bytes: into the current basket, or a new one when it has no room left.</summary>
+    int Filled(int size)
+    {
+        fixed (TBranch* self = &this)
+        {
+            var basket = GetBasket(fWriteBasket);
+            if (basket == null || basket->fLast + size > basket->fBufferSize)
+            {
+                basket = TBasket.Ctor((TBasket*)Classes.New(TBasket.ClassId), fName.Data(), GetTree() == null ? null : GetTree()->fName.Data(), self);
+                GetListOfBaskets()->Add((TObject*)basket);
+                fWriteBasket = GetListOfBaskets()->GetEntriesFast() - 1;
+            }
+            basket->Append(size);
+        }
         fEntries++;
         fEntryNumber = fEntries;
-        fTotBytes += fEntrySize;
-        fZipBytes += fEntrySize;
-        return fEntrySize;
+        fTotBytes += size;
+        fZipBytes += size;
+        return size;
     }
 
     /// <summary>Copy entry back to the address; returns the bytes read.</summary>
@@ -201,14 +210,7 @@ public unsafe partial struct TBranch
         for (int i = 0; i < fNleaves; i++) { var l = (TLeaf*)leaves->At(i); size += l->GetLen() * l->fLenType; }
         GrowEntryStart(fEntries + 2);
         long start = Start(fEntries), need = start + size;
-        if (need > fDataCap)
-        {
-            int cap = fDataCap == 0 ? 256 : fDataCap * 2;
-            while (cap < need) cap *= 2;
-            byte* store = (byte*)Arena.New((ulong)cap);
-            if (fData != 0) { System.Buffer.MemoryCopy((void*)fData, store, cap, start); Arena.Delete((void*)fData); }
-            fData = (int)store; fDataCap = cap;
-        }
+        Reserve(need, start, 256);
         byte* dst = (byte*)fData + start;
         for (int i = 0; i < fNleaves; i++)
         {
@@ -220,22 +222,7 @@ public unsafe partial struct TBranch
             dst += n;
         }
         ((int*)fEntryStart)[fEntries + 1] = (int)need;
-        fixed (TBranch* self = &this)
-        {
-            var basket = GetBasket(fWriteBasket);
-            if (basket == null || basket->fLast + size > basket->fBufferSize)
-            {
-                basket = TBasket.Ctor((TBasket*)Classes.New(TBasket.ClassId), fName.Data(), GetTree() == null ? null : GetTree()->fName.Data(), self);
-                GetListOfBaskets()->Add((TObject*)basket);
-                fWriteBasket = GetListOfBaskets()->GetEntriesFast() - 1;
-            }
-            basket->Append(size);
-        }
-        fEntries++;
-        fEntryNumber = fEntries;
-        fTotBytes += size;
-        fZipBytes += size;
-        return size;
+        return Filled(size);
     }
     /// <summary>GetEntry of a branch with a counted leaf: each leaf's values of the entry go back to its place at the address.</summary>
     int GetEntryCounted(long entry)
