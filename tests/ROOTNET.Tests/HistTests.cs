@@ -367,7 +367,9 @@ namespace ROOTNET.Tests
             for (int i = 1; i <= 4; i++)
                 for (int j = 1; j <= 4; j++) h.SetBinContent(i, j, 2 + (i - 0.5) / 2 + (j - 0.5) / 4);
             var f = new NTF3("fplane", "[0]+[1]*x+[2]*y", 0, 4, 0, 4, 0, 1);
-            Assert.Equal(0, ((NTFitResultPtr)h.Fit(f)).op_Implicit());
+            var fit = (NTFitResultPtr)h.Fit(f, "S");
+            Assert.Equal(0, fit.op_Implicit());
+            Assert.Equal("TFitResult-hplane-fplane", fit.Get().GetName());   // option "S" keeps the TFitResult
             Assert.Equal(new[] { 2, 0.5, 0.25 }, new[] { f.GetParameter(0), f.GetParameter(1), f.GetParameter(2) }.Select(p => Math.Round(p, 6)));
             Assert.True(f.GetChisquare() < 1e-9 && f.GetParError(1) > 0);
             Assert.Equal(13, f.GetNDF());
