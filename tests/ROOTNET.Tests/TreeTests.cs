@@ -183,6 +183,8 @@ namespace ROOTNET.Tests
             int countval = 0;
             Assert.Equal("n", lxs.GetLeafCounter(ref countval).GetName());
             Assert.Equal(1, countval);
+            Assert.Equal(1, varying.GetEntries("x>8.5"));                  // a selection looks at each of an entry's n values
+            Assert.Equal(2, varying.GetEntries("x>4"));
         }
 
         [Fact]

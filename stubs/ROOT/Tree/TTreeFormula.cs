@@ -1,7 +1,8 @@
 // Stand-in for native ROOT: TTreeFormula, a formula on the leaves of a tree, evaluated on the tree's current entry.
 // ROOT compiles to byte codes; here the expression is parsed by recursive descent each time it is evaluated (a plain
 // evaluator): numbers, leaf names ("x", "branch.x", "v[2]"), + - * /, comparisons, && || !, parentheses and
-// sqrt/abs/exp/log/sin/cos/pow. An array leaf without an index gives one instance per element.
+// sqrt/abs/exp/log/sin/cos/pow. An array leaf without an index gives one instance per element (a counted leaf "x[n]" as
+// many as n holds in the entry).
 using System.Runtime.InteropServices;
 using ROOT;
 
@@ -64,12 +65,15 @@ public unsafe partial struct TTreeFormula
     }
     public int Compile() => Compile(null);
 
-    /// <summary>Number of instances on the current entry: the shortest array leaf used without an index, else 1.</summary>
+    /// <summary>Number of instances on the current entry: the shortest array leaf used without an index (a counted leaf
+    /// as long as its counter's value in the entry), else 1.</summary>
     public int GetNdataOwn()
     {
         if (fMultiplicity == 0) return 1;
         int n = int.MaxValue;
-        fixed (TTreeFormula* self = &this) { var p = new Parser(new string(fTitle.Data()), self, -1, 0); p.Parse(); n = p.MinLen; }
+        var tree = GetTree();
+        long entry = tree == null || tree->fReadEntry < 0 ? 0 : tree->fReadEntry;
+        fixed (TTreeFormula* self = &this) { var p = new Parser(new string(fTitle.Data()), self, entry, 0); p.Parse(); n = p.MinLen; }
         return n == int.MaxValue ? 1 : n;
     }
     public int GetNdata() => GetManager() == null ? GetNdataOwn() : GetManager()->GetNdata();
@@ -162,9 +166,10 @@ public unsafe partial struct TTreeFormula
                 for (int i = 0; i < leaves->GetEntriesFast(); i++) have |= leaves->At(i) == (TObject*)leaf;
                 if (!have) leaves->Add((TObject*)leaf);
             }
-            if (index < 0 && leaf->fLen > 1) { f->fMultiplicity = 1; MinLen = System.Math.Min(MinLen, leaf->fLen); }
+            bool array = leaf->fLen > 1 || leaf->fLeafCount != 0;
+            if (index < 0 && array) { f->fMultiplicity = 1; MinLen = System.Math.Min(MinLen, entry < 0 ? leaf->fLen : leaf->LenOfEntry(entry)); }
             if (entry < 0) return 0;
-            return leaf->GetValueOfEntry(entry, index >= 0 ? index : (leaf->fLen > 1 ? instance : 0));
+            return leaf->GetValueOfEntry(entry, index >= 0 ? index : (array ? instance : 0));
         }
     }
 }
