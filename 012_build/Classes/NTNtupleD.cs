@@ -20,6 +20,8 @@ namespace ROOTNET
 
         public virtual unsafe global::TNtupleD* CPP_Instance_TNtupleD() => (global::TNtupleD*)CPP_Instance_TTree();
 
+        /// <summary>TTree::Fill(): one entry of the columns' current values (hides Fill(params), which C# would bind to with no values).</summary>
+        public new virtual unsafe int Fill() => base.Fill();
         /// <summary>Fill one entry with the values, one per column.</summary>
         public virtual unsafe int Fill(params double[] x)
         {

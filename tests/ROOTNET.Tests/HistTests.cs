@@ -96,6 +96,13 @@ namespace ROOTNET.Tests
             Assert.Equal(7, v2.GetBinWidth(2));
             Assert.Equal(3, v.GetNbinsX());                 // the clone was rebinned
 
+            var w2 = new NTH2F("w2", "weighted", 4, 0, 4, 2, 0, 2);
+            w2.Sumw2();
+            w2.Fill(0.5, 0.5, 2); w2.Fill(1.5, 0.5, 3); w2.Fill(2.5, 1.5, 1);
+            var wr = w2.Rebin2D(2, 1, "hwr");
+            Assert.Equal((5.0, Math.Sqrt(13)), (wr.GetBinContent(1, 1), wr.GetBinError(1, 1)));   // squared weights summed
+            Assert.Equal((1.0, 1.0), (wr.GetBinContent(2, 2), wr.GetBinError(2, 2)));
+
             var h2i = new NTH2I("h2i", "ints", 2, 0, 2, 2, 0, 2);
             h2i.SetBinContent(2, 2, 7);
             Assert.Equal(7, h2i.GetBinContent(2, 2));

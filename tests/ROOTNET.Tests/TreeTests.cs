@@ -55,6 +55,16 @@ namespace ROOTNET.Tests
             ntd.Fill(1e300, -2.5);
             ntd.GetEntry(1);
             Assert.Equal(new[] { 1e300, -2.5 }, ntd.GetArgs());
+            var refill = new NTNtuple("refill", "", "a:b");
+            refill.Fill(1f, 2f);
+            Assert.True(refill.Fill() > 0);                              // TTree::Fill: the columns' current values again
+            refill.GetEntry(1);
+            Assert.Equal(2, refill.GetEntries());
+            Assert.Equal(new[] { 1f, 2f }, refill.GetArgs());
+            ntd.Fill(3.5, 4.5);
+            Assert.True(ntd.Fill() > 0);
+            ntd.GetEntry(3);
+            Assert.Equal(new[] { 3.5, 4.5 }, ntd.GetArgs());
 
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), $"rows-{Guid.NewGuid():N}.txt");
             System.IO.File.WriteAllText(path, "# u k\n0.5 7\n\n-2 9\n");
@@ -314,6 +324,10 @@ namespace ROOTNET.Tests
             Assert.Equal(new[] { 25.0, 12.0, 60.0 }, new[] { mu.GetV1()[0], mu.GetV1()[1], mu.GetV1()[2] });
             Assert.Equal(3, ((NTH1D)mu.GetHistogram()).GetEntries());
             Assert.Equal(-1, mu.Draw("px", ""));
+            mu.Draw("pt>>t8_hb(20,0,100)", "q>0", "goff");             // the binning in brackets, not the automatic range
+            var hb = (NTH1D)mu.GetHistogram();
+            Assert.Equal((20, 0.0, 100.0), (hb.GetNbinsX(), hb.GetBinLowEdge(1), hb.GetBinLowEdge(21)));
+            Assert.Equal(new[] { 1.0, 1.0, 1.0 }, new[] { hb.GetBinContent(6), hb.GetBinContent(3), hb.GetBinContent(13) });
             var hpt = new NTH1D("t8_hpt", "pt", 10, 0, 100);
             Assert.Equal(3, mu.Project("t8_hpt", "pt", "eta<1"));
             Assert.Equal(new[] { 1.0, 1.0, 1.0 }, new[] { hpt.GetBinContent(3), hpt.GetBinContent(5), hpt.GetBinContent(7) });

@@ -5,8 +5,8 @@
 // Fit, FitSlicesX/Y, Eval, FillRandom(function name) and Add/Multiply/Divide by a TF1 are in TH1.Fit.cs. No-ops
 // because fills go straight to the bins (no fill buffer, no growing axes): BufferEmpty, Rebuild, RebinAxis,
 // LabelsInflate, SetBinsLength. Simplified: bin labels are kept per histogram and axis (a clone does not carry them);
-// Interpolate takes the mean bin width of a variable-bin axis; Rebin and LabelsDeflate carry the contents, not the fill
-// sums (moments afterwards from the bins), and Rebin not the Sumw2 errors.
+// Interpolate takes the mean bin width of a variable-bin axis; Rebin (with the Sumw2 errors) and LabelsDeflate carry the
+// contents, not the fill sums (moments afterwards from the bins).
 // Everything else is computed from the bins (in the axes' ranges where ROOT uses them), or stores what it is given and
 // returns what was stored.
 using System;
@@ -700,13 +700,19 @@ public unsafe partial struct TH1
             TH1* h = newname != null && *newname != 0 ? (TH1*)((TObject*)self)->Clone(newname) : self;
             int onx = h->fNbins[0];
             var old = new double[h->fNcells];
+            var oldErr = h->fSumw2 != 0 ? new double[h->fNcells] : null;
             var centre = new double[onx + 2];
-            for (int b = 0; b < h->fNcells; b++) old[b] = h->RetrieveBinContent(b);
+            for (int b = 0; b < h->fNcells; b++) { old[b] = h->RetrieveBinContent(b); if (oldErr != null) oldErr[b] = ((double*)h->fSumw2)[b]; }
             for (int i = 0; i <= onx + 1; i++) centre[i] = h->GetBinCenter(0, i);
             double entries = h->fEntries;
             h->SetBinsX(ngroup, xbins[0], xbins[ngroup]);
             h->SetEdges(0, xbins);
-            for (int i = 0; i <= onx + 1; i++) h->AddBinContent(i == 0 ? 0 : i > onx ? ngroup + 1 : h->FindAxisBin(0, centre[i]), old[i]);
+            for (int i = 0; i <= onx + 1; i++)
+            {
+                int nb = i == 0 ? 0 : i > onx ? ngroup + 1 : h->FindAxisBin(0, centre[i]);
+                h->AddBinContent(nb, old[i]);
+                if (oldErr != null) ((double*)h->fSumw2)[nb] += oldErr[i];
+            }
             h->fEntries = entries;
             h->fStatsStale = true;
             return h;
@@ -724,7 +730,8 @@ public unsafe partial struct TH1
             if (newname != null && *newname != 0) { h = (TH1*)((TObject*)self)->Clone(newname); }
             int nx = h->fNbins[0] / gx, ny = h->fDimension > 1 ? h->fNbins[1] / gy : 1;
             var old = new double[h->fNcells];
-            for (int b = 0; b < h->fNcells; b++) old[b] = h->RetrieveBinContent(b);
+            var oldErr = h->fSumw2 != 0 ? new double[h->fNcells] : null;
+            for (int b = 0; b < h->fNcells; b++) { old[b] = h->RetrieveBinContent(b); if (oldErr != null) oldErr[b] = ((double*)h->fSumw2)[b]; }
             int onx = h->fNbins[0], ony = h->fNbins[1];
             double entries = h->fEntries;
             double xmax = h->AxisLowEdge(0, nx * gx + 1);
@@ -741,6 +748,7 @@ public unsafe partial struct TH1
                     int ni = i == 0 ? 0 : i > nx * gx ? nx + 1 : (i - 1) / gx + 1;
                     int nj = h->fDimension < 2 ? 0 : j == 0 ? 0 : j > ny * gy ? ny + 1 : (j - 1) / gy + 1;
                     h->AddBinContent(h->GetBin(ni, nj), old[i + ONX * j]);
+                    if (oldErr != null) ((double*)h->fSumw2)[h->GetBin(ni, nj)] += oldErr[i + ONX * j];
                 }
             h->fEntries = entries;
             h->fStatsStale = true;

@@ -5,8 +5,8 @@
 // weight (selection value times the tree's weight); Terminate fills the histogram and draws it on the pad unless the
 // option has "goff". Simplified: the histogram is made in Terminate, over the kept values' range made nice by
 // THLimitsFinder (100, 40x40 or 20x20x20 bins as ROOT's defaults), of doubles (TH1D, TH2D, TH3D: the classes with
-// wrappers here; ROOT makes TH1F, TH2F, TH3F); a binning given after the name ("h(20,0,10)") is ignored; every kept
-// row stays in V1..V4 (no fEstimate limit); 4 expressions fill no histogram. The varexp and selection are kept at
+// wrappers here; ROOT makes TH1F, TH2F, TH3F); a binning given after the name ("h(20,0,10)": nx,xmin,xmax[,ny,...]) sets
+// the axes, one with xmin >= xmax keeping the automatic range; every kept row stays in V1..V4 (no fEstimate limit); 4 expressions fill no histogram. The varexp and selection are kept at
 // +176 and +192 (ROOT hands them over in the input list).
 using System.Runtime.InteropServices;
 using ROOT;
@@ -132,17 +132,23 @@ public unsafe partial struct TSelectorDraw
         if (fDimension < 1 || fDimension > 3) return;
         string varexp = fVarexp.ToString(), hname = "htemp";
         bool add = false;
+        double[] binning = null;
         int k = varexp.IndexOf(">>");
         if (k >= 0)
         {
             hname = varexp.Substring(k + 2).Trim();
             if (hname.StartsWith("+")) { add = true; hname = hname.Substring(1).Trim(); }
-            if (hname.IndexOf('(') >= 0) hname = hname.Substring(0, hname.IndexOf('('));
+            int p = hname.IndexOf('(');
+            if (p >= 0)
+            {
+                binning = System.Array.ConvertAll(hname.Substring(p + 1).TrimEnd(')').Split(','), b => double.Parse(b, System.Globalization.CultureInfo.InvariantCulture));
+                hname = hname.Substring(0, p).Trim();
+            }
         }
         sbyte* name = Arena.CopyString(hname);
         TH1* h = k >= 0 ? TH1.FindInDirectory(name) : null;
         if (h != null) { fOldHistogram = (int)h; if (!add) h->Reset(); }
-        else h = Make(name, k >= 0 ? varexp.Substring(0, k) : varexp);
+        else h = Make(name, k >= 0 ? varexp.Substring(0, k) : varexp, binning);
         Arena.Delete(name);
         for (int r = 0; r < fNfill; r++)
         {
@@ -154,14 +160,18 @@ public unsafe partial struct TSelectorDraw
         if (!option.ToLowerInvariant().Contains("goff")) GrafPad.Draw(h, fOption.Data());
     }
 
-    /// <summary>A histogram of the dimension over the kept values' nice range; axis x takes the last expression, as ROOT's "y:x".</summary>
-    TH1* Make(sbyte* name, string title)
+    /// <summary>A histogram of the dimension over the kept values' nice range, or the binning given (nx,xmin,xmax,...); axis x
+    /// takes the last expression, as ROOT's "y:x".</summary>
+    TH1* Make(sbyte* name, string title, double[] binning)
     {
         if (fSelection.ToString().Trim().Length > 0) title += " {" + fSelection.ToString().Trim() + "}";
         int nbins = fDimension == 1 ? 100 : fDimension == 2 ? 40 : 20;
         var n = new int[3]; var lo = new double[3]; var hi = new double[3];
         for (int a = 0; a < fDimension; a++)
         {
+            int given = binning != null && binning.Length > 3 * a ? (int)binning[3 * a] : nbins;
+            if (binning != null && binning.Length > 3 * a + 2 && binning[3 * a + 1] < binning[3 * a + 2])
+            { n[a] = given; lo[a] = binning[3 * a + 1]; hi[a] = binning[3 * a + 2]; continue; }
             double* v = GetVal(fDimension - 1 - a);
             double min = 0, max = 0;
             for (int r = 0; r < fNfill; r++) { if (r == 0 || v[r] < min) min = v[r]; if (r == 0 || v[r] > max) max = v[r]; }
@@ -170,7 +180,7 @@ public unsafe partial struct TSelectorDraw
             if (umin < 0 && min >= 0) umin = 0;
             if (umax > 0 && max <= 0) umax = 0;
             int nb;
-            THLimitsFinder.OptimizeLimits(nbins, &nb, &umin, &umax, false);
+            THLimitsFinder.OptimizeLimits(given, &nb, &umin, &umax, false);
             n[a] = nb; lo[a] = umin; hi[a] = umax;
         }
         sbyte* t = Arena.CopyString(title);
