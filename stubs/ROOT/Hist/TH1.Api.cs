@@ -119,9 +119,7 @@ public unsafe partial struct TH1
         var order = Enumerable.Range(0, n);
         order = sort == 0 ? order.OrderBy(l => labels[l], StringComparer.Ordinal) : sort == 1 ? order.OrderByDescending(l => slice[l]) : order.OrderBy(l => slice[l]);
         int[] from = order.ToArray();
-        var old = new double[fNcells];
-        var oldErr = new double[fNcells];
-        for (int b = 0; b < fNcells; b++) { old[b] = RetrieveBinContent(b); if (fSumw2 != 0) oldErr[b] = ((double*)fSumw2)[b]; }
+        SaveCells(out var old, out var oldErr);
         for (int b = 0; b < fNcells; b++)
         {
             Decompose(b, out int x, out int y, out int z);
@@ -232,17 +230,13 @@ public unsafe partial struct TH1
         lock (_labels) { if (!_labels.TryGetValue((Key, a), out var labels) || labels.Count == 0) return; n = labels.Count; }
         int[] on = { fNbins[0], fNbins[1], fNbins[2] };
         int oncells = fNcells;
-        var old = new double[oncells];
-        var oldErr = fSumw2 != 0 ? new double[oncells] : null;
-        for (int b = 0; b < oncells; b++) { old[b] = RetrieveBinContent(b); if (oldErr != null) oldErr[b] = ((double*)fSumw2)[b]; }
+        SaveCells(out var old, out var oldErr);
         double entries = fEntries;
         SetAxisBins(a, n, fMin[a], AxisLowEdge(a, n + 1));
         for (int b = 0; b < oncells; b++)
         {
             int x = b % (on[0] + 2), y = b / (on[0] + 2) % (fDimension > 1 ? on[1] + 2 : 1), z = b / (on[0] + 2) / (fDimension > 1 ? on[1] + 2 : 1);
-            int nbin = GetBin(x, y, z);
-            AddBinContent(nbin, old[b]);
-            if (oldErr != null) ((double*)fSumw2)[nbin] += oldErr[b];
+            AddCell(GetBin(x, y, z), old, oldErr, b);
         }
         fEntries = entries;
         fStatsStale = true;
@@ -699,20 +693,13 @@ public unsafe partial struct TH1
             if (ngroup < 1 || fDimension > 1) return null;
             TH1* h = newname != null && *newname != 0 ? (TH1*)((TObject*)self)->Clone(newname) : self;
             int onx = h->fNbins[0];
-            var old = new double[h->fNcells];
-            var oldErr = h->fSumw2 != 0 ? new double[h->fNcells] : null;
+            h->SaveCells(out var old, out var oldErr);
             var centre = new double[onx + 2];
-            for (int b = 0; b < h->fNcells; b++) { old[b] = h->RetrieveBinContent(b); if (oldErr != null) oldErr[b] = ((double*)h->fSumw2)[b]; }
             for (int i = 0; i <= onx + 1; i++) centre[i] = h->GetBinCenter(0, i);
             double entries = h->fEntries;
             h->SetBinsX(ngroup, xbins[0], xbins[ngroup]);
             h->SetEdges(0, xbins);
-            for (int i = 0; i <= onx + 1; i++)
-            {
-                int nb = i == 0 ? 0 : i > onx ? ngroup + 1 : h->FindAxisBin(0, centre[i]);
-                h->AddBinContent(nb, old[i]);
-                if (oldErr != null) ((double*)h->fSumw2)[nb] += oldErr[i];
-            }
+            for (int i = 0; i <= onx + 1; i++) h->AddCell(i == 0 ? 0 : i > onx ? ngroup + 1 : h->FindAxisBin(0, centre[i]), old, oldErr, i);
             h->fEntries = entries;
             h->fStatsStale = true;
             return h;
@@ -729,9 +716,7 @@ public unsafe partial struct TH1
             TH1* h = self;
             if (newname != null && *newname != 0) { h = (TH1*)((TObject*)self)->Clone(newname); }
             int nx = h->fNbins[0] / gx, ny = h->fDimension > 1 ? h->fNbins[1] / gy : 1;
-            var old = new double[h->fNcells];
-            var oldErr = h->fSumw2 != 0 ? new double[h->fNcells] : null;
-            for (int b = 0; b < h->fNcells; b++) { old[b] = h->RetrieveBinContent(b); if (oldErr != null) oldErr[b] = ((double*)h->fSumw2)[b]; }
+            h->SaveCells(out var old, out var oldErr);
             int onx = h->fNbins[0], ony = h->fNbins[1];
             double entries = h->fEntries;
             double xmax = h->AxisLowEdge(0, nx * gx + 1);
@@ -747,13 +732,27 @@ public unsafe partial struct TH1
                 {
                     int ni = i == 0 ? 0 : i > nx * gx ? nx + 1 : (i - 1) / gx + 1;
                     int nj = h->fDimension < 2 ? 0 : j == 0 ? 0 : j > ny * gy ? ny + 1 : (j - 1) / gy + 1;
-                    h->AddBinContent(h->GetBin(ni, nj), old[i + ONX * j]);
-                    if (oldErr != null) ((double*)h->fSumw2)[h->GetBin(ni, nj)] += oldErr[i + ONX * j];
+                    h->AddCell(h->GetBin(ni, nj), old, oldErr, i + ONX * j);
                 }
             h->fEntries = entries;
             h->fStatsStale = true;
             return h;
         }
+    }
+
+    /// <summary>The contents of all cells, and their squared weights (null without Sumw2), kept before a rebinning.</summary>
+    void SaveCells(out double[] contents, out double[] sumw2)
+    {
+        contents = new double[fNcells];
+        sumw2 = fSumw2 != 0 ? new double[fNcells] : null;
+        for (int b = 0; b < fNcells; b++) { contents[b] = RetrieveBinContent(b); if (sumw2 != null) sumw2[b] = ((double*)fSumw2)[b]; }
+    }
+
+    /// <summary>Adds the saved cell's content, and its squared weights when they were kept, to bin.</summary>
+    void AddCell(int bin, double[] contents, double[] sumw2, int cell)
+    {
+        AddBinContent(bin, contents[cell]);
+        if (sumw2 != null) ((double*)fSumw2)[bin] += sumw2[cell];
     }
 
     /// <summary>The edges of a variable-bin axis after grouping g bins into each of n (null for a fixed-width axis).</summary>

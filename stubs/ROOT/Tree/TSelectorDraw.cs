@@ -6,8 +6,9 @@
 // option has "goff". Simplified: the histogram is made in Terminate, over the kept values' range made nice by
 // THLimitsFinder (100, 40x40 or 20x20x20 bins as ROOT's defaults), of doubles (TH1D, TH2D, TH3D: the classes with
 // wrappers here; ROOT makes TH1F, TH2F, TH3F); a binning given after the name ("h(20,0,10)": nx,xmin,xmax[,ny,...]) sets
-// the axes, one with xmin >= xmax keeping the automatic range; every kept row stays in V1..V4 (no fEstimate limit); 4 expressions fill no histogram. The varexp and selection are kept at
-// +176 and +192 (ROOT hands them over in the input list).
+// the axes, one with xmin >= xmax keeping the automatic range; every kept row stays in V1..V4 (no fEstimate limit);
+// 4 expressions fill no histogram. The varexp and selection are kept at +176 and +192 (ROOT hands them over in the input
+// list).
 using System.Runtime.InteropServices;
 using ROOT;
 
