@@ -33,8 +33,9 @@ namespace ROOTNET.Utility
                 if (Live.TryGetValue(key, out var entry) && entry.Wrapper.TryGetTarget(out var known) && known is T found
                     && entry.ClassId == classId && ROOTObjectServices.RawPointer(known) == key)
                     return found;
-                Type type = WrapperFor(ROOT.Classes.Of(pointer), typeof(T)) ?? WrapperFor(typeof(T));
+                Type type = WrapperFor(ROOT.Classes.Of(pointer), typeof(T));
                 if (type == null && typeof(T) == typeof(ROOTNET.Interface.NTObject) && ROOT.Classes.Of(pointer) == null) type = typeof(VoidObject);
+                if (type == null) type = WrapperFor(typeof(T));
                 if (type == null) return null;
                 var wrapper = Make(type, pointer);
                 wrapper._madeByServices = true;
