@@ -37,6 +37,8 @@ namespace ROOTNET.Tests
             Assert.Equal(8, cls.GetDataMemberOffset("fBits"));
             Assert.True(cls.IsTObject());
             Assert.Equal(1, cls.GetClassVersion());
+            cls.SetDeclFile("TNamed.h", 30);                                    // the class keeps a copy of the name
+            using (new NetStringToConstCPP("another.h")) Assert.Equal("TNamed.h", cls.GetDeclFileName());
 
             var dt = new NTDataType("Double_t");
             Assert.Equal(8, dt.GetType());

@@ -2257,7 +2257,7 @@ namespace ROOTNET {
             sbyte* _local1;
             
             _local1
-              =arg0.op_Implicit()
+              =ROOT.Arena.CopyString(name)
               
               ;
             _local0 = (TClass*)((byte*) _instance + TClassOffset);
@@ -2294,7 +2294,7 @@ namespace ROOTNET {
             sbyte* _local0;
             
             _local0
-              =arg0.op_Implicit()
+              =ROOT.Arena.CopyString(implFileName)
               ;
             *(int*)((byte*) _instance + TClassOffset + ImplFileNameOffset) = (int)_local0;
           }
@@ -2650,7 +2650,7 @@ namespace ROOTNET {
               sbyte* _local0;
               
               _local0
-                =arg0.op_Implicit()
+                =ROOT.Arena.CopyString(value)
                 ;
               *(int*)((byte*) _instance + TClassOffset + ImplFileNameOffset) = (int)_local0;
             }
