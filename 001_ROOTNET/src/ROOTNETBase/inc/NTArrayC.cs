@@ -418,7 +418,7 @@ namespace ROOTNET
       /// <summary>
       /// <p>
       /// [ROOT method]<p>
-      /// Make the TArrayC to adopt (and take ownership of) an existing char array.
+      /// Make the TArrayC hold its own copy of an existing char array.
       /// </p></p></p>
       /// </summary>
       /// <param name="n">
@@ -436,7 +436,7 @@ namespace ROOTNET
          try
          {
             __a_array = __tmpa_array;
-            _NWrapper._NPa_NTArrayC.Adopt(
+            _NWrapper._NPa_NTArrayC.Set(
                  (_NWrapper._NPa_NTArrayC._NC_TArrayC*)_instance,
                  //@param[0] : [, System.Int32, System.Int32, no]
                  (n),
