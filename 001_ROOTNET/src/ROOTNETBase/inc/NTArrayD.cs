@@ -420,7 +420,7 @@ namespace ROOTNET
       /// <summary>
       /// <p>
       /// [ROOT method]<p>
-      /// Make the TArrayD to adopt (and take ownership of) an existing double array.
+      /// Make the TArrayD hold its own copy of an existing double array.
       /// </p></p></p>
       /// </summary>
       /// <param name="n">
@@ -440,7 +440,7 @@ namespace ROOTNET
          {
             __a_array = __tmpa_array;
             __a_arrayPtr = ((NetArrayToCPPdouble)__a_array).op_Implicit();
-            _NWrapper._NPa_NTArrayD.Adopt(
+            _NWrapper._NPa_NTArrayD.Set(
                  (_NWrapper._NPa_NTArrayD._NC_TArrayD*)_instance,
                  //@param[0] : [, System.Int32, System.Int32, no]
                  (n),
