@@ -420,7 +420,7 @@ namespace ROOTNET
       /// <summary>
       /// <p>
       /// [ROOT method]<p>
-      /// Make the TArrayF to adopt (and take ownership of) an existing float array.
+      /// Make the TArrayF hold a copy of an existing float array.
       /// </p></p></p>
       /// </summary>
       /// <param name="n">
@@ -440,7 +440,7 @@ namespace ROOTNET
          {
             __a_array = __tmpa_array;
             __a_arrayPtr = ((NetArrayToCPPfloat)__a_array).op_Implicit();
-            _NWrapper._NPa_NTArrayF.Adopt(
+            _NWrapper._NPa_NTArrayF.Set(
                  (_NWrapper._NPa_NTArrayF._NC_TArrayF*)_instance,
                  //@param[0] : [, System.Int32, System.Int32, no]
                  (n),
