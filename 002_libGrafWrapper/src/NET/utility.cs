@@ -35,6 +35,10 @@ namespace ROOTNET.Utility {
   };
 
   unsafe class NativeDoubleArrayReader : NativeDoubleArray {
+    public NativeDoubleArrayReader() { }
+
+    public NativeDoubleArrayReader(double[] info) : base(info) { }
+
     public void Update(double[] info) {
       double* source = _array;
       for (int i = 0; i < info.Length; i++) info[i] = source[i];
@@ -71,6 +75,10 @@ namespace ROOTNET.Utility {
   };
 
   unsafe class NativeSingleArrayReader : NativeSingleArray {
+    public NativeSingleArrayReader() { }
+
+    public NativeSingleArrayReader(float[] info) : base(info) { }
+
     public void Update(float[] info) {
       float* source = _array;
       for (int i = 0; i < info.Length; i++) info[i] = source[i];
