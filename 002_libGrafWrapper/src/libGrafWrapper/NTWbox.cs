@@ -39,7 +39,7 @@ namespace ROOTNET {
              Dispose(true);
        }
     }
-    public NTWbox(double x1, double y1, double x2, double y2) : this(x1, y1, x2, y2, 18, 5, -1) { }
+    public NTWbox(double x1, double y1, double x2, double y2) : this(x1, y1, x2, y2, 18, 5, 1) { }
     public unsafe NTWbox(global::TWbox* instance) {
        _instance = instance;
     }
