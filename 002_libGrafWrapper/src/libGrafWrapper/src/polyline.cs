@@ -16,7 +16,7 @@ namespace ROOTNET {
              fixed (double* a_x = x)
              fixed (double* a_y = y)
              using (var s_option = new ROOTNET.Utility.NetStringToConstCPP(option))
-             _instance = (memory != null) ? global::TPolyLine.Ctor(memory, n, a_x, a_y, s_option) : null;
+             SetCPPInstance((memory != null) ? global::TPolyLine.Ctor(memory, n, a_x, a_y, s_option) : null);
              memoryUsed = true;
           } finally {
              if (!memoryUsed)
@@ -31,7 +31,7 @@ namespace ROOTNET {
     public NTPolyLine(int n, double[] x, double[] y) : this(n, x, y, "") { }
     public NTPolyLine(int n) : this(n, null, null, "") { }
     public unsafe NTPolyLine(global::TPolyLine* instance) {
-       _instance = instance;
+       SetCPPInstance(instance);
     }
     #region Constructors
     // Default internal constructor. Used by all constructors, and casting operators.
