@@ -102,7 +102,7 @@ namespace ROOTNET {
          using (var c = new NetArrayToDblConstCPP(a_array)) {
             a = c;
             b = a.op_Implicit();
-            Module1.cyr((TArrayD*)(((Int32)_instance) + 744), n, b);
+            Module1.cyt((TArrayD*)(((Int32)_instance) + 744), n, b);
             a.Update(a_array);
          }
       }
