@@ -20,7 +20,7 @@ namespace ROOTNET {
       public static  unsafe   Int_t ImplFileLine()    {return TLimit_ImplFileLine();}
       public static  unsafe   StdString ImplFileName()    {return new string(TLimit_ImplFileName());}
       public virtual unsafe   void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)    {TLimit_StreamerNVirtual_TBuffer(_instance, (((object)b == null ) ? (TBuffer*)0 : (TBuffer*)b.CPP_Instance_TBuffer()));}
-      public virtual unsafe ROOTNET.Interface.NTLimit op_Assign(ROOTNET.Interface.NTLimit arg1) { var leftResult = new ROOTNET.NTLimit((_instance)); if ((object)arg1 != null) {arg1.CPP_Instance_TLimit();}return leftResult;}
+      public virtual unsafe ROOTNET.Interface.NTLimit op_Assign(ROOTNET.Interface.NTLimit arg1) { var leftResult = new ROOTNET.NTLimit((_instance)); if ((object)arg1 != null) {*_instance = *arg1.CPP_Instance_TLimit();}return leftResult;}
           // ROOT's public constructor and TLimit::ComputeLimit(s, b, d) of a one-channel counting experiment, forwarding to the stand-in
       public unsafe NTLimit()    {_instance = TLimit_TLimit((TLimit*)TLimit_new((uint)sizeof(TLimit)));}
       public static unsafe ROOTNET.NTConfidenceLevel ComputeLimit(Double s, Double b, Int_t d)    {return new ROOTNET.NTConfidenceLevel(TLimit_ComputeLimit_Double_t_Double_t_Int_t(s, b, d));}
