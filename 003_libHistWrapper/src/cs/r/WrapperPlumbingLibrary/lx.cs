@@ -33,6 +33,7 @@ namespace ROOTNET.Utility
             if (disposing)
             {
                 NativeMethods.free((void*)_array);
+                _array = null;
             }
         }
         public void Dispose()
