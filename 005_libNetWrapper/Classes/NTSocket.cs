@@ -200,13 +200,13 @@ namespace ROOTNET
         }
         public virtual unsafe int Recv(string mess, int max)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(mess))
-            return ((TSocket*)_instance)->Recv(__s0.op_Implicit(), max);
+            fixed (sbyte* __buf = new sbyte[max])
+            return ((TSocket*)_instance)->Recv(__buf, max);
         }
         public virtual unsafe int Recv(string mess, int max, ref int kind)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(mess))
-            return ((TSocket*)_instance)->Recv(__s0.op_Implicit(), max, ref kind);
+            fixed (sbyte* __buf = new sbyte[max])
+            return ((TSocket*)_instance)->Recv(__buf, max, ref kind);
         }
         public virtual unsafe int RecvRaw(global::ROOTNET.Interface.NTObject buffer, int length)
         {
