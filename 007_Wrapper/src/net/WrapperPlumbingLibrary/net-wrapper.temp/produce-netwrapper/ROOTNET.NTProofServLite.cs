@@ -1763,7 +1763,19 @@ namespace ROOTNET
     public virtual unsafe ROOTNET.Interface.NTList GetListOfClassSignals() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)global::Module1.TProofServ_GetListOfClassSignals((global::TProofServ*)_instance)); }
     public virtual unsafe ROOTNET.Interface.NTDSetElement GetNextPacket() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>((int)global::Module1.TProofServ_GetNextPacket((global::TProofServ*)_instance)); }
     public virtual unsafe ROOTNET.Interface.NTDSetElement GetNextPacket(long totalEntries) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>((int)global::Module1.TProofServ_GetNextPacket((global::TProofServ*)_instance, totalEntries)); }
-    public virtual unsafe void GetOptions(int[] argc, string[] argv) { using (var argcCPP = new ROOTNET.Utility.jc(argc)) { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), null); argcCPP.Update(argc); } }
+    public virtual unsafe void GetOptions(int[] argc, string[] argv)
+    {
+      int __n = argv == null ? 0 : argv.Length;
+      var __argv = new ROOTNET.Utility.NetStringToConstCPP[__n];
+      sbyte** __args = stackalloc sbyte*[__n + 1];
+      __args[__n] = null;
+      try
+      {
+        for (int i = 0; i < __n; i++) { __argv[i] = new ROOTNET.Utility.NetStringToConstCPP(argv[i]); __args[i] = __argv[i].op_Implicit(); }
+        using (var argcCPP = new ROOTNET.Utility.jc(argc)) { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), argv == null ? null : __args); argcCPP.Update(argc); }
+      }
+      finally { foreach (var a in __argv) a?.Dispose(); }
+    }
     public virtual unsafe ROOTNET.Interface.NTProofServ.EQueryAction GetWorkers(ROOTNET.Interface.NTList workers, ref int prioritychange) { fixed (int* prioritychangePtr = &prioritychange) { return (ROOTNET.Interface.NTProofServ.EQueryAction)global::Module1.TProofServ_GetWorkers((global::TProofServ*)_instance, (workers == null ? null : workers.CPP_Instance_TList()), prioritychangePtr); } }
     public virtual unsafe ROOTNET.Interface.NTProofServ.EQueryAction GetWorkers(ROOTNET.Interface.NTList workers, ref int prioritychange, bool resume) { fixed (int* prioritychangePtr = &prioritychange) { return (ROOTNET.Interface.NTProofServ.EQueryAction)global::Module1.TProofServ_GetWorkers((global::TProofServ*)_instance, (workers == null ? null : workers.CPP_Instance_TList()), prioritychangePtr, resume); } }
     public virtual unsafe void HandleException(int sig) { global::Module1.TProofServ_HandleException((global::TProofServ*)_instance, sig); }
