@@ -57,6 +57,10 @@ namespace ROOTNET.Utility
     /// </summary>
     internal class NativeDoubleArrayReader : NativeDoubleArray
     {
+        public NativeDoubleArrayReader() { }
+
+        public NativeDoubleArrayReader(double[] info) : base(info) { }
+
         public void Update(double[] info)
         {
             unsafe {
