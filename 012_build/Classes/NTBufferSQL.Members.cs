@@ -95,7 +95,7 @@ namespace ROOTNET
         public virtual unsafe int ReadStaticArrayDouble32(double[] d, ROOTNET.Interface.NTStreamerElement ele) { fixed (double* __a0 = d) { return __S->ReadStaticArrayDouble32(__a0, (global::TStreamerElement*)(ele is ROOTNET.Interface.NTObject __o1 ? __o1.GetRawCPPPointer() : 0)); } }
         public virtual unsafe int ReadStaticArrayFloat16(float[] f) { fixed (float* __a0 = f) { return __S->ReadStaticArrayFloat16(__a0); } }
         public virtual unsafe int ReadStaticArrayFloat16(float[] f, ROOTNET.Interface.NTStreamerElement ele) { fixed (float* __a0 = f) { return __S->ReadStaticArrayFloat16(__a0, (global::TStreamerElement*)(ele is ROOTNET.Interface.NTObject __o1 ? __o1.GetRawCPPPointer() : 0)); } }
-        public virtual unsafe string ReadString(string s, int max) { using var __s0 = new ROOTNET.Utility.NetStringToConstCPP(s); var __r = __S->ReadString(__s0.op_Implicit(), max); return __r == null ? null : new string(__r); }
+        public virtual unsafe string ReadString(string s, int max) { var __b = new sbyte[global::System.Math.Max(max, (s?.Length ?? 0) + 1)]; fixed (sbyte* __p = __b) { var __r = __S->ReadString(__p, max); return __r == null ? null : new string(__r); } }
         public virtual unsafe void ReadTString(ROOTNET.Interface.NTString s) { __S->ReadTString((global::TString*)(s is ROOTNET.Interface.NTObject __o0 ? __o0.GetRawCPPPointer() : 0)); }
         public virtual unsafe void ReadUChar(ref byte c) { var __v0 = c; __S->ReadUChar(&__v0); c = __v0; }
         public virtual unsafe void ReadUInt(ref uint i) { var __v0 = i; __S->ReadUInt(&__v0); i = __v0; }
