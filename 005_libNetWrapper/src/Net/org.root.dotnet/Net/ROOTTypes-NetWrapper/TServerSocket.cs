@@ -842,13 +842,13 @@ namespace ROOTNET
         }
         public virtual unsafe int Recv(string arg1, int arg2)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
-            return ((TServerSocket*)_instance)->Recv(__s0.op_Implicit(), arg2);
+            fixed (sbyte* __buf = new sbyte[arg2])
+            return ((TServerSocket*)_instance)->Recv(__buf, arg2);
         }
         public virtual unsafe int Recv(string arg1, int arg2, ref int arg3)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(arg1))
-            return ((TServerSocket*)_instance)->Recv(__s0.op_Implicit(), arg2, ref arg3);
+            fixed (sbyte* __buf = new sbyte[arg2])
+            return ((TServerSocket*)_instance)->Recv(__buf, arg2, ref arg3);
         }
         public virtual unsafe int RecvRaw(global::ROOTNET.Interface.NTObject arg1, int arg2)
         {
