@@ -62,7 +62,6 @@ public static unsafe class _NWrapper
         internal static int ImplFileLine() => Classes.ImplFileLine("TArrayC");
         internal static sbyte* ImplFileName() => Classes.ImplFileName("TArrayC");
         internal static void AddAt(void* self, sbyte c, int i) => N(self)->AddAt(c, i);
-        internal static void Adopt(void* self, int n, sbyte* array) => N(self)->Adopt(n, array);
         internal static void Set(void* self, int n, sbyte* array) => N(self)->Set(n, array);
         internal static sbyte At(void* self, int i) => N(self)->At(i);
         internal static double GetAt(void* self, int i) => N(self)->GetAt(i);
@@ -95,7 +94,6 @@ public static unsafe class _NWrapper
         internal static int ImplFileLine() => Classes.ImplFileLine("TArrayD");
         internal static sbyte* ImplFileName() => Classes.ImplFileName("TArrayD");
         internal static void AddAt(void* self, double c, int i) => N(self)->AddAt(c, i);
-        internal static void Adopt(void* self, int n, double* array) => N(self)->Adopt(n, array);
         internal static void Set(void* self, int n, double* array) => N(self)->Set(n, array);
         internal static double At(void* self, int i) => N(self)->At(i);
         internal static double GetAt(void* self, int i) => N(self)->GetAt(i);
@@ -128,7 +126,6 @@ public static unsafe class _NWrapper
         internal static int ImplFileLine() => Classes.ImplFileLine("TArrayF");
         internal static sbyte* ImplFileName() => Classes.ImplFileName("TArrayF");
         internal static void AddAt(void* self, float c, int i) => N(self)->AddAt(c, i);
-        internal static void Adopt(void* self, int n, float* array) => N(self)->Adopt(n, array);
         internal static void Set(void* self, int n, float* array) => N(self)->Set(n, array);
         internal static float At(void* self, int i) => N(self)->At(i);
         internal static double GetAt(void* self, int i) => N(self)->GetAt(i);
@@ -161,7 +158,6 @@ public static unsafe class _NWrapper
         internal static int ImplFileLine() => Classes.ImplFileLine("TArrayI");
         internal static sbyte* ImplFileName() => Classes.ImplFileName("TArrayI");
         internal static void AddAt(void* self, int c, int i) => N(self)->AddAt(c, i);
-        internal static void Adopt(void* self, int n, int* array) => N(self)->Adopt(n, array);
         internal static void Set(void* self, int n, int* array) => N(self)->Set(n, array);
         internal static int At(void* self, int i) => N(self)->At(i);
         internal static double GetAt(void* self, int i) => N(self)->GetAt(i);

@@ -42,16 +42,12 @@ internal static unsafe class Module1
     internal static bool cxr(TH3S* self, int bin) => ((TH1*)self)->IsBinUnderflow(bin);
 
     // TArrayD/F/I/S of the histograms' contents
-    internal static void cyr(TArrayD* self, int n, double* array) => self->Adopt(n, array);
     internal static void cys(TArrayD* self, double c, int i) => self->AddAt(c, i);
     internal static void cyt(TArrayD* self, int n, double* array) => self->Set(n, array);
-    internal static void czc(TArrayF* self, int n, float* array) => self->Adopt(n, array);
     internal static void czd(TArrayF* self, float c, int i) => self->AddAt(c, i);
     internal static void cze(TArrayF* self, int n, float* array) => self->Set(n, array);
-    internal static void czv(TArrayI* self, int n, int* array) => self->Adopt(n, array);
     internal static void czw(TArrayI* self, int c, int i) => self->AddAt(c, i);
     internal static void czx(TArrayI* self, int n, int* array) => self->Set(n, array);
-    internal static void dat(TArrayS* self, int n, short* array) => self->Adopt(n, array);
     internal static void dau(TArrayS* self, short c, int i) => self->AddAt(c, i);
     internal static void dav(TArrayS* self, int n, short* array) => self->Set(n, array);
 

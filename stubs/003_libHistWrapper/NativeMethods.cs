@@ -24,7 +24,6 @@ internal static unsafe class NativeMethods
 
     // TArrayS (TH1S's contents)
     internal static void TArrayS_AddAt(TArrayS* self, short c, int i) => self->AddAt(c, i);
-    internal static void TArrayS_Adopt(TArrayS* self, int n, short* array) => self->Adopt(n, array);
     internal static void TArrayS_Set(TArrayS* self, int n, short* array) => self->Set(n, array);
 
     // TH1 statics and bin tests

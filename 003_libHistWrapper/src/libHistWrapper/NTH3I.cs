@@ -90,7 +90,7 @@ namespace ROOTNET
             using (LongArray cpp_a_array = new LongArray(a_array))
             {
                 Int32 *  a_array_in = cpp_a_array.op_Implicit(); 
-                Module1.czv(_fArray,n,a_array_in); 
+                Module1.czx(_fArray,n,a_array_in); 
                 cpp_a_array.Update(a_array);
             }
         }

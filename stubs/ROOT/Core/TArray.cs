@@ -78,19 +78,6 @@ public unsafe partial struct TArray
         if (data != null && n > 0) Buffer.MemoryCopy(data, (void*)*slot, (long)n * sizeof(T), (long)n * sizeof(T));
     }
 
-    /// <summary>
-    /// TArrayX::Adopt(n, array): ROOT keeps the caller's buffer. Buffers handed in from .NET are marshalling
-    /// copies that the wrapper frees after the call, so the stand-in keeps a copy in a buffer of its own.
-    /// </summary>
-    internal static void Adopt<T>(TArray* self, int n, T* data) where T : unmanaged
-    {
-        int* slot = (int*)((byte*)self + 8);
-        Arena.Delete((void*)*slot);
-        *slot = 0;
-        self->fN = 0;
-        Set(self, n, data);
-    }
-
     internal static T* Data<T>(TArray* self) where T : unmanaged => (T*)*(int*)((byte*)self + 8);
 
     internal static double Sum<T>(TArray* self, Func<T, double> value) where T : unmanaged

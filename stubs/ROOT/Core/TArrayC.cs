@@ -31,7 +31,6 @@ public unsafe partial struct TArrayC
     public sbyte* GetArray() => fArray;
     public void Set(int n) => TArray.Resize<sbyte>(Base, n);
     public void Set(int n, sbyte* array) => TArray.Set<sbyte>(Base, n, array);
-    public void Adopt(int n, sbyte* array) => TArray.Adopt<sbyte>(Base, n, array);
     public void Reset() => Reset(0);
     public void Reset(sbyte val)
     {

@@ -31,7 +31,6 @@ public unsafe partial struct TArrayD
     public double* GetArray() => fArray;
     public void Set(int n) => TArray.Resize<double>(Base, n);
     public void Set(int n, double* array) => TArray.Set<double>(Base, n, array);
-    public void Adopt(int n, double* array) => TArray.Adopt<double>(Base, n, array);
     public void Reset() => Reset(0);
     public void Reset(double val)
     {

@@ -31,7 +31,6 @@ public unsafe partial struct TArrayF
     public float* GetArray() => fArray;
     public void Set(int n) => TArray.Resize<float>(Base, n);
     public void Set(int n, float* array) => TArray.Set<float>(Base, n, array);
-    public void Adopt(int n, float* array) => TArray.Adopt<float>(Base, n, array);
     public void Reset() => Reset(0);
     public void Reset(float val)
     {

@@ -31,7 +31,6 @@ public unsafe partial struct TArrayI
     public int* GetArray() => fArray;
     public void Set(int n) => TArray.Resize<int>(Base, n);
     public void Set(int n, int* array) => TArray.Set<int>(Base, n, array);
-    public void Adopt(int n, int* array) => TArray.Adopt<int>(Base, n, array);
     public void Reset() => Reset(0);
     public void Reset(int val)
     {

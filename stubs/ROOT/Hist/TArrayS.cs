@@ -19,7 +19,6 @@ public unsafe partial struct TArrayS
     public static explicit operator int(TArrayS a) => a.fArrayAddress;
 
     public void Set(int n, short* array) => TArray.Set<short>(Base, n, array);
-    public void Adopt(int n, short* array) => TArray.Adopt<short>(Base, n, array);
 
     /// <summary>TArrayS::AddAt: stores c at position i (checked).</summary>
     public void AddAt(short c, int i)

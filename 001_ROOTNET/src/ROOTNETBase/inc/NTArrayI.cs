@@ -420,7 +420,7 @@ namespace ROOTNET
       /// <summary>
       /// <p>
       /// [ROOT method]<p>
-      /// Make the TArrayI to adopt (and take ownership of) an existing int array.
+      /// Make the TArrayI hold its own copy of an existing int array.
       /// </p></p></p>
       /// </summary>
       /// <param name="n">
@@ -440,7 +440,7 @@ namespace ROOTNET
          {
             __a_array = __tmpa_array;
             __a_arrayPtr = ((NetArrayToCPPint)__a_array).op_Implicit();
-            _NWrapper._NPa_NTArrayI.Adopt(
+            _NWrapper._NPa_NTArrayI.Set(
                  (_NWrapper._NPa_NTArrayI._NC_TArrayI*)_instance,
                  //@param[0] : [, System.Int32, System.Int32, no]
                  (n),

@@ -78,7 +78,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    try {
     l_a_array = new ky(a_array);
     var l_l_a_array = ((ad) l_a_array).op_Implicit();
-    Module1.czc( (TArrayF*) (((int) _instance) + 712),
+    Module1.cze( (TArrayF*) (((int) _instance) + 712),
      n,l_l_a_array
     );
     l_a_array.Update(a_array);

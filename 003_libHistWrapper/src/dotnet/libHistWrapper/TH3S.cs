@@ -61,7 +61,7 @@ using(global::ROOTNET.Utility.ly cpp_a_array = new global::ROOTNET.Utility.ly(a_
 
 	{
 		var cpp_a_array_outoffset = ((global::ROOTNET.Utility.lx)cpp_a_array).op_Implicit();
-		dat(&_instance->fArray, n, cpp_a_array_outoffset);
+		dav(&_instance->fArray, n, cpp_a_array_outoffset);
 		cpp_a_array.Update(a_array);
 	}
 		}

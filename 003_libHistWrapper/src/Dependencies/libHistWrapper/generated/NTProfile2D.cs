@@ -55,7 +55,7 @@ namespace ROOTNET
          fixed (double* a = a_array)
          {
             double* a1 = a;
-            global::Module1.cyr(((global::TArrayD*)(((int)(this._instance)) + 712)), n, a1);
+            global::Module1.cyt(((global::TArrayD*)(((int)(this._instance)) + 712)), n, a1);
          }
       }
       

@@ -130,7 +130,7 @@ namespace ROOTNET
             using (var __a_array__wrapped1 = new ROOTNET.Utility.NetToCPPArrayshort(a_array))
             {
                 var __a_array__ptr1 = __a_array__wrapped1.op_Implicit();
-                NativeMethods.TArrayS_Adopt((global::TArrayS*)((byte*)_instance + ArrayOffset), n, __a_array__ptr1);
+                NativeMethods.TArrayS_Set((global::TArrayS*)((byte*)_instance + ArrayOffset), n, __a_array__ptr1);
                 __a_array__wrapped1.Update(a_array);
             }
         }

@@ -91,7 +91,7 @@ namespace ROOTNET
         {
             using (ROOTNET.Utility.aa a_arrayCpp = new ROOTNET.Utility.aa(a_array)) {
                 int* a_arrayPtr = ((ROOTNET.Utility.u)a_arrayCpp).op_Implicit();
-                Module1.czv(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
+                Module1.czx(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
                 a_arrayCpp.Update(a_array);
             }
         }
