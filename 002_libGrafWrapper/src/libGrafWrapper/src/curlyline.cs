@@ -13,7 +13,7 @@ namespace ROOTNET {
           global::TCurlyLine* memory = (global::TCurlyLine*) global::Module1.@new(120u);
           bool memoryUsed = false;
           try {
-             _instance = (memory != null) ? global::TCurlyLine.Ctor(memory, x1, y1, x2, y2, wl, amp) : null;
+             SetCPPInstance((memory != null) ? global::TCurlyLine.Ctor(memory, x1, y1, x2, y2, wl, amp) : null);
              memoryUsed = true;
           } finally {
              if (!memoryUsed)
@@ -27,7 +27,7 @@ namespace ROOTNET {
     }
     public NTCurlyLine(double x1, double y1, double x2, double y2) : this(x1, y1, x2, y2, GetDefaultWaveLength(), GetDefaultAmplitude()) { }
     public unsafe NTCurlyLine(global::TCurlyLine* instance) {
-       _instance = instance;
+       SetCPPInstance(instance);
     }
     #region Constructors
     // Default internal constructor. Used by all constructors, and casting operators.
