@@ -24,6 +24,7 @@ namespace ROOTNET.Utility
 			if (disposing)
 			{
 				global::Module1.adu(this._array);
+				this._array = null;
 			}
 		}
 		public void Dispose()

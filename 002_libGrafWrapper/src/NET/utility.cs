@@ -25,7 +25,7 @@ namespace ROOTNET.Utility {
     public double* op_Implicit() { return _array; }
 
     protected virtual void Dispose(bool disposing) {
-      if (disposing) Release();
+      if (disposing) { Release(); _array = null; }
     }
 
     public void Dispose() {
@@ -65,7 +65,7 @@ namespace ROOTNET.Utility {
     public float* op_Implicit() { return _array; }
 
     protected virtual void Dispose(bool disposing) {
-      if (disposing) Release();
+      if (disposing) { Release(); _array = null; }
     }
 
     public void Dispose() {

@@ -27,6 +27,7 @@ namespace ROOTNET.Utility
             if (disposing)
             {
                 global::Module1.abn((void*)_array);
+                _array = null;
             }
         }
 

@@ -41,7 +41,10 @@ namespace ROOTNET.Utility
         protected virtual void Dispose(bool disposing)
         {
             if (disposing)
+            {
                 ReleaseArray();
+                unsafe { _array = null; }
+            }
         }
 
         public void Dispose()

@@ -41,6 +41,7 @@ namespace ROOTNET.Utility
             {
                 // free the memory
 		Module1.JNI_Delete(_array);
+		_array = null;
             }
         }
 
