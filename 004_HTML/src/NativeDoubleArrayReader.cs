@@ -3,6 +3,12 @@ namespace ROOTNET.Utility
 {
 	internal unsafe class NativeDoubleArrayReader : NativeDoubleArray
 	{
+		public NativeDoubleArrayReader()
+		{
+		}
+		public NativeDoubleArrayReader(double[] info) : base(info)
+		{
+		}
 		public void Update(double[] info)
 		{
 			int num = 0;
