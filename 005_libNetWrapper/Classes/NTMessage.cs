@@ -435,8 +435,8 @@ namespace ROOTNET
         }
         public virtual unsafe string ReadString(string s, int max)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(s))
-            return global::ROOT.Arena.ToManaged((sbyte*)((TMessage*)_instance)->ReadString(__s0.op_Implicit(), max));
+            fixed (sbyte* __p = new sbyte[global::System.Math.Max(max, (s?.Length ?? 0) + 1)])
+            return global::ROOT.Arena.ToManaged((sbyte*)((TMessage*)_instance)->ReadString(__p, max));
         }
         public virtual unsafe void ReadTString(global::ROOTNET.Interface.NTString s)
         {

@@ -150,17 +150,16 @@ public unsafe partial struct TMessage
         return Has(n) ? n : -1;
     }
 
-    /// <summary>ReadString(s, max): the wrappers pass a copy of a .NET string as s, too short to hold the
-    /// result, so the string read (at most max-1 characters) comes back in a new buffer.</summary>
+    /// <summary>ReadString(s, max): the string read, at most max-1 characters, into s, which it returns.</summary>
     public sbyte* ReadString(sbyte* s, int max)
     {
         int n = ReadStringLength();
         if (n < 0) return null;
         int keep = max > 0 ? System.Math.Min(n, max - 1) : n;
-        sbyte* r = (sbyte*)Arena.New((ulong)keep + 1);
-        System.Buffer.MemoryCopy(Cur, r, keep, keep);
+        System.Buffer.MemoryCopy(Cur, s, keep, keep);
+        s[keep] = 0;
         fBufCur += n;
-        return r;
+        return s;
     }
 
     /// <summary>WriteTString: the TString's streamer: its length as WriteString's and its characters.</summary>
@@ -224,17 +223,6 @@ public unsafe partial struct TMessage
         int k = (int)System.Math.Min(n, room);
         System.Buffer.MemoryCopy(Cur, c, k, k);
         if (terminate) c[k] = 0;
-    }
-
-    /// <summary>ReadString into a buffer of max bytes the caller owns.</summary>
-    public void ReadStringInto(sbyte* s, int max)
-    {
-        int n = ReadStringLength();
-        if (n < 0) { s[0] = 0; return; }
-        int keep = System.Math.Min(n, max - 1);
-        System.Buffer.MemoryCopy(Cur, s, keep, keep);
-        s[keep] = 0;
-        fBufCur += n;
     }
 
     public int CheckByteCount(uint p0, uint p1, void* p2) => default;

@@ -216,7 +216,7 @@ public unsafe partial struct TSocket
         if (n > 0)
         {
             kind = (int)m->What();
-            if (kind == TMessage.kMESS_STRING && mess != null && max > 0) m->ReadStringInto(mess, max);
+            if (kind == TMessage.kMESS_STRING && mess != null && max > 0) m->ReadString(mess, max);
         }
         Classes.Destroy(m);
         return n;
