@@ -23,40 +23,40 @@ namespace ROOTNET
         // ---- Methods...
 
         public static int GetDtorOnly() {
-            return global::Module1.GetVersionCode();
+            return global::Module1.GetDtorOnly();
         }
         public static void SetDtorOnly(ROOTNET.Interface.NTObject @obj) {
              unsafe {
-                global::Module1.MemoryReleaseArray((void*)@obj.CPP_Instance_TObject());
+                global::Module1.SetDtorOnly((void*)@obj.CPP_Instance_TObject());
             }
         }
         public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool @stat) {
-            global::Module1.SetFlag(@stat);
+            global::Module1.SetObjectStat(@stat);
         }
         public static bool GetObjectStat() {
-            return global::Module1.IsInitialized();
+            return global::Module1.GetObjectStat();
         }
         public static string ImplFileName() {
              unsafe {
-                return new string(global::Module1.GetSelectorEntriesTitle());
+                return new string(global::Module1.SelectorEntriesImplFileName());
             }
         }
         public static int ImplFileLine() {
-            return global::Module1.GetSelectorEntriesVersion();
+            return global::Module1.SelectorEntriesImplFileLine();
         }
         public static int DeclFileLine() {
             return 59;
         }
         public static string Class_Name() {
              unsafe {
-                return new string(global::Module1.GetSelectorEntriesText());
+                return new string(global::Module1.SelectorEntriesClassName());
             }
         }
         public static short Class_Version() {
             return 1;
         }
         public static void Dictionary() {
-            global::Module1.ResetSelectorEntries();
+            global::Module1.SelectorEntriesDictionary();
         }
         public virtual
             string GetOption () 
@@ -84,7 +84,7 @@ namespace ROOTNET
         public static bool IsStandardDraw(string @selec) {
              unsafe {
                 using(ROOTNET.Utility.NetStringToConstCPP xxselec = new ROOTNET.Utility.NetStringToConstCPP( @selec)){
-                    return global::Module1.IsSelectorName(xxselec.op_Implicit());
+                    return global::Module1.IsStandardDraw(xxselec.op_Implicit());
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace ROOTNET
         public virtual void AbstractMethod(string @method) {
             unsafe {
                 using(ROOTNET.Utility.NetStringToConstCPP xxmethod = new ROOTNET.Utility.NetStringToConstCPP( @method)){
-                global::Module1.ObjectSetName((global::TObject*) _instance, xxmethod.op_Implicit());
+                global::Module1.ObjectAbstractMethod((global::TObject*) _instance, xxmethod.op_Implicit());
                 }
             }
         }
@@ -109,7 +109,7 @@ namespace ROOTNET
         public virtual void MayNotUse(string @method) {
             unsafe {
                 using(ROOTNET.Utility.NetStringToConstCPP xxmethod = new ROOTNET.Utility.NetStringToConstCPP( @method)){
-                global::Module1.ObjectSetTitle((global::TObject*) _instance, xxmethod.op_Implicit());
+                global::Module1.ObjectMayNotUse((global::TObject*) _instance, xxmethod.op_Implicit());
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace ROOTNET
                 using(ROOTNET.Utility.NetStringToConstCPP xxmethod = new ROOTNET.Utility.NetStringToConstCPP( @method)){
                     using(ROOTNET.Utility.NetStringToConstCPP xxasOfVers = new ROOTNET.Utility.NetStringToConstCPP( @asOfVers)){
                         using(ROOTNET.Utility.NetStringToConstCPP xxremovedFromVers = new ROOTNET.Utility.NetStringToConstCPP( @removedFromVers)){
-                            global::Module1.ObjectSetNameTitle((global::TObject*) _instance, xxmethod.op_Implicit(), xxasOfVers.op_Implicit(), xxremovedFromVers.op_Implicit());
+                            global::Module1.ObjectObsolete((global::TObject*) _instance, xxmethod.op_Implicit(), xxasOfVers.op_Implicit(), xxremovedFromVers.op_Implicit());
                         }
                     }
                 }
@@ -132,7 +132,7 @@ namespace ROOTNET
         //--------------------------------------------------
         public virtual uint Bit { set { unsafe { global::TObject* xxinstance = (global::TObject*) _instance;  *(int*)((byte*)xxinstance + 8) |= ((int) value & 0x00FFFFFF); } } }
         public virtual void ResetBit (uint f) { unsafe { global::TObject* xxinstance = (global::TObject*) _instance;  *(int*)((byte*)xxinstance + 8) &= ~((int) f & 0x00FFFFFF); } }
-        public virtual void SetBit (uint f, bool set) { unsafe { global::Module1.ObjectSetStatus((global::TObject*) _instance, f, set); } }
+        public virtual void SetBit (uint f, bool set) { unsafe { global::Module1.ObjectSetBit((global::TObject*) _instance, f, set); } }
         public virtual void SetBit (uint f) { unsafe { global::TObject* xxinstance = (global::TObject*) _instance;  *(int*)((byte*)xxinstance + 8) |= ((int) f & 0x00FFFFFF); } }
         public virtual bool TestBit (uint f) { unsafe { bool ret = (*(int*)((byte*)_instance + 8) & (int) f) != 0 ? true : false;  return ret; } }
         public virtual int TestBits (uint f) { unsafe { int ret = (*(int*)((byte*)_instance + 8) & (int) f);  return ret; } }

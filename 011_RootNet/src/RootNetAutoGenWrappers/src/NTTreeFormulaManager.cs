@@ -28,7 +28,7 @@ namespace ROOTNET {
       virtual public int GetRawCPPPointer() { return (int) _instance; }
       public static string Class_Name()
       {
-         return new string(global::Module1.GetFormulaManagerText());
+         return new string(global::Module1.FormulaManagerClassName());
       }
 
       public static Int16 Class_Version()
@@ -43,13 +43,13 @@ namespace ROOTNET {
 
       public static void Dictionary()
       {
-         global::Module1.ResetFormulaManager();
+         global::Module1.FormulaManagerDictionary();
       }
 
       public virtual void AbstractMethod([MarshalAs (UnmanagedType.LPStr)] string method)
       {
          using(NetStringToConstCPP ptr8 = new NetStringToConstCPP(method)) {
-            global::Module1.ObjectSetName((global::TObject*)_instance, ptr8.op_Implicit());
+            global::Module1.ObjectAbstractMethod((global::TObject*)_instance, ptr8.op_Implicit());
          }
       }
 
@@ -73,7 +73,7 @@ namespace ROOTNET {
       virtual public void MayNotUse([MarshalAs (UnmanagedType.LPStr)] string method)
       {
          using(NetStringToConstCPP ptr9 = new NetStringToConstCPP(method)) {
-            global::Module1.ObjectSetTitle((global::TObject*)_instance, ptr9.op_Implicit());
+            global::Module1.ObjectMayNotUse((global::TObject*)_instance, ptr9.op_Implicit());
          }
       }
 
@@ -82,7 +82,7 @@ namespace ROOTNET {
          using(NetStringToConstCPP ptr10 = new NetStringToConstCPP(method)) {
             using(NetStringToConstCPP ptr11 = new NetStringToConstCPP(asOfVers)) {
                using(NetStringToConstCPP ptr12 = new NetStringToConstCPP(removedFromVers)) {
-                  global::Module1.ObjectSetNameTitle((global::TObject*)_instance, ptr10.op_Implicit(), ptr11.op_Implicit(), ptr12.op_Implicit());
+                  global::Module1.ObjectObsolete((global::TObject*)_instance, ptr10.op_Implicit(), ptr11.op_Implicit(), ptr12.op_Implicit());
                }
             }
          }
@@ -95,7 +95,7 @@ namespace ROOTNET {
 
       virtual public void SetBit(uint f, bool set)
       {
-         global::Module1.ObjectSetStatus((global::TObject*)_instance, f, set);
+         global::Module1.ObjectSetBit((global::TObject*)_instance, f, set);
       }
 
       virtual public uint Bit { set {
@@ -109,7 +109,7 @@ namespace ROOTNET {
 
       public static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
       {
-         global::Module1.MemoryReleaseArray((void*) obj.CPP_Instance_TObject());
+         global::Module1.SetDtorOnly((void*) obj.CPP_Instance_TObject());
       }
 
       virtual public void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
@@ -144,29 +144,29 @@ namespace ROOTNET {
 
       public static int GetDtorOnly()
       {
-         Int32 ret0 = global::Module1.GetVersionCode();
+         Int32 ret0 = global::Module1.GetDtorOnly();
          return ret0;
       }
 
       public static bool GetObjectStat()
       {
-         Boolean ret0 = global::Module1.IsInitialized();
+         Boolean ret0 = global::Module1.GetObjectStat();
          return ret0;
       }
 
       public static int ImplFileLine()
       {
-         return (int)global::Module1.GetFormulaManagerVersion();
+         return (int)global::Module1.FormulaManagerImplFileLine();
       }
 
       public static string ImplFileName()
       {
-         return new string(global::Module1.GetFormulaManagerTitle());
+         return new string(global::Module1.FormulaManagerImplFileName());
       }
 
       public static void SetObjectStat(bool stat)
       {
-         global::Module1.SetFlag(stat);
+         global::Module1.SetObjectStat(stat);
       }
 
       [SpecialName]
