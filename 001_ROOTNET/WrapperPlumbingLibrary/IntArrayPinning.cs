@@ -3,7 +3,7 @@ namespace ROOTNET.Utility
     /// <summary>
     /// An int[] handed to C++ as an int* that the call may write (an "out" length or extent): the values are
     /// copied to native memory, and Update copies what the call left there back into the array. A null
-    /// array is passed as a null pointer. Two generators named it "aa" and "OptionNETToUnmanagedInt32".
+    /// array is passed as a null pointer. A generator named it "OptionNETToUnmanagedInt32".
     /// </summary>
     internal unsafe class NativeIntArray : AutoCleanup
     {
@@ -34,11 +34,6 @@ namespace ROOTNET.Utility
             ROOT.Arena.Delete(_native);
             _native = null;
         }
-    }
-
-    internal unsafe class aa : NativeIntArray
-    {
-        public aa(int[] values) : base(values) { }
     }
 
     internal unsafe class OptionNETToUnmanagedInt32 : NativeIntArray

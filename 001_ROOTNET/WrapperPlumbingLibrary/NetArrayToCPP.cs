@@ -43,6 +43,7 @@ namespace ROOTNET.Utility
     public unsafe class NetArrayToCPPUpdatabledouble : NetArrayToCPPdouble { public NetArrayToCPPUpdatabledouble(double[] a) : base(a) { } }
     public unsafe class NetArrayToCPPUpdatablefloat : NetArrayToCPPfloat { public NetArrayToCPPUpdatablefloat(float[] a) : base(a) { } }
     public unsafe class NetArrayToCPPUpdatableint : NetArrayToCPPint { public NetArrayToCPPUpdatableint(int[] a) : base(a) { } }
+    public unsafe class NetArrayToCPPUpdatableuint : NetArrayToCPP<uint> { public NetArrayToCPPUpdatableuint(uint[] a) : base(a) { } }
 
     /// <summary>The int form, under the names the generators gave it.</summary>
     public unsafe class NetArrayToCPP : NetArrayToCPP<int> { public NetArrayToCPP(int[] data) : base(data) { } }

@@ -491,13 +491,13 @@ namespace ROOTNET
         public virtual int Index(ROOTNET.Interface.NTRegexp pat, int[] ext, int i)
         {
             //tuple dispose holder section
-            aa __holder1 = null;
+            NativeIntArray __holder1 = null;
             bool __allok1 = false;
             try
             {
                 TRegexp* __arg0;
                 int* __arg1;
-                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp()), (__arg1 = (__holder1 = new aa((int[])ext)).op_Implicit()), (int)i);
+                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)i);
                 __holder1.Update((int[])ext);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
@@ -513,13 +513,13 @@ namespace ROOTNET
         public virtual int Index(ROOTNET.Interface.NTPRegexp pat, int[] ext, int i)
         {
             //tuple dispose holder section
-            aa __holder1 = null;
+            NativeIntArray __holder1 = null;
             bool __allok1 = false;
             try
             {
                 TPRegexp* __arg0;
                 int* __arg1;
-                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp()), (__arg1 = (__holder1 = new aa((int[])ext)).op_Implicit()), (int)i);
+                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)i);
                 __holder1.Update((int[])ext);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
@@ -559,13 +559,13 @@ namespace ROOTNET
         public virtual int Index(ROOTNET.Interface.NTRegexp pat, int[] ext)
         {
             //tuple dispose holder section
-            aa __holder1 = null;
+            NativeIntArray __holder1 = null;
             bool __allok1 = false;
             try
             {
                 TRegexp* __arg0;
                 int* __arg1;
-                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp()), (__arg1 = (__holder1 = new aa((int[])ext)).op_Implicit()), (int)0);
+                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)0);
                 __holder1.Update((int[])ext);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
@@ -585,13 +585,13 @@ namespace ROOTNET
         public virtual int Index(ROOTNET.Interface.NTPRegexp pat, int[] ext)
         {
             //tuple dispose holder section
-            aa __holder1 = null;
+            NativeIntArray __holder1 = null;
             bool __allok1 = false;
             try
             {
                 TPRegexp* __arg0;
                 int* __arg1;
-                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp()), (__arg1 = (__holder1 = new aa((int[])ext)).op_Implicit()), (int)0);
+                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)0);
                 __holder1.Update((int[])ext);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 

@@ -3,9 +3,9 @@ using System;
 namespace ROOTNET.Utility
 {
     /// <summary>
-    /// The array marshallers libHistWrapper's wrappers use (one per generator, obfuscated or descriptive names): a .NET
-    /// array copied to a native (arena) array for one call; op_Implicit/the implicit conversion give the pointer,
-    /// Update copies the native values back after a call that wrote them, Dispose frees the copy. Null stays null.
+    /// The array marshallers libHistWrapper's wrappers use (one per generator): a .NET array copied to a native
+    /// (arena) array for one call; op_Implicit/the implicit conversion give the pointer, Update copies the native
+    /// values back after a call that wrote them, Dispose frees the copy. Null stays null.
     /// </summary>
     internal unsafe class NetArrayMarshal<T> : IDisposable where T : unmanaged
     {
@@ -35,23 +35,20 @@ namespace ROOTNET.Utility
     }
 
     // int arrays (TArrayI contents)
-    internal class u : NetArrayMarshal<int> { public u(int[] a) : base(a) { } }
-    internal class aa : u { public aa(int[] a) : base(a) { } }
+    internal class NetToConstCPPArrayint : NetArrayMarshal<int> { public NetToConstCPPArrayint(int[] a) : base(a) { } }
+    internal class NetToCPPArrayint : NetToConstCPPArrayint { public NetToCPPArrayint(int[] a) : base(a) { } }
     internal class LongArray : NetArrayMarshal<int> { public LongArray(int[] a) : base(a) { } }
     internal class NetToConstLongArray : NetArrayMarshal<int> { public NetToConstLongArray(int[] a) : base(a) { } }
     // float arrays (TArrayF contents)
-    internal class ad : NetArrayMarshal<float> { public ad(float[] a) : base(a) { } }
-    internal class ky : ad { public ky(float[] a) : base(a) { } }
-    // short arrays (TArrayS contents), on the short-array marshallers of cs/r/WrapperPlumbingLibrary
-    internal class lx : NetToConstCPPArrayshort { public lx(short[] a) : base(a) { } }
-    internal unsafe class ly : lx { public ly(short[] a) : base(a) { } public void Update(short[] info) { for (int i = 0; i < info.Length; ++i) info[i] = _array[i]; } }
+    internal class NetToConstCPPArrayfloat : NetArrayMarshal<float> { public NetToConstCPPArrayfloat(float[] a) : base(a) { } }
+    internal class NetToCPPArrayfloat : NetToConstCPPArrayfloat { public NetToCPPArrayfloat(float[] a) : base(a) { } }
+    // short arrays (TArrayS contents): NetToConstCPPArrayshort and NetToCPPArrayshort of cs/r/WrapperPlumbingLibrary
     // double arrays
-    internal class ab : NetArrayMarshal<double> { public ab(double[] a) : base(a) { } }
-    internal class ac : ab { public ac(double[] a) : base(a) { } }
+    internal class NetToConstCPPArraydouble : NetArrayMarshal<double> { public NetToConstCPPArraydouble(double[] a) : base(a) { } }
     internal class ArrayConversionServices : NetArrayMarshal<double> { public ArrayConversionServices(double[] a) : base(a) { } }
     internal class ArrayToDoubleCPP : NetArrayMarshal<double> { public ArrayToDoubleCPP(double[] a) : base(a) { } }
     internal class NetArrayToDblConstCPP : NetArrayMarshal<double> { public NetArrayToDblConstCPP(double[] a) : base(a) { } }
     internal class NetArrayToDblCPP : NetArrayToDblConstCPP { public NetArrayToDblCPP(double[] a) : base(a) { } }
     internal class NetToDoubleArray : NetArrayMarshal<double> { public NetToDoubleArray(double[] a) : base(a) { } }
-    internal class NetToCPPArraydouble : NetArrayMarshal<double> { public NetToCPPArraydouble(double[] a) : base(a) { } }
+    internal class NetToCPPArraydouble : NetToConstCPPArraydouble { public NetToCPPArraydouble(double[] a) : base(a) { } }
 }

@@ -7,8 +7,8 @@ namespace ROOTNET
 
         public unsafe NTPolyMarker(int n, double[] x, double[] y, string option)
         {
-            using (var cpp_x = new ROOTNET.Utility.ab(x))
-            using (var cpp_y = new ROOTNET.Utility.ab(y))
+            using (var cpp_x = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
+            using (var cpp_y = new ROOTNET.Utility.NetToConstCPPArraydouble(y))
             using (var cpp_option = new ROOTNET.Utility.NetStringToConstCPP(option))
                 _instance = global::TPolyMarker.Ctor((global::TPolyMarker*)ROOT.Classes.New(global::TPolyMarker.ClassId), n, cpp_x, cpp_y, cpp_option.op_Implicit());
         }

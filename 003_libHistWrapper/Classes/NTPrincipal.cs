@@ -14,17 +14,17 @@ namespace ROOTNET
 
         public NTPrincipal(int nVariables) : this(nVariables, "ND") { }
 
-        public virtual unsafe void AddRow(double[] x) { using (var cpp_x = new ROOTNET.Utility.ab(x)) _instance->AddRow(cpp_x); }
+        public virtual unsafe void AddRow(double[] x) { using (var cpp_x = new ROOTNET.Utility.NetToConstCPPArraydouble(x)) _instance->AddRow(cpp_x); }
         public virtual unsafe void MakePrincipals() { _instance->MakePrincipals(); }
         public virtual unsafe void X2P(double[] x, double[] p)
         {
-            using (var cpp_x = new ROOTNET.Utility.ab(x))
-            using (var cpp_p = new ROOTNET.Utility.ab(p)) { _instance->X2P(cpp_x, cpp_p); cpp_p.Update(p); }
+            using (var cpp_x = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
+            using (var cpp_p = new ROOTNET.Utility.NetToConstCPPArraydouble(p)) { _instance->X2P(cpp_x, cpp_p); cpp_p.Update(p); }
         }
         public virtual unsafe void P2X(double[] p, double[] x, int nTest)
         {
-            using (var cpp_p = new ROOTNET.Utility.ab(p))
-            using (var cpp_x = new ROOTNET.Utility.ab(x)) { _instance->P2X(cpp_p, cpp_x, nTest); cpp_x.Update(x); }
+            using (var cpp_p = new ROOTNET.Utility.NetToConstCPPArraydouble(p))
+            using (var cpp_x = new ROOTNET.Utility.NetToConstCPPArraydouble(x)) { _instance->P2X(cpp_p, cpp_x, nTest); cpp_x.Update(x); }
         }
         public virtual unsafe ROOTNET.Utility.CPPArraydouble GetEigenValues() { return new ROOTNET.Utility.CPPArraydouble(_instance->fEigenValues); }
         public virtual unsafe ROOTNET.Utility.CPPArraydouble GetMeanValues() { return new ROOTNET.Utility.CPPArraydouble(_instance->fMeanValues); }

@@ -9,8 +9,8 @@ namespace ROOTNET
         public unsafe NTSpline3(string title, double[] x, double[] y, int n)
         {
             using (var cpp_title = new ROOTNET.Utility.NetStringToConstCPP(title))
-            using (var cpp_x = new ROOTNET.Utility.ab(x))
-            using (var cpp_y = new ROOTNET.Utility.ab(y))
+            using (var cpp_x = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
+            using (var cpp_y = new ROOTNET.Utility.NetToConstCPPArraydouble(y))
             {
                 var mem = (global::TSpline3*)global::Module1.@new((uint)sizeof(global::TSpline3));
                 try { _instance = global::Module1.TSpline3_TSpline3(mem, cpp_title.op_Implicit(), cpp_x, cpp_y, n); }

@@ -9,8 +9,8 @@ namespace ROOTNET
         public unsafe NTSpline5(string title, double[] x, double[] y, int n)
         {
             using (var cpp_title = new ROOTNET.Utility.NetStringToConstCPP(title))
-            using (var cpp_x = new ROOTNET.Utility.ab(x))
-            using (var cpp_y = new ROOTNET.Utility.ab(y))
+            using (var cpp_x = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
+            using (var cpp_y = new ROOTNET.Utility.NetToConstCPPArraydouble(y))
             {
                 var mem = (global::TSpline5*)global::Module1.@new((uint)sizeof(global::TSpline5));
                 try { _instance = global::Module1.TSpline5_TSpline5(mem, cpp_title.op_Implicit(), cpp_x, cpp_y, n); }

@@ -3,14 +3,14 @@ namespace ROOTNET.Utility
     /// <summary>
     /// An int[] handed to C++ as an int* the call may write (a TQObject::Emit parameter array, the error code of
     /// TApplication::ExecuteFile): the values are copied to native memory, Update copies them back. A null array
-    /// is a null pointer. The generators of libProofWrapper named it jb (the pointer side), jc and x.
+    /// is a null pointer.
     /// </summary>
-    internal unsafe class jb : AutoCleanup
+    internal unsafe class NetToConstCPPArrayint : AutoCleanup
     {
         int* _native;
         readonly int _length;
 
-        protected jb(int[] values)
+        protected NetToConstCPPArrayint(int[] values)
         {
             if (values == null) return;
             _length = values.Length;
@@ -20,7 +20,7 @@ namespace ROOTNET.Utility
 
         public int* op_Implicit() => _native;
 
-        public static implicit operator int*(jb a) => a == null ? null : a._native;
+        public static implicit operator int*(NetToConstCPPArrayint a) => a == null ? null : a._native;
 
         public void Update(int[] values)
         {
@@ -35,15 +35,9 @@ namespace ROOTNET.Utility
         }
     }
 
-    internal unsafe class jc : jb
+    internal unsafe class NetToCPPArrayint : NetToConstCPPArrayint
     {
-        public jc(int[] values) : base(values) { }
-        public static implicit operator jc(int[] values) => new jc(values);
-    }
-
-    internal unsafe class x : jb
-    {
-        public x(int[] values) : base(values) { }
-        public static implicit operator x(int[] values) => new x(values);
+        public NetToCPPArrayint(int[] values) : base(values) { }
+        public static implicit operator NetToCPPArrayint(int[] values) => new NetToCPPArrayint(values);
     }
 }

@@ -1195,8 +1195,8 @@ namespace ROOTNET {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(signal)) {
             int* _local0;
             
-            using (ROOTNET.Utility.q local0=new ROOTNET.Utility.q(paramArr)) {
-              _local0 = ((ROOTNET.Utility.k) local0).op_Implicit();
+            using (ROOTNET.Utility.NetArrayToCPPUpdatableint local0=new ROOTNET.Utility.NetArrayToCPPUpdatableint(paramArr)) {
+              _local0 = ((ROOTNET.Utility.NetArrayToCPPint) local0).op_Implicit();
               libCoreWrapperMangled.bli(
               (TQObject*)((TQObject*) _instance), 
               arg0.op_Implicit(), 

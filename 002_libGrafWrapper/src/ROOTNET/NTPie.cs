@@ -660,7 +660,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Colors of the slices. The array must contain at least one element per slice.</param>
         public virtual unsafe void SetFillColors(int[] arg1) {
-            using (ROOTNET.Utility.l prm_0 = new ROOTNET.Utility.l(arg1)) {
+            using (ROOTNET.Utility.NetArrayToCPPUpdatableint prm_0 = new ROOTNET.Utility.NetArrayToCPPUpdatableint(arg1)) {
                 int* SplitTemp11unsafeExp11 = prm_0.op_Implicit();
                 global::Module1.cbd(((global::TPie*)this._instance), SplitTemp11unsafeExp11);
                 prm_0.Update(arg1);
@@ -920,7 +920,7 @@ namespace ROOTNET {
         /// </summary>
         public virtual unsafe int[] FillColors {
             set {
-            using (ROOTNET.Utility.l prm_0 = new ROOTNET.Utility.l(value)) {
+            using (ROOTNET.Utility.NetArrayToCPPUpdatableint prm_0 = new ROOTNET.Utility.NetArrayToCPPUpdatableint(value)) {
                 int* SplitTemp14unsafeExp14 = prm_0.op_Implicit();
                 global::Module1.cbd(((global::TPie*)this._instance), SplitTemp14unsafeExp14);
                 prm_0.Update(value);

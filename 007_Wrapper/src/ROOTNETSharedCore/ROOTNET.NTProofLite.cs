@@ -953,9 +953,9 @@ namespace ROOTNET
         public virtual unsafe void Emit(string signal, int[] paramArr)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
-            using (var paramArrCPP = new ROOTNET.Utility.jc(paramArr))
+            using (var paramArrCPP = new ROOTNET.Utility.NetToCPPArrayint(paramArr))
             {
-                int* paramPtr = ((ROOTNET.Utility.jb)paramArrCPP).op_Implicit();
+                int* paramPtr = ((ROOTNET.Utility.NetToConstCPPArrayint)paramArrCPP).op_Implicit();
                 global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), paramPtr);
                 paramArrCPP.Update(paramArr);
             }

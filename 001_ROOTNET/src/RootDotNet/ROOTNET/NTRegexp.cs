@@ -120,7 +120,7 @@ namespace ROOTNET {
 		public virtual unsafe int Index (ROOTNET.Interface.NTString str, int[]  len, int start) {
 			TString* ___str = null;
 			if (str != null) ___str = str.CPP_Instance_TString();
-			using (ROOTNET.Utility.aa tmp_len = new ROOTNET.Utility.aa(len))
+			using (ROOTNET.Utility.NativeIntArray tmp_len = new ROOTNET.Utility.NativeIntArray(len))
 			{
 				int _tmp_result_483 = Module1.gow(_instance, ___str, tmp_len, start);
 				tmp_len.Update(len);
@@ -130,7 +130,7 @@ namespace ROOTNET {
 		public virtual unsafe int Index (ROOTNET.Interface.NTString str, int[]  len) {
 			TString* ___str = null;
 			if (str != null) ___str = str.CPP_Instance_TString();
-			using (ROOTNET.Utility.aa tmp_len = new ROOTNET.Utility.aa(len))
+			using (ROOTNET.Utility.NativeIntArray tmp_len = new ROOTNET.Utility.NativeIntArray(len))
 			{
 				int _tmp_result_484 = Module1.gow(_instance, ___str, tmp_len, 0);
 				tmp_len.Update(len);

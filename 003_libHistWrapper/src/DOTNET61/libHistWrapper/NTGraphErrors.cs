@@ -293,8 +293,8 @@ namespace ROOTNET {
         /// <param name="y">: array of Y points.</param>
         /// <param name="chopt">: drawing options.</param>
         public virtual unsafe void PaintGrapHist(int npoints, double[] x, double[] y, string chopt) {
-            using( var ptr = new ROOTNET.Utility.ab(x))
-            using( var ptr0 = new ROOTNET.Utility.ab(y))
+            using( var ptr = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
+            using( var ptr0 = new ROOTNET.Utility.NetToConstCPPArraydouble(y))
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(chopt)) {
                 global::Module1.csz(((global::TGraph*)(_instance)), npoints, ptr.op_Implicit(), ptr0.op_Implicit(), mstr.op_Implicit());
             }
@@ -308,8 +308,8 @@ namespace ROOTNET {
         /// <param name="y">: An array of Y points (double )</param>
         /// <param name="chopt">: drawing options.</param>
         public virtual unsafe void PaintGraph(int npoints, double[] x, double[] y, string chopt) {
-            using( var ptr = new ROOTNET.Utility.ab(x))
-            using( var ptr0 = new ROOTNET.Utility.ab(y))
+            using( var ptr = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
+            using( var ptr0 = new ROOTNET.Utility.NetToConstCPPArraydouble(y))
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(chopt)) {
                 global::Module1.csy(((global::TGraph*)(_instance)), npoints, ptr.op_Implicit(), ptr0.op_Implicit(), mstr.op_Implicit());
             }
@@ -549,7 +549,7 @@ namespace ROOTNET {
         public unsafe NTGraphErrors(global::TGraphErrors* instance) { _instance = instance; }
         public NTGraphErrors() : this(0, null, null, null, null) { }
         public unsafe NTGraphErrors(int n, double[] x, double[] y, double[] ex, double[] ey) {
-            using (var px = new Utility.ab(x)) using (var py = new Utility.ab(y)) using (var pex = new Utility.ab(ex)) using (var pey = new Utility.ab(ey)) {
+            using (var px = new Utility.NetToConstCPPArraydouble(x)) using (var py = new Utility.NetToConstCPPArraydouble(y)) using (var pex = new Utility.NetToConstCPPArraydouble(ex)) using (var pey = new Utility.NetToConstCPPArraydouble(ey)) {
                 var mem = (global::TGraphErrors*)global::Module1.@new((uint)sizeof(global::TGraphErrors));
                 try { _instance = global::Module1.TGraphErrors_TGraphErrors(mem, n, px, py, pex, pey); }
                 catch { global::Module1.delete(mem); base.Dispose(true); throw; }

@@ -74,10 +74,10 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   }
   // TH2F.Adopt
   public virtual unsafe void Adopt (int n, float[] a_array) {
-   var l_a_array = (ky) null;
+   var l_a_array = (NetToCPPArrayfloat) null;
    try {
-    l_a_array = new ky(a_array);
-    var l_l_a_array = ((ad) l_a_array).op_Implicit();
+    l_a_array = new NetToCPPArrayfloat(a_array);
+    var l_l_a_array = ((NetToConstCPPArrayfloat) l_a_array).op_Implicit();
     Module1.cze( (TArrayF*) (((int) _instance) + 712),
      n,l_l_a_array
     );
@@ -253,9 +253,9 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   }
   // TH2F.Set
   public virtual unsafe void Set (int n, float[] a_array) {
-   var l_a_array = (ad) null;
+   var l_a_array = (NetToConstCPPArrayfloat) null;
    try {
-    l_a_array = new ad(a_array);
+    l_a_array = new NetToConstCPPArrayfloat(a_array);
     var l_l_a_array = l_a_array.op_Implicit();
     Module1.cze( (TArrayF*) (((int) _instance) + 712),
      n,l_l_a_array
@@ -313,19 +313,19 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //    The resulting smoothed array will be in array xx
   //</remarks> 
   public static unsafe void SmoothArray (int NN, double[] XX, int ntimes) {
-   var l_XX = (ac) null;
+   var l_XX = (NetToCPPArraydouble) null;
    try {
-    l_XX = new ac(XX);
-    var l_l_XX = ((ab) l_XX).op_Implicit();
+    l_XX = new NetToCPPArraydouble(XX);
+    var l_l_XX = ((NetToConstCPPArraydouble) l_XX).op_Implicit();
     Module1.cxu(NN, l_l_XX, ntimes);
     l_XX.Update(XX);
    } finally { if (l_XX != null) l_XX.Dispose();}
   }
   public static unsafe void SmoothArray (int NN, double[] XX) {
-   var l_XX = (ac) null;
+   var l_XX = (NetToCPPArraydouble) null;
    try {
-    l_XX = new ac(XX);
-    var l_l_XX = ((ab) l_XX).op_Implicit();
+    l_XX = new NetToCPPArraydouble(XX);
+    var l_l_XX = ((NetToConstCPPArraydouble) l_XX).op_Implicit();
     Module1.cxu(NN, l_l_XX, 1);
     l_XX.Update(XX);
    } finally { if (l_XX != null) l_XX.Dispose();}

@@ -57,10 +57,10 @@ return cxi();
 		}
 		public virtual unsafe void Adopt(int n, short[] a_array)
 		{
-using(global::ROOTNET.Utility.ly cpp_a_array = new global::ROOTNET.Utility.ly(a_array))
+using(global::ROOTNET.Utility.NetToCPPArrayshort cpp_a_array = new global::ROOTNET.Utility.NetToCPPArrayshort(a_array))
 
 	{
-		var cpp_a_array_outoffset = ((global::ROOTNET.Utility.lx)cpp_a_array).op_Implicit();
+		var cpp_a_array_outoffset = ((global::ROOTNET.Utility.NetToConstCPPArrayshort)cpp_a_array).op_Implicit();
 		dav(&_instance->fArray, n, cpp_a_array_outoffset);
 		cpp_a_array.Update(a_array);
 	}
@@ -254,7 +254,7 @@ _instance->fBits = _instance->fBits & ~((int)f & 0x00ffffff);
 		}
 		public virtual unsafe void Set(int n, short[] a_array)
 		{
-using(global::ROOTNET.Utility.lx cpp_a_array = new global::ROOTNET.Utility.lx(a_array))
+using(global::ROOTNET.Utility.NetToConstCPPArrayshort cpp_a_array = new global::ROOTNET.Utility.NetToConstCPPArrayshort(a_array))
 
 	{
 		var cpp_a_array_outoffset = cpp_a_array.op_Implicit();
@@ -299,20 +299,20 @@ cxt(true);
 		}
 		public static unsafe void SmoothArray(int NN, double[] XX, int ntimes)
 		{
-using(global::ROOTNET.Utility.ac cpp_XX = new global::ROOTNET.Utility.ac(XX))
+using(global::ROOTNET.Utility.NetToCPPArraydouble cpp_XX = new global::ROOTNET.Utility.NetToCPPArraydouble(XX))
 
 	{
-		var cpp_XX_outoffset = ((global::ROOTNET.Utility.ab)cpp_XX).op_Implicit();
+		var cpp_XX_outoffset = ((global::ROOTNET.Utility.NetToConstCPPArraydouble)cpp_XX).op_Implicit();
 		cxu(NN, cpp_XX_outoffset, ntimes);
 		cpp_XX.Update(XX);
 	}
 		}
 		public static unsafe void SmoothArray(int NN, double[] XX)
 		{
-using(global::ROOTNET.Utility.ac cpp_XX = new global::ROOTNET.Utility.ac(XX))
+using(global::ROOTNET.Utility.NetToCPPArraydouble cpp_XX = new global::ROOTNET.Utility.NetToCPPArraydouble(XX))
 
 	{
-		var cpp_XX_outoffset = ((global::ROOTNET.Utility.ab)cpp_XX).op_Implicit();
+		var cpp_XX_outoffset = ((global::ROOTNET.Utility.NetToConstCPPArraydouble)cpp_XX).op_Implicit();
 		cxu(NN, cpp_XX_outoffset, 1);
 		cpp_XX.Update(XX);
 	}

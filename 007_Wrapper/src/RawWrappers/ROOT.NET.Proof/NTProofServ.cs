@@ -367,7 +367,7 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP signal_str = signal)
             {
-                using (jc paramArr_tohost = paramArr)
+                using (NetToCPPArrayint paramArr_tohost = paramArr)
                 {
                     int* _paramArr = paramArr_tohost;
                     global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, _paramArr);
@@ -413,7 +413,7 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP file_str = file)
             {
-                using (x error_tohost = error)
+                using (NetToCPPArrayint error_tohost = error)
                 {
                     int* _error = error_tohost;
                     int retval = global::Module1.bzn(file_str, _error, keep);
@@ -426,7 +426,7 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP file_str = file)
             {
-                using (x error_tohost = error)
+                using (NetToCPPArrayint error_tohost = error)
                 {
                     int* _error = error_tohost;
                     int retval = global::Module1.bzn(file_str, _error, false);
@@ -1338,7 +1338,7 @@ namespace ROOTNET
     public virtual unsafe ROOTNET.Interface.NTList GetListOfClassSignals() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)global::Module1.TProofServ_GetListOfClassSignals((global::TProofServ*)_instance)); }
     public virtual unsafe ROOTNET.Interface.NTDSetElement GetNextPacket() { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>((int)global::Module1.TProofServ_GetNextPacket((global::TProofServ*)_instance)); }
     public virtual unsafe ROOTNET.Interface.NTDSetElement GetNextPacket(long totalEntries) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>((int)global::Module1.TProofServ_GetNextPacket((global::TProofServ*)_instance, totalEntries)); }
-    public virtual unsafe void GetOptions(int[] argc, string[] argv) { using (var argcCPP = new ROOTNET.Utility.jc(argc)) { IntPtr[] argvCPP = new IntPtr[argv == null ? 0 : argv.Length + 1]; IntPtr[] argvOwned = new IntPtr[argvCPP.Length]; try { for (int i = 0; argv != null && i < argv.Length; i++) { argvOwned[i] = Marshal.StringToHGlobalAnsi(argv[i]); argvCPP[i] = argvOwned[i]; } fixed (IntPtr* argvPtr = argvCPP) { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), (sbyte**)argvPtr); } argcCPP.Update(argc); } finally { foreach (IntPtr p in argvOwned) { if (p != IntPtr.Zero) Marshal.FreeHGlobal(p); } } } }
+    public virtual unsafe void GetOptions(int[] argc, string[] argv) { using (var argcCPP = new ROOTNET.Utility.NetToCPPArrayint(argc)) { IntPtr[] argvCPP = new IntPtr[argv == null ? 0 : argv.Length + 1]; IntPtr[] argvOwned = new IntPtr[argvCPP.Length]; try { for (int i = 0; argv != null && i < argv.Length; i++) { argvOwned[i] = Marshal.StringToHGlobalAnsi(argv[i]); argvCPP[i] = argvOwned[i]; } fixed (IntPtr* argvPtr = argvCPP) { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), (sbyte**)argvPtr); } argcCPP.Update(argc); } finally { foreach (IntPtr p in argvOwned) { if (p != IntPtr.Zero) Marshal.FreeHGlobal(p); } } } }
     public virtual unsafe ROOTNET.Interface.NTProofServ.EQueryAction GetWorkers(ROOTNET.Interface.NTList workers, ref int prioritychange) { fixed (int* prioritychangePtr = &prioritychange) { return (ROOTNET.Interface.NTProofServ.EQueryAction)global::Module1.TProofServ_GetWorkers((global::TProofServ*)_instance, (workers == null ? null : workers.CPP_Instance_TList()), prioritychangePtr); } }
     public virtual unsafe ROOTNET.Interface.NTProofServ.EQueryAction GetWorkers(ROOTNET.Interface.NTList workers, ref int prioritychange, bool resume) { fixed (int* prioritychangePtr = &prioritychange) { return (ROOTNET.Interface.NTProofServ.EQueryAction)global::Module1.TProofServ_GetWorkers((global::TProofServ*)_instance, (workers == null ? null : workers.CPP_Instance_TList()), prioritychangePtr, resume); } }
     public virtual unsafe void HandleException(int sig) { global::Module1.TProofServ_HandleException((global::TProofServ*)_instance, sig); }
@@ -1369,11 +1369,11 @@ namespace ROOTNET
     public virtual unsafe int NumberOfSignals() { return global::Module1.TProofServ_NumberOfSignals((global::TProofServ*)_instance); }
     public virtual unsafe void Open() { global::Module1.TProofServ_Open((global::TProofServ*)_instance); }
     public virtual unsafe int ProcessFile(string file) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { return global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit()); } }
-    public virtual unsafe int ProcessFile(string file, int[] error) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
-    public virtual unsafe int ProcessFile(string file, int[] error, bool keep) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit(), keep); errorCPP.Update(error); return result; } } }
+    public virtual unsafe int ProcessFile(string file, int[] error) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.NetToCPPArrayint(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
+    public virtual unsafe int ProcessFile(string file, int[] error, bool keep) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.NetToCPPArrayint(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit(), keep); errorCPP.Update(error); return result; } } }
     public virtual unsafe int ProcessLine(string line) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { return global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit()); } }
     public virtual unsafe int ProcessLine(string line, bool sync) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { return global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit(), sync); } }
-    public virtual unsafe int ProcessLine(string line, bool sync, int[] error) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit(), sync, errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
+    public virtual unsafe int ProcessLine(string line, bool sync, int[] error) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { using (var errorCPP = new ROOTNET.Utility.NetToCPPArrayint(error)) { var result = global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit(), sync, errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
     public virtual unsafe void Raise() { global::Module1.TProofServ_Raise((global::TProofServ*)_instance); }
     public virtual unsafe void ReleaseWorker(string arg1) { using (var arg1CPP = new ROOTNET.Utility.NetStringToConstCPP(arg1)) { global::Module1.TProofServ_ReleaseWorker((global::TProofServ*)_instance, arg1CPP.op_Implicit()); } }
     public virtual unsafe void RemoveIdleTimer() { global::Module1.TProofServ_RemoveIdleTimer((global::TProofServ*)_instance); }

@@ -664,8 +664,8 @@ namespace ROOTNET
     ///</summary><param name="signal"> (const char*)</param>
     public virtual unsafe void Emit (string signal, int[] paramArr) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
-        using (jc __first = new jc(paramArr)) { 
-          int* _first = (((jb)(__first)).op_Implicit());
+        using (NetToCPPArrayint __first = new NetToCPPArrayint(paramArr)) { 
+          int* _first = (((NetToConstCPPArrayint)(__first)).op_Implicit());
           global::Module1.aos((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), _first);
           __first.Update(paramArr);
         }

@@ -523,7 +523,7 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         public NTGraph2D() : this(0, null, null, null) { }
         public unsafe NTGraph2D(int n, double[] x, double[] y, double[] z)
         {
-            using (var NetRef_x = new ab(x)) using (var NetRef_y = new ab(y)) using (var NetRef_z = new ab(z))
+            using (var NetRef_x = new NetToConstCPPArraydouble(x)) using (var NetRef_y = new NetToConstCPPArraydouble(y)) using (var NetRef_z = new NetToConstCPPArraydouble(z))
             {
                 TGraph2D* mem = (TGraph2D*)Module1.@new((uint)sizeof(TGraph2D));
                 try { _instance = Module1.TGraph2D_TGraph2D(mem, n, NetRef_x, NetRef_y, NetRef_z); }

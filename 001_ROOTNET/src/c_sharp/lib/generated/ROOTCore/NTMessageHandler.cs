@@ -547,11 +547,11 @@ namespace ROOTNET
     public unsafe virtual void Emit(string signal, int[] paramArr)
     {
       ROOTNET.Utility.NetStringToConstCPP utf8_signal = null;
-      ROOTNET.Utility.q native_paramArr = null;
+      ROOTNET.Utility.NetArrayToCPPUpdatableint native_paramArr = null;
       try
       {
         utf8_signal = new ROOTNET.Utility.NetStringToConstCPP(signal);
-        native_paramArr = new ROOTNET.Utility.q(paramArr);
+        native_paramArr = new ROOTNET.Utility.NetArrayToCPPUpdatableint(paramArr);
         int* paramArrPtr = native_paramArr.op_Implicit();
         ROOTNET.Module1.bee((TQObject*)((nint)this._instance + 28), utf8_signal.op_Implicit(), paramArrPtr);
         native_paramArr.Update(paramArr);

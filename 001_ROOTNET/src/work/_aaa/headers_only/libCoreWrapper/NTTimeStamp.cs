@@ -259,17 +259,17 @@ namespace ROOTNET
       }
       public virtual UInt32 GetDate(bool inUTC, int secOffset, UInt32[] year, UInt32[] month, UInt32[] day)
       {
-            jv __year;
+            NetArrayToCPPUpdatableuint __year;
             uint* nativeyear;
-            using ( __year = new jv(year)) {
+            using ( __year = new NetArrayToCPPUpdatableuint(year)) {
                nativeyear = __year; 
-               jv __month;
+               NetArrayToCPPUpdatableuint __month;
                uint* nativemonth;
-               using ( __month = new jv(month)) {
+               using ( __month = new NetArrayToCPPUpdatableuint(month)) {
                   nativemonth = __month; 
-                  jv __day;
+                  NetArrayToCPPUpdatableuint __day;
                   uint* nativeday;
-                  using ( __day = new jv(day)) {
+                  using ( __day = new NetArrayToCPPUpdatableuint(day)) {
                      nativeday = __day; 
                      uint __result0 = Module1.hkb(_instance, inUTC, secOffset, 
                            nativeyear, 
@@ -285,13 +285,13 @@ namespace ROOTNET
       }
       public virtual UInt32 GetDate(bool inUTC, int secOffset, UInt32[] year, UInt32[] month)
       {
-            jv __year;
+            NetArrayToCPPUpdatableuint __year;
             uint* nativeyear;
-            using ( __year = new jv(year)) {
+            using ( __year = new NetArrayToCPPUpdatableuint(year)) {
                nativeyear = __year; 
-               jv __month;
+               NetArrayToCPPUpdatableuint __month;
                uint* nativemonth;
-               using ( __month = new jv(month)) {
+               using ( __month = new NetArrayToCPPUpdatableuint(month)) {
                   nativemonth = __month; 
                   uint __result0 = Module1.hkb(_instance, inUTC, secOffset, 
                         nativeyear, 
@@ -305,9 +305,9 @@ namespace ROOTNET
       }
       public virtual UInt32 GetDate(bool inUTC, int secOffset, UInt32[] year)
       {
-         jv __year;
+         NetArrayToCPPUpdatableuint __year;
          uint* nativeyear;
-         using ( __year = new jv(year)) {
+         using ( __year = new NetArrayToCPPUpdatableuint(year)) {
             nativeyear = __year; 
             UInt32 __result0 = Module1.hkb(_instance, inUTC, secOffset, 
                   nativeyear
@@ -410,17 +410,17 @@ namespace ROOTNET
       }
       public virtual UInt32 GetTime(bool inUTC, int secOffset, UInt32[] hour, UInt32[] min, UInt32[] sec)
       {
-            jv __hour;
+            NetArrayToCPPUpdatableuint __hour;
             uint* nativehour;
-            using ( __hour = new jv(hour)) {
+            using ( __hour = new NetArrayToCPPUpdatableuint(hour)) {
                nativehour = __hour; 
-               jv __min;
+               NetArrayToCPPUpdatableuint __min;
                uint* nativemin;
-               using ( __min = new jv(min)) {
+               using ( __min = new NetArrayToCPPUpdatableuint(min)) {
                   nativemin = __min; 
-                  jv __sec;
+                  NetArrayToCPPUpdatableuint __sec;
                   uint* nativesec;
-                  using ( __sec = new jv(sec)) {
+                  using ( __sec = new NetArrayToCPPUpdatableuint(sec)) {
                      nativesec = __sec; 
                      uint __result0 = Module1.hkc(_instance, inUTC, secOffset, 
                            nativehour, 
@@ -436,13 +436,13 @@ namespace ROOTNET
       }
       public virtual UInt32 GetTime(bool inUTC, int secOffset, UInt32[] hour, UInt32[] min)
       {
-            jv __hour;
+            NetArrayToCPPUpdatableuint __hour;
             uint* nativehour;
-            using ( __hour = new jv(hour)) {
+            using ( __hour = new NetArrayToCPPUpdatableuint(hour)) {
                nativehour = __hour; 
-               jv __min;
+               NetArrayToCPPUpdatableuint __min;
                uint* nativemin;
-               using ( __min = new jv(min)) {
+               using ( __min = new NetArrayToCPPUpdatableuint(min)) {
                   nativemin = __min; 
                   uint __result0 = Module1.hkc(_instance, inUTC, secOffset, 
                         nativehour, 
@@ -456,9 +456,9 @@ namespace ROOTNET
       }
       public virtual UInt32 GetTime(bool inUTC, int secOffset, UInt32[] hour)
       {
-         jv __hour;
+         NetArrayToCPPUpdatableuint __hour;
          uint* nativehour;
-         using ( __hour = new jv(hour)) {
+         using ( __hour = new NetArrayToCPPUpdatableuint(hour)) {
             nativehour = __hour; 
             UInt32 __result0 = Module1.hkc(_instance, inUTC, secOffset, 
                   nativehour

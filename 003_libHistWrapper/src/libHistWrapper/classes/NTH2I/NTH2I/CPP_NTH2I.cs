@@ -89,8 +89,8 @@ namespace ROOTNET
         
         public virtual void Adopt(int n, int[] a_array)
         {
-            using (ROOTNET.Utility.aa a_arrayCpp = new ROOTNET.Utility.aa(a_array)) {
-                int* a_arrayPtr = ((ROOTNET.Utility.u)a_arrayCpp).op_Implicit();
+            using (ROOTNET.Utility.NetToCPPArrayint a_arrayCpp = new ROOTNET.Utility.NetToCPPArrayint(a_array)) {
+                int* a_arrayPtr = ((ROOTNET.Utility.NetToConstCPPArrayint)a_arrayCpp).op_Implicit();
                 Module1.czx(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
                 a_arrayCpp.Update(a_array);
             }
@@ -364,7 +364,7 @@ namespace ROOTNET
         ///Method is protected in C++ (may not be implemented).</summary>
         public virtual void Set(int n, int[] a_array)
         {
-            using (ROOTNET.Utility.u a_arrayCpp = new ROOTNET.Utility.u(a_array)) {
+            using (ROOTNET.Utility.NetToConstCPPArrayint a_arrayCpp = new ROOTNET.Utility.NetToConstCPPArrayint(a_array)) {
                 int* a_arrayPtr = a_arrayCpp.op_Implicit();
                 Module1.czx(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
             }
@@ -437,8 +437,8 @@ namespace ROOTNET
         ///Method has proper handling for overloaded double[].</summary>
         public static void SmoothArray(int NN, double[] XX, int ntimes)
         {
-            using (ROOTNET.Utility.ac XXCpp = new ROOTNET.Utility.ac(XX)) {
-                double* XXPtr = ((ROOTNET.Utility.ab)XXCpp).op_Implicit();
+            using (ROOTNET.Utility.NetToCPPArraydouble XXCpp = new ROOTNET.Utility.NetToCPPArraydouble(XX)) {
+                double* XXPtr = ((ROOTNET.Utility.NetToConstCPPArraydouble)XXCpp).op_Implicit();
                 Module1.cxu(NN, XXPtr, ntimes);
                 XXCpp.Update(XX);
             }
@@ -447,8 +447,8 @@ namespace ROOTNET
         /// <summary>
         ///Default version of SmoothArray(int, double[]).</summary>
         public static void SmoothArray(int NN, double[] XX) {
-            using (ROOTNET.Utility.ac XXCpp = new ROOTNET.Utility.ac(XX)) {
-                double* XXPtr = ((ROOTNET.Utility.ab)XXCpp).op_Implicit();
+            using (ROOTNET.Utility.NetToCPPArraydouble XXCpp = new ROOTNET.Utility.NetToCPPArraydouble(XX)) {
+                double* XXPtr = ((ROOTNET.Utility.NetToConstCPPArraydouble)XXCpp).op_Implicit();
                 Module1.cxu(NN, XXPtr, 1);
                 XXCpp.Update(XX);
             }

@@ -660,7 +660,7 @@ namespace ROOTNET
     virtual public unsafe void Emit(System.String signal, System.Int32[] paramArr)
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
-      using (var ___paramArr___u = new ROOTNET.Utility.jc(paramArr))
+      using (var ___paramArr___u = new ROOTNET.Utility.NetToCPPArrayint(paramArr))
       {
         global::Module1.aos((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), ___paramArr___u.op_Implicit());
         ___paramArr___u.Update(paramArr);
@@ -732,7 +732,7 @@ namespace ROOTNET
     {
       System.Int32 __result0;
       using (var __file = new ROOTNET.Utility.NetStringToConstCPP(file)) 
-      using (var __error = new ROOTNET.Utility.x(error))
+      using (var __error = new ROOTNET.Utility.NetToCPPArrayint(error))
       {
         __result0 = global::Module1.bzn(__file.op_Implicit(), __error.op_Implicit(), keep);
         __error.Update(error);
@@ -748,7 +748,7 @@ namespace ROOTNET
     {
       System.Int32 __result0;
       using (var __file = new ROOTNET.Utility.NetStringToConstCPP(file)) 
-      using (var __error = new ROOTNET.Utility.x(error))
+      using (var __error = new ROOTNET.Utility.NetToCPPArrayint(error))
       {
         __result0 = global::Module1.bzn(__file.op_Implicit(), __error.op_Implicit(), false);
         __error.Update(error);
@@ -1772,7 +1772,7 @@ namespace ROOTNET
       try
       {
         for (int i = 0; i < __n; i++) { __argv[i] = new ROOTNET.Utility.NetStringToConstCPP(argv[i]); __args[i] = __argv[i].op_Implicit(); }
-        using (var argcCPP = new ROOTNET.Utility.jc(argc)) { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), argv == null ? null : __args); argcCPP.Update(argc); }
+        using (var argcCPP = new ROOTNET.Utility.NetToCPPArrayint(argc)) { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), argv == null ? null : __args); argcCPP.Update(argc); }
       }
       finally { foreach (var a in __argv) a?.Dispose(); }
     }
@@ -1806,11 +1806,11 @@ namespace ROOTNET
     public virtual unsafe int NumberOfSignals() { return global::Module1.TProofServ_NumberOfSignals((global::TProofServ*)_instance); }
     public virtual unsafe void Open() { global::Module1.TProofServ_Open((global::TProofServ*)_instance); }
     public virtual unsafe int ProcessFile(string file) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { return global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit()); } }
-    public virtual unsafe int ProcessFile(string file, int[] error) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
-    public virtual unsafe int ProcessFile(string file, int[] error, bool keep) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit(), keep); errorCPP.Update(error); return result; } } }
+    public virtual unsafe int ProcessFile(string file, int[] error) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.NetToCPPArrayint(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
+    public virtual unsafe int ProcessFile(string file, int[] error, bool keep) { using (var fileCPP = new ROOTNET.Utility.NetStringToConstCPP(file)) { using (var errorCPP = new ROOTNET.Utility.NetToCPPArrayint(error)) { var result = global::Module1.TProofServ_ProcessFile((global::TProofServ*)_instance, fileCPP.op_Implicit(), errorCPP.op_Implicit(), keep); errorCPP.Update(error); return result; } } }
     public virtual unsafe int ProcessLine(string line) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { return global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit()); } }
     public virtual unsafe int ProcessLine(string line, bool sync) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { return global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit(), sync); } }
-    public virtual unsafe int ProcessLine(string line, bool sync, int[] error) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { using (var errorCPP = new ROOTNET.Utility.jc(error)) { var result = global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit(), sync, errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
+    public virtual unsafe int ProcessLine(string line, bool sync, int[] error) { using (var lineCPP = new ROOTNET.Utility.NetStringToConstCPP(line)) { using (var errorCPP = new ROOTNET.Utility.NetToCPPArrayint(error)) { var result = global::Module1.TProofServ_ProcessLine((global::TProofServ*)_instance, lineCPP.op_Implicit(), sync, errorCPP.op_Implicit()); errorCPP.Update(error); return result; } } }
     public virtual unsafe void Raise() { global::Module1.TProofServ_Raise((global::TProofServ*)_instance); }
     public virtual unsafe void ReleaseWorker(string arg1) { using (var arg1CPP = new ROOTNET.Utility.NetStringToConstCPP(arg1)) { global::Module1.TProofServ_ReleaseWorker((global::TProofServ*)_instance, arg1CPP.op_Implicit()); } }
     public virtual unsafe void RemoveIdleTimer() { global::Module1.TProofServ_RemoveIdleTimer((global::TProofServ*)_instance); }
