@@ -1196,7 +1196,7 @@ namespace ROOTNET {
             int* _local0;
             
             using (ROOTNET.Utility.NetArrayToCPPUpdatableint local0=new ROOTNET.Utility.NetArrayToCPPUpdatableint(paramArr)) {
-              _local0 = ((ROOTNET.Utility.NetArrayToCPPint) local0).op_Implicit();
+              _local0 = local0.op_Implicit();
               libCoreWrapperMangled.bli(
               (TQObject*)((TQObject*) _instance), 
               arg0.op_Implicit(), 

@@ -665,7 +665,7 @@ ROOTNET.Utility.NetIntArrayToCPP paramArr_ptr1 = null;
 NetStringToConstCPP signal_ptr1 = null;
 using (signal_ptr1 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
 using (paramArr_ptr1 = new ROOTNET.Utility.NetIntArrayToCPP(paramArr)) {
-int *paramArr_ptr2 = ((ROOTNET.Utility.NetArrayToCPP)paramArr_ptr1).op_Implicit();
+int *paramArr_ptr2 = paramArr_ptr1.op_Implicit();
 global::NativeModule.TQObject_Emit(
 CPP_Instance_TQObject(), signal_ptr1.op_Implicit(), paramArr_ptr2);
 paramArr_ptr1.Update(paramArr);
@@ -743,7 +743,7 @@ int nparam)
 {
 ROOTNET.Utility.NetIntArrayToCPP params_ptr1 = null;
 using (params_ptr1 = new ROOTNET.Utility.NetIntArrayToCPP(@params)) {
-int *params_ptr2 = ((ROOTNET.Utility.NetArrayToCPP)params_ptr1).op_Implicit();
+int *params_ptr2 = params_ptr1.op_Implicit();
 global::NativeModule.TQConnection_ExecuteMethod(
 this._instance, params_ptr2, nparam);
 params_ptr1.Update(@params);
@@ -800,7 +800,7 @@ int[] @params)
 {
 ROOTNET.Utility.NetIntArrayToCPP params_ptr1 = null;
 using (params_ptr1 = new ROOTNET.Utility.NetIntArrayToCPP(@params)) {
-int *params_ptr2 = ((ROOTNET.Utility.NetArrayToCPP)params_ptr1).op_Implicit();
+int *params_ptr2 = params_ptr1.op_Implicit();
 global::NativeModule.TQConnection_ExecuteMethod(
 this._instance, params_ptr2, -1);
 params_ptr1.Update(@params);

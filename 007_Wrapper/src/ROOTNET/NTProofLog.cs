@@ -358,7 +358,7 @@ namespace ROOTNET
       {
       int* arrayPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) {
-      using (ROOTNET.Utility.NetToCPPArrayint paramArr_nse = new ROOTNET.Utility.NetToCPPArrayint(paramArr)) { arrayPtr = ((ROOTNET.Utility.NetToConstCPPArrayint)paramArr_nse).op_Implicit();
+      using (ROOTNET.Utility.NetToCPPArrayint paramArr_nse = new ROOTNET.Utility.NetToCPPArrayint(paramArr)) { arrayPtr = paramArr_nse.op_Implicit();
           global::Module1.aos(QObjectPart() , signal_nse.op_Implicit(), arrayPtr); paramArr_nse.Update(paramArr); }
       }
       

@@ -955,7 +955,7 @@ namespace ROOTNET
             using (var signalCPP = new NetStringToConstCPP(signal))
             using (var paramArrCPP = new ROOTNET.Utility.NetToCPPArrayint(paramArr))
             {
-                int* paramPtr = ((ROOTNET.Utility.NetToConstCPPArrayint)paramArrCPP).op_Implicit();
+                int* paramPtr = paramArrCPP.op_Implicit();
                 global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), paramPtr);
                 paramArrCPP.Update(paramArr);
             }

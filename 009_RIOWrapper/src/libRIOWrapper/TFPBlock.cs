@@ -230,7 +230,7 @@ namespace ROOTNET
     try {
     arg1_____ = new ROOTNET.Utility.NetLongArrayToCPP( arg1);
     arg2____ = new ROOTNET.Utility.NetIntArrayToCPP( arg2);
-    ReallocBlock8250(_instance, ((NetLongArrayToCPPBase)arg1_____).op_Implicit(), ((NetIntArrayToCPPBase)arg2____).op_Implicit(), (int)arg3);
+    ReallocBlock8250(_instance, arg1_____.op_Implicit(), arg2____.op_Implicit(), (int)arg3);
     arg1_____.Update(arg1);
     arg2____.Update(arg2);
     __disposeOK = true;

@@ -439,7 +439,7 @@ namespace ROOTNET
          try
          {
             __a_array = __tmpa_array;
-            __a_arrayPtr = ((NetArrayToCPPint)__a_array).op_Implicit();
+            __a_arrayPtr = __a_array.op_Implicit();
             _NWrapper._NPa_NTArrayI.Set(
                  (_NWrapper._NPa_NTArrayI._NC_TArrayI*)_instance,
                  //@param[0] : [, System.Int32, System.Int32, no]

@@ -77,7 +77,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    var l_a_array = (NetToCPPArrayfloat) null;
    try {
     l_a_array = new NetToCPPArrayfloat(a_array);
-    var l_l_a_array = ((NetToConstCPPArrayfloat) l_a_array).op_Implicit();
+    var l_l_a_array = l_a_array.op_Implicit();
     Module1.cze( (TArrayF*) (((int) _instance) + 712),
      n,l_l_a_array
     );
@@ -316,7 +316,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    var l_XX = (NetToCPPArraydouble) null;
    try {
     l_XX = new NetToCPPArraydouble(XX);
-    var l_l_XX = ((NetToConstCPPArraydouble) l_XX).op_Implicit();
+    var l_l_XX = l_XX.op_Implicit();
     Module1.cxu(NN, l_l_XX, ntimes);
     l_XX.Update(XX);
    } finally { if (l_XX != null) l_XX.Dispose();}
@@ -325,7 +325,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    var l_XX = (NetToCPPArraydouble) null;
    try {
     l_XX = new NetToCPPArraydouble(XX);
-    var l_l_XX = ((NetToConstCPPArraydouble) l_XX).op_Implicit();
+    var l_l_XX = l_XX.op_Implicit();
     Module1.cxu(NN, l_l_XX, 1);
     l_XX.Update(XX);
    } finally { if (l_XX != null) l_XX.Dispose();}

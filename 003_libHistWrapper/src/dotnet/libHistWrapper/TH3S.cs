@@ -60,7 +60,7 @@ return cxi();
 using(global::ROOTNET.Utility.NetToCPPArrayshort cpp_a_array = new global::ROOTNET.Utility.NetToCPPArrayshort(a_array))
 
 	{
-		var cpp_a_array_outoffset = ((global::ROOTNET.Utility.NetToConstCPPArrayshort)cpp_a_array).op_Implicit();
+		var cpp_a_array_outoffset = cpp_a_array.op_Implicit();
 		dav(&_instance->fArray, n, cpp_a_array_outoffset);
 		cpp_a_array.Update(a_array);
 	}
@@ -302,7 +302,7 @@ cxt(true);
 using(global::ROOTNET.Utility.NetToCPPArraydouble cpp_XX = new global::ROOTNET.Utility.NetToCPPArraydouble(XX))
 
 	{
-		var cpp_XX_outoffset = ((global::ROOTNET.Utility.NetToConstCPPArraydouble)cpp_XX).op_Implicit();
+		var cpp_XX_outoffset = cpp_XX.op_Implicit();
 		cxu(NN, cpp_XX_outoffset, ntimes);
 		cpp_XX.Update(XX);
 	}
@@ -312,7 +312,7 @@ using(global::ROOTNET.Utility.NetToCPPArraydouble cpp_XX = new global::ROOTNET.U
 using(global::ROOTNET.Utility.NetToCPPArraydouble cpp_XX = new global::ROOTNET.Utility.NetToCPPArraydouble(XX))
 
 	{
-		var cpp_XX_outoffset = ((global::ROOTNET.Utility.NetToConstCPPArraydouble)cpp_XX).op_Implicit();
+		var cpp_XX_outoffset = cpp_XX.op_Implicit();
 		cxu(NN, cpp_XX_outoffset, 1);
 		cpp_XX.Update(XX);
 	}

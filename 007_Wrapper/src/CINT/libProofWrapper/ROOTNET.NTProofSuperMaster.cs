@@ -859,7 +859,7 @@ namespace ROOTNET
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar123 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 using (var TmpPinvokeVar124 = new ROOTNET.Utility.NetToCPPArrayint(paramArr)) {
-                    int* ptr1 = ((ROOTNET.Utility.NetToConstCPPArrayint) (TmpPinvokeVar124)).op_Implicit();
+                    int* ptr1 = TmpPinvokeVar124.op_Implicit();
                     global::Module1.aos(ptr0, TmpPinvokeVar123.op_Implicit(), ptr1);
                     TmpPinvokeVar124.Update(paramArr);
                 }

@@ -665,7 +665,7 @@ namespace ROOTNET
     public virtual unsafe void Emit (string signal, int[] paramArr) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         using (NetToCPPArrayint __first = new NetToCPPArrayint(paramArr)) { 
-          int* _first = (((NetToConstCPPArrayint)(__first)).op_Implicit());
+          int* _first = (__first.op_Implicit());
           global::Module1.aos((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), _first);
           __first.Update(paramArr);
         }

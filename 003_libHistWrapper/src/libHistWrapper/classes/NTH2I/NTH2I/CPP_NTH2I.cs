@@ -90,7 +90,7 @@ namespace ROOTNET
         public virtual void Adopt(int n, int[] a_array)
         {
             using (ROOTNET.Utility.NetToCPPArrayint a_arrayCpp = new ROOTNET.Utility.NetToCPPArrayint(a_array)) {
-                int* a_arrayPtr = ((ROOTNET.Utility.NetToConstCPPArrayint)a_arrayCpp).op_Implicit();
+                int* a_arrayPtr = a_arrayCpp.op_Implicit();
                 Module1.czx(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
                 a_arrayCpp.Update(a_array);
             }
@@ -438,7 +438,7 @@ namespace ROOTNET
         public static void SmoothArray(int NN, double[] XX, int ntimes)
         {
             using (ROOTNET.Utility.NetToCPPArraydouble XXCpp = new ROOTNET.Utility.NetToCPPArraydouble(XX)) {
-                double* XXPtr = ((ROOTNET.Utility.NetToConstCPPArraydouble)XXCpp).op_Implicit();
+                double* XXPtr = XXCpp.op_Implicit();
                 Module1.cxu(NN, XXPtr, ntimes);
                 XXCpp.Update(XX);
             }
@@ -448,7 +448,7 @@ namespace ROOTNET
         ///Default version of SmoothArray(int, double[]).</summary>
         public static void SmoothArray(int NN, double[] XX) {
             using (ROOTNET.Utility.NetToCPPArraydouble XXCpp = new ROOTNET.Utility.NetToCPPArraydouble(XX)) {
-                double* XXPtr = ((ROOTNET.Utility.NetToConstCPPArraydouble)XXCpp).op_Implicit();
+                double* XXPtr = XXCpp.op_Implicit();
                 Module1.cxu(NN, XXPtr, 1);
                 XXCpp.Update(XX);
             }
