@@ -1,5 +1,4 @@
 using System;
-using RooDouble = System.Double;
 using StdString = System.String;
 using Int_t = System.Int32;
 using Double_t = System.Double;
@@ -59,9 +58,9 @@ namespace ROOTNET {
       public virtual unsafe   void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)    {TKDE_StreamerNVirtual_TBuffer(_instance, (((object)b == null ) ? (TBuffer*)0 : (TBuffer*)b.CPP_Instance_TBuffer()));}
       public virtual unsafe   bool TestBit(UInt32 f)    {Int32 __sResult = (Int32)((Int32)((_instance->fBits & (UInt32)f) != 0 ? 1 : 0));return __sResult != 0;}
       public virtual unsafe   Int32 TestBits(UInt32 f)    {return (Int32)((Int32)(_instance->fBits & (UInt32)f));}
-      public virtual unsafe double op_FunctionCall(RooDouble[] x, RooDouble[] p)    {using(var x_ = new ROOTNET.Utility.NetDoubleArrayToCPP(x)){using(var p_ = new ROOTNET.Utility.NetDoubleArrayToCPP(p)){ return TKDE_op_FunctionCall(_instance, x_.op_Implicit(), p_.op_Implicit()); } }}
+      public virtual unsafe double op_FunctionCall(double[] x, double[] p)    {using(var x_ = new ROOTNET.Utility.NetDoubleArrayToCPP(x)){using(var p_ = new ROOTNET.Utility.NetDoubleArrayToCPP(p)){ return TKDE_op_FunctionCall(_instance, x_.op_Implicit(), p_.op_Implicit()); } }}
       public virtual unsafe double op_FunctionCall(double x)    {return TKDE_op_FunctionCall_Double_t(_instance, x);}
-      public virtual unsafe double op_FunctionCall(RooDouble[] x)    {using(var x_ = new ROOTNET.Utility.NetDoubleArrayToCPP(x)){ return TKDE_op_FunctionCall(_instance, x_.op_Implicit(), (double*)0); } }
+      public virtual unsafe double op_FunctionCall(double[] x)    {using(var x_ = new ROOTNET.Utility.NetDoubleArrayToCPP(x)){ return TKDE_op_FunctionCall(_instance, x_.op_Implicit(), (double*)0); } }
       public virtual unsafe   ROOTNET.Utility.CPPArraydouble AdaptiveWeights {get {return new ROOTNET.Utility.CPPArraydouble(TKDE_GetAdaptiveWeights(_instance));}}
       public virtual unsafe ROOTNET.Interface.NTKDE.EBinning Binning {set {TKDE_SetBinning(_instance, (TKDE.EBinning)value);}}
       public virtual unsafe UInt32 Bit {set {_instance->fBits = (UInt32)(_instance->fBits | (UInt32)(value & 16777215U));}}
