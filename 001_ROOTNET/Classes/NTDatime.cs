@@ -5,7 +5,7 @@ namespace ROOTNET
 {
     /// <summary>
     /// Wrapper of TDatime (date and time packed in 32 bits, 1995..2058, seconds precision) for the interface in
-    /// Root/Interface_2/NTDatime.cs: each member forwards to the native struct's own function.
+    /// src/ROOTNET/Interface/NTDatime.cs: each member forwards to the native struct's own function.
     /// </summary>
     public unsafe class NTDatime : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTDatime
     {

@@ -42,7 +42,7 @@ namespace ROOTNET.Utility
     // float arrays (TArrayF contents)
     internal class NetToConstCPPArrayfloat : NetArrayMarshal<float> { public NetToConstCPPArrayfloat(float[] a) : base(a) { } }
     internal class NetToCPPArrayfloat : NetToConstCPPArrayfloat { public NetToCPPArrayfloat(float[] a) : base(a) { } }
-    // short arrays (TArrayS contents): NetToConstCPPArrayshort and NetToCPPArrayshort of cs/r/WrapperPlumbingLibrary
+    // short arrays (TArrayS contents): NetToConstCPPArrayshort and NetToCPPArrayshort of src/ROOTNET/Utility
     // double arrays
     internal class NetToConstCPPArraydouble : NetArrayMarshal<double> { public NetToConstCPPArraydouble(double[] a) : base(a) { } }
     internal class ArrayConversionServices : NetArrayMarshal<double> { public ArrayConversionServices(double[] a) : base(a) { } }

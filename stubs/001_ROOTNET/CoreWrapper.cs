@@ -1,12 +1,12 @@
 // Bindings of libCoreWrapper: the CoreWrapper entry points (the G1L generator's TApplication__M names and the
-// CoreWrapper/TVirtual*.cs generator's ROOTNET_Interface_NTx_M__ArgTypes names), forwarding to the ROOT stand-in.
+// src/ROOTNET/Interface/TVirtual*.cs generator's ROOTNET_Interface_NTx_M__ArgTypes names), forwarding to the ROOT stand-in.
 using System;
 using ROOT;
 
 internal static unsafe class CoreWrapper
 {
     // --- colours, application, GUI ---
-    // TApplication (tmp/.../wrapper_build/src/CoreWrapper.cs)
+    // TApplication (src/ROOTNET/CoreWrapper.cs)
     internal static void** gApplication => TApplication.Global;
     internal static TApplication* TApplication__TApplication(TApplication* self, sbyte* appClassName, int* argc, sbyte** argv, void* options, int numOptions) => TApplication.Ctor(self, appClassName, argc, argv, options, numOptions);
     internal static sbyte* TApplication__Argv(TApplication* self, int index) => self->Argv(index);
@@ -50,7 +50,7 @@ internal static unsafe class CoreWrapper
     internal static void TQObject__LoadRQ_OBJECT() { }
     internal static void TQObject__StreamerNVirtual(void* self, TBuffer* b) { }
 
-    // TObject as the CoreWrapper/TVirtual*.cs generator names it
+    // TObject as the src/ROOTNET/Interface/TVirtual*.cs generator names it
     internal static void ROOTNET_TObject_AbstractMethod__ConstCharStar(TObject* self, sbyte* method) => self->AbstractMethod(method);
     internal static void ROOTNET_TObject_MayNotUse__ConstCharStar(TObject* self, sbyte* method) => self->MayNotUse(method);
     internal static void ROOTNET_TObject_Obsolete__ConstCharStar_ConstCharStar_ConstCharStar(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);

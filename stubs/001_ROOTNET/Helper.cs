@@ -5,7 +5,7 @@ using ROOT;
 internal static unsafe class Helper
 {
     // --- ids, catalogues, tasks ---
-    // TObject and TTask (CINT/netcorewrapper/NTTask.cs)
+    // TObject and TTask (src/ROOTNET/NTTask.cs)
     internal static void AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
     internal static void MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
     internal static void Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);

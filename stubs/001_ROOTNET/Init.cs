@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the "Init" entry points of TStringLong/CSharp/NTStringLong.cs (operator new and
+// Bindings of libCoreWrapper: the "Init" entry points of src/ROOTNET/NTStringLong.cs (operator new and
 // delete, the TStringLong constructors and statics, and the TString API on its TString), forwarding to the
 // ROOT stand-in. Stands in for native code.
 using ROOT;

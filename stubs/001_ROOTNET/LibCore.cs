@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the [DllImport("libCore")] externs of Root/cint/ROOTDict/NTSignalHandler.cs.
+// Bindings of libCoreWrapper: the [DllImport("libCore")] externs of src/ROOTNET/NTSignalHandler.cs.
 // Those externs stay as written, so "libCore" must be a native library that exports their names. None can be
 // shipped here, so the part resolves "libCore" (NativeLibrary.SetDllImportResolver, set by a module
 // initializer) to a small shared object made at first use by ROOT.SharedObject (stubs/ROOT), whose exported

@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the ManagedLibrary entry points of the CoreWrapper/CoreMisc_* wrappers,
+// Bindings of libCoreWrapper: the ManagedLibrary entry points of the src/ROOTNET/CoreMisc_* wrappers,
 // forwarding to the ROOT stand-in. What each name means is read from the wrapper method that calls it.
 // Bindings of libCoreWrapper: ManagedLibrary, the entry points of the CoreWrapper generator (CoreMisc_*),
 // forwarding to the ROOT stand-in.
@@ -7,7 +7,7 @@ using ROOT;
 internal static unsafe class ManagedLibrary
 {
     // --- ids, catalogues, tasks ---
-    // TObject and TExec (CoreWrapper/CoreMisc_NTExec.cs)
+    // TObject and TExec (src/ROOTNET/CoreMisc_NTExec.cs)
     internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
     internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
     internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);

@@ -130,7 +130,7 @@ internal static unsafe class Module1
     internal static sbyte* fip() => Classes.ImplFileName("TBrowser");
     internal static TBrowser* TBrowser_ctor(TBrowser* self, sbyte* name, sbyte* title) => TBrowser.Ctor(self, name, title);
 
-    // TObject and TString as RootDotNet/NTRemoteObject names them
+    // TObject and TString as src/ROOTNET/NTRemoteObject.cs names them
     // --- collections and arrays ---
     // THashList (the "FromHeaders" names)
     internal static THashList* THashList_THashList_1(THashList* self, int capacity, int rehash) => THashList.Ctor(self, capacity, rehash);
@@ -206,7 +206,7 @@ internal static unsafe class Module1
     internal static int eqq() => TObject.GetDtorOnly();
     internal static void eqr(void* obj) => TObject.SetDtorOnly(obj);
     // --- reflection, streamers, storage ---
-    // TStorage (LibCoreWrapper/NTStorage.cs)
+    // TStorage (src/ROOTNET/NTStorage.cs)
     internal static uint gzb() => TStorage.GetHeapBegin();
     internal static uint gzc() => TStorage.GetHeapEnd();
     internal static uint gze() => TStorage.GetMaxBlockSize();
@@ -231,7 +231,7 @@ internal static unsafe class Module1
     internal static sbyte* gzz() => Classes.ImplFileName("TStorage");
     internal static void* TStorage_GetFreeHookData() => TStorage.GetFreeHookData();
 
-    // TObject ("eqo" family, LibCoreWrapper/NTStreamerSTL, STLstring, String)
+    // TObject ("eqo" family, src/ROOTNET/NTStreamerSTL, STLstring, String)
     internal static void eqr(TObject* obj) => TObject.SetDtorOnly(obj);
     internal static bool eqs() => TObject.GetObjectStat();
     internal static void eqt(bool stat) => TObject.SetObjectStat(stat);
@@ -245,7 +245,7 @@ internal static unsafe class Module1
     internal static sbyte* gpl() => Classes.ImplFileName("TRemoteObject");
     internal static TRemoteObject* TRemoteObject_ctor(TRemoteObject* self, sbyte* name, sbyte* title, sbyte* classname) => TRemoteObject.Ctor(self, name, title, classname);
     // --- ids, catalogues, tasks ---
-    // TFileCollection (5.34.20/NTFileCollection.cs)
+    // TFileCollection (src/ROOTNET/NTFileCollection.cs)
     internal static TFileCollection* TFileCollection_ctor(TFileCollection* self, sbyte* name, sbyte* title, sbyte* textfile, int nfiles, int firstfile) => TFileCollection.Ctor(self, name, title, textfile, nfiles, firstfile);
     internal static int fwx(TFileCollection* self, TFileInfo* info) => self->Add(info);
     internal static int fwx(TFileCollection* self, TFileCollection* coll) => self->Add(coll);
@@ -281,7 +281,7 @@ internal static unsafe class Module1
     internal static void gqb(TSortedList* self, TBuffer* b) { }
     internal static int gqc() => Classes.ImplFileLine("TSortedList");
     internal static sbyte* gqd() => Classes.ImplFileName("TSortedList");
-    // THashTable, TGlobal, TGuiFactory, TInspectorImp (_obj/Debug/AutoGen/CommonIO.cs, the "eyl" family)
+    // THashTable, TGlobal, TGuiFactory, TInspectorImp (src/ROOTNET/CommonIO.cs, the "eyl" family)
     internal static THashTable* THashTable_ctor(THashTable* self, int capacity, int rehashlevel) => THashTable.Ctor(self, capacity, rehashlevel);
     internal static TList* THashTable_GetListForObject(THashTable* self, TObject* obj) => self->GetListForObject(obj);
     internal static TList* THashTable_GetListForObject(THashTable* self, sbyte* name) => self->GetListForObject(name);
@@ -441,7 +441,7 @@ internal static unsafe class Module1
     internal static int gvj() => Classes.ImplFileLine("TStreamerString");
     internal static sbyte* gvk() => Classes.ImplFileName("TStreamerString");
 
-    // descriptive names (ROOTNETSource/NTStreamerBasicType, NTStreamerLoop)
+    // descriptive names (src/ROOTNET/NTStreamerBasicType, NTStreamerLoop)
     internal static void NTObject_AbstractMethod_1760_05(TObject* self, sbyte* method) => self->AbstractMethod(method);
     internal static void NTObject_MayNotUse_1760_04(TObject* self, sbyte* method) => self->MayNotUse(method);
     internal static void NTObject_Obsolete_1760_0e(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);

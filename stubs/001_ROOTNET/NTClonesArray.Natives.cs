@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the receiver-less native calls made inside ROOTNET.NTClonesArray (LibCoreWrapper/,
+// Bindings of libCoreWrapper: the receiver-less native calls made inside ROOTNET.NTClonesArray (src/ROOTNET/NTClonesArray.cs,
 // "C++ Function X wrapper" generator), as a partial piece of that class, forwarding to the ROOT stand-in.
 using ROOT;
 

@@ -1,5 +1,5 @@
 // Bindings of libCoreWrapper: the receiver-less ROOTNET_NTContextMenuImp_* calls of
-// src/CoreWrapper/NTContextMenuImp_Autogen.cs (a partial piece of that class), forwarding to the ROOT stand-in.
+// src/ROOTNET/NTContextMenuImp_Autogen.cs (a partial piece of that class), forwarding to the ROOT stand-in.
 using ROOT;
 
 namespace ROOTNET

@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the receiver-less native calls of NTMemberStreamer (LibCoreWrapper/NTMemberStreamer.cs),
+// Bindings of libCoreWrapper: the receiver-less native calls of NTMemberStreamer (src/ROOTNET/NTMemberStreamer.cs),
 // forwarding to the ROOT stand-in.
 namespace ROOTNET
 {

@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the receiver-less native calls of NTMethodArg (CoreWrapper/NTMethodArg_Autogen.cs),
+// Bindings of libCoreWrapper: the receiver-less native calls of NTMethodArg (src/ROOTNET/NTMethodArg_Autogen.cs),
 // forwarding to the ROOT stand-in.
 using ROOT;
 

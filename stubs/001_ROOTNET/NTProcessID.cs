@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the receiver-less native calls of ROOTNET.NTProcessID (LibCoreWrapper/
+// Bindings of libCoreWrapper: the receiver-less native calls of ROOTNET.NTProcessID (src/ROOTNET/
 // NTProcessID.cs), a partial piece of that class forwarding to the ROOT stand-in.
 using ROOT;
 

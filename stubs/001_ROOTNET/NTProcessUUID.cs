@@ -1,5 +1,5 @@
 // Bindings of libCoreWrapper: the receiver-less native calls of ROOTNET.NTProcessUUID
-// (WrapperPlumbingLibrary/NTProcessUUID.cs), the partial piece of that class that the first commit lacks,
+// (src/ROOTNET/NTProcessUUID.cs), the partial piece of that class that the first commit lacks,
 // forwarding to the ROOT stand-in.
 using ROOT;
 

@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the receiver-less native calls of NTToggle (CoreWrapper/NTToggle_Autogen.cs),
+// Bindings of libCoreWrapper: the receiver-less native calls of NTToggle (src/ROOTNET/NTToggle_Autogen.cs),
 // forwarding to the ROOT stand-in.
 using ROOT;
 

@@ -1,7 +1,7 @@
-// Bindings of libCoreWrapper: the "NativeCalls" entry points of the QuavoVio/plots wrappers (named after
-// CINT's dictionary functions), forwarding to the ROOT stand-in. Stands in for native code.
-// Bindings of libCoreWrapper: NativeCalls, the entry points of the "Cint" generator (QuavoVio), forwarding to
-// the ROOT stand-in. TNamed_Cint_SetName_1 is called on a bare TString (TMap::fName).
+// Bindings of libCoreWrapper: the "NativeCalls" entry points of src/ROOTNET/ntmap.cs and ntobjstring.cs
+// (named after CINT's dictionary functions), forwarding to the ROOT stand-in. Stands in for native code.
+// Bindings of libCoreWrapper: NativeCalls, the entry points of the "Cint" generator (ntmap.cs, ntobjstring.cs),
+// forwarding to the ROOT stand-in. TNamed_Cint_SetName_1 is called on a bare TString (TMap::fName).
 using ROOT;
 
 internal static unsafe class NativeCalls

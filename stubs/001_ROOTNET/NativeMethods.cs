@@ -12,7 +12,7 @@ using ROOT;
 internal static unsafe class NativeMethods
 {
     // --- colours, application, GUI ---
-    // TObject (autogen/NTColor, ROOTNETDev GL and viewer classes)
+    // TObject (src/ROOTNET/NTColor, NTGLManager, NTGLPaintDevice, NTVirtualGLPainter, NTVirtualViewer3D)
     // --- ids, catalogues, tasks ---
     // TObject (NTFileInfo, NTFileInfoMeta, NTFolder: "TObject_X"; NTRefTable: "TObject__X")
     // --- reflection, streamers, storage ---
@@ -193,7 +193,7 @@ internal static unsafe class NativeMethods
     internal static int TFolder_ImplFileLine() => Classes.ImplFileLine("TFolder");
     internal static sbyte* TFolder_ImplFileName() => Classes.ImplFileName("TFolder");
     // --- time, env, signals, undo ---
-    // TQObject (build/tempinterface/Scaffolding_NTQObject.cs)
+    // TQObject (src/ROOTNET/Scaffolding_NTQObject.cs)
     internal static void* OperatorNew(uint size) => Arena.New(size);
     internal static void OperatorDelete(void* p) => Arena.Delete(p);
     internal static TQObject* TQObject_Construct(TQObject* self) => TQObject.Ctor(self);
@@ -266,7 +266,7 @@ internal static unsafe class NativeMethods
     internal static TStreamerElement* TStreamerElement__TStreamerElement(sbyte* name, sbyte* title, int offset, int dtype, sbyte* typeName) =>
         TStreamerElement.Ctor((TStreamerElement*)Arena.New((ulong)sizeof(TStreamerElement)), name, title, offset, dtype, typeName);
 
-    // TClassTable (gClassTable) and TClassMenuItem (autogen/)
+    // TClassTable (gClassTable) and TClassMenuItem (src/ROOTNET/NTClassTable.cs, NTClassMenuItem.cs)
     internal static void** __imp_gClassTable => TClassTable.gClassTable;
     internal static sbyte* TClassTable_At(int index) => TClassTable.At(index);
     internal static int TClassTable_Classes(void* self) => TClassTable.Classes_();

@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the NativeModule entry points of the generated NTQConnection (net10/),
+// Bindings of libCoreWrapper: the NativeModule entry points of the generated NTQConnection (src/ROOTNET/NTQConnection.cs),
 // forwarding to the ROOT stand-in. What each name means is read from the wrapper method that calls it.
 using System;
 using System.Linq;

@@ -1,5 +1,5 @@
 // Bindings of libCoreWrapper: the ROOTNETUnsafe.NativeMethods entry points of the generated NTMessageHandler
-// (ROOTNETCore/), forwarding to the ROOT stand-in. What each name means is read from the wrapper method that
+// (src/ROOTNET/NTMessageHandler.cs), forwarding to the ROOT stand-in. What each name means is read from the wrapper method that
 // calls it. The generator also named the native types in this namespace, for its null-pointer casts only
 // ((ROOTNETUnsafe.TList*)null): those are empty tags here and the parameters that take them are void*.
 using System;

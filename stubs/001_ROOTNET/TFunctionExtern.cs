@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the TFunctionExtern entry points of MemberFunctionDefs/NTFunction.cs,
+// Bindings of libCoreWrapper: the TFunctionExtern entry points of src/ROOTNET/NTFunction.cs,
 // forwarding to the ROOT stand-in.
 using ROOT;
 

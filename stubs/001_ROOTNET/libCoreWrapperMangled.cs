@@ -1,4 +1,4 @@
-// Bindings of libCoreWrapper: the libCoreWrapperMangled entry points of COREROOTNET/NTQClass.cs (TQClass: a TQObject
+// Bindings of libCoreWrapper: the libCoreWrapperMangled entry points of src/ROOTNET/NTQClass.cs (TQClass: a TQObject
 // part and a TClass part), forwarding to the ROOT stand-in. What each name means is read from NTQClass's method.
 using System;
 using ROOT;

@@ -1,4 +1,4 @@
-// Bindings of libGrafWrapper: the [DllImport("*")] externs of libGrafWrapper/src/polyline.cs and curlyline.cs
+// Bindings of libGrafWrapper: the [DllImport("*")] externs of src/ROOTNET/polyline.cs and curlyline.cs
 // (entry points TPolyLine*, TCurlyLine*). "*" is the NativeAOT name for "linked into the program"; under the JIT
 // the part resolves it (NativeLibrary.SetDllImportResolver, set by a module initializer) to a small shared object
 // written at first use, whose exported functions jump through a table filled with the [UnmanagedCallersOnly]

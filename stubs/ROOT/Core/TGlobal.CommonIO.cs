@@ -1,4 +1,4 @@
-// Stand-in for native ROOT: the TGlobal calls the wrappers of _obj/Debug/AutoGen/CommonIO.cs make. A TGlobal
+// Stand-in for native ROOT: the TGlobal calls the wrappers of 001_ROOTNET/src/ROOTNET/CommonIO.cs make. A TGlobal
 // describes a global variable of the CINT interpreter, which the stand-in does not have: no type, no
 // array dimensions, no address, no property bits.
 using ROOT;
