@@ -2252,7 +2252,7 @@ namespace ROOTNET {
         /// <param name="name">containing the total file path</param>
         /// <param name="line">Line number in headerfile</param>
         public virtual void SetDeclFile (string name, int line) {
-          using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(name)) {
+          {
             TClass* _local0;
             sbyte* _local1;
             
@@ -2290,7 +2290,7 @@ namespace ROOTNET {
         /// sent by the dictionary interface
         /// </summary>
         public virtual void SetImplFileName (string implFileName) {
-          using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(implFileName)) {
+          {
             sbyte* _local0;
             
             _local0
@@ -2646,7 +2646,7 @@ namespace ROOTNET {
             return new string((sbyte*)*(int*)((byte*) _instance + TClassOffset + ImplFileNameOffset));
           }
           set {
-            using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(value)) {
+            {
               sbyte* _local0;
               
               _local0
