@@ -19,12 +19,12 @@ namespace ROOTNET
         public virtual unsafe void X2P(double[] x, double[] p)
         {
             using (var cpp_x = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
-            using (var cpp_p = new ROOTNET.Utility.NetToConstCPPArraydouble(p)) { _instance->X2P(cpp_x, cpp_p); cpp_p.Update(p); }
+            using (var cpp_p = new ROOTNET.Utility.NetToCPPArraydouble(p)) { _instance->X2P(cpp_x, cpp_p); cpp_p.Update(p); }
         }
         public virtual unsafe void P2X(double[] p, double[] x, int nTest)
         {
             using (var cpp_p = new ROOTNET.Utility.NetToConstCPPArraydouble(p))
-            using (var cpp_x = new ROOTNET.Utility.NetToConstCPPArraydouble(x)) { _instance->P2X(cpp_p, cpp_x, nTest); cpp_x.Update(x); }
+            using (var cpp_x = new ROOTNET.Utility.NetToCPPArraydouble(x)) { _instance->P2X(cpp_p, cpp_x, nTest); cpp_x.Update(x); }
         }
         public virtual unsafe ROOTNET.Utility.CPPArraydouble GetEigenValues() { return new ROOTNET.Utility.CPPArraydouble(_instance->fEigenValues); }
         public virtual unsafe ROOTNET.Utility.CPPArraydouble GetMeanValues() { return new ROOTNET.Utility.CPPArraydouble(_instance->fMeanValues); }
