@@ -1,6 +1,6 @@
-// Bindings of libHistWrapper: the Module1 entry points of its wrappers (the obfuscated names of one table, read from
-// the wrapper method that calls each; the names added for the constructors and key calls are
-// descriptive), forwarding to the ROOT stand-in.
+// Bindings of libHistWrapper: the Module1 entry points of its wrappers, forwarding to the ROOT stand-in. Each is
+// named Class_Member after the ROOT member it forwards to; the decompiler's obfuscated names stay only where no
+// single member is called (the streamers, with no I/O here, and a few others).
 using System;
 using ROOT;
 
@@ -11,166 +11,160 @@ internal static unsafe class Module1
     internal static void delete(void* p) => Classes.Destroy(p);
 
     // TObject (the "cic" family; TH3S passes its own pointer uncast)
-    internal static void cic(TObject* self, sbyte* method) => self->AbstractMethod(method);
-    internal static void cid(TObject* self, sbyte* method) => self->MayNotUse(method);
-    internal static void cie(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
-    internal static int cif() => TObject.GetDtorOnly();
-    internal static void cig(void* obj) => TObject.SetDtorOnly(obj);
-    internal static bool cih() => TObject.GetObjectStat();
-    internal static void cii(bool stat) => TObject.SetObjectStat(stat);
-    internal static void ari(TObject* self, uint f, bool set) => self->SetBit(f, set);
-    internal static void cic(TH3S* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
-    internal static void cid(TH3S* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
-    internal static void cie(TH3S* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
-    internal static void ari(TH3S* self, uint f, bool set) => ((TObject*)self)->SetBit(f, set);
+    internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool stat) => TObject.SetObjectStat(stat);
+    internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void TObject_AbstractMethod(TH3S* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TH3S* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
+    internal static void TObject_Obsolete(TH3S* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
+    internal static void TObject_SetBit(TH3S* self, uint f, bool set) => ((TObject*)self)->SetBit(f, set);
 
     // TAttLine
     internal static int cnx(TAttLine* self, int px, int py, double xp1, double yp1, double xp2, double yp2) => Geometry.DistancetoLine(px, py, xp1, yp1, xp2, yp2);
 
     // TH1 statics and bin tests (TH3S passes its own pointer)
-    internal static void cxh(bool add) => TH1.AddDirectory(add);
-    internal static bool cxi() => TH1.AddDirectoryStatus();
-    internal static int cxk() => TH1.GetDefaultBufferSize();
-    internal static bool cxl() => TH1.GetDefaultSumw2();
-    internal static void cxs(int bufferSize) => TH1.SetDefaultBufferSize(bufferSize);
-    internal static void cxt(bool sumw2) => TH1.SetDefaultSumw2(sumw2);
-    internal static void cxu(int nn, double* xx, int ntimes) => TH1.SmoothArray(nn, xx, ntimes);
-    internal static void cxv(bool flag) => TH1.StatOverflows(flag);
-    internal static bool cxq(TH1* self, int bin) => self->IsBinOverflow(bin);
-    internal static bool cxr(TH1* self, int bin) => self->IsBinUnderflow(bin);
-    internal static bool cxq(TH3S* self, int bin) => ((TH1*)self)->IsBinOverflow(bin);
-    internal static bool cxr(TH3S* self, int bin) => ((TH1*)self)->IsBinUnderflow(bin);
+    internal static void TH1_AddDirectory(bool add) => TH1.AddDirectory(add);
+    internal static bool TH1_AddDirectoryStatus() => TH1.AddDirectoryStatus();
+    internal static void TH1_SmoothArray(int nn, double* xx, int ntimes) => TH1.SmoothArray(nn, xx, ntimes);
+    internal static void TH1_StatOverflows(bool flag) => TH1.StatOverflows(flag);
+    internal static bool TH1_IsBinOverflow(TH3S* self, int bin) => ((TH1*)self)->IsBinOverflow(bin);
+    internal static bool TH1_IsBinUnderflow(TH3S* self, int bin) => ((TH1*)self)->IsBinUnderflow(bin);
 
     // TArrayD/F/I/S of the histograms' contents
-    internal static void cys(TArrayD* self, double c, int i) => self->AddAt(c, i);
-    internal static void cyt(TArrayD* self, int n, double* array) => self->Set(n, array);
-    internal static void czd(TArrayF* self, float c, int i) => self->AddAt(c, i);
-    internal static void cze(TArrayF* self, int n, float* array) => self->Set(n, array);
-    internal static void czw(TArrayI* self, int c, int i) => self->AddAt(c, i);
-    internal static void czx(TArrayI* self, int n, int* array) => self->Set(n, array);
-    internal static void dau(TArrayS* self, short c, int i) => self->AddAt(c, i);
-    internal static void dav(TArrayS* self, int n, short* array) => self->Set(n, array);
+    internal static void TArrayD_AddAt(TArrayD* self, double c, int i) => self->AddAt(c, i);
+    internal static void TArrayD_Set(TArrayD* self, int n, double* array) => self->Set(n, array);
+    internal static void TArrayF_AddAt(TArrayF* self, float c, int i) => self->AddAt(c, i);
+    internal static void TArrayF_Set(TArrayF* self, int n, float* array) => self->Set(n, array);
+    internal static void TArrayI_AddAt(TArrayI* self, int c, int i) => self->AddAt(c, i);
+    internal static void TArrayI_Set(TArrayI* self, int n, int* array) => self->Set(n, array);
+    internal static void TArrayS_AddAt(TArrayS* self, short c, int i) => self->AddAt(c, i);
+    internal static void TArrayS_Set(TArrayS* self, int n, short* array) => self->Set(n, array);
 
     // class statics (Class_Name, Dictionary, ImplFileLine, ImplFileName) and streamers (no I/O here)
-    internal static sbyte* dca() => Classes.Class_Name("TH2F");
-    internal static void dcb() => Classes.Dictionary("TH2F");
+    internal static sbyte* TH2F_Class_Name() => Classes.Class_Name("TH2F");
+    internal static void TH2F_Dictionary() => Classes.Dictionary("TH2F");
     internal static void dcc(TH2F* self, TBuffer* b) { }
-    internal static int dcd() => Classes.ImplFileLine("TH2F");
-    internal static sbyte* dce() => Classes.ImplFileName("TH2F");
-    internal static sbyte* dci() => Classes.Class_Name("TH2I");
-    internal static void dcj() => Classes.Dictionary("TH2I");
+    internal static int TH2F_ImplFileLine() => Classes.ImplFileLine("TH2F");
+    internal static sbyte* TH2F_ImplFileName() => Classes.ImplFileName("TH2F");
+    internal static sbyte* TH2I_Class_Name() => Classes.Class_Name("TH2I");
+    internal static void TH2I_Dictionary() => Classes.Dictionary("TH2I");
     internal static void dck(TH2I* self, TBuffer* b) { }
-    internal static int dcl() => Classes.ImplFileLine("TH2I");
-    internal static sbyte* dcm() => Classes.ImplFileName("TH2I");
-    internal static sbyte* deh() => Classes.Class_Name("TH3");
-    internal static void dei() => Classes.Dictionary("TH3");
+    internal static int TH2I_ImplFileLine() => Classes.ImplFileLine("TH2I");
+    internal static sbyte* TH2I_ImplFileName() => Classes.ImplFileName("TH2I");
+    internal static sbyte* TH3_Class_Name() => Classes.Class_Name("TH3");
+    internal static void TH3_Dictionary() => Classes.Dictionary("TH3");
     internal static void dej(TH3* self, TBuffer* b) { }
-    internal static int dek() => Classes.ImplFileLine("TH3");
-    internal static sbyte* del() => Classes.ImplFileName("TH3");
-    internal static sbyte* dfn() => Classes.Class_Name("TH3I");
-    internal static void dfo() => Classes.Dictionary("TH3I");
+    internal static int TH3_ImplFileLine() => Classes.ImplFileLine("TH3");
+    internal static sbyte* TH3_ImplFileName() => Classes.ImplFileName("TH3");
+    internal static sbyte* TH3I_Class_Name() => Classes.Class_Name("TH3I");
+    internal static void TH3I_Dictionary() => Classes.Dictionary("TH3I");
     internal static void dfp(TH3I* self, TBuffer* b) { }
-    internal static int dfq() => Classes.ImplFileLine("TH3I");
-    internal static sbyte* dfr() => Classes.ImplFileName("TH3I");
-    internal static sbyte* dfv() => Classes.Class_Name("TH3S");
-    internal static void dfw() => Classes.Dictionary("TH3S");
+    internal static int TH3I_ImplFileLine() => Classes.ImplFileLine("TH3I");
+    internal static sbyte* TH3I_ImplFileName() => Classes.ImplFileName("TH3I");
+    internal static sbyte* TH3S_Class_Name() => Classes.Class_Name("TH3S");
+    internal static void TH3S_Dictionary() => Classes.Dictionary("TH3S");
     internal static void dfx(TH3S* self, TBuffer* b) { }
-    internal static int dfy() => Classes.ImplFileLine("TH3S");
-    internal static sbyte* dfz() => Classes.ImplFileName("TH3S");
-    internal static sbyte* dmt() => Classes.Class_Name("TProfile2D");
-    internal static void dmu() => Classes.Dictionary("TProfile2D");
+    internal static int TH3S_ImplFileLine() => Classes.ImplFileLine("TH3S");
+    internal static sbyte* TH3S_ImplFileName() => Classes.ImplFileName("TH3S");
+    internal static sbyte* TProfile2D_Class_Name() => Classes.Class_Name("TProfile2D");
+    internal static void TProfile2D_Dictionary() => Classes.Dictionary("TProfile2D");
     internal static void dmv(TProfile2D* self, TBuffer* b) { }
-    internal static int dmw() => Classes.ImplFileLine("TProfile2D");
-    internal static sbyte* dmx() => Classes.ImplFileName("TProfile2D");
-    internal static sbyte* dne() => Classes.Class_Name("TProfile3D");
-    internal static void dnf() => Classes.Dictionary("TProfile3D");
+    internal static int TProfile2D_ImplFileLine() => Classes.ImplFileLine("TProfile2D");
+    internal static sbyte* TProfile2D_ImplFileName() => Classes.ImplFileName("TProfile2D");
+    internal static sbyte* TProfile3D_Class_Name() => Classes.Class_Name("TProfile3D");
+    internal static void TProfile3D_Dictionary() => Classes.Dictionary("TProfile3D");
     internal static void dng(TProfile3D* self, TBuffer* b) { }
-    internal static int dnh() => Classes.ImplFileLine("TProfile3D");
-    internal static sbyte* dni() => Classes.ImplFileName("TProfile3D");
-    internal static sbyte* dnz() => Classes.Class_Name("TSpline");
-    internal static void doa() => Classes.Dictionary("TSpline");
+    internal static int TProfile3D_ImplFileLine() => Classes.ImplFileLine("TProfile3D");
+    internal static sbyte* TProfile3D_ImplFileName() => Classes.ImplFileName("TProfile3D");
+    internal static sbyte* TSpline_Class_Name() => Classes.Class_Name("TSpline");
+    internal static void TSpline_Dictionary() => Classes.Dictionary("TSpline");
     internal static void dob(TSpline* self, TBuffer* b) { }
-    internal static int doc() => Classes.ImplFileLine("TSpline");
-    internal static sbyte* dod() => Classes.ImplFileName("TSpline");
-    internal static sbyte* doj() => Classes.Class_Name("TSpline3");
-    internal static void dok() => Classes.Dictionary("TSpline3");
+    internal static int TSpline_ImplFileLine() => Classes.ImplFileLine("TSpline");
+    internal static sbyte* TSpline_ImplFileName() => Classes.ImplFileName("TSpline");
+    internal static sbyte* TSpline3_Class_Name() => Classes.Class_Name("TSpline3");
+    internal static void TSpline3_Dictionary() => Classes.Dictionary("TSpline3");
     internal static void dom(TSpline3* self, TBuffer* b) { }
-    internal static int don() => Classes.ImplFileLine("TSpline3");
-    internal static sbyte* doo() => Classes.ImplFileName("TSpline3");
-    internal static sbyte* dpd() => Classes.Class_Name("TSpline5");
-    internal static void dpe() => Classes.Dictionary("TSpline5");
+    internal static int TSpline3_ImplFileLine() => Classes.ImplFileLine("TSpline3");
+    internal static sbyte* TSpline3_ImplFileName() => Classes.ImplFileName("TSpline3");
+    internal static sbyte* TSpline5_Class_Name() => Classes.Class_Name("TSpline5");
+    internal static void TSpline5_Dictionary() => Classes.Dictionary("TSpline5");
     internal static void dpg(TSpline5* self, TBuffer* b) { }
-    internal static int dph() => Classes.ImplFileLine("TSpline5");
-    internal static sbyte* dpi() => Classes.ImplFileName("TSpline5");
-    internal static sbyte* dpj() => Classes.Class_Name("TSplinePoly");
-    internal static void dpk() => Classes.Dictionary("TSplinePoly");
+    internal static int TSpline5_ImplFileLine() => Classes.ImplFileLine("TSpline5");
+    internal static sbyte* TSpline5_ImplFileName() => Classes.ImplFileName("TSpline5");
+    internal static sbyte* TSplinePoly_Class_Name() => Classes.Class_Name("TSplinePoly");
+    internal static void TSplinePoly_Dictionary() => Classes.Dictionary("TSplinePoly");
     internal static void dpl(TSplinePoly* self, TBuffer* b) { }
-    internal static int dpm() => Classes.ImplFileLine("TSplinePoly");
-    internal static sbyte* dpn() => Classes.ImplFileName("TSplinePoly");
-    internal static sbyte* cpo() => Classes.Class_Name("TF3");
-    internal static void cpp() => Classes.Dictionary("TF3");
+    internal static int TSplinePoly_ImplFileLine() => Classes.ImplFileLine("TSplinePoly");
+    internal static sbyte* TSplinePoly_ImplFileName() => Classes.ImplFileName("TSplinePoly");
+    internal static sbyte* TF3_Class_Name() => Classes.Class_Name("TF3");
+    internal static void TF3_Dictionary() => Classes.Dictionary("TF3");
     internal static void cpq(TF3* self, TBuffer* b) { }
-    internal static int cpr() => Classes.ImplFileLine("TF3");
-    internal static sbyte* cps() => Classes.ImplFileName("TF3");
-    internal static sbyte* cqj() => Classes.Class_Name("TFitResultPtr");
-    internal static void cqk() => Classes.Dictionary("TFitResultPtr");
+    internal static int TF3_ImplFileLine() => Classes.ImplFileLine("TF3");
+    internal static sbyte* TF3_ImplFileName() => Classes.ImplFileName("TF3");
+    internal static sbyte* TFitResultPtr_Class_Name() => Classes.Class_Name("TFitResultPtr");
+    internal static void TFitResultPtr_Dictionary() => Classes.Dictionary("TFitResultPtr");
     internal static void cql(TFitResultPtr* self, TBuffer* b) { }
-    internal static int cqm() => Classes.ImplFileLine("TFitResultPtr");
-    internal static sbyte* cqn() => Classes.ImplFileName("TFitResultPtr");
-    internal static sbyte* crb() => Classes.Class_Name("TFormulaPrimitive");
-    internal static void crc() => Classes.Dictionary("TFormulaPrimitive");
+    internal static int TFitResultPtr_ImplFileLine() => Classes.ImplFileLine("TFitResultPtr");
+    internal static sbyte* TFitResultPtr_ImplFileName() => Classes.ImplFileName("TFitResultPtr");
+    internal static sbyte* TFormulaPrimitive_Class_Name() => Classes.Class_Name("TFormulaPrimitive");
+    internal static void TFormulaPrimitive_Dictionary() => Classes.Dictionary("TFormulaPrimitive");
     internal static void crd(TFormulaPrimitive* self, TBuffer* b) { }
-    internal static int cre() => Classes.ImplFileLine("TFormulaPrimitive");
-    internal static sbyte* crf() => Classes.ImplFileName("TFormulaPrimitive");
-    internal static sbyte* cvy() => Classes.Class_Name("TGraphErrors");
-    internal static void cvz() => Classes.Dictionary("TGraphErrors");
+    internal static int TFormulaPrimitive_ImplFileLine() => Classes.ImplFileLine("TFormulaPrimitive");
+    internal static sbyte* TFormulaPrimitive_ImplFileName() => Classes.ImplFileName("TFormulaPrimitive");
+    internal static sbyte* TGraphErrors_Class_Name() => Classes.Class_Name("TGraphErrors");
+    internal static void TGraphErrors_Dictionary() => Classes.Dictionary("TGraphErrors");
     internal static void cwa(TGraphErrors* self, TBuffer* b) { }
-    internal static int cwb() => Classes.ImplFileLine("TGraphErrors");
-    internal static sbyte* cwc() => Classes.ImplFileName("TGraphErrors");
+    internal static int TGraphErrors_ImplFileLine() => Classes.ImplFileLine("TGraphErrors");
+    internal static sbyte* TGraphErrors_ImplFileName() => Classes.ImplFileName("TGraphErrors");
 
     // TProfile2D / TProfile3D
-    internal static void dmo(bool approx) => TProfile2D.Approximate(approx);
-    internal static void dmp(TProfile2D* self, double zmin, double zmax, sbyte* option) => self->BuildOptions(zmin, zmax, option);
-    internal static sbyte* dmq(TProfile2D* self) => self->GetErrorOption();
-    internal static void dmz(bool approx) => TProfile3D.Approximate(approx);
-    internal static void dna(TProfile3D* self, double tmin, double tmax, sbyte* option) => self->BuildOptions(tmin, tmax, option);
-    internal static sbyte* dnb(TProfile3D* self) => self->GetErrorOption();
+    internal static void TProfile2D_Approximate(bool approx) => TProfile2D.Approximate(approx);
+    internal static void TProfile2D_BuildOptions(TProfile2D* self, double zmin, double zmax, sbyte* option) => self->BuildOptions(zmin, zmax, option);
+    internal static sbyte* TProfile2D_GetErrorOption(TProfile2D* self) => self->GetErrorOption();
+    internal static void TProfile3D_Approximate(bool approx) => TProfile3D.Approximate(approx);
+    internal static void TProfile3D_BuildOptions(TProfile3D* self, double tmin, double tmax, sbyte* option) => self->BuildOptions(tmin, tmax, option);
+    internal static sbyte* TProfile3D_GetErrorOption(TProfile3D* self) => self->GetErrorOption();
 
     // TSpline3 / TSpline5 / TSpline (Test is ROOT's drawing self-test: nothing to draw here)
-    internal static int dof(TSpline3* self, double x) => self->FindX(x);
-    internal static double dog(TSpline3* self, double x) => self->Derivative(x);
+    internal static int TSpline3_FindX(TSpline3* self, double x) => self->FindX(x);
+    internal static double TSpline3_Derivative(TSpline3* self, double x) => self->Derivative(x);
     internal static void doh() { }
-    internal static int doz(TSpline5* self, double x) => self->FindX(x);
-    internal static double dpa(TSpline5* self, double x) => self->Derivative(x);
+    internal static int TSpline5_FindX(TSpline5* self, double x) => self->FindX(x);
+    internal static double TSpline5_Derivative(TSpline5* self, double x) => self->Derivative(x);
     internal static void dpb() { }
 
     // TGraph / TGraphErrors (painting records nothing here)
-    internal static bool cst(TGraph* self) => self->GetEditable();
+    internal static bool TGraph_GetEditable(TGraph* self) => self->GetEditable();
     internal static void csy(TGraph* self, int npoints, double* x, double* y, sbyte* chopt) { }
     internal static void csz(TGraph* self, int npoints, double* x, double* y, sbyte* chopt) { }
-    internal static int cvw(sbyte* fmt) => TGraphErrors.CalculateScanfFields(fmt);
+    internal static int TGraphErrors_CalculateScanfFields(sbyte* fmt) => TGraphErrors.CalculateScanfFields(fmt);
 
     // TFormula / TF1 statics
-    internal static void cny(TFormula* self) => self->Optimize();
-    internal static double cnz(TFormula* self, int ipar) => self->GetParameter(ipar);
-    internal static double cnz(TFormula* self, sbyte* name) => self->GetParameter(name);
-    internal static void coa(int maxop, int maxpar, int maxconst) => TFormula.SetMaxima(maxop, maxpar, maxconst);
-    internal static double cod() => TF1.DerivativeError();
-    internal static void coi() => TF1.InitStandardFunctions();
-    internal static void cok(bool flag) => TF1.AbsValue(flag);
-    internal static void col(bool reject) => TF1.RejectPoint(reject);
-    internal static bool com() => TF1.RejectedPoint();
-    internal static void coo(int num, double* x, double* w, double eps) => TF1.CalcGaussLegendreSamplingPoints(num, x, w, eps);
+    internal static void TFormula_Optimize(TFormula* self) => self->Optimize();
+    internal static double TFormula_GetParameter(TFormula* self, int ipar) => self->GetParameter(ipar);
+    internal static double TFormula_GetParameter(TFormula* self, sbyte* name) => self->GetParameter(name);
+    internal static void TFormula_SetMaxima(int maxop, int maxpar, int maxconst) => TFormula.SetMaxima(maxop, maxpar, maxconst);
+    internal static double TF1_DerivativeError() => TF1.DerivativeError();
+    internal static void TF1_InitStandardFunctions() => TF1.InitStandardFunctions();
+    internal static void TF1_AbsValue(bool flag) => TF1.AbsValue(flag);
+    internal static void TF1_RejectPoint(bool reject) => TF1.RejectPoint(reject);
+    internal static bool TF1_RejectedPoint() => TF1.RejectedPoint();
+    internal static void TF1_CalcGaussLegendreSamplingPoints(int num, double* x, double* w, double eps) => TF1.CalcGaussLegendreSamplingPoints(num, x, w, eps);
 
     // TFitResultPtr
-    internal static TFitResultPtr* bfi(TFitResultPtr* self, TFitResultPtr* rhs) => TFitResultPtr.Ctor(self, rhs);
-    internal static TFitResultPtr* bfi(TFitResultPtr* self, TFitResult* p) => TFitResultPtr.Ctor(self, p);
-    internal static TFitResultPtr* cqg(TFitResultPtr* self, TFitResultPtr* rhs) => self->op_Assign(rhs);
+    internal static TFitResultPtr* TFitResultPtr_Ctor(TFitResultPtr* self, TFitResultPtr* rhs) => TFitResultPtr.Ctor(self, rhs);
+    internal static TFitResultPtr* TFitResultPtr_Ctor(TFitResultPtr* self, TFitResult* p) => TFitResultPtr.Ctor(self, p);
+    internal static TFitResultPtr* TFitResultPtr_op_Assign(TFitResultPtr* self, TFitResultPtr* rhs) => self->op_Assign(rhs);
 
     // TFormulaPrimitive::Eval overloads
-    internal static double cqz(TFormulaPrimitive* self, double* x, double* param) => self->Eval(x, param);
-    internal static double cqz(TFormulaPrimitive* self, TObject* o, double* x) => self->Eval(o, x);
-    internal static double cqz(TFormulaPrimitive* self, double* x) => self->Eval(x);
+    internal static double TFormulaPrimitive_Eval(TFormulaPrimitive* self, double* x, double* param) => self->Eval(x, param);
+    internal static double TFormulaPrimitive_Eval(TFormulaPrimitive* self, TObject* o, double* x) => self->Eval(o, x);
+    internal static double TFormulaPrimitive_Eval(TFormulaPrimitive* self, double* x) => self->Eval(x);
 
     // --- constructors and key calls of the histograms, profiles, graphs, splines, functions ---
     // TH1 (all histograms)
@@ -227,7 +221,7 @@ internal static unsafe class Module1
     internal static int TF1_GetNDF(TF1* self) => self->GetNDF();
     internal static int TF1_GetNumberFitPoints(TF1* self) => self->GetNumberFitPoints();
     internal static TFormulaPrimitive* TFormulaPrimitive_TFormulaPrimitive(TFormulaPrimitive* self, sbyte* name, sbyte* formula) => TFormulaPrimitive.Ctor(self, name, formula);
-    internal static TFitResultPtr* bfi(TFitResultPtr* self, int status) => TFitResultPtr.Ctor(self, status);
+    internal static TFitResultPtr* TFitResultPtr_Ctor(TFitResultPtr* self, int status) => TFitResultPtr.Ctor(self, status);
     // TVirtualHistPainter / TVirtualGraphPainter
     internal static TVirtualHistPainter* TVirtualHistPainter_HistPainter(TH1* obj) => TVirtualHistPainter.HistPainter(obj);
     internal static void TVirtualHistPainter_SetPainter(sbyte* painter) => TVirtualHistPainter.SetPainter(painter);
@@ -253,15 +247,15 @@ internal static unsafe class Module1
     internal static void TVirtualGraphPainter_PaintHelper(TVirtualGraphPainter* self, TGraph* g, sbyte* option) => self->PaintHelper(g, option);
     internal static void TVirtualGraphPainter_PaintStats(TVirtualGraphPainter* self, TGraph* g, TF1* fit) => self->PaintStats(g, fit);
     // THLimitsFinder (its wrapper passes its own pointer to the TObject entries)
-    internal static void cic(THLimitsFinder* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
-    internal static void cid(THLimitsFinder* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
-    internal static void cie(THLimitsFinder* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
-    internal static void ari(THLimitsFinder* self, uint f, bool set) => ((TObject*)self)->SetBit(f, set);
-    internal static sbyte* dgg() => Classes.Class_Name("THLimitsFinder");
-    internal static void dgh() => Classes.Dictionary("THLimitsFinder");
+    internal static void TObject_AbstractMethod(THLimitsFinder* self, sbyte* method) => ((TObject*)self)->AbstractMethod(method);
+    internal static void TObject_MayNotUse(THLimitsFinder* self, sbyte* method) => ((TObject*)self)->MayNotUse(method);
+    internal static void TObject_Obsolete(THLimitsFinder* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => ((TObject*)self)->Obsolete(method, asOfVers, removedFromVers);
+    internal static void TObject_SetBit(THLimitsFinder* self, uint f, bool set) => ((TObject*)self)->SetBit(f, set);
+    internal static sbyte* THLimitsFinder_Class_Name() => Classes.Class_Name("THLimitsFinder");
+    internal static void THLimitsFinder_Dictionary() => Classes.Dictionary("THLimitsFinder");
     internal static void dgi(THLimitsFinder* self, TBuffer* b) { }
-    internal static int dgj() => Classes.ImplFileLine("THLimitsFinder");
-    internal static sbyte* dgk() => Classes.ImplFileName("THLimitsFinder");
+    internal static int THLimitsFinder_ImplFileLine() => Classes.ImplFileLine("THLimitsFinder");
+    internal static sbyte* THLimitsFinder_ImplFileName() => Classes.ImplFileName("THLimitsFinder");
     internal static THLimitsFinder* THLimitsFinder_THLimitsFinder(THLimitsFinder* self) => THLimitsFinder.Ctor(self);
     internal static int THLimitsFinder_FindGoodLimits(THLimitsFinder* self, TH1* h, double xmin, double xmax) => self->FindGoodLimits(h, xmin, xmax);
     internal static void THLimitsFinder_OptimizeLimits(int nbins, int* newbins, double* xmin, double* xmax, bool isInteger) => THLimitsFinder.OptimizeLimits(nbins, newbins, xmin, xmax, isInteger);
@@ -270,47 +264,47 @@ internal static unsafe class Module1
     internal static double TConfidenceLevel_CLsb(TConfidenceLevel* self) => self->CLsb();
     internal static double TConfidenceLevel_CLb(TConfidenceLevel* self) => self->CLb();
     // TGraph2D
-    internal static double ctq(TGraph2D* self) => self->GetXmax();
-    internal static double ctr(TGraph2D* self) => self->GetXmin();
-    internal static double cts(TGraph2D* self) => self->GetYmax();
-    internal static double ctt(TGraph2D* self) => self->GetYmin();
-    internal static double ctu(TGraph2D* self) => self->GetZmax();
-    internal static double ctv(TGraph2D* self) => self->GetZmin();
-    internal static double ctw(TGraph2D* self, double x, double y) => self->Interpolate(x, y);
-    internal static int cty(TGraph2D* self, int ipoint) => self->RemovePoint(ipoint);
-    internal static void ctz(TGraph2D* self, double m) => self->SetMargin(m);
-    internal static void cua(TGraph2D* self, double z) => self->SetMarginBinsContent(z);
-    internal static void cub(TGraph2D* self, double maximum) => self->SetMaximum(maximum);
-    internal static void cuc(TGraph2D* self, double minimum) => self->SetMinimum(minimum);
-    internal static void cud(TGraph2D* self, int npx) => self->SetNpx(npx);
-    internal static void cue(TGraph2D* self, int npy) => self->SetNpy(npy);
-    internal static sbyte* cug() => Classes.Class_Name("TGraph2D");
-    internal static void cuh() => Classes.Dictionary("TGraph2D");
+    internal static double TGraph2D_GetXmax(TGraph2D* self) => self->GetXmax();
+    internal static double TGraph2D_GetXmin(TGraph2D* self) => self->GetXmin();
+    internal static double TGraph2D_GetYmax(TGraph2D* self) => self->GetYmax();
+    internal static double TGraph2D_GetYmin(TGraph2D* self) => self->GetYmin();
+    internal static double TGraph2D_GetZmax(TGraph2D* self) => self->GetZmax();
+    internal static double TGraph2D_GetZmin(TGraph2D* self) => self->GetZmin();
+    internal static double TGraph2D_Interpolate(TGraph2D* self, double x, double y) => self->Interpolate(x, y);
+    internal static int TGraph2D_RemovePoint(TGraph2D* self, int ipoint) => self->RemovePoint(ipoint);
+    internal static void TGraph2D_SetMargin(TGraph2D* self, double m) => self->SetMargin(m);
+    internal static void TGraph2D_SetMarginBinsContent(TGraph2D* self, double z) => self->SetMarginBinsContent(z);
+    internal static void TGraph2D_SetMaximum(TGraph2D* self, double maximum) => self->SetMaximum(maximum);
+    internal static void TGraph2D_SetMinimum(TGraph2D* self, double minimum) => self->SetMinimum(minimum);
+    internal static void TGraph2D_SetNpx(TGraph2D* self, int npx) => self->SetNpx(npx);
+    internal static void TGraph2D_SetNpy(TGraph2D* self, int npy) => self->SetNpy(npy);
+    internal static sbyte* TGraph2D_Class_Name() => Classes.Class_Name("TGraph2D");
+    internal static void TGraph2D_Dictionary() => Classes.Dictionary("TGraph2D");
     internal static void cui(TGraph2D* self, TBuffer* b) { }
-    internal static int cuj() => Classes.ImplFileLine("TGraph2D");
-    internal static sbyte* cuk() => Classes.ImplFileName("TGraph2D");
+    internal static int TGraph2D_ImplFileLine() => Classes.ImplFileLine("TGraph2D");
+    internal static sbyte* TGraph2D_ImplFileName() => Classes.ImplFileName("TGraph2D");
     internal static TGraph2D* TGraph2D_TGraph2D(TGraph2D* self, int n, double* x, double* y, double* z) => TGraph2D.Ctor(self, n, x, y, z);
     internal static void TGraph2D_SetPoint(TGraph2D* self, int n, double x, double y, double z) => self->SetPoint(n, x, y, z);
 
     // TGraphDelaunay
-    internal static double cvj(TGraphDelaunay* self, double x, double y) => self->ComputeZ(x, y);
-    internal static void cvk(TGraphDelaunay* self) => self->FindAllTriangles();
-    internal static double cvl(TGraphDelaunay* self, double x, double y) => self->Interpolate(x, y);
-    internal static void cvm(TGraphDelaunay* self, int n) => self->SetMaxIter(n);
-    internal static void cvn(TGraphDelaunay* self, double z) => self->SetMarginBinsContent(z);
-    internal static sbyte* cvp() => Classes.Class_Name("TGraphDelaunay");
-    internal static void cvq() => Classes.Dictionary("TGraphDelaunay");
+    internal static double TGraphDelaunay_ComputeZ(TGraphDelaunay* self, double x, double y) => self->ComputeZ(x, y);
+    internal static void TGraphDelaunay_FindAllTriangles(TGraphDelaunay* self) => self->FindAllTriangles();
+    internal static double TGraphDelaunay_Interpolate(TGraphDelaunay* self, double x, double y) => self->Interpolate(x, y);
+    internal static void TGraphDelaunay_SetMaxIter(TGraphDelaunay* self, int n) => self->SetMaxIter(n);
+    internal static void TGraphDelaunay_SetMarginBinsContent(TGraphDelaunay* self, double z) => self->SetMarginBinsContent(z);
+    internal static sbyte* TGraphDelaunay_Class_Name() => Classes.Class_Name("TGraphDelaunay");
+    internal static void TGraphDelaunay_Dictionary() => Classes.Dictionary("TGraphDelaunay");
     internal static void cvr(TGraphDelaunay* self, TBuffer* b) { }
-    internal static int cvs() => Classes.ImplFileLine("TGraphDelaunay");
-    internal static sbyte* cvt() => Classes.ImplFileName("TGraphDelaunay");
+    internal static int TGraphDelaunay_ImplFileLine() => Classes.ImplFileLine("TGraphDelaunay");
+    internal static sbyte* TGraphDelaunay_ImplFileName() => Classes.ImplFileName("TGraphDelaunay");
     internal static TGraphDelaunay* TGraphDelaunay_TGraphDelaunay(TGraphDelaunay* self, TGraph2D* g) => TGraphDelaunay.Ctor(self, g);
     // TSVDUnfold
-    internal static double dnr(TSVDUnfold* self, TH1D* truspec, TH1D* unfspec) => self->ComputeChiSquared(truspec, unfspec);
-    internal static sbyte* dnt() => Classes.Class_Name("TSVDUnfold");
-    internal static void dnu() => Classes.Dictionary("TSVDUnfold");
+    internal static double TSVDUnfold_ComputeChiSquared(TSVDUnfold* self, TH1D* truspec, TH1D* unfspec) => self->ComputeChiSquared(truspec, unfspec);
+    internal static sbyte* TSVDUnfold_Class_Name() => Classes.Class_Name("TSVDUnfold");
+    internal static void TSVDUnfold_Dictionary() => Classes.Dictionary("TSVDUnfold");
     internal static void dnv(TSVDUnfold* self, TBuffer* b) { }
-    internal static int dnw() => Classes.ImplFileLine("TSVDUnfold");
-    internal static sbyte* dnx() => Classes.ImplFileName("TSVDUnfold");
+    internal static int TSVDUnfold_ImplFileLine() => Classes.ImplFileLine("TSVDUnfold");
+    internal static sbyte* TSVDUnfold_ImplFileName() => Classes.ImplFileName("TSVDUnfold");
     internal static TSVDUnfold* TSVDUnfold_TSVDUnfold(TSVDUnfold* self, TH1D* bdat, TH1D* bini, TH1D* xini, TH2D* Adet) => TSVDUnfold.Ctor(self, bdat, bini, xini, Adet);
     internal static TH1D* TSVDUnfold_Unfold(TSVDUnfold* self, int kreg) => self->Unfold(kreg);
     internal static TH1D* TSVDUnfold_GetD(TSVDUnfold* self) => self->GetD();

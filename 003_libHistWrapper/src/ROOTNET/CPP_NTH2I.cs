@@ -56,7 +56,7 @@ namespace ROOTNET
         {
             using (ROOTNET.Utility.NetStringToConstCPP methodCpp = new ROOTNET.Utility.NetStringToConstCPP(method))
             {
-                Module1.cic(((global::TObject*)(this._instance)), methodCpp.op_Implicit());
+                Module1.TObject_AbstractMethod(((global::TObject*)(this._instance)), methodCpp.op_Implicit());
             }
         }
         
@@ -64,18 +64,18 @@ namespace ROOTNET
         ///Method has no inlined docs in current library version.</summary>
         public virtual void AddAt(int c, int i)
         {
-            Module1.czw(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), c, i);
+            Module1.TArrayI_AddAt(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), c, i);
         }
         
         public static void AddDirectory([MarshalAs(UnmanagedType.U1)] bool add)
         {
-            Module1.cxh(add);
+            Module1.TH1_AddDirectory(add);
         }
         
         /// <summary>
         ///Default version of AddDirectory(bool).</summary>
         public static void AddDirectory() {
-            Module1.cxh(true);
+            Module1.TH1_AddDirectory(true);
         }
         
         /// <summary>
@@ -84,21 +84,21 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool AddDirectoryStatus()
         {
-            return ((bool)(Module1.cxi()));
+            return ((bool)(Module1.TH1_AddDirectoryStatus()));
         }
         
         public virtual void Adopt(int n, int[] a_array)
         {
             using (ROOTNET.Utility.NetToCPPArrayint a_arrayCpp = new ROOTNET.Utility.NetToCPPArrayint(a_array)) {
                 int* a_arrayPtr = a_arrayCpp.op_Implicit();
-                Module1.czx(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
+                Module1.TArrayI_Set(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
                 a_arrayCpp.Update(a_array);
             }
         }
         
         public static string Class_Name()
         {
-            return ((string)(new string(Module1.dci())));
+            return ((string)(new string(Module1.TH2I_Class_Name())));
         }
         
         /// <summary>
@@ -146,7 +146,7 @@ namespace ROOTNET
         
         public static void Dictionary()
         {
-            Module1.dcj();
+            Module1.TH2I_Dictionary();
         }
         
         /// <summary>
@@ -184,7 +184,7 @@ namespace ROOTNET
         ///Method is static and needs direct call (ClassName.Method).</summary>
         public static int GetDefaultBufferSize()
         {
-            return ((int)(Module1.cxk()));
+            return ((int)(Module1.TH1_GetDefaultBufferSize()));
         }
         
         /// <summary>
@@ -192,7 +192,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetDefaultSumw2()
         {
-            return ((bool)(Module1.cxl()));
+            return ((bool)(Module1.TH1_GetDefaultSumw2()));
         }
         
         public virtual ROOTNET.Interface.NTDirectory GetDirectory()
@@ -202,7 +202,7 @@ namespace ROOTNET
         
         public static int GetDtorOnly()
         {
-            return ((int)(Module1.cif()));
+            return ((int)(Module1.TObject_GetDtorOnly()));
         }
         
         public virtual ROOTNET.Interface.NTList GetListOfFunctions()
@@ -215,7 +215,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat()
         {
-            return ((bool)(Module1.cih()));
+            return ((bool)(Module1.TObject_GetObjectStat()));
         }
         
         /// <summary>
@@ -228,12 +228,12 @@ namespace ROOTNET
         
         public static int ImplFileLine()
         {
-            return ((int)(Module1.dcl()));
+            return ((int)(Module1.TH2I_ImplFileLine()));
         }
         
         public static string ImplFileName()
         {
-            return ((string)(new string(Module1.dcm())));
+            return ((string)(new string(Module1.TH2I_ImplFileName())));
         }
         
         /// <summary>
@@ -279,7 +279,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool IsBinOverflow(int bin)
         {
-            return ((bool)(Module1.cxq(((global::TH1*)(this._instance)), bin)));
+            return ((bool)(Module1.TH1_IsBinOverflow(((global::TH1*)(this._instance)), bin)));
         }
         
         /// <summary>
@@ -288,7 +288,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool IsBinUnderflow(int bin)
         {
-            return ((bool)(Module1.cxr(((global::TH1*)(this._instance)), bin)));
+            return ((bool)(Module1.TH1_IsBinUnderflow(((global::TH1*)(this._instance)), bin)));
         }
         
         /// <summary>
@@ -317,7 +317,7 @@ namespace ROOTNET
         {
             using (ROOTNET.Utility.NetStringToConstCPP methodCpp = new ROOTNET.Utility.NetStringToConstCPP(method))
             {
-                Module1.cid(((global::TObject*)(this._instance)), methodCpp.op_Implicit());
+                Module1.TObject_MayNotUse(((global::TObject*)(this._instance)), methodCpp.op_Implicit());
             }
         }
         
@@ -338,7 +338,7 @@ namespace ROOTNET
                 {
                     using (ROOTNET.Utility.NetStringToConstCPP removedFromVersCpp = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
                     {
-                        Module1.cie(((global::TObject*)(this._instance)), methodCpp.op_Implicit(), asOfVersCpp.op_Implicit(), removedFromVersCpp.op_Implicit());
+                        Module1.TObject_Obsolete(((global::TObject*)(this._instance)), methodCpp.op_Implicit(), asOfVersCpp.op_Implicit(), removedFromVersCpp.op_Implicit());
                     }
                 }
             }
@@ -366,7 +366,7 @@ namespace ROOTNET
         {
             using (ROOTNET.Utility.NetToConstCPPArrayint a_arrayCpp = new ROOTNET.Utility.NetToConstCPPArrayint(a_array)) {
                 int* a_arrayPtr = a_arrayCpp.op_Implicit();
-                Module1.czx(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
+                Module1.TArrayI_Set(((global::TArrayI*)((byte*)this._instance + ArrayIOffset)), n, a_arrayPtr);
             }
         }
         
@@ -374,7 +374,7 @@ namespace ROOTNET
         ///Method is public in the current library version.</summary>
         public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set)
         {
-            Module1.ari(((global::TObject*)(this._instance)), f, set);
+            Module1.TObject_SetBit(((global::TObject*)(this._instance)), f, set);
         }
         
         /// <summary>
@@ -390,40 +390,40 @@ namespace ROOTNET
         ///Method is static and needs direct call (ClassName.Method).</summary>
         public static void SetDefaultBufferSize(int buffersize)
         {
-            Module1.cxs(buffersize);
+            Module1.TH1_SetDefaultBufferSize(buffersize);
         }
         
         /// <summary>
         ///Default version of SetDefaultBufferSize(int).</summary>
         public static void SetDefaultBufferSize() {
-            Module1.cxs(1000);
+            Module1.TH1_SetDefaultBufferSize(1000);
         }
         
         /// <summary>
         ///Method is static and needs direct call (ClassName.Method).</summary>
         public static void SetDefaultSumw2([MarshalAs(UnmanagedType.U1)] bool sumw2)
         {
-            Module1.cxt(sumw2);
+            Module1.TH1_SetDefaultSumw2(sumw2);
         }
         
         /// <summary>
         ///Default version of SetDefaultSumw2(bool).</summary>
         public static void SetDefaultSumw2() {
-            Module1.cxt(true);
+            Module1.TH1_SetDefaultSumw2(true);
         }
         
         /// <summary>
         ///Method is static and needs direct call (ClassName.Method).</summary>
         public static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
-            Module1.cig(((void*)(obj.CPP_Instance_TObject())));
+            Module1.TObject_SetDtorOnly(((void*)(obj.CPP_Instance_TObject())));
         }
         
         /// <summary>
         ///Method is static and needs direct call (ClassName.Method).</summary>
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
         {
-            Module1.cii(stat);
+            Module1.TObject_SetObjectStat(stat);
         }
         
         /// <summary>
@@ -439,7 +439,7 @@ namespace ROOTNET
         {
             using (ROOTNET.Utility.NetToCPPArraydouble XXCpp = new ROOTNET.Utility.NetToCPPArraydouble(XX)) {
                 double* XXPtr = XXCpp.op_Implicit();
-                Module1.cxu(NN, XXPtr, ntimes);
+                Module1.TH1_SmoothArray(NN, XXPtr, ntimes);
                 XXCpp.Update(XX);
             }
         }
@@ -449,7 +449,7 @@ namespace ROOTNET
         public static void SmoothArray(int NN, double[] XX) {
             using (ROOTNET.Utility.NetToCPPArraydouble XXCpp = new ROOTNET.Utility.NetToCPPArraydouble(XX)) {
                 double* XXPtr = XXCpp.op_Implicit();
-                Module1.cxu(NN, XXPtr, 1);
+                Module1.TH1_SmoothArray(NN, XXPtr, 1);
                 XXCpp.Update(XX);
             }
         }
@@ -458,13 +458,13 @@ namespace ROOTNET
         ///Method is static and needs direct call (ClassName.Method).</summary>
         public static void StatOverflows([MarshalAs(UnmanagedType.U1)] bool flag)
         {
-            Module1.cxv(flag);
+            Module1.TH1_StatOverflows(flag);
         }
         
         /// <summary>
         ///Default version of StatOverflows(bool).</summary>
         public static void StatOverflows() {
-            Module1.cxv(true);
+            Module1.TH1_StatOverflows(true);
         }
         
         /// <summary>
@@ -556,11 +556,11 @@ namespace ROOTNET
         {
             get
             {
-                return ((int)(Module1.cxk()));
+                return ((int)(Module1.TH1_GetDefaultBufferSize()));
             }
             set
             {
-                Module1.cxs(value);
+                Module1.TH1_SetDefaultBufferSize(value);
             }
         }
         
@@ -569,12 +569,12 @@ namespace ROOTNET
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((bool)(Module1.cxl()));
+                return ((bool)(Module1.TH1_GetDefaultSumw2()));
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.cxt(value);
+                Module1.TH1_SetDefaultSumw2(value);
             }
         }
         
@@ -606,12 +606,12 @@ namespace ROOTNET
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return ((bool)(Module1.cih()));
+                return ((bool)(Module1.TObject_GetObjectStat()));
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.cii(value);
+                Module1.TObject_SetObjectStat(value);
             }
         }
         

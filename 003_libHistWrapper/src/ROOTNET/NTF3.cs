@@ -55,7 +55,7 @@ namespace ROOTNET
         ///<param name="reject">Bool_t(default = kTRUE)</param>
         public static void AbsValue (bool reject)
         {
-        Module1.cok (reject);
+        Module1.TF1_AbsValue (reject);
         }
     
         /// <summary>
@@ -63,7 +63,7 @@ namespace ROOTNET
         /// </summary>
         public static void AbsValue ()
         {
-        Module1.cok (true);
+        Module1.TF1_AbsValue (true);
         }
     
         /// <summary>
@@ -72,7 +72,7 @@ namespace ROOTNET
         public virtual void AbstractMethod (string method)
         {
         using (var methodT = new NetStringToConstCPP (method))
-        Module1.cic((TObject*)_instance, methodT);
+        Module1.TObject_AbstractMethod((TObject*)_instance, methodT);
         }
     
         /// <summary>
@@ -90,7 +90,7 @@ namespace ROOTNET
         using (var safe_w = new ArrayConversionServices (w))
         {
         double* w_T = safe_w;
-        Module1.coo(num, x_T, w_T, eps);
+        Module1.TF1_CalcGaussLegendreSamplingPoints(num, x_T, w_T, eps);
         safe_x.Update (x);
         safe_w.Update (w);
         }
@@ -111,7 +111,7 @@ namespace ROOTNET
         using (var safe_w = new ArrayConversionServices (w))
         {
         double* w_T = safe_w;
-        Module1.coo(num, x_T, w_T, 3E-11);
+        Module1.TF1_CalcGaussLegendreSamplingPoints(num, x_T, w_T, 3E-11);
         safe_x.Update (x);
         safe_w.Update (w);
         }
@@ -123,7 +123,7 @@ namespace ROOTNET
         /// </summary>
         public static string Class_Name ()
         {
-        return new string( Module1.cpo () );
+        return new string( Module1.TF3_Class_Name () );
         }
     
         /// <summary>
@@ -174,7 +174,7 @@ namespace ROOTNET
         /// </summary>
         public static double DerivativeError ()
         {
-        return Module1.cod ();
+        return Module1.TF1_DerivativeError ();
         }
     
         /// <summary>
@@ -182,7 +182,7 @@ namespace ROOTNET
         /// </summary>
         public static void Dictionary ()
         {
-        Module1.cpp ();
+        Module1.TF3_Dictionary ();
         }
     
         /// <summary>
@@ -212,7 +212,7 @@ namespace ROOTNET
         /// </summary>
         public static int GetDtorOnly ()
         {
-        return Module1.cif ();
+        return Module1.TObject_GetDtorOnly ();
         }
     
         /// <summary>
@@ -244,7 +244,7 @@ namespace ROOTNET
         /// </summary>
         public static bool GetObjectStat ()
         {
-        return Module1.cih ();
+        return Module1.TObject_GetObjectStat ();
         }
     
         /// <summary>
@@ -253,7 +253,7 @@ namespace ROOTNET
         ///<param name="ipar">Int_t</param>
         public virtual double GetParameter (Int32 ipar)
         {
-        return Module1.cnz ((TFormula*)_instance, ipar);
+        return Module1.TFormula_GetParameter ((TFormula*)_instance, ipar);
         }
     
         /// <summary>
@@ -263,7 +263,7 @@ namespace ROOTNET
         public virtual double GetParameter (string name)
         {
         using (var nameT = new NetStringToConstCPP (name))
-        return Module1.cnz ((TFormula*)_instance, nameT);
+        return Module1.TFormula_GetParameter ((TFormula*)_instance, nameT);
         }
     
         /// <summary>
@@ -279,7 +279,7 @@ namespace ROOTNET
         /// </summary>
         public static int ImplFileLine ()
         {
-        return Module1.cpr ();
+        return Module1.TF3_ImplFileLine ();
         }
     
         /// <summary>
@@ -287,7 +287,7 @@ namespace ROOTNET
         /// </summary>
         public static string ImplFileName ()
         {
-        return new string( Module1.cps () );
+        return new string( Module1.TF3_ImplFileName () );
         }
     
         /// <summary>
@@ -295,7 +295,7 @@ namespace ROOTNET
         /// </summary>
         public static void InitStandardFunctions ()
         {
-        Module1.coi ();
+        Module1.TF1_InitStandardFunctions ();
         }
     
         /// <summary>
@@ -355,7 +355,7 @@ namespace ROOTNET
         public virtual void MayNotUse (string method)
         {
         using (var methodT = new NetStringToConstCPP (method))
-        Module1.cid((TObject*)_instance, methodT);
+        Module1.TObject_MayNotUse((TObject*)_instance, methodT);
         }
     
         /// <summary>
@@ -388,7 +388,7 @@ namespace ROOTNET
         using (var methodT = new NetStringToConstCPP (method))
         using (var asOfVersT = new NetStringToConstCPP (asOfVers))
         using (var removedFromVersT = new NetStringToConstCPP (removedFromVers))
-        Module1.cie((TObject*)_instance, methodT, asOfVersT, removedFromVersT);
+        Module1.TObject_Obsolete((TObject*)_instance, methodT, asOfVersT, removedFromVersT);
         }
     
         /// <summary>
@@ -396,7 +396,7 @@ namespace ROOTNET
         /// </summary>
         public virtual void Optimize ()
         {
-        Module1.cny ((TFormula*)_instance);
+        Module1.TFormula_Optimize ((TFormula*)_instance);
         }
     
         /// <summary>
@@ -405,7 +405,7 @@ namespace ROOTNET
         ///<param name="reject">Bool_t(default = kTRUE)</param>
         public static void RejectPoint (bool reject)
         {
-        Module1.col (reject);
+        Module1.TF1_RejectPoint (reject);
         }
     
         /// <summary>
@@ -413,7 +413,7 @@ namespace ROOTNET
         /// </summary>
         public static void RejectPoint ()
         {
-        Module1.col (true);
+        Module1.TF1_RejectPoint (true);
         }
     
         /// <summary>
@@ -421,7 +421,7 @@ namespace ROOTNET
         /// </summary>
         public static bool RejectedPoint ()
         {
-        return Module1.com ();
+        return Module1.TF1_RejectedPoint ();
         }
     
         /// <summary>
@@ -440,7 +440,7 @@ namespace ROOTNET
         ///<param name="set">Bool_t(default = kTRUE)</param>
         public virtual void SetBit (UInt32 f, bool set)
         {
-        Module1.ari((TObject*)_instance, f, set);
+        Module1.TObject_SetBit((TObject*)_instance, f, set);
         }
     
         /// <summary>
@@ -458,7 +458,7 @@ namespace ROOTNET
         ///<param name="obj">NTObject</param>
         public static void SetDtorOnly (ROOTNET.Interface.NTObject obj)
         {
-        Module1.cig (obj.CPP_Instance_TObject());
+        Module1.TObject_SetDtorOnly (obj.CPP_Instance_TObject());
         }
     
         /// <summary>
@@ -469,7 +469,7 @@ namespace ROOTNET
         ///<param name="maxconst">Int_t</param>
         public static void SetMaxima (Int32 maxop, Int32 maxpar, Int32 maxconst)
         {
-        Module1.coa (maxop, maxpar, maxconst);
+        Module1.TFormula_SetMaxima (maxop, maxpar, maxconst);
         }
     
         /// <summary>
@@ -479,7 +479,7 @@ namespace ROOTNET
         ///<param name="maxpar">Int_t</param>
         public static void SetMaxima (Int32 maxop, Int32 maxpar)
         {
-        Module1.coa (maxop, maxpar, 1000);
+        Module1.TFormula_SetMaxima (maxop, maxpar, 1000);
         }
     
         /// <summary>
@@ -488,7 +488,7 @@ namespace ROOTNET
         ///<param name="maxop">Int_t</param>
         public static void SetMaxima (Int32 maxop)
         {
-        Module1.coa (maxop, 1000, 1000);
+        Module1.TFormula_SetMaxima (maxop, 1000, 1000);
         }
     
         /// <summary>
@@ -496,7 +496,7 @@ namespace ROOTNET
         /// </summary>
         public static void SetMaxima ()
         {
-        Module1.coa (1000, 1000, 1000);
+        Module1.TFormula_SetMaxima (1000, 1000, 1000);
         }
     
         /// <summary>
@@ -505,7 +505,7 @@ namespace ROOTNET
         ///<param name="stat">Bool_t</param>
         public static void SetObjectStat (bool stat)
         {
-        Module1.cii (stat);
+        Module1.TObject_SetObjectStat (stat);
         }
     
         /// <summary>
@@ -651,7 +651,7 @@ namespace ROOTNET
         /// public generic virtual Void property
         /// </summary>
         public virtual int Maxima { set {
-        Module1.coa (value, 1000, 1000);
+        Module1.TFormula_SetMaxima (value, 1000, 1000);
         } }
 
         /// <summary>
@@ -679,9 +679,9 @@ namespace ROOTNET
         /// public generic virtual Bool_t property
         /// </summary>
         public virtual bool ObjectStat { get {
-        return Module1.cih();
+        return Module1.TObject_GetObjectStat();
         } set {
-        Module1.cii(value);
+        Module1.TObject_SetObjectStat(value);
         } }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace ROOTNET
           {
             TFitResultPtr* rhsT = rhs == null ? null : rhs.CPP_Instance_TFitResultPtr();
             TFitResultPtr* mem = (TFitResultPtr*) Module1.@new (12);
-            try { _instance = mem == null ? null : Module1.bfi (mem, rhsT); }
+            try { _instance = mem == null ? null : Module1.TFitResultPtr_Ctor (mem, rhsT); }
             catch { Module1.delete (mem); throw; }
           }
           catch { base.Dispose (true); throw; }
@@ -42,7 +42,7 @@ namespace ROOTNET
           {
             TFitResult* pT = p == null ? null : p.CPP_Instance_TFitResult();
             TFitResultPtr* mem = (TFitResultPtr*) Module1.@new (12);
-            try { _instance = mem == null ? null : Module1.bfi (mem, pT); }
+            try { _instance = mem == null ? null : Module1.TFitResultPtr_Ctor (mem, pT); }
             catch { Module1.delete (mem); throw; }
           }
           catch { base.Dispose (true); throw; }
@@ -93,7 +93,7 @@ namespace ROOTNET
         /// </summary>
         public static string Class_Name ()
         {
-        return new string( Module1.cqj () );
+        return new string( Module1.TFitResultPtr_Class_Name () );
         }
     
         /// <summary>
@@ -117,7 +117,7 @@ namespace ROOTNET
         /// </summary>
         public static void Dictionary ()
         {
-        Module1.cqk ();
+        Module1.TFitResultPtr_Dictionary ();
         }
     
         /// <summary>
@@ -133,7 +133,7 @@ namespace ROOTNET
         /// </summary>
         public static int ImplFileLine ()
         {
-        return Module1.cqm ();
+        return Module1.TFitResultPtr_ImplFileLine ();
         }
     
         /// <summary>
@@ -141,7 +141,7 @@ namespace ROOTNET
         /// </summary>
         public static string ImplFileName ()
         {
-        return new string( Module1.cqn () );
+        return new string( Module1.TFitResultPtr_ImplFileName () );
         }
     
         /// <summary>
@@ -170,7 +170,7 @@ namespace ROOTNET
         [System.Runtime.CompilerServices.SpecialName]
         public virtual ROOTNET.Interface.NTFitResultPtr op_Assign (ROOTNET.Interface.NTFitResultPtr rhs)
         {
-        return new ROOTNET.NTFitResultPtr(Module1.cqg (_instance, rhs == null ? null : rhs.CPP_Instance_TFitResultPtr()
+        return new ROOTNET.NTFitResultPtr(Module1.TFitResultPtr_op_Assign (_instance, rhs == null ? null : rhs.CPP_Instance_TFitResultPtr()
     ));
         }
         
@@ -183,7 +183,7 @@ namespace ROOTNET
           try
           {
             TFitResultPtr* mem = (TFitResultPtr*) Module1.@new (12);
-            try { _instance = mem == null ? null : Module1.bfi (mem, status); }
+            try { _instance = mem == null ? null : Module1.TFitResultPtr_Ctor (mem, status); }
             catch { Module1.delete (mem); throw; }
           }
           catch { base.Dispose (true); throw; }

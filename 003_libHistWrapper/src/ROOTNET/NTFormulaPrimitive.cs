@@ -39,7 +39,7 @@ namespace ROOTNET
         public virtual void AbstractMethod (string method)
         {
         using (var methodT = new NetStringToConstCPP (method))
-        Module1.cic((TObject*)_instance, methodT);
+        Module1.TObject_AbstractMethod((TObject*)_instance, methodT);
         }
     
         /// <summary>
@@ -47,7 +47,7 @@ namespace ROOTNET
         /// </summary>
         public static string Class_Name ()
         {
-        return new string( Module1.crb () );
+        return new string( Module1.TFormulaPrimitive_Class_Name () );
         }
     
         /// <summary>
@@ -71,7 +71,7 @@ namespace ROOTNET
         /// </summary>
         public static void Dictionary ()
         {
-        Module1.crc ();
+        Module1.TFormulaPrimitive_Dictionary ();
         }
     
         /// <summary>
@@ -88,7 +88,7 @@ namespace ROOTNET
         {
         double* param_T = safe_param;
         double ret;
-        ret = Module1.cqz (_instance, x_T, param_T);
+        ret = Module1.TFormulaPrimitive_Eval (_instance, x_T, param_T);
         safe_x.Update (x);
         safe_param.Update (param);
         return ret;
@@ -107,7 +107,7 @@ namespace ROOTNET
         {
         double* x_T = safe_x;
         double ret;
-        ret = Module1.cqz (_instance, o == null ? null : o.CPP_Instance_TObject(), x_T);
+        ret = Module1.TFormulaPrimitive_Eval (_instance, o == null ? null : o.CPP_Instance_TObject(), x_T);
         safe_x.Update (x);
         return ret;
         }
@@ -123,7 +123,7 @@ namespace ROOTNET
         {
         double* x_T = safe_x;
         double ret;
-        ret = Module1.cqz (_instance, x_T);
+        ret = Module1.TFormulaPrimitive_Eval (_instance, x_T);
         safe_x.Update (x);
         return ret;
         }
@@ -134,7 +134,7 @@ namespace ROOTNET
         /// </summary>
         public static int GetDtorOnly ()
         {
-        return Module1.cif ();
+        return Module1.TObject_GetDtorOnly ();
         }
     
         /// <summary>
@@ -142,7 +142,7 @@ namespace ROOTNET
         /// </summary>
         public static bool GetObjectStat ()
         {
-        return Module1.cih ();
+        return Module1.TObject_GetObjectStat ();
         }
     
         /// <summary>
@@ -150,7 +150,7 @@ namespace ROOTNET
         /// </summary>
         public static int ImplFileLine ()
         {
-        return Module1.cre ();
+        return Module1.TFormulaPrimitive_ImplFileLine ();
         }
     
         /// <summary>
@@ -158,7 +158,7 @@ namespace ROOTNET
         /// </summary>
         public static string ImplFileName ()
         {
-        return new string( Module1.crf () );
+        return new string( Module1.TFormulaPrimitive_ImplFileName () );
         }
     
         /// <summary>
@@ -218,7 +218,7 @@ namespace ROOTNET
         public virtual void MayNotUse (string method)
         {
         using (var methodT = new NetStringToConstCPP (method))
-        Module1.cid((TObject*)_instance, methodT);
+        Module1.TObject_MayNotUse((TObject*)_instance, methodT);
         }
     
         /// <summary>
@@ -243,7 +243,7 @@ namespace ROOTNET
         using (var methodT = new NetStringToConstCPP (method))
         using (var asOfVersT = new NetStringToConstCPP (asOfVers))
         using (var removedFromVersT = new NetStringToConstCPP (removedFromVers))
-        Module1.cie((TObject*)_instance, methodT, asOfVersT, removedFromVersT);
+        Module1.TObject_Obsolete((TObject*)_instance, methodT, asOfVersT, removedFromVersT);
         }
     
         /// <summary>
@@ -262,7 +262,7 @@ namespace ROOTNET
         ///<param name="set">Bool_t(default = kTRUE)</param>
         public virtual void SetBit (UInt32 f, bool set)
         {
-        Module1.ari((TObject*)_instance, f, set);
+        Module1.TObject_SetBit((TObject*)_instance, f, set);
         }
     
         /// <summary>
@@ -280,7 +280,7 @@ namespace ROOTNET
         ///<param name="obj">NTObject</param>
         public static void SetDtorOnly (ROOTNET.Interface.NTObject obj)
         {
-        Module1.cig (obj.CPP_Instance_TObject());
+        Module1.TObject_SetDtorOnly (obj.CPP_Instance_TObject());
         }
     
         /// <summary>
@@ -289,7 +289,7 @@ namespace ROOTNET
         ///<param name="stat">Bool_t</param>
         public static void SetObjectStat (bool stat)
         {
-        Module1.cii (stat);
+        Module1.TObject_SetObjectStat (stat);
         }
     
         /// <summary>
@@ -356,9 +356,9 @@ namespace ROOTNET
         /// public generic virtual Bool_t property
         /// </summary>
         public virtual bool ObjectStat { get {
-        return Module1.cih();
+        return Module1.TObject_GetObjectStat();
         } set {
-        Module1.cii(value);
+        Module1.TObject_SetObjectStat(value);
         } }
         
             // Constructor (the primitive's function given as formula text; ROOT's takes a C function pointer)

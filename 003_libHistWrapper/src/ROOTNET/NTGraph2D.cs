@@ -25,14 +25,14 @@ namespace ROOTNET
         public virtual unsafe void AbstractMethod(string method)
         {
 using(var NetRef_method=new NetStringToConstCPP(method)){
-        Module1.cic((TObject*)(_instance), NetRef_method);}
+        Module1.TObject_AbstractMethod((TObject*)(_instance), NetRef_method);}
 
         }
 
         public static string Class_Name()
         {
             unsafe {
-            return new string(Module1.cug()); }
+            return new string(Module1.TGraph2D_Class_Name()); }
 
         }
 
@@ -65,7 +65,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public static void Dictionary()
         {
-        Module1.cuh();
+        Module1.TGraph2D_Dictionary();
         }
 
         public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
@@ -82,7 +82,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public static int GetDtorOnly()
         {
-        return (int)Module1.cif();
+        return (int)Module1.TObject_GetDtorOnly();
 
         }
 
@@ -122,7 +122,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public static bool GetObjectStat()
         {
-        return Module1.cih() ? true : false;
+        return Module1.TObject_GetObjectStat() ? true : false;
 
         }
 
@@ -134,13 +134,13 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public virtual unsafe double GetXmax()
         {
-        return Module1.ctq(_instance);
+        return Module1.TGraph2D_GetXmax(_instance);
 
         }
 
         public virtual unsafe double GetXmin()
         {
-        return Module1.ctr(_instance);
+        return Module1.TGraph2D_GetXmin(_instance);
 
         }
 
@@ -152,13 +152,13 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public virtual unsafe double GetYmax()
         {
-        return Module1.cts(_instance);
+        return Module1.TGraph2D_GetYmax(_instance);
 
         }
 
         public virtual unsafe double GetYmin()
         {
-        return Module1.ctt(_instance);
+        return Module1.TGraph2D_GetYmin(_instance);
 
         }
 
@@ -170,32 +170,32 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public virtual unsafe double GetZmax()
         {
-        return Module1.ctu(_instance);
+        return Module1.TGraph2D_GetZmax(_instance);
 
         }
 
         public virtual unsafe double GetZmin()
         {
-        return Module1.ctv(_instance);
+        return Module1.TGraph2D_GetZmin(_instance);
 
         }
 
         public static int ImplFileLine()
         {
-        return Module1.cuj();
+        return Module1.TGraph2D_ImplFileLine();
 
         }
 
         public static string ImplFileName()
         {
         unsafe {
-        return new string(Module1.cuk()); }
+        return new string(Module1.TGraph2D_ImplFileName()); }
 
         }
 
         public virtual unsafe double Interpolate(double x, double y)
         {
-        return Module1.ctw(_instance, (double)x, (double)y);
+        return Module1.TGraph2D_Interpolate(_instance, (double)x, (double)y);
 
         }
 
@@ -223,7 +223,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
         public virtual unsafe void MayNotUse(string method)
         {
 using(var NetRef_method=new NetStringToConstCPP(method)){
-        Module1.cid((TObject*)(_instance), NetRef_method);}
+        Module1.TObject_MayNotUse((TObject*)(_instance), NetRef_method);}
 
         }
 
@@ -237,13 +237,13 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 using(var NetRef_method=new NetStringToConstCPP(method)){
 using(var NetRef_asOfVers=new NetStringToConstCPP(asOfVers)){
 using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
-        Module1.cie((TObject*)(_instance), NetRef_method, NetRef_asOfVers, NetRef_removedFromVers);}}}
+        Module1.TObject_Obsolete((TObject*)(_instance), NetRef_method, NetRef_asOfVers, NetRef_removedFromVers);}}}
 
         }
 
         public virtual unsafe int RemovePoint(int ipoint)
         {
-        return Module1.cty(_instance, (int)ipoint);
+        return Module1.TGraph2D_RemovePoint(_instance, (int)ipoint);
 
         }
 
@@ -256,7 +256,7 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
 
         public virtual unsafe void SetBit(uint f, bool set)
         {
-        Module1.ari((TObject*)(_instance), (uint)f, set);
+        Module1.TObject_SetBit((TObject*)(_instance), (uint)f, set);
 
         }
 
@@ -269,31 +269,31 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
 
         public static unsafe void SetDtorOnly(NTObject obj)
         {
-        Module1.cig((void*)(obj.CPP_Instance_TObject()));
+        Module1.TObject_SetDtorOnly((void*)(obj.CPP_Instance_TObject()));
 
         }
 
         public virtual unsafe void SetMargin(double m)
         {
-        Module1.ctz(_instance, (double)m);
+        Module1.TGraph2D_SetMargin(_instance, (double)m);
 
         }
 
         public virtual unsafe void SetMargin()
         {
-        Module1.ctz(_instance, (double)0.1);
+        Module1.TGraph2D_SetMargin(_instance, (double)0.1);
 
         }
 
         public virtual unsafe void SetMarginBinsContent(double z)
         {
-        Module1.cua(_instance, (double)z);
+        Module1.TGraph2D_SetMarginBinsContent(_instance, (double)z);
 
         }
 
         public virtual unsafe void SetMarginBinsContent()
         {
-        Module1.cua(_instance, (double)0.0);
+        Module1.TGraph2D_SetMarginBinsContent(_instance, (double)0.0);
 
         }
 
@@ -311,55 +311,55 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
 
         public virtual unsafe void SetMaximum(double maximum)
         {
-        Module1.cub(_instance, (double)maximum);
+        Module1.TGraph2D_SetMaximum(_instance, (double)maximum);
 
         }
 
         public virtual unsafe void SetMaximum()
         {
-        Module1.cub(_instance, (double)-1111.0);
+        Module1.TGraph2D_SetMaximum(_instance, (double)-1111.0);
 
         }
 
         public virtual unsafe void SetMinimum(double minimum)
         {
-        Module1.cuc(_instance, (double)minimum);
+        Module1.TGraph2D_SetMinimum(_instance, (double)minimum);
 
         }
 
         public virtual unsafe void SetMinimum()
         {
-        Module1.cuc(_instance, (double)-1111.0);
+        Module1.TGraph2D_SetMinimum(_instance, (double)-1111.0);
 
         }
 
         public virtual unsafe void SetNpx(int npx)
         {
-        Module1.cud(_instance, (int)npx);
+        Module1.TGraph2D_SetNpx(_instance, (int)npx);
 
         }
 
         public virtual unsafe void SetNpx()
         {
-        Module1.cud(_instance, (int)40);
+        Module1.TGraph2D_SetNpx(_instance, (int)40);
 
         }
 
         public virtual unsafe void SetNpy(int npx)
         {
-        Module1.cue(_instance, (int)npx);
+        Module1.TGraph2D_SetNpy(_instance, (int)npx);
 
         }
 
         public virtual unsafe void SetNpy()
         {
-        Module1.cue(_instance, (int)40);
+        Module1.TGraph2D_SetNpy(_instance, (int)40);
 
         }
 
         public static void SetObjectStat(bool stat)
         {
-        Module1.cii(stat);
+        Module1.TObject_SetObjectStat(stat);
 
         }
 
@@ -424,12 +424,12 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         public virtual double Margin { get { unsafe { 
         return (*(double*)((int)_instance+128));
             }} set { unsafe {
-        Module1.ctz(_instance, (double)value);
+        Module1.TGraph2D_SetMargin(_instance, (double)value);
                 }}
         }		
 
         public virtual double MarginBinsContent { set { unsafe {
-        Module1.cua(_instance, (double)value);
+        Module1.TGraph2D_SetMarginBinsContent(_instance, (double)value);
                 }}
         }		
 
@@ -439,12 +439,12 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         }		
 
         public virtual double Maximum { set { unsafe {
-        Module1.cub(_instance, (double)value);
+        Module1.TGraph2D_SetMaximum(_instance, (double)value);
                 }}
         }		
 
         public virtual double Minimum { set { unsafe {
-        Module1.cuc(_instance, (double)value);
+        Module1.TGraph2D_SetMinimum(_instance, (double)value);
                 }}
         }		
 
@@ -456,21 +456,21 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         public virtual int Npx { get { unsafe { 
             return (*(int*)((int)_instance+80));
             }} set { unsafe {
-        Module1.cud(_instance, (int)value);
+        Module1.TGraph2D_SetNpx(_instance, (int)value);
                 }}
         }		
 
         public virtual int Npy { get { unsafe { 
             return (*(int*)((int)_instance+84));
             }} set { unsafe {
-        Module1.cue(_instance, (int)value);
+        Module1.TGraph2D_SetNpy(_instance, (int)value);
                 }}
         }		
 
         public virtual bool ObjectStat { get { unsafe {
-        return Module1.cih() ? true : false;
+        return Module1.TObject_GetObjectStat() ? true : false;
             }} set { unsafe {
-        Module1.cii(value);
+        Module1.TObject_SetObjectStat(value);
                 }}
         }		
 
@@ -480,12 +480,12 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         }
 
         public virtual double Xmax { get { unsafe {
-        return Module1.ctq(_instance);
+        return Module1.TGraph2D_GetXmax(_instance);
             }} 
         }		
 
         public virtual double Xmin { get { unsafe {
-        return Module1.ctr(_instance);
+        return Module1.TGraph2D_GetXmin(_instance);
             }} 
         }		
 
@@ -495,12 +495,12 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         }
 
         public virtual double Ymax { get { unsafe {
-        return Module1.cts(_instance);
+        return Module1.TGraph2D_GetYmax(_instance);
             }} 
         }		
 
         public virtual double Ymin { get { unsafe {
-        return Module1.ctt(_instance);
+        return Module1.TGraph2D_GetYmin(_instance);
             }} 
         }		
 
@@ -510,12 +510,12 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         }
 
         public virtual double Zmax { get { unsafe {
-        return Module1.ctu(_instance);
+        return Module1.TGraph2D_GetZmax(_instance);
             }} 
         }		
 
         public virtual double Zmin { get { unsafe {
-        return Module1.ctv(_instance);
+        return Module1.TGraph2D_GetZmin(_instance);
             }} 
         }		
             // ROOT's public constructors and the 2-D graph's key calls, forwarding to the stand-in

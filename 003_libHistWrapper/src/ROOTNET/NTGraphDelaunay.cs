@@ -35,7 +35,7 @@ namespace ROOTNET {
         /// </remarks>
         public new virtual unsafe void AbstractMethod(string method) {
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.cic(((TObject*)(_instance)), mstr.op_Implicit());
+                global::Module1.TObject_AbstractMethod(((TObject*)(_instance)), mstr.op_Implicit());
             }
         }
         
@@ -43,7 +43,7 @@ namespace ROOTNET {
         /// <para>Get name of this class.</para>
         /// </summary>
         public new static unsafe string Class_Name() {
-            return new string(global::Module1.cvp());
+            return new string(global::Module1.TGraphDelaunay_Class_Name());
         }
         
         public new static short Class_Version() {
@@ -59,7 +59,7 @@ namespace ROOTNET {
         /// <para>The interpolated Z value.</para>
         /// </returns>
         public virtual unsafe double ComputeZ(double x, double y) {
-            return global::Module1.cvj(_instance, x, y);
+            return global::Module1.TGraphDelaunay_ComputeZ(_instance, x, y);
         }
         
         /// <summary>
@@ -73,21 +73,21 @@ namespace ROOTNET {
         }
         
         public static void Dictionary() {
-            global::Module1.cvq();
+            global::Module1.TGraphDelaunay_Dictionary();
         }
         
         /// <summary>
         /// <para>Find all the triangles defined by the input data points.</para>
         /// </summary>
         public virtual unsafe void FindAllTriangles() {
-            global::Module1.cvk(_instance);
+            global::Module1.TGraphDelaunay_FindAllTriangles(_instance);
         }
         
         /// <summary>
         /// <para>Get whether we are DtorOnly.</para>
         /// </summary>
         public new static int GetDtorOnly() {
-            return global::Module1.cif();
+            return global::Module1.TObject_GetDtorOnly();
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace ROOTNET {
         /// <para>Return the current object stat flag</para>
         /// </summary>
         public new static bool GetObjectStat() {
-            return global::Module1.cih();
+            return global::Module1.TObject_GetObjectStat();
         }
         
         /// <summary>
@@ -224,7 +224,7 @@ namespace ROOTNET {
         /// <para>The Implmentation file line.</para>
         /// </returns>
         public static int ImplFileLine() {
-            return global::Module1.cvs();
+            return global::Module1.TGraphDelaunay_ImplFileLine();
         }
         
         /// <summary>
@@ -234,7 +234,7 @@ namespace ROOTNET {
         /// <para>The Implementation file Name.</para>
         /// </returns>
         public static unsafe string ImplFileName() {
-            return new string(global::Module1.cvt());
+            return new string(global::Module1.TGraphDelaunay_ImplFileName());
         }
         
         /// <summary>
@@ -246,7 +246,7 @@ namespace ROOTNET {
         /// <para>The interpolated value at point x and y.</para>
         /// </returns>
         public virtual unsafe double Interpolate(double x, double y) {
-            return global::Module1.cvl(_instance, x, y);
+            return global::Module1.TGraphDelaunay_Interpolate(_instance, x, y);
         }
         
         /// <summary>
@@ -284,7 +284,7 @@ namespace ROOTNET {
         /// </remarks>
         public new virtual unsafe void MayNotUse(string method) {
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.cid(((TObject*)(_instance)), mstr.op_Implicit());
+                global::Module1.TObject_MayNotUse(((TObject*)(_instance)), mstr.op_Implicit());
             }
         }
         
@@ -298,7 +298,7 @@ namespace ROOTNET {
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(method))
             using( var mstr1 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
             using( var mstr2 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-                global::Module1.cie(((TObject*)(_instance)), mstr.op_Implicit(), mstr1.op_Implicit(), mstr2.op_Implicit());
+                global::Module1.TObject_Obsolete(((TObject*)(_instance)), mstr.op_Implicit(), mstr1.op_Implicit(), mstr2.op_Implicit());
             }
         }
         
@@ -317,7 +317,7 @@ namespace ROOTNET {
         /// <param name="f"><para>the bits to set or unset.</para></param>
         /// <param name="set"><para>True or false.</para></param>
         public new virtual unsafe void SetBit(uint f, bool set) {
-            global::Module1.ari(((TObject*)(_instance)), f, set);
+            global::Module1.TObject_SetBit(((TObject*)(_instance)), f, set);
         }
         
         /// <summary>
@@ -333,7 +333,7 @@ namespace ROOTNET {
         /// <para>Set whether we are DtorOnly.</para>
         /// </summary>
         public new static unsafe void SetDtorOnly(Interface.NTObject obj) {
-            global::Module1.cig(((void*)(obj.CPP_Instance_TObject())));
+            global::Module1.TObject_SetDtorOnly(((void*)(obj.CPP_Instance_TObject())));
         }
         
         /// <summary>
@@ -342,7 +342,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="z"><para>the value to define the content of all the bins situated on the margin of the convex hull.</para></param>
         public virtual unsafe void SetMarginBinsContent(double z) {
-            global::Module1.cvn(_instance, z);
+            global::Module1.TGraphDelaunay_SetMarginBinsContent(_instance, z);
         }
         
         /// <summary>
@@ -350,7 +350,7 @@ namespace ROOTNET {
         ///  of given points to zero.</para>
         /// </summary>
         public virtual unsafe void SetMarginBinsContent() {
-            global::Module1.cvn(_instance, .0);
+            global::Module1.TGraphDelaunay_SetMarginBinsContent(_instance, .0);
         }
         
         /// <summary>
@@ -358,14 +358,14 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="n"><para>the maximum number of iterations.</para></param>
         public virtual unsafe void SetMaxIter(int n) {
-            global::Module1.cvm(_instance, n);
+            global::Module1.TGraphDelaunay_SetMaxIter(_instance, n);
         }
         
         /// <summary>
         /// <para>Set the maximum number of iterations to the default of 100000.</para>
         /// </summary>
         public virtual unsafe void SetMaxIter() {
-            global::Module1.cvm(_instance, ((int)(100000)));
+            global::Module1.TGraphDelaunay_SetMaxIter(_instance, ((int)(100000)));
         }
         
         /// <summary>
@@ -373,7 +373,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="stat"><para>the status of the flag, true or false.</para></param>
         public new static void SetObjectStat(bool stat) {
-            global::Module1.cii(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
         
         /// <summary>
@@ -471,7 +471,7 @@ namespace ROOTNET {
                 return _instance->fMarginBinsContent;
             }
             set {
-                global::Module1.cvn(_instance, value);
+                global::Module1.TGraphDelaunay_SetMarginBinsContent(_instance, value);
             }
         }
         
@@ -480,7 +480,7 @@ namespace ROOTNET {
         /// </summary>
         public virtual unsafe int MaxIter {
             set {
-                global::Module1.cvm(_instance, value);
+                global::Module1.TGraphDelaunay_SetMaxIter(_instance, value);
             }
         }
         

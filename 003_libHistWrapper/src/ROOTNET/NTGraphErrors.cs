@@ -42,7 +42,7 @@ namespace ROOTNET {
         /// </remarks>
         public new virtual unsafe void AbstractMethod(string method) {
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.cic(((TObject*)(_instance)), mstr.op_Implicit());
+                global::Module1.TObject_AbstractMethod(((TObject*)(_instance)), mstr.op_Implicit());
             }
         }
         
@@ -55,7 +55,7 @@ namespace ROOTNET {
         /// </returns>
         public static unsafe int CalculateScanfFields(string fmt) {
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(fmt)) {
-                return global::Module1.cvw(mstr.op_Implicit());
+                return global::Module1.TGraphErrors_CalculateScanfFields(mstr.op_Implicit());
             }
         }
         
@@ -63,7 +63,7 @@ namespace ROOTNET {
         /// <para>Get name of this class.</para>
         /// </summary>
         public new static unsafe string Class_Name() {
-            return new string(global::Module1.cvy());
+            return new string(global::Module1.TGraphErrors_Class_Name());
         }
         
         public new static short Class_Version() {
@@ -109,7 +109,7 @@ namespace ROOTNET {
         }
         
         public static void Dictionary() {
-            global::Module1.cvz();
+            global::Module1.TGraphErrors_Dictionary();
         }
         
         /// <summary>
@@ -132,7 +132,7 @@ namespace ROOTNET {
         /// <para>Get whether we are DtorOnly.</para>
         /// </summary>
         public new static int GetDtorOnly() {
-            return global::Module1.cif();
+            return global::Module1.TObject_GetDtorOnly();
         }
         
         /// <summary>
@@ -142,7 +142,7 @@ namespace ROOTNET {
         /// <para>True if the graph is editable.</para>
         /// </returns>
         public virtual unsafe bool GetEditable() {
-            bool _ret_val_ = global::Module1.cst(((global::TGraph*)(_instance)));
+            bool _ret_val_ = global::Module1.TGraph_GetEditable(((global::TGraph*)(_instance)));
             return _ret_val_;
         }
         
@@ -188,7 +188,7 @@ namespace ROOTNET {
         /// <para>Return the current object stat flag</para>
         /// </summary>
         public new static bool GetObjectStat() {
-            return global::Module1.cih();
+            return global::Module1.TObject_GetObjectStat();
         }
         
         /// <summary>
@@ -212,7 +212,7 @@ namespace ROOTNET {
         /// <para>The Implmentation file line.</para>
         /// </returns>
         public static int ImplFileLine() {
-            return global::Module1.cwb();
+            return global::Module1.TGraphErrors_ImplFileLine();
         }
         
         /// <summary>
@@ -222,7 +222,7 @@ namespace ROOTNET {
         /// <para>The Implementation file Name.</para>
         /// </returns>
         public static unsafe string ImplFileName() {
-            return new string(global::Module1.cwc());
+            return new string(global::Module1.TGraphErrors_ImplFileName());
         }
         
         /// <summary>
@@ -260,7 +260,7 @@ namespace ROOTNET {
         /// </remarks>
         public new virtual unsafe void MayNotUse(string method) {
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.cid(((TObject*)(_instance)), mstr.op_Implicit());
+                global::Module1.TObject_MayNotUse(((TObject*)(_instance)), mstr.op_Implicit());
             }
         }
         
@@ -281,7 +281,7 @@ namespace ROOTNET {
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(method))
             using( var mstr1 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
             using( var mstr2 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-                global::Module1.cie(((TObject*)(_instance)), mstr.op_Implicit(), mstr1.op_Implicit(), mstr2.op_Implicit());
+                global::Module1.TObject_Obsolete(((TObject*)(_instance)), mstr.op_Implicit(), mstr1.op_Implicit(), mstr2.op_Implicit());
             }
         }
         
@@ -330,7 +330,7 @@ namespace ROOTNET {
         /// <param name="f"><para>the bits to set or unset.</para></param>
         /// <param name="set"><para>True or false.</para></param>
         public new virtual unsafe void SetBit(uint f, bool set) {
-            global::Module1.ari(((TObject*)(_instance)), f, set);
+            global::Module1.TObject_SetBit(((TObject*)(_instance)), f, set);
         }
         
         /// <summary>
@@ -346,7 +346,7 @@ namespace ROOTNET {
         /// <para>Set whether we are DtorOnly.</para>
         /// </summary>
         public new static unsafe void SetDtorOnly(Interface.NTObject obj) {
-            global::Module1.cig(((void*)(obj.CPP_Instance_TObject())));
+            global::Module1.TObject_SetDtorOnly(((void*)(obj.CPP_Instance_TObject())));
         }
         
         /// <summary>
@@ -354,7 +354,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="stat"><para>the status of the flag, true or false.</para></param>
         public new static void SetObjectStat(bool stat) {
-            global::Module1.cii(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
         
         /// <summary>
@@ -461,7 +461,7 @@ namespace ROOTNET {
         /// </summary>
         public virtual unsafe bool Editable {
             get {
-                return global::Module1.cst(((global::TGraph*)(_instance)));
+                return global::Module1.TGraph_GetEditable(((global::TGraph*)(_instance)));
             }
         }
         

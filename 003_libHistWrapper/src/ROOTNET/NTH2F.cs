@@ -32,14 +32,14 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    var l_method = (NetStringToConstCPP) null;
    try {
     l_method = new NetStringToConstCPP(method);
-    Module1.cic( (TObject*) _instance,
+    Module1.TObject_AbstractMethod( (TObject*) _instance,
      l_method.op_Implicit()
     );
    } finally { if (l_method != null) l_method.Dispose();}
   }
   // TH2F.AddAt
   public virtual unsafe void AddAt (float c, int i) {
-      Module1.czd( (TArrayF*) (((int) _instance) + 712),
+      Module1.TArrayF_AddAt( (TArrayF*) (((int) _instance) + 712),
      c,i
       );
   }
@@ -56,10 +56,10 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //    to the current directory.
   //</remarks> 
   public static void AddDirectory ([MarshalAs (UnmanagedType.U1)] bool add) {
-   Module1.cxh(add);
+   Module1.TH1_AddDirectory(add);
   }
   public static void AddDirectory () {
-   Module1.cxh(true);
+   Module1.TH1_AddDirectory(true);
   }
   // TH2F.AddDirectoryStatus
   ///<remarks> static function: cannot be overloaded.)}
@@ -70,7 +70,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //</remarks> 
   [return: MarshalAs (UnmanagedType.U1)]
   public static bool AddDirectoryStatus () {
-   return Module1.cxi();
+   return Module1.TH1_AddDirectoryStatus();
   }
   // TH2F.Adopt
   public virtual unsafe void Adopt (int n, float[] a_array) {
@@ -78,7 +78,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    try {
     l_a_array = new NetToCPPArrayfloat(a_array);
     var l_l_a_array = l_a_array.op_Implicit();
-    Module1.cze( (TArrayF*) (((int) _instance) + 712),
+    Module1.TArrayF_Set( (TArrayF*) (((int) _instance) + 712),
      n,l_l_a_array
     );
     l_a_array.Update(a_array);
@@ -88,7 +88,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   ///<remarks> Returns name of class to which the object belongs.)}
   //</remarks> 
   public static unsafe string Class_Name () {
-   return new string( Module1.dca());
+   return new string( Module1.TH2F_Class_Name());
   }
   // TH2F.Class_Version
   ///<remarks> Returns Histogram class version identifier.)}
@@ -102,7 +102,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   }
   // TH2F.Dictionary
   public static void Dictionary () {
-   Module1.dcb();
+   Module1.TH2F_Dictionary();
   }
   // TH2F.DistancetoLine
   public virtual unsafe int DistancetoLine (int px, int py, double xp1, double yp1, double xp2, double yp2) {
@@ -134,7 +134,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //    see SetDefaultBufferSize
   //</remarks> 
   public static int GetDefaultBufferSize () {
-   return Module1.cxk();
+   return Module1.TH1_GetDefaultBufferSize();
   }
   // TH2F.GetDefaultSumw2
   ///<remarks> static function)}
@@ -145,7 +145,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //</remarks> 
   [return: MarshalAs (UnmanagedType.U1)]
   public static bool GetDefaultSumw2 () {
-   return Module1.cxl();
+   return Module1.TH1_GetDefaultSumw2();
   }
   // TH2F.GetDirectory
   ///<remarks> Return the directory in which this histogram is defined.)}
@@ -157,7 +157,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   }
   // TH2F.GetDtorOnly
   public static int GetDtorOnly () {
-   return Module1.cif();
+   return Module1.TObject_GetDtorOnly();
   }
   // TH2F.GetListOfFunctions
   ///<remarks> Return a pointer to the list of functions of this histogram.)}
@@ -169,7 +169,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   // TH2F.GetObjectStat
   [return: MarshalAs (UnmanagedType.U1)]
   public static bool GetObjectStat () {
-   return Module1.cih();
+   return Module1.TObject_GetObjectStat();
   }
   // TH2F.GetSize
   public virtual unsafe int GetSize () {
@@ -177,11 +177,11 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   }
   // TH2F.ImplFileLine
   public static int ImplFileLine () {
-   return Module1.dcd();
+   return Module1.TH2F_ImplFileLine();
   }
   // TH2F.ImplFileName
   public static unsafe string ImplFileName () {
-   return new string( Module1.dce());
+   return new string( Module1.TH2F_ImplFileName());
   }
   // TH2F.InvertBit
   public virtual unsafe void InvertBit (uint f) {
@@ -195,7 +195,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //</remarks> 
   [return: MarshalAs (UnmanagedType.U1)]
   public virtual unsafe bool IsBinOverflow (int bin) {
-   return Module1.cxq((TH1*) _instance, bin);
+   return Module1.TH1_IsBinOverflow((TH1*) _instance, bin);
   }
   // TH2F.IsBinUnderflow
   ///<remarks> Return true if the bin is underflow.)}
@@ -204,7 +204,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //</remarks> 
   [return: MarshalAs (UnmanagedType.U1)]
   public virtual unsafe bool IsBinUnderflow (int bin) {
-   return Module1.cxr((TH1*) _instance, bin);
+   return Module1.TH1_IsBinUnderflow((TH1*) _instance, bin);
   }
   // TH2F.IsOnHeap
   [return: MarshalAs (UnmanagedType.U1)]
@@ -223,7 +223,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    var l_method = (NetStringToConstCPP) null;
    try {
     l_method = new NetStringToConstCPP(method);
-    Module1.cid( (TObject*) _instance,
+    Module1.TObject_MayNotUse( (TObject*) _instance,
      l_method.op_Implicit()
     );
    } finally { if (l_method != null) l_method.Dispose();}
@@ -239,7 +239,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
      var l_removedFromVers = (NetStringToConstCPP) null;
      try {
       l_removedFromVers = new NetStringToConstCPP(removedFromVers);
-      Module1.cie( (TObject*) _instance,
+      Module1.TObject_Obsolete( (TObject*) _instance,
        l_method.op_Implicit(),l_asOfVers.op_Implicit(),l_removedFromVers.op_Implicit()
       );
      } finally { if (l_removedFromVers != null) l_removedFromVers.Dispose();}
@@ -257,14 +257,14 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    try {
     l_a_array = new NetToConstCPPArrayfloat(a_array);
     var l_l_a_array = l_a_array.op_Implicit();
-    Module1.cze( (TArrayF*) (((int) _instance) + 712),
+    Module1.TArrayF_Set( (TArrayF*) (((int) _instance) + 712),
      n,l_l_a_array
     );
    } finally { if (l_a_array != null) l_a_array.Dispose();}
   }
   // TH2F.SetBit
   public virtual unsafe void SetBit (uint f, [MarshalAs (UnmanagedType.U1)] bool set) {
-   Module1.ari( (TObject*) _instance,
+   Module1.TObject_SetBit( (TObject*) _instance,
     f,set
    );
   }
@@ -280,10 +280,10 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //    If (buffersize <= 0) the function returns without doing anything.
   //</remarks> 
   public static void SetDefaultBufferSize (int buffersize) {
-   Module1.cxs(buffersize);
+   Module1.TH1_SetDefaultBufferSize(buffersize);
   }
   public static void SetDefaultBufferSize () {
-   Module1.cxs(1000);
+   Module1.TH1_SetDefaultBufferSize(1000);
   }
   // TH2F.SetDefaultSumw2
   ///<remarks> static function)}
@@ -293,18 +293,18 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //    of the sum of squares of errors, ie equivalent to calling Sumw2.
   //</remarks> 
   public static void SetDefaultSumw2 ([MarshalAs (UnmanagedType.U1)] bool sumw2) {
-   Module1.cxt(sumw2);
+   Module1.TH1_SetDefaultSumw2(sumw2);
   }
   public static void SetDefaultSumw2 () {
-   Module1.cxt(true);
+   Module1.TH1_SetDefaultSumw2(true);
   }
   // TH2F.SetDtorOnly
   public static unsafe void SetDtorOnly (NTObject obj) {
-   Module1.cig((void*) obj.CPP_Instance_TObject());
+   Module1.TObject_SetDtorOnly((void*) obj.CPP_Instance_TObject());
   }
   // TH2F.SetObjectStat
   public static void SetObjectStat ([MarshalAs (UnmanagedType.U1)] bool stat) {
-   Module1.cii(stat);
+   Module1.TObject_SetObjectStat(stat);
   }
   // TH2F.SmoothArray
   ///<remarks> SmoothArray)}
@@ -317,7 +317,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    try {
     l_XX = new NetToCPPArraydouble(XX);
     var l_l_XX = l_XX.op_Implicit();
-    Module1.cxu(NN, l_l_XX, ntimes);
+    Module1.TH1_SmoothArray(NN, l_l_XX, ntimes);
     l_XX.Update(XX);
    } finally { if (l_XX != null) l_XX.Dispose();}
   }
@@ -326,7 +326,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    try {
     l_XX = new NetToCPPArraydouble(XX);
     var l_l_XX = l_XX.op_Implicit();
-    Module1.cxu(NN, l_l_XX, 1);
+    Module1.TH1_SmoothArray(NN, l_l_XX, 1);
     l_XX.Update(XX);
    } finally { if (l_XX != null) l_XX.Dispose();}
   }
@@ -336,10 +336,10 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   //    See TH1::StatOverflows.
   //</remarks> 
   public static void StatOverflows ([MarshalAs (UnmanagedType.U1)] bool flag) {
-   Module1.cxv(flag);
+   Module1.TH1_StatOverflows(flag);
   }
   public static void StatOverflows () {
-   Module1.cxv(true);
+   Module1.TH1_StatOverflows(true);
   }
   public virtual unsafe void StreamerNVirtual (NTBuffer b) {
     TBuffer* _b;
@@ -367,14 +367,14 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
    get {return  *(int*) (((int) _instance) + 652);}
   }
   public virtual int DefaultBufferSize {
-   get {return Module1.cxk(); }
-   set {Module1.cxs(value);}
+   get {return Module1.TH1_GetDefaultBufferSize(); }
+   set {Module1.TH1_SetDefaultBufferSize(value);}
   }
   public virtual bool DefaultSumw2 {
    [return: MarshalAs (UnmanagedType.U1)]
-   get {return Module1.cxl(); }
+   get {return Module1.TH1_GetDefaultSumw2(); }
    [param: MarshalAs (UnmanagedType.U1)]
-   set {Module1.cxt(value);}
+   set {Module1.TH1_SetDefaultSumw2(value);}
   }
 
   public virtual unsafe NTDirectory Directory {
@@ -388,9 +388,9 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   /// <remark>  static: use carefully. Use TROOT::Set_ObjectStat instead as to whether objects should be tracked)} </remark> 
   public virtual bool ObjectStat {
    [return: MarshalAs (UnmanagedType.U1)]
-   get {return Module1.cih(); }
+   get {return Module1.TObject_GetObjectStat(); }
    [param: MarshalAs (UnmanagedType.U1)]
-   set {Module1.cii(value);}
+   set {Module1.TObject_SetObjectStat(value);}
   }
 
   public virtual unsafe int Size {

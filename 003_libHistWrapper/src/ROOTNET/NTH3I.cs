@@ -49,7 +49,7 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP cpp_method = new NetStringToConstCPP(method))
             {
-                Module1.cic((TObject*)_instance, cpp_method.op_Implicit()); 
+                Module1.TObject_AbstractMethod((TObject*)_instance, cpp_method.op_Implicit()); 
             }
         }
 
@@ -59,7 +59,7 @@ namespace ROOTNET
         /// </summary>
         public virtual unsafe void AddAt(Int32 c, Int32 i)
         {
-            Module1.czw(_fArray,c,i); 
+            Module1.TArrayI_AddAt(_fArray,c,i); 
         }
 
         /// <summary>
@@ -67,11 +67,11 @@ namespace ROOTNET
         /// </summary>
         public static void AddDirectory(Boolean add)
         {
-            Module1.cxh(add); 
+            Module1.TH1_AddDirectory(add); 
         }
         public static unsafe void AddDirectory()
         {
-            Module1.cxh(true); 
+            Module1.TH1_AddDirectory(true); 
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace ROOTNET
         /// </summary>
         public static Boolean AddDirectoryStatus()
         {
-            return Module1.cxi(); 
+            return Module1.TH1_AddDirectoryStatus(); 
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace ROOTNET
             using (LongArray cpp_a_array = new LongArray(a_array))
             {
                 Int32 *  a_array_in = cpp_a_array.op_Implicit(); 
-                Module1.czx(_fArray,n,a_array_in); 
+                Module1.TArrayI_Set(_fArray,n,a_array_in); 
                 cpp_a_array.Update(a_array);
             }
         }
@@ -100,7 +100,7 @@ namespace ROOTNET
         /// </summary>
         public static unsafe string Class_Name()
         {
-            return new string(Module1.dfn()); 
+            return new string(Module1.TH3I_Class_Name()); 
 
         }
 
@@ -157,7 +157,7 @@ namespace ROOTNET
         /// </summary>
         public static unsafe void Dictionary()
         {
-            Module1.dfo(); 
+            Module1.TH3I_Dictionary(); 
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace ROOTNET
         /// </summary>
         public static Int32 GetDefaultBufferSize()
         {
-            return Module1.cxk(); 
+            return Module1.TH1_GetDefaultBufferSize(); 
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace ROOTNET
         /// </summary>
         public static Boolean GetDefaultSumw2()
         {
-            return Module1.cxl(); 
+            return Module1.TH1_GetDefaultSumw2(); 
         }
 
         /// <summary>
@@ -261,7 +261,7 @@ namespace ROOTNET
         /// </summary>
         public static Int32 GetDtorOnly()
         {
-            return Module1.cif(); 
+            return Module1.TObject_GetDtorOnly(); 
         }
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace ROOTNET
         /// </summary>
         public static Boolean GetObjectStat()
         {
-            return Module1.cih(); 
+            return Module1.TObject_GetObjectStat(); 
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace ROOTNET
         /// </summary>
         public static Int32 ImplFileLine()
         {
-            return Module1.dfq();
+            return Module1.TH3I_ImplFileLine();
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace ROOTNET
         /// </summary>
         public static unsafe string ImplFileName()
         {
-            return new string(Module1.dfr()); 
+            return new string(Module1.TH3I_ImplFileName()); 
 
         }
 
@@ -352,7 +352,7 @@ namespace ROOTNET
         /// </summary>
         public virtual unsafe Boolean IsBinOverflow(Int32 bin)
         {
-            return Module1.cxq((TH1*)_instance,bin); 
+            return Module1.TH1_IsBinOverflow((TH1*)_instance,bin); 
         }
 
         /// <summary>
@@ -360,7 +360,7 @@ namespace ROOTNET
         /// </summary>
         public virtual unsafe Boolean IsBinUnderflow(Int32 bin)
         {
-            return Module1.cxr((TH1*)_instance,bin); 
+            return Module1.TH1_IsBinUnderflow((TH1*)_instance,bin); 
         }
 
         /// <summary>
@@ -388,7 +388,7 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP cpp_method = new NetStringToConstCPP(method))
             {
-                Module1.cid((TObject*)_instance, cpp_method.op_Implicit()); 
+                Module1.TObject_MayNotUse((TObject*)_instance, cpp_method.op_Implicit()); 
             }
         }
 
@@ -409,7 +409,7 @@ namespace ROOTNET
             using (NetStringToConstCPP cpp_asOfVers = new NetStringToConstCPP(asOfVers))
             using (NetStringToConstCPP cpp_removedFromVers = new NetStringToConstCPP(removedFromVers))
             {
-                Module1.cie((TObject*)_instance, cpp_method.op_Implicit(), cpp_asOfVers.op_Implicit(), cpp_removedFromVers.op_Implicit()); 
+                Module1.TObject_Obsolete((TObject*)_instance, cpp_method.op_Implicit(), cpp_asOfVers.op_Implicit(), cpp_removedFromVers.op_Implicit()); 
             }
         }
 
@@ -439,7 +439,7 @@ namespace ROOTNET
             using (NetToConstLongArray cpp_a_array = new NetToConstLongArray(a_array))
             {
                 Int32 * a_array_in = cpp_a_array.op_Implicit(); 
-                Module1.czx(_fArray,n,a_array_in); 
+                Module1.TArrayI_Set(_fArray,n,a_array_in); 
             }
         }
 
@@ -448,7 +448,7 @@ namespace ROOTNET
         /// </summary>
         public virtual unsafe void SetBit(UInt32 f, Boolean set)
         {
-            Module1.ari((TObject*)_instance, f, set); 
+            Module1.TObject_SetBit((TObject*)_instance, f, set); 
         }
 
         /// <summary>
@@ -466,11 +466,11 @@ namespace ROOTNET
         /// </summary>
         public static void SetDefaultBufferSize(Int32 buffersize)
         {
-            Module1.cxs(buffersize);
+            Module1.TH1_SetDefaultBufferSize(buffersize);
         }
         public static void SetDefaultBufferSize()
         {
-            Module1.cxs(1000);
+            Module1.TH1_SetDefaultBufferSize(1000);
         }
 
         /// <summary>
@@ -478,11 +478,11 @@ namespace ROOTNET
         /// </summary>
         public static void SetDefaultSumw2(Boolean sumw2)
         {
-            Module1.cxt(sumw2);
+            Module1.TH1_SetDefaultSumw2(sumw2);
         }
         public static unsafe void SetDefaultSumw2()
         {
-            Module1.cxt(true);
+            Module1.TH1_SetDefaultSumw2(true);
         }
 
         /// <summary>
@@ -490,7 +490,7 @@ namespace ROOTNET
         /// </summary>
         public static unsafe void SetDtorOnly(Interface.NTObject obj)
         {
-            Module1.cig((void*)obj.CPP_Instance_TObject()); 
+            Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject()); 
         }
 
         /// <summary>
@@ -498,7 +498,7 @@ namespace ROOTNET
         /// </summary>
         public static void SetObjectStat(Boolean stat)
         {
-            Module1.cii(stat); 
+            Module1.TObject_SetObjectStat(stat); 
         }
 
         /// <summary>
@@ -517,7 +517,7 @@ namespace ROOTNET
             using (NetToDoubleArray cpp_XX = new NetToDoubleArray(XX))
             {
                 Double * XX_in = cpp_XX.op_Implicit(); 
-                Module1.cxu(NN,XX_in,ntimes); 
+                Module1.TH1_SmoothArray(NN,XX_in,ntimes); 
                 cpp_XX.Update(XX);
             }
         }
@@ -526,7 +526,7 @@ namespace ROOTNET
             using (NetToDoubleArray cpp_XX = new NetToDoubleArray(XX))
             {
                 Double * XX_in = cpp_XX.op_Implicit(); 
-                Module1.cxu(NN,XX_in,1); 
+                Module1.TH1_SmoothArray(NN,XX_in,1); 
                 cpp_XX.Update(XX);
             }
         }
@@ -536,11 +536,11 @@ namespace ROOTNET
         /// </summary>
         public static void StatOverflows(Boolean flag)
         {
-            Module1.cxv(flag);
+            Module1.TH1_StatOverflows(flag);
         }
         public static unsafe void StatOverflows()
         {
-            Module1.cxv(true);
+            Module1.TH1_StatOverflows(true);
         }
 
         /// <summary>
@@ -637,15 +637,15 @@ namespace ROOTNET
         ///<summary>Current buffer size of the histogram.</summary>
         public virtual unsafe Int32 BufferSize { get { return _fBufferSize; } }
         /// <summary>Default buffer size for automatic histograms.</summary>
-        public virtual int DefaultBufferSize { get { return Module1.cxk(); } set { Module1.cxs(value); } }
+        public virtual int DefaultBufferSize { get { return Module1.TH1_GetDefaultBufferSize(); } set { Module1.TH1_SetDefaultBufferSize(value); } }
         /// <summary>Whether TH1::Sumw2 is called when creating new histograms.</summary>
-        public virtual bool DefaultSumw2 { [return: MarshalAs(UnmanagedType.U1)] get { return Module1.cxl(); } [param: MarshalAs(UnmanagedType.U1)] set { Module1.cxt(value); } }
+        public virtual bool DefaultSumw2 { [return: MarshalAs(UnmanagedType.U1)] get { return Module1.TH1_GetDefaultSumw2(); } [param: MarshalAs(UnmanagedType.U1)] set { Module1.TH1_SetDefaultSumw2(value); } }
         /// <summary>Directory the histogram is attached to.</summary>
         public virtual unsafe Interface.NTDirectory Directory { get { return ROOTObjectServices.GetBestObject<Interface.NTDirectory>(_fDirectory); } }
         /// <summary>List of functions (fits and user).</summary>
         public virtual unsafe Interface.NTList ListOfFunctions { get { return ROOTObjectServices.GetBestObject<Interface.NTList>(_fFunctions); } }
         /// <summary>Object statistics flag.</summary>
-        public virtual bool ObjectStat { [return: MarshalAs(UnmanagedType.U1)] get { return Module1.cih(); } [param: MarshalAs(UnmanagedType.U1)] set { Module1.cii(value); } }
+        public virtual bool ObjectStat { [return: MarshalAs(UnmanagedType.U1)] get { return Module1.TObject_GetObjectStat(); } [param: MarshalAs(UnmanagedType.U1)] set { Module1.TObject_SetObjectStat(value); } }
         /// <summary>Total number of cells (bins) including under/overflow.</summary>
         public virtual unsafe Int32 Size { get { return _fN; } }
 

@@ -26,28 +26,28 @@ namespace ROOTNET
       {
          using (var a0 = new ROOTNET.Utility.NetStringToConstCPP(method))
          {
-            global::Module1.cic(((global::TObject*)(this._instance)), a0);
+            global::Module1.TObject_AbstractMethod(((global::TObject*)(this._instance)), a0);
          }
       }
       
       public virtual unsafe void AddAt(double c, int i)
       {
-         global::Module1.cys(((global::TArrayD*)(((int)(this._instance)) + 712)), c, i);
+         global::Module1.TArrayD_AddAt(((global::TArrayD*)(((int)(this._instance)) + 712)), c, i);
       }
       
       public static void AddDirectory(bool add)
       {
-         global::Module1.cxh(add);
+         global::Module1.TH1_AddDirectory(add);
       }
       
       public static void AddDirectory()
       {
-         global::Module1.cxh(true);
+         global::Module1.TH1_AddDirectory(true);
       }
       
       public static bool AddDirectoryStatus()
       {
-         return global::Module1.cxi();
+         return global::Module1.TH1_AddDirectoryStatus();
       }
       
       public virtual unsafe void Adopt(int n, double[] a_array)
@@ -55,18 +55,18 @@ namespace ROOTNET
          fixed (double* a = a_array)
          {
             double* a1 = a;
-            global::Module1.cyt(((global::TArrayD*)(((int)(this._instance)) + 712)), n, a1);
+            global::Module1.TArrayD_Set(((global::TArrayD*)(((int)(this._instance)) + 712)), n, a1);
          }
       }
       
       public static void Approximate(bool approx)
       {
-         global::Module1.dmo(approx);
+         global::Module1.TProfile2D_Approximate(approx);
       }
       
       public static void Approximate()
       {
-         global::Module1.dmo(true);
+         global::Module1.TProfile2D_Approximate(true);
       }
       
       public virtual unsafe void BuildOptions(double zmin, double zmax, string option)
@@ -74,13 +74,13 @@ namespace ROOTNET
         
          using (var a = new ROOTNET.Utility.NetStringToConstCPP(option))
          {
-            global::Module1.dmp(this._instance, zmin, zmax, a);
+            global::Module1.TProfile2D_BuildOptions(this._instance, zmin, zmax, a);
          }
       }
       
       public static unsafe string Class_Name()
       {
-         return new string(global::Module1.dmt());
+         return new string(global::Module1.TProfile2D_Class_Name());
       }
       
       public static short Class_Version()
@@ -115,7 +115,7 @@ namespace ROOTNET
       
       public static void Dictionary()
       {
-         global::Module1.dmu();
+         global::Module1.TProfile2D_Dictionary();
       }
       
       public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
@@ -145,12 +145,12 @@ namespace ROOTNET
       
       public static int GetDefaultBufferSize()
       {
-         return global::Module1.cxk();
+         return global::Module1.TH1_GetDefaultBufferSize();
       }
       
       public static bool GetDefaultSumw2()
       {
-         return global::Module1.cxl();
+         return global::Module1.TH1_GetDefaultSumw2();
       }
       
       public virtual unsafe Interface.NTDirectory GetDirectory()
@@ -160,12 +160,12 @@ namespace ROOTNET
       
       public static int GetDtorOnly()
       {
-         return global::Module1.cif();
+         return global::Module1.TObject_GetDtorOnly();
       }
       
       public virtual unsafe string GetErrorOption()
       {
-         return new string(global::Module1.dmq(this._instance));
+         return new string(global::Module1.TProfile2D_GetErrorOption(this._instance));
       }
       
       public virtual unsafe Interface.NTList GetListOfFunctions()
@@ -175,7 +175,7 @@ namespace ROOTNET
       
       public static bool GetObjectStat()
       {
-         return global::Module1.cih();
+         return global::Module1.TObject_GetObjectStat();
       }
       
       public virtual unsafe int GetSize()
@@ -185,12 +185,12 @@ namespace ROOTNET
       
       public static int ImplFileLine()
       {
-         return global::Module1.dmw();
+         return global::Module1.TProfile2D_ImplFileLine();
       }
       
       public static unsafe string ImplFileName()
       {
-         return new string(global::Module1.dmx());
+         return new string(global::Module1.TProfile2D_ImplFileName());
       }
       
       public virtual double Integral(int binx1, int binx2, string option)
@@ -221,12 +221,12 @@ namespace ROOTNET
       
       public virtual unsafe bool IsBinOverflow(int bin)
       {
-         return global::Module1.cxq(((global::TH1*)(this._instance)), bin);
+         return global::Module1.TH1_IsBinOverflow(((global::TH1*)(this._instance)), bin);
       }
       
       public virtual unsafe bool IsBinUnderflow(int bin)
       {
-         return global::Module1.cxr(((global::TH1*)(this._instance)), bin);
+         return global::Module1.TH1_IsBinUnderflow(((global::TH1*)(this._instance)), bin);
       }
       
       public virtual unsafe bool IsOnHeap()
@@ -246,7 +246,7 @@ namespace ROOTNET
         
          using (var a0 = new ROOTNET.Utility.NetStringToConstCPP(method))
          {
-            global::Module1.cid(((global::TObject*)(this._instance)), a0);
+            global::Module1.TObject_MayNotUse(((global::TObject*)(this._instance)), a0);
          }
       }
       
@@ -266,7 +266,7 @@ namespace ROOTNET
             {
                using (var a2 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
                {
-                  global::Module1.cie(((global::TObject*)(this._instance)), a0, a1, a2);
+                  global::Module1.TObject_Obsolete(((global::TObject*)(this._instance)), a0, a1, a2);
                }
             }
          }
@@ -288,7 +288,7 @@ namespace ROOTNET
          fixed (double* a = a_array)
          {
             double* a1 = a;
-            global::Module1.cyt(((global::TArrayD*)(((int)(this._instance)) + 712)), n, a1);
+            global::Module1.TArrayD_Set(((global::TArrayD*)(((int)(this._instance)) + 712)), n, a1);
          }
       }
       
@@ -319,7 +319,7 @@ namespace ROOTNET
       
       public virtual unsafe void SetBit(uint f, bool set)
       {
-         global::Module1.ari(((global::TObject*)(this._instance)), f, set);
+         global::Module1.TObject_SetBit(((global::TObject*)(this._instance)), f, set);
       }
       
       public virtual unsafe void SetBit(uint f)
@@ -330,32 +330,32 @@ namespace ROOTNET
       
       public static void SetDefaultBufferSize(int buffersize)
       {
-         global::Module1.cxs(buffersize);
+         global::Module1.TH1_SetDefaultBufferSize(buffersize);
       }
       
       public static void SetDefaultBufferSize()
       {
-         global::Module1.cxs(1000);
+         global::Module1.TH1_SetDefaultBufferSize(1000);
       }
       
       public static void SetDefaultSumw2(bool sumw2)
       {
-         global::Module1.cxt(sumw2);
+         global::Module1.TH1_SetDefaultSumw2(sumw2);
       }
       
       public static void SetDefaultSumw2()
       {
-         global::Module1.cxt(true);
+         global::Module1.TH1_SetDefaultSumw2(true);
       }
       
       public static unsafe void SetDtorOnly(Interface.NTObject obj)
       {
-         global::Module1.cig(((void*)(obj.CPP_Instance_TObject())));
+         global::Module1.TObject_SetDtorOnly(((void*)(obj.CPP_Instance_TObject())));
       }
       
       public static void SetObjectStat(bool stat)
       {
-         global::Module1.cii(stat);
+         global::Module1.TObject_SetObjectStat(stat);
       }
       
       public virtual void SetTitle()
@@ -368,7 +368,7 @@ namespace ROOTNET
          fixed (double* a = XX)
          {
             double* a1 = a;
-            global::Module1.cxu(NN, a1, ntimes);
+            global::Module1.TH1_SmoothArray(NN, a1, ntimes);
          }
       }
       
@@ -377,18 +377,18 @@ namespace ROOTNET
          fixed (double* a = XX)
          {
             double* a1 = a;
-            global::Module1.cxu(NN, a1, 1);
+            global::Module1.TH1_SmoothArray(NN, a1, 1);
          }
       }
       
       public static void StatOverflows(bool flag)
       {
-         global::Module1.cxv(flag);
+         global::Module1.TH1_StatOverflows(flag);
       }
       
       public static void StatOverflows()
       {
-         global::Module1.cxv(true);
+         global::Module1.TH1_StatOverflows(true);
       }
       
       public virtual unsafe void StreamerNVirtual(Interface.NTBuffer b)
@@ -464,20 +464,20 @@ namespace ROOTNET
       public virtual int DefaultBufferSize
       {
          get {
-         return global::Module1.cxk();
+         return global::Module1.TH1_GetDefaultBufferSize();
          }
          set {
-         global::Module1.cxs(value);
+         global::Module1.TH1_SetDefaultBufferSize(value);
          }
          
       }
       public virtual bool DefaultSumw2
       {
          get {
-         return global::Module1.cxl();
+         return global::Module1.TH1_GetDefaultSumw2();
          }
          set {
-         global::Module1.cxt(value);
+         global::Module1.TH1_SetDefaultSumw2(value);
          }
          
       }
@@ -491,7 +491,7 @@ namespace ROOTNET
       public virtual unsafe string ErrorOption
       {
          get {
-         return new string(global::Module1.dmq(this._instance));
+         return new string(global::Module1.TProfile2D_GetErrorOption(this._instance));
          }
          
       }
@@ -505,10 +505,10 @@ namespace ROOTNET
       public virtual bool ObjectStat
       {
          get {
-         return global::Module1.cih();
+         return global::Module1.TObject_GetObjectStat();
          }
          set {
-         global::Module1.cii(value);
+         global::Module1.TObject_SetObjectStat(value);
          }
          
       }

@@ -25,14 +25,14 @@ namespace ROOTNET
         public virtual unsafe void AbstractMethod(string method)
         {
 using(var NetRef_method=new NetStringToConstCPP(method)){
-        Module1.cic((TObject*)(_instance), NetRef_method);}
+        Module1.TObject_AbstractMethod((TObject*)(_instance), NetRef_method);}
 
         }
 
         public static string Class_Name()
         {
             unsafe {
-            return new string(Module1.dnz()); }
+            return new string(Module1.TSpline_Class_Name()); }
 
         }
 
@@ -65,7 +65,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public static void Dictionary()
         {
-        Module1.doa();
+        Module1.TSpline_Dictionary();
         }
 
         public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
@@ -76,7 +76,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public static int GetDtorOnly()
         {
-        return (int)Module1.cif();
+        return (int)Module1.TObject_GetDtorOnly();
 
         }
 
@@ -88,20 +88,20 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public static bool GetObjectStat()
         {
-        return Module1.cih() ? true : false;
+        return Module1.TObject_GetObjectStat() ? true : false;
 
         }
 
         public static int ImplFileLine()
         {
-        return Module1.doc();
+        return Module1.TSpline_ImplFileLine();
 
         }
 
         public static string ImplFileName()
         {
         unsafe {
-        return new string(Module1.dod()); }
+        return new string(Module1.TSpline_ImplFileName()); }
 
         }
 
@@ -129,7 +129,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
         public virtual unsafe void MayNotUse(string method)
         {
 using(var NetRef_method=new NetStringToConstCPP(method)){
-        Module1.cid((TObject*)(_instance), NetRef_method);}
+        Module1.TObject_MayNotUse((TObject*)(_instance), NetRef_method);}
 
         }
 
@@ -143,7 +143,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 using(var NetRef_method=new NetStringToConstCPP(method)){
 using(var NetRef_asOfVers=new NetStringToConstCPP(asOfVers)){
 using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
-        Module1.cie((TObject*)(_instance), NetRef_method, NetRef_asOfVers, NetRef_removedFromVers);}}}
+        Module1.TObject_Obsolete((TObject*)(_instance), NetRef_method, NetRef_asOfVers, NetRef_removedFromVers);}}}
 
         }
 
@@ -165,7 +165,7 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
 
         public virtual unsafe void SetBit(uint f, bool set)
         {
-        Module1.ari((TObject*)(_instance), (uint)f, set);
+        Module1.TObject_SetBit((TObject*)(_instance), (uint)f, set);
 
         }
 
@@ -178,7 +178,7 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
 
         public static unsafe void SetDtorOnly(NTObject obj)
         {
-        Module1.cig((void*)(obj.CPP_Instance_TObject()));
+        Module1.TObject_SetDtorOnly((void*)(obj.CPP_Instance_TObject()));
 
         }
 
@@ -190,7 +190,7 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
 
         public static void SetObjectStat(bool stat)
         {
-        Module1.cii(stat);
+        Module1.TObject_SetObjectStat(stat);
 
         }
 
@@ -253,9 +253,9 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         }
 
         public virtual bool ObjectStat { get { unsafe {
-        return Module1.cih() ? true : false;
+        return Module1.TObject_GetObjectStat() ? true : false;
             }} set { unsafe {
-        Module1.cii(value);
+        Module1.TObject_SetObjectStat(value);
                 }}
         }		
             // The key calls on any spline (TSpline is abstract: made as a TSpline3 or TSpline5)

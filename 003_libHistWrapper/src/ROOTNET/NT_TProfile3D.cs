@@ -64,21 +64,21 @@ namespace ROOTNET {
       }
       public virtual void AbstractMethod(string method) {
          using (var a = new NetStringToConstCPP(method)) {
-            Module1.cic ((TObject*)_instance, a.op_Implicit());
+            Module1.TObject_AbstractMethod ((TObject*)_instance, a.op_Implicit());
          }
       }
       /// <summary>
       /// Add c to the element i - no bounds checking for speed
       /// </summary>
       public virtual void AddAt(double c, int i) {
-         Module1.cys((TArrayD*)(((Int32)_instance) + 744), c, i);
+         Module1.TArrayD_AddAt((TArrayD*)(((Int32)_instance) + 744), c, i);
       }
       /// <summary>
       /// Sets whether we store histograms in a directory or not.<br/>
       /// If add is true - hist are added to the existing directory.
       /// </summary>
       public static void AddDirectory([MarshalAs(UnmanagedType.U1)] bool add) {
-         Module1.cxh(add);
+         Module1.TH1_AddDirectory(add);
       }
       /// <summary>
       /// Overload of ROOT NET Method
@@ -86,7 +86,7 @@ namespace ROOTNET {
 
       /// </summary>
       public static void AddDirectory() {
-         Module1.cxh(true);
+         Module1.TH1_AddDirectory(true);
       }
       /// <summary>
       /// Returns kTRUE if hist are added automatically to some existing
@@ -94,7 +94,7 @@ namespace ROOTNET {
       /// </summary>
       [return: MarshalAs(UnmanagedType.U1)]
       public static bool AddDirectoryStatus() {
-         return Module1.cxi();
+         return Module1.TH1_AddDirectoryStatus();
       }
       public virtual void Adopt(int n, double[] a_array) {
          NetArrayToDblConstCPP a = null;
@@ -102,27 +102,27 @@ namespace ROOTNET {
          using (var c = new NetArrayToDblConstCPP(a_array)) {
             a = c;
             b = a.op_Implicit();
-            Module1.cyt((TArrayD*)(((Int32)_instance) + 744), n, b);
+            Module1.TArrayD_Set((TArrayD*)(((Int32)_instance) + 744), n, b);
             a.Update(a_array);
          }
       }
       public static void Approximate([MarshalAs(UnmanagedType.U1)] bool approx) {
-         Module1.dmz(approx);
+         Module1.TProfile3D_Approximate(approx);
       }
       /// <summary>
       /// Overload of ROOT NET Method
 
       /// </summary>
       public static void Approximate() {
-         Module1.dmz(true);
+         Module1.TProfile3D_Approximate(true);
       }
       public virtual void BuildOptions(double tmin, double tmax, string option) {
          using (var a = new NetStringToConstCPP(option)) {
-            Module1.dna(_instance, tmin, tmax, a.op_Implicit());
+            Module1.TProfile3D_BuildOptions(_instance, tmin, tmax, a.op_Implicit());
          }
       }
       public static unsafe string Class_Name() {
-         return new string(Module1.dne());
+         return new string(Module1.TProfile3D_Class_Name());
       }
       public static short Class_Version() {
          return 7;
@@ -147,7 +147,7 @@ namespace ROOTNET {
          return 141;
       }
       public static unsafe void Dictionary() {
-         Module1.dnf ();
+         Module1.TProfile3D_Dictionary ();
       }
       public virtual int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2) {
          return Module1.cnx((TAttLine*)(((Int32)_instance) + 44), px, py, xp1, yp1, xp2, yp2);
@@ -182,11 +182,11 @@ namespace ROOTNET {
       }
       /// <summary> return default buffer size for automatic histograms</summary>
       public static int GetDefaultBufferSize() {
-         return Module1.cxk();
+         return Module1.TH1_GetDefaultBufferSize();
       }
       [return: MarshalAs(UnmanagedType.U1)]
       public static bool GetDefaultSumw2() {
-         return Module1.cxl();
+         return Module1.TH1_GetDefaultSumw2();
       }
       /// <summary>
       /// Return a pointer to the current directory in memory<br/>
@@ -199,11 +199,11 @@ namespace ROOTNET {
       /// Get dtor only refcnt object.
       /// </summary>
       public static int GetDtorOnly() {
-         return Module1.cif();
+         return Module1.TObject_GetDtorOnly();
       }
       /// <summary> Return first option in fErrorOption if contains only one option</summary>
       public virtual string GetErrorOption() {
-         return new String(Module1.dnb(_instance));
+         return new String(Module1.TProfile3D_GetErrorOption(_instance));
       }
       /// <summary>
       /// Return a pointer to the list of functions (fits and user)
@@ -216,7 +216,7 @@ namespace ROOTNET {
       /// </summary>
       [return: MarshalAs(UnmanagedType.U1)]
       public static bool GetObjectStat() {
-         return Module1.cih();
+         return Module1.TObject_GetObjectStat();
       }
       /// <summary>
       /// Return the current number of cells returned by GetSize()==(fXaxis.fNbins+2)*(fYaxis.fAxis.fNbins+2)
@@ -226,11 +226,11 @@ namespace ROOTNET {
       }
       /// <summary> Return implementation file line number of TProfile3D</summary>
       public static int ImplFileLine() {
-         return Module1.dnh();
+         return Module1.TProfile3D_ImplFileLine();
       }
       /// <summary> Return implementation file name of TProfile3D</summary>
       public static unsafe string ImplFileName() {
-         return new string(Module1.dni());
+         return new string(Module1.TProfile3D_ImplFileName());
       }
       /// <summary> Not Implemented Error</summary>
       public virtual double Integral(int binx1, int binx2, string option) {
@@ -263,7 +263,7 @@ namespace ROOTNET {
       /// </summary>
       [return: MarshalAs(UnmanagedType.U1)]
       public virtual bool IsBinOverflow(int bin) {
-         return Module1.cxq((TH1*)_instance, bin);
+         return Module1.TH1_IsBinOverflow((TH1*)_instance, bin);
       }
       /// <summary>
       /// Return true is a bin number corresponds to an underflow.<br/>
@@ -275,7 +275,7 @@ namespace ROOTNET {
       /// </summary>
       [return: MarshalAs(UnmanagedType.U1)]
       public virtual bool IsBinUnderflow(int bin) {
-         return Module1.cxr((TH1*)_instance, bin);
+         return Module1.TH1_IsBinUnderflow((TH1*)_instance, bin);
       }
       /// <summary>
       /// Return kTRUE if the TObject is allocated on the heap, kFALSE otherwise.
@@ -293,7 +293,7 @@ namespace ROOTNET {
       }
       public virtual void MayNotUse(string method) {
          using (var a = new NetStringToConstCPP(method)) {
-            Module1.cid ((TObject*)_instance, a.op_Implicit());
+            Module1.TObject_MayNotUse ((TObject*)_instance, a.op_Implicit());
          }
       }
       /// <summary> Not Implemented Error</summary>
@@ -304,7 +304,7 @@ namespace ROOTNET {
          using (var a = new NetStringToConstCPP(method)) {
             using (var b = new NetStringToConstCPP(asOfVers)) {
                using (var c = new NetStringToConstCPP(removedFromVers)) {
-                  Module1.cie ((TObject*)_instance, a.op_Implicit(), b.op_Implicit(), c.op_Implicit());
+                  Module1.TObject_Obsolete ((TObject*)_instance, a.op_Implicit(), b.op_Implicit(), c.op_Implicit());
                }
             }
          }
@@ -324,7 +324,7 @@ namespace ROOTNET {
          using (var c = new NetArrayToDblCPP(a_array)) {
             a = c;
             b = a.op_Implicit();
-            Module1.cyt((TArrayD*)(((Int32)_instance) + 744), n, b);
+            Module1.TArrayD_Set((TArrayD*)(((Int32)_instance) + 744), n, b);
          }
       }
       /// <summary> Not Implemented Error</summary>
@@ -352,7 +352,7 @@ namespace ROOTNET {
       /// If set is true (default), set the bit. If set is false, unset the bit.
       /// </summary>
       public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-         Module1.ari((TObject*)_instance, f, set);
+         Module1.TObject_SetBit((TObject*)_instance, f, set);
       }
       /// <summary> Set bit f.</summary>
       public virtual void SetBit(uint f) {
@@ -360,7 +360,7 @@ namespace ROOTNET {
          *(UInt32*)((Int32)a + 8) = *(UInt32*)((Int32)a + 8) | (f & 16777215);
       }
       public static void SetDefaultBufferSize(int buffersize) {
-         Module1.cxs(buffersize);
+         Module1.TH1_SetDefaultBufferSize(buffersize);
       }
       /// <summary>
       /// Overload of ROOT NET Method
@@ -368,26 +368,26 @@ namespace ROOTNET {
 
       /// </summary>
       public static void SetDefaultBufferSize() {
-         Module1.cxs(1000);
+         Module1.TH1_SetDefaultBufferSize(1000);
       }
       /// <summary> Sets the default value for the weight sum of squares.</summary>
       public static void SetDefaultSumw2([MarshalAs(UnmanagedType.U1)] bool sumw2) {
-         Module1.cxt(sumw2);
+         Module1.TH1_SetDefaultSumw2(sumw2);
       }
       public static void SetDefaultSumw2() {
-         Module1.cxt(true);
+         Module1.TH1_SetDefaultSumw2(true);
       }
       /// <summary>
       /// Set dtor only refcnt object.
       /// </summary>
       public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-         Module1.cig ((void *)obj.CPP_Instance_TObject());
+         Module1.TObject_SetDtorOnly ((void *)obj.CPP_Instance_TObject());
       }
       /// <summary>
       /// Turn on/off the object stat flag.
       /// </summary>
       public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-         Module1.cii(stat);
+         Module1.TObject_SetObjectStat(stat);
       }
       /// <summary> Not Implemented Error</summary>
       public virtual void SetTitle() {
@@ -404,7 +404,7 @@ namespace ROOTNET {
          using (var c = new NetArrayToDblConstCPP(XX)) {
             a = c;
             b = a.op_Implicit();
-            Module1.cxu(NN, b, ntimes);
+            Module1.TH1_SmoothArray(NN, b, ntimes);
             a.Update(XX);
          }
       }
@@ -421,15 +421,15 @@ namespace ROOTNET {
          using (var c = new NetArrayToDblConstCPP(XX)) {
             a = c;
             b = a.op_Implicit();
-            Module1.cxu(NN, b, 1);
+            Module1.TH1_SmoothArray(NN, b, 1);
             a.Update(XX);
          }
       }
       public static void StatOverflows([MarshalAs(UnmanagedType.U1)] bool flag) {
-         Module1.cxv(flag);
+         Module1.TH1_StatOverflows(flag);
       }
       public static void StatOverflows() {
-         Module1.cxv(true);
+         Module1.TH1_StatOverflows(true);
       }
       /// <summary>
       /// Stream an object of class TProfile3D.
@@ -520,20 +520,20 @@ namespace ROOTNET {
       /// <summary> return default buffer size for automatic histograms</summary>
       public virtual int DefaultBufferSize {
          get {
-            return Module1.cxk();
+            return Module1.TH1_GetDefaultBufferSize();
          }
          set {
-            Module1.cxs(value);
+            Module1.TH1_SetDefaultBufferSize(value);
          }
       }
       public virtual bool DefaultSumw2 {
          [return: MarshalAs(UnmanagedType.U1)]
          get {
-            return Module1.cxl();
+            return Module1.TH1_GetDefaultSumw2();
          }
          [param: MarshalAs(UnmanagedType.U1)]
          set {
-            Module1.cxt(value);
+            Module1.TH1_SetDefaultSumw2(value);
          }
       }
       /// <summary>
@@ -548,7 +548,7 @@ namespace ROOTNET {
       /// <summary> Return first option in fErrorOption if contains only one option</summary>
       public virtual string ErrorOption {
          get {
-            return new String(Module1.dnb(_instance));
+            return new String(Module1.TProfile3D_GetErrorOption(_instance));
          }
       }
       /// <summary>
@@ -565,11 +565,11 @@ namespace ROOTNET {
       public virtual bool ObjectStat {
          [return: MarshalAs(UnmanagedType.U1)]
          get {
-            return Module1.cih();
+            return Module1.TObject_GetObjectStat();
          }
          [param: MarshalAs(UnmanagedType.U1)]
          set {
-            Module1.cii(value);
+            Module1.TObject_SetObjectStat(value);
          }
       }
       /// <summary>

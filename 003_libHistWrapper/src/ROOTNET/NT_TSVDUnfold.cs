@@ -47,7 +47,7 @@ namespace ROOTNET {
       }
       public virtual void AbstractMethod(string method) {
          using (var a = new NetStringToConstCPP(method)) {
-            Module1.cic ((TObject*)_instance, a.op_Implicit());
+            Module1.TObject_AbstractMethod ((TObject*)_instance, a.op_Implicit());
          }
       }
       /// <summary>
@@ -68,10 +68,10 @@ namespace ROOTNET {
          } else {
             a = (TH1D*)unfspec.CPP_Instance_TH1D();
          }
-         return Module1.dnr (_instance, b, a);
+         return Module1.TSVDUnfold_ComputeChiSquared (_instance, b, a);
       }
       public static unsafe string Class_Name() {
-         return new string(Module1.dnt());
+         return new string(Module1.TSVDUnfold_Class_Name());
       }
       public static short Class_Version() {
          return 0;
@@ -80,13 +80,13 @@ namespace ROOTNET {
          return 155;
       }
       public static unsafe void Dictionary() {
-         Module1.dnu ();
+         Module1.TSVDUnfold_Dictionary ();
       }
       /// <summary>
       /// Get dtor only refcnt object.
       /// </summary>
       public static int GetDtorOnly() {
-         return Module1.cif();
+         return Module1.TObject_GetDtorOnly();
       }
       /// <summary> Returns the value of K<sub>reg</sub></summary>
       public virtual int GetKReg() {
@@ -97,15 +97,15 @@ namespace ROOTNET {
       /// </summary>
       [return: MarshalAs(UnmanagedType.U1)]
       public static bool GetObjectStat() {
-         return Module1.cih();
+         return Module1.TObject_GetObjectStat();
       }
       /// <summary> Return implementation file line number of TSVDUnfold</summary>
       public static int ImplFileLine() {
-         return Module1.dnw();
+         return Module1.TSVDUnfold_ImplFileLine();
       }
       /// <summary> Return implementation file name of TSVDUnfold</summary>
       public static unsafe string ImplFileName() {
-         return new string(Module1.dnx());
+         return new string(Module1.TSVDUnfold_ImplFileName());
       }
       /// <summary> Invert bit f.</summary>
       public virtual void InvertBit(uint f) {
@@ -128,14 +128,14 @@ namespace ROOTNET {
       }
       public virtual void MayNotUse(string method) {
          using (var a = new NetStringToConstCPP(method)) {
-            Module1.cid ((TObject*)_instance, a.op_Implicit());
+            Module1.TObject_MayNotUse ((TObject*)_instance, a.op_Implicit());
          }
       }
       public virtual void Obsolete(string method, string asOfVers, string removedFromVers) {
          using (var a = new NetStringToConstCPP(method)) {
             using (var b = new NetStringToConstCPP(asOfVers)) {
                using (var c = new NetStringToConstCPP(removedFromVers)) {
-                  Module1.cie ((TObject*)_instance, a.op_Implicit(), b.op_Implicit(), c.op_Implicit());
+                  Module1.TObject_Obsolete ((TObject*)_instance, a.op_Implicit(), b.op_Implicit(), c.op_Implicit());
                }
             }
          }
@@ -150,7 +150,7 @@ namespace ROOTNET {
       /// If set is true (default), set the bit. If set is false, unset the bit.
       /// </summary>
       public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-         Module1.ari((TObject*)_instance, f, set);
+         Module1.TObject_SetBit((TObject*)_instance, f, set);
       }
       /// <summary> Set bit f.</summary>
       public virtual void SetBit(uint f) {
@@ -161,7 +161,7 @@ namespace ROOTNET {
       /// Set dtor only refcnt object.
       /// </summary>
       public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-         Module1.cig ((void *)obj.CPP_Instance_TObject());
+         Module1.TObject_SetDtorOnly ((void *)obj.CPP_Instance_TObject());
       }
       /// <summary> If set to true, normalize result to the area of the data.</summary>
       public virtual void SetNormalize([MarshalAs(UnmanagedType.U1)] bool normalize) {
@@ -171,7 +171,7 @@ namespace ROOTNET {
       /// Turn on/off the object stat flag.
       /// </summary>
       public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-         Module1.cii(stat);
+         Module1.TObject_SetObjectStat(stat);
       }
       /// <summary>
       /// Stream an object of class TSVDUnfold.
@@ -230,11 +230,11 @@ namespace ROOTNET {
       public virtual bool ObjectStat {
          [return: MarshalAs(UnmanagedType.U1)]
          get {
-            return Module1.cih();
+            return Module1.TObject_GetObjectStat();
          }
          [param: MarshalAs(UnmanagedType.U1)]
          set {
-            Module1.cii(value);
+            Module1.TObject_SetObjectStat(value);
          }
       }
          // ROOT's public constructor and the members its interface declares (Unfold, d, singular values, covariances), forwarding to the stand-in

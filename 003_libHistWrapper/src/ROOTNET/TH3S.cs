@@ -37,23 +37,23 @@ return ret_val;
 		public virtual unsafe void AbstractMethod(string method)
 		{
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
-cic(this._instance, cpp_method);
+TObject_AbstractMethod(this._instance, cpp_method);
 		}
 		public virtual unsafe void AddAt(short c, int i)
 		{
-dau(&_instance->fArray, c, i);
+TArrayS_AddAt(&_instance->fArray, c, i);
 		}
 		public static void AddDirectory(bool add)
 		{
-cxh(add);
+TH1_AddDirectory(add);
 		}
 		public static void AddDirectory()
 		{
-cxh(true);
+TH1_AddDirectory(true);
 		}
 		public static bool AddDirectoryStatus()
 		{
-return cxi();
+return TH1_AddDirectoryStatus();
 		}
 		public virtual unsafe void Adopt(int n, short[] a_array)
 		{
@@ -61,13 +61,13 @@ using(global::ROOTNET.Utility.NetToCPPArrayshort cpp_a_array = new global::ROOTN
 
 	{
 		var cpp_a_array_outoffset = cpp_a_array.op_Implicit();
-		dav(&_instance->fArray, n, cpp_a_array_outoffset);
+		TArrayS_Set(&_instance->fArray, n, cpp_a_array_outoffset);
 		cpp_a_array.Update(a_array);
 	}
 		}
 		public static unsafe string Class_Name()
 		{
-var retval = dfv();
+var retval = TH3S_Class_Name();
 return new string(retval);
 		}
 		public static short Class_Version()
@@ -96,7 +96,7 @@ return 208;
 		}
 		public static void Dictionary()
 		{
-dfw();
+TH3S_Dictionary();
 		}
 		public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
 		{
@@ -147,12 +147,12 @@ return ret_val;
 		}
 		public static int GetDefaultBufferSize()
 		{
-var retval = cxk();
+var retval = TH1_GetDefaultBufferSize();
 return retval;
 		}
 		public static bool GetDefaultSumw2()
 		{
-var retval = cxl();
+var retval = TH1_GetDefaultSumw2();
 return retval;
 		}
 		public virtual unsafe ROOTNET.Interface.NTDirectory GetDirectory()
@@ -161,7 +161,7 @@ return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDirectory>((int)_ins
 		}
 		public static int GetDtorOnly()
 		{
-var retval = cif();
+var retval = TObject_GetDtorOnly();
 return retval;
 		}
 		public virtual unsafe ROOTNET.Interface.NTList GetListOfFunctions()
@@ -170,7 +170,7 @@ return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)_instance
 		}
 		public static bool GetObjectStat()
 		{
-var retval = cih();
+var retval = TObject_GetObjectStat();
 return retval;
 		}
 		public virtual unsafe int GetSize()
@@ -180,12 +180,12 @@ return ret_val;
 		}
 		public static int ImplFileLine()
 		{
-var retval = dfy();
+var retval = TH3S_ImplFileLine();
 return retval;
 		}
 		public static unsafe string ImplFileName()
 		{
-var retval = dfz();
+var retval = TH3S_ImplFileName();
 return new string(retval);
 		}
 		public virtual double Integral(int binx1, int binx2, string option)
@@ -210,12 +210,12 @@ _instance->fBits = _instance->fBits ^ ((int)f & 0x00ffffff);
 		}
 		public virtual unsafe bool IsBinOverflow(int bin)
 		{
-var retval = cxq(_instance, bin);
+var retval = TH1_IsBinOverflow(_instance, bin);
 return retval;
 		}
 		public virtual unsafe bool IsBinUnderflow(int bin)
 		{
-var retval = cxr(_instance, bin);
+var retval = TH1_IsBinUnderflow(_instance, bin);
 return retval;
 		}
 		public virtual unsafe bool IsOnHeap()
@@ -231,7 +231,7 @@ return retval;
 		public virtual unsafe void MayNotUse(string method)
 		{
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
-cid(this._instance, cpp_method);
+TObject_MayNotUse(this._instance, cpp_method);
 		}
 		public virtual void Modify()
 		{
@@ -242,7 +242,7 @@ throw new NotImplementedException("Method has ambiguous C++ resolution: not curr
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_asOfVers = new global::ROOTNET.Utility.NetStringToConstCPP(asOfVers))
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_removedFromVers = new global::ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
-cie(this._instance, cpp_method, cpp_asOfVers, cpp_removedFromVers);
+TObject_Obsolete(this._instance, cpp_method, cpp_asOfVers, cpp_removedFromVers);
 		}
 		public virtual void Reset(short val)
 		{
@@ -258,12 +258,12 @@ using(global::ROOTNET.Utility.NetToConstCPPArrayshort cpp_a_array = new global::
 
 	{
 		var cpp_a_array_outoffset = cpp_a_array.op_Implicit();
-		dav(&_instance->fArray, n, cpp_a_array_outoffset);
+		TArrayS_Set(&_instance->fArray, n, cpp_a_array_outoffset);
 	}
 		}
 		public virtual unsafe void SetBit(uint f, bool set)
 		{
-ari(this._instance, f, set);
+TObject_SetBit(this._instance, f, set);
 		}
 		public virtual unsafe void SetBit(uint f)
 		{
@@ -271,19 +271,19 @@ _instance->fBits = _instance->fBits | ((int)f & 0x00ffffff);
 		}
 		public static void SetDefaultBufferSize(int buffersize)
 		{
-cxs(buffersize);
+TH1_SetDefaultBufferSize(buffersize);
 		}
 		public static void SetDefaultBufferSize()
 		{
-cxs(1000);
+TH1_SetDefaultBufferSize(1000);
 		}
 		public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
 		{
-cig(obj.CPP_Instance_TObject());
+TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 		}
 		public static void SetObjectStat(bool stat)
 		{
-cii(stat);
+TObject_SetObjectStat(stat);
 		}
 		public virtual void SetTitle()
 		{
@@ -291,11 +291,11 @@ throw new NotImplementedException("Method has is protected in C++ class: can't b
 		}
 		public static void SetDefaultSumw2(bool sumw2)
 		{
-cxt(sumw2);
+TH1_SetDefaultSumw2(sumw2);
 		}
 		public static void SetDefaultSumw2()
 		{
-cxt(true);
+TH1_SetDefaultSumw2(true);
 		}
 		public static unsafe void SmoothArray(int NN, double[] XX, int ntimes)
 		{
@@ -303,7 +303,7 @@ using(global::ROOTNET.Utility.NetToCPPArraydouble cpp_XX = new global::ROOTNET.U
 
 	{
 		var cpp_XX_outoffset = cpp_XX.op_Implicit();
-		cxu(NN, cpp_XX_outoffset, ntimes);
+		TH1_SmoothArray(NN, cpp_XX_outoffset, ntimes);
 		cpp_XX.Update(XX);
 	}
 		}
@@ -313,17 +313,17 @@ using(global::ROOTNET.Utility.NetToCPPArraydouble cpp_XX = new global::ROOTNET.U
 
 	{
 		var cpp_XX_outoffset = cpp_XX.op_Implicit();
-		cxu(NN, cpp_XX_outoffset, 1);
+		TH1_SmoothArray(NN, cpp_XX_outoffset, 1);
 		cpp_XX.Update(XX);
 	}
 		}
 		public static void StatOverflows(bool flag)
 		{
-cxv(flag);
+TH1_StatOverflows(flag);
 		}
 		public static void StatOverflows()
 		{
-cxv(true);
+TH1_StatOverflows(true);
 		}
 		public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
 		{
@@ -400,22 +400,22 @@ return ret_val;
 		{
 			get
 			{
-				return cxk();
+				return TH1_GetDefaultBufferSize();
 			}
 			set
 			{
-				cxs(value);
+				TH1_SetDefaultBufferSize(value);
 			}
 		}
 		public virtual bool DefaultSumw2
 		{
 			get
 			{
-				return cxl();
+				return TH1_GetDefaultSumw2();
 			}
 			set
 			{
-				cxt(value);
+				TH1_SetDefaultSumw2(value);
 			}
 		}
 		public virtual unsafe ROOTNET.Interface.NTDirectory Directory
@@ -436,11 +436,11 @@ return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTList>((int)_instance
 		{
 			get
 			{
-				return cih();
+				return TObject_GetObjectStat();
 			}
 			set
 			{
-				cii(value);
+				TObject_SetObjectStat(value);
 			}
 		}
 		public virtual unsafe int Size

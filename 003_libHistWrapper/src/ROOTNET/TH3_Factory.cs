@@ -39,32 +39,32 @@ namespace ROOTNET
             {
             using (NetStringToConstCPP methodText = new NetStringToConstCPP(method))
             {
-                Module1.cic(
+                Module1.TObject_AbstractMethod(
                     (global::TObject*) _instance /* TObject* */,
                     (sbyte*) methodText /* string */);
             }
             }
         public static void AddDirectory([MarshalAs(UnmanagedType.U1)]  bool add)
             {
-            Module1.cxh(
+            Module1.TH1_AddDirectory(
                 add /* bool */);
             }
         public static void AddDirectory()
             {
-            Module1.cxh(
+            Module1.TH1_AddDirectory(
                 true /* bool */);
             }
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool AddDirectoryStatus()
             {
             return 
-                Module1.cxi();
+                Module1.TH1_AddDirectoryStatus();
             }
         public static unsafe string Class_Name()
             {
             return 
                 new string( /* string */
-                    Module1.deh() /* const char* */);
+                    Module1.TH3_Class_Name() /* const char* */);
             }
         public static short Class_Version()
             {
@@ -76,7 +76,7 @@ namespace ROOTNET
             }
         public static void Dictionary()
             {
-            Module1.dei();
+            Module1.TH3_Dictionary();
             }
         public unsafe virtual  int DistancetoLine(
             int px, 
@@ -138,13 +138,13 @@ namespace ROOTNET
         public static int GetDefaultBufferSize()
             {
             return 
-                Module1.cxk();
+                Module1.TH1_GetDefaultBufferSize();
             }
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetDefaultSumw2()
             {
             return 
-                Module1.cxl();
+                Module1.TH1_GetDefaultSumw2();
             }
         public unsafe virtual  ROOTNET.Interface.NTDirectory GetDirectory()
             {
@@ -155,7 +155,7 @@ namespace ROOTNET
         public static int GetDtorOnly()
             {
             return 
-                Module1.cif();
+                Module1.TObject_GetDtorOnly();
             }
         public unsafe virtual  ROOTNET.Interface.NTList GetListOfFunctions()
             {
@@ -167,18 +167,18 @@ namespace ROOTNET
         public static bool GetObjectStat()
             {
             return 
-                Module1.cih();
+                Module1.TObject_GetObjectStat();
             }
         public static int ImplFileLine()
             {
             return 
-                Module1.dek();
+                Module1.TH3_ImplFileLine();
             }
         public static unsafe string ImplFileName()
             {
             return 
                 new string( /* string */
-                    Module1.del() /* const char* */);
+                    Module1.TH3_ImplFileName() /* const char* */);
             }
         public unsafe virtual  void InvertBit(uint f)
             {
@@ -191,7 +191,7 @@ namespace ROOTNET
         public unsafe virtual  bool IsBinOverflow(int bin)
             {
             return 
-                Module1.cxq(
+                Module1.TH1_IsBinOverflow(
                     (global::TH1*) _instance /* TH1* */,
                     bin /* Int_t */);
             }
@@ -199,7 +199,7 @@ namespace ROOTNET
         public unsafe virtual  bool IsBinUnderflow(int bin)
             {
             return 
-                Module1.cxr(
+                Module1.TH1_IsBinUnderflow(
                     (global::TH1*) _instance /* TH1* */,
                     bin /* Int_t */);
             }
@@ -219,7 +219,7 @@ namespace ROOTNET
             {
             using (NetStringToConstCPP methodText = new NetStringToConstCPP(method))
             {
-                Module1.cid(
+                Module1.TObject_MayNotUse(
                     (global::TObject*) _instance /* TObject* */,
                     (sbyte*) methodText /* string */);
             }
@@ -231,7 +231,7 @@ namespace ROOTNET
             using (NetStringToConstCPP asOfVersText = new NetStringToConstCPP(asOfVers))
             using (NetStringToConstCPP removedFromVersText = new NetStringToConstCPP(removedFromVers))
             {
-                Module1.cie(
+                Module1.TObject_Obsolete(
                     (global::TObject*) _instance /* TObject* */,
                     (sbyte*) methodText /* string */,
                     (sbyte*) asOfVersText /* string */,
@@ -250,7 +250,7 @@ namespace ROOTNET
                 )
 
         {
-            Module1.ari(
+            Module1.TObject_SetBit(
                 (global::TObject*) _instance /* TObject* */,
                 f /* UInt_t */,
                 set /* Bool_t */);
@@ -264,32 +264,32 @@ namespace ROOTNET
             }
         public static void SetDefaultBufferSize(int buffersize)
             {
-            Module1.cxs(
+            Module1.TH1_SetDefaultBufferSize(
                 buffersize /* Int_t */);
             }
         public static void SetDefaultBufferSize()
             {
-            Module1.cxs(
+            Module1.TH1_SetDefaultBufferSize(
                 1000 /* int */);
             }
         public static void SetDefaultSumw2([MarshalAs(UnmanagedType.U1)]  bool sumw2)
             {
-            Module1.cxt(
+            Module1.TH1_SetDefaultSumw2(
                 sumw2 /* bool */);
             }
         public static void SetDefaultSumw2()
             {
-            Module1.cxt(
+            Module1.TH1_SetDefaultSumw2(
                 true /* bool */);
             }
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
             {
-            Module1.cig(
+            Module1.TObject_SetDtorOnly(
                 (void*) obj.CPP_Instance_TObject() /* TObject* */);
             }
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)]  bool stat)
             {
-            Module1.cii(
+            Module1.TObject_SetObjectStat(
                 stat /* bool */);
             }
         public static unsafe void SmoothArray(int NN, double[] XX, int ntimes
@@ -300,7 +300,7 @@ namespace ROOTNET
             using (ArrayToDoubleCPP arrayWrapper = new ArrayToDoubleCPP(XX) )
             {
                  double* values = (double*) arrayWrapper;
-                Module1.cxu(
+                Module1.TH1_SmoothArray(
                     NN /* Int_t */,
                     values /* Double_t* */,
                     ntimes /* Int_t */);
@@ -314,7 +314,7 @@ namespace ROOTNET
             using (ArrayToDoubleCPP arrayWrapper = new ArrayToDoubleCPP(XX) )
             {
                  double* values = (double*) arrayWrapper;
-                Module1.cxu(
+                Module1.TH1_SmoothArray(
                     NN /* Int_t */,
                     values /* Double_t* */,
                     1 /* int */);
@@ -324,12 +324,12 @@ namespace ROOTNET
             }
         public static void StatOverflows([MarshalAs(UnmanagedType.U1)]  bool flag)
             {
-            Module1.cxv(
+            Module1.TH1_StatOverflows(
                 flag /* bool */);
             }
         public static void StatOverflows()
             {
-            Module1.cxv(
+            Module1.TH1_StatOverflows(
                 true /* bool */);
             }
         public unsafe virtual  void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
@@ -370,21 +370,21 @@ namespace ROOTNET
         
         public virtual int DefaultBufferSize {
             get {
-                return Module1.cxk();
+                return Module1.TH1_GetDefaultBufferSize();
             }
             set {
-                Module1.cxs(value);
+                Module1.TH1_SetDefaultBufferSize(value);
             }
         }
         
         public virtual bool DefaultSumw2 {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                return Module1.cxl();
+                return Module1.TH1_GetDefaultSumw2();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set {
-                Module1.cxt(value);
+                Module1.TH1_SetDefaultSumw2(value);
             }
         }
         
@@ -403,11 +403,11 @@ namespace ROOTNET
         public virtual bool ObjectStat {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                return Module1.cih();
+                return Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set {
-                Module1.cii(value);
+                Module1.TObject_SetObjectStat(value);
             }
         }
 

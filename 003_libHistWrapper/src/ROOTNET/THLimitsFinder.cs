@@ -29,11 +29,11 @@ return ret_val;
 		public virtual unsafe void AbstractMethod(string method)
 		{
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
-cic(this._instance, cpp_method);
+TObject_AbstractMethod(this._instance, cpp_method);
 		}
 		public static unsafe string Class_Name()
 		{
-var retval = dgg();
+var retval = THLimitsFinder_Class_Name();
 return new string(retval);
 		}
 		public static short Class_Version()
@@ -46,26 +46,26 @@ return 48;
 		}
 		public static void Dictionary()
 		{
-dgh();
+THLimitsFinder_Dictionary();
 		}
 		public static int GetDtorOnly()
 		{
-var retval = cif();
+var retval = TObject_GetDtorOnly();
 return retval;
 		}
 		public static bool GetObjectStat()
 		{
-var retval = cih();
+var retval = TObject_GetObjectStat();
 return retval;
 		}
 		public static int ImplFileLine()
 		{
-var retval = dgj();
+var retval = THLimitsFinder_ImplFileLine();
 return retval;
 		}
 		public static unsafe string ImplFileName()
 		{
-var retval = dgk();
+var retval = THLimitsFinder_ImplFileName();
 return new string(retval);
 		}
 		public virtual unsafe void InvertBit(uint f)
@@ -85,14 +85,14 @@ return retval;
 		public virtual unsafe void MayNotUse(string method)
 		{
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
-cid(this._instance, cpp_method);
+TObject_MayNotUse(this._instance, cpp_method);
 		}
 		public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)
 		{
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_method = new global::ROOTNET.Utility.NetStringToConstCPP(method))
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_asOfVers = new global::ROOTNET.Utility.NetStringToConstCPP(asOfVers))
 using(global::ROOTNET.Utility.NetStringToConstCPP cpp_removedFromVers = new global::ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
-cie(this._instance, cpp_method, cpp_asOfVers, cpp_removedFromVers);
+TObject_Obsolete(this._instance, cpp_method, cpp_asOfVers, cpp_removedFromVers);
 		}
 		public virtual unsafe void ResetBit(uint f)
 		{
@@ -100,7 +100,7 @@ _instance->fBits = _instance->fBits & ~((int)f & 0x00ffffff);
 		}
 		public virtual unsafe void SetBit(uint f, bool set)
 		{
-ari(this._instance, f, set);
+TObject_SetBit(this._instance, f, set);
 		}
 		public virtual unsafe void SetBit(uint f)
 		{
@@ -108,11 +108,11 @@ _instance->fBits = _instance->fBits | ((int)f & 0x00ffffff);
 		}
 		public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
 		{
-cig(obj.CPP_Instance_TObject());
+TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 		}
 		public static void SetObjectStat(bool stat)
 		{
-cii(stat);
+TObject_SetObjectStat(stat);
 		}
 		public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
 		{
@@ -146,11 +146,11 @@ _instance->fBits = _instance->fBits | ((int)value & 0x00ffffff);
 		{
 			get
 			{
-				return cih();
+				return TObject_GetObjectStat();
 			}
 			set
 			{
-				cii(value);
+				TObject_SetObjectStat(value);
 			}
 		}
 		// ROOT's public constructor and the limit-finding calls, forwarding to the stand-in

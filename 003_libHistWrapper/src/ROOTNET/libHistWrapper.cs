@@ -19,11 +19,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::AbstractMethod(const char* method)
     /// </summary>
-    public virtual unsafe void AbstractMethod(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.cic((global::TObject * )_instance, __method); } }
+    public virtual unsafe void AbstractMethod(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.TObject_AbstractMethod((global::TObject * )_instance, __method); } }
     /// <summary>
     /// Calls TSpline3::TSpline3::Class_Name()
     /// </summary>
-    public static unsafe string Class_Name() { return new string(global::Module1.doj()); }
+    public static unsafe string Class_Name() { return new string(global::Module1.TSpline3_Class_Name()); }
     /// <summary>
     /// Calls TSpline3::TSpline3::Class_Version()
     /// </summary>
@@ -51,11 +51,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::Derivative(double x)
     /// </summary>
-    public virtual unsafe double Derivative(double x)  { return global::Module1.dog((global::TSpline3 * )_instance, x); }
+    public virtual unsafe double Derivative(double x)  { return global::Module1.TSpline3_Derivative((global::TSpline3 * )_instance, x); }
     /// <summary>
     /// Calls TSpline3::TSpline3::Dictionary()
     /// </summary>
-    public static void Dictionary()  { global::Module1.dok(); }
+    public static void Dictionary()  { global::Module1.TSpline3_Dictionary(); }
     /// <summary>
     /// Calls TSpline3::TSpline3::DistancetoLine(Int_t px, Int_t py, double xp1, double yp1, double xp2, double yp2)
     /// </summary>
@@ -63,11 +63,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::FindX(double x)
     /// </summary>
-    public virtual unsafe int FindX(double x)  { return global::Module1.dof((global::TSpline3 * )_instance, x); }
+    public virtual unsafe int FindX(double x)  { return global::Module1.TSpline3_FindX((global::TSpline3 * )_instance, x); }
     /// <summary>
     /// Calls TSpline3::TSpline3::GetDtorOnly()
     /// </summary>
-    public static int GetDtorOnly() { return global::Module1.cif(); }
+    public static int GetDtorOnly() { return global::Module1.TObject_GetDtorOnly(); }
     /// <summary>
     /// Calls TSpline3::TSpline3::GetHistogram()
     /// </summary>
@@ -76,15 +76,15 @@ namespace ROOTNET
     /// Calls TSpline3::TSpline3::GetObjectStat()
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool GetObjectStat() { return global::Module1.cih(); }
+    public static bool GetObjectStat() { return global::Module1.TObject_GetObjectStat(); }
     /// <summary>
     /// Calls TSpline3::TSpline3::ImplFileLine()
     /// </summary>
-    public static int ImplFileLine() { return global::Module1.don(); }
+    public static int ImplFileLine() { return global::Module1.TSpline3_ImplFileLine(); }
     /// <summary>
     /// Calls TSpline3::TSpline3::ImplFileName()
     /// </summary>
-    public static unsafe string ImplFileName() { return new string(global::Module1.doo()); }
+    public static unsafe string ImplFileName() { return new string(global::Module1.TSpline3_ImplFileName()); }
     /// <summary>
     /// Calls TSpline3::TSpline3::InvertBit(uint f)
     /// </summary>
@@ -102,7 +102,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::MayNotUse(const char * method)
     /// </summary>
-    public virtual unsafe void MayNotUse(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.cid((global::TObject * )_instance, __method); } }
+    public virtual unsafe void MayNotUse(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.TObject_MayNotUse((global::TObject * )_instance, __method); } }
     /// <summary>
     /// Calls TSpline3::TSpline3::Modify()
     /// </summary>
@@ -110,7 +110,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::Obsolete(const char * method, const char * asOfVers, const char * removedFromVers)
     /// </summary>
-    public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) using (ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) using (ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) { global::Module1.cie((global::TObject * )_instance, __method, __asOfVers, __removedFromVers); } }
+    public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) using (ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) using (ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) { global::Module1.TObject_Obsolete((global::TObject * )_instance, __method, __asOfVers, __removedFromVers); } }
     /// <summary>
     /// Calls TSpline3::TSpline3::ResetBit(uint f)
     /// </summary>
@@ -122,7 +122,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::SetBit(uint f, bool set)
     /// </summary>
-    public virtual unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool set)  { global::Module1.ari((global::TObject * )_instance, f, set); }
+    public virtual unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool set)  { global::Module1.TObject_SetBit((global::TObject * )_instance, f, set); }
     /// <summary>
     /// Calls TSpline3::TSpline3::SetBit(uint f)
     /// </summary>
@@ -130,7 +130,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::SetDtorOnly(void * obj)
     /// </summary>
-    public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) { global::Module1.cig((void *)obj.CPP_Instance_TObject()); }
+    public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) { global::Module1.TObject_SetDtorOnly((void *)obj.CPP_Instance_TObject()); }
     /// <summary>
     /// Calls TSpline3::TSpline3::SetNpx(int n)
     /// </summary>
@@ -138,7 +138,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::SetObjectStat(bool stat)
     /// </summary>
-    public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool stat) { global::Module1.cii(stat); }
+    public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool stat) { global::Module1.TObject_SetObjectStat(stat); }
     /// <summary>
     /// Calls TSpline3::TSpline3::StreamerNVirtual(TBuffer & b)
     /// </summary>
@@ -187,9 +187,9 @@ namespace ROOTNET
     public virtual bool ObjectStat 
     { 
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-      get {return global::Module1.cih();}
+      get {return global::Module1.TObject_GetObjectStat();}
       [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-      set{global::Module1.cii(value);} 
+      set{global::Module1.TObject_SetObjectStat(value);} 
     }
   }
 
@@ -211,11 +211,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::AbstractMethod(const char* method)
     /// </summary>
-    public virtual unsafe void AbstractMethod(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.cic((global::TObject * )_instance, __method); } }
+    public virtual unsafe void AbstractMethod(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.TObject_AbstractMethod((global::TObject * )_instance, __method); } }
     /// <summary>
     /// Calls TSpline5::TSpline5::Class_Name()
     /// </summary>
-    public static unsafe string Class_Name() { return new string(global::Module1.dpd()); }
+    public static unsafe string Class_Name() { return new string(global::Module1.TSpline5_Class_Name()); }
     /// <summary>
     /// Calls TSpline5::TSpline5::Class_Version()
     /// </summary>
@@ -243,11 +243,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::Derivative(double x)
     /// </summary>
-    public virtual unsafe double Derivative(double x)  { return global::Module1.dpa((global::TSpline5 * )_instance, x); }
+    public virtual unsafe double Derivative(double x)  { return global::Module1.TSpline5_Derivative((global::TSpline5 * )_instance, x); }
     /// <summary>
     /// Calls TSpline5::TSpline5::Dictionary()
     /// </summary>
-    public static void Dictionary()  { global::Module1.dpe(); }
+    public static void Dictionary()  { global::Module1.TSpline5_Dictionary(); }
     /// <summary>
     /// Calls TSpline5::TSpline5::DistancetoLine(Int_t px, Int_t py, double xp1, double yp1, double xp2, double yp2)
     /// </summary>
@@ -255,11 +255,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::FindX(double x)
     /// </summary>
-    public virtual unsafe int FindX(double x)  { return global::Module1.doz((global::TSpline5 * )_instance, x); }
+    public virtual unsafe int FindX(double x)  { return global::Module1.TSpline5_FindX((global::TSpline5 * )_instance, x); }
     /// <summary>
     /// Calls TSpline5::TSpline5::GetDtorOnly()
     /// </summary>
-    public static int GetDtorOnly() { return global::Module1.cif(); }
+    public static int GetDtorOnly() { return global::Module1.TObject_GetDtorOnly(); }
     /// <summary>
     /// Calls TSpline5::TSpline5::GetHistogram()
     /// </summary>
@@ -268,15 +268,15 @@ namespace ROOTNET
     /// Calls TSpline5::TSpline5::GetObjectStat()
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool GetObjectStat() { return global::Module1.cih(); }
+    public static bool GetObjectStat() { return global::Module1.TObject_GetObjectStat(); }
     /// <summary>
     /// Calls TSpline5::TSpline5::ImplFileLine()
     /// </summary>
-    public static int ImplFileLine() { return global::Module1.dph(); }
+    public static int ImplFileLine() { return global::Module1.TSpline5_ImplFileLine(); }
     /// <summary>
     /// Calls TSpline5::TSpline5::ImplFileName()
     /// </summary>
-    public static unsafe string ImplFileName() { return new string(global::Module1.dpi()); }
+    public static unsafe string ImplFileName() { return new string(global::Module1.TSpline5_ImplFileName()); }
     /// <summary>
     /// Calls TSpline5::TSpline5::InvertBit(uint f)
     /// </summary>
@@ -294,7 +294,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::MayNotUse(const char * method)
     /// </summary>
-    public virtual unsafe void MayNotUse(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.cid((global::TObject * )_instance, __method); } }
+    public virtual unsafe void MayNotUse(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.TObject_MayNotUse((global::TObject * )_instance, __method); } }
     /// <summary>
     /// Calls TSpline5::TSpline5::Modify()
     /// </summary>
@@ -302,7 +302,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::Obsolete(const char * method, const char * asOfVers, const char * removedFromVers)
     /// </summary>
-    public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) using (ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) using (ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) { global::Module1.cie((global::TObject * )_instance, __method, __asOfVers, __removedFromVers); } }
+    public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) using (ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) using (ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) { global::Module1.TObject_Obsolete((global::TObject * )_instance, __method, __asOfVers, __removedFromVers); } }
     /// <summary>
     /// Calls TSpline5::TSpline5::ResetBit(uint f)
     /// </summary>
@@ -314,7 +314,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::SetBit(uint f, bool set)
     /// </summary>
-    public virtual unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool set)  { global::Module1.ari((global::TObject * )_instance, f, set); }
+    public virtual unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool set)  { global::Module1.TObject_SetBit((global::TObject * )_instance, f, set); }
     /// <summary>
     /// Calls TSpline5::TSpline5::SetBit(uint f)
     /// </summary>
@@ -322,7 +322,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::SetDtorOnly(void * obj)
     /// </summary>
-    public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) { global::Module1.cig((void *)obj.CPP_Instance_TObject()); }
+    public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) { global::Module1.TObject_SetDtorOnly((void *)obj.CPP_Instance_TObject()); }
     /// <summary>
     /// Calls TSpline5::TSpline5::SetNpx(int n)
     /// </summary>
@@ -330,7 +330,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::SetObjectStat(bool stat)
     /// </summary>
-    public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool stat) { global::Module1.cii(stat); }
+    public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool stat) { global::Module1.TObject_SetObjectStat(stat); }
     /// <summary>
     /// Calls TSpline5::TSpline5::StreamerNVirtual(TBuffer & b)
     /// </summary>
@@ -379,9 +379,9 @@ namespace ROOTNET
     public virtual bool ObjectStat 
     { 
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-      get {return global::Module1.cih();}
+      get {return global::Module1.TObject_GetObjectStat();}
       [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-      set{global::Module1.cii(value);} 
+      set{global::Module1.TObject_SetObjectStat(value);} 
     }
   }
 
@@ -402,11 +402,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::AbstractMethod(const char* method)
     /// </summary>
-    public virtual unsafe void AbstractMethod(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.cic((global::TObject * )_instance, __method); } }
+    public virtual unsafe void AbstractMethod(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.TObject_AbstractMethod((global::TObject * )_instance, __method); } }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::Class_Name()
     /// </summary>
-    public static unsafe string Class_Name() { return new string(global::Module1.dpj()); }
+    public static unsafe string Class_Name() { return new string(global::Module1.TSplinePoly_Class_Name()); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::Class_Version()
     /// </summary>
@@ -418,11 +418,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::Dictionary()
     /// </summary>
-    public static void Dictionary()  { global::Module1.dpk(); }
+    public static void Dictionary()  { global::Module1.TSplinePoly_Dictionary(); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::GetDtorOnly()
     /// </summary>
-    public static int GetDtorOnly() { return global::Module1.cif(); }
+    public static int GetDtorOnly() { return global::Module1.TObject_GetDtorOnly(); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::GetKnot(double & x, double & y)
     /// </summary>
@@ -431,15 +431,15 @@ namespace ROOTNET
     /// Calls TSplinePoly::TSplinePoly::GetObjectStat()
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static bool GetObjectStat() { return global::Module1.cih(); }
+    public static bool GetObjectStat() { return global::Module1.TObject_GetObjectStat(); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::ImplFileLine()
     /// </summary>
-    public static int ImplFileLine() { return global::Module1.dpm(); }
+    public static int ImplFileLine() { return global::Module1.TSplinePoly_ImplFileLine(); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::ImplFileName()
     /// </summary>
-    public static unsafe string ImplFileName() { return new string(global::Module1.dpn()); }
+    public static unsafe string ImplFileName() { return new string(global::Module1.TSplinePoly_ImplFileName()); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::InvertBit(uint f)
     /// </summary>
@@ -457,11 +457,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::MayNotUse(const char * method)
     /// </summary>
-    public virtual unsafe void MayNotUse(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.cid((global::TObject * )_instance, __method); } }
+    public virtual unsafe void MayNotUse(string method)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) { global::Module1.TObject_MayNotUse((global::TObject * )_instance, __method); } }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::Obsolete(const char * method, const char * asOfVers, const char * removedFromVers)
     /// </summary>
-    public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) using (ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) using (ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) { global::Module1.cie((global::TObject * )_instance, __method, __asOfVers, __removedFromVers); } }
+    public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers)  { using (ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) using (ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) using (ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) { global::Module1.TObject_Obsolete((global::TObject * )_instance, __method, __asOfVers, __removedFromVers); } }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::ResetBit(uint f)
     /// </summary>
@@ -469,7 +469,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::SetBit(uint f, bool set)
     /// </summary>
-    public virtual unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool set)  { global::Module1.ari((global::TObject * )_instance, f, set); }
+    public virtual unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool set)  { global::Module1.TObject_SetBit((global::TObject * )_instance, f, set); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::SetBit(uint f)
     /// </summary>
@@ -477,11 +477,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::SetDtorOnly(void * obj)
     /// </summary>
-    public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) { global::Module1.cig((void *)obj.CPP_Instance_TObject()); }
+    public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) { global::Module1.TObject_SetDtorOnly((void *)obj.CPP_Instance_TObject()); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::SetObjectStat(bool stat)
     /// </summary>
-    public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool stat) { global::Module1.cii(stat); }
+    public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool stat) { global::Module1.TObject_SetObjectStat(stat); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::StreamerNVirtual(TBuffer & b)
     /// </summary>
@@ -504,9 +504,9 @@ namespace ROOTNET
     public virtual bool ObjectStat 
     { 
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-      get {return global::Module1.cih();}
+      get {return global::Module1.TObject_GetObjectStat();}
       [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-      set{global::Module1.cii(value);} 
+      set{global::Module1.TObject_SetObjectStat(value);} 
     }
   }
 
