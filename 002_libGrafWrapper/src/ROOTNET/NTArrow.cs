@@ -58,7 +58,7 @@ namespace ROOTNET {
 
      #region Class/Static Methods
      public static unsafe string Class_Name() {
-        return new string(global::Module1.bnw());
+        return new string(global::Module1.TArrow_Class_Name());
      }
      public static short Class_Version() {
         short catValue = 1;
@@ -69,7 +69,7 @@ namespace ROOTNET {
      #region Function Members (Methods)
      public virtual unsafe void AbstractMethod(string method) {
         using (ROOTNET.Utility.NetStringToConstCPP methodString = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-           global::Module1.bmh((global::TObject*) _instance, methodString.op_Implicit());
+           global::Module1.TObject_AbstractMethod((global::TObject*) _instance, methodString.op_Implicit());
         }
      }
 
@@ -79,11 +79,11 @@ namespace ROOTNET {
      }
 
      public static void Dictionary() {
-        global::Module1.bnx();
+        global::Module1.TArrow_Dictionary();
      }
 
      public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2) {
-        int catValue = global::Module1.bnf((global::TAttLine*) ((byte*) _instance + 12), px, py, xp1, yp1, xp2, yp2);
+        int catValue = global::Module1.TAttLine_DistancetoLine((global::TAttLine*) ((byte*) _instance + 12), px, py, xp1, yp1, xp2, yp2);
         return catValue;
      }
 
@@ -98,26 +98,26 @@ namespace ROOTNET {
      }
 
      public static float GetDefaultAngle() {
-        float catValue = global::Module1.bns();
+        float catValue = global::Module1.TArrow_GetDefaultAngle();
         return catValue;
      }
 
      public static float GetDefaultArrowSize() {
-        float catValue = global::Module1.bnt();
+        float catValue = global::Module1.TArrow_GetDefaultArrowSize();
         return catValue;
      }
 
      public static unsafe string GetDefaultOption() {
-        return new string(global::Module1.bnu());
+        return new string(global::Module1.TArrow_GetDefaultOption());
      }
 
      public static int GetDtorOnly() {
-        int catValue = global::Module1.bmk();
+        int catValue = global::Module1.TObject_GetDtorOnly();
         return catValue;
      }
 
      public static bool GetObjectStat() {
-        bool catValue = global::Module1.bmm();
+        bool catValue = global::Module1.TObject_GetObjectStat();
         return catValue;
      }
 
@@ -142,12 +142,12 @@ namespace ROOTNET {
      }
 
      public static int ImplFileLine() {
-        int catValue = global::Module1.bnz();
+        int catValue = global::Module1.TArrow_ImplFileLine();
         return catValue;
      }
 
      public static unsafe string ImplFileName() {
-        return new string(global::Module1.boa());
+        return new string(global::Module1.TArrow_ImplFileName());
      }
 
      public virtual unsafe void InvertBit(uint f) {
@@ -156,7 +156,7 @@ namespace ROOTNET {
      }
 
      public virtual unsafe bool IsHorizontal() {
-        bool catValue = global::Module1.bob((global::TLine*) _instance);
+        bool catValue = global::Module1.TLine_IsHorizontal((global::TLine*) _instance);
         return catValue;
      }
 
@@ -166,7 +166,7 @@ namespace ROOTNET {
      }
 
      public virtual unsafe bool IsVertical() {
-        bool catValue = global::Module1.boc((global::TLine*) _instance);
+        bool catValue = global::Module1.TLine_IsVertical((global::TLine*) _instance);
         return catValue;
      }
 
@@ -177,7 +177,7 @@ namespace ROOTNET {
 
      public virtual unsafe void MayNotUse(string method) {
         using (ROOTNET.Utility.NetStringToConstCPP methodString = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-           global::Module1.bmi((global::TObject*) _instance, methodString.op_Implicit());
+           global::Module1.TObject_MayNotUse((global::TObject*) _instance, methodString.op_Implicit());
         }
      }
 
@@ -185,7 +185,7 @@ namespace ROOTNET {
         using (ROOTNET.Utility.NetStringToConstCPP methodString = new ROOTNET.Utility.NetStringToConstCPP(method))
         using (ROOTNET.Utility.NetStringToConstCPP asOfVersString = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
         using (ROOTNET.Utility.NetStringToConstCPP removedFromVersString = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-           global::Module1.bmj((global::TObject*) _instance, methodString.op_Implicit(), asOfVersString.op_Implicit(), removedFromVersString.op_Implicit());
+           global::Module1.TObject_Obsolete((global::TObject*) _instance, methodString.op_Implicit(), asOfVersString.op_Implicit(), removedFromVersString.op_Implicit());
         }
      }
 
@@ -195,7 +195,7 @@ namespace ROOTNET {
      }
 
      public virtual unsafe void SetBit(uint f, bool set) {
-        global::Module1.agf((global::TObject*) _instance, f, set);
+        global::Module1.TObject_SetBit((global::TObject*) _instance, f, set);
      }
 
      public virtual unsafe void SetBit(uint f) {
@@ -204,41 +204,41 @@ namespace ROOTNET {
      }
 
      public static void SetDefaultAngle(float Angle) {
-        global::Module1.bnp(Angle);
+        global::Module1.TArrow_SetDefaultAngle(Angle);
      }
 
      public static void SetDefaultArrowSize(float ArrowSize) {
-        global::Module1.bnq(ArrowSize);
+        global::Module1.TArrow_SetDefaultArrowSize(ArrowSize);
      }
 
      public static unsafe void SetDefaultOption(string Option) {
         using (ROOTNET.Utility.NetStringToConstCPP optionString = new ROOTNET.Utility.NetStringToConstCPP(Option)) {
-           global::Module1.bnr(optionString.op_Implicit());
+           global::Module1.TArrow_SetDefaultOption(optionString.op_Implicit());
         }
      }
 
      public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-        global::Module1.bml((void*) obj.CPP_Instance_TObject());
+        global::Module1.TObject_SetDtorOnly((void*) obj.CPP_Instance_TObject());
      }
 
      public virtual unsafe void SetHorizontal(bool set) {
-        global::Module1.bod((global::TLine*) _instance, set);
+        global::Module1.TLine_SetHorizontal((global::TLine*) _instance, set);
      }
 
      public virtual unsafe void SetHorizontal() {
-        global::Module1.bod((global::TLine*) _instance, true);
+        global::Module1.TLine_SetHorizontal((global::TLine*) _instance, true);
      }
 
      public static void SetObjectStat(bool stat) {
-        global::Module1.bmn(stat);
+        global::Module1.TObject_SetObjectStat(stat);
      }
 
      public virtual unsafe void SetVertical(bool set) {
-        global::Module1.boe((global::TLine*) _instance, set);
+        global::Module1.TLine_SetVertical((global::TLine*) _instance, set);
      }
 
      public virtual unsafe void SetVertical() {
-        global::Module1.boe((global::TLine*) _instance, true);
+        global::Module1.TLine_SetVertical((global::TLine*) _instance, true);
      }
 
      public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
@@ -280,49 +280,49 @@ namespace ROOTNET {
      }
      public virtual float DefaultAngle {
         get {
-           float catValue = global::Module1.bns();
+           float catValue = global::Module1.TArrow_GetDefaultAngle();
            return catValue;
         }
         set {
-           global::Module1.bnp(value);
+           global::Module1.TArrow_SetDefaultAngle(value);
         }
      }
      public virtual float DefaultArrowSize {
         get {
-           float catValue = global::Module1.bnt();
+           float catValue = global::Module1.TArrow_GetDefaultArrowSize();
            return catValue;
         }
         set {
-           global::Module1.bnq(value);
+           global::Module1.TArrow_SetDefaultArrowSize(value);
         }
      }
      public virtual unsafe string DefaultOption {
         get {
-           return new string(global::Module1.bnu());
+           return new string(global::Module1.TArrow_GetDefaultOption());
         }
         set {
            using (ROOTNET.Utility.NetStringToConstCPP optionString = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-              global::Module1.bnr(optionString.op_Implicit());
+              global::Module1.TArrow_SetDefaultOption(optionString.op_Implicit());
            }
         }
      }
      public virtual unsafe bool Horizontal {
         set {
-           global::Module1.bod((global::TLine*) _instance, value);
+           global::Module1.TLine_SetHorizontal((global::TLine*) _instance, value);
         }
      }
      public virtual bool ObjectStat {
         get {
-           bool catValue = global::Module1.bmm();
+           bool catValue = global::Module1.TObject_GetObjectStat();
            return catValue;
         }
         set {
-           global::Module1.bmn(value);
+           global::Module1.TObject_SetObjectStat(value);
         }
      }
      public virtual unsafe bool Vertical {
         set {
-           global::Module1.boe((global::TLine*) _instance, value);
+           global::Module1.TLine_SetVertical((global::TLine*) _instance, value);
         }
      }
      public virtual unsafe double X1 {

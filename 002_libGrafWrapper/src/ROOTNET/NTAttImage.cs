@@ -18,7 +18,7 @@ namespace ROOTNET {
           global::TAttImage* memory = (global::TAttImage*) global::Module1.@new(60u);
           bool memoryUsed = false;
           try {
-             _instance = (memory != null) ? global::Module1.alg(memory, (global::TAttImage.EImageQuality)lquality, lcompression, constRatio) : null;
+             _instance = (memory != null) ? global::Module1.TAttImage_Ctor(memory, (global::TAttImage.EImageQuality)lquality, lcompression, constRatio) : null;
              memoryUsed = true;
           } finally {
              if (!memoryUsed)
@@ -36,7 +36,7 @@ namespace ROOTNET {
           global::TAttImage* memory = (global::TAttImage*) global::Module1.@new(60u);
           bool memoryUsed = false;
           try {
-             _instance = (memory != null) ? global::Module1.alg(memory, source) : null;
+             _instance = (memory != null) ? global::Module1.TAttImage_Ctor(memory, source) : null;
              memoryUsed = true;
           } finally {
              if (!memoryUsed)
@@ -53,7 +53,7 @@ namespace ROOTNET {
           global::TAttImage* memory = (global::TAttImage*) global::Module1.@new(60u);
           bool memoryUsed = false;
           try {
-             _instance = (memory != null) ? global::Module1.alg(memory) : null;
+             _instance = (memory != null) ? global::Module1.TAttImage_Ctor(memory) : null;
              memoryUsed = true;
           } finally {
              if (!memoryUsed)
@@ -89,7 +89,7 @@ namespace ROOTNET {
 
      #region Class/Static Methods
      public static unsafe string Class_Name() {
-        return new string(global::Module1.boj());
+        return new string(global::Module1.TAttImage_Class_Name());
      }
      public static short Class_Version() {
         short catValue = 1;
@@ -101,7 +101,7 @@ namespace ROOTNET {
      public virtual unsafe void Copy(ROOTNET.Interface.NTAttImage attline) {
         global::TAttImage* tempNTAttImage;
         if (attline == null) { tempNTAttImage = null; } else { tempNTAttImage = attline.CPP_Instance_TAttImage(); }
-        global::Module1.boh(_instance, tempNTAttImage);
+        global::Module1.TAttImage_Copy(_instance, tempNTAttImage);
      }
 
      public static int DeclFileLine() {
@@ -110,7 +110,7 @@ namespace ROOTNET {
      }
 
      public static void Dictionary() {
-        global::Module1.bok();
+        global::Module1.TAttImage_Dictionary();
      }
 
      public virtual unsafe bool GetConstRatio() {
@@ -129,12 +129,12 @@ namespace ROOTNET {
      }
 
      public static int ImplFileLine() {
-        int catValue = global::Module1.bom();
+        int catValue = global::Module1.TAttImage_ImplFileLine();
         return catValue;
      }
 
      public static unsafe string ImplFileName() {
-        return new string(global::Module1.bon());
+        return new string(global::Module1.TAttImage_ImplFileName());
      }
 
      public virtual unsafe bool IsPaletteEnabled() {
@@ -158,7 +158,7 @@ namespace ROOTNET {
         pthis->fImageQuality = thatp->fImageQuality ;
         pthis->fXImageCompression = thatp->fXImageCompression ;
         pthis->fConstRatio = thatp->fConstRatio ;
-        global::Module1.boq(&pthis->fImagePalette, &thatp->fImagePalette);
+        global::Module1.TImagePalette_Assign(&pthis->fImagePalette, &thatp->fImagePalette);
         pthis->fPaletteEditor = thatp->fPaletteEditor ;
         pthis->fPaletteEnabled = thatp->fPaletteEnabled ;
         return new ROOTNET.NTAttImage(pthis);

@@ -69,7 +69,7 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP nscpp_method = method)
             {
-                Module1.bmh(
+                Module1.TObject_AbstractMethod(
                     (TObject*)CPP_Instance_TGaxis(), nscpp_method.op_Implicit());
             }
         }
@@ -79,7 +79,7 @@ namespace ROOTNET
         /// <returns />
         public static unsafe string Class_Name()
         {
-            return new String(Module1.bst());
+            return new String(Module1.TGaxis_Class_Name());
         }
         /// <summary>
         /// Returns class version
@@ -127,16 +127,16 @@ namespace ROOTNET
         /// <remarks />
         public static void Dictionary()
         {
-            Module1.bsu();
+            Module1.TGaxis_Dictionary();
         }
         public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
         {
-            return Module1.bnf(
+            return Module1.TAttLine_DistancetoLine(
                 (TAttLine*)CPP_Instance_TAttLine(), (Int32)px, (Int32)py, (Double)xp1, (Double)yp1, (Double)xp2, (Double)yp2);
         }
         public static int GetDtorOnly()
         {
-            return Module1.bmk();
+            return Module1.TObject_GetDtorOnly();
         }
         public virtual unsafe Interface.NTF1 GetFunction()
         {
@@ -168,7 +168,7 @@ namespace ROOTNET
         /// <returns />
         public static int GetMaxDigits()
         {
-            return Module1.bsl();
+            return Module1.TGaxis_GetMaxDigits();
         }
         public virtual unsafe int GetNdiv()
         {
@@ -181,7 +181,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat()
         {
-            return Module1.bmm();
+            return Module1.TObject_GetObjectStat();
         }
         public virtual string GetOption()
         {
@@ -245,7 +245,7 @@ namespace ROOTNET
         /// <returns />
         public static int ImplFileLine()
         {
-            return Module1.bsw();
+            return Module1.TGaxis_ImplFileLine();
         }
         /// <summary>
         /// Implementation file name
@@ -253,7 +253,7 @@ namespace ROOTNET
         /// <returns />
         public static unsafe string ImplFileName()
         {
-            return new String(Module1.bsx());
+            return new String(Module1.TGaxis_ImplFileName());
         }
         public virtual unsafe void InvertBit(uint f)
         {
@@ -266,7 +266,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool IsHorizontal()
         {
-            return Module1.bob(
+            return Module1.TLine_IsHorizontal(
                 CPP_Instance_TLine());
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -277,7 +277,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool IsVertical()
         {
-            return Module1.boc(
+            return Module1.TLine_IsVertical(
                 CPP_Instance_TLine());
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -289,7 +289,7 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP nscpp_method = method)
             {
-                Module1.bmi(
+                Module1.TObject_MayNotUse(
                     (TObject*)CPP_Instance_TGaxis(), nscpp_method.op_Implicit());
             }
         }
@@ -305,7 +305,7 @@ namespace ROOTNET
                 {
                     using (NetStringToConstCPP nscpp_removedFromVers = removedFromVers)
                     {
-                        Module1.bmj(
+                        Module1.TObject_Obsolete(
                             (TObject*)CPP_Instance_TGaxis(), nscpp_method.op_Implicit(), nscpp_asOfVers.op_Implicit(), nscpp_removedFromVers.op_Implicit());
                     }
                 }
@@ -317,7 +317,7 @@ namespace ROOTNET
         }
         public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set)
         {
-            Module1.agf(
+            Module1.TObject_SetBit(
                 CPP_Instance_TObject(), (UInt32)(f), (bool)set);
         }
         public virtual unsafe void SetBit(uint f)
@@ -335,14 +335,14 @@ namespace ROOTNET
         /// <remarks />
         public static unsafe void SetDtorOnly(Interface.NTObject obj)
         {
-            Module1.bml(
+            Module1.TObject_SetDtorOnly(
                 (void*)obj.CPP_Instance_TObject());
         }
         public virtual unsafe void SetFunction(string funcname)
         {
             using (NetStringToConstCPP nscpp_funcname = funcname)
             {
-                Module1.bsn(CPP_Instance_TGaxis(), nscpp_funcname.op_Implicit());
+                Module1.TGaxis_SetFunction(CPP_Instance_TGaxis(), nscpp_funcname.op_Implicit());
             }
         }
         public virtual unsafe void SetGridLength(float gridlength)
@@ -351,12 +351,12 @@ namespace ROOTNET
         }
         public virtual unsafe void SetHorizontal([MarshalAs(UnmanagedType.U1)] bool set)
         {
-            Module1.bod(
+            Module1.TLine_SetHorizontal(
                 CPP_Instance_TLine(), (bool)set);
         }
         public virtual unsafe void SetHorizontal()
         {
-            Module1.bod(
+            Module1.TLine_SetHorizontal(
                 CPP_Instance_TLine(), true);
         }
         public virtual unsafe void SetLabelColor(int labelcolor)
@@ -381,7 +381,7 @@ namespace ROOTNET
         /// <param name="maxd" />
         public static void SetMaxDigits(int maxd)
         {
-            Module1.bsp(
+            Module1.TGaxis_SetMaxDigits(
                 (Int32)(maxd));
         }
         /// <summary>
@@ -389,7 +389,7 @@ namespace ROOTNET
         /// </summary>
         public static void SetMaxDigits()
         {
-            Module1.bsp(5);
+            Module1.TGaxis_SetMaxDigits(5);
         }
         /// <summary>
         /// Static function to set the object_stat flag.
@@ -397,14 +397,14 @@ namespace ROOTNET
         /// <param name="stat" />
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
         {
-            Module1.bmn(
+            Module1.TObject_SetObjectStat(
                 (bool)stat);
         }
         public virtual unsafe void SetOption(string option)
         {
             using (NetStringToConstCPP nscpp_option = option)
             {
-                Module1.bso(CPP_Instance_TGaxis(), nscpp_option.op_Implicit());
+                Module1.TGaxis_SetOption(CPP_Instance_TGaxis(), nscpp_option.op_Implicit());
             }
         }
         public virtual unsafe void SetTickSize(float ticksize)
@@ -415,14 +415,14 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP nscpp_tformat = tformat)
             {
-                Module1.bsq(CPP_Instance_TGaxis(), nscpp_tformat.op_Implicit());
+                Module1.TGaxis_SetTimeFormat(CPP_Instance_TGaxis(), nscpp_tformat.op_Implicit());
             }
         }
         public virtual unsafe void SetTimeOffset(double toffset, string option)
         {
             using (NetStringToConstCPP nscpp_option = option)
             {
-                Module1.bsr(CPP_Instance_TGaxis(), (Double)toffset, nscpp_option.op_Implicit());
+                Module1.TGaxis_SetTimeOffset(CPP_Instance_TGaxis(), (Double)toffset, nscpp_option.op_Implicit());
             }
         }
         public virtual unsafe void SetTitleOffset(float titleoffset)
@@ -442,12 +442,12 @@ namespace ROOTNET
         }
         public virtual unsafe void SetVertical([MarshalAs(UnmanagedType.U1)] bool set)
         {
-            Module1.boe(
+            Module1.TLine_SetVertical(
                 CPP_Instance_TLine(), (bool)set);
         }
         public virtual unsafe void SetVertical()
         {
-            Module1.boe(
+            Module1.TLine_SetVertical(
                 CPP_Instance_TLine(), true);
         }
         public virtual unsafe void SetWmax(double wmax)
@@ -569,7 +569,7 @@ namespace ROOTNET
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bod(
+                Module1.TLine_SetHorizontal(
                     CPP_Instance_TLine(), (bool)value);
             }
         }
@@ -627,11 +627,11 @@ namespace ROOTNET
         {
             get
             {
-                return Module1.bsl();
+                return Module1.TGaxis_GetMaxDigits();
             }
             set
             {
-                Module1.bsp(
+                Module1.TGaxis_SetMaxDigits(
                     (Int32)(value));
             }
         }
@@ -652,12 +652,12 @@ namespace ROOTNET
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.bmm();
+                return Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bmn(
+                Module1.TObject_SetObjectStat(
                     (bool)value);
             }
         }
@@ -667,7 +667,7 @@ namespace ROOTNET
             {
                 using (NetStringToConstCPP nscpp_value = value)
                 {
-                    Module1.bso(CPP_Instance_TGaxis(), nscpp_value.op_Implicit());
+                    Module1.TGaxis_SetOption(CPP_Instance_TGaxis(), nscpp_value.op_Implicit());
                 }
             }
         }
@@ -688,7 +688,7 @@ namespace ROOTNET
             {
                 using (NetStringToConstCPP nscpp_value = value)
                 {
-                    Module1.bsq(CPP_Instance_TGaxis(), nscpp_value.op_Implicit());
+                    Module1.TGaxis_SetTimeFormat(CPP_Instance_TGaxis(), nscpp_value.op_Implicit());
                 }
             }
         }
@@ -719,7 +719,7 @@ namespace ROOTNET
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.boe(
+                Module1.TLine_SetVertical(
                     CPP_Instance_TLine(), (bool)value);
             }
         }

@@ -52,7 +52,7 @@ namespace ROOTNET {
 
      #region Class/Static Methods
      public static unsafe string Class_Name() {
-        return new string(global::Module1.bxm());
+        return new string(global::Module1.TLine_Class_Name());
      }
      public static short Class_Version() {
         short catValue = 2;
@@ -63,7 +63,7 @@ namespace ROOTNET {
      #region Function Members (Methods)
      public virtual unsafe void AbstractMethod(string method) {
         using (ROOTNET.Utility.NetStringToConstCPP methodString = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-           global::Module1.bmh((global::TObject*) _instance, methodString.op_Implicit());
+           global::Module1.TObject_AbstractMethod((global::TObject*) _instance, methodString.op_Implicit());
         }
      }
 
@@ -73,21 +73,21 @@ namespace ROOTNET {
      }
 
      public static void Dictionary() {
-        global::Module1.bxn();
+        global::Module1.TLine_Dictionary();
      }
 
      public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2) {
-        int catValue = global::Module1.bnf((global::TAttLine*) ((byte*) _instance + 12), px, py, xp1, yp1, xp2, yp2);
+        int catValue = global::Module1.TAttLine_DistancetoLine((global::TAttLine*) ((byte*) _instance + 12), px, py, xp1, yp1, xp2, yp2);
         return catValue;
      }
 
      public static int GetDtorOnly() {
-        int catValue = global::Module1.bmk();
+        int catValue = global::Module1.TObject_GetDtorOnly();
         return catValue;
      }
 
      public static bool GetObjectStat() {
-        bool catValue = global::Module1.bmm();
+        bool catValue = global::Module1.TObject_GetObjectStat();
         return catValue;
      }
 
@@ -112,12 +112,12 @@ namespace ROOTNET {
      }
 
      public static int ImplFileLine() {
-        int catValue = global::Module1.bxp();
+        int catValue = global::Module1.TLine_ImplFileLine();
         return catValue;
      }
 
      public static unsafe string ImplFileName() {
-        return new string(global::Module1.bxq());
+        return new string(global::Module1.TLine_ImplFileName());
      }
 
      public virtual unsafe void InvertBit(uint f) {
@@ -126,7 +126,7 @@ namespace ROOTNET {
      }
 
      public virtual unsafe bool IsHorizontal() {
-        bool catValue = global::Module1.bob(_instance);
+        bool catValue = global::Module1.TLine_IsHorizontal(_instance);
         return catValue;
      }
 
@@ -136,7 +136,7 @@ namespace ROOTNET {
      }
 
      public virtual unsafe bool IsVertical() {
-        bool catValue = global::Module1.boc(_instance);
+        bool catValue = global::Module1.TLine_IsVertical(_instance);
         return catValue;
      }
 
@@ -147,7 +147,7 @@ namespace ROOTNET {
 
      public virtual unsafe void MayNotUse(string method) {
         using (ROOTNET.Utility.NetStringToConstCPP methodString = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-           global::Module1.bmi((global::TObject*) _instance, methodString.op_Implicit());
+           global::Module1.TObject_MayNotUse((global::TObject*) _instance, methodString.op_Implicit());
         }
      }
 
@@ -155,7 +155,7 @@ namespace ROOTNET {
         using (ROOTNET.Utility.NetStringToConstCPP methodString = new ROOTNET.Utility.NetStringToConstCPP(method))
         using (ROOTNET.Utility.NetStringToConstCPP asOfVersString = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
         using (ROOTNET.Utility.NetStringToConstCPP removedFromVersString = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-           global::Module1.bmj((global::TObject*) _instance, methodString.op_Implicit(), asOfVersString.op_Implicit(), removedFromVersString.op_Implicit());
+           global::Module1.TObject_Obsolete((global::TObject*) _instance, methodString.op_Implicit(), asOfVersString.op_Implicit(), removedFromVersString.op_Implicit());
         }
      }
 
@@ -165,7 +165,7 @@ namespace ROOTNET {
      }
 
      public virtual unsafe void SetBit(uint f, bool set) {
-        global::Module1.agf((global::TObject*) _instance, f, set);
+        global::Module1.TObject_SetBit((global::TObject*) _instance, f, set);
      }
 
      public virtual unsafe void SetBit(uint f) {
@@ -174,27 +174,27 @@ namespace ROOTNET {
      }
 
      public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-        global::Module1.bml((void*) obj.CPP_Instance_TObject());
+        global::Module1.TObject_SetDtorOnly((void*) obj.CPP_Instance_TObject());
      }
 
      public virtual unsafe void SetHorizontal(bool set) {
-        global::Module1.bod(_instance, set);
+        global::Module1.TLine_SetHorizontal(_instance, set);
      }
 
      public virtual unsafe void SetHorizontal() {
-        global::Module1.bod(_instance, true);
+        global::Module1.TLine_SetHorizontal(_instance, true);
      }
 
      public static void SetObjectStat(bool stat) {
-        global::Module1.bmn(stat);
+        global::Module1.TObject_SetObjectStat(stat);
      }
 
      public virtual unsafe void SetVertical(bool set) {
-        global::Module1.boe(_instance, set);
+        global::Module1.TLine_SetVertical(_instance, set);
      }
 
      public virtual unsafe void SetVertical() {
-        global::Module1.boe(_instance, true);
+        global::Module1.TLine_SetVertical(_instance, true);
      }
 
      public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
@@ -224,21 +224,21 @@ namespace ROOTNET {
      }
      public virtual unsafe bool Horizontal {
         set {
-           global::Module1.bod(_instance, value);
+           global::Module1.TLine_SetHorizontal(_instance, value);
         }
      }
      public virtual bool ObjectStat {
         get {
-           bool catValue = global::Module1.bmm();
+           bool catValue = global::Module1.TObject_GetObjectStat();
            return catValue;
         }
         set {
-           global::Module1.bmn(value);
+           global::Module1.TObject_SetObjectStat(value);
         }
      }
      public virtual unsafe bool Vertical {
         set {
-           global::Module1.boe(_instance, value);
+           global::Module1.TLine_SetVertical(_instance, value);
         }
      }
      public virtual unsafe double X1 {

@@ -73,14 +73,14 @@ namespace ROOTNET
         public virtual void AbstractMethod(string method) {
                 ROOTNET.Utility.NetStringToConstCPP  method_netstring_to_const_cpp = new ROOTNET.Utility.NetStringToConstCPP(method);
                 try {
-                    global::Module1.bmh( (global::TObject*)_instance, method_netstring_to_const_cpp.op_Implicit());
+                    global::Module1.TObject_AbstractMethod( (global::TObject*)_instance, method_netstring_to_const_cpp.op_Implicit());
                 }
                 finally {
                     if (method_netstring_to_const_cpp != null) ((IDisposable)method_netstring_to_const_cpp).Dispose();
                 }
         }
         public static string Class_Name() {
-            return new string(global::Module1.bzz());
+            return new string(global::Module1.TPavesText_Class_Name());
         }
         public static short Class_Version() {
             return 1;
@@ -101,10 +101,10 @@ namespace ROOTNET
             return 45;
         }
         public static void Dictionary() {
-            global::Module1.caa();
+            global::Module1.TPavesText_Dictionary();
         }
         public virtual int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2) {
-            return global::Module1.bnf((global::TAttLine*)((int)_instance+ 12), px, py, xp1, yp1, xp2, yp2);
+            return global::Module1.TAttLine_DistancetoLine((global::TAttLine*)((int)_instance+ 12), px, py, xp1, yp1, xp2, yp2);
         }
         public virtual int GetBorderSize() {
             return *(int*)((byte*)_instance + 112);
@@ -113,7 +113,7 @@ namespace ROOTNET
             return *(double*)((byte*)_instance + 128);
         }
         public static int GetDtorOnly() {
-            return global::Module1.bmk();
+            return global::Module1.TObject_GetDtorOnly();
         }
         public virtual string GetLabel() {
             global::TString* ptr = (global::TString*)((int)_instance+ 188);
@@ -134,7 +134,7 @@ namespace ROOTNET
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public static bool GetObjectStat() {
-            return global::Module1.bmm();
+            return global::Module1.TObject_GetObjectStat();
         }
         public virtual int GetShadowColor() {
             return *(int*)((byte*)_instance + 120);
@@ -164,10 +164,10 @@ namespace ROOTNET
             return *(double*)((byte*)_instance + 104);
         }
         public static int ImplFileLine() {
-            return global::Module1.cac();
+            return global::Module1.TPavesText_ImplFileLine();
         }
         public static string ImplFileName() {
-            return new string(global::Module1.cad());
+            return new string(global::Module1.TPavesText_ImplFileName());
         }
         public virtual void InvertBit(uint f) {
             global::TObject* ptr = (global::TObject*)_instance;
@@ -188,7 +188,7 @@ namespace ROOTNET
         public virtual void MayNotUse(string method) {
                 ROOTNET.Utility.NetStringToConstCPP  method_netstring_to_const_cpp = new ROOTNET.Utility.NetStringToConstCPP(method);
                 try {
-                    global::Module1.bmi( (global::TObject*)_instance, method_netstring_to_const_cpp.op_Implicit());
+                    global::Module1.TObject_MayNotUse( (global::TObject*)_instance, method_netstring_to_const_cpp.op_Implicit());
                 }
                 finally {
                     if (method_netstring_to_const_cpp != null) ((IDisposable)method_netstring_to_const_cpp).Dispose();
@@ -204,7 +204,7 @@ namespace ROOTNET
                     try {
                         ROOTNET.Utility.NetStringToConstCPP  removedFromVers_netstring_to_const_cpp = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers);
                         try {
-                            global::Module1.bmj( (global::TObject*)_instance, method_netstring_to_const_cpp.op_Implicit(), asOfVers_netstring_to_const_cpp.op_Implicit(), removedFromVers_netstring_to_const_cpp.op_Implicit());
+                            global::Module1.TObject_Obsolete( (global::TObject*)_instance, method_netstring_to_const_cpp.op_Implicit(), asOfVers_netstring_to_const_cpp.op_Implicit(), removedFromVers_netstring_to_const_cpp.op_Implicit());
                         }
                         finally {
                             if (removedFromVers_netstring_to_const_cpp != null) ((IDisposable)removedFromVers_netstring_to_const_cpp).Dispose();
@@ -223,17 +223,17 @@ namespace ROOTNET
             *(int*)((byte*)ptr + 8) = *(int*)((byte*)ptr + 8) & ~((int)f & 16777215);
         }
         public virtual void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool set) {
-            global::Module1.agf( (global::TObject*)_instance, f, set);
+            global::Module1.TObject_SetBit( (global::TObject*)_instance, f, set);
         }
         public virtual void SetBit(uint f) {
             global::TObject* ptr = (global::TObject*)_instance;
             *(int*)((byte*)ptr + 8) = *(int*)((byte*)ptr + 8) | ((int)f & 16777215);
         }
         public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-            global::Module1.bml( (void*)obj.CPP_Instance_TObject());
+            global::Module1.TObject_SetDtorOnly( (void*)obj.CPP_Instance_TObject());
         }
         public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool stat) {
-            global::Module1.bmn(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
             global::TBuffer* arg = ((object)b == null) ? ((global::TBuffer*)null) : ((global::TBuffer*)b.CPP_Instance_TBuffer());
@@ -334,11 +334,11 @@ namespace ROOTNET
          public virtual bool ObjectStat {
             [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             get {
-                return global::Module1.bmm();
+                return global::Module1.TObject_GetObjectStat();
             }
             [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
             set {
-                global::Module1.bmn(value);
+                global::Module1.TObject_SetObjectStat(value);
             }
         }
 

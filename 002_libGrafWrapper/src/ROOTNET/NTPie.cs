@@ -62,7 +62,7 @@ namespace ROOTNET {
         /// <param name="method">Method name.</param>
         public virtual unsafe void AbstractMethod(string method) {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.bmh(((global::TObject*)this._instance), prm_0.op_Implicit());
+                global::Module1.TObject_AbstractMethod(((global::TObject*)this._instance), prm_0.op_Implicit());
             }
         }
 
@@ -74,7 +74,7 @@ namespace ROOTNET {
         /// <param name="method">Method name.</param>
         public virtual unsafe void MayNotUse(string method) {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.bmi(((global::TObject*)this._instance), prm_0.op_Implicit());
+                global::Module1.TObject_MayNotUse(((global::TObject*)this._instance), prm_0.op_Implicit());
             }
         }
 
@@ -94,7 +94,7 @@ namespace ROOTNET {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
                 using (ROOTNET.Utility.NetStringToConstCPP prm_1 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) {
                     using (ROOTNET.Utility.NetStringToConstCPP prm_2 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-                        global::Module1.bmj(((global::TObject*)this._instance), prm_0.op_Implicit(), prm_1.op_Implicit(), prm_2.op_Implicit());
+                        global::Module1.TObject_Obsolete(((global::TObject*)this._instance), prm_0.op_Implicit(), prm_1.op_Implicit(), prm_2.op_Implicit());
                     }
                 }
             }
@@ -104,7 +104,7 @@ namespace ROOTNET {
         /// <para>Returns the name of the wrapped C++ class.</para>
         /// </summary>
         public static unsafe string Class_Name() {
-            return new string(global::Module1.cbp());
+            return new string(global::Module1.TPie_Class_Name());
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace ROOTNET {
         /// <para>Loads the dictionary of the wrapped C++ class.</para>
         /// </summary>
         public static void Dictionary() {
-            global::Module1.cbq();
+            global::Module1.TPie_Dictionary();
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace ROOTNET {
         /// <param name="arg1">Slice&apos;s number</param>
         /// <param name="arg2">stat number</param>
         public virtual unsafe int DistancetoSlice(int arg1, int arg2) {
-            return global::Module1.caf(((global::TPie*)this._instance), arg1, arg2);
+            return global::Module1.TPie_DistancetoSlice(((global::TPie*)this._instance), arg1, arg2);
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace ROOTNET {
         }
 
         public static unsafe int GetDtorOnly() {
-            return global::Module1.bmk();
+            return global::Module1.TObject_GetDtorOnly();
         }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Slice number</param>
         public virtual unsafe int GetEntryFillColor(int arg1) {
-            return global::Module1.cag(((global::TPie*)this._instance), arg1);
+            return global::Module1.TPie_GetEntryFillColor(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Slice number</param>
         public virtual unsafe int GetEntryFillStyle(int arg1) {
-            return global::Module1.cah(((global::TPie*)this._instance), arg1);
+            return global::Module1.TPie_GetEntryFillStyle(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Slice number</param>
         public virtual unsafe string GetEntryLabel(int arg1) {
-            return new string(global::Module1.cai(((global::TPie*)this._instance), arg1));
+            return new string(global::Module1.TPie_GetEntryLabel(((global::TPie*)this._instance), arg1));
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Slice number</param>
         public virtual unsafe int GetEntryLineColor(int arg1) {
-            return global::Module1.caj(((global::TPie*)this._instance), arg1);
+            return global::Module1.TPie_GetEntryLineColor(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -258,7 +258,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Slice number</param>
         public virtual unsafe int GetEntryLineStyle(int arg1) {
-            return global::Module1.cak(((global::TPie*)this._instance), arg1);
+            return global::Module1.TPie_GetEntryLineStyle(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -268,7 +268,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Slice number</param>
         public virtual unsafe int GetEntryLineWidth(int arg1) {
-            return global::Module1.cal(((global::TPie*)this._instance), arg1);
+            return global::Module1.TPie_GetEntryLineWidth(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -278,7 +278,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Slice number</param>
         public virtual unsafe double GetEntryRadiusOffset(int arg1) {
-            return global::Module1.cam(((global::TPie*)this._instance), arg1);
+            return global::Module1.TPie_GetEntryRadiusOffset(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -288,7 +288,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Slice number</param>
         public virtual unsafe double GetEntryVal(int arg1) {
-            return global::Module1.can(((global::TPie*)this._instance), arg1);
+            return global::Module1.TPie_GetEntryVal(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace ROOTNET {
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool GetObjectStat() {
-            return global::Module1.bmm();
+            return global::Module1.TObject_GetObjectStat();
         }
 
         /// <summary>
@@ -394,11 +394,11 @@ namespace ROOTNET {
         }
 
         public static int ImplFileLine() {
-            return global::Module1.cbs();
+            return global::Module1.TPie_ImplFileLine();
         }
 
         public static unsafe string ImplFileName() {
-            return new string(global::Module1.cbt());
+            return new string(global::Module1.TPie_ImplFileName());
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="force">if kTRUE, Fill the Slices list even if no changes have been recorded in fSlicesX,fSlicesY</param>
         public virtual unsafe void MakeSlices([MarshalAs(UnmanagedType.U1)] bool force) {
-            global::Module1.car(((global::TPie*)this._instance), force);
+            global::Module1.TPie_MakeSlices(((global::TPie*)this._instance), force);
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace ROOTNET {
         /// <para>Fill this list, only if needed, using force=kTRUE</para>
         /// </summary>
         public virtual unsafe void MakeSlices() {
-            global::Module1.car(((global::TPie*)this._instance), false);
+            global::Module1.TPie_MakeSlices(((global::TPie*)this._instance), false);
         }
 
         public virtual unsafe void Paint() {
@@ -474,7 +474,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="val">Pie chart angle in degrees.</param>
         public virtual unsafe void SetAngle3D(float val) {
-            global::Module1.cas(((global::TPie*)this._instance), val);
+            global::Module1.TPie_SetAngle3D(((global::TPie*)this._instance), val);
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ namespace ROOTNET {
         /// <para>This is equivalent to rotating all slices counterclockwise on the X axis.</para>
         /// </summary>
         public virtual unsafe void SetAngle3D() {
-            global::Module1.cas(((global::TPie*)this._instance), 30F);
+            global::Module1.TPie_SetAngle3D(((global::TPie*)this._instance), 30F);
         }
 
         /// <summary>
@@ -493,11 +493,11 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Pie chart angular offset for slices, in degrees.</param>
         public virtual unsafe void SetAngularOffset(double arg1) {
-            global::Module1.cat(((global::TPie*)this._instance), arg1);
+            global::Module1.TPie_SetAngularOffset(((global::TPie*)this._instance), arg1);
         }
 
         public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-            global::Module1.agf(((global::TObject*)this._instance), f, set);
+            global::Module1.TObject_SetBit(((global::TObject*)this._instance), f, set);
         }
 
         /// <summary>
@@ -519,7 +519,7 @@ namespace ROOTNET {
         /// <param name="y"> Y coordinate of the centre of the Pie chart (font coordinate)</param>
         /// <param name="rad">Pie chart radius</param>
         public virtual unsafe void SetCircle(double x, double y, double rad) {
-            global::Module1.cau(((global::TPie*)this._instance), x, y, rad);
+            global::Module1.TPie_SetCircle(((global::TPie*)this._instance), x, y, rad);
         }
 
         /// <summary>
@@ -530,7 +530,7 @@ namespace ROOTNET {
         /// <param name="x"> X coordinate of the centre of the Pie chart (font coordinate)</param>
         /// <param name="y"> Y coordinate of the centre of the Pie chart (font coordinate)</param>
         public virtual unsafe void SetCircle(double x, double y) {
-            global::Module1.cau(((global::TPie*)this._instance), x, y, 0.4);
+            global::Module1.TPie_SetCircle(((global::TPie*)this._instance), x, y, 0.4);
         }
 
         /// <summary>
@@ -540,7 +540,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="x"> X coordinate of the centre of the Pie chart (font coordinate)</param>
         public virtual unsafe void SetCircle(double x) {
-            global::Module1.cau(((global::TPie*)this._instance), x, 0.5, 0.4);
+            global::Module1.TPie_SetCircle(((global::TPie*)this._instance), x, 0.5, 0.4);
         }
 
         /// <summary>
@@ -549,14 +549,14 @@ namespace ROOTNET {
         /// <para>By default these values are 0.5,0.5,40% and can be changed via the SetCircle() method</para>
         /// </summary>
         public virtual unsafe void SetCircle() {
-            global::Module1.cau(((global::TPie*)this._instance), 0.5, 0.5, 0.4);
+            global::Module1.TPie_SetCircle(((global::TPie*)this._instance), 0.5, 0.5, 0.4);
         }
 
         /// <summary>
         /// <para>Set dtor only flag for specified object.</para>
         /// </summary>
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-            global::Module1.bml(obj.CPP_Instance_TObject());
+            global::Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
         }
 
         /// <summary>
@@ -567,7 +567,7 @@ namespace ROOTNET {
         /// <param name="arg1">Slice number</param>
         /// <param name="arg2">New FillColor</param>
         public virtual unsafe void SetEntryFillColor(int arg1, int arg2) {
-            global::Module1.caz(((global::TPie*)this._instance), arg1, arg2);
+            global::Module1.TPie_SetEntryFillColor(((global::TPie*)this._instance), arg1, arg2);
         }
 
         /// <summary>
@@ -578,7 +578,7 @@ namespace ROOTNET {
         /// <param name="arg1">Slice number</param>
         /// <param name="arg2">New FillStyle</param>
         public virtual unsafe void SetEntryFillStyle(int arg1, int arg2) {
-            global::Module1.cba(((global::TPie*)this._instance), arg1, arg2);
+            global::Module1.TPie_SetEntryFillStyle(((global::TPie*)this._instance), arg1, arg2);
         }
 
         /// <summary>
@@ -591,7 +591,7 @@ namespace ROOTNET {
         /// <param name="text">New label</param>
         public virtual unsafe void SetEntryLabel(int arg1, string text) {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(text)) {
-                global::Module1.cav(((global::TPie*)this._instance), arg1, prm_0.op_Implicit());
+                global::Module1.TPie_SetEntryLabel(((global::TPie*)this._instance), arg1, prm_0.op_Implicit());
             }
         }
 
@@ -603,7 +603,7 @@ namespace ROOTNET {
         /// <param name="arg1">Slice number</param>
         /// <param name="arg2">New LineColor</param>
         public virtual unsafe void SetEntryLineColor(int arg1, int arg2) {
-            global::Module1.caw(((global::TPie*)this._instance), arg1, arg2);
+            global::Module1.TPie_SetEntryLineColor(((global::TPie*)this._instance), arg1, arg2);
         }
 
         /// <summary>
@@ -614,7 +614,7 @@ namespace ROOTNET {
         /// <param name="arg1">Slice number</param>
         /// <param name="arg2">New LineStyle</param>
         public virtual unsafe void SetEntryLineStyle(int arg1, int arg2) {
-            global::Module1.cax(((global::TPie*)this._instance), arg1, arg2);
+            global::Module1.TPie_SetEntryLineStyle(((global::TPie*)this._instance), arg1, arg2);
         }
 
         /// <summary>
@@ -625,7 +625,7 @@ namespace ROOTNET {
         /// <param name="arg1">Slice number</param>
         /// <param name="arg2">New LineWidth</param>
         public virtual unsafe void SetEntryLineWidth(int arg1, int arg2) {
-            global::Module1.cay(((global::TPie*)this._instance), arg1, arg2);
+            global::Module1.TPie_SetEntryLineWidth(((global::TPie*)this._instance), arg1, arg2);
         }
 
         /// <summary>
@@ -639,7 +639,7 @@ namespace ROOTNET {
         /// <param name="arg1">Slice number</param>
         /// <param name="arg2">New Radius offset</param>
         public virtual unsafe void SetEntryRadiusOffset(int arg1, double arg2) {
-            global::Module1.cbb(((global::TPie*)this._instance), arg1, arg2);
+            global::Module1.TPie_SetEntryRadiusOffset(((global::TPie*)this._instance), arg1, arg2);
         }
 
         /// <summary>
@@ -650,7 +650,7 @@ namespace ROOTNET {
         /// <param name="arg1">Slice number</param>
         /// <param name="arg2">New Value</param>
         public virtual unsafe void SetEntryVal(int arg1, double arg2) {
-            global::Module1.cbc(((global::TPie*)this._instance), arg1, arg2);
+            global::Module1.TPie_SetEntryVal(((global::TPie*)this._instance), arg1, arg2);
         }
 
         /// <summary>
@@ -662,7 +662,7 @@ namespace ROOTNET {
         public virtual unsafe void SetFillColors(int[] arg1) {
             using (ROOTNET.Utility.NetArrayToCPPUpdatableint prm_0 = new ROOTNET.Utility.NetArrayToCPPUpdatableint(arg1)) {
                 int* SplitTemp11unsafeExp11 = prm_0.op_Implicit();
-                global::Module1.cbd(((global::TPie*)this._instance), SplitTemp11unsafeExp11);
+                global::Module1.TPie_SetFillColors(((global::TPie*)this._instance), SplitTemp11unsafeExp11);
                 prm_0.Update(arg1);
             }
         }
@@ -675,7 +675,7 @@ namespace ROOTNET {
         /// <param name="arg1">Format to be used for drawing the labels</param>
         public virtual unsafe void SetFractionFormat(string arg1) {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(arg1)) {
-                global::Module1.cbe(((global::TPie*)this._instance), prm_0.op_Implicit());
+                global::Module1.TPie_SetFractionFormat(((global::TPie*)this._instance), prm_0.op_Implicit());
             }
         }
 
@@ -684,14 +684,14 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="val">The Height of the 3D part of the Pie, in Pie radius units</param>
         public virtual unsafe void SetHeight(double val) {
-            global::Module1.cbf(((global::TPie*)this._instance), val);
+            global::Module1.TPie_SetHeight(((global::TPie*)this._instance), val);
         }
 
         /// <summary>
         /// <para>virtual, sets the Height of the 3D part of the Pie</para>
         /// </summary>
         public virtual unsafe void SetHeight() {
-            global::Module1.cbf(((global::TPie*)this._instance), 0.08);
+            global::Module1.TPie_SetHeight(((global::TPie*)this._instance), 0.08);
         }
 
         /// <summary>
@@ -704,7 +704,7 @@ namespace ROOTNET {
         /// <param name="arg1">Format to be used for drawing the labels</param>
         public virtual unsafe void SetLabelFormat(string arg1) {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(arg1)) {
-                global::Module1.cbg(((global::TPie*)this._instance), prm_0.op_Implicit());
+                global::Module1.TPie_SetLabelFormat(((global::TPie*)this._instance), prm_0.op_Implicit());
             }
         }
 
@@ -713,7 +713,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Labels Offsset relative to the radius (size.</param>
         public virtual unsafe void SetLabelsOffset(float arg1) {
-            global::Module1.cbh(((global::TPie*)this._instance), arg1);
+            global::Module1.TPie_SetLabelsOffset(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -722,7 +722,7 @@ namespace ROOTNET {
         /// <para>Static function.</para>
         /// </summary>
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-            global::Module1.bmn(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
 
         /// <summary>
@@ -733,7 +733,7 @@ namespace ROOTNET {
         /// <param name="arg1">Format to be used for drawing the labels</param>
         public virtual unsafe void SetPercentFormat(string arg1) {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(arg1)) {
-                global::Module1.cbi(((global::TPie*)this._instance), prm_0.op_Implicit());
+                global::Module1.TPie_SetPercentFormat(((global::TPie*)this._instance), prm_0.op_Implicit());
             }
         }
 
@@ -742,7 +742,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Pie chart radius.</param>
         public virtual unsafe void SetRadius(double arg1) {
-            global::Module1.cbj(((global::TPie*)this._instance), arg1);
+            global::Module1.TPie_SetRadius(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -753,7 +753,7 @@ namespace ROOTNET {
         /// <param name="arg1">Format to be used for drawing the labels</param>
         public virtual unsafe void SetValueFormat(string arg1) {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(arg1)) {
-                global::Module1.cbk(((global::TPie*)this._instance), prm_0.op_Implicit());
+                global::Module1.TPie_SetValueFormat(((global::TPie*)this._instance), prm_0.op_Implicit());
             }
         }
 
@@ -762,7 +762,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">X coordinate of the centre of the Pie chart (font coordinates)</param>
         public virtual unsafe void SetX(double arg1) {
-            global::Module1.cbl(((global::TPie*)this._instance), arg1);
+            global::Module1.TPie_SetX(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -770,7 +770,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="arg1">Y coordinate of the centre of the Pie chart (font coordinates)</param>
         public virtual unsafe void SetY(double arg1) {
-            global::Module1.cbm(((global::TPie*)this._instance), arg1);
+            global::Module1.TPie_SetY(((global::TPie*)this._instance), arg1);
         }
 
         /// <summary>
@@ -783,7 +783,7 @@ namespace ROOTNET {
         /// <param name="amode">  if kTRUE, slices are sorted to Draw in anticlockise</param>
         /// <param name="merge_thresold">Merge threshold</param>
         public virtual unsafe void SortSlices([MarshalAs(UnmanagedType.U1)] bool amode, float merge_thresold) {
-            global::Module1.cbn(((global::TPie*)this._instance), amode, merge_thresold);
+            global::Module1.TPie_SortSlices(((global::TPie*)this._instance), amode, merge_thresold);
         }
 
         /// <summary>
@@ -801,7 +801,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="amode">  if kTRUE, slices are sorted to Draw in anticlockise</param>
         public virtual unsafe void SortSlices([MarshalAs(UnmanagedType.U1)] bool amode) {
-            global::Module1.cbn(((global::TPie*)this._instance), amode, 0F);
+            global::Module1.TPie_SortSlices(((global::TPie*)this._instance), amode, 0F);
         }
 
         /// <summary>
@@ -818,7 +818,7 @@ namespace ROOTNET {
         /// <para>By-product of sorting</para>
         /// </summary>
         public virtual unsafe void SortSlices() {
-            global::Module1.cbn(((global::TPie*)this._instance), true, 0F);
+            global::Module1.TPie_SortSlices(((global::TPie*)this._instance), true, 0F);
         }
 
         public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
@@ -864,7 +864,7 @@ namespace ROOTNET {
             return return_size;
             }
             set {
-            global::Module1.cas(((global::TPie*)this._instance), value);
+            global::Module1.TPie_SetAngle3D(((global::TPie*)this._instance), value);
         }
         }
 
@@ -877,7 +877,7 @@ namespace ROOTNET {
             
             }
             set {
-            global::Module1.cat(((global::TPie*)this._instance), value);
+            global::Module1.TPie_SetAngularOffset(((global::TPie*)this._instance), value);
         }
         }
 
@@ -899,7 +899,7 @@ namespace ROOTNET {
         /// </summary>
         public virtual unsafe double Circle {
             set {
-            global::Module1.cau(((global::TPie*)this._instance), value, 0.5, 0.4);
+            global::Module1.TPie_SetCircle(((global::TPie*)this._instance), value, 0.5, 0.4);
         }
         }
 
@@ -922,7 +922,7 @@ namespace ROOTNET {
             set {
             using (ROOTNET.Utility.NetArrayToCPPUpdatableint prm_0 = new ROOTNET.Utility.NetArrayToCPPUpdatableint(value)) {
                 int* SplitTemp14unsafeExp14 = prm_0.op_Implicit();
-                global::Module1.cbd(((global::TPie*)this._instance), SplitTemp14unsafeExp14);
+                global::Module1.TPie_SetFillColors(((global::TPie*)this._instance), SplitTemp14unsafeExp14);
                 prm_0.Update(value);
             }
         }
@@ -943,7 +943,7 @@ namespace ROOTNET {
             }
             set {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                global::Module1.cbe(((global::TPie*)this._instance), prm_0.op_Implicit());
+                global::Module1.TPie_SetFractionFormat(((global::TPie*)this._instance), prm_0.op_Implicit());
             }
         }
         }
@@ -957,7 +957,7 @@ namespace ROOTNET {
             
             }
             set {
-            global::Module1.cbf(((global::TPie*)this._instance), value);
+            global::Module1.TPie_SetHeight(((global::TPie*)this._instance), value);
         }
         }
 
@@ -980,7 +980,7 @@ namespace ROOTNET {
             }
             set {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                global::Module1.cbg(((global::TPie*)this._instance), prm_0.op_Implicit());
+                global::Module1.TPie_SetLabelFormat(((global::TPie*)this._instance), prm_0.op_Implicit());
             }
         }
         }
@@ -995,7 +995,7 @@ namespace ROOTNET {
             return return_size;
             }
             set {
-            global::Module1.cbh(((global::TPie*)this._instance), value);
+            global::Module1.TPie_SetLabelsOffset(((global::TPie*)this._instance), value);
         }
         }
 
@@ -1005,11 +1005,11 @@ namespace ROOTNET {
         public virtual bool ObjectStat {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                return global::Module1.bmm();
+                return global::Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set {
-                global::Module1.bmn(value);
+                global::Module1.TObject_SetObjectStat(value);
             }
         }
 
@@ -1028,7 +1028,7 @@ namespace ROOTNET {
             }
             set {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                global::Module1.cbi(((global::TPie*)this._instance), prm_0.op_Implicit());
+                global::Module1.TPie_SetPercentFormat(((global::TPie*)this._instance), prm_0.op_Implicit());
             }
         }
         }
@@ -1042,7 +1042,7 @@ namespace ROOTNET {
             
             }
             set {
-            global::Module1.cbj(((global::TPie*)this._instance), value);
+            global::Module1.TPie_SetRadius(((global::TPie*)this._instance), value);
         }
         }
 
@@ -1061,7 +1061,7 @@ namespace ROOTNET {
             }
             set {
             using (ROOTNET.Utility.NetStringToConstCPP prm_0 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                global::Module1.cbk(((global::TPie*)this._instance), prm_0.op_Implicit());
+                global::Module1.TPie_SetValueFormat(((global::TPie*)this._instance), prm_0.op_Implicit());
             }
         }
         }
@@ -1075,7 +1075,7 @@ namespace ROOTNET {
             
             }
             set {
-            global::Module1.cbl(((global::TPie*)this._instance), value);
+            global::Module1.TPie_SetX(((global::TPie*)this._instance), value);
         }
         }
 
@@ -1088,7 +1088,7 @@ namespace ROOTNET {
             
             }
             set {
-            global::Module1.cbm(((global::TPie*)this._instance), value);
+            global::Module1.TPie_SetY(((global::TPie*)this._instance), value);
         }
         }
     

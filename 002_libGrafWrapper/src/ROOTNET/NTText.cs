@@ -65,7 +65,7 @@ namespace ROOTNET {
       NetStringToConstCPP iVarmethod = (NetStringToConstCPP) new NetStringToConstCPP(method);
       try {
         oVarmethod = iVarmethod;
-        Module1.bmh(((global::TObject*) _instance), oVarmethod.op_Implicit());
+        Module1.TObject_AbstractMethod(((global::TObject*) _instance), oVarmethod.op_Implicit());
         
       } finally {
         // Disposable object: be sure to always explicitly dispose it.
@@ -80,7 +80,7 @@ namespace ROOTNET {
     /// </summary>
     unsafe public static string Class_Name() {
       
-      return new string(Module1.ccu());
+      return new string(Module1.TText_Class_Name());
       
     }
 
@@ -115,7 +115,7 @@ namespace ROOTNET {
     ///Dictionary.
     /// </summary>
     public unsafe static void Dictionary() {
-      Module1.ccv();
+      Module1.TText_Dictionary();
     }
 
     /// <summary C++ MethodDecl="static Int_t GetDtorOnly()" Name="TObject::GetDtorOnly">
@@ -123,7 +123,7 @@ namespace ROOTNET {
     /// </summary>
     public static int GetDtorOnly() {
       
-      return (int) (Module1.bmk());
+      return (int) (Module1.TObject_GetDtorOnly());
       
     }
 
@@ -132,7 +132,7 @@ namespace ROOTNET {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe static bool GetObjectStat() {
-      bool ret = Module1.bmm();
+      bool ret = Module1.TObject_GetObjectStat();
       return ret;
     }
 
@@ -159,7 +159,7 @@ namespace ROOTNET {
     /// </summary>
     public unsafe static int ImplFileLine() {
       
-      return (int) (Module1.ccx());
+      return (int) (Module1.TText_ImplFileLine());
       
     }
 
@@ -168,7 +168,7 @@ namespace ROOTNET {
     /// </summary>
     public unsafe static string ImplFileName() {
       
-      return new string(Module1.ccy());
+      return new string(Module1.TText_ImplFileName());
       
     }
 
@@ -207,7 +207,7 @@ namespace ROOTNET {
       NetStringToConstCPP iVarmethod = (NetStringToConstCPP) new NetStringToConstCPP(method);
       try {
         oVarmethod = iVarmethod;
-        Module1.bmi(((global::TObject*) _instance), oVarmethod.op_Implicit());
+        Module1.TObject_MayNotUse(((global::TObject*) _instance), oVarmethod.op_Implicit());
         
       } finally {
         // Disposable object: be sure to always explicitly dispose it.
@@ -237,7 +237,7 @@ namespace ROOTNET {
           NetStringToConstCPP iVarremovedFromVers = (NetStringToConstCPP) new NetStringToConstCPP(removedFromVers);
           try {
             oVarremovedFromVers = iVarremovedFromVers;
-            Module1.bmj(((global::TObject*) _instance), oVarmethod.op_Implicit(), oVarasOfVers.op_Implicit(), oVarremovedFromVers.op_Implicit());
+            Module1.TObject_Obsolete(((global::TObject*) _instance), oVarmethod.op_Implicit(), oVarasOfVers.op_Implicit(), oVarremovedFromVers.op_Implicit());
             
           } finally {
             // Disposable object: be sure to always explicitly dispose it.
@@ -273,7 +273,7 @@ namespace ROOTNET {
     /// <param name="f">the bit mask of the user bits. </param>
     /// <param name="set">set the bit or reset the bit </param>
     public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-      Module1.agf(((global::TObject*) _instance), f, set);
+      Module1.TObject_SetBit(((global::TObject*) _instance), f, set);
     }
 
     /// <summary C++ MethodDecl="void SetBit(UInt_t)" Name="TObject::SetBit">
@@ -288,14 +288,14 @@ namespace ROOTNET {
     ///Set destructor only flag.
     /// </summary>
     public unsafe static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-      Module1.bml(((void *) obj.CPP_Instance_TObject()));
+      Module1.TObject_SetDtorOnly(((void *) obj.CPP_Instance_TObject()));
     }
 
     /// <summary C++ MethodDecl="void SetObjectStat(Bool_t stat=kTRUE)" Name="TObject::SetObjectStat">
     ///Turn on/off tracking of objects in the TObjectTable
     /// </summary>
     public unsafe static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-      Module1.bmn(stat);
+      Module1.TObject_SetObjectStat(stat);
     }
 
     /// <summary C++ MethodDecl="Int_t TestBits(UInt_t) const" Name="TObject::TestBits">
@@ -379,13 +379,13 @@ namespace ROOTNET {
       [return: MarshalAs(UnmanagedType.U1)]
       get {
         bool ret;
-        ret = Module1.bmm();
+        ret = Module1.TObject_GetObjectStat();
         return ret;
         
       }
       [param: MarshalAs(UnmanagedType.U1)]
       set {
-        Module1.bmn(value);
+        Module1.TObject_SetObjectStat(value);
       }
     }
 

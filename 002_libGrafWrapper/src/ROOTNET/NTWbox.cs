@@ -69,7 +69,7 @@ namespace ROOTNET {
       NetStringToConstCPP iVarmethod = (NetStringToConstCPP) new NetStringToConstCPP(method);
       try {
         oVarmethod = iVarmethod;
-        Module1.bmh(((global::TObject*) _instance), oVarmethod.op_Implicit());
+        Module1.TObject_AbstractMethod(((global::TObject*) _instance), oVarmethod.op_Implicit());
         
       } finally {
         // Disposable object: be sure to always explicitly dispose it.
@@ -84,7 +84,7 @@ namespace ROOTNET {
     /// </summary>
     unsafe public static string Class_Name() {
       
-      return new string(Module1.cdb());
+      return new string(Module1.TWbox_Class_Name());
       
     }
 
@@ -128,7 +128,7 @@ namespace ROOTNET {
     ///Dictionary.
     /// </summary>
     public unsafe static void Dictionary() {
-      Module1.cdc();
+      Module1.TWbox_Dictionary();
     }
 
     /// <summary C++ MethodDecl="Int_t DistancetoLine(Int_t px, Int_t py, Double_t xp1, Double_t yp1, Double_t xp2, Double_t yp2) const" Name="TWbox::DistancetoLine">
@@ -143,7 +143,7 @@ namespace ROOTNET {
     /// <param name="yp2">world y of 2nd point </param>
     public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2) {
       
-      return (int) (global::Module1.bnf((global::TAttLine*) ((byte *) _instance + 12), px, py, xp1, yp1, xp2, yp2));
+      return (int) (global::Module1.TAttLine_DistancetoLine((global::TAttLine*) ((byte *) _instance + 12), px, py, xp1, yp1, xp2, yp2));
       
     }
 
@@ -170,7 +170,7 @@ namespace ROOTNET {
     /// </summary>
     public static int GetDtorOnly() {
       
-      return (int) (Module1.bmk());
+      return (int) (Module1.TObject_GetDtorOnly());
       
     }
 
@@ -179,7 +179,7 @@ namespace ROOTNET {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe static bool GetObjectStat() {
-      bool ret = Module1.bmm();
+      bool ret = Module1.TObject_GetObjectStat();
       return ret;
     }
 
@@ -224,7 +224,7 @@ namespace ROOTNET {
     /// </summary>
     public unsafe static int ImplFileLine() {
       
-      return (int) (Module1.cde());
+      return (int) (Module1.TWbox_ImplFileLine());
       
     }
 
@@ -233,7 +233,7 @@ namespace ROOTNET {
     /// </summary>
     public unsafe static string ImplFileName() {
       
-      return new string(Module1.cdf());
+      return new string(Module1.TWbox_ImplFileName());
       
     }
 
@@ -282,7 +282,7 @@ namespace ROOTNET {
       NetStringToConstCPP iVarmethod = (NetStringToConstCPP) new NetStringToConstCPP(method);
       try {
         oVarmethod = iVarmethod;
-        Module1.bmi(((global::TObject*) _instance), oVarmethod.op_Implicit());
+        Module1.TObject_MayNotUse(((global::TObject*) _instance), oVarmethod.op_Implicit());
         
       } finally {
         // Disposable object: be sure to always explicitly dispose it.
@@ -320,7 +320,7 @@ namespace ROOTNET {
           NetStringToConstCPP iVarremovedFromVers = (NetStringToConstCPP) new NetStringToConstCPP(removedFromVers);
           try {
             oVarremovedFromVers = iVarremovedFromVers;
-            Module1.bmj(((global::TObject*) _instance), oVarmethod.op_Implicit(), oVarasOfVers.op_Implicit(), oVarremovedFromVers.op_Implicit());
+            Module1.TObject_Obsolete(((global::TObject*) _instance), oVarmethod.op_Implicit(), oVarasOfVers.op_Implicit(), oVarremovedFromVers.op_Implicit());
             
           } finally {
             // Disposable object: be sure to always explicitly dispose it.
@@ -356,7 +356,7 @@ namespace ROOTNET {
     /// <param name="f">the bit mask of the user bits. </param>
     /// <param name="set">set the bit or reset the bit </param>
     public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-      Module1.agf(((global::TObject*) _instance), f, set);
+      Module1.TObject_SetBit(((global::TObject*) _instance), f, set);
     }
 
     /// <summary C++ MethodDecl="void SetBit(UInt_t)" Name="TObject::SetBit">
@@ -371,14 +371,14 @@ namespace ROOTNET {
     ///Set destructor only flag.
     /// </summary>
     public unsafe static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-      Module1.bml(((void *) obj.CPP_Instance_TObject()));
+      Module1.TObject_SetDtorOnly(((void *) obj.CPP_Instance_TObject()));
     }
 
     /// <summary C++ MethodDecl="void SetObjectStat(Bool_t stat=kTRUE)" Name="TWbox::SetObjectStat">
     ///Turn on/off tracking of objects in the TObjectTable
     /// </summary>
     public unsafe static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-      Module1.bmn(stat);
+      Module1.TObject_SetObjectStat(stat);
     }
 
     /// <summary C++ MethodDecl="Int_t TestBits(UInt_t) const" Name="TObject::TestBits">
@@ -493,13 +493,13 @@ namespace ROOTNET {
       [return: MarshalAs(UnmanagedType.U1)]
       get {
         bool ret;
-        ret = Module1.bmm();
+        ret = Module1.TObject_GetObjectStat();
         return ret;
         
       }
       [param: MarshalAs(UnmanagedType.U1)]
       set {
-        Module1.bmn(value);
+        Module1.TObject_SetObjectStat(value);
       }
     }
 
