@@ -1,7 +1,7 @@
-// Bindings of libMathCoreWrapper: the Module1 entry points of its wrappers (the obfuscated names of the
-// decompiled classes, the descriptive Reflex_ names of the generated NTRandom1-3, operator new/delete, the C
-// runtime and the globals), forwarding to the ROOT stand-in. What each name means is read from the wrapper
-// method that calls it.
+// Bindings of libMathCoreWrapper: the Module1 entry points of its wrappers (those of the decompiled classes, named
+// Class_Member after the ROOT member each forwards to, the descriptive Reflex_ names of the generated NTRandom1-3,
+// operator new/delete, the C runtime and the globals), forwarding to the ROOT stand-in. The decompiler's obfuscated
+// names stay only where no single member is called.
 using System;
 using ROOT;
 
@@ -26,56 +26,56 @@ internal static unsafe class Module1
     internal static void* __imp_gRandom => TRandom3.gRandom;
 
     // TObject (the "aeh" family and xo)
-    internal static void aeh(TObject* self, sbyte* method) => self->AbstractMethod(method);
-    internal static void aei(TObject* self, sbyte* method) => self->MayNotUse(method);
-    internal static void aej(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
-    internal static int aek() => TObject.GetDtorOnly();
-    internal static void ael(TObject* obj) => TObject.SetDtorOnly(obj);
-    internal static bool aem() => TObject.GetObjectStat();
-    internal static void aen(bool stat) => TObject.SetObjectStat(stat);
-    internal static void xo(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(TObject* obj) => TObject.SetDtorOnly(obj);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool stat) => TObject.SetObjectStat(stat);
+    internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
 
     // TRandom
-    internal static sbyte* afx() => Classes.Class_Name("TRandom");
-    internal static void afy() => Classes.Dictionary("TRandom");
-    internal static int aga() => Classes.ImplFileLine("TRandom");
-    internal static sbyte* agb() => Classes.ImplFileName("TRandom");
+    internal static sbyte* TRandom_Class_Name() => Classes.Class_Name("TRandom");
+    internal static void TRandom_Dictionary() => Classes.Dictionary("TRandom");
+    internal static int TRandom_ImplFileLine() => Classes.ImplFileLine("TRandom");
+    internal static sbyte* TRandom_ImplFileName() => Classes.ImplFileName("TRandom");
     internal static void afz(TRandom* self, TBuffer* b) { }
 
     // TComplex
-    internal static TComplex* sv(TComplex* self, double re, double im, bool polar) => TComplex.Ctor(self, re, im, polar);
-    internal static double te(TComplex* self) => self->Theta();
-    internal static sbyte* adp() => Classes.Class_Name("TComplex");
-    internal static void adq() => Classes.Dictionary("TComplex");
-    internal static int ads() => Classes.ImplFileLine("TComplex");
-    internal static sbyte* adt() => Classes.ImplFileName("TComplex");
+    internal static TComplex* TComplex_Ctor(TComplex* self, double re, double im, bool polar) => TComplex.Ctor(self, re, im, polar);
+    internal static double TComplex_Theta(TComplex* self) => self->Theta();
+    internal static sbyte* TComplex_Class_Name() => Classes.Class_Name("TComplex");
+    internal static void TComplex_Dictionary() => Classes.Dictionary("TComplex");
+    internal static int TComplex_ImplFileLine() => Classes.ImplFileLine("TComplex");
+    internal static sbyte* TComplex_ImplFileName() => Classes.ImplFileName("TComplex");
     internal static void adr(TComplex* self, TBuffer* b) { }
 
     // TKDTreeBinning
-    internal static sbyte* afl() => Classes.Class_Name("TKDTreeBinning");
-    internal static void afm() => Classes.Dictionary("TKDTreeBinning");
-    internal static int afo() => Classes.ImplFileLine("TKDTreeBinning");
-    internal static sbyte* afp() => Classes.ImplFileName("TKDTreeBinning");
+    internal static sbyte* TKDTreeBinning_Class_Name() => Classes.Class_Name("TKDTreeBinning");
+    internal static void TKDTreeBinning_Dictionary() => Classes.Dictionary("TKDTreeBinning");
+    internal static int TKDTreeBinning_ImplFileLine() => Classes.ImplFileLine("TKDTreeBinning");
+    internal static sbyte* TKDTreeBinning_ImplFileName() => Classes.ImplFileName("TKDTreeBinning");
     internal static void afn(TKDTreeBinning* self, TBuffer* b) { }
-    internal static double* afg(TKDTreeBinning* self, uint bin) => self->GetBinCenter(bin);
-    internal static uint aez(TKDTreeBinning* self, uint bin) => self->GetBinContent(bin);
-    internal static double afd(TKDTreeBinning* self, uint bin) => self->GetBinDensity(bin);
-    internal static uint afi(TKDTreeBinning* self) => self->GetBinMaxDensity();
-    internal static double* aew(TKDTreeBinning* self, uint bin) => self->GetBinMaxEdges(bin);
-    internal static uint afj(TKDTreeBinning* self) => self->GetBinMinDensity();
-    internal static double* aev(TKDTreeBinning* self, uint bin) => self->GetBinMinEdges(bin);
-    internal static double afe(TKDTreeBinning* self, uint bin) => self->GetBinVolume(bin);
-    internal static double* afh(TKDTreeBinning* self, uint bin) => self->GetBinWidth(bin);
-    internal static double* aeu(TKDTreeBinning* self) => self->GetBinsMaxEdges();
-    internal static double* aet(TKDTreeBinning* self) => self->GetBinsMinEdges();
-    internal static double afc(TKDTreeBinning* self, uint dim) => self->GetDataMax(dim);
-    internal static double afb(TKDTreeBinning* self, uint dim) => self->GetDataMin(dim);
-    internal static uint aey(TKDTreeBinning* self) => self->GetDim();
-    internal static double* afa(TKDTreeBinning* self, uint dim) => self->GetDimData(dim);
-    internal static uint aex(TKDTreeBinning* self) => self->GetNBins();
-    internal static double* aff(TKDTreeBinning* self) => self->GetOneDimBinEdges();
-    internal static void aer(TKDTreeBinning* self, uint bins) => self->SetNBins(bins);
-    internal static void aes(TKDTreeBinning* self, bool sortAsc) => self->SortBinsByDensity(sortAsc);
+    internal static double* TKDTreeBinning_GetBinCenter(TKDTreeBinning* self, uint bin) => self->GetBinCenter(bin);
+    internal static uint TKDTreeBinning_GetBinContent(TKDTreeBinning* self, uint bin) => self->GetBinContent(bin);
+    internal static double TKDTreeBinning_GetBinDensity(TKDTreeBinning* self, uint bin) => self->GetBinDensity(bin);
+    internal static uint TKDTreeBinning_GetBinMaxDensity(TKDTreeBinning* self) => self->GetBinMaxDensity();
+    internal static double* TKDTreeBinning_GetBinMaxEdges(TKDTreeBinning* self, uint bin) => self->GetBinMaxEdges(bin);
+    internal static uint TKDTreeBinning_GetBinMinDensity(TKDTreeBinning* self) => self->GetBinMinDensity();
+    internal static double* TKDTreeBinning_GetBinMinEdges(TKDTreeBinning* self, uint bin) => self->GetBinMinEdges(bin);
+    internal static double TKDTreeBinning_GetBinVolume(TKDTreeBinning* self, uint bin) => self->GetBinVolume(bin);
+    internal static double* TKDTreeBinning_GetBinWidth(TKDTreeBinning* self, uint bin) => self->GetBinWidth(bin);
+    internal static double* TKDTreeBinning_GetBinsMaxEdges(TKDTreeBinning* self) => self->GetBinsMaxEdges();
+    internal static double* TKDTreeBinning_GetBinsMinEdges(TKDTreeBinning* self) => self->GetBinsMinEdges();
+    internal static double TKDTreeBinning_GetDataMax(TKDTreeBinning* self, uint dim) => self->GetDataMax(dim);
+    internal static double TKDTreeBinning_GetDataMin(TKDTreeBinning* self, uint dim) => self->GetDataMin(dim);
+    internal static uint TKDTreeBinning_GetDim(TKDTreeBinning* self) => self->GetDim();
+    internal static double* TKDTreeBinning_GetDimData(TKDTreeBinning* self, uint dim) => self->GetDimData(dim);
+    internal static uint TKDTreeBinning_GetNBins(TKDTreeBinning* self) => self->GetNBins();
+    internal static double* TKDTreeBinning_GetOneDimBinEdges(TKDTreeBinning* self) => self->GetOneDimBinEdges();
+    internal static void TKDTreeBinning_SetNBins(TKDTreeBinning* self, uint bins) => self->SetNBins(bins);
+    internal static void TKDTreeBinning_SortBinsByDensity(TKDTreeBinning* self, bool sortAsc) => self->SortBinsByDensity(sortAsc);
 
     // TObject under its Reflex names (NTRandom1-3)
     internal static void Reflex_TObject_AbstractMethod_char__const(TObject* self, sbyte* method) => self->AbstractMethod(method);

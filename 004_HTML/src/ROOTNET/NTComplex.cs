@@ -26,7 +26,7 @@ namespace ROOTNET
 				{
 					if (tComplex != null)
 					{
-						instance = global::Module1.sv(tComplex, re, im, polar);
+						instance = global::Module1.TComplex_Ctor(tComplex, re, im, polar);
 						flag2 = true;
 					}
 					else
@@ -65,7 +65,7 @@ namespace ROOTNET
 				{
 					if (tComplex != null)
 					{
-						instance = global::Module1.sv(tComplex, re, im, false);
+						instance = global::Module1.TComplex_Ctor(tComplex, re, im, false);
 						flag2 = true;
 					}
 					else
@@ -104,7 +104,7 @@ namespace ROOTNET
 				{
 					if (tComplex != null)
 					{
-						instance = global::Module1.sv(tComplex, re, 0.0, false);
+						instance = global::Module1.TComplex_Ctor(tComplex, re, 0.0, false);
 						flag2 = true;
 					}
 					else
@@ -170,7 +170,7 @@ namespace ROOTNET
 		}
 		public static string Class_Name()
 		{
-			return new string(global::Module1.adp());
+			return new string(global::Module1.TComplex_Class_Name());
 		}
 		public static short Class_Version()
 		{
@@ -183,7 +183,7 @@ namespace ROOTNET
 		}
 		public static void Dictionary()
 		{
-			global::Module1.adq();
+			global::Module1.TComplex_Dictionary();
 		}
 		public static int Finite(ROOTNET.Interface.NTComplex c)
 		{
@@ -221,11 +221,11 @@ namespace ROOTNET
 		}
 		public static int ImplFileLine()
 		{
-			return global::Module1.ads();
+			return global::Module1.TComplex_ImplFileLine();
 		}
 		public static string ImplFileName()
 		{
-			return new string(global::Module1.adt());
+			return new string(global::Module1.TComplex_ImplFileName());
 		}
 		public static int IsNaN(ROOTNET.Interface.NTComplex c)
 		{
@@ -292,7 +292,7 @@ namespace ROOTNET
 		}
 		public virtual double Theta()
 		{
-			double result = global::Module1.te(this._instance);
+			double result = global::Module1.TComplex_Theta(this._instance);
 			return result;
 		}
 		public static implicit operator double(NTComplex value)

@@ -60,7 +60,7 @@ namespace ROOTNET
 			try
 			{
 				netStringToConstCPP = netStringToConstCPP2;
-				global::Module1.aeh((TObject*)this._instance, netStringToConstCPP.op_Implicit());
+				global::Module1.TObject_AbstractMethod((TObject*)this._instance, netStringToConstCPP.op_Implicit());
 				flag = true;
 			}
 			finally
@@ -74,7 +74,7 @@ namespace ROOTNET
 		}
 		public static string Class_Name()
 		{
-			return new string(global::Module1.afl());
+			return new string(global::Module1.TKDTreeBinning_Class_Name());
 		}
 		public static short Class_Version()
 		{
@@ -87,94 +87,94 @@ namespace ROOTNET
 		}
 		public static void Dictionary()
 		{
-			global::Module1.afm();
+			global::Module1.TKDTreeBinning_Dictionary();
 		}
 		public virtual CPPArraydouble GetBinCenter(uint bin)
 		{
-			return new CPPArraydouble(global::Module1.afg(this._instance, bin));
+			return new CPPArraydouble(global::Module1.TKDTreeBinning_GetBinCenter(this._instance, bin));
 		}
 		public virtual uint GetBinContent(uint bin)
 		{
-			return global::Module1.aez(this._instance, bin);
+			return global::Module1.TKDTreeBinning_GetBinContent(this._instance, bin);
 		}
 		public virtual double GetBinDensity(uint bin)
 		{
-			return global::Module1.afd(this._instance, bin);
+			return global::Module1.TKDTreeBinning_GetBinDensity(this._instance, bin);
 		}
 		public virtual uint GetBinMaxDensity()
 		{
-			return global::Module1.afi(this._instance);
+			return global::Module1.TKDTreeBinning_GetBinMaxDensity(this._instance);
 		}
 		public virtual CPPArraydouble GetBinMaxEdges(uint bin)
 		{
-			return new CPPArraydouble(global::Module1.aew(this._instance, bin));
+			return new CPPArraydouble(global::Module1.TKDTreeBinning_GetBinMaxEdges(this._instance, bin));
 		}
 		public virtual uint GetBinMinDensity()
 		{
-			return global::Module1.afj(this._instance);
+			return global::Module1.TKDTreeBinning_GetBinMinDensity(this._instance);
 		}
 		public virtual CPPArraydouble GetBinMinEdges(uint bin)
 		{
-			return new CPPArraydouble(global::Module1.aev(this._instance, bin));
+			return new CPPArraydouble(global::Module1.TKDTreeBinning_GetBinMinEdges(this._instance, bin));
 		}
 		public virtual double GetBinVolume(uint bin)
 		{
-			return global::Module1.afe(this._instance, bin);
+			return global::Module1.TKDTreeBinning_GetBinVolume(this._instance, bin);
 		}
 		public virtual CPPArraydouble GetBinWidth(uint bin)
 		{
-			return new CPPArraydouble(global::Module1.afh(this._instance, bin));
+			return new CPPArraydouble(global::Module1.TKDTreeBinning_GetBinWidth(this._instance, bin));
 		}
 		public virtual CPPArraydouble GetBinsMaxEdges()
 		{
-			return new CPPArraydouble(global::Module1.aeu(this._instance));
+			return new CPPArraydouble(global::Module1.TKDTreeBinning_GetBinsMaxEdges(this._instance));
 		}
 		public virtual CPPArraydouble GetBinsMinEdges()
 		{
-			return new CPPArraydouble(global::Module1.aet(this._instance));
+			return new CPPArraydouble(global::Module1.TKDTreeBinning_GetBinsMinEdges(this._instance));
 		}
 		public virtual double GetDataMax(uint dim)
 		{
-			return global::Module1.afc(this._instance, dim);
+			return global::Module1.TKDTreeBinning_GetDataMax(this._instance, dim);
 		}
 		public virtual double GetDataMin(uint dim)
 		{
-			return global::Module1.afb(this._instance, dim);
+			return global::Module1.TKDTreeBinning_GetDataMin(this._instance, dim);
 		}
 		public virtual uint GetDim()
 		{
-			return global::Module1.aey(this._instance);
+			return global::Module1.TKDTreeBinning_GetDim(this._instance);
 		}
 		public virtual CPPArraydouble GetDimData(uint dim)
 		{
-			return new CPPArraydouble(global::Module1.afa(this._instance, dim));
+			return new CPPArraydouble(global::Module1.TKDTreeBinning_GetDimData(this._instance, dim));
 		}
 		public static int GetDtorOnly()
 		{
-			int result = global::Module1.aek();
+			int result = global::Module1.TObject_GetDtorOnly();
 			return result;
 		}
 		public virtual uint GetNBins()
 		{
-			return global::Module1.aex(this._instance);
+			return global::Module1.TKDTreeBinning_GetNBins(this._instance);
 		}
 		[return: MarshalAs (UnmanagedType.U1)]
 		public static bool GetObjectStat()
 		{
-			bool result = global::Module1.aem();
+			bool result = global::Module1.TObject_GetObjectStat();
 			return result;
 		}
 		public virtual CPPArraydouble GetOneDimBinEdges()
 		{
-			return new CPPArraydouble(global::Module1.aff(this._instance));
+			return new CPPArraydouble(global::Module1.TKDTreeBinning_GetOneDimBinEdges(this._instance));
 		}
 		public static int ImplFileLine()
 		{
-			return global::Module1.afo();
+			return global::Module1.TKDTreeBinning_ImplFileLine();
 		}
 		public static string ImplFileName()
 		{
-			return new string(global::Module1.afp());
+			return new string(global::Module1.TKDTreeBinning_ImplFileName());
 		}
 		public virtual void InvertBit(uint f)
 		{
@@ -201,7 +201,7 @@ namespace ROOTNET
 			try
 			{
 				netStringToConstCPP = netStringToConstCPP2;
-				global::Module1.aei((TObject*)this._instance, netStringToConstCPP.op_Implicit());
+				global::Module1.TObject_MayNotUse((TObject*)this._instance, netStringToConstCPP.op_Implicit());
 				flag = true;
 			}
 			finally
@@ -233,7 +233,7 @@ namespace ROOTNET
 					try
 					{
 						netStringToConstCPP3 = netStringToConstCPP7;
-						global::Module1.aej((TObject*)this._instance, netStringToConstCPP.op_Implicit(), netStringToConstCPP2.op_Implicit(), netStringToConstCPP3.op_Implicit());
+						global::Module1.TObject_Obsolete((TObject*)this._instance, netStringToConstCPP.op_Implicit(), netStringToConstCPP2.op_Implicit(), netStringToConstCPP3.op_Implicit());
 						flag3 = true;
 					}
 					finally
@@ -272,7 +272,7 @@ namespace ROOTNET
 		}
 		public virtual void SetBit(uint f, [MarshalAs (UnmanagedType.U1) ]  bool set)
 		{
-			global::Module1.xo((TObject*)this._instance, f, set);
+			global::Module1.TObject_SetBit((TObject*)this._instance, f, set);
 		}
 		public virtual void SetBit(uint f)
 		{
@@ -281,23 +281,23 @@ namespace ROOTNET
 		}
 		public static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
 		{
-			global::Module1.ael(obj.CPP_Instance_TObject());
+			global::Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 		}
 		public virtual void SetNBins(uint bins)
 		{
-			global::Module1.aer(this._instance, bins);
+			global::Module1.TKDTreeBinning_SetNBins(this._instance, bins);
 		}
 		public static void SetObjectStat([MarshalAs (UnmanagedType.U1) ]  bool stat)
 		{
-			global::Module1.aen(stat);
+			global::Module1.TObject_SetObjectStat(stat);
 		}
 		public virtual void SortBinsByDensity([MarshalAs (UnmanagedType.U1) ]  bool sortAsc)
 		{
-			global::Module1.aes(this._instance, sortAsc);
+			global::Module1.TKDTreeBinning_SortBinsByDensity(this._instance, sortAsc);
 		}
 		public virtual void SortBinsByDensity()
 		{
-			global::Module1.aes(this._instance, true);
+			global::Module1.TKDTreeBinning_SortBinsByDensity(this._instance, true);
 		}
 		public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
 		{
@@ -335,28 +335,28 @@ namespace ROOTNET
 		{
 			get
 			{
-				return global::Module1.afi(this._instance);
+				return global::Module1.TKDTreeBinning_GetBinMaxDensity(this._instance);
 			}
 		}
 		public virtual uint BinMinDensity
 		{
 			get
 			{
-				return global::Module1.afj(this._instance);
+				return global::Module1.TKDTreeBinning_GetBinMinDensity(this._instance);
 			}
 		}
 		public virtual CPPArraydouble BinsMaxEdges
 		{
 			get
 			{
-				return new CPPArraydouble(global::Module1.aeu(this._instance));
+				return new CPPArraydouble(global::Module1.TKDTreeBinning_GetBinsMaxEdges(this._instance));
 			}
 		}
 		public virtual CPPArraydouble BinsMinEdges
 		{
 			get
 			{
-				return new CPPArraydouble(global::Module1.aet(this._instance));
+				return new CPPArraydouble(global::Module1.TKDTreeBinning_GetBinsMinEdges(this._instance));
 			}
 		}
 		public virtual uint Bit
@@ -371,18 +371,18 @@ namespace ROOTNET
 		{
 			get
 			{
-				return global::Module1.aey(this._instance);
+				return global::Module1.TKDTreeBinning_GetDim(this._instance);
 			}
 		}
 		public virtual uint NBins
 		{
 			get
 			{
-				return global::Module1.aex(this._instance);
+				return global::Module1.TKDTreeBinning_GetNBins(this._instance);
 			}
 			set
 			{
-				global::Module1.aer(this._instance, value);
+				global::Module1.TKDTreeBinning_SetNBins(this._instance, value);
 			}
 		}
 		public virtual bool ObjectStat
@@ -390,20 +390,20 @@ namespace ROOTNET
 			[return: MarshalAs (UnmanagedType.U1)]
 			get
 			{
-				bool result = global::Module1.aem();
+				bool result = global::Module1.TObject_GetObjectStat();
 				return result;
 			}
 			[param: MarshalAs (UnmanagedType.U1)]
 			set
 			{
-				global::Module1.aen(value);
+				global::Module1.TObject_SetObjectStat(value);
 			}
 		}
 		public virtual CPPArraydouble OneDimBinEdges
 		{
 			get
 			{
-				return new CPPArraydouble(global::Module1.aff(this._instance));
+				return new CPPArraydouble(global::Module1.TKDTreeBinning_GetOneDimBinEdges(this._instance));
 			}
 		}
 	}

@@ -78,7 +78,7 @@ namespace ROOTNET
 			try
 			{
 				netStringToConstCPP = netStringToConstCPP2;
-				global::Module1.aeh((TObject*)this._instance, netStringToConstCPP.op_Implicit());
+				global::Module1.TObject_AbstractMethod((TObject*)this._instance, netStringToConstCPP.op_Implicit());
 				flag = true;
 			}
 			finally
@@ -92,7 +92,7 @@ namespace ROOTNET
 		}
 		public static string Class_Name()
 		{
-			return new string(global::Module1.afx());
+			return new string(global::Module1.TRandom_Class_Name());
 		}
 		public static short Class_Version()
 		{
@@ -105,26 +105,26 @@ namespace ROOTNET
 		}
 		public static void Dictionary()
 		{
-			global::Module1.afy();
+			global::Module1.TRandom_Dictionary();
 		}
 		public static int GetDtorOnly()
 		{
-			int result = global::Module1.aek();
+			int result = global::Module1.TObject_GetDtorOnly();
 			return result;
 		}
 		[return: MarshalAs (UnmanagedType.U1)]
 		public static bool GetObjectStat()
 		{
-			bool result = global::Module1.aem();
+			bool result = global::Module1.TObject_GetObjectStat();
 			return result;
 		}
 		public static int ImplFileLine()
 		{
-			return global::Module1.aga();
+			return global::Module1.TRandom_ImplFileLine();
 		}
 		public static string ImplFileName()
 		{
-			return new string(global::Module1.agb());
+			return new string(global::Module1.TRandom_ImplFileName());
 		}
 		public virtual void InvertBit(uint f)
 		{
@@ -151,7 +151,7 @@ namespace ROOTNET
 			try
 			{
 				netStringToConstCPP = netStringToConstCPP2;
-				global::Module1.aei((TObject*)this._instance, netStringToConstCPP.op_Implicit());
+				global::Module1.TObject_MayNotUse((TObject*)this._instance, netStringToConstCPP.op_Implicit());
 				flag = true;
 			}
 			finally
@@ -183,7 +183,7 @@ namespace ROOTNET
 					try
 					{
 						netStringToConstCPP3 = netStringToConstCPP7;
-						global::Module1.aej((TObject*)this._instance, netStringToConstCPP.op_Implicit(), netStringToConstCPP2.op_Implicit(), netStringToConstCPP3.op_Implicit());
+						global::Module1.TObject_Obsolete((TObject*)this._instance, netStringToConstCPP.op_Implicit(), netStringToConstCPP2.op_Implicit(), netStringToConstCPP3.op_Implicit());
 						flag3 = true;
 					}
 					finally
@@ -222,7 +222,7 @@ namespace ROOTNET
 		}
 		public virtual void SetBit(uint f, [MarshalAs (UnmanagedType.U1) ]  bool set)
 		{
-			global::Module1.xo((TObject*)this._instance, f, set);
+			global::Module1.TObject_SetBit((TObject*)this._instance, f, set);
 		}
 		public virtual void SetBit(uint f)
 		{
@@ -231,11 +231,11 @@ namespace ROOTNET
 		}
 		public static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
 		{
-			global::Module1.ael(obj.CPP_Instance_TObject());
+			global::Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 		}
 		public static void SetObjectStat([MarshalAs (UnmanagedType.U1) ]  bool stat)
 		{
-			global::Module1.aen(stat);
+			global::Module1.TObject_SetObjectStat(stat);
 		}
 		public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
 		{
@@ -289,13 +289,13 @@ namespace ROOTNET
 			[return: MarshalAs (UnmanagedType.U1)]
 			get
 			{
-				bool result = global::Module1.aem();
+				bool result = global::Module1.TObject_GetObjectStat();
 				return result;
 			}
 			[param: MarshalAs (UnmanagedType.U1)]
 			set
 			{
-				global::Module1.aen(value);
+				global::Module1.TObject_SetObjectStat(value);
 			}
 		}
 	}
