@@ -60,7 +60,7 @@ Module1.bll((TObject*)_instance, B_1.op_Implicit());
 bool B_0;
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(path))
 {
-B_0 = Module1.bog(_instance, B_1.op_Implicit(), mode, print);
+B_0 = Module1.TFTP_AccessPathName(_instance, B_1.op_Implicit(), mode, print);
 }
 return B_0;
         }
@@ -70,7 +70,7 @@ return B_0;
 bool B_0;
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(path))
 {
-B_0 = Module1.bog(_instance, B_1.op_Implicit(), mode, false);
+B_0 = Module1.TFTP_AccessPathName(_instance, B_1.op_Implicit(), mode, false);
 }
 return B_0;
         }
@@ -80,7 +80,7 @@ return B_0;
 bool B_0;
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(path))
 {
-B_0 = Module1.bog(_instance, B_1.op_Implicit(), EAccessMode.kFileExists, false);
+B_0 = Module1.TFTP_AccessPathName(_instance, B_1.op_Implicit(), EAccessMode.kFileExists, false);
 }
 return B_0;
         }
@@ -96,7 +96,7 @@ return B_0;
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(dir))
 {
-return Module1.boi(_instance, B_1.op_Implicit());
+return Module1.TFTP_ChangeDirectory(_instance, B_1.op_Implicit());
 }
 
         }
@@ -104,13 +104,13 @@ return Module1.boi(_instance, B_1.op_Implicit());
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(file))
 {
-return Module1.bor(_instance, B_1.op_Implicit(), mode);
+return Module1.TFTP_ChangePermission(_instance, B_1.op_Implicit(), mode);
 }
 
         }
         public static unsafe string Class_Name ()
         {
-return new string(Module1.bou());
+return new string(Module1.TFTP_Class_Name());
         }
         public static short Class_Version ()
         {
@@ -118,7 +118,7 @@ return new string(Module1.bou());
         }
         public unsafe virtual int Close ()
         {
-return Module1.bos(_instance);
+return Module1.TFTP_Close(_instance);
         }
         public static int DeclFileLine ()
         {
@@ -128,7 +128,7 @@ return Module1.bos(_instance);
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(dir))
 {
-return Module1.bok(_instance, B_1.op_Implicit());
+return Module1.TFTP_DeleteDirectory(_instance, B_1.op_Implicit());
 }
 
         }
@@ -136,17 +136,17 @@ return Module1.bok(_instance, B_1.op_Implicit());
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(file))
 {
-return Module1.boq(_instance, B_1.op_Implicit());
+return Module1.TFTP_DeleteFile(_instance, B_1.op_Implicit());
 }
 
         }
         public static void Dictionary ()
         {
-            Module1.bov();
+            Module1.TFTP_Dictionary();
         }
         public unsafe virtual void FreeDirectory([MarshalAs(UnmanagedType.U1)] bool print)
         {
-            Module1.bom
+            Module1.TFTP_FreeDirectory
             (
                                     _instance, 
                                     print
@@ -154,7 +154,7 @@ return Module1.boq(_instance, B_1.op_Implicit());
         }
         public unsafe virtual void FreeDirectory ()
         {
-            Module1.bom
+            Module1.TFTP_FreeDirectory
             (
                                     _instance, 
                                     false
@@ -166,11 +166,11 @@ return Module1.boq(_instance, B_1.op_Implicit());
         }
         public unsafe virtual string GetDirEntry([MarshalAs(UnmanagedType.U1)] bool print)
         {
-return new string(Module1.boh(_instance, print));
+return new string(Module1.TFTP_GetDirEntry(_instance, print));
         }
         public unsafe virtual string GetDirEntry ()
         {
-return new string(Module1.boh(_instance, false));
+return new string(Module1.TFTP_GetDirEntry(_instance, false));
         }
         public static int GetDtorOnly ()
         {
@@ -188,7 +188,7 @@ B_2=B_3;
 using(ROOTNET.Utility.NetStringToConstCPP B_4 =new ROOTNET.Utility.NetStringToConstCPP(localName))
 {
 B_1=B_4;
-B_0 = (long)(Module1.bof(this._instance, B_2.op_Implicit(), B_1.op_Implicit()));
+B_0 = (long)(Module1.TFTP_GetFile(this._instance, B_2.op_Implicit(), B_1.op_Implicit()));
 }
 }
 return B_0;
@@ -198,7 +198,7 @@ return B_0;
 long B_0;
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(file))
 {
-B_0 = (long)(Module1.bof(this._instance, B_1.op_Implicit(), null));
+B_0 = (long)(Module1.TFTP_GetFile(this._instance, B_1.op_Implicit(), null));
 }
 return B_0;
         }
@@ -222,11 +222,11 @@ return Module1.blq();
         }
         public static int ImplFileLine ()
         {
-            return Module1.box();
+            return Module1.TFTP_ImplFileLine();
         }
         public static unsafe string ImplFileName ()
         {
-return new string(Module1.boy());
+return new string(Module1.TFTP_ImplFileName());
         }
         public unsafe virtual void InvertBit(UInt32 f)
         {
@@ -263,7 +263,7 @@ return B_0;
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(cmd))
 {
-return Module1.bol(_instance, B_1.op_Implicit());
+return Module1.TFTP_ListDirectory(_instance, B_1.op_Implicit());
 }
 
         }
@@ -271,7 +271,7 @@ return Module1.bol(_instance, B_1.op_Implicit());
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(dir))
 {
-return Module1.boj(_instance, B_1.op_Implicit(), print);
+return Module1.TFTP_MakeDirectory(_instance, B_1.op_Implicit(), print);
 }
 
         }
@@ -279,7 +279,7 @@ return Module1.boj(_instance, B_1.op_Implicit(), print);
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(dir))
 {
-return Module1.boj(_instance, B_1.op_Implicit(), false);
+return Module1.TFTP_MakeDirectory(_instance, B_1.op_Implicit(), false);
 }
 
         }
@@ -318,7 +318,7 @@ Module1.bln((TObject*)_instance, B_3.op_Implicit(), B_2.op_Implicit(), B_1.op_Im
 bool B_0;
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(name))
 {
-B_0 = Module1.bon(_instance, B_1.op_Implicit(), print);
+B_0 = Module1.TFTP_OpenDirectory(_instance, B_1.op_Implicit(), print);
 }
 return B_0;
         }
@@ -328,13 +328,13 @@ return B_0;
 bool B_0;
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(name))
 {
-B_0 = Module1.bon(_instance, B_1.op_Implicit(), false);
+B_0 = Module1.TFTP_OpenDirectory(_instance, B_1.op_Implicit(), false);
 }
 return B_0;
         }
         public unsafe virtual int PrintDirectory ()
         {
-return Module1.boo(this._instance);
+return Module1.TFTP_PrintDirectory(this._instance);
         }
         public unsafe virtual Int64 PutFile(string file, string remoteName)
         {
@@ -348,7 +348,7 @@ B_2=B_3;
 using(ROOTNET.Utility.NetStringToConstCPP B_4 =new ROOTNET.Utility.NetStringToConstCPP(remoteName))
 {
 B_1=B_4;
-B_0 = (long)(Module1.boe(this._instance, B_2.op_Implicit(), B_1.op_Implicit()));
+B_0 = (long)(Module1.TFTP_PutFile(this._instance, B_2.op_Implicit(), B_1.op_Implicit()));
 }
 }
 return B_0;
@@ -358,7 +358,7 @@ return B_0;
 long B_0;
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(file))
 {
-B_0 = (long)(Module1.boe(_instance, B_1.op_Implicit(), null));
+B_0 = (long)(Module1.TFTP_PutFile(_instance, B_1.op_Implicit(), null));
 }
 return B_0;
         }
@@ -374,7 +374,7 @@ B_2=B_3;
 using(ROOTNET.Utility.NetStringToConstCPP B_4 =new ROOTNET.Utility.NetStringToConstCPP(file2))
 {
 B_1=B_4;
-B_0 = Module1.bop(_instance, B_2.op_Implicit(), B_1.op_Implicit());
+B_0 = Module1.TFTP_RenameFile(_instance, B_2.op_Implicit(), B_1.op_Implicit());
 }
 }
 return B_0;
@@ -397,7 +397,7 @@ return B_0;
         }
         public unsafe virtual void SetBlockSize(int blockSize)
         {
-            Module1.bod
+            Module1.TFTP_SetBlockSize
             (
                                     _instance, 
                                     blockSize
@@ -433,7 +433,7 @@ else
 {
 B_0 = (TBuffer*)b.CPP_Instance_TBuffer();
 }
-Module1.bow(_instance, B_0);
+Module1.TFTP_StreamerNVirtual(_instance, B_0);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe virtual bool TestBit(UInt32 f)
@@ -464,7 +464,7 @@ return B_0;
         }
         public unsafe virtual void bye ()
         {
-            Module1.bos
+            Module1.TFTP_Close
             (
                                     _instance
             );
@@ -473,7 +473,7 @@ return B_0;
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(dir))
 {
-Module1.boi(_instance, B_1.op_Implicit());
+Module1.TFTP_ChangeDirectory(_instance, B_1.op_Implicit());
 }
 
         }
@@ -481,7 +481,7 @@ Module1.boi(_instance, B_1.op_Implicit());
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(file))
 {
-Module1.bor(_instance, B_1.op_Implicit(), mode);
+Module1.TFTP_ChangePermission(_instance, B_1.op_Implicit(), mode);
 }
 
         }
@@ -496,7 +496,7 @@ B_2=B_3;
 using(ROOTNET.Utility.NetStringToConstCPP B_4 =new ROOTNET.Utility.NetStringToConstCPP(localName))
 {
 B_1=B_4;
-Module1.bof(_instance, B_2.op_Implicit(), B_1.op_Implicit());
+Module1.TFTP_GetFile(_instance, B_2.op_Implicit(), B_1.op_Implicit());
 }
 }
         }
@@ -504,7 +504,7 @@ Module1.bof(_instance, B_2.op_Implicit(), B_1.op_Implicit());
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(file))
 {
-Module1.bof(_instance, B_1.op_Implicit(), null);
+Module1.TFTP_GetFile(_instance, B_1.op_Implicit(), null);
 }
 
         }
@@ -512,7 +512,7 @@ Module1.bof(_instance, B_1.op_Implicit(), null);
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(dir))
 {
-Module1.boj(_instance, B_1.op_Implicit(), false);
+Module1.TFTP_MakeDirectory(_instance, B_1.op_Implicit(), false);
 }
 
         }
@@ -527,7 +527,7 @@ B_2=B_3;
 using(ROOTNET.Utility.NetStringToConstCPP B_4 =new ROOTNET.Utility.NetStringToConstCPP(file2))
 {
 B_1=B_4;
-Module1.bop(_instance, B_2.op_Implicit(), B_1.op_Implicit());
+Module1.TFTP_RenameFile(_instance, B_2.op_Implicit(), B_1.op_Implicit());
 }
 }
         }
@@ -542,7 +542,7 @@ B_2=B_3;
 using(ROOTNET.Utility.NetStringToConstCPP B_4 =new ROOTNET.Utility.NetStringToConstCPP(remoteName))
 {
 B_1=B_4;
-Module1.boe(_instance, B_2.op_Implicit(), B_1.op_Implicit());
+Module1.TFTP_PutFile(_instance, B_2.op_Implicit(), B_1.op_Implicit());
 }
 }
         }
@@ -550,13 +550,13 @@ Module1.boe(_instance, B_2.op_Implicit(), B_1.op_Implicit());
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(file))
 {
-Module1.boe(_instance, B_1.op_Implicit(), null);
+Module1.TFTP_PutFile(_instance, B_1.op_Implicit(), null);
 }
 
         }
         public unsafe virtual void pwd ()
         {
-            Module1.boo
+            Module1.TFTP_PrintDirectory
             (
                                     _instance
             );
@@ -565,7 +565,7 @@ Module1.boe(_instance, B_1.op_Implicit(), null);
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(file))
 {
-Module1.boq(_instance, B_1.op_Implicit());
+Module1.TFTP_DeleteFile(_instance, B_1.op_Implicit());
 }
 
         }
@@ -573,7 +573,7 @@ Module1.boq(_instance, B_1.op_Implicit());
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(dir))
 {
-Module1.bok(_instance, B_1.op_Implicit());
+Module1.TFTP_DeleteDirectory(_instance, B_1.op_Implicit());
 }
 
         }
@@ -597,7 +597,7 @@ Module1.bok(_instance, B_1.op_Implicit());
             }
             set
             {
-                Module1.bod
+                Module1.TFTP_SetBlockSize
                 (
                                     _instance, 
                                     value
@@ -608,7 +608,7 @@ Module1.bok(_instance, B_1.op_Implicit());
         {
             get
             {
-return new string(Module1.boh(_instance, false));
+return new string(Module1.TFTP_GetDirEntry(_instance, false));
             }
         }
         public unsafe virtual int Mode

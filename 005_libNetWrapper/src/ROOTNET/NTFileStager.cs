@@ -63,7 +63,7 @@ namespace ROOTNET
         
         public static string Class_Name()
         {
-            return new string(global::Module1.bpe());
+            return new string(global::Module1.TFileStager_Class_Name());
         }
         
         public static short Class_Version()
@@ -78,7 +78,7 @@ namespace ROOTNET
         
         public static void Dictionary()
         {
-            global::Module1.bpf();
+            global::Module1.TFileStager_Dictionary();
         }
         
         public static int GetDtorOnly()
@@ -93,12 +93,12 @@ namespace ROOTNET
         
         public static int ImplFileLine()
         {
-            return global::Module1.bph();
+            return global::Module1.TFileStager_ImplFileLine();
         }
         
         public static string ImplFileName()
         {
-            return new string(global::Module1.bpi());
+            return new string(global::Module1.TFileStager_ImplFileName());
         }
         
         public virtual void InvertBit(uint f)
@@ -207,7 +207,7 @@ namespace ROOTNET
             {
                 b_in_cpp = ((global::TBuffer*)(b.CPP_Instance_TBuffer()));
             }
-            global::Module1.bpg(((global::TFileStager*)(_instance)), b_in_cpp);
+            global::Module1.TFileStager_StreamerNVirtual(((global::TFileStager*)(_instance)), b_in_cpp);
         }
         
         public virtual bool TestBit(uint f)

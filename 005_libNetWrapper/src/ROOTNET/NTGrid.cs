@@ -64,7 +64,7 @@ namespace ROOTNET
         
         public static string Class_Name()
         {
-            return new string(global::Module1.bpn());
+            return new string(global::Module1.TGrid_Class_Name());
         }
         
         public static short Class_Version()
@@ -79,7 +79,7 @@ namespace ROOTNET
         
         public static void Dictionary()
         {
-            global::Module1.bpo();
+            global::Module1.TGrid_Dictionary();
         }
         
         public static int GetDtorOnly()
@@ -147,12 +147,12 @@ namespace ROOTNET
         
         public static int ImplFileLine()
         {
-            return global::Module1.bpq();
+            return global::Module1.TGrid_ImplFileLine();
         }
         
         public static string ImplFileName()
         {
-            return new string(global::Module1.bpr());
+            return new string(global::Module1.TGrid_ImplFileName());
         }
         
         public virtual void InvertBit(uint f)
@@ -261,7 +261,7 @@ namespace ROOTNET
             {
                 b_in_cpp = ((global::TBuffer*)(b.CPP_Instance_TBuffer()));
             }
-            global::Module1.bpp(((global::TGrid*)(_instance)), b_in_cpp);
+            global::Module1.TGrid_StreamerNVirtual(((global::TGrid*)(_instance)), b_in_cpp);
         }
         
         public virtual bool TestBit(uint f)

@@ -60,7 +60,7 @@ namespace ROOTNET
         
         public static string Class_Name()
         {
-            return new string(global::Module1.bpu());
+            return new string(global::Module1.TGridCollection_Class_Name());
         }
         
         public static short Class_Version()
@@ -75,7 +75,7 @@ namespace ROOTNET
         
         public static void Dictionary()
         {
-            global::Module1.bpv();
+            global::Module1.TGridCollection_Dictionary();
         }
         
         public static int GetDtorOnly()
@@ -90,12 +90,12 @@ namespace ROOTNET
         
         public static int ImplFileLine()
         {
-            return global::Module1.bpx();
+            return global::Module1.TGridCollection_ImplFileLine();
         }
         
         public static string ImplFileName()
         {
-            return new string(global::Module1.bpy());
+            return new string(global::Module1.TGridCollection_ImplFileName());
         }
         
         public virtual void InvertBit(uint f)
@@ -208,7 +208,7 @@ namespace ROOTNET
             {
                 b_in_cpp = ((global::TBuffer*)(b.CPP_Instance_TBuffer()));
             }
-            global::Module1.bpw(((global::TGridCollection*)(_instance)), b_in_cpp);
+            global::Module1.TGridCollection_StreamerNVirtual(((global::TGridCollection*)(_instance)), b_in_cpp);
         }
         
         public virtual bool TestBit(uint f)

@@ -84,11 +84,11 @@ public virtual unsafe void AbstractMethod (string method)
 }
 public virtual unsafe void AddForCleanup (int port , int proto , int type)
 {
-   Module1.bzx (_instance , port , proto , type);
+   Module1.TSecContext_AddForCleanup (_instance , port , proto , type);
 }
 public static unsafe string Class_Name ()
 {
-   return new string(Module1.cab ());
+   return new string(Module1.TSecContext_Class_Name ());
 }
 public static System.Int16 Class_Version ()
 {
@@ -100,7 +100,7 @@ public static System.Int32 DeclFileLine ()
 }
 public static void Dictionary ()
 {
-   Module1.cac ();
+   Module1.TSecContext_Dictionary ();
 }
 public virtual unsafe ROOTNET.Interface.NTObject GetContext ()
 {
@@ -149,11 +149,11 @@ public virtual unsafe string GetUser ()
 }
 public static System.Int32 ImplFileLine ()
 {
-   return Module1.cae ();
+   return Module1.TSecContext_ImplFileLine ();
 }
 public static unsafe string ImplFileName ()
 {
-   return new string(Module1.caf ());
+   return new string(Module1.TSecContext_ImplFileName ());
 }
 public virtual unsafe void InvertBit (uint f)
 {
@@ -168,7 +168,7 @@ public virtual unsafe bool IsA (string methodname)
    {
       MethodNameNETstring = new ROOTNET.Utility.NetStringToConstCPP(methodname);
       bool __retnet;
-      __retnet = Module1.bzy (_instance , MethodNameNETstring.op_Implicit ());
+      __retnet = Module1.TSecContext_IsA (_instance , MethodNameNETstring.op_Implicit ());
       return __retnet;
    }
    finally
@@ -179,7 +179,7 @@ public virtual unsafe bool IsA (string methodname)
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 public virtual unsafe bool IsActive ()
 {
-   return Module1.bzz (_instance);
+   return Module1.TSecContext_IsActive (_instance);
 }
 
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -256,7 +256,7 @@ public virtual unsafe void SetID (string id)
    {
       IDNETstring = new ROOTNET.Utility.NetStringToConstCPP(id);
       ID_UnconstPtr = (sbyte*)IDNETstring.op_Implicit ();
-      Module1.bps (&this._instance->_id , ID_UnconstPtr);
+      Module1.TString_Assign (&this._instance->_id , ID_UnconstPtr);
    }
    finally
    {
@@ -279,7 +279,7 @@ public virtual unsafe void SetUser (string user)
    {
       UserNETstring = new ROOTNET.Utility.NetStringToConstCPP(user);
       User_UnconstPtr = (sbyte*)UserNETstring.op_Implicit ();
-      Module1.bps (&this._instance->_user , User_UnconstPtr);
+      Module1.TString_Assign (&this._instance->_user , User_UnconstPtr);
    }
    finally
    {
@@ -294,7 +294,7 @@ public virtual unsafe void StreamerNVirtual (ROOTNET.Interface.NTBuffer b)
    else
      BNET = (global::TBuffer*)b.CPP_Instance_TBuffer ();
    
-   Module1.cad (_instance , BNET);
+   Module1.TSecContext_StreamerNVirtual (_instance , BNET);
 }
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 public virtual unsafe bool TestBit (uint f)
@@ -410,7 +410,7 @@ public virtual unsafe int TestBits (uint f)
          {
             IDNETstring = new ROOTNET.Utility.NetStringToConstCPP(value);
             __valueInTempStringVar = (sbyte*)IDNETstring.op_Implicit ();
-            Module1.bps (&this._instance->_id , __valueInTempStringVar);
+            Module1.TString_Assign (&this._instance->_id , __valueInTempStringVar);
          }
          finally
          {
@@ -549,7 +549,7 @@ public virtual unsafe int TestBits (uint f)
          {
             UserNETstring = new ROOTNET.Utility.NetStringToConstCPP(value);
             __valueInTempStringVar = (sbyte*)UserNETstring.op_Implicit ();
-            Module1.bps (&this._instance->_user , __valueInTempStringVar);
+            Module1.TString_Assign (&this._instance->_user , __valueInTempStringVar);
          }
          finally
          {

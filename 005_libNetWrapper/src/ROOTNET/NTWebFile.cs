@@ -117,19 +117,19 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static void AddDirectory(bool add)
         {
-            global::Module1.btv(add);
+            global::Module1.TFile_AddDirectory(add);
         }
 
         //______________________________________________________________________________
         public static void AddDirectory()
         {
-            global::Module1.btv(true);
+            global::Module1.TFile_AddDirectory(true);
         }
 
         //______________________________________________________________________________
         public static bool AddDirectoryStatus()
         {
-            bool returnThis = global::Module1.btw();
+            bool returnThis = global::Module1.TFile_AddDirectoryStatus();
             return returnThis;
         }
 
@@ -138,7 +138,7 @@ namespace ROOTNET
         {
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(path))
             {
-                bool returnThis = global::Module1.btx(cstr1);
+                bool returnThis = global::Module1.TFile_Cd(cstr1);
                 return returnThis;
             }
         }
@@ -146,7 +146,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static unsafe string Class_Name()
         {
-            string returnThis = new string(global::Module1.cbf());
+            string returnThis = new string(global::Module1.TWebFile_Class_Name());
             return returnThis;
         }
 
@@ -162,7 +162,7 @@ namespace ROOTNET
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(src))
             using (var cstr2 = new ROOTNET.Utility.NetStringToConstCPP(dst))
             {
-                bool returnThis = global::Module1.bva(cstr1, cstr2, progressbar, buffersize);
+                bool returnThis = global::Module1.TFile_Cp(cstr1, cstr2, progressbar, buffersize);
                 return returnThis;
             }
         }
@@ -173,7 +173,7 @@ namespace ROOTNET
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(src))
             using (var cstr2 = new ROOTNET.Utility.NetStringToConstCPP(dst))
             {
-                bool returnThis = global::Module1.bva(cstr1, cstr2, progressbar, 1000000u);
+                bool returnThis = global::Module1.TFile_Cp(cstr1, cstr2, progressbar, 1000000u);
                 return returnThis;
             }
         }
@@ -184,7 +184,7 @@ namespace ROOTNET
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(src))
             using (var cstr2 = new ROOTNET.Utility.NetStringToConstCPP(dst))
             {
-                bool returnThis = global::Module1.bva(cstr1, cstr2, true, 1000000u);
+                bool returnThis = global::Module1.TFile_Cp(cstr1, cstr2, true, 1000000u);
                 return returnThis;
             }
         }
@@ -198,7 +198,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static void Dictionary()
         {
-            global::Module1.cbg();
+            global::Module1.TWebFile_Dictionary();
         }
 
         //______________________________________________________________________________
@@ -207,7 +207,7 @@ namespace ROOTNET
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(buffer))
             using (var cstr2 = new ROOTNET.Utility.NetStringToConstCPP(name))
             {
-                global::Module1.btz(cstr1, cstr2, cycle);
+                global::Module1.TFile_EncodeNameCycle(cstr1, cstr2, cycle);
             }
         }
 
@@ -223,7 +223,7 @@ namespace ROOTNET
         {
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(name))
             {
-                ROOTNET.Interface.NTFile.EAsyncOpenStatus returnThis = (ROOTNET.Interface.NTFile.EAsyncOpenStatus)global::Module1.aze(cstr1);
+                ROOTNET.Interface.NTFile.EAsyncOpenStatus returnThis = (ROOTNET.Interface.NTFile.EAsyncOpenStatus)global::Module1.TFile_GetAsyncOpenStatus(cstr1);
                 return returnThis;
             }
         }
@@ -231,14 +231,14 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe int GetBestBuffer()
         {
-            int returnThis = global::Module1.buc((global::TFile*)_instance);
+            int returnThis = global::Module1.TFile_GetBestBuffer((global::TFile*)_instance);
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static unsafe string GetCacheFileDir()
         {
-            string returnThis = new string(global::Module1.buy());
+            string returnThis = new string(global::Module1.TFile_GetCacheFileDir());
             return returnThis;
         }
 
@@ -260,7 +260,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe float GetCompressionFactor()
         {
-            float returnThis = global::Module1.bug((global::TFile*)_instance);
+            float returnThis = global::Module1.TFile_GetCompressionFactor((global::TFile*)_instance);
             return returnThis;
         }
 
@@ -297,28 +297,28 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static long GetFileBytesRead()
         {
-            long returnThis = global::Module1.bum();
+            long returnThis = global::Module1.TFile_GetFileBytesRead();
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static long GetFileBytesWritten()
         {
-            long returnThis = global::Module1.bun();
+            long returnThis = global::Module1.TFile_GetFileBytesWritten();
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static long GetFileCounter()
         {
-            long returnThis = global::Module1.buv();
+            long returnThis = global::Module1.TFile_GetFileCounter();
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static int GetFileReadCalls()
         {
-            int returnThis = global::Module1.buo();
+            int returnThis = global::Module1.TFile_GetFileReadCalls();
             return returnThis;
         }
 
@@ -346,28 +346,28 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static bool GetOnlyStaged()
         {
-            bool returnThis = global::Module1.bve();
+            bool returnThis = global::Module1.TFile_GetOnlyStaged();
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static uint GetOpenTimeout()
         {
-            uint returnThis = global::Module1.bvc();
+            uint returnThis = global::Module1.TFile_GetOpenTimeout();
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static unsafe string GetProxy()
         {
-            string returnThis = new string(global::Module1.cbd());
+            string returnThis = new string(global::Module1.TWebFile_GetProxy());
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static int GetReadaheadSize()
         {
-            int returnThis = global::Module1.bup();
+            int returnThis = global::Module1.TFile_GetReadaheadSize();
             return returnThis;
         }
 
@@ -385,7 +385,7 @@ namespace ROOTNET
             using (var cstr2 = new ROOTNET.Utility.NetStringToConstCPP(option))
             {
                 global::TString* prefixPointer = (object)prefix == null ? null : (global::TString*)prefix.CPP_Instance_TString();
-                ROOTNET.Interface.NTFile.EFileType returnThis = (ROOTNET.Interface.NTFile.EFileType)global::Module1.bul(cstr1, cstr2, prefixPointer);
+                ROOTNET.Interface.NTFile.EFileType returnThis = (ROOTNET.Interface.NTFile.EFileType)global::Module1.TFile_GetType(cstr1, cstr2, prefixPointer);
                 return returnThis;
             }
         }
@@ -396,7 +396,7 @@ namespace ROOTNET
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(name))
             using (var cstr2 = new ROOTNET.Utility.NetStringToConstCPP(option))
             {
-                ROOTNET.Interface.NTFile.EFileType returnThis = (ROOTNET.Interface.NTFile.EFileType)global::Module1.bul(cstr1, cstr2, null);
+                ROOTNET.Interface.NTFile.EFileType returnThis = (ROOTNET.Interface.NTFile.EFileType)global::Module1.TFile_GetType(cstr1, cstr2, null);
                 return returnThis;
             }
         }
@@ -411,21 +411,21 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static int ImplFileLine()
         {
-            int returnThis = global::Module1.cbi();
+            int returnThis = global::Module1.TWebFile_ImplFileLine();
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static unsafe string ImplFileName()
         {
-            string returnThis = new string(global::Module1.cbj());
+            string returnThis = new string(global::Module1.TWebFile_ImplFileName());
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static void IncrementFileCounter()
         {
-            global::Module1.buw();
+            global::Module1.TFile_IncrementFileCounter();
         }
 
         //______________________________________________________________________________
@@ -508,7 +508,7 @@ namespace ROOTNET
         {
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(cacheDir))
             {
-                bool returnThis = global::Module1.bux(cstr1, operateDisconnected, forceCacheread);
+                bool returnThis = global::Module1.TFile_SetCacheFileDir(cstr1, operateDisconnected, forceCacheread);
                 return returnThis;
             }
         }
@@ -518,7 +518,7 @@ namespace ROOTNET
         {
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(cacheDir))
             {
-                bool returnThis = global::Module1.bux(cstr1, operateDisconnected, false);
+                bool returnThis = global::Module1.TFile_SetCacheFileDir(cstr1, operateDisconnected, false);
                 return returnThis;
             }
         }
@@ -528,7 +528,7 @@ namespace ROOTNET
         {
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(cacheDir))
             {
-                bool returnThis = global::Module1.bux(cstr1, true, false);
+                bool returnThis = global::Module1.TFile_SetCacheFileDir(cstr1, true, false);
                 return returnThis;
             }
         }
@@ -542,37 +542,37 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static void SetFileBytesRead(long bytes)
         {
-            global::Module1.buq(bytes);
+            global::Module1.TFile_SetFileBytesRead(bytes);
         }
 
         //______________________________________________________________________________
         public static void SetFileBytesRead()
         {
-            global::Module1.buq(0L);
+            global::Module1.TFile_SetFileBytesRead(0L);
         }
 
         //______________________________________________________________________________
         public static void SetFileBytesWritten(long bytes)
         {
-            global::Module1.bur(bytes);
+            global::Module1.TFile_SetFileBytesWritten(bytes);
         }
 
         //______________________________________________________________________________
         public static void SetFileBytesWritten()
         {
-            global::Module1.bur(0L);
+            global::Module1.TFile_SetFileBytesWritten(0L);
         }
 
         //______________________________________________________________________________
         public static void SetFileReadCalls(int readcalls)
         {
-            global::Module1.bus(readcalls);
+            global::Module1.TFile_SetFileReadCalls(readcalls);
         }
 
         //______________________________________________________________________________
         public static void SetFileReadCalls()
         {
-            global::Module1.bus(0);
+            global::Module1.TFile_SetFileReadCalls(0);
         }
 
         //______________________________________________________________________________
@@ -584,14 +584,14 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static bool SetOnlyStaged(bool onlystaged)
         {
-            bool returnThis = global::Module1.bvd(onlystaged);
+            bool returnThis = global::Module1.TFile_SetOnlyStaged(onlystaged);
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static uint SetOpenTimeout(uint timeout)
         {
-            uint returnThis = global::Module1.bvb(timeout);
+            uint returnThis = global::Module1.TFile_SetOpenTimeout(timeout);
             return returnThis;
         }
 
@@ -600,45 +600,45 @@ namespace ROOTNET
         {
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(url))
             {
-                global::Module1.cbc(cstr1);
+                global::Module1.TWebFile_SetProxy(cstr1);
             }
         }
 
         //______________________________________________________________________________
         public static void SetReadStreamerInfo(bool readinfo)
         {
-            global::Module1.buu(readinfo);
+            global::Module1.TFile_SetReadStreamerInfo(readinfo);
         }
 
         //______________________________________________________________________________
         public static void SetReadStreamerInfo()
         {
-            global::Module1.buu(true);
+            global::Module1.TFile_SetReadStreamerInfo(true);
         }
 
         //______________________________________________________________________________
         public static void SetReadaheadSize(int bufsize)
         {
-            global::Module1.but(bufsize);
+            global::Module1.TFile_SetReadaheadSize(bufsize);
         }
 
         //______________________________________________________________________________
         public static void SetReadaheadSize()
         {
-            global::Module1.but(256000);
+            global::Module1.TFile_SetReadaheadSize(256000);
         }
 
         //______________________________________________________________________________
         public static bool ShrinkCacheFileDir(long shrinkSize, int cleanupInteval)
         {
-            bool returnThis = global::Module1.buz(shrinkSize, cleanupInteval);
+            bool returnThis = global::Module1.TFile_ShrinkCacheFileDir(shrinkSize, cleanupInteval);
             return returnThis;
         }
 
         //______________________________________________________________________________
         public static bool ShrinkCacheFileDir(long shrinkSize)
         {
-            bool returnThis = global::Module1.buz(shrinkSize, 0);
+            bool returnThis = global::Module1.TFile_ShrinkCacheFileDir(shrinkSize, 0);
             return returnThis;
         }
 
@@ -646,13 +646,13 @@ namespace ROOTNET
         public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
             global::TBuffer* buffer = (object)b == null ? null : (global::TBuffer*)b.CPP_Instance_TBuffer();
-            global::Module1.cbh(_instance, buffer);
+            global::Module1.TWebFile_StreamerNVirtual(_instance, buffer);
         }
 
         //______________________________________________________________________________
         public virtual unsafe void SumBuffer(int bufsize)
         {
-            global::Module1.buj((global::TFile*)_instance, bufsize);
+            global::Module1.TFile_SumBuffer((global::TFile*)_instance, bufsize);
         }
 
         //______________________________________________________________________________
@@ -683,7 +683,7 @@ namespace ROOTNET
         {
             get
             {
-                int returnThis = global::Module1.buc((global::TFile*)_instance);
+                int returnThis = global::Module1.TFile_GetBestBuffer((global::TFile*)_instance);
                 return returnThis;
             }
         }
@@ -703,7 +703,7 @@ namespace ROOTNET
         {
             get
             {
-                string returnThis = new string(global::Module1.buy());
+                string returnThis = new string(global::Module1.TFile_GetCacheFileDir());
                 return returnThis;
             }
         }
@@ -733,7 +733,7 @@ namespace ROOTNET
         {
             get
             {
-                float returnThis = global::Module1.bug((global::TFile*)_instance);
+                float returnThis = global::Module1.TFile_GetCompressionFactor((global::TFile*)_instance);
                 return returnThis;
             }
         }
@@ -775,12 +775,12 @@ namespace ROOTNET
         {
             get
             {
-                long returnThis = global::Module1.bum();
+                long returnThis = global::Module1.TFile_GetFileBytesRead();
                 return returnThis;
             }
             set
             {
-                global::Module1.buq(value);
+                global::Module1.TFile_SetFileBytesRead(value);
             }
         }
 
@@ -789,12 +789,12 @@ namespace ROOTNET
         {
             get
             {
-                long returnThis = global::Module1.bun();
+                long returnThis = global::Module1.TFile_GetFileBytesWritten();
                 return returnThis;
             }
             set
             {
-                global::Module1.bur(value);
+                global::Module1.TFile_SetFileBytesWritten(value);
             }
         }
 
@@ -803,7 +803,7 @@ namespace ROOTNET
         {
             get
             {
-                long returnThis = global::Module1.buv();
+                long returnThis = global::Module1.TFile_GetFileCounter();
                 return returnThis;
             }
         }
@@ -813,12 +813,12 @@ namespace ROOTNET
         {
             get
             {
-                int returnThis = global::Module1.buo();
+                int returnThis = global::Module1.TFile_GetFileReadCalls();
                 return returnThis;
             }
             set
             {
-                global::Module1.bus(value);
+                global::Module1.TFile_SetFileReadCalls(value);
             }
         }
 
@@ -859,7 +859,7 @@ namespace ROOTNET
         {
             get
             {
-                bool returnThis = global::Module1.bve();
+                bool returnThis = global::Module1.TFile_GetOnlyStaged();
                 return returnThis;
             }
         }
@@ -869,7 +869,7 @@ namespace ROOTNET
         {
             get
             {
-                uint returnThis = global::Module1.bvc();
+                uint returnThis = global::Module1.TFile_GetOpenTimeout();
                 return returnThis;
             }
         }
@@ -879,14 +879,14 @@ namespace ROOTNET
         {
             get
             {
-                string returnThis = new string(global::Module1.cbd());
+                string returnThis = new string(global::Module1.TWebFile_GetProxy());
                 return returnThis;
             }
             set
             {
                 using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(value))
                 {
-                    global::Module1.cbc(cstr1);
+                    global::Module1.TWebFile_SetProxy(cstr1);
                 }
             }
         }
@@ -896,7 +896,7 @@ namespace ROOTNET
         {
             set
             {
-                global::Module1.buu(value);
+                global::Module1.TFile_SetReadStreamerInfo(value);
             }
         }
 
@@ -905,12 +905,12 @@ namespace ROOTNET
         {
             get
             {
-                int returnThis = global::Module1.bup();
+                int returnThis = global::Module1.TFile_GetReadaheadSize();
                 return returnThis;
             }
             set
             {
-                global::Module1.but(value);
+                global::Module1.TFile_SetReadaheadSize(value);
             }
         }
 

@@ -75,7 +75,7 @@ namespace ROOTNET
     }
     public unsafe static string Class_Name()
     {
-      return new string(lib.byr());
+      return new string(lib.TSQLServer_Class_Name());
     }
     public unsafe static short Class_Version()
     {
@@ -89,7 +89,7 @@ namespace ROOTNET
     }
     public unsafe static void Dictionary()
     {
-      lib.bys();
+      lib.TSQLServer_Dictionary();
     }
     public unsafe virtual string GetDB()
     {
@@ -122,7 +122,7 @@ namespace ROOTNET
     }
     public unsafe static string GetFloatFormat()
     {
-      return new string(lib.byp());
+      return new string(lib.TSQLServer_GetFloatFormat());
     }
     public unsafe virtual string GetHost()
     {
@@ -149,11 +149,11 @@ namespace ROOTNET
     public unsafe static int ImplFileLine()
     {
       int result=0;
-      return result=lib.byu();
+      return result=lib.TSQLServer_ImplFileLine();
     }
     public unsafe static string ImplFileName()
     {
-      return new string(lib.byv());
+      return new string(lib.TSQLServer_ImplFileName());
     }
     public unsafe virtual void InvertBit(uint f)
     {
@@ -205,7 +205,7 @@ namespace ROOTNET
     public unsafe static void SetFloatFormat(string fmt)
     {
         using (var arg0_unwrapped = new NetStringToConstCPP(fmt))
-          lib.byo((sbyte*) arg0_unwrapped);
+          lib.TSQLServer_SetFloatFormat((sbyte*) arg0_unwrapped);
     }
     public unsafe static void SetObjectStat(bool stat)
     {
@@ -214,7 +214,7 @@ namespace ROOTNET
     public unsafe virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
     {
       TBuffer* arg0_unwrapped = (b==null) ? ((TBuffer*) 0) : ((TBuffer*) b.CPP_Instance_TBuffer()); // unwrap arguments wrapped by NTBuffer
-        lib.byt((TSQLServer*) _instance,(TBuffer*) arg0_unwrapped);
+        lib.TSQLServer_StreamerNVirtual((TSQLServer*) _instance,(TBuffer*) arg0_unwrapped);
     }
     public unsafe virtual bool TestBit(uint f)
     {
@@ -255,11 +255,11 @@ namespace ROOTNET
           }
 }}
     public unsafe virtual string FloatFormat { 
-      get { return new string(lib.byp());
+      get { return new string(lib.TSQLServer_GetFloatFormat());
 }
       set { unsafe {
           using (var arg0_unwrapped = new NetStringToConstCPP(value))
-            lib.byo((sbyte*) arg0_unwrapped);
+            lib.TSQLServer_SetFloatFormat((sbyte*) arg0_unwrapped);
           }
 }}
     public unsafe virtual string Host { 

@@ -52,7 +52,7 @@ namespace ROOTNET
     }
     public unsafe static string Class_Name()
     {
-      return new string(lib.bzj());
+      return new string(lib.TSQLStatement_Class_Name());
     }
     public unsafe static short Class_Version()
     {
@@ -66,12 +66,12 @@ namespace ROOTNET
     }
     public unsafe static void Dictionary()
     {
-      lib.bzk();
+      lib.TSQLStatement_Dictionary();
     }
     public unsafe virtual int GetDay(int arg1)
     {
       int result=0;
-      return result=lib.bzd((TSQLStatement*) _instance, arg1);
+      return result=lib.TSQLStatement_GetDay((TSQLStatement*) _instance, arg1);
     }
     public unsafe static int GetDtorOnly()
     {
@@ -81,17 +81,17 @@ namespace ROOTNET
     public unsafe virtual int GetHour(int arg1)
     {
       int result=0;
-      return result=lib.bze((TSQLStatement*) _instance, arg1);
+      return result=lib.TSQLStatement_GetHour((TSQLStatement*) _instance, arg1);
     }
     public unsafe virtual int GetMinute(int arg1)
     {
       int result=0;
-      return result=lib.bzf((TSQLStatement*) _instance, arg1);
+      return result=lib.TSQLStatement_GetMinute((TSQLStatement*) _instance, arg1);
     }
     public unsafe virtual int GetMonth(int arg1)
     {
       int result=0;
-      return result=lib.bzc((TSQLStatement*) _instance, arg1);
+      return result=lib.TSQLStatement_GetMonth((TSQLStatement*) _instance, arg1);
     }
     public unsafe static bool GetObjectStat()
     {
@@ -101,21 +101,21 @@ namespace ROOTNET
     public unsafe virtual int GetSecond(int arg1)
     {
       int result=0;
-      return result=lib.bzg((TSQLStatement*) _instance, arg1);
+      return result=lib.TSQLStatement_GetSecond((TSQLStatement*) _instance, arg1);
     }
     public unsafe virtual int GetYear(int arg1)
     {
       int result=0;
-      return result=lib.bzb((TSQLStatement*) _instance, arg1);
+      return result=lib.TSQLStatement_GetYear((TSQLStatement*) _instance, arg1);
     }
     public unsafe static int ImplFileLine()
     {
       int result=0;
-      return result=lib.bzm();
+      return result=lib.TSQLStatement_ImplFileLine();
     }
     public unsafe static string ImplFileName()
     {
-      return new string(lib.bzn());
+      return new string(lib.TSQLStatement_ImplFileName());
     }
     public unsafe virtual void InvertBit(uint f)
     {
@@ -164,13 +164,13 @@ namespace ROOTNET
     {
       TDatime* arg1_unwrapped = (arg2==null) ? ((TDatime*) 0) : ((TDatime*) arg2.CPP_Instance_TDatime()); // unwrap arguments wrapped by NTDatime
       bool result=false;
-      return result=lib.byw((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
+      return result=lib.TSQLStatement_SetDate((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
     }
     public unsafe virtual bool SetDatime(int arg1, ROOTNET.Interface.NTDatime arg2)
     {
       TDatime* arg1_unwrapped = (arg2==null) ? ((TDatime*) 0) : ((TDatime*) arg2.CPP_Instance_TDatime()); // unwrap arguments wrapped by NTDatime
       bool result=false;
-      return result=lib.byy((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
+      return result=lib.TSQLStatement_SetDatime((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
     }
     public unsafe static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
     {
@@ -184,18 +184,18 @@ namespace ROOTNET
     {
       TDatime* arg1_unwrapped = (arg2==null) ? ((TDatime*) 0) : ((TDatime*) arg2.CPP_Instance_TDatime()); // unwrap arguments wrapped by NTDatime
       bool result=false;
-      return result=lib.byx((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
+      return result=lib.TSQLStatement_SetTime((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
     }
     public unsafe virtual bool SetTimestamp(int arg1, ROOTNET.Interface.NTDatime arg2)
     {
       TDatime* arg1_unwrapped = (arg2==null) ? ((TDatime*) 0) : ((TDatime*) arg2.CPP_Instance_TDatime()); // unwrap arguments wrapped by NTDatime
       bool result=false;
-      return result=lib.byz((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
+      return result=lib.TSQLStatement_SetTimestamp((TSQLStatement*) _instance, arg1,(TDatime*) arg1_unwrapped);
     }
     public unsafe virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
     {
       TBuffer* arg0_unwrapped = (b==null) ? ((TBuffer*) 0) : ((TBuffer*) b.CPP_Instance_TBuffer()); // unwrap arguments wrapped by NTBuffer
-        lib.bzl((TSQLStatement*) _instance,(TBuffer*) arg0_unwrapped);
+        lib.TSQLStatement_StreamerNVirtual((TSQLStatement*) _instance,(TBuffer*) arg0_unwrapped);
     }
     public unsafe virtual bool TestBit(uint f)
     {

@@ -28,7 +28,7 @@ namespace ROOTNET
     }
     public unsafe static string Class_Name()
     {
-      return new string(lib.bzr());
+      return new string(lib.TSQLTableInfo_Class_Name());
     }
     public unsafe static short Class_Version()
     {
@@ -42,7 +42,7 @@ namespace ROOTNET
     }
     public unsafe static void Dictionary()
     {
-      lib.bzs();
+      lib.TSQLTableInfo_Dictionary();
     }
     public unsafe virtual ROOTNET.Interface.NTList GetColumns()
     {
@@ -99,11 +99,11 @@ namespace ROOTNET
     public unsafe static int ImplFileLine()
     {
       int result=0;
-      return result=lib.bzu();
+      return result=lib.TSQLTableInfo_ImplFileLine();
     }
     public unsafe static string ImplFileName()
     {
-      return new string(lib.bzv());
+      return new string(lib.TSQLTableInfo_ImplFileName());
     }
     public unsafe virtual void InvertBit(uint f)
     {
@@ -159,7 +159,7 @@ namespace ROOTNET
     public unsafe virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
     {
       TBuffer* arg0_unwrapped = (b==null) ? ((TBuffer*) 0) : ((TBuffer*) b.CPP_Instance_TBuffer()); // unwrap arguments wrapped by NTBuffer
-        lib.bzt((TSQLTableInfo*) _instance,(TBuffer*) arg0_unwrapped);
+        lib.TSQLTableInfo_StreamerNVirtual((TSQLTableInfo*) _instance,(TBuffer*) arg0_unwrapped);
     }
     public unsafe virtual bool TestBit(uint f)
     {

@@ -69,7 +69,7 @@ namespace ROOTNET
 
 		public static unsafe string Class_Name()
 		{
-			return new string(global::Module1.cao());
+			return new string(global::Module1.TServerSocket_Class_Name());
 		}
 
 		public static short Class_Version()
@@ -84,12 +84,12 @@ namespace ROOTNET
 
 		public static void Dictionary()
 		{
-			global::Module1.cap();
+			global::Module1.TServerSocket_Dictionary();
 		}
 
 		public static byte GetAcceptOptions()
 		{
-			return global::Module1.bws();
+			return global::Module1.TServerSocket_GetAcceptOptions();
 		}
 
 		public virtual uint GetBytesRecv()
@@ -110,7 +110,7 @@ namespace ROOTNET
 
 		public static int GetClientProtocol()
 		{
-			return global::Module1.bxa();
+			return global::Module1.TServerSocket_GetClientProtocol();
 		}
 
 		public virtual int GetCompressionAlgorithm()
@@ -149,7 +149,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				return global::Module1.bww((global::TSocket*)_instance);
+				return global::Module1.TSocket_GetErrorCode((global::TSocket*)_instance);
 			}
 		}
 
@@ -208,12 +208,12 @@ namespace ROOTNET
 
 		public static ulong GetSocketBytesRecv()
 		{
-			return global::Module1.bxc();
+			return global::Module1.TServerSocket_GetSocketBytesRecv();
 		}
 
 		public static ulong GetSocketBytesSent()
 		{
-			return global::Module1.bxb();
+			return global::Module1.TServerSocket_GetSocketBytesSent();
 		}
 
 		public virtual int GetTcpWindowSize()
@@ -236,12 +236,12 @@ namespace ROOTNET
 
 		public static int ImplFileLine()
 		{
-			return global::Module1.car();
+			return global::Module1.TServerSocket_ImplFileLine();
 		}
 
 		public static unsafe string ImplFileName()
 		{
-			return new string(global::Module1.cas());
+			return new string(global::Module1.TServerSocket_ImplFileName());
 		}
 
 		public virtual void InvertBit(uint f)
@@ -284,7 +284,7 @@ namespace ROOTNET
 		{
 			using (var __generatedMethod18 = new global::ROOTNET.Utility.NetStringToConstCPP(where))
 			{
-				global::Module1.bxe(__generatedMethod18, error);
+				global::Module1.TServerSocket_NetError(__generatedMethod18, error);
 			}
 		}
 
@@ -312,7 +312,7 @@ namespace ROOTNET
 
 		public static void SetAcceptOptions(byte Opt)
 		{
-			global::Module1.bwt(Opt);
+			global::Module1.TServerSocket_SetAcceptOptions(Opt);
 		}
 
 		public virtual void SetBit(uint f, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool set)
@@ -335,7 +335,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				global::Module1.bwx((global::TSocket*)_instance, algorithm);
+				global::Module1.TSocket_SetCompressionAlgorithm((global::TSocket*)_instance, algorithm);
 			}
 		}
 
@@ -343,7 +343,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				global::Module1.bwx((global::TSocket*)_instance, 0);
+				global::Module1.TSocket_SetCompressionAlgorithm((global::TSocket*)_instance, 0);
 			}
 		}
 
@@ -351,7 +351,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				global::Module1.bwy((global::TSocket*)_instance, level);
+				global::Module1.TSocket_SetCompressionLevel((global::TSocket*)_instance, level);
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				global::Module1.bwy((global::TSocket*)_instance, 1);
+				global::Module1.TSocket_SetCompressionLevel((global::TSocket*)_instance, 1);
 			}
 		}
 
@@ -367,7 +367,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				global::Module1.bwz((global::TSocket*)_instance, settings);
+				global::Module1.TSocket_SetCompressionSettings((global::TSocket*)_instance, settings);
 			}
 		}
 
@@ -375,7 +375,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				global::Module1.bwz((global::TSocket*)_instance, 1);
+				global::Module1.TSocket_SetCompressionSettings((global::TSocket*)_instance, 1);
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace ROOTNET
 		{
 			using (var __generatedMethod30 = new global::ROOTNET.Utility.NetStringToConstCPP(service))
 			{
-				global::Module1.bps((global::TString*)(((byte*)_instance) + 200), __generatedMethod30);
+				global::Module1.TString_Assign((global::TString*)(((byte*)_instance) + 200), __generatedMethod30);
 			}
 		}
 
@@ -416,18 +416,18 @@ namespace ROOTNET
 		{
 			using (var __generatedMethod31 = new global::ROOTNET.Utility.NetStringToConstCPP(url))
 			{
-				global::Module1.bps((global::TString*)(((byte*)_instance) + 228), __generatedMethod31);
+				global::Module1.TString_Assign((global::TString*)(((byte*)_instance) + 228), __generatedMethod31);
 			}
 		}
 
 		public static void ShowAcceptOptions()
 		{
-			global::Module1.bwu();
+			global::Module1.TServerSocket_ShowAcceptOptions();
 		}
 
 		public virtual unsafe void StreamerNVirtual(global::ROOTNET.Interface.NTBuffer b)
 		{
-			global::Module1.caq(_instance, ((b == null) ? null : ((global::TBuffer*)(b.CPP_Instance_TBuffer()))));
+			global::Module1.TServerSocket_StreamerNVirtual(_instance, ((b == null) ? null : ((global::TBuffer*)(b.CPP_Instance_TBuffer()))));
 		}
 
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -452,7 +452,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				global::Module1.bdi((global::TSocket*)_instance);
+				global::Module1.TSocket_Touch((global::TSocket*)_instance);
 			}
 		}
 
@@ -470,12 +470,12 @@ namespace ROOTNET
 		{
 			get
 			{
-				return global::Module1.bws();
+				return global::Module1.TServerSocket_GetAcceptOptions();
 			}
 
 			set
 			{
-				global::Module1.bwt(value);
+				global::Module1.TServerSocket_SetAcceptOptions(value);
 			}
 		}
 
@@ -516,7 +516,7 @@ namespace ROOTNET
 		{
 			get
 			{
-				return global::Module1.bxa();
+				return global::Module1.TServerSocket_GetClientProtocol();
 			}
 		}
 
@@ -535,7 +535,7 @@ namespace ROOTNET
 			{
 				unsafe
 				{
-					global::Module1.bwx((global::TSocket*)_instance, value);
+					global::Module1.TSocket_SetCompressionAlgorithm((global::TSocket*)_instance, value);
 				}
 			}
 		}
@@ -555,7 +555,7 @@ namespace ROOTNET
 			{
 				unsafe
 				{
-					global::Module1.bwy((global::TSocket*)_instance, value);
+					global::Module1.TSocket_SetCompressionLevel((global::TSocket*)_instance, value);
 				}
 			}
 		}
@@ -575,7 +575,7 @@ namespace ROOTNET
 			{
 				unsafe
 				{
-					global::Module1.bwz((global::TSocket*)_instance, value);
+					global::Module1.TSocket_SetCompressionSettings((global::TSocket*)_instance, value);
 				}
 			}
 		}
@@ -586,7 +586,7 @@ namespace ROOTNET
 			{
 				unsafe
 				{
-					return global::Module1.bww((global::TSocket*)_instance);
+					return global::Module1.TSocket_GetErrorCode((global::TSocket*)_instance);
 				}
 			}
 		}
@@ -700,7 +700,7 @@ namespace ROOTNET
 				{
 					using (var __generatedMethod44 = new global::ROOTNET.Utility.NetStringToConstCPP(value))
 					{
-						global::Module1.bps((global::TString*)(((byte*)_instance) + 200), __generatedMethod44);
+						global::Module1.TString_Assign((global::TString*)(((byte*)_instance) + 200), __generatedMethod44);
 					}
 				}
 			}
@@ -710,7 +710,7 @@ namespace ROOTNET
 		{
 			get
 			{
-				return global::Module1.bxc();
+				return global::Module1.TServerSocket_GetSocketBytesRecv();
 			}
 		}
 
@@ -718,7 +718,7 @@ namespace ROOTNET
 		{
 			get
 			{
-				return global::Module1.bxb();
+				return global::Module1.TServerSocket_GetSocketBytesSent();
 			}
 		}
 
@@ -751,7 +751,7 @@ namespace ROOTNET
 				{
 					using (var __generatedMethod46 = new global::ROOTNET.Utility.NetStringToConstCPP(value))
 					{
-						global::Module1.bps((global::TString*)(((byte*)_instance) + 228), __generatedMethod46);
+						global::Module1.TString_Assign((global::TString*)(((byte*)_instance) + 228), __generatedMethod46);
 					}
 				}
 			}

@@ -84,7 +84,7 @@ namespace ROOTNET
         }
 
         public new static string Class_Name() { 
-            return new string(global::Module1.bwm()); 
+            return new string(global::Module1.TPServerSocket_Class_Name()); 
         }
 
         public new static short Class_Version() { 
@@ -96,11 +96,11 @@ namespace ROOTNET
         }
 
         public new static void Dictionary() { 
-            global::Module1.bwn(); 
+            global::Module1.TPServerSocket_Dictionary(); 
         }
 
         public static byte GetAcceptOptions() { 
-            return (byte) global::Module1.bws(); 
+            return (byte) global::Module1.TServerSocket_GetAcceptOptions(); 
         }
 
         public virtual uint GetBytesRecv() { 
@@ -112,7 +112,7 @@ namespace ROOTNET
         }
 
         public static int GetClientProtocol() { 
-            return (int) global::Module1.bxa(); 
+            return (int) global::Module1.TServerSocket_GetClientProtocol(); 
         }
 
         public virtual int GetCompressionAlgorithm() { 
@@ -151,7 +151,7 @@ namespace ROOTNET
         }
 
         public virtual int GetErrorCode() { 
-            return (int) global::Module1.bww((global::TSocket*) _instance); 
+            return (int) global::Module1.TSocket_GetErrorCode((global::TSocket*) _instance); 
         }
 
         public static bool GetObjectStat() { 
@@ -190,11 +190,11 @@ namespace ROOTNET
         }
 
         public static ulong GetSocketBytesRecv() { 
-            return (ulong) global::Module1.bxc(); 
+            return (ulong) global::Module1.TServerSocket_GetSocketBytesRecv(); 
         }
 
         public static ulong GetSocketBytesSent() { 
-            return (ulong) global::Module1.bxb(); 
+            return (ulong) global::Module1.TServerSocket_GetSocketBytesSent(); 
         }
 
         public virtual int GetTcpWindowSize() { 
@@ -213,11 +213,11 @@ namespace ROOTNET
         }
 
         public new static int ImplFileLine() { 
-            return (int) global::Module1.bwp(); 
+            return (int) global::Module1.TPServerSocket_ImplFileLine(); 
         }
 
         public new static string ImplFileName() { 
-            return new string(global::Module1.bwq()); 
+            return new string(global::Module1.TPServerSocket_ImplFileName()); 
         }
 
         public virtual void InvertBit(uint f) { 
@@ -242,7 +242,7 @@ namespace ROOTNET
 
         public static void NetError(string where, int error) { 
             using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_where = new ROOTNET.Utility.NetStringToConstCPP(where)) {
-              global::Module1.bxe(AutoPtr_where.op_Implicit(), error);
+              global::Module1.TServerSocket_NetError(AutoPtr_where.op_Implicit(), error);
             }
         }
 
@@ -257,7 +257,7 @@ namespace ROOTNET
         }
 
         public static void SetAcceptOptions(byte Opt) {
-          global::Module1.bwt(Opt);
+          global::Module1.TServerSocket_SetAcceptOptions(Opt);
         }
 
         public virtual void SetBit(uint f, bool set) {
@@ -275,7 +275,7 @@ namespace ROOTNET
         /// protocol and its state is negotiated with the server.
         /// </summary>
         public virtual void SetCompressionAlgorithm(int algorithm) {
-          global::Module1.bwx((global::TSocket*) _instance, algorithm);
+          global::Module1.TSocket_SetCompressionAlgorithm((global::TSocket*) _instance, algorithm);
         }
 
         /// <summary>
@@ -284,7 +284,7 @@ namespace ROOTNET
         /// protocol and its state is negotiated with the server.
         /// </summary>
         public virtual void SetCompressionAlgorithm() {
-          global::Module1.bwx((global::TSocket*) _instance, 0);
+          global::Module1.TSocket_SetCompressionAlgorithm((global::TSocket*) _instance, 0);
         }
 
         /// <param name="level">total amount of compression between 0 and 99</param>
@@ -294,7 +294,7 @@ namespace ROOTNET
         /// protocol and its state is negotiated with the server.
         /// </summary>
         public virtual void SetCompressionLevel(int level) {
-          global::Module1.bwy((global::TSocket*) _instance, level);
+          global::Module1.TSocket_SetCompressionLevel((global::TSocket*) _instance, level);
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace ROOTNET
         /// protocol and its state is negotiated with the server.
         /// </summary>
         public virtual void SetCompressionLevel() {
-          global::Module1.bwy((global::TSocket*) _instance, 1);
+          global::Module1.TSocket_SetCompressionLevel((global::TSocket*) _instance, 1);
         }
 
         /// <summary>
@@ -312,7 +312,7 @@ namespace ROOTNET
         /// protocol and its state is negotiated with the server.
         /// </summary>
         public virtual void SetCompressionSettings(int settings) {
-          global::Module1.bwz((global::TSocket*) _instance, settings);
+          global::Module1.TSocket_SetCompressionSettings((global::TSocket*) _instance, settings);
         }
 
         /// <summary>
@@ -321,7 +321,7 @@ namespace ROOTNET
         /// protocol and its state is negotiated with the server.
         /// </summary>
         public virtual void SetCompressionSettings() {
-          global::Module1.bwz((global::TSocket*) _instance, 1);
+          global::Module1.TSocket_SetCompressionSettings((global::TSocket*) _instance, 1);
         }
 
         public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
@@ -346,22 +346,22 @@ namespace ROOTNET
 
         public virtual void SetService(string service) { 
             using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_service = new ROOTNET.Utility.NetStringToConstCPP(service)) {
-              global::Module1.bps(&_instance->fService, AutoPtr_service.op_Implicit());
+              global::Module1.TString_Assign(&_instance->fService, AutoPtr_service.op_Implicit());
             }
         }
 
         public virtual void SetUrl(string url) { 
             using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_url = new ROOTNET.Utility.NetStringToConstCPP(url)) {
-              global::Module1.bps(&_instance->fUrl, AutoPtr_url.op_Implicit());
+              global::Module1.TString_Assign(&_instance->fUrl, AutoPtr_url.op_Implicit());
             }
         }
 
         public static void ShowAcceptOptions() { 
-            global::Module1.bwu(); 
+            global::Module1.TServerSocket_ShowAcceptOptions(); 
         }
 
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-          global::Module1.bwo(_instance, ((null == b) ? null : (global::TBuffer*) b.CPP_Instance_TBuffer()));
+          global::Module1.TPServerSocket_StreamerNVirtual(_instance, ((null == b) ? null : (global::TBuffer*) b.CPP_Instance_TBuffer()));
         }
 
         public virtual bool TestBit(uint f) {
@@ -390,7 +390,7 @@ namespace ROOTNET
         /// connection with the server.
         /// </summary>
         public virtual void Touch() {
-          global::Module1.bdi((global::TSocket*) _instance);
+          global::Module1.TSocket_Touch((global::TSocket*) _instance);
         }
 
         public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs) { 
@@ -402,8 +402,8 @@ namespace ROOTNET
         }
 
         public virtual byte AcceptOptions { 
-            get { return (byte) global::Module1.bws(); }
-            set { global::Module1.bwt(value); }
+            get { return (byte) global::Module1.TServerSocket_GetAcceptOptions(); }
+            set { global::Module1.TServerSocket_SetAcceptOptions(value); }
         }
 
         public virtual uint Bit { 
@@ -419,7 +419,7 @@ namespace ROOTNET
         }
 
         public virtual int ClientProtocol { 
-            get { return (int) global::Module1.bxa(); }
+            get { return (int) global::Module1.TServerSocket_GetClientProtocol(); }
         }
 
         public virtual int CompressionAlgorithm { 
@@ -433,7 +433,7 @@ namespace ROOTNET
             }
             return (int) compAlgo;
              }
-            set { global::Module1.bwx((global::TSocket*) _instance, value); }
+            set { global::Module1.TSocket_SetCompressionAlgorithm((global::TSocket*) _instance, value); }
         }
 
         public virtual int CompressionLevel { 
@@ -447,7 +447,7 @@ namespace ROOTNET
             }
             return (int) compLevel;
              }
-            set { global::Module1.bwy((global::TSocket*) _instance, value); }
+            set { global::Module1.TSocket_SetCompressionLevel((global::TSocket*) _instance, value); }
         }
 
         public virtual int CompressionSettings { 
@@ -461,11 +461,11 @@ namespace ROOTNET
             }
             return (int) compSettings;
              }
-            set { global::Module1.bwz((global::TSocket*) _instance, value); }
+            set { global::Module1.TSocket_SetCompressionSettings((global::TSocket*) _instance, value); }
         }
 
         public virtual int ErrorCode { 
-            get { return (int) global::Module1.bww((global::TSocket*) _instance); }
+            get { return (int) global::Module1.TSocket_GetErrorCode((global::TSocket*) _instance); }
         }
 
         public virtual bool ObjectStat { 
@@ -506,15 +506,15 @@ namespace ROOTNET
             }
             return (string) new string((sbyte*)_tmp_serv2);
              }
-            set { using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_service = new ROOTNET.Utility.NetStringToConstCPP(value)) { global::Module1.bps(&_instance->fService, AutoPtr_service.op_Implicit()); } }
+            set { using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_service = new ROOTNET.Utility.NetStringToConstCPP(value)) { global::Module1.TString_Assign(&_instance->fService, AutoPtr_service.op_Implicit()); } }
         }
 
         public virtual ulong SocketBytesRecv { 
-            get { return (ulong) global::Module1.bxc(); }
+            get { return (ulong) global::Module1.TServerSocket_GetSocketBytesRecv(); }
         }
 
         public virtual ulong SocketBytesSent { 
-            get { return (ulong) global::Module1.bxb(); }
+            get { return (ulong) global::Module1.TServerSocket_GetSocketBytesSent(); }
         }
 
         public virtual int TcpWindowSize { 
@@ -531,7 +531,7 @@ namespace ROOTNET
             }
             return (string) new string((sbyte*)_tmp_url2);
              }
-            set { using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_url = new ROOTNET.Utility.NetStringToConstCPP(value)) { global::Module1.bps(&_instance->fUrl, AutoPtr_url.op_Implicit()); } }
+            set { using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_url = new ROOTNET.Utility.NetStringToConstCPP(value)) { global::Module1.TString_Assign(&_instance->fUrl, AutoPtr_url.op_Implicit()); } }
         }
 
         // Members of the interface, forwarded to the stand-in.
