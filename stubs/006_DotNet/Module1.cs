@@ -1,6 +1,6 @@
-// Bindings of libProofPlayerWrapper: the Module1 entry points of its wrappers (the obfuscated names of
-// NTProofOutputFile and NTProofLimitsFinder, the descriptive TClass_Method names of the generated classes),
-// forwarding to the ROOT stand-in. What each name means is read from the wrapper method that calls it.
+// Bindings of libProofPlayerWrapper: the Module1 entry points of its wrappers, named TClass_Method after the ROOT
+// member each forwards to (the decompiler's obfuscated names stay only where no single member is called),
+// forwarding to the ROOT stand-in.
 using ROOT;
 
 internal static unsafe class Module1
@@ -24,34 +24,26 @@ internal static unsafe class Module1
     internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
 
     // TObject (NTProofOutputFile / NTProofLimitsFinder)
-    internal static void adf(TObject* self, uint f, bool set) => self->SetBit(f, set);
-    internal static void azk(TObject* self, sbyte* method) => self->AbstractMethod(method);
-    internal static void azl(TObject* self, sbyte* method) => self->MayNotUse(method);
-    internal static void azm(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
-    internal static int azn() => TObject.GetDtorOnly();
-    internal static void azo(void* obj) => TObject.SetDtorOnly(obj);
-    internal static bool azp() => TObject.GetObjectStat();
-    internal static void azq(bool stat) => TObject.SetObjectStat(stat);
 
     // TProofLimitsFinder
     internal static TProofLimitsFinder* TProofLimitsFinder_ctor(TProofLimitsFinder* self) => TProofLimitsFinder.Ctor(self);
     internal static int TProofLimitsFinder_FindGoodLimits(TProofLimitsFinder* self, TH1* h, double xmin, double xmax) => ((THLimitsFinder*)self)->FindGoodLimits(h, xmin, xmax);
-    internal static sbyte* bfh() => Classes.Class_Name("TProofLimitsFinder");
-    internal static void bfi() => Classes.Dictionary("TProofLimitsFinder");
+    internal static sbyte* TProofLimitsFinder_Class_Name() => Classes.Class_Name("TProofLimitsFinder");
+    internal static void TProofLimitsFinder_Dictionary() => Classes.Dictionary("TProofLimitsFinder");
     internal static void bfj(TProofLimitsFinder* self, TBuffer* b) { }
-    internal static int bfk() => Classes.ImplFileLine("TProofLimitsFinder");
-    internal static sbyte* bfl() => Classes.ImplFileName("TProofLimitsFinder");
+    internal static int TProofLimitsFinder_ImplFileLine() => Classes.ImplFileLine("TProofLimitsFinder");
+    internal static sbyte* TProofLimitsFinder_ImplFileName() => Classes.ImplFileName("TProofLimitsFinder");
 
     // TProofOutputFile
-    internal static int bfp(TProofOutputFile* self, TFile* f) => self->AdoptFile(f);
-    internal static long bfr(TProofOutputFile* self, TCollection* list) => self->Merge(list);
-    internal static void bfs(TProofOutputFile* self, sbyte* name) => self->SetOutputFileName(name);
-    internal static int bft(sbyte* dirpath) => TProofOutputFile.AssertDir(dirpath);
-    internal static sbyte* bfv() => Classes.Class_Name("TProofOutputFile");
-    internal static void bfw() => Classes.Dictionary("TProofOutputFile");
+    internal static int TProofOutputFile_AdoptFile(TProofOutputFile* self, TFile* f) => self->AdoptFile(f);
+    internal static long TProofOutputFile_Merge(TProofOutputFile* self, TCollection* list) => self->Merge(list);
+    internal static void TProofOutputFile_SetOutputFileName(TProofOutputFile* self, sbyte* name) => self->SetOutputFileName(name);
+    internal static int TProofOutputFile_AssertDir(sbyte* dirpath) => TProofOutputFile.AssertDir(dirpath);
+    internal static sbyte* TProofOutputFile_Class_Name() => Classes.Class_Name("TProofOutputFile");
+    internal static void TProofOutputFile_Dictionary() => Classes.Dictionary("TProofOutputFile");
     internal static void bfx(TProofOutputFile* self, TBuffer* b) { }
-    internal static int bfy() => Classes.ImplFileLine("TProofOutputFile");
-    internal static sbyte* bfz() => Classes.ImplFileName("TProofOutputFile");
+    internal static int TProofOutputFile_ImplFileLine() => Classes.ImplFileLine("TProofOutputFile");
+    internal static sbyte* TProofOutputFile_ImplFileName() => Classes.ImplFileName("TProofOutputFile");
 
     // TPacketizerUnit
     internal static TPacketizerUnit* TPacketizerUnit_ctor(TPacketizerUnit* self, TList* slaves, long num, TList* input, TProofProgressStatus* st) => TPacketizerUnit.Ctor(self, slaves, num, input, st);

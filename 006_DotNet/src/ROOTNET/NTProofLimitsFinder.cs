@@ -38,12 +38,12 @@ _instance = (TProofLimitsFinder*)input.GetRawCPPPointer();
 public virtual unsafe void AbstractMethod(string method) {
 unsafe {
 using(var __tmp_method_0 = new ROOTNET.Utility.NetStringToConstCPP(method)){
-global::Module1.azk((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */);
+global::Module1.TObject_AbstractMethod((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */);
 }
 }
 }
 public static unsafe string Class_Name() {
-return new string(global::Module1.bfh());
+return new string(global::Module1.TProofLimitsFinder_Class_Name());
 }
 public static short Class_Version() {
 return 0;
@@ -53,13 +53,13 @@ return 44;
 }
 public static void Dictionary() {
 unsafe {
- global::Module1.bfi();
+ global::Module1.TProofLimitsFinder_Dictionary();
 }
 }
 new public static int GetDtorOnly() {
 unsafe {
 int __result0;
- __result0 = global::Module1.azn();
+ __result0 = global::Module1.TObject_GetDtorOnly();
 return __result0;
 }
 
@@ -68,7 +68,7 @@ return __result0;
 new public static bool GetObjectStat() {
 unsafe {
 bool __result0;
- __result0 = global::Module1.azp();
+ __result0 = global::Module1.TObject_GetObjectStat();
 return __result0;
 }
 
@@ -76,13 +76,13 @@ return __result0;
 public static int ImplFileLine() {
 unsafe {
 int __result0;
- __result0 = global::Module1.bfk();
+ __result0 = global::Module1.TProofLimitsFinder_ImplFileLine();
 return __result0;
 }
 
 }
 public static unsafe string ImplFileName() {
-return new string(global::Module1.bfl());
+return new string(global::Module1.TProofLimitsFinder_ImplFileName());
 }
 public virtual unsafe void InvertBit(uint f) {
 unsafe {
@@ -116,7 +116,7 @@ return __result0;
 public virtual unsafe void MayNotUse(string method) {
 unsafe {
 using(var __tmp_method_0 = new ROOTNET.Utility.NetStringToConstCPP(method)){
-global::Module1.azl((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */);
+global::Module1.TObject_MayNotUse((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */);
 }
 }
 }
@@ -125,7 +125,7 @@ unsafe {
 using(var __tmp_method_0 = new ROOTNET.Utility.NetStringToConstCPP(method)){
 using(var __tmp_asOfVers_1 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)){
 using(var __tmp_removedFromVers_2 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)){
- global::Module1.azm((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */, 		   		  	   __tmp_asOfVers_1 /* asOfVers.constcharASTAR@ */, 		   		  	   __tmp_removedFromVers_2 /* removedFromVers.constcharASTAR@ */);
+ global::Module1.TObject_Obsolete((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */, 		   		  	   __tmp_asOfVers_1 /* asOfVers.constcharASTAR@ */, 		   		  	   __tmp_removedFromVers_2 /* removedFromVers.constcharASTAR@ */);
 }
 }
 }
@@ -140,7 +140,7 @@ __this_i_0 = (int*) _instance;
 }
 public virtual unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set) {
 unsafe {
- global::Module1.adf((global::TObject*) _instance, 		   		  	   f, 		   		  	   set);
+ global::Module1.TObject_SetBit((global::TObject*) _instance, 		   		  	   f, 		   		  	   set);
 }
 }
 public virtual unsafe void SetBit(uint f) {
@@ -151,11 +151,11 @@ __this_i_0 = (int*) _instance;
 }
 }
 new public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
- global::Module1.azo((void*) obj.CPP_Instance_TObject());
+ global::Module1.TObject_SetDtorOnly((void*) obj.CPP_Instance_TObject());
 }
 new public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
 unsafe {
- global::Module1.azq(		   		  	   stat);
+ global::Module1.TObject_SetObjectStat(		   		  	   stat);
 }
 }
 public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
@@ -207,14 +207,14 @@ virtual bool ObjectStat {
 get  {
 unsafe {
 bool __result0;
- __result0 = global::Module1.azp();
+ __result0 = global::Module1.TObject_GetObjectStat();
 return __result0;
 }
 }
  [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 set  {
 unsafe {
- global::Module1.azq(		   		  	   value);
+ global::Module1.TObject_SetObjectStat(		   		  	   value);
 }
 }
 }

@@ -39,7 +39,7 @@ _instance = (TProofOutputFile*)input.GetRawCPPPointer();
 public virtual unsafe void AbstractMethod(string method) {
 unsafe {
 using(var __tmp_method_0 = new ROOTNET.Utility.NetStringToConstCPP(method)){
-global::Module1.azk((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */);
+global::Module1.TObject_AbstractMethod((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */);
 }
 }
 }
@@ -49,7 +49,7 @@ int __result0;
 TFile* __f_0 = default(TFile*);
  if(f == null)  __f_0 = null;
 else  __f_0 = (TFile*)f.CPP_Instance_TFile();
- __result0 = global::Module1.bfp(_instance, 		   		  	   __f_0 /* f.TFileASTAR */);
+ __result0 = global::Module1.TProofOutputFile_AdoptFile(_instance, 		   		  	   __f_0 /* f.TFileASTAR */);
 return __result0;
 }
 
@@ -58,14 +58,14 @@ public static unsafe int AssertDir(string dirpath) {
 unsafe {
 int __result0;
 using(var __tmp_dirpath_0 = new ROOTNET.Utility.NetStringToConstCPP(dirpath)){
- __result0 = global::Module1.bft(		   		  	   __tmp_dirpath_0 /* dirpath.constcharASTAR@ */);
+ __result0 = global::Module1.TProofOutputFile_AssertDir(		   		  	   __tmp_dirpath_0 /* dirpath.constcharASTAR@ */);
 return __result0;
 }
 }
 
 }
 public static unsafe string Class_Name() {
-return new string(global::Module1.bfv());
+return new string(global::Module1.TProofOutputFile_Class_Name());
 }
 public static short Class_Version() {
 return 4;
@@ -75,7 +75,7 @@ return 116;
 }
 public static void Dictionary() {
 unsafe {
- global::Module1.bfw();
+ global::Module1.TProofOutputFile_Dictionary();
 }
 }
 public virtual unsafe string GetDir([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool raw) {
@@ -103,7 +103,7 @@ return new string(__result2);
 new public static int GetDtorOnly() {
 unsafe {
 int __result0;
- __result0 = global::Module1.azn();
+ __result0 = global::Module1.TObject_GetDtorOnly();
 return __result0;
 }
 
@@ -132,7 +132,7 @@ return new string(__result2);
 new public static bool GetObjectStat() {
 unsafe {
 bool __result0;
- __result0 = global::Module1.azp();
+ __result0 = global::Module1.TObject_GetObjectStat();
 return __result0;
 }
 
@@ -190,13 +190,13 @@ return new string(__result2);
 public static int ImplFileLine() {
 unsafe {
 int __result0;
- __result0 = global::Module1.bfy();
+ __result0 = global::Module1.TProofOutputFile_ImplFileLine();
 return __result0;
 }
 
 }
 public static unsafe string ImplFileName() {
-return new string(global::Module1.bfz());
+return new string(global::Module1.TProofOutputFile_ImplFileName());
 }
 public virtual unsafe void InvertBit(uint f) {
 unsafe {
@@ -262,7 +262,7 @@ return __result0;
 public virtual unsafe void MayNotUse(string method) {
 unsafe {
 using(var __tmp_method_0 = new ROOTNET.Utility.NetStringToConstCPP(method)){
-global::Module1.azl((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */);
+global::Module1.TObject_MayNotUse((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */);
 }
 }
 }
@@ -272,7 +272,7 @@ long __result0;
 TCollection* __list_0 = default(TCollection*);
  if(list == null)  __list_0 = null;
 else  __list_0 = (TCollection*)list.CPP_Instance_TCollection();
- __result0 = global::Module1.bfr(_instance, 		   		  	   __list_0 /* list.TCollectionASTAR */);
+ __result0 = global::Module1.TProofOutputFile_Merge(_instance, 		   		  	   __list_0 /* list.TCollectionASTAR */);
 return __result0;
 }
 
@@ -282,7 +282,7 @@ unsafe {
 using(var __tmp_method_0 = new ROOTNET.Utility.NetStringToConstCPP(method)){
 using(var __tmp_asOfVers_1 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)){
 using(var __tmp_removedFromVers_2 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)){
- global::Module1.azm((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */, 		   		  	   __tmp_asOfVers_1 /* asOfVers.constcharASTAR@ */, 		   		  	   __tmp_removedFromVers_2 /* removedFromVers.constcharASTAR@ */);
+ global::Module1.TObject_Obsolete((global::TObject*) _instance, 		   		  	   __tmp_method_0 /* method.constcharASTAR@ */, 		   		  	   __tmp_asOfVers_1 /* asOfVers.constcharASTAR@ */, 		   		  	   __tmp_removedFromVers_2 /* removedFromVers.constcharASTAR@ */);
 }
 }
 }
@@ -301,7 +301,7 @@ public virtual unsafe void ResetFileCollection() {
 }
 public virtual unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set) {
 unsafe {
- global::Module1.adf((global::TObject*) _instance, 		   		  	   f, 		   		  	   set);
+ global::Module1.TObject_SetBit((global::TObject*) _instance, 		   		  	   f, 		   		  	   set);
 }
 }
 public virtual unsafe void SetBit(uint f) {
@@ -312,17 +312,17 @@ __this_i_0 = (int*) _instance;
 }
 }
 new public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
- global::Module1.azo((void*) obj.CPP_Instance_TObject());
+ global::Module1.TObject_SetDtorOnly((void*) obj.CPP_Instance_TObject());
 }
 new public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
 unsafe {
- global::Module1.azq(		   		  	   stat);
+ global::Module1.TObject_SetObjectStat(		   		  	   stat);
 }
 }
 public virtual unsafe void SetOutputFileName(string name) {
 unsafe {
 using(var __tmp_name_0 = new ROOTNET.Utility.NetStringToConstCPP(name)){
- global::Module1.bfs(_instance, 		   		  	   __tmp_name_0 /* name.constcharASTAR@ */);
+ global::Module1.TProofOutputFile_SetOutputFileName(_instance, 		   		  	   __tmp_name_0 /* name.constcharASTAR@ */);
 }
 }
 }
@@ -414,14 +414,14 @@ virtual bool ObjectStat {
 get  {
 unsafe {
 bool __result0;
- __result0 = global::Module1.azp();
+ __result0 = global::Module1.TObject_GetObjectStat();
 return __result0;
 }
 }
  [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 set  {
 unsafe {
- global::Module1.azq(		   		  	   value);
+ global::Module1.TObject_SetObjectStat(		   		  	   value);
 }
 }
 }
@@ -453,7 +453,7 @@ return new string(__result2);
  set  {
 unsafe {
 using(var __tmp_value_0 = new ROOTNET.Utility.NetStringToConstCPP(value)){
- global::Module1.bfs(_instance, 		   		  	   __tmp_value_0 /* value.constcharASTAR@ */);
+ global::Module1.TProofOutputFile_SetOutputFileName(_instance, 		   		  	   __tmp_value_0 /* value.constcharASTAR@ */);
 }
 }
 }
