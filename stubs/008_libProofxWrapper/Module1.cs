@@ -1,5 +1,6 @@
 // Bindings of libProofxWrapper: the Module1 entry points of NTXProofMgr, NTXHandler and NativeIntBuffer,
-// forwarding to the ROOT stand-in. What each name means is read from the wrapper method that calls it.
+// forwarding to the ROOT stand-in. Each is named Class_Member after the ROOT member it forwards to; the
+// decompiler's obfuscated names stay only where no single member is called.
 using ROOT;
 
 internal static unsafe class Module1
@@ -12,26 +13,26 @@ internal static unsafe class Module1
     internal static TXProofMgr* TXProofMgr_ctor(TXProofMgr* self, sbyte* url, int loglevel, sbyte* alias) => TXProofMgr.Ctor(self, url, loglevel, alias);
 
     // TObject (the "acg" family and uy)
-    internal static void acg(TObject* self, sbyte* method) => self->AbstractMethod(method);
-    internal static void ach(TObject* self, sbyte* method) => self->MayNotUse(method);
-    internal static void aci(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
-    internal static int acj() => TObject.GetDtorOnly();
-    internal static void ack(void* obj) => TObject.SetDtorOnly(obj);
-    internal static bool acl() => TObject.GetObjectStat();
-    internal static void acm(bool stat) => TObject.SetObjectStat(stat);
-    internal static void uy(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool stat) => TObject.SetObjectStat(stat);
+    internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
 
     // TXHandler
-    internal static sbyte* abq() => Classes.Class_Name("TXHandler");
-    internal static void abr() => Classes.Dictionary("TXHandler");
+    internal static sbyte* TXHandler_Class_Name() => Classes.Class_Name("TXHandler");
+    internal static void TXHandler_Dictionary() => Classes.Dictionary("TXHandler");
     internal static void abs(TXHandler* self, TBuffer* b) { }
-    internal static int abt() => Classes.ImplFileLine("TXHandler");
-    internal static sbyte* abu() => Classes.ImplFileName("TXHandler");
+    internal static int TXHandler_ImplFileLine() => Classes.ImplFileLine("TXHandler");
+    internal static sbyte* TXHandler_ImplFileName() => Classes.ImplFileName("TXHandler");
 
     // TXProofMgr
-    internal static sbyte* acy() => Classes.Class_Name("TXProofMgr");
-    internal static void acz() => Classes.Dictionary("TXProofMgr");
+    internal static sbyte* TXProofMgr_Class_Name() => Classes.Class_Name("TXProofMgr");
+    internal static void TXProofMgr_Dictionary() => Classes.Dictionary("TXProofMgr");
     internal static void ada(TXProofMgr* self, TBuffer* b) { }
-    internal static int adb() => Classes.ImplFileLine("TXProofMgr");
-    internal static sbyte* adc() => Classes.ImplFileName("TXProofMgr");
+    internal static int TXProofMgr_ImplFileLine() => Classes.ImplFileLine("TXProofMgr");
+    internal static sbyte* TXProofMgr_ImplFileName() => Classes.ImplFileName("TXProofMgr");
 }

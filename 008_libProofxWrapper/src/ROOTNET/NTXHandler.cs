@@ -46,7 +46,7 @@ namespace ROOTNET
         }
         public static unsafe string Class_Name()
         {
-            return new string(Module1.abq());
+            return new string(Module1.TXHandler_Class_Name());
         }
         public static short Class_Version()
         {
@@ -65,7 +65,7 @@ namespace ROOTNET
         ///</summary>
         public static void Dictionary()
         {
-            Module1.abr();
+            Module1.TXHandler_Dictionary();
         }
         ///<summary>
         ///Return the linenumber in the file where this class is implemented
@@ -73,7 +73,7 @@ namespace ROOTNET
         ///</summary>
         public static int ImplFileLine()
         {
-            return Module1.abt();
+            return Module1.TXHandler_ImplFileLine();
         }
         ///<summary>
         ///Return the path and filename in which this class is implemented (for
@@ -81,7 +81,7 @@ namespace ROOTNET
         ///</summary>
         public static unsafe string ImplFileName()
         {
-            return new string(Module1.abu());
+            return new string(Module1.TXHandler_ImplFileName());
         }
         ///<summary>
         ///Stream a class object.

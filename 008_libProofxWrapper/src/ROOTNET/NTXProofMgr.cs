@@ -58,12 +58,12 @@ namespace ROOTNET
         public unsafe virtual void AbstractMethod(string method)
         {
             using (Utility.NetStringToConstCPP netStringToConstCPPmethod = new Utility.NetStringToConstCPP(method)) {
-            Module1.acg((TObject*) _instance, netStringToConstCPPmethod.op_Implicit());
+            Module1.TObject_AbstractMethod((TObject*) _instance, netStringToConstCPPmethod.op_Implicit());
             }
         }
         public static unsafe string Class_Name()
         {
-            return new string(Module1.acy());
+            return new string(Module1.TXProofMgr_Class_Name());
         }
         public static short Class_Version()
         {
@@ -82,7 +82,7 @@ namespace ROOTNET
         ///</summary>
         public static void Dictionary()
         {
-            Module1.acz();
+            Module1.TXProofMgr_Dictionary();
         }
         ///<summary>
         ///Static function which returns the current value of the
@@ -90,7 +90,7 @@ namespace ROOTNET
         ///</summary>
         public static int GetDtorOnly()
         {
-            return Module1.acj();
+            return Module1.TObject_GetDtorOnly();
         }
         ///<summary>
         ///Static function which returns if the object is an stack object or on the heap.
@@ -98,7 +98,7 @@ namespace ROOTNET
         [return : MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat()
         {
-            return Module1.acl();
+            return Module1.TObject_GetObjectStat();
         }
         ///<summary>
         ///Unmarshalling didn't work, or no conversion to .NET
@@ -114,7 +114,7 @@ namespace ROOTNET
         ///</summary>
         public static int ImplFileLine()
         {
-            return Module1.adb();
+            return Module1.TXProofMgr_ImplFileLine();
         }
         ///<summary>
         ///Return the path and filename in which this class is implemented (for
@@ -122,7 +122,7 @@ namespace ROOTNET
         ///</summary>
         public static unsafe string ImplFileName()
         {
-            return new string(Module1.adc());
+            return new string(Module1.TXProofMgr_ImplFileName());
         }
         public unsafe virtual void InvertBit(uint f)
         {
@@ -157,7 +157,7 @@ namespace ROOTNET
         public unsafe virtual void MayNotUse(string method)
         {
             using (Utility.NetStringToConstCPP netStringToConstCPPmethod = new Utility.NetStringToConstCPP(method)) {
-            Module1.ach((TObject*) _instance, netStringToConstCPPmethod.op_Implicit());
+            Module1.TObject_MayNotUse((TObject*) _instance, netStringToConstCPPmethod.op_Implicit());
             }
         }
         ///<summary>
@@ -168,7 +168,7 @@ namespace ROOTNET
             using (Utility.NetStringToConstCPP netStringToConstCPPmethod = new Utility.NetStringToConstCPP(method)) {
             using (Utility.NetStringToConstCPP netStringToConstCPPasOfVers = new Utility.NetStringToConstCPP(asOfVers)) {
             using (Utility.NetStringToConstCPP netStringToConstCPPremovedFromVers = new Utility.NetStringToConstCPP(removedFromVers)) {
-            Module1.aci((TObject*) _instance, netStringToConstCPPmethod.op_Implicit(), netStringToConstCPPasOfVers.op_Implicit(), netStringToConstCPPremovedFromVers.op_Implicit());
+            Module1.TObject_Obsolete((TObject*) _instance, netStringToConstCPPmethod.op_Implicit(), netStringToConstCPPasOfVers.op_Implicit(), netStringToConstCPPremovedFromVers.op_Implicit());
             }
             }
             }
@@ -185,7 +185,7 @@ namespace ROOTNET
         ///</summary>
         public unsafe virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set)
         {
-            Module1.uy((TObject*) _instance, f, set);
+            Module1.TObject_SetBit((TObject*) _instance, f, set);
         }
         ///<summary>
         ///Sets the specified bit(bits)... Setting f=0xFFFFFF will set
@@ -203,14 +203,14 @@ namespace ROOTNET
         {
             void* ptr0 = null;
             ptr0 = (void*) obj.CPP_Instance_TObject();
-            Module1.ack(ptr0);
+            Module1.TObject_SetDtorOnly(ptr0);
         }
         ///<summary>
         ///Static function which sets whether to object is a stack object or on the heap.
         ///</summary>
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
         {
-            Module1.acm(stat);
+            Module1.TObject_SetObjectStat(stat);
         }
         ///<summary>
         ///Stream a class object.
@@ -276,11 +276,11 @@ namespace ROOTNET
         {
             [return : MarshalAs(UnmanagedType.U1)]
             get {
-                return Module1.acl();
+                return Module1.TObject_GetObjectStat();
             }
             [param:MarshalAs(UnmanagedType.U1)]
             set {
-                    Module1.acm(value);
+                    Module1.TObject_SetObjectStat(value);
             }
         }
     }
