@@ -1,6 +1,6 @@
-// Bindings of libRIOWrapper: the obfuscated Module1 entry points of the decompiled wrappers (NTStreamerInfo,
-// NTVirtualObject) and the cll_* ones of the rootrio.net wrappers, forwarding to the ROOT stand-in. What each
-// name means is read from the wrapper method that calls it; cll_StreamerNVirtual stands for three functions.
+// Bindings of libRIOWrapper: the Module1 entry points of the decompiled wrappers (NTStreamerInfo, NTVirtualObject),
+// named Class_Member after the ROOT member each forwards to, and the cll_* ones of the rootrio.net wrappers,
+// forwarding to the ROOT stand-in; cll_StreamerNVirtual stands for three functions.
 using ROOT;
 
 internal static unsafe class Module1
@@ -8,8 +8,8 @@ internal static unsafe class Module1
     internal static void* @new(uint size) => Arena.New(size);
     internal static void delete(void* p) => Classes.Destroy(p);
     /// <summary>~TVirtualObject: the object it holds goes with it (the memory itself is freed by delete).</summary>
-    internal static void aot(TVirtualObject* self) => self->Destruct();
-    internal static int bcn() => Classes.ImplFileLine("TStreamerInfo");
+    internal static void TVirtualObject_Destruct(TVirtualObject* self) => self->Destruct();
+    internal static int TStreamerInfo_ImplFileLine() => Classes.ImplFileLine("TStreamerInfo");
 
     // Constructors
     internal static TKey* TKey_ctor(TKey* self, sbyte* name, sbyte* title, TClass* cl, int nbytes, void* motherDir) => TKey.Ctor(self, name, title, cl, nbytes, motherDir);
@@ -23,40 +23,40 @@ internal static unsafe class Module1
     internal static TArchiveMember* TArchiveMember_ctor(TArchiveMember* self, sbyte* name) => TArchiveMember.Ctor(self, name);
     internal static TDirectoryFile* TDirectoryFile_ctor(TDirectoryFile* self, sbyte* name, sbyte* title) => TDirectoryFile.Ctor(self, name, title);
 
-    internal static void aaz(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
-    internal static void asf(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
-    internal static void asg(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
-    internal static void ash(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);
-    internal static int asi() => TObject.GetDtorOnly();
-    internal static void asj(void* a0) => TObject.SetDtorOnly(a0);
-    internal static bool ask() => TObject.GetObjectStat();
-    internal static void asl(bool a0) => TObject.SetObjectStat(a0);
-    internal static void bbq(TStreamerInfo* a0) => a0->ComputeSize();
-    internal static uint bbr(TStreamerInfo* a0, uint a1) => a0->GetCheckSum(a1);
-    internal static int bbt(TStreamerInfo* a0) => a0->GetSizeElements();
-    internal static double bbv(TStreamerInfo* a0, sbyte* a1, int a2, int a3, int a4) => a0->GetValue(a1, a2, a3, a4);
-    internal static double bbw(TStreamerInfo* a0, TClonesArray* a1, int a2, int a3, int a4, int a5) => a0->GetValueClones(a1, a2, a3, a4, a5);
-    internal static double bbx(TStreamerInfo* a0, TVirtualCollectionProxy* a1, int a2, int a3, int a4, int a5) => a0->GetValueSTL(a1, a2, a3, a4, a5);
-    internal static double bby(TStreamerInfo* a0, TVirtualCollectionProxy* a1, int a2, int a3, int a4, int a5) => a0->GetValueSTLP(a1, a2, a3, a4, a5);
-    internal static void bbz(TStreamerInfo* a0, sbyte* a1, sbyte* a2, int a3, int a4, int a5) => a0->PrintValue(a1, a2, a3, a4, a5);
-    internal static void bca(TStreamerInfo* a0, sbyte* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->PrintValueClones(a1, a2, a3, a4, a5);
-    internal static void bcb(TStreamerInfo* a0, sbyte* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->PrintValueSTL(a1, a2, a3, a4, a5);
-    internal static int bcc(TStreamerInfo* a0, TBuffer* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->ReadBufferClones(a1, a2, a3, a4, a5);
-    internal static int bcd(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->ReadBufferSTL(a1, a2, a3, a4, a5);
-    internal static int bce(TStreamerInfo* a0, TBuffer* a1, sbyte* a2, int a3) => a0->WriteBuffer(a1, a2, a3);
-    internal static int bcf(TStreamerInfo* a0, TBuffer* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->WriteBufferClones(a1, a2, a3, a4, a5);
-    internal static int bcg(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->WriteBufferSTL(a1, a2, a3, a4, a5);
-    internal static int bch(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->WriteBufferSTLPtrs(a1, a2, a3, a4, a5);
-    internal static sbyte* bck() => Classes.Class_Name("TStreamerInfo");
-    internal static void bcl() => Classes.Dictionary("TStreamerInfo");
-    internal static void bcm(TStreamerInfo* a0, TBuffer* a1) => a0->StreamerNVirtual(a1);
-    internal static sbyte* bco() => Classes.ImplFileName("TStreamerInfo");
-    internal static bool bcp(bool a0) => TStreamerInfo.SetStreamMemberWise(a0);
-    internal static bool bcr() => TStreamerInfo.CanOptimize();
-    internal static bool bcs() => TStreamerInfo.GetStreamMemberWise();
-    internal static void bct(bool a0) => TStreamerInfo.Optimize(a0);
-    internal static bool bcu() => TStreamerInfo.CanDelete();
-    internal static void bcv(bool a0) => TStreamerInfo.SetCanDelete(a0);
+    internal static void TObject_SetBit(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
+    internal static void TObject_AbstractMethod(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
+    internal static void TObject_MayNotUse(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
+    internal static void TObject_Obsolete(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* a0) => TObject.SetDtorOnly(a0);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool a0) => TObject.SetObjectStat(a0);
+    internal static void TStreamerInfo_ComputeSize(TStreamerInfo* a0) => a0->ComputeSize();
+    internal static uint TStreamerInfo_GetCheckSum(TStreamerInfo* a0, uint a1) => a0->GetCheckSum(a1);
+    internal static int TStreamerInfo_GetSizeElements(TStreamerInfo* a0) => a0->GetSizeElements();
+    internal static double TStreamerInfo_GetValue(TStreamerInfo* a0, sbyte* a1, int a2, int a3, int a4) => a0->GetValue(a1, a2, a3, a4);
+    internal static double TStreamerInfo_GetValueClones(TStreamerInfo* a0, TClonesArray* a1, int a2, int a3, int a4, int a5) => a0->GetValueClones(a1, a2, a3, a4, a5);
+    internal static double TStreamerInfo_GetValueSTL(TStreamerInfo* a0, TVirtualCollectionProxy* a1, int a2, int a3, int a4, int a5) => a0->GetValueSTL(a1, a2, a3, a4, a5);
+    internal static double TStreamerInfo_GetValueSTLP(TStreamerInfo* a0, TVirtualCollectionProxy* a1, int a2, int a3, int a4, int a5) => a0->GetValueSTLP(a1, a2, a3, a4, a5);
+    internal static void TStreamerInfo_PrintValue(TStreamerInfo* a0, sbyte* a1, sbyte* a2, int a3, int a4, int a5) => a0->PrintValue(a1, a2, a3, a4, a5);
+    internal static void TStreamerInfo_PrintValueClones(TStreamerInfo* a0, sbyte* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->PrintValueClones(a1, a2, a3, a4, a5);
+    internal static void TStreamerInfo_PrintValueSTL(TStreamerInfo* a0, sbyte* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->PrintValueSTL(a1, a2, a3, a4, a5);
+    internal static int TStreamerInfo_ReadBufferClones(TStreamerInfo* a0, TBuffer* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->ReadBufferClones(a1, a2, a3, a4, a5);
+    internal static int TStreamerInfo_ReadBufferSTL(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->ReadBufferSTL(a1, a2, a3, a4, a5);
+    internal static int TStreamerInfo_WriteBuffer(TStreamerInfo* a0, TBuffer* a1, sbyte* a2, int a3) => a0->WriteBuffer(a1, a2, a3);
+    internal static int TStreamerInfo_WriteBufferClones(TStreamerInfo* a0, TBuffer* a1, TClonesArray* a2, int a3, int a4, int a5) => a0->WriteBufferClones(a1, a2, a3, a4, a5);
+    internal static int TStreamerInfo_WriteBufferSTL(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->WriteBufferSTL(a1, a2, a3, a4, a5);
+    internal static int TStreamerInfo_WriteBufferSTLPtrs(TStreamerInfo* a0, TBuffer* a1, TVirtualCollectionProxy* a2, int a3, int a4, int a5) => a0->WriteBufferSTLPtrs(a1, a2, a3, a4, a5);
+    internal static sbyte* TStreamerInfo_Class_Name() => Classes.Class_Name("TStreamerInfo");
+    internal static void TStreamerInfo_Dictionary() => Classes.Dictionary("TStreamerInfo");
+    internal static void TStreamerInfo_StreamerNVirtual(TStreamerInfo* a0, TBuffer* a1) => a0->StreamerNVirtual(a1);
+    internal static sbyte* TStreamerInfo_ImplFileName() => Classes.ImplFileName("TStreamerInfo");
+    internal static bool TStreamerInfo_SetStreamMemberWise(bool a0) => TStreamerInfo.SetStreamMemberWise(a0);
+    internal static bool TStreamerInfo_CanOptimize() => TStreamerInfo.CanOptimize();
+    internal static bool TStreamerInfo_GetStreamMemberWise() => TStreamerInfo.GetStreamMemberWise();
+    internal static void TStreamerInfo_Optimize(bool a0) => TStreamerInfo.Optimize(a0);
+    internal static bool TStreamerInfo_CanDelete() => TStreamerInfo.CanDelete();
+    internal static void TStreamerInfo_SetCanDelete(bool a0) => TStreamerInfo.SetCanDelete(a0);
     internal static void cll_AbstractMethod(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
     internal static void cll_AddDirectory(bool a0) => TDirectoryFile.AddDirectory(a0);
     internal static bool cll_AddDirectoryStatus() => TDirectoryFile.AddDirectoryStatus();

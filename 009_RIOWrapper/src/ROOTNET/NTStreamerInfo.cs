@@ -45,22 +45,22 @@ namespace ROOTNET
     public virtual unsafe void AbstractMethod (string method) 
     {
       using (var __r1 = new Utility.NetStringToConstCPP(method)) {
-      Module1.asf((TObject*)(_instance), __r1);
+      Module1.TObject_AbstractMethod((TObject*)(_instance), __r1);
       }
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool CanDelete()
     {
-      return Module1.bcu();
+      return Module1.TStreamerInfo_CanDelete();
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool CanOptimize()
     {
-      return Module1.bcr();
+      return Module1.TStreamerInfo_CanOptimize();
     }
     public static unsafe string Class_Name()
     {
-      return new string(Module1.bck());
+      return new string(Module1.TStreamerInfo_Class_Name());
     }
     public static short Class_Version()
     {
@@ -75,7 +75,7 @@ namespace ROOTNET
     /// </summary>
     public virtual unsafe void ComputeSize()
     {
-      Module1.bbq(_instance);
+      Module1.TStreamerInfo_ComputeSize(_instance);
     }
     public static int DeclFileLine()
     {
@@ -83,15 +83,15 @@ namespace ROOTNET
     }
     public static void Dictionary()
     {
-      Module1.bcl();
+      Module1.TStreamerInfo_Dictionary();
     }
     public virtual unsafe uint GetCheckSum(uint code)
     {
-      return Module1.bbr(_instance, code);
+      return Module1.TStreamerInfo_GetCheckSum(_instance, code);
     }
     public static int GetDtorOnly()
     {
-      return Module1.asi();
+      return Module1.TObject_GetDtorOnly();
     }
     public virtual unsafe Utility.CPPArrayint GetLengths()
     {
@@ -112,20 +112,20 @@ namespace ROOTNET
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool GetObjectStat()
     {
-      return Module1.ask();
+      return Module1.TObject_GetObjectStat();
     }
     /// <summary>
     ///<para> Return the total size of the persistent elements of the class.</para> 
     /// </summary>
     public virtual unsafe int GetSizeElements()
     {
-      var __result0 = Module1.bbt(_instance);
+      var __result0 = Module1.TStreamerInfo_GetSizeElements(_instance);
       return __result0;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool GetStreamMemberWise()
     {
-      return Module1.bcs();
+      return Module1.TStreamerInfo_GetStreamMemberWise();
     }
     public virtual unsafe Utility.CPPArrayint GetTypes()
     {
@@ -138,7 +138,7 @@ namespace ROOTNET
     {
       double __result0;
       using (var __r1 = new Utility.NetStringToConstCPP(pointer)) {
-      __result0 = Module1.bbv(_instance, __r1, i, j, len);
+      __result0 = Module1.TStreamerInfo_GetValue(_instance, __r1, i, j, len);
       }
       return __result0;
     }
@@ -147,23 +147,23 @@ namespace ROOTNET
     /// </summary>
     public virtual unsafe double GetValueClones(Interface.NTClonesArray clones, int i, int j, int k, int eoffset)
     {
-      return Module1.bbw(_instance, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, j, k, eoffset);
+      return Module1.TStreamerInfo_GetValueClones(_instance, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, j, k, eoffset);
     }
     public virtual unsafe double GetValueSTL(Interface.NTVirtualCollectionProxy cont, int i, int j, int k, int eoffset)
     {
-      return Module1.bbx(_instance, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, j, k, eoffset);
+      return Module1.TStreamerInfo_GetValueSTL(_instance, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, j, k, eoffset);
     }
     public virtual unsafe double GetValueSTLP(Interface.NTVirtualCollectionProxy cont, int i, int j, int k, int eoffset)
     {
-      return Module1.bby(_instance, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, j, k, eoffset);
+      return Module1.TStreamerInfo_GetValueSTLP(_instance, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, j, k, eoffset);
     }
     public static int ImplFileLine()
     {
-      return (int)(Module1.bcn());
+      return (int)(Module1.TStreamerInfo_ImplFileLine());
     }
     public static unsafe string ImplFileName()
     {
-      return new string(Module1.bco());
+      return new string(Module1.TStreamerInfo_ImplFileName());
     }
     /// <summary>
     /// <para>Invert selected bits in this object using the bit mask f.</para>
@@ -210,7 +210,7 @@ namespace ROOTNET
     public virtual unsafe void MayNotUse(string method) 
     {
       using (var __r1 = new Utility.NetStringToConstCPP(method)) {
-      Module1.asg((TObject*)(_instance), __r1);
+      Module1.TObject_MayNotUse((TObject*)(_instance), __r1);
       }
     }
     public virtual unsafe void Obsolete(string method, string asOfVers, string removedFromVers) 
@@ -218,18 +218,18 @@ namespace ROOTNET
       using (var __r1 = new Utility.NetStringToConstCPP(method)) {
       using (var __r2 = new Utility.NetStringToConstCPP(asOfVers)) {
       using (var __r3 = new Utility.NetStringToConstCPP(removedFromVers)) {
-      Module1.ash((TObject*)(_instance), __r1, __r2, __r3);
+      Module1.TObject_Obsolete((TObject*)(_instance), __r1, __r2, __r3);
       }
       }
       }
     }
     public static void Optimize([MarshalAs(UnmanagedType.U1)] bool opt)
     {
-      Module1.bct(opt);
+      Module1.TStreamerInfo_Optimize(opt);
     }
     public static void Optimize()
     {
-      Module1.bct(true);
+      Module1.TStreamerInfo_Optimize(true);
     }
     /// <summary>
     /// <para>Print value of element i in object at pointer.</para>
@@ -238,7 +238,7 @@ namespace ROOTNET
     {
       using (var __r1 = new Utility.NetStringToConstCPP(name)) {
       using (var __r2 = new Utility.NetStringToConstCPP(pointer)) {
-      Module1.bbz(_instance, __r1, __r2, i, len, lenmax);
+      Module1.TStreamerInfo_PrintValue(_instance, __r1, __r2, i, len, lenmax);
       }
       }
     }
@@ -246,7 +246,7 @@ namespace ROOTNET
     {
       using (var __r1 = new Utility.NetStringToConstCPP(name)) {
       using (var __r2 = new Utility.NetStringToConstCPP(pointer)) {
-      Module1.bbz(_instance, __r1, __r2, i, len, 1000);
+      Module1.TStreamerInfo_PrintValue(_instance, __r1, __r2, i, len, 1000);
       }
       }
     }
@@ -256,13 +256,13 @@ namespace ROOTNET
     public virtual unsafe void PrintValueClones(string name, Interface.NTClonesArray clones, int i, int eoffset, int lenmax)
     {
       using (var __r1 = new Utility.NetStringToConstCPP(name)) {
-      Module1.bca(_instance, __r1, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, eoffset, lenmax);
+      Module1.TStreamerInfo_PrintValueClones(_instance, __r1, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, eoffset, lenmax);
       }
     }
     public virtual unsafe void PrintValueClones(string name, Interface.NTClonesArray clones, int i, int eoffset)
     {
       using (var __r1 = new Utility.NetStringToConstCPP(name)) {
-      Module1.bca(_instance, __r1, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, eoffset, 1000);
+      Module1.TStreamerInfo_PrintValueClones(_instance, __r1, (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), i, eoffset, 1000);
       }
     }
     /// <summary>
@@ -271,13 +271,13 @@ namespace ROOTNET
     public virtual unsafe void PrintValueSTL(string name, Interface.NTVirtualCollectionProxy cont, int i, int eoffset, int lenmax)
     {
       using (var __r1 = new Utility.NetStringToConstCPP(name)) {
-      Module1.bcb(_instance, __r1, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, eoffset, lenmax);
+      Module1.TStreamerInfo_PrintValueSTL(_instance, __r1, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, eoffset, lenmax);
       }
     }
     public virtual unsafe void PrintValueSTL(string name, Interface.NTVirtualCollectionProxy cont, int i, int eoffset)
     {
       using (var __r1 = new Utility.NetStringToConstCPP(name)) {
-      Module1.bcb(_instance, __r1, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, eoffset, 1000);
+      Module1.TStreamerInfo_PrintValueSTL(_instance, __r1, (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), i, eoffset, 1000);
       }
     }
     /// <summary>
@@ -285,11 +285,11 @@ namespace ROOTNET
     /// </summary>
     public virtual unsafe int ReadBufferClones(Interface.NTBuffer b, Interface.NTClonesArray clones, int nc, int first, int eoffset)
     {
-      return Module1.bcc(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), nc, first, eoffset);
+      return Module1.TStreamerInfo_ReadBufferClones(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), nc, first, eoffset);
     }
     public virtual unsafe int ReadBufferSTL(Interface.NTBuffer b, Interface.NTVirtualCollectionProxy cont, int nc, int first, int eoffset)
     {
-      return Module1.bcd(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
+      return Module1.TStreamerInfo_ReadBufferSTL(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
     }
     /// <summary>
     /// <para>Reset selected bits in this object using the bit mask f.</para>
@@ -304,7 +304,7 @@ namespace ROOTNET
     /// </summary>
     public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) 
     {
-      Module1.aaz((TObject*)(_instance), f, set);
+      Module1.TObject_SetBit((TObject*)(_instance), f, set);
     }
     /// <summary>
     /// <para>Set selected bits in this object using the bit mask f.</para>
@@ -315,33 +315,33 @@ namespace ROOTNET
     }
     public static void SetCanDelete([MarshalAs(UnmanagedType.U1)] bool opt)
     {
-      Module1.bcv(opt);
+      Module1.TStreamerInfo_SetCanDelete(opt);
     }
     public static void SetCanDelete()
     {
-      Module1.bcv(true);
+      Module1.TStreamerInfo_SetCanDelete(true);
     }
     public static unsafe void SetDtorOnly(Interface.NTObject obj)
     {
-      Module1.asj(((void*)obj.CPP_Instance_TObject()));
+      Module1.TObject_SetDtorOnly(((void*)obj.CPP_Instance_TObject()));
     }
     public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
     {
-      Module1.asl(stat);
+      Module1.TObject_SetObjectStat(stat);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool SetStreamMemberWise([MarshalAs(UnmanagedType.U1)] bool enable)
     {
-      return Module1.bcp(enable);
+      return Module1.TStreamerInfo_SetStreamMemberWise(enable);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool SetStreamMemberWise()
     {
-      return Module1.bcp(true);
+      return Module1.TStreamerInfo_SetStreamMemberWise(true);
     }
     public virtual unsafe void StreamerNVirtual(Interface.NTBuffer b)
     {
-      Module1.bcm(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()));
+      Module1.TStreamerInfo_StreamerNVirtual(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()));
     }
     /// <summary>
     /// <para>Return true if any of the bits in the bit mask f are set.</para>
@@ -366,20 +366,20 @@ namespace ROOTNET
     public virtual unsafe int WriteBuffer(Interface.NTBuffer b, string pointer, int first)
     {
       using (var __r1 = new Utility.NetStringToConstCPP(pointer)) {
-      return Module1.bce(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), __r1, first);
+      return Module1.TStreamerInfo_WriteBuffer(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), __r1, first);
       }
     }
     public virtual unsafe int WriteBufferClones(Interface.NTBuffer b, Interface.NTClonesArray clones, int nc, int first, int eoffset)
     {
-      return Module1.bcf(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), nc, first, eoffset);
+      return Module1.TStreamerInfo_WriteBufferClones(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (clones==null?null:(TClonesArray*)clones.CPP_Instance_TClonesArray()), nc, first, eoffset);
     }
     public virtual unsafe int WriteBufferSTL(Interface.NTBuffer b, Interface.NTVirtualCollectionProxy cont, int nc, int first, int eoffset)
     {
-      return Module1.bcg(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
+      return Module1.TStreamerInfo_WriteBufferSTL(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
     }
     public virtual unsafe int WriteBufferSTLPtrs(Interface.NTBuffer b, Interface.NTVirtualCollectionProxy cont, int nc, int first, int eoffset)
     {
-      return Module1.bch(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
+      return Module1.TStreamerInfo_WriteBufferSTLPtrs(_instance, (b==null?null:(TBuffer*)b.CPP_Instance_TBuffer()), (cont==null?null:(TVirtualCollectionProxy*)cont.CPP_Instance_TVirtualCollectionProxy()), nc, first, eoffset);
     }
     public virtual Interface.NTObject op_Assign (Interface.NTObject rhs) 
     {
@@ -396,7 +396,7 @@ namespace ROOTNET
     }
     public virtual bool CanDelete_GetSetProperty {
       [param: MarshalAs(UnmanagedType.U1)]
-      set { Module1.bcv(value); }
+      set { Module1.TStreamerInfo_SetCanDelete(value); }
     }
     public virtual unsafe Utility.CPPArrayint Lengths {
       get { return new Utility.CPPArrayint(_instance->fLengths); }
@@ -412,16 +412,16 @@ namespace ROOTNET
     }
     public virtual bool ObjectStat {
       [return: MarshalAs(UnmanagedType.U1)]
-      get { return Module1.ask(); }
+      get { return Module1.TObject_GetObjectStat(); }
       [param: MarshalAs(UnmanagedType.U1)]
-      set { Module1.asl(value); }
+      set { Module1.TObject_SetObjectStat(value); }
     }
     public virtual unsafe int SizeElements {
-      get { return Module1.bbt(_instance); }
+      get { return Module1.TStreamerInfo_GetSizeElements(_instance); }
     }
     public virtual bool StreamMemberWise {
       [return: MarshalAs(UnmanagedType.U1)]
-      get { return Module1.bcs(); }
+      get { return Module1.TStreamerInfo_GetStreamMemberWise(); }
     }
     public virtual unsafe Utility.CPPArrayint Types {
       get { return new Utility.CPPArrayint(_instance->fType); }

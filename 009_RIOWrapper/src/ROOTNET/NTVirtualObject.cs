@@ -57,7 +57,7 @@ namespace ROOTNET
       var tvirt = _instance;
       if (tvirt != null)
       {
-        Module1.aot(tvirt);
+        Module1.TVirtualObject_Destruct(tvirt);
         Module1.delete((void*)tvirt);
       }
       _instance = null;
