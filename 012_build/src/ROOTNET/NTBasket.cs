@@ -29,13 +29,13 @@ namespace ROOTNET
       {
          using (var x1 = new NetStringToConstCPP(method))
          {
-            global::Module1.bru(((global::TObject*)(_instance)), ((sbyte*)(x1.op_Implicit())));
+            global::Module1.TObject_AbstractMethod(((global::TObject*)(_instance)), ((sbyte*)(x1.op_Implicit())));
          }
       }
 
       public static unsafe String Class_Name()
       {
-         return new String(global::Module1.bsy());
+         return new String(global::Module1.TBasket_Class_Name());
       }
 
       public static Int16 Class_Version()
@@ -45,7 +45,7 @@ namespace ROOTNET
 
       public virtual unsafe Int64 CopyTo(ROOTNET.Interface.NTFile to)
       {
-         return (Int64)(global::Module1.bsw(((global::TBasket*)(_instance)), (((global::TFile*)(to == null ? ((void*)(0)) : to.CPP_Instance_TFile())))));
+         return (Int64)(global::Module1.TBasket_CopyTo(((global::TBasket*)(_instance)), (((global::TFile*)(to == null ? ((void*)(0)) : to.CPP_Instance_TFile())))));
       }
 
       public static Int32 DeclFileLine()
@@ -55,7 +55,7 @@ namespace ROOTNET
 
       public static void Dictionary()
       {
-         global::Module1.bsz();
+         global::Module1.TBasket_Dictionary();
       }
 
       public virtual unsafe ROOTNET.Interface.NTBranch GetBranch()
@@ -73,7 +73,7 @@ namespace ROOTNET
       }
       public virtual unsafe Int16 GetCycle()
       {
-         return (Int16)(global::Module1.bse(((global::TKey*)(_instance))));
+         return (Int16)(global::Module1.TKey_GetCycle(((global::TKey*)(_instance))));
       }
       public virtual unsafe CPPArrayint GetDisplacement()
       {
@@ -81,7 +81,7 @@ namespace ROOTNET
       }
       public static Int32 GetDtorOnly()
       {
-         return global::Module1.brx();
+         return global::Module1.TObject_GetDtorOnly();
       }
       public virtual unsafe CPPArrayint GetEntryOffset()
       {
@@ -89,11 +89,11 @@ namespace ROOTNET
       }
       public virtual unsafe Int32 GetEntryPointer(Int32 Entry)
       {
-         return (Int32)(global::Module1.bss(((global::TBasket*)(_instance)), Entry));
+         return (Int32)(global::Module1.TBasket_GetEntryPointer(((global::TBasket*)(_instance)), Entry));
       }
       public virtual unsafe Int16 GetKeep()
       {
-         return (Int16)(global::Module1.bsg(((global::TKey*)(_instance))));
+         return (Int16)(global::Module1.TKey_GetKeep(((global::TKey*)(_instance))));
       }
       public virtual unsafe Int32 GetKeylen()
       {
@@ -122,7 +122,7 @@ namespace ROOTNET
       [return: MarshalAs(UnmanagedType.U1)]
       public static Boolean GetObjectStat()
       {
-         return global::Module1.brz();
+         return global::Module1.TObject_GetObjectStat();
       }
       public virtual unsafe Int32 GetObjlen()
       {
@@ -134,11 +134,11 @@ namespace ROOTNET
       }
       public static Int32 ImplFileLine()
       {
-         return global::Module1.btb();
+         return global::Module1.TBasket_ImplFileLine();
       }
       public static unsafe String ImplFileName()
       {
-         return new String(global::Module1.btc());
+         return new String(global::Module1.TBasket_ImplFileName());
       }
       public virtual unsafe void InvertBit(UInt32 f)
       {
@@ -159,14 +159,14 @@ namespace ROOTNET
 
       public virtual unsafe Int32 LoadBasketBuffers(Int64 pos, Int32 len, ROOTNET.Interface.NTFile file)
       {
-         return global::Module1.bsv(((global::TBasket*)(_instance)), ((Int64)(pos)), ((Int32)(len)), (((global::TFile*)(file == null ? ((void*)(0)) : file.CPP_Instance_TFile()))));
+         return global::Module1.TBasket_LoadBasketBuffers(((global::TBasket*)(_instance)), ((Int64)(pos)), ((Int32)(len)), (((global::TFile*)(file == null ? ((void*)(0)) : file.CPP_Instance_TFile()))));
       }
 
       public virtual unsafe void MayNotUse([MarshalAs(UnmanagedType.LPStr)] String method)
       {
          using (var x1 = new NetStringToConstCPP(method))
          {
-            global::Module1.brv(((global::TObject*)(_instance)), ((sbyte*)(x1.op_Implicit())));
+            global::Module1.TObject_MayNotUse(((global::TObject*)(_instance)), ((sbyte*)(x1.op_Implicit())));
          }
       }
 
@@ -176,7 +176,7 @@ namespace ROOTNET
          using (var x2 = new NetStringToConstCPP(asOfVers))
          using (var x3 = new NetStringToConstCPP(removedFromVers))
          {
-            global::Module1.brw((global::TObject*)(_instance), ((sbyte*)(x1.op_Implicit())), ((sbyte*)(x2.op_Implicit())), ((sbyte*)(x3.op_Implicit())));
+            global::Module1.TObject_Obsolete((global::TObject*)(_instance), ((sbyte*)(x1.op_Implicit())), ((sbyte*)(x2.op_Implicit())), ((sbyte*)(x3.op_Implicit())));
          }
       }
 
@@ -187,12 +187,12 @@ namespace ROOTNET
 
       public virtual unsafe Int32 ReadBasketBuffers(Int64 pos, Int32 len, ROOTNET.Interface.NTFile file)
       {
-         return global::Module1.bst(((global::TBasket*)(_instance)), ((Int64)(pos)), ((Int32)(len)), (((global::TFile*)(file == null ? ((void*)(0)) : file.CPP_Instance_TFile()))));
+         return global::Module1.TBasket_ReadBasketBuffers(((global::TBasket*)(_instance)), ((Int64)(pos)), ((Int32)(len)), (((global::TFile*)(file == null ? ((void*)(0)) : file.CPP_Instance_TFile()))));
       }
 
       public virtual unsafe Int32 ReadBasketBytes(Int64 pos, ROOTNET.Interface.NTFile file)
       {
-         return global::Module1.bsu(((global::TBasket*)(_instance)), ((Int64)(pos)), (((global::TFile*)(file == null ? ((void*)(0)) : file.CPP_Instance_TFile()))));
+         return global::Module1.TBasket_ReadBasketBytes(((global::TBasket*)(_instance)), ((Int64)(pos)), (((global::TFile*)(file == null ? ((void*)(0)) : file.CPP_Instance_TFile()))));
       }
 
       public virtual unsafe void ResetBit(UInt32 f)
@@ -202,7 +202,7 @@ namespace ROOTNET
 
       public virtual unsafe void SetBit(UInt32 f, [MarshalAs(UnmanagedType.U1)]Boolean set)
       {
-         global::Module1.akw(((global::TObject*)(_instance)), f, set);
+         global::Module1.TObject_SetBit(((global::TObject*)(_instance)), f, set);
       }
 
       public virtual unsafe void SetBit(UInt32 f)
@@ -217,7 +217,7 @@ namespace ROOTNET
 
       public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
       {
-         global::Module1.bry(((void*)(((global::TObject*)(obj.CPP_Instance_TObject())))));
+         global::Module1.TObject_SetDtorOnly(((void*)(((global::TObject*)(obj.CPP_Instance_TObject())))));
       }
 
       public virtual unsafe void SetMotherDir(ROOTNET.Interface.NTDirectory dir)
@@ -232,12 +232,12 @@ namespace ROOTNET
 
       public static void SetObjectStat([MarshalAs(UnmanagedType.U1)]Boolean stat)
       {
-         global::Module1.bsa(stat);
+         global::Module1.TObject_SetObjectStat(stat);
       }
 
       public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
       {
-         global::Module1.bta(((global::TBasket*)(_instance)), (((global::TBuffer*)(b == null ? ((void*)(0)) : b.CPP_Instance_TBuffer()))));
+         global::Module1.TBasket_StreamerNVirtual(((global::TBasket*)(_instance)), (((global::TBuffer*)(b == null ? ((void*)(0)) : b.CPP_Instance_TBuffer()))));
       }
 
       [return: MarshalAs(UnmanagedType.U1)]
@@ -274,13 +274,13 @@ namespace ROOTNET
       
       public virtual unsafe Int32 BufferSize { get { return  ((Int32)(((global::TBasket*)(_instance))->fBufferSize)); }  }
       
-      public virtual unsafe Int16 Cycle { get { return  (Int16)(global::Module1.bse(((global::TKey*)(_instance)))); }  }
+      public virtual unsafe Int16 Cycle { get { return  (Int16)(global::Module1.TKey_GetCycle(((global::TKey*)(_instance)))); }  }
       
       public virtual unsafe CPPArrayint Displacement { get { return  new CPPArrayint((Int32)(((global::TBasket*)(_instance))->fDisplacement)); }  }
       
       public virtual unsafe CPPArrayint EntryOffset { get { return  new CPPArrayint((Int32)(((global::TBasket*)(_instance))->fEntryOffset)); }  }
       
-      public virtual unsafe Int16 Keep_GetSetProperty { get { return  (Int16)(global::Module1.bsg(((global::TKey*)(_instance)))); }  }
+      public virtual unsafe Int16 Keep_GetSetProperty { get { return  (Int16)(global::Module1.TKey_GetKeep(((global::TKey*)(_instance)))); }  }
       
       public virtual unsafe Int32 Keylen { get { return  ((Int32)(((global::TKey*)(_instance))->fKeylen)); }  }
       
@@ -297,8 +297,8 @@ namespace ROOTNET
       public virtual unsafe Int32 NevBufSize { get { return  ((Int32)(((global::TBasket*)(_instance))->fNevBufSize)); }	set { ((global::TBasket*)(_instance))->fNevBufSize = value; }
 		}
 		
-      public virtual Boolean ObjectStat	{ [return: MarshalAs(UnmanagedType.U1)] get { return  global::Module1.brz(); }
-		[param: MarshalAs(UnmanagedType.U1)] set { global::Module1.bsa(value); }
+      public virtual Boolean ObjectStat	{ [return: MarshalAs(UnmanagedType.U1)] get { return  global::Module1.TObject_GetObjectStat(); }
+		[param: MarshalAs(UnmanagedType.U1)] set { global::Module1.TObject_SetObjectStat(value); }
 		}
 		
       public virtual unsafe Int32 Objlen { get { return  ((Int32)(((global::TKey*)(_instance))->fObjlen)); }  }

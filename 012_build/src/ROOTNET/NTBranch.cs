@@ -29,13 +29,13 @@ namespace ROOTNET
       {
          using (var x1 = new NetStringToConstCPP(method))
          {
-            global::Module1.bru(((global::TObject*)(_instance)), ((sbyte*)(x1.op_Implicit())));
+            global::Module1.TObject_AbstractMethod(((global::TObject*)(_instance)), ((sbyte*)(x1.op_Implicit())));
          }
       }
 
       public static unsafe String Class_Name()
       {
-         return new String(global::Module1.buj());
+         return new String(global::Module1.TBranch_Class_Name());
       }
 
       public static Int16 Class_Version()
@@ -60,22 +60,22 @@ namespace ROOTNET
 
       public static void Dictionary()
       {
-         global::Module1.buk();
+         global::Module1.TBranch_Dictionary();
       }
 
       public virtual unsafe void ExpandBasketArrays()
       {
-         global::Module1.btt(((global::TBranch*)(_instance)));
+         global::Module1.TBranch_ExpandBasketArrays(((global::TBranch*)(_instance)));
       }
 
       public virtual unsafe Int32 FlushBaskets()
       {
-         return global::Module1.btu(((global::TBranch*)(_instance)));
+         return global::Module1.TBranch_FlushBaskets(((global::TBranch*)(_instance)));
       }
 
       public virtual unsafe Int32 FlushOneBasket(UInt32 which)
       {
-         return global::Module1.btv(((global::TBranch*)(_instance)), which);
+         return global::Module1.TBranch_FlushOneBasket(((global::TBranch*)(_instance)), which);
       }
 
       public virtual unsafe CPPArrayint GetBasketBytes()
@@ -104,7 +104,7 @@ namespace ROOTNET
       }
       public static Int32 GetDtorOnly()
       {
-         return global::Module1.brx();
+         return global::Module1.TObject_GetDtorOnly();
       }
       public virtual unsafe Int64 GetEntries()
       {
@@ -138,7 +138,7 @@ namespace ROOTNET
       [return: MarshalAs(UnmanagedType.U1)]
       public static Boolean GetObjectStat()
       {
-         return global::Module1.brz();
+         return global::Module1.TObject_GetObjectStat();
       }
       public virtual unsafe Int32 GetOffset()
       {
@@ -160,14 +160,14 @@ namespace ROOTNET
       {
          using (var x1 = new NetStringToConstCPP(option))
          {
-            return (Int64)(global::Module1.bty(((global::TBranch*)(_instance)), ((sbyte*)(x1.op_Implicit()))));
+            return (Int64)(global::Module1.TBranch_GetTotBytes(((global::TBranch*)(_instance)), ((sbyte*)(x1.op_Implicit()))));
          }
       }
       public virtual unsafe Int64 GetTotalSize([MarshalAs(UnmanagedType.LPStr)] String option)
       {
          using (var x1 = new NetStringToConstCPP(option))
          {
-            return (Int64)(global::Module1.btx(((global::TBranch*)(_instance)), ((sbyte*)(x1.op_Implicit()))));
+            return (Int64)(global::Module1.TBranch_GetTotalSize(((global::TBranch*)(_instance)), ((sbyte*)(x1.op_Implicit()))));
          }
       }
       public virtual unsafe ROOTNET.Interface.NTTree GetTree()
@@ -182,16 +182,16 @@ namespace ROOTNET
       {
          using (var x1 = new NetStringToConstCPP(option))
          {
-            return (Int64)(global::Module1.btz(((global::TBranch*)(_instance)), ((sbyte*)(x1.op_Implicit()))));
+            return (Int64)(global::Module1.TBranch_GetZipBytes(((global::TBranch*)(_instance)), ((sbyte*)(x1.op_Implicit()))));
          }
       }
       public static Int32 ImplFileLine()
       {
-         return global::Module1.bum();
+         return global::Module1.TBranch_ImplFileLine();
       }
       public static unsafe String ImplFileName()
       {
-         return new String(global::Module1.bun());
+         return new String(global::Module1.TBranch_ImplFileName());
       }
       public virtual unsafe void InvertBit(UInt32 f)
       {
@@ -201,7 +201,7 @@ namespace ROOTNET
       [return: MarshalAs(UnmanagedType.U1)]
       public virtual unsafe Boolean IsAutoDelete()
       {
-         return global::Module1.buc(((global::TBranch*)(_instance)));
+         return global::Module1.TBranch_IsAutoDelete(((global::TBranch*)(_instance)));
       }
 
       [return: MarshalAs(UnmanagedType.U1)]
@@ -220,7 +220,7 @@ namespace ROOTNET
       {
          using (var x1 = new NetStringToConstCPP(method))
          {
-            global::Module1.brv(((global::TObject*)(_instance)), ((sbyte*)(x1.op_Implicit())));
+            global::Module1.TObject_MayNotUse(((global::TObject*)(_instance)), ((sbyte*)(x1.op_Implicit())));
          }
       }
 
@@ -230,7 +230,7 @@ namespace ROOTNET
          using (var x2 = new NetStringToConstCPP(asOfVers))
          using (var x3 = new NetStringToConstCPP(removedFromVers))
          {
-            global::Module1.brw((global::TObject*)(_instance), ((sbyte*)(x1.op_Implicit())), ((sbyte*)(x2.op_Implicit())), ((sbyte*)(x3.op_Implicit())));
+            global::Module1.TObject_Obsolete((global::TObject*)(_instance), ((sbyte*)(x1.op_Implicit())), ((sbyte*)(x2.op_Implicit())), ((sbyte*)(x3.op_Implicit())));
          }
       }
 
@@ -241,12 +241,12 @@ namespace ROOTNET
 
       public static void ResetCount()
       {
-         global::Module1.buh();
+         global::Module1.TBranch_ResetCount();
       }
 
       public virtual unsafe void SetBit(UInt32 f, [MarshalAs(UnmanagedType.U1)]Boolean set)
       {
-         global::Module1.akw(((global::TObject*)(_instance)), f, set);
+         global::Module1.TObject_SetBit(((global::TObject*)(_instance)), f, set);
       }
 
       public virtual unsafe void SetBit(UInt32 f)
@@ -256,47 +256,47 @@ namespace ROOTNET
 
       public virtual unsafe void SetCompressionAlgorithm(Int32 algorithm)
       {
-         global::Module1.bud(((global::TBranch*)(_instance)), algorithm);
+         global::Module1.TBranch_SetCompressionAlgorithm(((global::TBranch*)(_instance)), algorithm);
       }
 
       public virtual unsafe void SetCompressionAlgorithm()
       {
-         global::Module1.bud(((global::TBranch*)(_instance)), 0);
+         global::Module1.TBranch_SetCompressionAlgorithm(((global::TBranch*)(_instance)), 0);
       }
 
       public virtual unsafe void SetCompressionLevel(Int32 level)
       {
-         global::Module1.bue(((global::TBranch*)(_instance)), level);
+         global::Module1.TBranch_SetCompressionLevel(((global::TBranch*)(_instance)), level);
       }
 
       public virtual unsafe void SetCompressionLevel()
       {
-         global::Module1.bue(((global::TBranch*)(_instance)), 1);
+         global::Module1.TBranch_SetCompressionLevel(((global::TBranch*)(_instance)), 1);
       }
 
       public virtual unsafe void SetCompressionSettings(Int32 settings)
       {
-         global::Module1.bug(((global::TBranch*)(_instance)), settings);
+         global::Module1.TBranch_SetCompressionSettings(((global::TBranch*)(_instance)), settings);
       }
 
       public virtual unsafe void SetCompressionSettings()
       {
-         global::Module1.bug(((global::TBranch*)(_instance)), 1);
+         global::Module1.TBranch_SetCompressionSettings(((global::TBranch*)(_instance)), 1);
       }
 
       public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
       {
-         global::Module1.bry(((void*)(((global::TObject*)(obj.CPP_Instance_TObject())))));
+         global::Module1.TObject_SetDtorOnly(((void*)(((global::TObject*)(obj.CPP_Instance_TObject())))));
       }
 
       public static void SetObjectStat([MarshalAs(UnmanagedType.U1)]Boolean stat)
       {
-         global::Module1.bsa(stat);
+         global::Module1.TObject_SetObjectStat(stat);
       }
 
       public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
       {
-         global::Module1.bul(((global::TBranch*)(_instance)), (((global::TBuffer*)(b == null ? ((void*)(0)) : b.CPP_Instance_TBuffer()))));
+         global::Module1.TBranch_StreamerNVirtual(((global::TBranch*)(_instance)), (((global::TBuffer*)(b == null ? ((void*)(0)) : b.CPP_Instance_TBuffer()))));
       }
 
       [return: MarshalAs(UnmanagedType.U1)]
@@ -336,15 +336,15 @@ namespace ROOTNET
       public virtual unsafe UInt32 Bit    {  set   { ((global::TObject*)(_instance))->fBits |= ((Int32)(value & 16777215)); }  }
       
       public virtual unsafe Int32 CompressionAlgorithm	{	get { return ((Int32)(((((Int32)(((global::TBranch*)(_instance))->fCompress)) < 0) ? ((Int32)(-1)) : ((Int32)(((Int32)(((global::TBranch*)(_instance))->fCompress)) / 100)))));	}
-		set { global::Module1.bud(((global::TBranch*)(_instance)), value); }
+		set { global::Module1.TBranch_SetCompressionAlgorithm(((global::TBranch*)(_instance)), value); }
 		}
 		
       public virtual unsafe Int32 CompressionLevel	{	get { return ((Int32)(((((Int32)(((global::TBranch*)(_instance))->fCompress)) < 0) ? ((Int32)(-1)) : ((Int32)(((Int32)(((global::TBranch*)(_instance))->fCompress)) % 100)))));	}
-		set { global::Module1.bue(((global::TBranch*)(_instance)), value); }
+		set { global::Module1.TBranch_SetCompressionLevel(((global::TBranch*)(_instance)), value); }
 		}
 		
       public virtual unsafe Int32 CompressionSettings	{	get { return ((Int32)(((((Int32)(((global::TBranch*)(_instance))->fCompress)) < 0) ? ((Int32)(-1)) : ((Int32)(((Int32)(((global::TBranch*)(_instance))->fCompress)))))));	}
-		set { global::Module1.bug(((global::TBranch*)(_instance)), value); }
+		set { global::Module1.TBranch_SetCompressionSettings(((global::TBranch*)(_instance)), value); }
 		}
 		
       public virtual unsafe ROOTNET.Interface.NTDirectory Directory { get { return  ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDirectory>((Int32)(((global::TBranch*)(_instance))->fDirectory)); }  }
@@ -363,8 +363,8 @@ namespace ROOTNET
       
       public virtual unsafe Int32 Nleaves { get { return  ((Int32)(((global::TBranch*)(_instance))->fNleaves)); }  }
       
-      public virtual Boolean ObjectStat	{ [return: MarshalAs(UnmanagedType.U1)] get { return  global::Module1.brz(); }
-		[param: MarshalAs(UnmanagedType.U1)] set { global::Module1.bsa(value); }
+      public virtual Boolean ObjectStat	{ [return: MarshalAs(UnmanagedType.U1)] get { return  global::Module1.TObject_GetObjectStat(); }
+		[param: MarshalAs(UnmanagedType.U1)] set { global::Module1.TObject_SetObjectStat(value); }
 		}
 		
       public virtual unsafe Int32 Offset { get { return  ((Int32)(((global::TBranch*)(_instance))->fOffset)); }  }

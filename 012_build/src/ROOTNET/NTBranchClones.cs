@@ -28,14 +28,14 @@ namespace ROOTNET
       public virtual unsafe void AbstractMethod(string method)
       {
          using (var __method__1 = new ROOTNET.Utility.NetStringToConstCPP(method))
-         global::Module1.bru((global::TObject*)_instance, __method__1.op_Implicit());
+         global::Module1.TObject_AbstractMethod((global::TObject*)_instance, __method__1.op_Implicit());
       }
       /// <summary>
       /// <para>Returns name of class to which the object belongs.</para>
       /// </summary>
       public static unsafe string Class_Name()
       { 
-         return new string(global::Module1.bur());
+         return new string(global::Module1.TBranchClones_Class_Name());
       }
       /// <summary>
       /// <para>Returns class version identifier.</para>
@@ -57,14 +57,14 @@ namespace ROOTNET
       /// </summary>
       public static void Dictionary()
       {
-         global::Module1.bus();
+         global::Module1.TBranchClones_Dictionary();
       }
       /// <summary>
       /// <para>Increase the size of the basket arrays.</para>
       /// </summary>
       public virtual unsafe void ExpandBasketArrays()
       {
-         global::Module1.btt((global::TBranch*)_instance);
+         global::Module1.TBranch_ExpandBasketArrays((global::TBranch*)_instance);
       }
       /// <summary>
       /// <para>Flush the entries in the buffer.</para>
@@ -72,7 +72,7 @@ namespace ROOTNET
       /// </summary>
       public virtual unsafe int FlushBaskets()
       {
-         return global::Module1.btu((global::TBranch*)_instance);
+         return global::Module1.TBranch_FlushBaskets((global::TBranch*)_instance);
       }
       /// <summary>
       /// <para>Force writing the basket `which` to the file.</para>
@@ -80,7 +80,7 @@ namespace ROOTNET
       /// <param name="which">index of the basket</param>
       public virtual unsafe int FlushOneBasket(uint which)
       {
-         return global::Module1.btv((global::TBranch*)_instance, which);
+         return global::Module1.TBranch_FlushOneBasket((global::TBranch*)_instance, which);
       }
       /// <summary>
       /// <para>Accessor.</para>
@@ -144,7 +144,7 @@ namespace ROOTNET
       /// </summary>
       public static int GetDtorOnly()
       {
-         return global::Module1.brx();
+         return global::Module1.TObject_GetDtorOnly();
       }
       /// <summary>
       /// Return the number of entries in this branch.
@@ -212,7 +212,7 @@ namespace ROOTNET
       [return: MarshalAs(UnmanagedType.U1)]
       public static bool GetObjectStat()
       {
-         return global::Module1.brz();
+         return global::Module1.TObject_GetObjectStat();
       }
       /// <summary>
       /// <para>Return offset of this branch</para>
@@ -252,7 +252,7 @@ namespace ROOTNET
       public virtual unsafe long GetTotBytes(string option)
       {
          using (var __option__1 = new ROOTNET.Utility.NetStringToConstCPP(option))
-         return (long) global::Module1.bty((global::TBranch*)_instance, __option__1.op_Implicit());
+         return (long) global::Module1.TBranch_GetTotBytes((global::TBranch*)_instance, __option__1.op_Implicit());
       }
       /// <summary>
       /// Return total number of bytes in the branch (excluding current buffer).
@@ -261,7 +261,7 @@ namespace ROOTNET
       public virtual unsafe long GetTotalSize(string option)
       {
          using (var __option__1 = new ROOTNET.Utility.NetStringToConstCPP(option))
-         return (long) global::Module1.btx((global::TBranch*)_instance, __option__1.op_Implicit());
+         return (long) global::Module1.TBranch_GetTotalSize((global::TBranch*)_instance, __option__1.op_Implicit());
       }
       /// <summary>
       /// <para>Return a pointer to this branch`s TTree parent.</para>
@@ -284,21 +284,21 @@ namespace ROOTNET
       public virtual unsafe long GetZipBytes(string option)
       {
          using (var __option__1 = new ROOTNET.Utility.NetStringToConstCPP(option))
-         return  (long) global::Module1.btz((global::TBranch*)_instance, __option__1.op_Implicit());
+         return  (long) global::Module1.TBranch_GetZipBytes((global::TBranch*)_instance, __option__1.op_Implicit());
       }
       /// <summary>
       /// Return the ImplFileLine()
       /// </summary>
       public static int ImplFileLine()
       {
-         return global::Module1.buu();
+         return global::Module1.TBranchClones_ImplFileLine();
       }
       /// <summary>
       /// Return the ImplFileName()
       /// </summary>
       public static unsafe string ImplFileName()
       {
-         return new string(global::Module1.buv());
+         return new string(global::Module1.TBranchClones_ImplFileName());
       }
       /// <summary>
       /// <para>Invert bits set in the field.</para>
@@ -314,7 +314,7 @@ namespace ROOTNET
       [return: MarshalAs(UnmanagedType.U1)]
       public virtual unsafe bool IsAutoDelete()
       {
-         return global::Module1.buc((global::TBranch*)_instance);
+         return global::Module1.TBranch_IsAutoDelete((global::TBranch*)_instance);
       }
       /// <summary>
       /// <para>Tell if the object is on the heap.</para>
@@ -345,7 +345,7 @@ namespace ROOTNET
       public virtual unsafe void MayNotUse(string method)
       {
          using (var __method__1 = new ROOTNET.Utility.NetStringToConstCPP(method))
-         global::Module1.brv((global::TObject*)_instance, __method__1.op_Implicit());
+         global::Module1.TObject_MayNotUse((global::TObject*)_instance, __method__1.op_Implicit());
       }
       /// <summary>
       /// <para>Use this method to declare a method obsolete.</para>
@@ -357,7 +357,7 @@ namespace ROOTNET
          using (var __method__1 = new ROOTNET.Utility.NetStringToConstCPP(method))
          using (var __asOfVers__2 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
          using (var __removedFromVers__3 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
-         global::Module1.brw((global::TObject*)_instance, __method__1.op_Implicit(), __asOfVers__2.op_Implicit(), __removedFromVers__3.op_Implicit());
+         global::Module1.TObject_Obsolete((global::TObject*)_instance, __method__1.op_Implicit(), __asOfVers__2.op_Implicit(), __removedFromVers__3.op_Implicit());
       }
       /// <summary>
       /// <para>Reset bits set in the field.</para>
@@ -372,7 +372,7 @@ namespace ROOTNET
       /// </summary>
       public static void ResetCount()
       {
-         global::Module1.buh();
+         global::Module1.TBranch_ResetCount();
       }
       /// <summary>
       /// <para>Set or unset the user status bits as specified in the f argument.</para>
@@ -382,7 +382,7 @@ namespace ROOTNET
       /// <param name="set">set the bits if true, reset the bits if false</param>
       public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set)
       {
-         global::Module1.akw((global::TObject*)_instance, f, set);
+         global::Module1.TObject_SetBit((global::TObject*)_instance, f, set);
       }
       /// <summary>
       /// <para>Set a user status bit in this object.</para>
@@ -397,49 +397,49 @@ namespace ROOTNET
       /// </summary>
       public virtual unsafe void SetCompressionAlgorithm(int algorithm)
       {
-         global::Module1.bud((global::TBranch*)_instance, algorithm);
+         global::Module1.TBranch_SetCompressionAlgorithm((global::TBranch*)_instance, algorithm);
       }
       /// <summary>
       /// <para>Set compression algorithm to 0.</para>
       /// </summary>
       public virtual unsafe void SetCompressionAlgorithm()
       {
-         global::Module1.bud((global::TBranch*)_instance, 0);
+         global::Module1.TBranch_SetCompressionAlgorithm((global::TBranch*)_instance, 0);
       }
       /// <summary>
       /// <para>Set compression level.</para>
       /// </summary>
       public virtual unsafe void SetCompressionLevel(int level)
       {
-         global::Module1.bue((global::TBranch*)_instance, level);
+         global::Module1.TBranch_SetCompressionLevel((global::TBranch*)_instance, level);
       }
       /// <summary>
       /// <para>Set compression level to 1.</para>
       /// </summary>
       public virtual unsafe void SetCompressionLevel()
       {
-         global::Module1.bue((global::TBranch*)_instance, 1);
+         global::Module1.TBranch_SetCompressionLevel((global::TBranch*)_instance, 1);
       }
       /// <summary>
       /// <para>Set compression settings.</para>
       /// </summary>
       public virtual unsafe void SetCompressionSettings(int settings)
       {
-         global::Module1.bug((global::TBranch*)_instance, settings);
+         global::Module1.TBranch_SetCompressionSettings((global::TBranch*)_instance, settings);
       }
       /// <summary>
       /// <para>Set compression settings to 1.</para>
       /// </summary>
       public virtual unsafe void SetCompressionSettings()
       {
-         global::Module1.bug((global::TBranch*)_instance, 1);
+         global::Module1.TBranch_SetCompressionSettings((global::TBranch*)_instance, 1);
       }
       /// <summary>
       /// <para>Set destructor-only mode for the given object.</para>
       /// </summary>
       public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
       {
-         global::Module1.bry((void*)obj.CPP_Instance_TObject());
+         global::Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());
       }
       /// <summary>
       /// <para>Set or unset global switch that disables the object counting mechanism.</para>
@@ -448,7 +448,7 @@ namespace ROOTNET
       /// <param name="stat">if true enable object class counting, if false disable</param>
       public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
       {
-         global::Module1.bsa(stat);
+         global::Module1.TObject_SetObjectStat(stat);
       }
       /// <summary>
       /// <para>Stream the object's contents to or from a buffer.</para>
@@ -462,7 +462,7 @@ namespace ROOTNET
          } else {
             __b__0 = (global::TBuffer*)b.CPP_Instance_TBuffer();
          }
-         global::Module1.but(_instance, __b__0);
+         global::Module1.TBranchClones_StreamerNVirtual(_instance, __b__0);
       }
       /// <summary>
       /// <para>Return true if the specified user status bits are set.</para>
@@ -523,7 +523,7 @@ namespace ROOTNET
             return compress / 100;
          }
          set{
-            global::Module1.bud((global::TBranch*)_instance, value);
+            global::Module1.TBranch_SetCompressionAlgorithm((global::TBranch*)_instance, value);
          }
       }
       /// <summary>
@@ -541,7 +541,7 @@ namespace ROOTNET
             return compress % 100;
          }
          set{
-            global::Module1.bue((global::TBranch*)_instance, value);
+            global::Module1.TBranch_SetCompressionLevel((global::TBranch*)_instance, value);
          }
       }
       /// <summary>
@@ -559,7 +559,7 @@ namespace ROOTNET
             return compress;
          }
          set{
-            global::Module1.bug((global::TBranch*)_instance, value);
+            global::Module1.TBranch_SetCompressionSettings((global::TBranch*)_instance, value);
          }
       }
       /// <summary>
@@ -664,10 +664,10 @@ namespace ROOTNET
       /// </summary>
       public virtual bool ObjectStat{
          [return: MarshalAs(UnmanagedType.U1)]get{
-            return global::Module1.brz();
+            return global::Module1.TObject_GetObjectStat();
          }
          [param: MarshalAs(UnmanagedType.U1)]set{
-            global::Module1.bsa(value);
+            global::Module1.TObject_SetObjectStat(value);
          }
       }
       /// <summary>

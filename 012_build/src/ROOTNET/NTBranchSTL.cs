@@ -37,13 +37,13 @@ namespace ROOTNET
             NetStringToConstCPP tempmethod;
             using (tempmethod = new NetStringToConstCPP(method))
             {
-                Module1.bru(((TObject*)(_instance)), tempmethod.op_Implicit());
+                Module1.TObject_AbstractMethod(((TObject*)(_instance)), tempmethod.op_Implicit());
             }
         }
         
         public static unsafe string Class_Name()
         {
-            return new string(Module1.bwa());
+            return new string(Module1.TBranchSTL_Class_Name());
         }
         
         public static short Class_Version()
@@ -68,22 +68,22 @@ namespace ROOTNET
         
         public static void Dictionary()
         {
-            Module1.bwb();
+            Module1.TBranchSTL_Dictionary();
         }
         
         public virtual unsafe void ExpandBasketArrays()
         {
-            Module1.btt(((TBranch*)(_instance)));
+            Module1.TBranch_ExpandBasketArrays(((TBranch*)(_instance)));
         }
         
         public virtual unsafe int FlushBaskets()
         {
-            return Module1.btu(((TBranch*)(_instance)));
+            return Module1.TBranch_FlushBaskets(((TBranch*)(_instance)));
         }
         
         public virtual unsafe int FlushOneBasket(uint which)
         {
-            return Module1.btv(((TBranch*)(_instance)), which);
+            return Module1.TBranch_FlushOneBasket(((TBranch*)(_instance)), which);
         }
         
         public virtual unsafe CPPArrayint GetBasketBytes()
@@ -155,7 +155,7 @@ namespace ROOTNET
         
         public static int GetDtorOnly()
         {
-            return Module1.brx();
+            return Module1.TObject_GetDtorOnly();
         }
         
         public virtual unsafe long GetEntries()
@@ -207,7 +207,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat()
         {
-            return Module1.brz();
+            return Module1.TObject_GetObjectStat();
         }
         
         public virtual unsafe int GetOffset()
@@ -236,7 +236,7 @@ namespace ROOTNET
             long unused;
             using (tempoption = new NetStringToConstCPP(option))
             {
-                unused = Module1.bty(((TBranch*)(_instance)), tempoption.op_Implicit());
+                unused = Module1.TBranch_GetTotBytes(((TBranch*)(_instance)), tempoption.op_Implicit());
             }
             return unused;
         }
@@ -247,7 +247,7 @@ namespace ROOTNET
             long unused;
             using (tempoption = new NetStringToConstCPP(option))
             {
-                unused = Module1.btx(((TBranch*)(_instance)), tempoption.op_Implicit());
+                unused = Module1.TBranch_GetTotalSize(((TBranch*)(_instance)), tempoption.op_Implicit());
             }
             return unused;
         }
@@ -272,19 +272,19 @@ namespace ROOTNET
             long unused;
             using (tempoption = new NetStringToConstCPP(option))
             {
-                unused = Module1.btz(((TBranch*)(_instance)), tempoption.op_Implicit());
+                unused = Module1.TBranch_GetZipBytes(((TBranch*)(_instance)), tempoption.op_Implicit());
             }
             return unused;
         }
         
         public static int ImplFileLine()
         {
-            return Module1.bwd();
+            return Module1.TBranchSTL_ImplFileLine();
         }
         
         public static unsafe string ImplFileName()
         {
-            return new string(Module1.bwe());
+            return new string(Module1.TBranchSTL_ImplFileName());
         }
         
         public virtual unsafe void InvertBit(uint f)
@@ -297,7 +297,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool IsAutoDelete()
         {
-            return Module1.buc(((TBranch*)(_instance)));
+            return Module1.TBranch_IsAutoDelete(((TBranch*)(_instance)));
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -321,7 +321,7 @@ namespace ROOTNET
             NetStringToConstCPP tempmethod;
             using (tempmethod = new NetStringToConstCPP(method))
             {
-                Module1.brv(((TObject*)(_instance)), tempmethod.op_Implicit());
+                Module1.TObject_MayNotUse(((TObject*)(_instance)), tempmethod.op_Implicit());
             }
         }
         
@@ -336,7 +336,7 @@ namespace ROOTNET
                 {
                     using (tempremovedFromVers = new NetStringToConstCPP(removedFromVers))
                     {
-                        Module1.brw(((TObject*)(_instance)), tempmethod.op_Implicit(), tempasOfVers.op_Implicit(), tempremovedFromVers.op_Implicit());
+                        Module1.TObject_Obsolete(((TObject*)(_instance)), tempmethod.op_Implicit(), tempasOfVers.op_Implicit(), tempremovedFromVers.op_Implicit());
                     }
                 }
             }
@@ -356,12 +356,12 @@ namespace ROOTNET
         
         public static void ResetCount()
         {
-            Module1.buh();
+            Module1.TBranch_ResetCount();
         }
         
         public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set)
         {
-            Module1.akw(((TObject*)(_instance)), f, set);
+            Module1.TObject_SetBit(((TObject*)(_instance)), f, set);
         }
         
         public virtual unsafe void SetBit(uint f)
@@ -373,42 +373,42 @@ namespace ROOTNET
         
         public virtual unsafe void SetCompressionAlgorithm(int algorithm)
         {
-            Module1.bud(((TBranch*)(_instance)), algorithm);
+            Module1.TBranch_SetCompressionAlgorithm(((TBranch*)(_instance)), algorithm);
         }
         
         public virtual unsafe void SetCompressionAlgorithm()
         {
-            Module1.bud(((TBranch*)(_instance)), 0);
+            Module1.TBranch_SetCompressionAlgorithm(((TBranch*)(_instance)), 0);
         }
         
         public virtual unsafe void SetCompressionLevel(int level)
         {
-            Module1.bue(((TBranch*)(_instance)), level);
+            Module1.TBranch_SetCompressionLevel(((TBranch*)(_instance)), level);
         }
         
         public virtual unsafe void SetCompressionLevel()
         {
-            Module1.bue(((TBranch*)(_instance)), 1);
+            Module1.TBranch_SetCompressionLevel(((TBranch*)(_instance)), 1);
         }
         
         public virtual unsafe void SetCompressionSettings(int settings)
         {
-            Module1.bug(((TBranch*)(_instance)), settings);
+            Module1.TBranch_SetCompressionSettings(((TBranch*)(_instance)), settings);
         }
         
         public virtual unsafe void SetCompressionSettings()
         {
-            Module1.bug(((TBranch*)(_instance)), 1);
+            Module1.TBranch_SetCompressionSettings(((TBranch*)(_instance)), 1);
         }
         
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
-            Module1.bry(((void*)(obj.CPP_Instance_TObject())));
+            Module1.TObject_SetDtorOnly(((void*)(obj.CPP_Instance_TObject())));
         }
         
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
         {
-            Module1.bsa(stat);
+            Module1.TObject_SetObjectStat(stat);
         }
         
         public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
@@ -422,7 +422,7 @@ namespace ROOTNET
             {
                 SplitLevel = ((TBuffer*)(b.CPP_Instance_TBuffer()));
             }
-            Module1.bwc(_instance, SplitLevel);
+            Module1.TBranchSTL_StreamerNVirtual(_instance, SplitLevel);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -503,7 +503,7 @@ namespace ROOTNET
             }
             set
             {
-                Module1.bud(((TBranch*)(_instance)), value);
+                Module1.TBranch_SetCompressionAlgorithm(((TBranch*)(_instance)), value);
             }
         }
         
@@ -526,7 +526,7 @@ namespace ROOTNET
             }
             set
             {
-                Module1.bue(((TBranch*)(_instance)), value);
+                Module1.TBranch_SetCompressionLevel(((TBranch*)(_instance)), value);
             }
         }
         
@@ -549,7 +549,7 @@ namespace ROOTNET
             }
             set
             {
-                Module1.bug(((TBranch*)(_instance)), value);
+                Module1.TBranch_SetCompressionSettings(((TBranch*)(_instance)), value);
             }
         }
         
@@ -640,12 +640,12 @@ namespace ROOTNET
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.brz();
+                return Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bsa(value);
+                Module1.TObject_SetObjectStat(value);
             }
         }
         

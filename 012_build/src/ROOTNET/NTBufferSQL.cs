@@ -32,13 +32,13 @@ namespace ROOTNET
             NetStringToConstCPP tempmethod;
             using (tempmethod = new NetStringToConstCPP(method))
             {
-                Module1.bru(((TObject*)(_instance)), tempmethod.op_Implicit());
+                Module1.TObject_AbstractMethod(((TObject*)(_instance)), tempmethod.op_Implicit());
             }
         }
         
         public virtual unsafe void AutoExpand(int size_needed)
         {
-            Module1.bwm(((TBuffer*)(_instance)), size_needed);
+            Module1.TBuffer_AutoExpand(((TBuffer*)(_instance)), size_needed);
         }
         
         public virtual unsafe CPPArraychar Buffer()
@@ -53,7 +53,7 @@ namespace ROOTNET
         
         public static unsafe string Class_Name()
         {
-            return new string(Module1.bwv());
+            return new string(Module1.TBufferSQL_Class_Name());
         }
         
         public static short Class_Version()
@@ -73,17 +73,17 @@ namespace ROOTNET
         
         public static void Dictionary()
         {
-            Module1.bww();
+            Module1.TBufferSQL_Dictionary();
         }
         
         public virtual unsafe void Expand(int newsize, [MarshalAs(UnmanagedType.U1)] bool copy)
         {
-            Module1.bwl(((TBuffer*)(_instance)), newsize, copy);
+            Module1.TBuffer_Expand(((TBuffer*)(_instance)), newsize, copy);
         }
         
         public virtual unsafe void Expand(int newsize)
         {
-            Module1.bwl(((TBuffer*)(_instance)), newsize, true);
+            Module1.TBuffer_Expand(((TBuffer*)(_instance)), newsize, true);
         }
         
         public virtual unsafe int GetBufferVersion()
@@ -93,33 +93,33 @@ namespace ROOTNET
         
         public static int GetDtorOnly()
         {
-            return Module1.brx();
+            return Module1.TObject_GetDtorOnly();
         }
         
         public static int GetGlobalReadParam()
         {
-            return Module1.bwq();
+            return Module1.TBuffer_GetGlobalReadParam();
         }
         
         public static int GetGlobalWriteParam()
         {
-            return Module1.bwr();
+            return Module1.TBuffer_GetGlobalWriteParam();
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat()
         {
-            return Module1.brz();
+            return Module1.TObject_GetObjectStat();
         }
         
         public static int ImplFileLine()
         {
-            return Module1.bwy();
+            return Module1.TBufferSQL_ImplFileLine();
         }
         
         public static unsafe string ImplFileName()
         {
-            return new string(Module1.bwz());
+            return new string(Module1.TBufferSQL_ImplFileName());
         }
         
         public virtual unsafe void InvertBit(uint f)
@@ -169,7 +169,7 @@ namespace ROOTNET
             NetStringToConstCPP tempmethod;
             using (tempmethod = new NetStringToConstCPP(method))
             {
-                Module1.brv(((TObject*)(_instance)), tempmethod.op_Implicit());
+                Module1.TObject_MayNotUse(((TObject*)(_instance)), tempmethod.op_Implicit());
             }
         }
         
@@ -184,7 +184,7 @@ namespace ROOTNET
                 {
                     using (tempremovedFromVers = new NetStringToConstCPP(removedFromVers))
                     {
-                        Module1.brw(((TObject*)(_instance)), tempmethod.op_Implicit(), tempasOfVers.op_Implicit(), tempremovedFromVers.op_Implicit());
+                        Module1.TObject_Obsolete(((TObject*)(_instance)), tempmethod.op_Implicit(), tempasOfVers.op_Implicit(), tempremovedFromVers.op_Implicit());
                     }
                 }
             }
@@ -219,12 +219,12 @@ namespace ROOTNET
         
         public virtual unsafe void ResetOffset()
         {
-            Module1.bwt(_instance);
+            Module1.TBufferSQL_ResetOffset(_instance);
         }
         
         public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set)
         {
-            Module1.akw(((TObject*)(_instance)), f, set);
+            Module1.TObject_SetBit(((TObject*)(_instance)), f, set);
         }
         
         public virtual unsafe void SetBit(uint f)
@@ -238,21 +238,21 @@ namespace ROOTNET
         {
             void* SplitLevel;
             SplitLevel = ((void*)(buf.CPP_Instance_TObject()));
-            Module1.bwh(((TBuffer*)(_instance)), SplitLevel, bufsiz, adopt, 0);
+            Module1.TBuffer_SetBuffer(((TBuffer*)(_instance)), SplitLevel, bufsiz, adopt, 0);
         }
         
         public virtual unsafe void SetBuffer(ROOTNET.Interface.NTObject buf, uint bufsiz)
         {
             void* SplitLevel;
             SplitLevel = ((void*)(buf.CPP_Instance_TObject()));
-            Module1.bwh(((TBuffer*)(_instance)), SplitLevel, bufsiz, true, 0);
+            Module1.TBuffer_SetBuffer(((TBuffer*)(_instance)), SplitLevel, bufsiz, true, 0);
         }
         
         public virtual unsafe void SetBuffer(ROOTNET.Interface.NTObject buf)
         {
             void* SplitLevel;
             SplitLevel = ((void*)(buf.CPP_Instance_TObject()));
-            Module1.bwh(((TBuffer*)(_instance)), SplitLevel, 0, true, 0);
+            Module1.TBuffer_SetBuffer(((TBuffer*)(_instance)), SplitLevel, 0, true, 0);
         }
         
         public virtual unsafe void SetBufferOffset(int offset)
@@ -271,22 +271,22 @@ namespace ROOTNET
         
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
-            Module1.bry(((void*)(obj.CPP_Instance_TObject())));
+            Module1.TObject_SetDtorOnly(((void*)(obj.CPP_Instance_TObject())));
         }
         
         public static void SetGlobalReadParam(int mapsize)
         {
-            Module1.bwo(mapsize);
+            Module1.TBuffer_SetGlobalReadParam(mapsize);
         }
         
         public static void SetGlobalWriteParam(int mapsize)
         {
-            Module1.bwp(mapsize);
+            Module1.TBuffer_SetGlobalWriteParam(mapsize);
         }
         
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
         {
-            Module1.bsa(stat);
+            Module1.TObject_SetObjectStat(stat);
         }
         
         public virtual unsafe void SetParent(ROOTNET.Interface.NTObject parent)
@@ -300,22 +300,22 @@ namespace ROOTNET
             {
                 SplitLevel = ((TObject*)(parent.CPP_Instance_TObject()));
             }
-            Module1.bwj(((TBuffer*)(_instance)), SplitLevel);
+            Module1.TBuffer_SetParent(((TBuffer*)(_instance)), SplitLevel);
         }
         
         public virtual unsafe void SetReAllocFunc()
         {
-            Module1.bwi(((TBuffer*)(_instance)), 0);
+            Module1.TBuffer_SetReAllocFunc(((TBuffer*)(_instance)), 0);
         }
         
         public virtual unsafe void SetReadMode()
         {
-            Module1.bwf(((TBuffer*)(_instance)));
+            Module1.TBuffer_SetReadMode(((TBuffer*)(_instance)));
         }
         
         public virtual unsafe void SetWriteMode()
         {
-            Module1.bwg(((TBuffer*)(_instance)));
+            Module1.TBuffer_SetWriteMode(((TBuffer*)(_instance)));
         }
         
         public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
@@ -329,7 +329,7 @@ namespace ROOTNET
             {
                 SplitLevel = ((TBuffer*)(b.CPP_Instance_TBuffer()));
             }
-            Module1.bwx(_instance, SplitLevel);
+            Module1.TBufferSQL_StreamerNVirtual(_instance, SplitLevel);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -407,7 +407,7 @@ namespace ROOTNET
             {
                 void* SplitLevel;
                 SplitLevel = ((void*)(value.CPP_Instance_TObject()));
-                Module1.bwh(((TBuffer*)(_instance)), SplitLevel, 0, true, 0);
+                Module1.TBuffer_SetBuffer(((TBuffer*)(_instance)), SplitLevel, 0, true, 0);
             }
         }
         
@@ -415,11 +415,11 @@ namespace ROOTNET
         {
             get
             {
-                return Module1.bwq();
+                return Module1.TBuffer_GetGlobalReadParam();
             }
             set
             {
-                Module1.bwo(value);
+                Module1.TBuffer_SetGlobalReadParam(value);
             }
         }
         
@@ -427,11 +427,11 @@ namespace ROOTNET
         {
             get
             {
-                return Module1.bwr();
+                return Module1.TBuffer_GetGlobalWriteParam();
             }
             set
             {
-                Module1.bwp(value);
+                Module1.TBuffer_SetGlobalWriteParam(value);
             }
         }
         
@@ -440,12 +440,12 @@ namespace ROOTNET
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return Module1.brz();
+                return Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.bsa(value);
+                Module1.TObject_SetObjectStat(value);
             }
         }
         
@@ -463,7 +463,7 @@ namespace ROOTNET
                 {
                     SplitLevel = ((TObject*)(value.CPP_Instance_TObject()));
                 }
-                Module1.bwj(((TBuffer*)(_instance)), SplitLevel);
+                Module1.TBuffer_SetParent(((TBuffer*)(_instance)), SplitLevel);
             }
         }
     }

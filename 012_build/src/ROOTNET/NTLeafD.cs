@@ -48,7 +48,7 @@ namespace ROOTNET
         {
             using (var method_wrapcs = new NetStringToConstCPP(method))
             {
-                global::Module1.bru((global::TObject*)_instance, method_wrapcs.op_Implicit());
+                global::Module1.TObject_AbstractMethod((global::TObject*)_instance, method_wrapcs.op_Implicit());
 
             }
         }
@@ -63,7 +63,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TLeafD.h:58
         public static unsafe string Class_Name ()
         {
-            return new string(global::Module1.ccl());
+            return new string(global::Module1.TLeafD_Class_Name());
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TLeafD.h:58
         public static unsafe void Dictionary ()
         {
-            global::Module1.ccm();
+            global::Module1.TLeafD_Dictionary();
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:227
         public static int GetDtorOnly ()
         {
-            return global::Module1.brx();
+            return global::Module1.TObject_GetDtorOnly();
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:247
         public static bool GetObjectStat ()
         {
-            return global::Module1.brz();
+            return global::Module1.TObject_GetObjectStat();
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TLeafD.h:58
         public static int ImplFileLine ()
         {
-            return global::Module1.cco();
+            return global::Module1.TLeafD_ImplFileLine();
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TLeafD.h:58
         public static unsafe string ImplFileName ()
         {
-            return new string(global::Module1.ccp());
+            return new string(global::Module1.TLeafD_ImplFileName());
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace ROOTNET
         {
             using (var method_wrapcs = new NetStringToConstCPP(method))
             {
-                global::Module1.brv((global::TObject*)_instance, method_wrapcs.op_Implicit());
+                global::Module1.TObject_MayNotUse((global::TObject*)_instance, method_wrapcs.op_Implicit());
 
             }
         }
@@ -235,7 +235,7 @@ namespace ROOTNET
             {
             using (var removedFromVers_wrapcs = new NetStringToConstCPP(removedFromVers))
             {
-                global::Module1.brw((global::TObject*)_instance, method_wrapcs.op_Implicit(), asOfVers_wrapcs.op_Implicit(), removedFromVers_wrapcs.op_Implicit());
+                global::Module1.TObject_Obsolete((global::TObject*)_instance, method_wrapcs.op_Implicit(), asOfVers_wrapcs.op_Implicit(), removedFromVers_wrapcs.op_Implicit());
 
             }
             }
@@ -253,7 +253,7 @@ namespace ROOTNET
         public virtual unsafe int ResetAddress (ROOTNET.Interface.NTObject add, bool destructor)
         {
             void* __local_ptr_add_0_77927 = ((object)(add)) == null ? null : ((void*)@add.CPP_Instance_TObject());
-            return global::Module1.cbn((global::TLeaf*)_instance, __local_ptr_add_0_77927, destructor);
+            return global::Module1.TLeaf_ResetAddress((global::TLeaf*)_instance, __local_ptr_add_0_77927, destructor);
 
         }
 
@@ -267,7 +267,7 @@ namespace ROOTNET
         public virtual unsafe int ResetAddress (ROOTNET.Interface.NTObject add)
         {
             void* __local_ptr_add_0_77927 = ((object)(add)) == null ? null : ((void*)@add.CPP_Instance_TObject());
-            return global::Module1.cbn((global::TLeaf*)_instance, __local_ptr_add_0_77927, false);
+            return global::Module1.TLeaf_ResetAddress((global::TLeaf*)_instance, __local_ptr_add_0_77927, false);
 
         }
 
@@ -293,7 +293,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:151
         public virtual unsafe void SetBit (uint f, bool set)
         {
-            global::Module1.akw((global::TObject*)_instance, f, set);
+            global::Module1.TObject_SetBit((global::TObject*)_instance, f, set);
 
         }
 
@@ -318,7 +318,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:226
         public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj)
         {
-            global::Module1.bry((void*)obj.CPP_Instance_TObject());
+            global::Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());
 
         }
 
@@ -331,7 +331,7 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:246
         public static void SetObjectStat (bool stat)
         {
-            global::Module1.bsa(stat);
+            global::Module1.TObject_SetObjectStat(stat);
 
         }
 
@@ -353,7 +353,7 @@ namespace ROOTNET
             else {
                 __local_ptr_b_0_55936 = ((TBuffer*)b.CPP_Instance_TBuffer());
             }
-            global::Module1.ccn(_instance, __local_ptr_b_0_55936);
+            global::Module1.TLeafD_StreamerNVirtual(_instance, __local_ptr_b_0_55936);
 
         }
 
@@ -438,8 +438,8 @@ namespace ROOTNET
         //W:\iLCSoft\ROOT_v5.34.05\installed\include\TObject.h:247
         public virtual bool ObjectStat
         {
-            get { return global::Module1.brz(); }
-            set { global::Module1.bsa(value); }
+            get { return global::Module1.TObject_GetObjectStat(); }
+            set { global::Module1.TObject_SetObjectStat(value); }
         }
         // DON'T EDIT THIS LINE! - END_MEMBERDEFINITIONS_REGION
     }}

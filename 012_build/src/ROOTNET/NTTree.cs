@@ -25,14 +25,14 @@ namespace ROOTNET
       public virtual unsafe void AbstractMethod(string method)
       {
          using (var __method__1 = new ROOTNET.Utility.NetStringToConstCPP(method))
-         global::Module1.bru((global::TObject*)_instance, __method__1.op_Implicit());
+         global::Module1.TObject_AbstractMethod((global::TObject*)_instance, __method__1.op_Implicit());
       }
       /// <summary>
       /// <para>Returns name of class to which the object belongs.</para>
       /// </summary>
       public static unsafe string Class_Name()
       { 
-         return new string(global::Module1.ciq());
+         return new string(global::Module1.TTree_Class_Name());
       }
       /// <summary>
       /// <para>Returns class version identifier.</para>
@@ -60,21 +60,21 @@ namespace ROOTNET
       /// </summary>
       public static void Dictionary()
       {
-         global::Module1.cir();
+         global::Module1.TTree_Dictionary();
       }
       /// <summary>
       /// <para>Compute distance from point px,py to a line.</para>
       /// </summary>
       public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
       {
-         return global::Module1.bxw((global::TAttLine*)((nint)_instance + 44), px, py, xp1, yp1, xp2, yp2);
+         return global::Module1.TAttLine_DistancetoLine((global::TAttLine*)((nint)_instance + 44), px, py, xp1, yp1, xp2, yp2);
       }
       /// <summary>
       /// <para>Return the default branch style.</para>
       /// </summary>
       public static int GetBranchStyle()
       {
-         return global::Module1.bxd();
+         return global::Module1.TTree_GetBranchStyle();
       }
       /// <summary>
       /// <para>Return the last entry for debugging output.</para>
@@ -109,7 +109,7 @@ namespace ROOTNET
       /// </summary>
       public static int GetDtorOnly()
       {
-         return global::Module1.brx();
+         return global::Module1.TObject_GetDtorOnly();
       }
       /// <summary>
       /// <para>Return the event list attached to this tree.</para>
@@ -130,7 +130,7 @@ namespace ROOTNET
       /// </summary>
       public static long GetMaxTreeSize()
       {
-         return global::Module1.bxf();
+         return global::Module1.TTree_GetMaxTreeSize();
       }
       /// <summary>
       /// <para>Return the object notified when a new file is opened.</para>
@@ -145,21 +145,21 @@ namespace ROOTNET
       [return: MarshalAs(UnmanagedType.U1)]
       public static bool GetObjectStat()
       {
-         return global::Module1.brz();
+         return global::Module1.TObject_GetObjectStat();
       }
       /// <summary>
       /// Return the ImplFileLine()
       /// </summary>
       public static int ImplFileLine()
       {
-         return global::Module1.cit();
+         return global::Module1.TTree_ImplFileLine();
       }
       /// <summary>
       /// Return the ImplFileName()
       /// </summary>
       public static unsafe string ImplFileName()
       {
-         return new string(global::Module1.ciu());
+         return new string(global::Module1.TTree_ImplFileName());
       }
       /// <summary>
       /// <para>Invert bits set in the field.</para>
@@ -194,7 +194,7 @@ namespace ROOTNET
       public virtual unsafe void MayNotUse(string method)
       {
          using (var __method__1 = new ROOTNET.Utility.NetStringToConstCPP(method))
-         global::Module1.brv((global::TObject*)_instance, __method__1.op_Implicit());
+         global::Module1.TObject_MayNotUse((global::TObject*)_instance, __method__1.op_Implicit());
       }
       /// <summary>
       /// <para>Check whether adding nbytes would exceed the allowed memory.</para>
@@ -202,7 +202,7 @@ namespace ROOTNET
       [return: MarshalAs(UnmanagedType.U1)]
       public virtual unsafe bool MemoryFull(int nbytes)
       {
-         return global::Module1.bxi(_instance, nbytes);
+         return global::Module1.TTree_MemoryFull(_instance, nbytes);
       }
       /// <summary>
       /// <para>Use this method to declare a method obsolete.</para>
@@ -212,7 +212,7 @@ namespace ROOTNET
          using (var __method__1 = new ROOTNET.Utility.NetStringToConstCPP(method))
          using (var __asOfVers__2 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
          using (var __removedFromVers__3 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
-         global::Module1.brw((global::TObject*)_instance, __method__1.op_Implicit(), __asOfVers__2.op_Implicit(), __removedFromVers__3.op_Implicit());
+         global::Module1.TObject_Obsolete((global::TObject*)_instance, __method__1.op_Implicit(), __asOfVers__2.op_Implicit(), __removedFromVers__3.op_Implicit());
       }
       /// <summary>
       /// <para>Reset bits set in the field.</para>
@@ -229,7 +229,7 @@ namespace ROOTNET
       /// <param name="set">set the bits if true, reset the bits if false</param>
       public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set)
       {
-         global::Module1.akw((global::TObject*)_instance, f, set);
+         global::Module1.TObject_SetBit((global::TObject*)_instance, f, set);
       }
       /// <summary>
       /// <para>Set a user status bit in this object.</para>
@@ -244,35 +244,35 @@ namespace ROOTNET
       /// </summary>
       public static void SetBranchStyle(int style)
       {
-         global::Module1.bxl(style);
+         global::Module1.TTree_SetBranchStyle(style);
       }
       /// <summary>
       /// <para>Set the default branch style to 1.</para>
       /// </summary>
       public static void SetBranchStyle()
       {
-         global::Module1.bxl(1);
+         global::Module1.TTree_SetBranchStyle(1);
       }
       /// <summary>
       /// <para>Set destructor-only mode for the given object.</para>
       /// </summary>
       public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
       {
-         global::Module1.bry((void*)obj.CPP_Instance_TObject());
+         global::Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());
       }
       /// <summary>
       /// <para>Set the maximum size of a tree file.</para>
       /// </summary>
       public static void SetMaxTreeSize(long maxsize)
       {
-         global::Module1.bxm(maxsize);
+         global::Module1.TTree_SetMaxTreeSize(maxsize);
       }
       /// <summary>
       /// <para>Set the maximum size of a tree file to its default.</para>
       /// </summary>
       public static void SetMaxTreeSize()
       {
-         global::Module1.bxm(1900000000L);
+         global::Module1.TTree_SetMaxTreeSize(1900000000L);
       }
       /// <summary>
       /// <para>Set or unset global switch that disables the object counting mechanism.</para>
@@ -280,7 +280,7 @@ namespace ROOTNET
       /// <param name="stat">if true enable object class counting, if false disable</param>
       public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
       {
-         global::Module1.bsa(stat);
+         global::Module1.TObject_SetObjectStat(stat);
       }
       /// <summary>
       /// <para>Stream the object's contents to or from a buffer.</para>
@@ -294,7 +294,7 @@ namespace ROOTNET
          } else {
             __b__0 = (global::TBuffer*)b.CPP_Instance_TBuffer();
          }
-         global::Module1.cis(_instance, __b__0);
+         global::Module1.TTree_StreamerNVirtual(_instance, __b__0);
       }
       /// <summary>
       /// <para>Return true if the specified user status bits are set.</para>
@@ -325,10 +325,10 @@ namespace ROOTNET
       {
          get
          { 
-            return global::Module1.bxd();
+            return global::Module1.TTree_GetBranchStyle();
          }
          set{
-            global::Module1.bxl(value);
+            global::Module1.TTree_SetBranchStyle(value);
          }
       }
       /// <summary>
@@ -398,10 +398,10 @@ namespace ROOTNET
       {
          get
          { 
-            return global::Module1.bxf();
+            return global::Module1.TTree_GetMaxTreeSize();
          }
          set{
-            global::Module1.bxm(value);
+            global::Module1.TTree_SetMaxTreeSize(value);
          }
       }
       /// <summary>
@@ -419,10 +419,10 @@ namespace ROOTNET
       /// </summary>
       public virtual bool ObjectStat{
          [return: MarshalAs(UnmanagedType.U1)]get{
-            return global::Module1.brz();
+            return global::Module1.TObject_GetObjectStat();
          }
          [param: MarshalAs(UnmanagedType.U1)]set{
-            global::Module1.bsa(value);
+            global::Module1.TObject_SetObjectStat(value);
          }
       }
    }

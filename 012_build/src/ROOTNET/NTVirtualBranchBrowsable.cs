@@ -26,10 +26,10 @@ namespace ROOTNET {
     }
     public unsafe virtual void AbstractMethod(string method) {
       using (ROOTNET.Utility.NetStringToConstCPP p_method = new ROOTNET.Utility.NetStringToConstCPP(method))
-        Module1.bru((global::TObject*)_instance, p_method);
+        Module1.TObject_AbstractMethod((global::TObject*)_instance, p_method);
     }
     static public unsafe string Class_Name() {
-      return Marshal.PtrToStringAnsi((IntPtr)Module1.cly());
+      return Marshal.PtrToStringAnsi((IntPtr)Module1.TVirtualBranchBrowsable_Class_Name());
     }
     static public short Class_Version() {
       return (short)(0);
@@ -38,7 +38,7 @@ namespace ROOTNET {
       return (int)(99);
     }
     static public void Dictionary() {
-      Module1.clz();
+      Module1.TVirtualBranchBrowsable_Dictionary();
     }
     public unsafe virtual ROOTNET.Interface.NTBranch GetBranch() {
       return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTBranch>(_instance->fBranch);
@@ -47,23 +47,23 @@ namespace ROOTNET {
       return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTClass>(_instance->fClassType);
     }
     static public int GetDtorOnly() {
-      return (int)(Module1.brx());
+      return (int)(Module1.TObject_GetDtorOnly());
     }
     [return: MarshalAs(UnmanagedType.U1)]
     static public bool GetObjectStat() {
-      return (bool)(Module1.brz());
+      return (bool)(Module1.TObject_GetObjectStat());
     }
     public unsafe virtual ROOTNET.Interface.NTVirtualBranchBrowsable GetParent() {
       return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTVirtualBranchBrowsable>(_instance->fParent);
     }
     public unsafe virtual void GetScope(ROOTNET.Interface.NTString scope) {
-      Module1.byh((global::TVirtualBranchBrowsable*)(this._instance), scope == null ? null : ((global::TString*)scope.CPP_Instance_TString()));
+      Module1.TVirtualBranchBrowsable_GetScope((global::TVirtualBranchBrowsable*)(this._instance), scope == null ? null : ((global::TString*)scope.CPP_Instance_TString()));
     }
     static public int ImplFileLine() {
-      return (int)(Module1.cmb());
+      return (int)(Module1.TVirtualBranchBrowsable_ImplFileLine());
     }
     static public unsafe string ImplFileName() {
-      return Marshal.PtrToStringAnsi((IntPtr)Module1.cmc());
+      return Marshal.PtrToStringAnsi((IntPtr)Module1.TVirtualBranchBrowsable_ImplFileName());
     }
     public unsafe virtual void InvertBit(uint f) {
       _instance->fBits = _instance->fBits ^ ((int)(f) & (int)(((ulong)(1)<<24)-1));  
@@ -84,31 +84,31 @@ namespace ROOTNET {
     }
     public unsafe virtual void MayNotUse(string method) {
       using (ROOTNET.Utility.NetStringToConstCPP p_method = new ROOTNET.Utility.NetStringToConstCPP(method))
-        Module1.brv((global::TObject*)_instance, p_method);
+        Module1.TObject_MayNotUse((global::TObject*)_instance, p_method);
     }
     public unsafe virtual void Obsolete(string method, string asOfVers, string removedFromVers) {
       using (ROOTNET.Utility.NetStringToConstCPP p_method = new ROOTNET.Utility.NetStringToConstCPP(method))
       using (ROOTNET.Utility.NetStringToConstCPP p_asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
       using (ROOTNET.Utility.NetStringToConstCPP p_removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
-        Module1.brw((global::TObject*)_instance, p_method, p_asOfVers, p_removedFromVers);
+        Module1.TObject_Obsolete((global::TObject*)_instance, p_method, p_asOfVers, p_removedFromVers);
     }
     public unsafe virtual void ResetBit(uint f) {
       _instance->fBits = _instance->fBits & ~((int)(f) & (int)(((ulong)(1)<<24)-1));  
     }
     public unsafe virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-      Module1.akw((global::TObject*)_instance, (uint)(f), set);
+      Module1.TObject_SetBit((global::TObject*)_instance, (uint)(f), set);
     }
     public unsafe virtual void SetBit(uint f) {
       _instance->fBits = _instance->fBits | ((int)(f) & (int)(((ulong)(1)<<24)-1));  
     }
     static public unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-      Module1.bry((void*)obj.CPP_Instance_TObject());
+      Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());
     }
     static public void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-      Module1.bsa((bool)(stat));
+      Module1.TObject_SetObjectStat((bool)(stat));
     }
     public unsafe virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-      Module1.cma((global::TVirtualBranchBrowsable*)(this._instance), b == null ? null : ((global::TBuffer*)b.CPP_Instance_TBuffer()));
+      Module1.TVirtualBranchBrowsable_StreamerNVirtual((global::TVirtualBranchBrowsable*)(this._instance), b == null ? null : ((global::TBuffer*)b.CPP_Instance_TBuffer()));
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe virtual bool TestBit(uint f) {
@@ -149,9 +149,9 @@ namespace ROOTNET {
     }
     public virtual bool ObjectStat {
       [return: MarshalAs(UnmanagedType.U1)]
-        get {return (bool)(Module1.brz());}  
+        get {return (bool)(Module1.TObject_GetObjectStat());}  
       [param: MarshalAs(UnmanagedType.U1)]
-        set {Module1.bsa((bool)(value));}  
+        set {Module1.TObject_SetObjectStat((bool)(value));}  
     }  
     public virtual unsafe ROOTNET.Interface.NTVirtualBranchBrowsable Parent {
       get {
