@@ -58,7 +58,7 @@ namespace ROOTNET
         }
         public virtual void AbstractMethod(System.String method) {
             using(ROOTNET.Utility.NetStringToConstCPP __global_cpp1 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.bjl((global::TObject*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
+                global::Module1.TObject_AbstractMethod((global::TObject*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
             }
         }
         public virtual void AddInput(ROOTNET.Interface.NTObject obj) {
@@ -69,7 +69,7 @@ namespace ROOTNET
             else {
                 tmp_09553154__global_cpp = ((global::TObject*)(obj.CPP_Instance_TObject()));
             }
-            global::Module1.blq((global::TDSet*)(_instance), tmp_09553154__global_cpp);
+            global::Module1.TDSet_AddInput((global::TDSet*)(_instance), tmp_09553154__global_cpp);
         }
         /// <summary>
         /// <code>
@@ -77,7 +77,7 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public static System.String Class_Name() {
-            return ((System.String)(new System.String(global::Module1.bmz())));
+            return ((System.String)(new System.String(global::Module1.TDSetProxy_Class_Name())));
         }
         /// <summary>
         /// <code>
@@ -88,7 +88,7 @@ namespace ROOTNET
             return ((System.Int16)(((System.Int16)(1))));
         }
         public virtual void ClearInput() {
-            global::Module1.blr((global::TDSet*)(_instance));
+            global::Module1.TDSet_ClearInput((global::TDSet*)(_instance));
         }
         public virtual ROOTNET.Interface.NTDSetElement Current() {
             return ((ROOTNET.Interface.NTDSetElement)(ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>(*(int*)((byte*)_instance + 112))));
@@ -109,19 +109,19 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public static void Dictionary() {
-            global::Module1.bna();
+            global::Module1.TDSetProxy_Dictionary();
         }
         public virtual void Draw() {
             throw new System.NotImplementedException("Method has is protected in C++ class: can't be accessed.");
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual System.Boolean ElementsValid() {
-            return ((System.Boolean)(global::Module1.blm((global::TDSet*)(_instance))));
+            return ((System.Boolean)(global::Module1.TDSet_ElementsValid((global::TDSet*)(_instance))));
         }
         public virtual System.Int32 ExportFileList(System.String filepath, System.String opt) {
             using(ROOTNET.Utility.NetStringToConstCPP __global_cpp1 = new ROOTNET.Utility.NetStringToConstCPP(filepath)) {
                 using(ROOTNET.Utility.NetStringToConstCPP __global_cpp2 = new ROOTNET.Utility.NetStringToConstCPP(opt)) {
-                    return ((System.Int32)(global::Module1.blj((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()), (sbyte*)(__global_cpp2.op_Implicit()))));
+                    return ((System.Int32)(global::Module1.TDSet_ExportFileList((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()), (sbyte*)(__global_cpp2.op_Implicit()))));
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace ROOTNET
             return TStringToNet((global::TString*)((byte*)_instance + 56));
         }
         public static System.Int32 GetDtorOnly() {
-            return ((System.Int32)(global::Module1.bjo()));
+            return ((System.Int32)(global::Module1.TObject_GetDtorOnly()));
         }
         public static System.Int64 GetEntries(
                         [MarshalAs(UnmanagedType.U1)] System.Boolean isTree, 
@@ -145,7 +145,7 @@ namespace ROOTNET
                     else {
                         tmp_07162451__global_cpp = ((global::TString*)(objname.CPP_Instance_TString()));
                     }
-                    return ((System.Int64)(global::Module1.blp(
+                    return ((System.Int64)(global::Module1.TDSet_GetEntries(
                       ((System.Boolean)(isTree)), (sbyte*)(__global_cpp1.op_Implicit()), 
                       (sbyte*)(__global_cpp2.op_Implicit()), tmp_07162451__global_cpp)));
                 }
@@ -173,7 +173,7 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public virtual System.Int32 GetNumOfFiles() {
-            return ((System.Int32)(global::Module1.bln((global::TDSet*)(_instance))));
+            return ((System.Int32)(global::Module1.TDSet_GetNumOfFiles((global::TDSet*)(_instance))));
         }
         /// <summary>
         /// <code>
@@ -190,7 +190,7 @@ namespace ROOTNET
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public static System.Boolean GetObjectStat() {
-            return ((System.Boolean)(global::Module1.bjq()));
+            return ((System.Boolean)(global::Module1.TObject_GetObjectStat()));
         }
         /// <summary>
         /// <code>
@@ -206,7 +206,7 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public static System.Int32 ImplFileLine() {
-            return ((System.Int32)(global::Module1.bnc()));
+            return ((System.Int32)(global::Module1.TDSetProxy_ImplFileLine()));
         }
         /// <summary>
         /// <code>
@@ -215,7 +215,7 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public static System.String ImplFileName() {
-            return ((System.String)(new System.String(global::Module1.bnd())));
+            return ((System.String)(new System.String(global::Module1.TDSetProxy_ImplFileName())));
         }
         /// <summary>
         /// <code>
@@ -246,19 +246,19 @@ namespace ROOTNET
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual System.Boolean IsValid() {
-            return ((System.Boolean)(global::Module1.akc((global::TDSet*)(_instance))));
+            return ((System.Boolean)(global::Module1.TDSet_IsValid((global::TDSet*)(_instance))));
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual System.Boolean IsZombie() {
             return ((((uint)(*(int*)((byte*)_instance + 8)) >> 26) & 1) != 0);
         }
         public virtual void Lookup([MarshalAs(UnmanagedType.U1)] System.Boolean removeMissing) {
-            global::Module1.blv((global::TDSet*)(_instance), 
+            global::Module1.TDSet_Lookup((global::TDSet*)(_instance), 
                                 ((System.Boolean)(removeMissing)), 
                                 (((int)(0))));
         }
         public virtual void Lookup() {
-            global::Module1.blv((global::TDSet*)(_instance), ((System.Boolean)(((System.Boolean)(System.Convert.ToBoolean((((int) (
+            global::Module1.TDSet_Lookup((global::TDSet*)(_instance), ((System.Boolean)(((System.Boolean)(System.Convert.ToBoolean((((int) (
                                     0))))))))
                                , ((int)((((int)(0))))));
         }
@@ -274,7 +274,7 @@ namespace ROOTNET
         /// </summary>
         public virtual void MayNotUse(System.String method) {
             using(ROOTNET.Utility.NetStringToConstCPP __global_cpp1 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.bjm((global::TObject*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
+                global::Module1.TObject_MayNotUse((global::TObject*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
             }
         }
         /// <summary>
@@ -293,7 +293,7 @@ namespace ROOTNET
             using(ROOTNET.Utility.NetStringToConstCPP __global_cpp1 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
                 using(ROOTNET.Utility.NetStringToConstCPP __global_cpp2 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) {
                     using(ROOTNET.Utility.NetStringToConstCPP __global_cpp3 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-                        global::Module1.bjn((global::TObject*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()), (sbyte*)(__global_cpp2.op_Implicit()), (sbyte*)(__global_cpp3.op_Implicit()));
+                        global::Module1.TObject_Obsolete((global::TObject*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()), (sbyte*)(__global_cpp2.op_Implicit()), (sbyte*)(__global_cpp3.op_Implicit()));
                     }
                 }
             }
@@ -305,7 +305,7 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public virtual System.Int32 Remove(ROOTNET.Interface.NTDSetElement elem, [MarshalAs(UnmanagedType.U1)] System.Boolean deleteElem) {
-            return ((System.Int32)(global::Module1.blo((global::TDSet*)(_instance), 
+            return ((System.Int32)(global::Module1.TDSet_Remove((global::TDSet*)(_instance), 
                                                        (elem ==
                                                            null)
                                                            ? ((global::TDSetElement*)0)
@@ -313,7 +313,7 @@ namespace ROOTNET
                                                        ((global::System.Boolean)(deleteElem)))));
         }
         public virtual System.Int32 Remove(ROOTNET.Interface.NTDSetElement elem) {
-            return ((System.Int32)(global::Module1.blo((global::TDSet*)(_instance), (elem ==
+            return ((System.Int32)(global::Module1.TDSet_Remove((global::TDSet*)(_instance), (elem ==
                                                                                         null)
                                                                                         ? ((global::TDSetElement*)0)
                                                                                         : elem.CPP_Instance_TDSetElement(), ((global::System.Boolean)(System.Convert.ToBoolean((((int)(
@@ -335,7 +335,7 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public virtual void SetBit(System.UInt32 f, [MarshalAs(UnmanagedType.U1)] System.Boolean set) {
-            global::Module1.afn((global::TObject*)(_instance), 
+            global::Module1.TObject_SetBit((global::TObject*)(_instance), 
                                 ((System.UInt32)(f)), 
                                 ((System.Boolean)(set)));
         }
@@ -349,11 +349,11 @@ namespace ROOTNET
         }
         public virtual void SetDirectory(System.String dir) {
             using(ROOTNET.Utility.NetStringToConstCPP __global_cpp1 = new ROOTNET.Utility.NetStringToConstCPP(dir)) {
-                global::Module1.bll((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
+                global::Module1.TDSet_SetDirectory((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
             }
         }
         public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-            global::Module1.bjp((void*)(obj.CPP_Instance_TObject()));
+            global::Module1.TObject_SetDtorOnly((void*)(obj.CPP_Instance_TObject()));
         }
         /// <summary>
         /// <code>
@@ -361,11 +361,11 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public virtual void SetLookedUp() {
-            global::Module1.blw((global::TDSet*)(_instance));
+            global::Module1.TDSet_SetLookedUp((global::TDSet*)(_instance));
         }
         public virtual void SetObjName(System.String objname) {
             using(ROOTNET.Utility.NetStringToConstCPP __global_cpp1 = new ROOTNET.Utility.NetStringToConstCPP(objname)) {
-                global::Module1.blk((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
+                global::Module1.TDSet_SetObjName((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
             }
         }
         /// <summary>
@@ -375,7 +375,7 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] System.Boolean stat) {
-            global::Module1.bjr(((global::System.Boolean)(stat)));
+            global::Module1.TObject_SetObjectStat(((global::System.Boolean)(stat)));
         }
         /// <summary>
         /// <code>
@@ -383,25 +383,25 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public virtual void SetProofServ(ROOTNET.Interface.NTProofServ serv) {
-            global::Module1.bmx(_instance, 
+            global::Module1.TDSetProxy_SetProofServ(_instance, 
                                 (serv == null)
                                     ? ((global::TProofServ*)0)
                                     : serv.CPP_Instance_TProofServ());
         }
         public virtual void SetSrvMaps(ROOTNET.Interface.NTList srvmaps) {
-            global::Module1.blx((global::TDSet*)(_instance), (srvmaps ==
+            global::Module1.TDSet_SetSrvMaps((global::TDSet*)(_instance), (srvmaps ==
                                                                   null)
                                                                   ? ((global::TList*)0)
                                                                   : ((global::TList*)(srvmaps.CPP_Instance_TList())));
         }
         public virtual void SetSrvMaps() {
-            global::Module1.blx((global::TDSet*)(_instance), ((global::TList*)((global::TList*)0)));
+            global::Module1.TDSet_SetSrvMaps((global::TDSet*)(_instance), ((global::TList*)((global::TList*)0)));
         }
         public virtual void SetWriteV3([MarshalAs(UnmanagedType.U1)] System.Boolean on) {
-            global::Module1.bly((global::TDSet*)(_instance), ((System.Boolean)(on)));
+            global::Module1.TDSet_SetWriteV3((global::TDSet*)(_instance), ((System.Boolean)(on)));
         }
         public virtual void SetWriteV3() {
-            global::Module1.bly((global::TDSet*)(_instance), ((System.Boolean)(System.Convert.ToBoolean((((int)(
+            global::Module1.TDSet_SetWriteV3((global::TDSet*)(_instance), ((System.Boolean)(System.Convert.ToBoolean((((int)(
                                              1))))))
                                );
         }
@@ -433,12 +433,12 @@ namespace ROOTNET
             return (*(int*)((byte*)_instance + 8) & (int)f);
         }
         public virtual void Validate(ROOTNET.Interface.NTDSet dset) {
-            global::Module1.blu((global::TDSet*)(_instance), (dset == null)
+            global::Module1.TDSet_Validate((global::TDSet*)(_instance), (dset == null)
                                                                  ? ((global::TDSet*)0)
                                                                  : dset.CPP_Instance_TDSet());
         }
         public virtual void Validate() {
-            global::Module1.blu((global::TDSet*)(_instance));
+            global::Module1.TDSet_Validate((global::TDSet*)(_instance));
         }
         [System.Runtime.CompilerServices.SpecialName]
         public virtual ROOTNET.Interface.NTObject op_Assign(ROOTNET.Interface.NTObject rhs) {
@@ -471,7 +471,7 @@ namespace ROOTNET
             }
             set {
                 using(ROOTNET.Utility.NetStringToConstCPP __global_cpp1 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                    global::Module1.bll((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
+                    global::Module1.TDSet_SetDirectory((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
                 }
             }
         }
@@ -502,7 +502,7 @@ namespace ROOTNET
         /// </summary>
         public virtual System.Int32 NumOfFiles {
             get {
-                return ((System.Int32)(global::Module1.bln((global::TDSet*)(_instance))));
+                return ((System.Int32)(global::Module1.TDSet_GetNumOfFiles((global::TDSet*)(_instance))));
             }
         }
         /// <summary>
@@ -516,7 +516,7 @@ namespace ROOTNET
             }
             set {
                 using(ROOTNET.Utility.NetStringToConstCPP __global_cpp1 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                    global::Module1.blk((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
+                    global::Module1.TDSet_SetObjName((global::TDSet*)(_instance), (sbyte*)(__global_cpp1.op_Implicit()));
                 }
             }
         }
@@ -528,23 +528,23 @@ namespace ROOTNET
         public virtual System.Boolean ObjectStat {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                return ((System.Boolean)(global::Module1.bjq()));
+                return ((System.Boolean)(global::Module1.TObject_GetObjectStat()));
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set {
-                global::Module1.bjr(((global::System.Boolean)(value)));
+                global::Module1.TObject_SetObjectStat(((global::System.Boolean)(value)));
             }
         }
         public virtual ROOTNET.Interface.NTProofServ ProofServ {
             set {
-                global::Module1.bmx(_instance, (value == null)
+                global::Module1.TDSetProxy_SetProofServ(_instance, (value == null)
                                                    ? ((global::TProofServ*)0)
                                                    : value.CPP_Instance_TProofServ());
             }
         }
         public virtual ROOTNET.Interface.NTList SrvMaps {
             set {
-                global::Module1.blx((global::TDSet*)(_instance), (value ==
+                global::Module1.TDSet_SetSrvMaps((global::TDSet*)(_instance), (value ==
                                                                      null)
                                                                      ? ((global::TList*)0)
                                                                      : ((global::TList*)(value.CPP_Instance_TList())));
@@ -563,7 +563,7 @@ namespace ROOTNET
         public virtual System.Boolean WriteV3 {
             [param: MarshalAs(UnmanagedType.U1)]
             set {
-                global::Module1.bly((global::TDSet*)(_instance), ((System.Boolean)(value)));
+                global::Module1.TDSet_SetWriteV3((global::TDSet*)(_instance), ((System.Boolean)(value)));
             }
         }
     }

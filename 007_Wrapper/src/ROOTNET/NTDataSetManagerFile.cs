@@ -34,12 +34,12 @@ namespace ROOTNET {
     public virtual unsafe void AbstractMethod(string method) {
             using (ROOTNET.Utility.NetStringToConstCPP pmethod = new ROOTNET.Utility.NetStringToConstCPP(method))
         {
-                Module1.bjl((TObject*)_instance, pmethod.op_Implicit());
+                Module1.TObject_AbstractMethod((TObject*)_instance, pmethod.op_Implicit());
         }
     }
     public static unsafe string Class_Name()
     {
-                return new String(Module1.bob());
+                return new String(Module1.TDataSetManagerFile_Class_Name());
     }
     public static Int16 Class_Version()
     {
@@ -51,18 +51,18 @@ namespace ROOTNET {
     }
     public static void Dictionary()
     {
-                Module1.boc();
+                Module1.TDataSetManagerFile_Dictionary();
     }
     public static unsafe Int32 FillMetaData(ROOTNET.Interface.NTFileInfo fi, ROOTNET.Interface.NTDirectory d, string rdir)
     {
             using (ROOTNET.Utility.NetStringToConstCPP prdir = new ROOTNET.Utility.NetStringToConstCPP(rdir))
         {
-                return Module1.bnn((TFileInfo*)(fi!=null ? fi.CPP_Instance_TFileInfo() : null), (TDirectory*)(d!=null ? d.CPP_Instance_TDirectory() : null), prdir.op_Implicit());
+                return Module1.TDataSetManager_FillMetaData((TFileInfo*)(fi!=null ? fi.CPP_Instance_TFileInfo() : null), (TDirectory*)(d!=null ? d.CPP_Instance_TDirectory() : null), prdir.op_Implicit());
         }
     }
     public static Int32 GetDtorOnly()
     {
-                return Module1.bjo();
+                return Module1.TObject_GetDtorOnly();
     }
     public virtual unsafe string GetMSSUrl()
     {
@@ -70,7 +70,7 @@ namespace ROOTNET {
     }
     public static bool GetObjectStat()
     {
-                return Module1.bjq();
+                return Module1.TObject_GetObjectStat();
     }
     public virtual unsafe string GetStageOpts()
     {
@@ -78,11 +78,11 @@ namespace ROOTNET {
     }
     public static Int32 ImplFileLine()
     {
-                return Module1.boe();
+                return Module1.TDataSetManagerFile_ImplFileLine();
     }
     public static unsafe string ImplFileName()
     {
-                return new String(Module1.bof());
+                return new String(Module1.TDataSetManagerFile_ImplFileName());
     }
     public virtual unsafe void InvertBit(UInt32 f)
     {
@@ -104,7 +104,7 @@ namespace ROOTNET {
     {
             using (ROOTNET.Utility.NetStringToConstCPP pmethod = new ROOTNET.Utility.NetStringToConstCPP(method))
         {
-                Module1.bjm((TObject*)_instance, pmethod.op_Implicit());
+                Module1.TObject_MayNotUse((TObject*)_instance, pmethod.op_Implicit());
         }
     }
     public virtual int NotifyUpdate(string group, string user, string dspath)
@@ -131,7 +131,7 @@ namespace ROOTNET {
         {
             using (ROOTNET.Utility.NetStringToConstCPP premovedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
         {
-                Module1.bjn((TObject*)_instance, pmethod.op_Implicit(), pasOfVers.op_Implicit(), premovedFromVers.op_Implicit());
+                Module1.TObject_Obsolete((TObject*)_instance, pmethod.op_Implicit(), pasOfVers.op_Implicit(), premovedFromVers.op_Implicit());
         }
         }
         }
@@ -143,7 +143,7 @@ namespace ROOTNET {
         bool parseUri_bool;
             using (ROOTNET.Utility.NetStringToConstCPP puri = new ROOTNET.Utility.NetStringToConstCPP(uri))
         {
-                parseUri_bool=Module1.bnf((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)(dsName!=null ? dsName.CPP_Instance_TString() : null), (TString*)(dsTree!=null ? dsTree.CPP_Instance_TString() : null), onlyCurrent, wildcards);
+                parseUri_bool=Module1.TDataSetManager_ParseUri((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)(dsName!=null ? dsName.CPP_Instance_TString() : null), (TString*)(dsTree!=null ? dsTree.CPP_Instance_TString() : null), onlyCurrent, wildcards);
         }
                 return parseUri_bool;
     }
@@ -152,7 +152,7 @@ namespace ROOTNET {
         bool parseUri_bool;
             using (ROOTNET.Utility.NetStringToConstCPP puri = new ROOTNET.Utility.NetStringToConstCPP(uri))
         {
-                parseUri_bool=Module1.bnf((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)(dsName!=null ? dsName.CPP_Instance_TString() : null), (TString*)(dsTree!=null ? dsTree.CPP_Instance_TString() : null), onlyCurrent, false);
+                parseUri_bool=Module1.TDataSetManager_ParseUri((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)(dsName!=null ? dsName.CPP_Instance_TString() : null), (TString*)(dsTree!=null ? dsTree.CPP_Instance_TString() : null), onlyCurrent, false);
         }
                 return parseUri_bool;
     }
@@ -161,7 +161,7 @@ namespace ROOTNET {
         bool parseUri_bool;
             using (ROOTNET.Utility.NetStringToConstCPP puri = new ROOTNET.Utility.NetStringToConstCPP(uri))
         {
-                parseUri_bool=Module1.bnf((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)(dsName!=null ? dsName.CPP_Instance_TString() : null), (TString*)(dsTree!=null ? dsTree.CPP_Instance_TString() : null), false, false);
+                parseUri_bool=Module1.TDataSetManager_ParseUri((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)(dsName!=null ? dsName.CPP_Instance_TString() : null), (TString*)(dsTree!=null ? dsTree.CPP_Instance_TString() : null), false, false);
         }
                 return parseUri_bool;
     }
@@ -170,7 +170,7 @@ namespace ROOTNET {
         bool parseUri_bool;
             using (ROOTNET.Utility.NetStringToConstCPP puri = new ROOTNET.Utility.NetStringToConstCPP(uri))
         {
-                parseUri_bool=Module1.bnf((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)(dsName!=null ? dsName.CPP_Instance_TString() : null), (TString*)null, false, false);
+                parseUri_bool=Module1.TDataSetManager_ParseUri((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)(dsName!=null ? dsName.CPP_Instance_TString() : null), (TString*)null, false, false);
         }
                 return parseUri_bool;
     }
@@ -179,7 +179,7 @@ namespace ROOTNET {
         bool parseUri_bool;
             using (ROOTNET.Utility.NetStringToConstCPP puri = new ROOTNET.Utility.NetStringToConstCPP(uri))
         {
-                parseUri_bool=Module1.bnf((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)null, (TString*)null, false, false);
+                parseUri_bool=Module1.TDataSetManager_ParseUri((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)(dsUser!=null ? dsUser.CPP_Instance_TString() : null), (TString*)null, (TString*)null, false, false);
         }
                 return parseUri_bool;
     }
@@ -188,7 +188,7 @@ namespace ROOTNET {
         bool parseUri_bool;
             using (ROOTNET.Utility.NetStringToConstCPP puri = new ROOTNET.Utility.NetStringToConstCPP(uri))
         {
-                parseUri_bool=Module1.bnf((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)null, (TString*)null, (TString*)null, false, false);
+                parseUri_bool=Module1.TDataSetManager_ParseUri((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)(dsGroup!=null ? dsGroup.CPP_Instance_TString() : null), (TString*)null, (TString*)null, (TString*)null, false, false);
         }
                 return parseUri_bool;
     }
@@ -197,7 +197,7 @@ namespace ROOTNET {
         bool parseUri_bool;
             using (ROOTNET.Utility.NetStringToConstCPP puri = new ROOTNET.Utility.NetStringToConstCPP(uri))
         {
-                parseUri_bool=Module1.bnf((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)null, (TString*)null, (TString*)null, (TString*)null, false, false);
+                parseUri_bool=Module1.TDataSetManager_ParseUri((TDataSetManager*)_instance, puri.op_Implicit(), (TString*)null, (TString*)null, (TString*)null, (TString*)null, false, false);
         }
                 return parseUri_bool;
     }
@@ -259,7 +259,7 @@ namespace ROOTNET {
     }
     public virtual unsafe void SetBit(UInt32 f, bool set)
     {
-                Module1.afn((TObject*)_instance, f, set);
+                Module1.TObject_SetBit((TObject*)_instance, f, set);
     }
     public virtual unsafe void SetBit(UInt32 f)
     {
@@ -267,27 +267,27 @@ namespace ROOTNET {
     }
     public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
     {
-                Module1.bjp(obj.CPP_Instance_TObject());
+                Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
     }
     public static void SetObjectStat(bool stat)
     {
-                Module1.bjr(stat);
+                Module1.TObject_SetObjectStat(stat);
     }
     public virtual unsafe void SetScanCounters(Int32 t, Int32 o, Int32 d)
     {
-                Module1.bnh((TDataSetManager*)_instance, t, o, d);
+                Module1.TDataSetManager_SetScanCounters((TDataSetManager*)_instance, t, o, d);
     }
     public virtual unsafe void SetScanCounters(Int32 t, Int32 o)
     {
-                Module1.bnh((TDataSetManager*)_instance, t, o, -1);
+                Module1.TDataSetManager_SetScanCounters((TDataSetManager*)_instance, t, o, -1);
     }
     public virtual unsafe void SetScanCounters(Int32 t)
     {
-                Module1.bnh((TDataSetManager*)_instance, t, -1, -1);
+                Module1.TDataSetManager_SetScanCounters((TDataSetManager*)_instance, t, -1, -1);
     }
     public virtual unsafe void SetScanCounters()
     {
-                Module1.bnh((TDataSetManager*)_instance, -1, -1, -1);
+                Module1.TDataSetManager_SetScanCounters((TDataSetManager*)_instance, -1, -1, -1);
     }
     public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
     {
@@ -315,7 +315,7 @@ namespace ROOTNET {
         {
             using (ROOTNET.Utility.NetStringToConstCPP pdsName = new ROOTNET.Utility.NetStringToConstCPP(dsName))
         {
-                writeDataSet_int=Module1.bnz(_instance, pgroup.op_Implicit(), puser.op_Implicit(), pdsName.op_Implicit(), (TFileCollection*)(dataset!=null ? dataset.CPP_Instance_TFileCollection() : null), option, (TMD5*)(checksum!=null ? checksum.CPP_Instance_TMD5() : null));
+                writeDataSet_int=Module1.TDataSetManagerFile_WriteDataSet(_instance, pgroup.op_Implicit(), puser.op_Implicit(), pdsName.op_Implicit(), (TFileCollection*)(dataset!=null ? dataset.CPP_Instance_TFileCollection() : null), option, (TMD5*)(checksum!=null ? checksum.CPP_Instance_TMD5() : null));
         }
         }
         }
@@ -329,7 +329,7 @@ namespace ROOTNET {
         {
             using (ROOTNET.Utility.NetStringToConstCPP pdsName = new ROOTNET.Utility.NetStringToConstCPP(dsName))
         {
-                writeDataSet_int=Module1.bnz(_instance, pgroup.op_Implicit(), puser.op_Implicit(), pdsName.op_Implicit(), (TFileCollection*)(dataset!=null ? dataset.CPP_Instance_TFileCollection() : null), option, (TMD5*)null);
+                writeDataSet_int=Module1.TDataSetManagerFile_WriteDataSet(_instance, pgroup.op_Implicit(), puser.op_Implicit(), pdsName.op_Implicit(), (TFileCollection*)(dataset!=null ? dataset.CPP_Instance_TFileCollection() : null), option, (TMD5*)null);
         }
         }
         }
@@ -343,7 +343,7 @@ namespace ROOTNET {
         {
             using (ROOTNET.Utility.NetStringToConstCPP pdsName = new ROOTNET.Utility.NetStringToConstCPP(dsName))
         {
-                writeDataSet_int=Module1.bnz(_instance, pgroup.op_Implicit(), puser.op_Implicit(), pdsName.op_Implicit(), (TFileCollection*)(dataset!=null ? dataset.CPP_Instance_TFileCollection() : null), (UInt32)0, (TMD5*)null);
+                writeDataSet_int=Module1.TDataSetManagerFile_WriteDataSet(_instance, pgroup.op_Implicit(), puser.op_Implicit(), pdsName.op_Implicit(), (TFileCollection*)(dataset!=null ? dataset.CPP_Instance_TFileCollection() : null), (UInt32)0, (TMD5*)null);
         }
         }
         }
@@ -359,8 +359,8 @@ namespace ROOTNET {
     #region Properties
     public virtual unsafe UInt32 Bit { set { *(Int32*)((Int32)_instance + 8) |= (Int32)value & 0x00FFFFFF; } }
     public virtual unsafe string MSSUrl { get { return new String(ROOTNETFieldOffset.Add_(_instance, 376 + (Offsets.g_TString_fData))); } }
-    public virtual bool ObjectStat { get { return Module1.bjq(); } set { Module1.bjr(value); } }
-    public virtual unsafe Int32 ScanCounters { set { Module1.bnh((TDataSetManager*)_instance, value, -1, -1); } }
+    public virtual bool ObjectStat { get { return Module1.TObject_GetObjectStat(); } set { Module1.TObject_SetObjectStat(value); } }
+    public virtual unsafe Int32 ScanCounters { set { Module1.TDataSetManager_SetScanCounters((TDataSetManager*)_instance, value, -1, -1); } }
     public virtual unsafe string StageOpts { get { return new String(ROOTNETFieldOffset.Add_(_instance, 392 + (Offsets.g_TString_fData))); } }
     #endregion
 

@@ -57,23 +57,23 @@ namespace ROOTNET
     }
     public virtual unsafe void AbstractMethod (string method) {
       using (NetStringToConstCPP __method = new NetStringToConstCPP(method)) { 
-        global::Module1.bjl((global::TObject*)_instance, __method.op_Implicit());
+        global::Module1.TObject_AbstractMethod((global::TObject*)_instance, __method.op_Implicit());
       }
     }
     public virtual unsafe int ActivateWorker (string ord) {
       using (NetStringToConstCPP __ord = new NetStringToConstCPP(ord)) { 
-        return (global::Module1.bsd((global::TProof*)_instance, __ord.op_Implicit()));
+        return (global::Module1.TProof_ActivateWorker((global::TProof*)_instance, __ord.op_Implicit()));
       }
     }
     public virtual unsafe void AddChain (ROOTNET.Interface.NTChain chain) {
-      global::Module1.brz((global::TProof*)_instance, (((chain)!=(null)) ? ((((global::TChain*)(chain.CPP_Instance_TChain())))) : (((global::TChain*)(null)))));
+      global::Module1.TProof_AddChain((global::TProof*)_instance, (((chain)!=(null)) ? ((((global::TChain*)(chain.CPP_Instance_TChain())))) : (((global::TChain*)(null)))));
     }
     ///<summary>2 param variant.
     ///</summary><param name="libpath"> (const char*)</param>
     ///<param name="onClient"> (Boolean_t)</param>
     public virtual unsafe int AddDynamicPath (string libpath, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool onClient) {
       using (NetStringToConstCPP __libpath = new NetStringToConstCPP(libpath)) { 
-        return (global::Module1.bpt((global::TProof*)_instance, __libpath.op_Implicit(), onClient, ((global::TList*)(null))));
+        return (global::Module1.TProof_AddDynamicPath((global::TProof*)_instance, __libpath.op_Implicit(), onClient, ((global::TList*)(null))));
       }
     }
     ///<summary>Tell all workers to add <path> to their lib path. If onClient is kTRUE, do
@@ -85,26 +85,26 @@ namespace ROOTNET
     ///<param name="wrks"> (TList*)</param>
     public virtual unsafe int AddDynamicPath (string libpath, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool onClient, ROOTNET.Interface.NTList wrks) {
       using (NetStringToConstCPP __libpath = new NetStringToConstCPP(libpath)) { 
-        return (global::Module1.bpt((global::TProof*)_instance, __libpath.op_Implicit(), onClient, (((wrks)!=(null)) ? ((((global::TList*)(wrks.CPP_Instance_TList())))) : (((global::TList*)(null))))));
+        return (global::Module1.TProof_AddDynamicPath((global::TProof*)_instance, __libpath.op_Implicit(), onClient, (((wrks)!=(null)) ? ((((global::TList*)(wrks.CPP_Instance_TList())))) : (((global::TList*)(null))))));
       }
     }
     ///<summary>1 param variant.
     ///</summary><param name="libpath"> (const char*)</param>
     public virtual unsafe int AddDynamicPath (string libpath) {
       using (NetStringToConstCPP __libpath = new NetStringToConstCPP(libpath)) { 
-        return (global::Module1.bpt((global::TProof*)_instance, __libpath.op_Implicit(), false, ((global::TList*)(null))));
+        return (global::Module1.TProof_AddDynamicPath((global::TProof*)_instance, __libpath.op_Implicit(), false, ((global::TList*)(null))));
       }
     }
     public static unsafe void AddEnvVar (string name, string value) {
       using (NetStringToConstCPP __name = new NetStringToConstCPP(name)) {
         using (NetStringToConstCPP __value = new NetStringToConstCPP(value)) { 
-          global::Module1.bsk(__name.op_Implicit(), __value.op_Implicit());
+          global::Module1.TProof_AddEnvVar(__name.op_Implicit(), __value.op_Implicit());
         }
       }
     }
     public virtual unsafe void AddFeedback (string name) {
       using (NetStringToConstCPP __name = new NetStringToConstCPP(name)) { 
-        global::Module1.bqz((global::TProof*)_instance, __name.op_Implicit());
+        global::Module1.TProof_AddFeedback((global::TProof*)_instance, __name.op_Implicit());
       }
     }
     ///<summary>2 param variant.
@@ -112,7 +112,7 @@ namespace ROOTNET
     ///<param name="onClient"> (Boolean_t)</param>
     public virtual unsafe int AddIncludePath (string incpath, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool onClient) {
       using (NetStringToConstCPP __incpath = new NetStringToConstCPP(incpath)) { 
-        return (global::Module1.bpu((global::TProof*)_instance, __incpath.op_Implicit(), onClient, ((global::TList*)(null))));
+        return (global::Module1.TProof_AddIncludePath((global::TProof*)_instance, __incpath.op_Implicit(), onClient, ((global::TList*)(null))));
       }
     }
     ///<summary>Tell all workers to add <path> to their inc path. If onClient is kTRUE,
@@ -124,29 +124,29 @@ namespace ROOTNET
     ///<param name="wrks"> (TList*)</param>
     public virtual unsafe int AddIncludePath (string incpath, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool onClient, ROOTNET.Interface.NTList wrks) {
       using (NetStringToConstCPP __incpath = new NetStringToConstCPP(incpath)) { 
-        return (global::Module1.bpu((global::TProof*)_instance, __incpath.op_Implicit(), onClient, (((wrks)!=(null)) ? ((((global::TList*)(wrks.CPP_Instance_TList())))) : (((global::TList*)(null))))));
+        return (global::Module1.TProof_AddIncludePath((global::TProof*)_instance, __incpath.op_Implicit(), onClient, (((wrks)!=(null)) ? ((((global::TList*)(wrks.CPP_Instance_TList())))) : (((global::TList*)(null))))));
       }
     }
     ///<summary>1 param variant.
     ///</summary><param name="incpath"> (const char*)</param>
     public virtual unsafe int AddIncludePath (string incpath) {
       using (NetStringToConstCPP __incpath = new NetStringToConstCPP(incpath)) { 
-        return (global::Module1.bpu((global::TProof*)_instance, __incpath.op_Implicit(), false, ((global::TList*)(null))));
+        return (global::Module1.TProof_AddIncludePath((global::TProof*)_instance, __incpath.op_Implicit(), false, ((global::TList*)(null))));
       }
     }
     public virtual unsafe void AddInput (ROOTNET.Interface.NTObject obj) {
-      global::Module1.bqp((global::TProof*)_instance, (((obj)!=(null)) ? ((((global::TObject*)(obj.CPP_Instance_TObject())))) : (((global::TObject*)(null)))));
+      global::Module1.TProof_AddInput((global::TProof*)_instance, (((obj)!=(null)) ? ((((global::TObject*)(obj.CPP_Instance_TObject())))) : (((global::TObject*)(null)))));
     }
     ///<summary>2 param variant. 
     ///</summary><param name="obj"> (TObject*)</param>
     ///<param name="push"> (Bool_t)</param>
     public virtual unsafe void AddInputData (ROOTNET.Interface.NTObject obj, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool push) {
-      global::Module1.bqw((global::TProof*)_instance, (((obj)!=(null)) ? ((((global::TObject*)(obj.CPP_Instance_TObject())))) : (((global::TObject*)(null)))), push);
+      global::Module1.TProof_AddInputData((global::TProof*)_instance, (((obj)!=(null)) ? ((((global::TObject*)(obj.CPP_Instance_TObject())))) : (((global::TObject*)(null)))), push);
     }
     ///<summary>1 param variant. 
     ///</summary><param name="obj"> (TObject*)</param>
     public virtual unsafe void AddInputData (ROOTNET.Interface.NTObject obj) {
-      global::Module1.bqw((global::TProof*)_instance, (((obj)!=(null)) ? ((((global::TObject*)(obj.CPP_Instance_TObject())))) : (((global::TObject*)(null)))), false);
+      global::Module1.TProof_AddInputData((global::TProof*)_instance, (((obj)!=(null)) ? ((((global::TObject*)(obj.CPP_Instance_TObject())))) : (((global::TObject*)(null)))), false);
     }
     ///<summary>2 param variant. Save the query defined by its number and save
     /// the output URL in url.
@@ -155,7 +155,7 @@ namespace ROOTNET
     ///<param name="url"> (const char*)</param>
     public virtual unsafe int Archive (int query, string url) {
       using (NetStringToConstCPP __url = new NetStringToConstCPP(url)) { 
-        return (global::Module1.boz((global::TProof*)_instance, query, __url.op_Implicit()));
+        return (global::Module1.TProof_Archive((global::TProof*)_instance, query, __url.op_Implicit()));
       }
     }
     ///<summary>2 param variant. If non empty, save the query defined by queryref and save
@@ -169,7 +169,7 @@ namespace ROOTNET
     public virtual unsafe int Archive (string queryref, string url) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) {
         using (NetStringToConstCPP __url = new NetStringToConstCPP(url)) { 
-          return (global::Module1.boz((global::TProof*)_instance, __queryref.op_Implicit(), __url.op_Implicit()));
+          return (global::Module1.TProof_Archive((global::TProof*)_instance, __queryref.op_Implicit(), __url.op_Implicit()));
         }
       }
     }
@@ -178,12 +178,12 @@ namespace ROOTNET
     ///</summary><param name="queryref"> (const char*)</param>
     public virtual unsafe int Archive (string queryref) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) { 
-        return (global::Module1.boz((global::TProof*)_instance, __queryref.op_Implicit(), ((sbyte*)(null))));
+        return (global::Module1.TProof_Archive((global::TProof*)_instance, __queryref.op_Implicit(), ((sbyte*)(null))));
       }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool AreAllSignalsBlocked () {
-      return (global::Module1.bsz());
+      return (global::Module1.TQObject_AreAllSignalsBlocked());
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool AreSignalsBlocked () {
@@ -196,7 +196,7 @@ namespace ROOTNET
     ///<returns> (Bool_t)</returns>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool BlockAllSignals ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool b) {
-      return (global::Module1.bta(b));
+      return (global::Module1.TQObject_BlockAllSignals(b));
     }
     ///<summary>Block or unblock the signals of this object. Returns the previous value.
     ///</summary><param name="b"> (Bool_t)</param>
@@ -209,14 +209,14 @@ namespace ROOTNET
       return (oldFlag);
     }
     public static unsafe string Class_Name () {
-      return new string(global::Module1.bub());
+      return new string(global::Module1.TProofCondor_Class_Name());
     }
     public static short Class_Version () {
       return (((short)(0)));
     }
     public virtual unsafe int CleanupSession (string sessiontag) {
       using (NetStringToConstCPP __sessiontag = new NetStringToConstCPP(sessiontag)) { 
-        return (global::Module1.bpa((global::TProof*)_instance, __sessiontag.op_Implicit()));
+        return (global::Module1.TProof_CleanupSession((global::TProof*)_instance, __sessiontag.op_Implicit()));
       }
     }
     ///<summary>clears all data from the PROOF cluster or the package directory
@@ -231,7 +231,7 @@ namespace ROOTNET
     ///<param name="dsname"> (const char*)</param>
     public virtual unsafe void ClearData (uint what, string dsname) {
       using (NetStringToConstCPP __dsname = new NetStringToConstCPP(dsname)) { 
-        global::Module1.bqe((global::TProof*)_instance, what, __dsname.op_Implicit());
+        global::Module1.TProof_ClearData((global::TProof*)_instance, what, __dsname.op_Implicit());
       }
     }
     ///<summary>clears all data from the PROOF cluster or the package directory
@@ -242,53 +242,53 @@ namespace ROOTNET
     /// TProof::kDataSet   clear dataset(s) (also 'dsname' must be specified)
     ///</summary><param name="what"> (UInt_t)</param>
     public virtual unsafe void ClearData (uint what) {
-      global::Module1.bqe((global::TProof*)_instance, what, ((sbyte*)(null)));
+      global::Module1.TProof_ClearData((global::TProof*)_instance, what, ((sbyte*)(null)));
     }
     ///<summary>clears all data from the PROOF cluster or the package directory
     ///</summary>
     public virtual unsafe void ClearData () {
-      global::Module1.bqe((global::TProof*)_instance, 2u, ((sbyte*)(null)));
+      global::Module1.TProof_ClearData((global::TProof*)_instance, 2u, ((sbyte*)(null)));
     }
     ///<summary>Clear the lists of feedback objects (see SetFeedback).
     ///</summary>
     public virtual unsafe void ClearFeedback () {
-      global::Module1.brb((global::TProof*)_instance);
+      global::Module1.TProof_ClearFeedback((global::TProof*)_instance);
     }
     ///<summary>Clear information about the input objects currently in the memory
     ///</summary>
     public virtual unsafe void ClearInput () {
-      global::Module1.bqq((global::TProof*)_instance);
+      global::Module1.TProof_ClearInput((global::TProof*)_instance);
     }
     public virtual unsafe void ClearInputData (ROOTNET.Interface.NTObject obj) {
-      global::Module1.bqy((global::TProof*)_instance, (((obj)!=(null)) ? ((((global::TObject*)(obj.CPP_Instance_TObject())))) : (((global::TObject*)(null)))));
+      global::Module1.TProof_ClearInputData((global::TProof*)_instance, (((obj)!=(null)) ? ((((global::TObject*)(obj.CPP_Instance_TObject())))) : (((global::TObject*)(null)))));
     }
     public virtual unsafe void ClearInputData (string name) {
       using (NetStringToConstCPP __name = new NetStringToConstCPP(name)) {
-        global::Module1.bqy((global::TProof*)_instance, __name.op_Implicit());
+        global::Module1.TProof_ClearInputData((global::TProof*)_instance, __name.op_Implicit());
       }
     }
     public virtual unsafe void ClearInputData () {
-      global::Module1.bqy((global::TProof*)_instance, ((global::TObject*)(null)));
+      global::Module1.TProof_ClearInputData((global::TProof*)_instance, ((global::TObject*)(null)));
     }
     public virtual unsafe int ClearPackage (string package) {
       using (NetStringToConstCPP __package = new NetStringToConstCPP(package)) { 
-        return (global::Module1.bpp((global::TProof*)_instance, __package.op_Implicit()));
+        return (global::Module1.TProof_ClearPackage((global::TProof*)_instance, __package.op_Implicit()));
       }
     }
     public virtual unsafe int ClearPackages () {
-      return (global::Module1.bpo((global::TProof*)_instance));
+      return (global::Module1.TProof_ClearPackages((global::TProof*)_instance));
     }
     ///<summary>if option == "S" shutdown the session
     ///</summary><param name="option"> (Option_t*)</param>
     public virtual unsafe void Close (string option) {
       using (NetStringToConstCPP __option = new NetStringToConstCPP(option)) { 
-        global::Module1.bpj((global::TProof*)_instance, __option.op_Implicit());
+        global::Module1.TProof_Close((global::TProof*)_instance, __option.op_Implicit());
       }
     }
     ///<summary>Close the progress dialog.
     ///</summary>
     public virtual unsafe void CloseProgressDialog () {
-      global::Module1.brp((global::TProof*)_instance);
+      global::Module1.TProof_CloseProgressDialog((global::TProof*)_instance);
     }
     ///<summary>Classes derived from QObject should reimplement this method if they
     /// want to (directly) support signals and slots.
@@ -300,7 +300,7 @@ namespace ROOTNET
     ///</summary><param name="list"> (TList*)</param>
     ///<param name="cls"> (TClass*)</param>
     public virtual unsafe void CollectClassSignalLists (ROOTNET.Interface.NTList list, ROOTNET.Interface.NTClass cls) {
-      global::Module1.bsv((((global::TQObject* )((int) _instance + 44))), (((list)!=(null)) ? ((((global::TList*)(list.CPP_Instance_TList())))) : (((global::TList*)(null)))), (((cls)!=(null)) ? ((((global::TClass*)(cls.CPP_Instance_TClass())))) : (((global::TClass*)(null)))));
+      global::Module1.TQObject_CollectClassSignalLists((((global::TQObject* )((int) _instance + 44))), (((list)!=(null)) ? ((((global::TList*)(list.CPP_Instance_TList())))) : (((global::TList*)(null)))), (((cls)!=(null)) ? ((((global::TClass*)(cls.CPP_Instance_TClass())))) : (((global::TClass*)(null)))));
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool Connect (ROOTNET.Interface.NTQObject sender, string signal, string receiver_class, ROOTNET.Interface.NTObject receiver, string slot) {
@@ -341,14 +341,14 @@ namespace ROOTNET
     }
     public virtual unsafe void DataSetStatus (string msg, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool status, int done, int total) {
       using (NetStringToConstCPP __msg = new NetStringToConstCPP(msg)) { 
-        global::Module1.brs((global::TProof*)_instance, __msg.op_Implicit(), status, done, total);
+        global::Module1.TProof_DataSetStatus((global::TProof*)_instance, __msg.op_Implicit(), status, done, total);
       }
     }
     ///<summary>Deactivate the worker with the ordinal number ord
     ///</summary><param name="ord"> (const char*)</param>
     public virtual unsafe int DeactivateWorker (string ord) {
       using (NetStringToConstCPP __ord = new NetStringToConstCPP(ord)) { 
-        return (global::Module1.bse((global::TProof*)_instance, __ord.op_Implicit()));
+        return (global::Module1.TProof_DeactivateWorker((global::TProof*)_instance, __ord.op_Implicit()));
       }
     }
     public static int DeclFileLine () {
@@ -356,29 +356,29 @@ namespace ROOTNET
     }
     public static unsafe void DelEnvVar (string name) {
       using (NetStringToConstCPP __name = new NetStringToConstCPP(name)) { 
-        global::Module1.bsl(__name.op_Implicit());
+        global::Module1.TProof_DelEnvVar(__name.op_Implicit());
       }
     }
     ///<summary>Delete parameters which names match the wildcard 'wildcard'
     ///</summary><param name="wildcard"> (const char*)</param>
     public virtual unsafe void DeleteParameters (string wildcard) {
       using (NetStringToConstCPP __wildcard = new NetStringToConstCPP(wildcard)) { 
-        global::Module1.bqn((global::TProof*)_instance, __wildcard.op_Implicit());
+        global::Module1.TProof_DeleteParameters((global::TProof*)_instance, __wildcard.op_Implicit());
       }
     }
     ///<summary>Detach this instance to its proofserv
     ///</summary><param name="opt"> (Option_t*)</param>
     public virtual unsafe void Detach (string opt) {
       using (NetStringToConstCPP __opt = new NetStringToConstCPP(opt)) { 
-        global::Module1.bsb((global::TProof*)_instance, __opt.op_Implicit());
+        global::Module1.TProof_Detach((global::TProof*)_instance, __opt.op_Implicit());
       }
     }
     //dictionary stub
     public static void Dictionary () {
-      global::Module1.buc();
+      global::Module1.TProofCondor_Dictionary();
     }
     public virtual unsafe void DisableGoAsyn () {
-      global::Module1.bpe((global::TProof*)_instance);
+      global::Module1.TProof_DisableGoAsyn((global::TProof*)_instance);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool Disconnect (ROOTNET.Interface.NTQObject sender, string signal, ROOTNET.Interface.NTObject receiver, string slot) {
@@ -474,7 +474,7 @@ namespace ROOTNET
     public virtual unsafe int DownloadPackage (string par, string dstdir) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) {
         using (NetStringToConstCPP __dstdir = new NetStringToConstCPP(dstdir)) { 
-          return (global::Module1.bpq((global::TProof*)_instance, __par.op_Implicit(), __dstdir.op_Implicit()));
+          return (global::Module1.TProof_DownloadPackage((global::TProof*)_instance, __par.op_Implicit(), __dstdir.op_Implicit()));
         }
       }
     }
@@ -482,7 +482,7 @@ namespace ROOTNET
     ///</summary><param name="par"> (const char*)</param>
     public virtual unsafe int DownloadPackage (string par) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) { 
-        return (global::Module1.bpq((global::TProof*)_instance, __par.op_Implicit(), ((sbyte*)(null))));
+        return (global::Module1.TProof_DownloadPackage((global::TProof*)_instance, __par.op_Implicit(), ((sbyte*)(null))));
       }
     }
     ///<summary>7 param variant.
@@ -498,7 +498,7 @@ namespace ROOTNET
         using (NetStringToConstCPP __varexp = new NetStringToConstCPP(varexp)) {
           using (NetStringToConstCPP __selection = new NetStringToConstCPP(selection)) {
             using (NetStringToConstCPP __option = new NetStringToConstCPP(option)) { 
-              return (global::Module1.boy((global::TProof*)_instance, __dsetname.op_Implicit(), __varexp.op_Implicit(), __selection.op_Implicit(), __option.op_Implicit(), nentries, firstentry, (((enl)!=(null)) ? ((((global::TObject*)(enl.CPP_Instance_TObject())))) : (((global::TObject*)(null))))));
+              return (global::Module1.TProof_DrawSelect((global::TProof*)_instance, __dsetname.op_Implicit(), __varexp.op_Implicit(), __selection.op_Implicit(), __option.op_Implicit(), nentries, firstentry, (((enl)!=(null)) ? ((((global::TObject*)(enl.CPP_Instance_TObject())))) : (((global::TObject*)(null))))));
             }
           }
         }
@@ -516,7 +516,7 @@ namespace ROOTNET
         using (NetStringToConstCPP __varexp = new NetStringToConstCPP(varexp)) {
           using (NetStringToConstCPP __selection = new NetStringToConstCPP(selection)) {
             using (NetStringToConstCPP __option = new NetStringToConstCPP(option)) { 
-              return (global::Module1.boy((global::TProof*)_instance, __dsetname.op_Implicit(), __varexp.op_Implicit(), __selection.op_Implicit(), __option.op_Implicit(), nentries, firstentry, ((global::TObject*)(null))));
+              return (global::Module1.TProof_DrawSelect((global::TProof*)_instance, __dsetname.op_Implicit(), __varexp.op_Implicit(), __selection.op_Implicit(), __option.op_Implicit(), nentries, firstentry, ((global::TObject*)(null))));
             }
           }
         }
@@ -533,7 +533,7 @@ namespace ROOTNET
         using (NetStringToConstCPP __varexp = new NetStringToConstCPP(varexp)) {
           using (NetStringToConstCPP __selection = new NetStringToConstCPP(selection)) {
             using (NetStringToConstCPP __option = new NetStringToConstCPP(option)) { 
-              return (global::Module1.boy((global::TProof*)_instance, __dsetname.op_Implicit(), __varexp.op_Implicit(), __selection.op_Implicit(), __option.op_Implicit(), nentries, 0L, ((global::TObject*)(null))));
+              return (global::Module1.TProof_DrawSelect((global::TProof*)_instance, __dsetname.op_Implicit(), __varexp.op_Implicit(), __selection.op_Implicit(), __option.op_Implicit(), nentries, 0L, ((global::TObject*)(null))));
             }
           }
         }
@@ -549,7 +549,7 @@ namespace ROOTNET
         using (NetStringToConstCPP __varexp = new NetStringToConstCPP(varexp)) {
           using (NetStringToConstCPP __selection = new NetStringToConstCPP(selection)) {
             using (NetStringToConstCPP __option = new NetStringToConstCPP(option)) { 
-              return (global::Module1.boy((global::TProof*)_instance, __dsetname.op_Implicit(), __varexp.op_Implicit(), __selection.op_Implicit(), __option.op_Implicit(), -1L, 0L, ((global::TObject*)(null))));
+              return (global::Module1.TProof_DrawSelect((global::TProof*)_instance, __dsetname.op_Implicit(), __varexp.op_Implicit(), __selection.op_Implicit(), __option.op_Implicit(), -1L, 0L, ((global::TObject*)(null))));
             }
           }
         }
@@ -562,7 +562,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         sbyte* val_signal = __signal.op_Implicit();
         global::TQObject * tmp = (((global::TQObject* )((int) _instance + 44)));
-        global::Module1.cdq(tmp, val_signal, (int)param);
+        global::Module1.TQObject_Emit(tmp, val_signal, (int)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -572,7 +572,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         sbyte* val_signal = __signal.op_Implicit();
         global::TQObject * tmp = (((global::TQObject* )((int) _instance + 44)));
-        global::Module1.aos(tmp, val_signal, (long)param);
+        global::Module1.TQObject_Emit(tmp, val_signal, (long)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -582,7 +582,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         sbyte* val_signal = __signal.op_Implicit();
         global::TQObject * tmp = (((global::TQObject* )((int) _instance + 44)));
-        global::Module1.cdq(tmp, val_signal, (int)param);
+        global::Module1.TQObject_Emit(tmp, val_signal, (int)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -592,7 +592,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         sbyte* val_signal = __signal.op_Implicit();
         global::TQObject * tmp = (((global::TQObject* )((int) _instance + 44)));
-        global::Module1.cdq(tmp, val_signal, (int)param);
+        global::Module1.TQObject_Emit(tmp, val_signal, (int)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -602,7 +602,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         sbyte* val_signal = __signal.op_Implicit();
         global::TQObject * tmp = (((global::TQObject* )((int) _instance + 44)));
-        global::Module1.cdq(tmp, val_signal, (int)param);
+        global::Module1.TQObject_Emit(tmp, val_signal, (int)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -610,7 +610,7 @@ namespace ROOTNET
     ///</summary><param name="signal"> (const char*)</param>
     public virtual unsafe void Emit (string signal, long param) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        global::Module1.aos((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), (long)param);
+        global::Module1.TQObject_Emit((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), (long)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -618,7 +618,7 @@ namespace ROOTNET
     ///</summary><param name="signal"> (const char*)</param>
     public virtual unsafe void Emit (string signal, int param) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        global::Module1.cdq((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), (int)param);
+        global::Module1.TQObject_Emit((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), (int)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -628,7 +628,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         sbyte* val_signal = __signal.op_Implicit();
         global::TQObject * tmp = (((global::TQObject* )((int) _instance + 44)));
-        global::Module1.aos(tmp, val_signal, (double)param);
+        global::Module1.TQObject_Emit(tmp, val_signal, (double)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -636,7 +636,7 @@ namespace ROOTNET
     ///</summary><param name="signal"> (const char*)</param>
     public virtual unsafe void Emit (string signal, double param) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        global::Module1.aos((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), (double)param);
+        global::Module1.TQObject_Emit((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), (double)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -646,7 +646,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         sbyte* val_signal = __signal.op_Implicit();
         global::TQObject * tmp = (((global::TQObject* )((int) _instance + 44)));
-        global::Module1.cdq(tmp, val_signal, (int)param);
+        global::Module1.TQObject_Emit(tmp, val_signal, (int)param);
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -656,7 +656,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         sbyte* val_signal = __signal.op_Implicit();
         global::TQObject * tmp = (((global::TQObject* )((int) _instance + 44)));
-        global::Module1.cdq(tmp, val_signal, (param)?(1):(0));
+        global::Module1.TQObject_Emit(tmp, val_signal, (param)?(1):(0));
       }
     }
     ///<summary>2 param variant. Method Emit is a template function defined in TQObject.h  
@@ -666,7 +666,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         using (NetToCPPArrayint __first = new NetToCPPArrayint(paramArr)) { 
           int* _first = (__first.op_Implicit());
-          global::Module1.aos((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), _first);
+          global::Module1.TQObject_Emit((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), _first);
           __first.Update(paramArr);
         }
       }
@@ -677,13 +677,13 @@ namespace ROOTNET
     public virtual unsafe void Emit (string signal, string @params) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         using (NetStringToConstCPP __params = new NetStringToConstCPP(@params)) { 
-          global::Module1.aos((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), __params.op_Implicit());
+          global::Module1.TQObject_Emit((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), __params.op_Implicit());
         }
       }
     }
     public virtual unsafe void Emit (string signal) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        global::Module1.aos((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit());
+        global::Module1.TQObject_Emit((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit());
       }
     }
     ///<summary>EmitVA is a varargs... just don't use it
@@ -692,41 +692,41 @@ namespace ROOTNET
     ///<param name="nargs"> (Int_t)</param>
     public virtual unsafe void EmitVA (string signal, int nargs) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        global::Module1.bsw((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), nargs);
+        global::Module1.TQObject_EmitVA((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), nargs);
       }
     }
     public virtual unsafe int EnablePackage (string package, ROOTNET.Interface.NTList loadopts, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool notOnClient) {
       using (NetStringToConstCPP __package = new NetStringToConstCPP(package)) { 
-        return (global::Module1.bpr((global::TProof*)_instance, __package.op_Implicit(), (((loadopts)!=(null)) ? ((((global::TList*)(loadopts.CPP_Instance_TList())))) : (((global::TList*)(null)))), notOnClient));
+        return (global::Module1.TProof_EnablePackage((global::TProof*)_instance, __package.op_Implicit(), (((loadopts)!=(null)) ? ((((global::TList*)(loadopts.CPP_Instance_TList())))) : (((global::TList*)(null)))), notOnClient));
       }
     }
     public virtual unsafe int EnablePackage (string package, string loadopts, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool notOnClient) {
       using (NetStringToConstCPP __package = new NetStringToConstCPP(package)) { 
         using (NetStringToConstCPP __loadopts = new NetStringToConstCPP(loadopts)) { 
-          return (global::Module1.bpr((global::TProof*)_instance, __package.op_Implicit(), __loadopts.op_Implicit(), notOnClient));
+          return (global::Module1.TProof_EnablePackage((global::TProof*)_instance, __package.op_Implicit(), __loadopts.op_Implicit(), notOnClient));
         }
       }
     }
     public virtual unsafe int EnablePackage (string package, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool notOnClient) {
       using (NetStringToConstCPP __package = new NetStringToConstCPP(package)) { 
-        return (global::Module1.bpr((global::TProof*)_instance, __package.op_Implicit(), notOnClient));
+        return (global::Module1.TProof_EnablePackage((global::TProof*)_instance, __package.op_Implicit(), notOnClient));
       }
     }
     public virtual unsafe int EnablePackage (string package, ROOTNET.Interface.NTList loadopts) {
       using (NetStringToConstCPP __package = new NetStringToConstCPP(package)) { 
-        return (global::Module1.bpr((global::TProof*)_instance, __package.op_Implicit(), (((loadopts)!=(null)) ? ((((global::TList*)(loadopts.CPP_Instance_TList())))) : (((global::TList*)(null)))), false));
+        return (global::Module1.TProof_EnablePackage((global::TProof*)_instance, __package.op_Implicit(), (((loadopts)!=(null)) ? ((((global::TList*)(loadopts.CPP_Instance_TList())))) : (((global::TList*)(null)))), false));
       }
     }
     public virtual unsafe int EnablePackage (string package, string loadopts) {
       using (NetStringToConstCPP __package = new NetStringToConstCPP(package)) { 
         using (NetStringToConstCPP __loadopts = new NetStringToConstCPP(loadopts)) { 
-          return (global::Module1.bpr((global::TProof*)_instance, __package.op_Implicit(), __loadopts.op_Implicit(), false));
+          return (global::Module1.TProof_EnablePackage((global::TProof*)_instance, __package.op_Implicit(), __loadopts.op_Implicit(), false));
         }
       }
     }
     public virtual unsafe int EnablePackage (string package) {
       using (NetStringToConstCPP __package = new NetStringToConstCPP(package)) { 
-        return (global::Module1.bpr((global::TProof*)_instance, __package.op_Implicit(), false));
+        return (global::Module1.TProof_EnablePackage((global::TProof*)_instance, __package.op_Implicit(), false));
       }
     }
     ///<summary>2 param variant. Send cmd to master and all workers. If plusMaster is false
@@ -736,7 +736,7 @@ namespace ROOTNET
     ///<param name="plusMaster"> (Bool_t)</param>
     public virtual unsafe int Exec (string cmd, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool plusMaster) {
       using (NetStringToConstCPP __cmd = new NetStringToConstCPP(cmd)) { 
-        return (global::Module1.bou((global::TProof*)_instance, __cmd.op_Implicit(), plusMaster));
+        return (global::Module1.TProof_Exec((global::TProof*)_instance, __cmd.op_Implicit(), plusMaster));
       }
     }
     ///<summary>1 param variant. Send cmd to all workers; the master will not execute the command.
@@ -744,21 +744,21 @@ namespace ROOTNET
     ///</summary><param name="cmd"> (const char*)</param>
     public virtual unsafe int Exec (string cmd) {
       using (NetStringToConstCPP __cmd = new NetStringToConstCPP(cmd)) { 
-        return (global::Module1.bou((global::TProof*)_instance, __cmd.op_Implicit(), false));
+        return (global::Module1.TProof_Exec((global::TProof*)_instance, __cmd.op_Implicit(), false));
       }
     }
     ///<summary>Incoming feedback objects are added to the list. If the object with the same
     /// name is found in the list, they are merged using TCollection::Merge().
     ///</summary>
     public virtual unsafe void Feedback (ROOTNET.Interface.NTList objs) {
-      global::Module1.brn((global::TProof*)_instance, (((objs)!=(null)) ? ((((global::TList*)(objs.CPP_Instance_TList())))) : (((global::TList*)(null)))));
+      global::Module1.TProof_Feedback((global::TProof*)_instance, (((objs)!=(null)) ? ((((global::TList*)(objs.CPP_Instance_TList())))) : (((global::TList*)(null)))));
     }
     ///<summary>2 param variant. Finalize the query with the given number. If force is set the query
     /// is finalized regardless of the current status.
     ///</summary><param name="query"> (Int_t)</param>
     ///<param name="force"> (Bool_t)</param>
     public virtual unsafe long Finalize_rootnet (int query, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool force) {
-      return (((long)(global::Module1.bpb((global::TProof*)_instance, query, force))));
+      return (((long)(global::Module1.TProof_Finalize((global::TProof*)_instance, query, force))));
     }
     ///<summary>2 param variant. If non empty, finalize the query defined by queryref. If queryref.Length()<=0 finalize
     /// the current query. If force is set the query is finalized regardless of the current status.
@@ -766,26 +766,26 @@ namespace ROOTNET
     ///<param name="force"> (Bool_t)</param>
     public virtual unsafe long Finalize_rootnet (string queryref, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool force) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) {
-        return (((long)(global::Module1.bpb((global::TProof*)_instance, __queryref.op_Implicit(), force))));
+        return (((long)(global::Module1.TProof_Finalize((global::TProof*)_instance, __queryref.op_Implicit(), force))));
       }
     }
     ///<summary>1 param variant. Finalize the query with the given number.
     ///</summary><param name="query"> (Int_t)</param>
     public virtual unsafe long Finalize_rootnet (int query) {
-      return (((long)(global::Module1.bpb((global::TProof*)_instance, query, false))));
+      return (((long)(global::Module1.TProof_Finalize((global::TProof*)_instance, query, false))));
     }
     ///<summary>1 param variant. If non empty, finalize the query defined by queryref. If queryref.Length()<=0 finalize
     /// the current query.
     ///</summary><param name="queryref"> (const char*)</param>
     public virtual unsafe long Finalize_rootnet (string queryref) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) {
-        return (((long)(global::Module1.bpb((global::TProof*)_instance, __queryref.op_Implicit(), false))));
+        return (((long)(global::Module1.TProof_Finalize((global::TProof*)_instance, __queryref.op_Implicit(), false))));
       }
     }
     ///<summary>0 param variant. Finalize the current query.
     ///</summary>
     public virtual unsafe long Finalize_rootnet () {
-      return (((long)(global::Module1.bpb((global::TProof*)_instance, -1, false))));
+      return (((long)(global::Module1.TProof_Finalize((global::TProof*)_instance, -1, false))));
     }
     public virtual unsafe long GetBytesRead () {
       global::TProof * tmp = (((global::TProof* )((int) _instance)));
@@ -840,7 +840,7 @@ namespace ROOTNET
     ///<summary>Get current value of global class flag fgDtorOnly.
     ///</summary>
     public static int GetDtorOnly () {
-      return global::Module1.bjo();
+      return global::Module1.TObject_GetDtorOnly();
     }
     public virtual unsafe string GetGroup () {
       global::TProof * tmp = (((global::TProof* )((int) _instance)));
@@ -885,17 +885,17 @@ namespace ROOTNET
     ///</summary><param name="start"> (Int_t)</param>
     ///<param name="end"> (Int_t)</param>
     public virtual unsafe void GetLog (int start, int end) {
-      global::Module1.bru((global::TProof*)_instance, start, end);
+      global::Module1.TProof_GetLog((global::TProof*)_instance, start, end);
     }
     ///<summary>1 param variant. All lines are retrieved starting from start.
     ///</summary><param name="start"> (Int_t)</param>
     public virtual unsafe void GetLog (int start) {
-      global::Module1.bru((global::TProof*)_instance, start, -1);
+      global::Module1.TProof_GetLog((global::TProof*)_instance, start, -1);
     }
     ///<summary>0 param variant. Everything is retrieved.
     ///</summary>
     public virtual unsafe void GetLog () {
-      global::Module1.bru((global::TProof*)_instance, -1, -1);
+      global::Module1.TProof_GetLog((global::TProof*)_instance, -1, -1);
     }
     ///<summary>Get the current log level.
     ///</summary>
@@ -924,7 +924,7 @@ namespace ROOTNET
     ///<summary>Ask the master to report the max number of queries in getlist
     ///</summary>
     public virtual unsafe void GetMaxQueries () {
-      global::Module1.brh((global::TProof*)_instance);
+      global::Module1.TProof_GetMaxQueries((global::TProof*)_instance);
     }
     ///<summary>Get the max number of queries shown.
     ///</summary>
@@ -935,20 +935,20 @@ namespace ROOTNET
     ///<summary>Return number of queries defined in the system.
     ///</summary>
     public virtual unsafe int GetNumberOfQueries () {
-      return (global::Module1.bre((global::TProof*)_instance));
+      return (global::Module1.TProof_GetNumberOfQueries((global::TProof*)_instance));
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool GetObjectStat () {
-      return (global::Module1.bjq());
+      return (global::Module1.TObject_GetObjectStat());
     }
     ///<summary>Get number of parallel slaves used for processing.
     ///</summary>
     public virtual unsafe int GetParallel () {
-      return (global::Module1.bqf((global::TProof*)_instance));
+      return (global::Module1.TProof_GetParallel((global::TProof*)_instance));
     }
     public static unsafe int GetParameter (ROOTNET.Interface.NTCollection c, string par, ROOTNET.Interface.NTString value) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) { 
-        return (global::Module1.bqm((((c)!=(null)) ? ((((global::TCollection*)(c.CPP_Instance_TCollection())))) : (((global::TCollection*)(null)))), __par.op_Implicit(), (((value)!=(null)) ? ((((global::TString*)(value.CPP_Instance_TString())))) : (((global::TString*)(null))))));
+        return (global::Module1.TProof_GetParameter((((c)!=(null)) ? ((((global::TCollection*)(c.CPP_Instance_TCollection())))) : (((global::TCollection*)(null)))), __par.op_Implicit(), (((value)!=(null)) ? ((((global::TString*)(value.CPP_Instance_TString())))) : (((global::TString*)(null))))));
       }
     }
     public virtual unsafe int GetPort () {
@@ -962,7 +962,7 @@ namespace ROOTNET
     ///<returns> (TProof::EQueryMode)</returns>
     public virtual unsafe ROOTNET.Interface.NTProof.EQueryMode GetQueryMode (string mode) {
       using (NetStringToConstCPP __mode = new NetStringToConstCPP(mode)) { 
-        return (((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.bqh((global::TProof*)_instance, __mode.op_Implicit()))));
+        return (((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.TProof_GetQueryMode((global::TProof*)_instance, __mode.op_Implicit()))));
       }
     }
     ///<summary>Ask the GUI or the command line interface for the current query mode:
@@ -970,7 +970,7 @@ namespace ROOTNET
     ///
     ///</summary><returns> (TProof::EQueryMode)</returns>
     public virtual unsafe ROOTNET.Interface.NTProof.EQueryMode GetQueryMode () {
-      return (((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.bqh((global::TProof*)_instance, ((sbyte*)(null))))));
+      return (((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.TProof_GetQueryMode((global::TProof*)_instance, ((sbyte*)(null))))));
     }
     ///<summary>Get the current time
     ///</summary>
@@ -1002,19 +1002,19 @@ namespace ROOTNET
     ///<summary>Ask the master to report the statistics
     ///</summary><param name="verbose"> (Bool_t)</param>
     public virtual unsafe void GetStatistics ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool verbose) {
-      global::Module1.bqk((global::TProof*)_instance, verbose);
+      global::Module1.TProof_GetStatistics((global::TProof*)_instance, verbose);
     }
     ///<summary>Ask the master to report the statistics
     ///</summary>
     public virtual unsafe void GetStatistics () {
-      global::Module1.bqk((global::TProof*)_instance, false);
+      global::Module1.TProof_GetStatistics((global::TProof*)_instance, false);
     }
     public virtual unsafe int GetStatus () {
       global::TProof * tmp = (((global::TProof* )((int) _instance)));
       return (((int)((*((int* )((int) tmp + 116))))));
     }
     public virtual unsafe string GetUrl () {
-      return new string((global::Module1.btc((((global::TUrl* )((int) _instance + 484))), false)));
+      return new string((global::Module1.TUrl_GetUrl((((global::TUrl* )((int) _instance + 484))), false)));
     }
     public virtual unsafe string GetUser () {
       global::TProof * tmp = (((global::TProof* )((int) _instance)));
@@ -1041,13 +1041,13 @@ namespace ROOTNET
       return new string(((sbyte*)(local5)));
     }
     public virtual unsafe void GoAsynchronous () {
-      global::Module1.bpf((global::TProof*)_instance);
+      global::Module1.TProof_GoAsynchronous((global::TProof*)_instance);
     }
     public static int ImplFileLine () {
-      return (global::Module1.bue());
+      return (global::Module1.TProofCondor_ImplFileLine());
     }
     public static unsafe string ImplFileName () {
-      return new string(global::Module1.buf());
+      return new string(global::Module1.TProofCondor_ImplFileName());
     }
     public virtual unsafe void InvertBit (uint f) {
       global::TObject * tmp = (((global::TObject* )((int) _instance)));
@@ -1082,7 +1082,7 @@ namespace ROOTNET
     ///</summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool IsParallel () {
-      return (bool)((((int)(global::Module1.bqf((global::TProof*)_instance)) > (int)(0))));
+      return (bool)((((int)(global::Module1.TProof_GetParallel((global::TProof*)_instance)) > (int)(0))));
     }
     ///<summary>Is the PROOF enabled remote server proofd?
     ///</summary>
@@ -1107,13 +1107,13 @@ namespace ROOTNET
       return ((((((uint)((*((int* )((int) tmp + 8))))) >> (int)(26))) & (uint)(1)) != (uint)(0));
     }
     public static void LoadRQ_OBJECT () {
-      global::Module1.btb();
+      global::Module1.TQObject_LoadRQ_OBJECT();
     }
     ///<param name="msg"> (const char*)</param>
     ///<param name="all"> (Bool_t)</param>
     public virtual unsafe void LogMessage (string msg, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool all) {
       using (NetStringToConstCPP __msg = new NetStringToConstCPP(msg)) { 
-        global::Module1.brl((global::TProof*)_instance, __msg.op_Implicit(), all);
+        global::Module1.TProof_LogMessage((global::TProof*)_instance, __msg.op_Implicit(), all);
       }
     }
     ///<summary>2 param variant. Start viewer. Use url to setup initial
@@ -1122,7 +1122,7 @@ namespace ROOTNET
     ///<param name="sessionidx"> (Int_t)</param>
     public static unsafe void LogViewer (string url, int sessionidx) {
       using (NetStringToConstCPP __url = new NetStringToConstCPP(url)) { 
-        global::Module1.bsh(__url.op_Implicit(), sessionidx);
+        global::Module1.TProof_LogViewer(__url.op_Implicit(), sessionidx);
       }
     }
     ///<summary>1 param variant. Start viewer. Use url to setup initial
@@ -1130,47 +1130,47 @@ namespace ROOTNET
     ///</summary><param name="url"> (const char*)</param>
     public static unsafe void LogViewer (string url) {
       using (NetStringToConstCPP __url = new NetStringToConstCPP(url)) { 
-        global::Module1.bsh(__url.op_Implicit(), 0);
+        global::Module1.TProof_LogViewer(__url.op_Implicit(), 0);
       }
     }
     ///<summary>0 param variant. Start viewer.
     ///</summary>
     public static unsafe void LogViewer () {
-      global::Module1.bsh(((sbyte*)(null)), 0);
+      global::Module1.TProof_LogViewer(((sbyte*)(null)), 0);
     }
     public virtual unsafe void MayNotUse (string method) {
       using (NetStringToConstCPP __method = new NetStringToConstCPP(method)) { 
-        global::Module1.bjm((global::TObject*)_instance, __method.op_Implicit());
+        global::Module1.TObject_MayNotUse((global::TObject*)_instance, __method.op_Implicit());
       }
     }
     public virtual unsafe void Obsolete (string method, string asOfVers, string removedFromVers) {
       using (NetStringToConstCPP __method = new NetStringToConstCPP(method)) {
         using (NetStringToConstCPP __asOfVers = new NetStringToConstCPP(asOfVers)) {
           using (NetStringToConstCPP __removedFromVers = new NetStringToConstCPP(removedFromVers)) { 
-            global::Module1.bjn((global::TObject*)_instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
+            global::Module1.TObject_Obsolete((global::TObject*)_instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
           }
         }
       }
     }
     public virtual unsafe int Ping () {
-      return (global::Module1.bov((global::TProof*)_instance));
+      return (global::Module1.TProof_Ping((global::TProof*)_instance));
     }
     public virtual unsafe void Progress (long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti, int actw, int tses, float eses) {
-      global::Module1.brm((global::TProof*)_instance, total, processed, bytesread, initTime, procTime, evtrti, mbrti, actw, tses, eses);
+      global::Module1.TProof_Progress((global::TProof*)_instance, total, processed, bytesread, initTime, procTime, evtrti, mbrti, actw, tses, eses);
     }
     public virtual unsafe void Progress (long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti) {
-      global::Module1.brm((global::TProof*)_instance, total, processed, bytesread, initTime, procTime, evtrti, mbrti);
+      global::Module1.TProof_Progress((global::TProof*)_instance, total, processed, bytesread, initTime, procTime, evtrti, mbrti);
     }
     public virtual unsafe void Progress (long total, long processed) {
-      global::Module1.brm((global::TProof*)_instance, total, processed);
+      global::Module1.TProof_Progress((global::TProof*)_instance, total, processed);
     }
     ///<param name="qr"> (TQueryResult*)</param>
     public virtual unsafe void PutLog (ROOTNET.Interface.NTQueryResult qr) {
-      global::Module1.brw((global::TProof*)_instance, (((qr)!=(null)) ? ((((global::TQueryResult*)(qr.CPP_Instance_TQueryResult())))) : (((global::TQueryResult*)(null)))));
+      global::Module1.TProof_PutLog((global::TProof*)_instance, (((qr)!=(null)) ? ((((global::TQueryResult*)(qr.CPP_Instance_TQueryResult())))) : (((global::TQueryResult*)(null)))));
     }
     public virtual unsafe void QueryResultReady (string @ref) {
       using (NetStringToConstCPP __ref = new NetStringToConstCPP(@ref)) { 
-        global::Module1.bro((global::TProof*)_instance, __ref.op_Implicit());
+        global::Module1.TProof_QueryResultReady((global::TProof*)_instance, __ref.op_Implicit());
       }
     }
     ///<summary>2 param variant. Remove the query with the given number. (all == false) if only the
@@ -1178,7 +1178,7 @@ namespace ROOTNET
     ///</summary><param name="query"> (Int_t)</param>
     ///<param name="all"> (Bool_t)</param>
     public virtual unsafe int Remove (int query, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool all) {
-      return (global::Module1.bpc((global::TProof*)_instance, query, all));
+      return (global::Module1.TProof_Remove((global::TProof*)_instance, query, all));
     }
     ///<summary>2 param variant. If non empty, remove the query defined by queryref. If queryref.Length()<=0 remove
     /// the current query. (all == false) if only the specified query has to be removed, else
@@ -1187,27 +1187,27 @@ namespace ROOTNET
     ///<param name="all"> (Bool_t)</param>
     public virtual unsafe int Remove (string queryref, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool all) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) {
-        return (global::Module1.bpc((global::TProof*)_instance, __queryref.op_Implicit(), all));
+        return (global::Module1.TProof_Remove((global::TProof*)_instance, __queryref.op_Implicit(), all));
       }
     }
     ///<summary>1 param variant. Remove only the query with the given number. Returns 0 on success, -1 on error.
     ///</summary><param name="query"> (Int_t)</param>
     public virtual unsafe int Remove (int query) {
-      return (global::Module1.bpc((global::TProof*)_instance, query, false));
+      return (global::Module1.TProof_Remove((global::TProof*)_instance, query, false));
     }
     ///<summary>1 param variant. If non empty, remove only the query defined by queryref. If queryref.Length()<=0 remove
     /// the current query. Returns 0 on success, -1 on error.
     ///</summary><param name="queryref"> (const char*)</param>
     public virtual unsafe int Remove (string queryref) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) {
-        return (global::Module1.bpc((global::TProof*)_instance, __queryref.op_Implicit(), false));
+        return (global::Module1.TProof_Remove((global::TProof*)_instance, __queryref.op_Implicit(), false));
       }
     }
     ///<summary>1 param variant. Remove a chain from the queue of chains to be processed
     ///</summary>
     ///<param name="chain"> (TChain*)</param>
     public virtual unsafe void RemoveChain (ROOTNET.Interface.NTChain chain) {
-      global::Module1.bsa((global::TProof*)_instance, (((chain)!=(null)) ? ((((global::TChain*)(chain.CPP_Instance_TChain())))) : (((global::TChain*)(null)))));
+      global::Module1.TProof_RemoveChain((global::TProof*)_instance, (((chain)!=(null)) ? ((((global::TChain*)(chain.CPP_Instance_TChain())))) : (((global::TChain*)(null)))));
     }
     ///<summary>Tell all workers to remove libpath from their lib path list. If onClient is kTRUE,
     /// it is removed also on the client.
@@ -1216,7 +1216,7 @@ namespace ROOTNET
     ///<param name="onClient"> (Boolean_t)</param>
     public virtual unsafe int RemoveDynamicPath (string libpath, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool onClient) {
       using (NetStringToConstCPP __libpath = new NetStringToConstCPP(libpath)) { 
-        return (global::Module1.bpv((global::TProof*)_instance, __libpath.op_Implicit(), onClient));
+        return (global::Module1.TProof_RemoveDynamicPath((global::TProof*)_instance, __libpath.op_Implicit(), onClient));
       }
     }
     ///<summary>Tell all workers to remove libpath from their lib path list.
@@ -1224,14 +1224,14 @@ namespace ROOTNET
     ///</summary><param name="libpath"> (const char*)</param>
     public virtual unsafe int RemoveDynamicPath (string libpath) {
       using (NetStringToConstCPP __libpath = new NetStringToConstCPP(libpath)) { 
-        return (global::Module1.bpv((global::TProof*)_instance, __libpath.op_Implicit(), false));
+        return (global::Module1.TProof_RemoveDynamicPath((global::TProof*)_instance, __libpath.op_Implicit(), false));
       }
     }
     ///<summary>Remove objname from the list of objects to be sent back to the client
     ///</summary>
     public virtual unsafe void RemoveFeedback (string name) {
       using (NetStringToConstCPP __name = new NetStringToConstCPP(name)) { 
-        global::Module1.bra((global::TProof*)_instance, __name.op_Implicit());
+        global::Module1.TProof_RemoveFeedback((global::TProof*)_instance, __name.op_Implicit());
       }
     }
     ///<summary>Tell all workers to remove incpath from their inc path list. If onClient is kTRUE,
@@ -1241,7 +1241,7 @@ namespace ROOTNET
     ///<param name="onClient"> (Boolean_t)</param>
     public virtual unsafe int RemoveIncludePath (string incpath, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool onClient) {
       using (NetStringToConstCPP __incpath = new NetStringToConstCPP(incpath)) { 
-        return (global::Module1.bpw((global::TProof*)_instance, __incpath.op_Implicit(), onClient));
+        return (global::Module1.TProof_RemoveIncludePath((global::TProof*)_instance, __incpath.op_Implicit(), onClient));
       }
     }
     ///<summary>Tell all workers to remove incpath from their inc path list.
@@ -1249,7 +1249,7 @@ namespace ROOTNET
     ///</summary><param name="incpath"> (const char*)</param>
     public virtual unsafe int RemoveIncludePath (string incpath) {
       using (NetStringToConstCPP __incpath = new NetStringToConstCPP(incpath)) { 
-        return (global::Module1.bpw((global::TProof*)_instance, __incpath.op_Implicit(), false));
+        return (global::Module1.TProof_RemoveIncludePath((global::TProof*)_instance, __incpath.op_Implicit(), false));
       }
     }
     ///<summary>2 param variant. Reset PROOF to allow another user to create a new session.
@@ -1258,14 +1258,14 @@ namespace ROOTNET
     ///<param name="hard"> (Bool_t)</param>
     public static unsafe void Reset (string url, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool hard) {
       using (NetStringToConstCPP __url = new NetStringToConstCPP(url)) { 
-        global::Module1.bsj(__url.op_Implicit(), hard);
+        global::Module1.TProof_Reset(__url.op_Implicit(), hard);
       }
     }
     ///<summary>1 param variant. Reset PROOF to allow another user to create a new session.
     ///</summary><param name="url"> (const char*)</param>
     public static unsafe void Reset (string url) {
       using (NetStringToConstCPP __url = new NetStringToConstCPP(url)) { 
-        global::Module1.bsj(__url.op_Implicit(), false);
+        global::Module1.TProof_Reset(__url.op_Implicit(), false);
       }
     }
     public virtual unsafe void ResetBit (uint f) {
@@ -1273,11 +1273,11 @@ namespace ROOTNET
       (*((int* )((int) tmp + 8))) = ((((*((int* )((int) tmp + 8)))) & (~(((int) f & (int)(16777215))))));
     }
     public static void ResetEnvVars () {
-      global::Module1.bsn();
+      global::Module1.TProof_ResetEnvVars();
     }
     public virtual unsafe void ResetProgressDialog (string sel, int sz, long fst, long ent) {
       using (NetStringToConstCPP __sel = new NetStringToConstCPP(sel)) { 
-        global::Module1.brq((global::TProof*)_instance, __sel.op_Implicit(), sz, fst, ent);
+        global::Module1.TProof_ResetProgressDialog((global::TProof*)_instance, __sel.op_Implicit(), sz, fst, ent);
       }
     }
     ///<summary>Resets the progress dialog status flag.
@@ -1293,7 +1293,7 @@ namespace ROOTNET
     ///<param name="path"> (const char*)</param>
     public virtual unsafe int Retrieve (int query, string path) {
       using (NetStringToConstCPP __path = new NetStringToConstCPP(path)) { 
-        return (global::Module1.bpd((global::TProof*)_instance, query, __path.op_Implicit()));
+        return (global::Module1.TProof_Retrieve((global::TProof*)_instance, query, __path.op_Implicit()));
       }
     }
     ///<summary>2 param variant. If non empty, retrieve the query defined by queryref. If queryref.Length()<=0
@@ -1305,7 +1305,7 @@ namespace ROOTNET
     public virtual unsafe int Retrieve (string queryref, string path) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) {
         using (NetStringToConstCPP __path = new NetStringToConstCPP(path)) { 
-          return (global::Module1.bpd((global::TProof*)_instance, __queryref.op_Implicit(), __path.op_Implicit()));
+          return (global::Module1.TProof_Retrieve((global::TProof*)_instance, __queryref.op_Implicit(), __path.op_Implicit()));
         }
       }
     }
@@ -1313,7 +1313,7 @@ namespace ROOTNET
     /// Returns 0 in case of success and -1 in case of error.
     ///</summary><param name="query"> (Int_t)</param>
     public virtual unsafe int Retrieve (int query) {
-      return (global::Module1.bpd((global::TProof*)_instance, query, ((sbyte*)(null))));
+      return (global::Module1.TProof_Retrieve((global::TProof*)_instance, query, ((sbyte*)(null))));
     }
     ///<summary>1 param variant. If non empty, retrieve the query defined by queryref. If queryref.Length()<=0
     /// retrieve the current query.
@@ -1321,12 +1321,12 @@ namespace ROOTNET
     ///</summary><param name="queryref"> (const char*)</param>
     public virtual unsafe int Retrieve (string queryref) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) {
-        return (global::Module1.bpd((global::TProof*)_instance, __queryref.op_Implicit(), ((sbyte*)(null))));
+        return (global::Module1.TProof_Retrieve((global::TProof*)_instance, __queryref.op_Implicit(), ((sbyte*)(null))));
       }
     }
     public virtual unsafe void SendDataSetStatus (string msg, uint n, uint tot, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool st) {
       using (NetStringToConstCPP __msg = new NetStringToConstCPP(msg)) { 
-        global::Module1.brt((global::TProof*)_instance, __msg.op_Implicit(), n, tot, st);
+        global::Module1.TProof_SendDataSetStatus((global::TProof*)_instance, __msg.op_Implicit(), n, tot, st);
       }
     }
     public virtual unsafe void SendLogToWindow ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool mode) {
@@ -1342,7 +1342,7 @@ namespace ROOTNET
     ///</summary><param name="f"> (UInt_t)</param>
     ///<param name="set"> (Bool_t)</param>
     public virtual unsafe void SetBit (uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool @set) {
-      global::Module1.afn((global::TObject*)_instance, f, @set);
+      global::Module1.TObject_SetBit((global::TObject*)_instance, f, @set);
     }
     public virtual unsafe void SetBit (uint f) {
       global::TObject * tmp = (((global::TObject* )((int) _instance)));
@@ -1353,63 +1353,63 @@ namespace ROOTNET
         sbyte* val_url = __url.op_Implicit();
         global::TProof * tmp = (((global::TProof* )((int) _instance)));
         global::TString * tmp0 = (((global::TString* )((int) tmp + 768)));
-        global::Module1.bkp(tmp0, val_url);
+        global::Module1.TString_op_Assign(tmp0, val_url);
       }
     }
     ///<summary>Change global value of fgDtorOnly for object obj. Make sure you know what
     /// you are doing.
     ///</summary>
     public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
-      global::Module1.bjp(((void*)(obj.CPP_Instance_TObject())));
+      global::Module1.TObject_SetDtorOnly(((void*)(obj.CPP_Instance_TObject())));
     }
     ///<param name="datafile"> (const char*)</param>
     public virtual unsafe void SetInputDataFile (string datafile) {
       using (NetStringToConstCPP __datafile = new NetStringToConstCPP(datafile)) { 
-        global::Module1.bqx((global::TProof*)_instance, __datafile.op_Implicit());
+        global::Module1.TProof_SetInputDataFile((global::TProof*)_instance, __datafile.op_Implicit());
       }
     }
     ///<summary>2 param variant. Set server logging level.
     ///</summary><param name="level"> (Int_t)</param>
     ///<param name="mask"> (UInt_t)</param>
     public virtual unsafe void SetLogLevel (int level, uint mask) {
-      global::Module1.bpi((global::TProof*)_instance, level, mask);
+      global::Module1.TProof_SetLogLevel((global::TProof*)_instance, level, mask);
     }
     ///<summary>1 param variant. Set server logging level for all masks.
     ///</summary><param name="level"> (Int_t)</param>
     public virtual unsafe void SetLogLevel (int level) {
-      global::Module1.bpi((global::TProof*)_instance, level, uint.MaxValue);
+      global::Module1.TProof_SetLogLevel((global::TProof*)_instance, level, uint.MaxValue);
     }
     ///<summary>Assign a manager for a given proof instance
     ///</summary>
     public virtual unsafe void SetManager (ROOTNET.Interface.NTProofMgr mgr) {
-      global::Module1.bsc((global::TProof*)_instance, (((mgr)!=(null)) ? ((((global::TProofMgr*)(mgr.CPP_Instance_TProofMgr())))) : (((global::TProofMgr*)(null)))));
+      global::Module1.TProof_SetManager((global::TProof*)_instance, (((mgr)!=(null)) ? ((((global::TProofMgr*)(mgr.CPP_Instance_TProofMgr())))) : (((global::TProofMgr*)(null)))));
     }
     ///<summary>Set the max number of queries to be shown.
     ///</summary>
     public virtual unsafe void SetMaxDrawQueries (int max) {
-      global::Module1.bri((global::TProof*)_instance, max);
+      global::Module1.TProof_SetMaxDrawQueries((global::TProof*)_instance, max);
     }
     public static void SetObjectStat ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
-      global::Module1.bjr(stat);
+      global::Module1.TObject_SetObjectStat(stat);
     }
     ///<summary>Set number of parallel slaves to be used for processing. Returns -1 if call fails
     /// (e.g. no connection to master).
     ///</summary><param name="nodes"> (Int_t)</param>
     ///<param name="random"> (Bool_t)</param>
     public virtual unsafe int SetParallel (int nodes, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool random) {
-      return (global::Module1.bph((global::TProof*)_instance, nodes, random));
+      return (global::Module1.TProof_SetParallel((global::TProof*)_instance, nodes, random));
     }
     ///<summary>Set number of parallel slaves to be used for processing. Returns -1 if call fails
     /// (e.g. no connection to master).
     ///</summary><param name="nodes"> (Int_t)</param>
     public virtual unsafe int SetParallel (int nodes) {
-      return (global::Module1.bph((global::TProof*)_instance, nodes, false));
+      return (global::Module1.TProof_SetParallel((global::TProof*)_instance, nodes, false));
     }
     ///<summary>Set number of parallel slaves to be used for processing. Returns -1 if call fails
     /// (e.g. no connection to master).
     ///</summary>
     public virtual unsafe int SetParallel () {
-      return (global::Module1.bph((global::TProof*)_instance, 9999, false));
+      return (global::Module1.TProof_SetParallel((global::TProof*)_instance, 9999, false));
     }
     ///<summary>2 param variant.
     ///</summary><param name="par"> (const char*)</param>
@@ -1449,35 +1449,35 @@ namespace ROOTNET
     ///</summary>
     ///<param name="on"> (on)</param>
     public virtual unsafe void SetProgressDialog ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool on) {
-      global::Module1.bsf((global::TProof*)_instance, on);
+      global::Module1.TProof_SetProgressDialog((global::TProof*)_instance, on);
     }
     ///<summary>0 param variant. Activate the progress dialog.
     ///</summary>
     public virtual unsafe void SetProgressDialog () {
-      global::Module1.bsf((global::TProof*)_instance, true);
+      global::Module1.TProof_SetProgressDialog((global::TProof*)_instance, true);
     }
     ///<summary>Tell the GUI or the command line interface the current query mode: asynchronous or
     /// synchronous.
     ///
     ///</summary><param name="mode"> (TProof::EQueryMode)</param>
     public virtual unsafe void SetQueryMode (ROOTNET.Interface.NTProof.EQueryMode mode) {
-      global::Module1.bqi((global::TProof*)_instance, (global::TProof.EQueryMode)mode);
+      global::Module1.TProof_SetQueryMode((global::TProof*)_instance, (global::TProof.EQueryMode)mode);
     }
     ///<summary>1 param variant. Activate or deactivate the real-time log view.
     ///</summary>
     ///<param name="on"> (on)</param>
     public virtual unsafe void SetRealTimeLog ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool on) {
-      global::Module1.bqj((global::TProof*)_instance, on);
+      global::Module1.TProof_SetRealTimeLog((global::TProof*)_instance, on);
     }
     ///<summary>0 param variant. Activate the real-time log view.
     ///</summary>
     public virtual unsafe void SetRealTimeLog () {
-      global::Module1.bqj((global::TProof*)_instance, true);
+      global::Module1.TProof_SetRealTimeLog((global::TProof*)_instance, true);
     }
     ///<summary>Show cached PROOF data.
     ///</summary>
     public virtual unsafe void ShowData () {
-      global::Module1.bqd((global::TProof*)_instance);
+      global::Module1.TProof_ShowData((global::TProof*)_instance);
     }
     ///<summary>2 param variant. Display information about registered datasets.
     /// </summary>
@@ -1486,7 +1486,7 @@ namespace ROOTNET
     public virtual unsafe void ShowDataSet (string dataset, string opt) {
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __opt = new NetStringToConstCPP(opt)) { 
-          global::Module1.bqb((global::TProof*)_instance, __dataset.op_Implicit(), __opt.op_Implicit());
+          global::Module1.TProof_ShowDataSet((global::TProof*)_instance, __dataset.op_Implicit(), __opt.op_Implicit());
         }
       }
     }
@@ -1494,103 +1494,103 @@ namespace ROOTNET
     ///</summary>
     public virtual unsafe void ShowDataSetQuota (string opt) {
       using (NetStringToConstCPP __opt = new NetStringToConstCPP(opt)) { 
-        global::Module1.bqa((global::TProof*)_instance, __opt.op_Implicit());
+        global::Module1.TProof_ShowDataSetQuota((global::TProof*)_instance, __opt.op_Implicit());
       }
     }
     ///<summary>Show quota and usage of the sandbox for the user
     ///</summary>
     public virtual unsafe void ShowDataSetQuota () {
-      global::Module1.bqa((global::TProof*)_instance, ((sbyte*)(null)));
+      global::Module1.TProof_ShowDataSetQuota((global::TProof*)_instance, ((sbyte*)(null)));
     }
     ///<summary>Ask the master and list the enabled packages
     ///</summary>
     public virtual unsafe void ShowEnabledPackages ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool all) {
-      global::Module1.bpn((global::TProof*)_instance, all);
+      global::Module1.TProof_ShowEnabledPackages((global::TProof*)_instance, all);
     }
     ///<summary>Ask the master and list the enabled packages
     ///</summary>
     public virtual unsafe void ShowEnabledPackages () {
-      global::Module1.bpn((global::TProof*)_instance, false);
+      global::Module1.TProof_ShowEnabledPackages((global::TProof*)_instance, false);
     }
     ///<summary>List content of the feedback list.
     ///</summary>
     public virtual unsafe void ShowFeedback () {
-      global::Module1.brc((global::TProof*)_instance);
+      global::Module1.TProof_ShowFeedback((global::TProof*)_instance);
     }
     ///<summary>1 param variant. Show the logs for the query with the given number.
     ///</summary>
     public virtual unsafe void ShowLog (int qry) {
-      global::Module1.brx((global::TProof*)_instance, qry);
+      global::Module1.TProof_ShowLog((global::TProof*)_instance, qry);
     }
     ///<summary>1 param variant. Show the logs for the query defined by queryref.
     ///</summary>
     public virtual unsafe void ShowLog (string queryref) {
       using (NetStringToConstCPP __queryref = new NetStringToConstCPP(queryref)) { 
-        global::Module1.brx((global::TProof*)_instance, __queryref.op_Implicit());
+        global::Module1.TProof_ShowLog((global::TProof*)_instance, __queryref.op_Implicit());
       }
     }
     ///<summary>0 param variant. Show the logs.
     ///</summary>
     public virtual unsafe void ShowLog () {
-      global::Module1.brx((global::TProof*)_instance, -1);
+      global::Module1.TProof_ShowLog((global::TProof*)_instance, -1);
     }
     ///<summary>Show files missing a TFileInfo object with meta-info for TTreeCache, i.e. files which
     /// where not accessed in optimized mode.
     ///</summary>
     public virtual unsafe void ShowMissingFiles (ROOTNET.Interface.NTQueryResult qr) {
-      global::Module1.bqu((global::TProof*)_instance, (((qr)!=(null)) ? ((((global::TQueryResult*)(qr.CPP_Instance_TQueryResult())))) : (((global::TQueryResult*)(null)))));
+      global::Module1.TProof_ShowMissingFiles((global::TProof*)_instance, (((qr)!=(null)) ? ((((global::TQueryResult*)(qr.CPP_Instance_TQueryResult())))) : (((global::TQueryResult*)(null)))));
     }
     ///<summary>Show files missing a TFileInfo object with meta-info for TTreeCache, i.e. files which
     /// where not accessed in optimized mode.
     ///</summary>
     public virtual unsafe void ShowMissingFiles () {
-      global::Module1.bqu((global::TProof*)_instance, ((global::TQueryResult*)(null)));
+      global::Module1.TProof_ShowMissingFiles((global::TProof*)_instance, ((global::TQueryResult*)(null)));
     }
     ///<summary>2 param variant. Ask the master and list all installed packages.
     ///</summary><param name="all"> (Bool_t)</param>
     ///<param name="redirlog"> (Bool_t)</param>
     public virtual unsafe void ShowPackages ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool all, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool redirlog) {
-      global::Module1.bpm((global::TProof*)_instance, all, redirlog);
+      global::Module1.TProof_ShowPackages((global::TProof*)_instance, all, redirlog);
     }
     ///<summary>1 param variant. Ask the master and list all installed packages.
     ///</summary><param name="all"> (Bool_t)</param>
     public virtual unsafe void ShowPackages ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool all) {
-      global::Module1.bpm((global::TProof*)_instance, all, false);
+      global::Module1.TProof_ShowPackages((global::TProof*)_instance, all, false);
     }
     ///<summary>0 param variant. Ask the master and list all installed packages.
     ///</summary>
     public virtual unsafe void ShowPackages () {
-      global::Module1.bpm((global::TProof*)_instance, false, false);
+      global::Module1.TProof_ShowPackages((global::TProof*)_instance, false, false);
     }
     ///<summary>1 param variant. Show parameters which names match the wildcard 'wildcard'
     ///</summary><param name="wildcard"> (const char*)</param>
     public virtual unsafe void ShowParameters (string wildcard) {
       using (NetStringToConstCPP __wildcard = new NetStringToConstCPP(wildcard)) { 
-        global::Module1.bqo((global::TProof*)_instance, __wildcard.op_Implicit());
+        global::Module1.TProof_ShowParameters((global::TProof*)_instance, __wildcard.op_Implicit());
       }
     }
     public virtual unsafe void ShowQueries (string opt) {
       using (NetStringToConstCPP __opt = new NetStringToConstCPP(opt)) { 
-        global::Module1.brj((global::TProof*)_instance, __opt.op_Implicit());
+        global::Module1.TProof_ShowQueries((global::TProof*)_instance, __opt.op_Implicit());
       }
     }
     ///<summary>Update startup progess info in GUI.
     ///</summary>
     public virtual unsafe void StartupMessage (string msg, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool status, int done, int total) {
       using (NetStringToConstCPP __msg = new NetStringToConstCPP(msg)) { 
-        global::Module1.brr((global::TProof*)_instance, __msg.op_Implicit(), status, done, total);
+        global::Module1.TProof_StartupMessage((global::TProof*)_instance, __msg.op_Implicit(), status, done, total);
       }
     }
     ///<summary>Send stop or abort signal to master.
     ///</summary><param name="abort"> (Bool_t)</param>
     ///<param name="timeout"> (Int_t)</param>
     public virtual unsafe void StopProcess ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool abort, int timeout) {
-      global::Module1.bpg((global::TProof*)_instance, abort, timeout);
+      global::Module1.TProof_StopProcess((global::TProof*)_instance, abort, timeout);
     }
     ///<summary>Send stop or abort signal to master.
     ///</summary><param name="abort"> (Bool_t)</param>
     public virtual unsafe void StopProcess ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool abort) {
-      global::Module1.bpg((global::TProof*)_instance, abort, -1);
+      global::Module1.TProof_StopProcess((global::TProof*)_instance, abort, -1);
     }
     public virtual unsafe void StreamerNVirtual (ROOTNET.Interface.NTBuffer b) {
       global::Module1.bud(_instance, (((b)!=(null)) ? ((((global::TBuffer*)(b.CPP_Instance_TBuffer())))) : (((global::TBuffer*)(null)))));
@@ -1605,12 +1605,12 @@ namespace ROOTNET
       return (((int)((((*((int* )((int) tmp + 8)))) & (int) f))));
     }
     public virtual unsafe void Touch () {
-      global::Module1.box((global::TProof*)_instance);
+      global::Module1.TProof_Touch((global::TProof*)_instance);
     }
     public virtual unsafe int UploadDataSet (string dataset, ROOTNET.Interface.NTList files, string dest, int opt, ROOTNET.Interface.NTList skippedFiles) {
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-          return (global::Module1.bpx((global::TProof*)_instance, __dataset.op_Implicit(), (((files)!=(null)) ? ((((global::TList*)(files.CPP_Instance_TList())))) : (((global::TList*)(null)))), __dest.op_Implicit(), opt, (((skippedFiles)!=(null)) ? ((((global::TList*)(skippedFiles.CPP_Instance_TList())))) : (((global::TList*)(null))))));
+          return (global::Module1.TProof_UploadDataSet((global::TProof*)_instance, __dataset.op_Implicit(), (((files)!=(null)) ? ((((global::TList*)(files.CPP_Instance_TList())))) : (((global::TList*)(null)))), __dest.op_Implicit(), opt, (((skippedFiles)!=(null)) ? ((((global::TList*)(skippedFiles.CPP_Instance_TList())))) : (((global::TList*)(null))))));
         }
       }
     }
@@ -1618,7 +1618,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __files = new NetStringToConstCPP(files)) {
           using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-            return (global::Module1.bpx((global::TProof*)_instance, __dataset.op_Implicit(), __files.op_Implicit(), __dest.op_Implicit(), opt, (((skippedFiles)!=(null)) ? ((((global::TList*)(skippedFiles.CPP_Instance_TList())))) : (((global::TList*)(null))))));
+            return (global::Module1.TProof_UploadDataSet((global::TProof*)_instance, __dataset.op_Implicit(), __files.op_Implicit(), __dest.op_Implicit(), opt, (((skippedFiles)!=(null)) ? ((((global::TList*)(skippedFiles.CPP_Instance_TList())))) : (((global::TList*)(null))))));
           }
         }
       }
@@ -1626,7 +1626,7 @@ namespace ROOTNET
     public virtual unsafe int UploadDataSet (string dataset, ROOTNET.Interface.NTList files, string dest, int opt) {
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-          return (global::Module1.bpx((global::TProof*)_instance, __dataset.op_Implicit(), (((files)!=(null)) ? ((((global::TList*)(files.CPP_Instance_TList())))) : (((global::TList*)(null)))), __dest.op_Implicit(), opt, ((global::TList*)(null))));
+          return (global::Module1.TProof_UploadDataSet((global::TProof*)_instance, __dataset.op_Implicit(), (((files)!=(null)) ? ((((global::TList*)(files.CPP_Instance_TList())))) : (((global::TList*)(null)))), __dest.op_Implicit(), opt, ((global::TList*)(null))));
         }
       }
     }
@@ -1634,7 +1634,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __files = new NetStringToConstCPP(files)) {
           using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-            return (global::Module1.bpx((global::TProof*)_instance, __dataset.op_Implicit(), __files.op_Implicit(), __dest.op_Implicit(), opt, ((global::TList*)(null))));
+            return (global::Module1.TProof_UploadDataSet((global::TProof*)_instance, __dataset.op_Implicit(), __files.op_Implicit(), __dest.op_Implicit(), opt, ((global::TList*)(null))));
           }
         }
       }
@@ -1642,7 +1642,7 @@ namespace ROOTNET
     public virtual unsafe int UploadDataSet (string dataset, ROOTNET.Interface.NTList files, string dest) {
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-          return (global::Module1.bpx((global::TProof*)_instance, __dataset.op_Implicit(), (((files)!=(null)) ? ((((global::TList*)(files.CPP_Instance_TList())))) : (((global::TList*)(null)))), __dest.op_Implicit(), 0, ((global::TList*)(null))));
+          return (global::Module1.TProof_UploadDataSet((global::TProof*)_instance, __dataset.op_Implicit(), (((files)!=(null)) ? ((((global::TList*)(files.CPP_Instance_TList())))) : (((global::TList*)(null)))), __dest.op_Implicit(), 0, ((global::TList*)(null))));
         }
       }
     }
@@ -1650,20 +1650,20 @@ namespace ROOTNET
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __files = new NetStringToConstCPP(files)) {
           using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-            return (global::Module1.bpx((global::TProof*)_instance, __dataset.op_Implicit(), __files.op_Implicit(), __dest.op_Implicit(), 0, ((global::TList*)(null))));
+            return (global::Module1.TProof_UploadDataSet((global::TProof*)_instance, __dataset.op_Implicit(), __files.op_Implicit(), __dest.op_Implicit(), 0, ((global::TList*)(null))));
           }
         }
       }
     }
     public virtual unsafe int UploadDataSet (string dataset, ROOTNET.Interface.NTList files) {
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) { 
-        return (global::Module1.bpx((global::TProof*)_instance, __dataset.op_Implicit(), (((files)!=(null)) ? ((((global::TList*)(files.CPP_Instance_TList())))) : (((global::TList*)(null)))), ((sbyte*)(null)), 0, ((global::TList*)(null))));
+        return (global::Module1.TProof_UploadDataSet((global::TProof*)_instance, __dataset.op_Implicit(), (((files)!=(null)) ? ((((global::TList*)(files.CPP_Instance_TList())))) : (((global::TList*)(null)))), ((sbyte*)(null)), 0, ((global::TList*)(null))));
       }
     }
     public virtual unsafe int UploadDataSet (string dataset, string files) {
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __files = new NetStringToConstCPP(files)) { 
-          return (global::Module1.bpx((global::TProof*)_instance, __dataset.op_Implicit(), __files.op_Implicit(), ((sbyte*)(null)), 0, ((global::TList*)(null))));
+          return (global::Module1.TProof_UploadDataSet((global::TProof*)_instance, __dataset.op_Implicit(), __files.op_Implicit(), ((sbyte*)(null)), 0, ((global::TList*)(null))));
         }
       }
     }
@@ -1671,7 +1671,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __file = new NetStringToConstCPP(@file)) {
           using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-            return (global::Module1.bpy((global::TProof*)_instance, __dataset.op_Implicit(), __file.op_Implicit(), __dest.op_Implicit(), opt, (((skippedFiles)!=(null)) ? ((((global::TList*)(skippedFiles.CPP_Instance_TList())))) : (((global::TList*)(null))))));
+            return (global::Module1.TProof_UploadDataSetFromFile((global::TProof*)_instance, __dataset.op_Implicit(), __file.op_Implicit(), __dest.op_Implicit(), opt, (((skippedFiles)!=(null)) ? ((((global::TList*)(skippedFiles.CPP_Instance_TList())))) : (((global::TList*)(null))))));
           }
         }
       }
@@ -1680,7 +1680,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __file = new NetStringToConstCPP(@file)) {
           using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-            return (global::Module1.bpy((global::TProof*)_instance, __dataset.op_Implicit(), __file.op_Implicit(), __dest.op_Implicit(), opt, ((global::TList*)(null))));
+            return (global::Module1.TProof_UploadDataSetFromFile((global::TProof*)_instance, __dataset.op_Implicit(), __file.op_Implicit(), __dest.op_Implicit(), opt, ((global::TList*)(null))));
           }
         }
       }
@@ -1689,7 +1689,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __file = new NetStringToConstCPP(@file)) {
           using (NetStringToConstCPP __dest = new NetStringToConstCPP(dest)) { 
-            return (global::Module1.bpy((global::TProof*)_instance, __dataset.op_Implicit(), __file.op_Implicit(), __dest.op_Implicit(), 0, ((global::TList*)(null))));
+            return (global::Module1.TProof_UploadDataSetFromFile((global::TProof*)_instance, __dataset.op_Implicit(), __file.op_Implicit(), __dest.op_Implicit(), 0, ((global::TList*)(null))));
           }
         }
       }
@@ -1697,7 +1697,7 @@ namespace ROOTNET
     public virtual unsafe int UploadDataSetFromFile (string dataset, string @file) {
       using (NetStringToConstCPP __dataset = new NetStringToConstCPP(dataset)) {
         using (NetStringToConstCPP __file = new NetStringToConstCPP(@file)) { 
-          return (global::Module1.bpy((global::TProof*)_instance, __dataset.op_Implicit(), __file.op_Implicit(), ((sbyte*)(null)), 0, ((global::TList*)(null))));
+          return (global::Module1.TProof_UploadDataSetFromFile((global::TProof*)_instance, __dataset.op_Implicit(), __file.op_Implicit(), ((sbyte*)(null)), 0, ((global::TList*)(null))));
         }
       }
     }
@@ -1707,7 +1707,7 @@ namespace ROOTNET
     ///<param name="opt"> (EUploadPackageOpt)</param>
     public virtual unsafe int UploadPackage (string par, ROOTNET.Interface.NTProof.EUploadPackageOpt opt) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) { 
-        return (global::Module1.bps((global::TProof*)_instance, __par.op_Implicit(), (global::TProof.EUploadPackageOpt)opt));
+        return (global::Module1.TProof_UploadPackage((global::TProof*)_instance, __par.op_Implicit(), (global::TProof.EUploadPackageOpt)opt));
       }
     }
     ///<summary>1 param variant. Upload a PAR file.
@@ -1715,7 +1715,7 @@ namespace ROOTNET
     ///</summary><param name="par"> (const char*)</param>
     public virtual unsafe int UploadPackage (string par) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) { 
-        return (global::Module1.bps((global::TProof*)_instance, __par.op_Implicit(), global::TProof.EUploadPackageOpt.kUntar));
+        return (global::Module1.TProof_UploadPackage((global::TProof*)_instance, __par.op_Implicit(), global::TProof.EUploadPackageOpt.kUntar));
       }
     }
     ///<summary>Ask the master if it is using a dynamic startup policy.
@@ -1727,10 +1727,10 @@ namespace ROOTNET
     }
     ///<param name="id"> (Int_t)</param>
     public virtual unsafe void cd (int id) {
-      global::Module1.bow((global::TProof*)_instance, id);
+      global::Module1.TProof_cd((global::TProof*)_instance, id);
     }
     public virtual unsafe void cd () {
-      global::Module1.bow((global::TProof*)_instance, -1);
+      global::Module1.TProof_cd((global::TProof*)_instance, -1);
     }
     public virtual unsafe uint Bit {
       set {

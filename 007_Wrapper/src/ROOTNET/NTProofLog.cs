@@ -31,7 +31,7 @@ namespace ROOTNET
       public virtual unsafe void AbstractMethod(string method)
       {
         using (ROOTNET.Utility.NetStringToConstCPP arg0_nse = new ROOTNET.Utility.NetStringToConstCPP( method )) {
-          global::Module1.bjl((global::TObject*)_instance, arg0_nse.op_Implicit() );
+          global::Module1.TObject_AbstractMethod((global::TObject*)_instance, arg0_nse.op_Implicit() );
         }
       }
       
@@ -39,7 +39,7 @@ namespace ROOTNET
       [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
       public new static bool AreAllSignalsBlocked()
       {
-        return global::Module1.bsz();
+        return global::Module1.TQObject_AreAllSignalsBlocked();
       }
       
     // Un-Hide bool AreSignalsBlocked()
@@ -53,7 +53,7 @@ namespace ROOTNET
       [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
       public new static bool BlockAllSignals( [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool b)
       {
-        return global::Module1.bta( b );
+        return global::Module1.TQObject_BlockAllSignals( b );
       }
       
     // Un-Hide bool BlockSignals(bool b)
@@ -70,7 +70,7 @@ namespace ROOTNET
     // Un-Hide string get_Class_Name()
       public new static unsafe string Class_Name()
       {
-        return new string( global::Module1.bvf() );
+        return new string( global::Module1.TProofLog_Class_Name() );
       }
       
     // Un-Hide short get_Class_Version()
@@ -82,7 +82,7 @@ namespace ROOTNET
     // Un-Hide void CollectClassSignalLists(ROOTNET.Interface.NTList list, ROOTNET.Interface.NTClass cls)
       public new virtual unsafe void CollectClassSignalLists(ROOTNET.Interface.NTList list, ROOTNET.Interface.NTClass cls)
       {
-        global::Module1.bsv(QObjectPart() , (null == list) ? null : (global::TList*)(list.CPP_Instance_TList()) , (null == cls) ? null : (global::TClass*)cls.CPP_Instance_TClass());
+        global::Module1.TQObject_CollectClassSignalLists(QObjectPart() , (null == list) ? null : (global::TList*)(list.CPP_Instance_TList()) , (null == cls) ? null : (global::TClass*)cls.CPP_Instance_TClass());
       }
       
     // Un-Hide bool Connect(ROOTNET.Interface.NTQObject sender, string signal, string receiver_class, ROOTNET.Interface.NTObject receiver, string slot)
@@ -134,7 +134,7 @@ namespace ROOTNET
     // Un-Hide void Dictionary()
       public new static void Dictionary()
       {
-        global::Module1.bvg();
+        global::Module1.TProofLog_Dictionary();
       }
       
     // Un-Hide bool Disconnect(ROOTNET.Interface.NTQObject sender, string signal, ROOTNET.Interface.NTObject receiver, string slot)
@@ -253,19 +253,19 @@ namespace ROOTNET
       public virtual unsafe void Display(string ord, int from, int to)
       {
         using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord )) {
-          global::Module1.buy(_instance, ord_nse.op_Implicit() , from, to);
+          global::Module1.TProofLog_Display(_instance, ord_nse.op_Implicit() , from, to);
         }
       }
       public virtual unsafe void Display(string ord, int from)
       {
         using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord )) {
-          global::Module1.buy(_instance, ord_nse.op_Implicit() , from, (int )-1);
+          global::Module1.TProofLog_Display(_instance, ord_nse.op_Implicit() , from, (int )-1);
         }
       }
       public virtual unsafe void Display(string ord)
       {
         using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord )) {
-          global::Module1.buy(_instance, ord_nse.op_Implicit() , (int )-10, (int )-1);
+          global::Module1.TProofLog_Display(_instance, ord_nse.op_Implicit() , (int )-10, (int )-1);
         }
       }
       
@@ -274,7 +274,7 @@ namespace ROOTNET
       {
       sbyte * signalPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { signalPtr = signal_nse.op_Implicit();
-          global::Module1.cdq(QObjectPart() , signalPtr, (int )param); }
+          global::Module1.TQObject_Emit(QObjectPart() , signalPtr, (int )param); }
       }
 
     // Un-Hide void Emit(string signal, ulong param)
@@ -282,13 +282,13 @@ namespace ROOTNET
       {
       sbyte * signalPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { signalPtr = signal_nse.op_Implicit();
-          global::Module1.aos(QObjectPart() , signalPtr, (long)param); }
+          global::Module1.TQObject_Emit(QObjectPart() , signalPtr, (long)param); }
       }
       public virtual unsafe void Emit(string signal, uint param)
       {
       sbyte * signalPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { signalPtr = signal_nse.op_Implicit();
-          global::Module1.cdq(QObjectPart() , signalPtr, (int )param); }
+          global::Module1.TQObject_Emit(QObjectPart() , signalPtr, (int )param); }
       }
       
     // Un-Hide void Emit(string signal, byte param)
@@ -296,7 +296,7 @@ namespace ROOTNET
       {
       sbyte * signalPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { signalPtr = signal_nse.op_Implicit();
-          global::Module1.cdq(QObjectPart() , signalPtr, (int )param); }
+          global::Module1.TQObject_Emit(QObjectPart() , signalPtr, (int )param); }
       }
       
     // Un-Hide void Emit(string signal, short param)
@@ -304,20 +304,20 @@ namespace ROOTNET
       {
       sbyte * signalPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { signalPtr = signal_nse.op_Implicit();
-          global::Module1.cdq(QObjectPart() , signalPtr, (int )param); }
+          global::Module1.TQObject_Emit(QObjectPart() , signalPtr, (int )param); }
       }
 
     // Un-Hide void Emit(string signal, long param)
       public virtual unsafe void Emit(string signal, long param)
       {
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) {
-          global::Module1.aos(QObjectPart() , signal_nse.op_Implicit(), param);
+          global::Module1.TQObject_Emit(QObjectPart() , signal_nse.op_Implicit(), param);
         }
       }
       public virtual unsafe void Emit(string signal, int param)
       {
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) {
-          global::Module1.cdq(QObjectPart() , signal_nse.op_Implicit(), param);
+          global::Module1.TQObject_Emit(QObjectPart() , signal_nse.op_Implicit(), param);
         }
       }
       
@@ -326,14 +326,14 @@ namespace ROOTNET
       {
       sbyte * signalPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { signalPtr = signal_nse.op_Implicit();
-          global::Module1.aos(QObjectPart() , signalPtr, (double)param); }
+          global::Module1.TQObject_Emit(QObjectPart() , signalPtr, (double)param); }
       }
 
     // Un-Hide void Emit(string signal, double param)
       public virtual unsafe void Emit(string signal, double param)
       {
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) {
-          global::Module1.aos(QObjectPart() , signal_nse.op_Implicit(), param);
+          global::Module1.TQObject_Emit(QObjectPart() , signal_nse.op_Implicit(), param);
         }
       }
       
@@ -342,7 +342,7 @@ namespace ROOTNET
       {
       sbyte * signalPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { signalPtr = signal_nse.op_Implicit();
-          global::Module1.cdq(QObjectPart() , signalPtr, (int )param); }
+          global::Module1.TQObject_Emit(QObjectPart() , signalPtr, (int )param); }
       }
       
     // Un-Hide void Emit(string signal, bool param)
@@ -350,7 +350,7 @@ namespace ROOTNET
       {
       sbyte * signalPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { signalPtr = signal_nse.op_Implicit();
-          global::Module1.cdq(QObjectPart() , signalPtr, param ? 1 : 0); }
+          global::Module1.TQObject_Emit(QObjectPart() , signalPtr, param ? 1 : 0); }
       }
       
     // Un-Hide void Emit(string signal, global::System.Int32[] paramArr)
@@ -359,7 +359,7 @@ namespace ROOTNET
       int* arrayPtr;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) {
       using (ROOTNET.Utility.NetToCPPArrayint paramArr_nse = new ROOTNET.Utility.NetToCPPArrayint(paramArr)) { arrayPtr = paramArr_nse.op_Implicit();
-          global::Module1.aos(QObjectPart() , signal_nse.op_Implicit(), arrayPtr); paramArr_nse.Update(paramArr); }
+          global::Module1.TQObject_Emit(QObjectPart() , signal_nse.op_Implicit(), arrayPtr); paramArr_nse.Update(paramArr); }
       }
       
       }
@@ -369,28 +369,28 @@ namespace ROOTNET
       {
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         using (ROOTNET.Utility.NetStringToConstCPP params_nse = new ROOTNET.Utility.NetStringToConstCPP( @params )) {
-          global::Module1.aos(QObjectPart() , signal_nse.op_Implicit() , params_nse.op_Implicit());
+          global::Module1.TQObject_Emit(QObjectPart() , signal_nse.op_Implicit() , params_nse.op_Implicit());
         }
       }
       
     // Un-Hide void Emit(string signal)
       public virtual unsafe void Emit(string signal)
       {
-        using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { global::Module1.aos(QObjectPart() , signal_nse.op_Implicit()); }
+        using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { global::Module1.TQObject_Emit(QObjectPart() , signal_nse.op_Implicit()); }
       }
 
     // Execute virtual "EmitVA" method given base instance
       public virtual unsafe void EmitVA(string signal, int nargs)
       {
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) {
-          global::Module1.bsw(QObjectPart() , signal_nse.op_Implicit() , nargs);
+          global::Module1.TQObject_EmitVA(QObjectPart() , signal_nse.op_Implicit() , nargs);
         }
       }
       
     // Un-Hide int GetDtorOnly()
       public new static int GetDtorOnly()
       {
-        return global::Module1.bjo();
+        return global::Module1.TObject_GetDtorOnly();
       }
       
     // Execute virtual "GetListOfConnections" method given base instance
@@ -435,7 +435,7 @@ namespace ROOTNET
       [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
       public new static bool GetObjectStat()
       {
-        return global::Module1.bjq();
+        return global::Module1.TObject_GetObjectStat();
       }
       
     // Execute virtual "Grep" method given base instance
@@ -444,7 +444,7 @@ namespace ROOTNET
       int ret0;
         using (ROOTNET.Utility.NetStringToConstCPP txt_nse = new ROOTNET.Utility.NetStringToConstCPP( txt ))
         {
-          ret0 = global::Module1.buz(_instance, txt_nse.op_Implicit() , from);
+          ret0 = global::Module1.TProofLog_Grep(_instance, txt_nse.op_Implicit() , from);
         }
         return ret0;
       }
@@ -453,7 +453,7 @@ namespace ROOTNET
       int ret0;
         using (ROOTNET.Utility.NetStringToConstCPP txt_nse = new ROOTNET.Utility.NetStringToConstCPP( txt ))
         {
-          ret0 = global::Module1.buz(_instance, txt_nse.op_Implicit() , 0);
+          ret0 = global::Module1.TProofLog_Grep(_instance, txt_nse.op_Implicit() , 0);
         }
         return ret0;
       }
@@ -461,13 +461,13 @@ namespace ROOTNET
     // Un-Hide int get_ImplFileLine()
       public new static int ImplFileLine()
       {
-        return global::Module1.bvi();
+        return global::Module1.TProofLog_ImplFileLine();
       }
       
     // Un-Hide string get_ImplFileName()
       public new static unsafe string ImplFileName()
       {
-        return new string( global::Module1.bvj() );
+        return new string( global::Module1.TProofLog_ImplFileName() );
       }
       
     // Un-Hide void InvertBit(uint f)
@@ -498,7 +498,7 @@ namespace ROOTNET
     // Un-Hide void LoadRQ_OBJECT()
       public new static void LoadRQ_OBJECT()
       {
-        global::Module1.btb();
+        global::Module1.TQObject_LoadRQ_OBJECT();
       }
       
     // Un-Hide bool LogToBox()
@@ -514,7 +514,7 @@ namespace ROOTNET
       public new virtual unsafe void MayNotUse(string method)
       {
         using (ROOTNET.Utility.NetStringToConstCPP method_nse = new ROOTNET.Utility.NetStringToConstCPP( method )) {
-          global::Module1.bjm((global::TObject*)_instance, method_nse.op_Implicit());
+          global::Module1.TObject_MayNotUse((global::TObject*)_instance, method_nse.op_Implicit());
         }
       }
       
@@ -524,7 +524,7 @@ namespace ROOTNET
         using (ROOTNET.Utility.NetStringToConstCPP method_nse = new ROOTNET.Utility.NetStringToConstCPP( method ))
         using (ROOTNET.Utility.NetStringToConstCPP asOfVers_nse = new ROOTNET.Utility.NetStringToConstCPP( asOfVers ))
         using (ROOTNET.Utility.NetStringToConstCPP removedFromVers_nse = new ROOTNET.Utility.NetStringToConstCPP( removedFromVers )) {
-          global::Module1.bjn((global::TObject*)_instance, method_nse.op_Implicit() , asOfVers_nse.op_Implicit() , removedFromVers_nse.op_Implicit());
+          global::Module1.TObject_Obsolete((global::TObject*)_instance, method_nse.op_Implicit() , asOfVers_nse.op_Implicit() , removedFromVers_nse.op_Implicit());
         }
       }
       
@@ -532,7 +532,7 @@ namespace ROOTNET
       public new virtual unsafe void Prt(string what)
       {
         using (ROOTNET.Utility.NetStringToConstCPP what_nse = new ROOTNET.Utility.NetStringToConstCPP( what )) {
-          global::Module1.bva(_instance, what_nse.op_Implicit());
+          global::Module1.TProofLog_Prt(_instance, what_nse.op_Implicit());
         }
       }
       
@@ -550,7 +550,7 @@ namespace ROOTNET
         using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord ))
         using (ROOTNET.Utility.NetStringToConstCPP fname_nse = new ROOTNET.Utility.NetStringToConstCPP( fname ))
         using (ROOTNET.Utility.NetStringToConstCPP pattern_nse = new ROOTNET.Utility.NetStringToConstCPP( pattern )) {
-          ret0 = global::Module1.bvb(_instance, ord_nse.op_Implicit() , (global::TProofLog.ERetrieveOpt)(opt) , fname_nse.op_Implicit() , pattern_nse.op_Implicit());
+          ret0 = global::Module1.TProofLog_Retrieve(_instance, ord_nse.op_Implicit() , (global::TProofLog.ERetrieveOpt)(opt) , fname_nse.op_Implicit() , pattern_nse.op_Implicit());
         }
         return ret0;
       }
@@ -558,14 +558,14 @@ namespace ROOTNET
       {
       int ret0;
         using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord ))
-        using (ROOTNET.Utility.NetStringToConstCPP fname_nse = new ROOTNET.Utility.NetStringToConstCPP( fname )) { ret0 = global::Module1.bvb(_instance, ord_nse.op_Implicit() , (global::TProofLog.ERetrieveOpt)(opt) , fname_nse.op_Implicit() , null); }
+        using (ROOTNET.Utility.NetStringToConstCPP fname_nse = new ROOTNET.Utility.NetStringToConstCPP( fname )) { ret0 = global::Module1.TProofLog_Retrieve(_instance, ord_nse.op_Implicit() , (global::TProofLog.ERetrieveOpt)(opt) , fname_nse.op_Implicit() , null); }
         return ret0;
       }
       public virtual unsafe int Retrieve(string ord, ROOTNET.Interface.NTProofLog.ERetrieveOpt opt)
       {
       int ret0;
         using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord ))
-        { ret0 = global::Module1.bvb(_instance, ord_nse.op_Implicit() , (global::TProofLog.ERetrieveOpt)(opt) , null, null); }
+        { ret0 = global::Module1.TProofLog_Retrieve(_instance, ord_nse.op_Implicit() , (global::TProofLog.ERetrieveOpt)(opt) , null, null); }
         return ret0;
       }
       public virtual unsafe int Retrieve(string ord)
@@ -573,7 +573,7 @@ namespace ROOTNET
       int ret0;
         using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord ))
         {
-          ret0 = global::Module1.bvb(_instance, ord_nse.op_Implicit() , global::TProofLog.ERetrieveOpt.kTrailing, null, null);
+          ret0 = global::Module1.TProofLog_Retrieve(_instance, ord_nse.op_Implicit() , global::TProofLog.ERetrieveOpt.kTrailing, null, null);
         }
         return ret0;
       }
@@ -585,7 +585,7 @@ namespace ROOTNET
         using (ROOTNET.Utility.NetStringToConstCPP ord_nse = new ROOTNET.Utility.NetStringToConstCPP( ord ))
         using (ROOTNET.Utility.NetStringToConstCPP fname_nse = new ROOTNET.Utility.NetStringToConstCPP( fname ))
         using (ROOTNET.Utility.NetStringToConstCPP opt_nse = new ROOTNET.Utility.NetStringToConstCPP( opt )) {
-          ret0 = global::Module1.bvc(_instance, ord_nse.op_Implicit() , fname_nse.op_Implicit() , opt_nse.op_Implicit());
+          ret0 = global::Module1.TProofLog_Save(_instance, ord_nse.op_Implicit() , fname_nse.op_Implicit() , opt_nse.op_Implicit());
         }
         return ret0;
       }
@@ -593,7 +593,7 @@ namespace ROOTNET
     // Un-Hide void SetBit(uint f, bool set)
       public new virtual unsafe void SetBit(uint f, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool @set)
       {
-        global::Module1.afn((global::TObject*)_instance, f, @set);
+        global::Module1.TObject_SetBit((global::TObject*)_instance, f, @set);
       }
       public new virtual unsafe void SetBit(uint f)
       {
@@ -602,17 +602,17 @@ namespace ROOTNET
       }
       public new static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
       {
-        global::Module1.bjp((void *)obj.CPP_Instance_TObject());
+        global::Module1.TObject_SetDtorOnly((void *)obj.CPP_Instance_TObject());
       }
       
     // Un-Hide void SetLogToBox(bool lgbox)
       public new virtual unsafe void SetLogToBox([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool lgbox)
       {
-        global::Module1.afn((global::TObject*)_instance, 65536, lgbox);
+        global::Module1.TObject_SetBit((global::TObject*)_instance, 65536, lgbox);
       }
       public new virtual unsafe void SetLogToBox()
       {
-        global::Module1.afn((global::TObject*)_instance, 65536, false);
+        global::Module1.TObject_SetBit((global::TObject*)_instance, 65536, false);
       }
       
     // Un-Hide void SetMaxTransferSize(long maxsz)
@@ -624,7 +624,7 @@ namespace ROOTNET
     // Un-Hide void SetObjectStat(bool stat)
       public new static void SetObjectStat([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool stat)
       {
-        global::Module1.bjr(stat);
+        global::Module1.TObject_SetObjectStat(stat);
       }
       
     // Un-Hide void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
@@ -664,13 +664,13 @@ namespace ROOTNET
 
 
 
-    public new virtual unsafe bool LogToBox_GetSetProperty { [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] set { global::Module1.afn((global::TObject*)_instance, 65536, value); } }
+    public new virtual unsafe bool LogToBox_GetSetProperty { [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] set { global::Module1.TObject_SetBit((global::TObject*)_instance, 65536, value); } }
 
 
 
     public virtual long MaxTransferSize { set { global::Module1.bvd(value); } }
 
-    public new virtual bool ObjectStat { [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] set { global::Module1.bjr(value); } [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] get { return global::Module1.bjq(); } }
+    public new virtual bool ObjectStat { [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] set { global::Module1.TObject_SetObjectStat(value); } [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] get { return global::Module1.TObject_GetObjectStat(); } }
     
     }
 }

@@ -32,13 +32,13 @@ namespace ROOTNET {
        public virtual unsafe  void AbstractMethod(string method) {
                       {
                    using( ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                      Module1.bjl( (TObject*) _instance, __method.op_Implicit());
+                      Module1.TObject_AbstractMethod( (TObject*) _instance, __method.op_Implicit());
                    }
                }
                return ;
        }
        public static unsafe string Class_Name( ) {
-               return ( new String( Module1.bvs()));
+               return ( new String( Module1.TProofLogElem_Class_Name()));
        }
        public static short Class_Version( ) {
                return 0;
@@ -47,23 +47,23 @@ namespace ROOTNET {
                return 120;
        }
        public static  void Dictionary( ) {
-               Module1.bvt();
+               Module1.TProofLogElem_Dictionary();
                return ;
        }
        public virtual unsafe  void Display(int from, int to) {
-               Module1.bvl( _instance, from, to);
+               Module1.TProofLogElem_Display( _instance, from, to);
                return ;
        }
        public virtual unsafe  void Display(int from) {
-               Module1.bvl( _instance, from, -1);
+               Module1.TProofLogElem_Display( _instance, from, -1);
                return ;
        }
        public virtual unsafe  void Display( ) {
-               Module1.bvl( _instance, 0, -1);
+               Module1.TProofLogElem_Display( _instance, 0, -1);
                return ;
        }
        public static unsafe int GetDtorOnly( ) {
-               return Module1.bjo();
+               return Module1.TObject_GetDtorOnly();
        }
 		/// <summary>
 		///  Return pointer to macro used to create given log.
@@ -74,11 +74,11 @@ namespace ROOTNET {
                return (ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTMacro>( (*( (int*) ((int)                  _instance + 48))) ));
 		}
        public static unsafe long GetMaxTransferSize( ) {
-               return Module1.bvp();
+               return Module1.TProofLogElem_GetMaxTransferSize();
        }
        [return: MarshalAs(UnmanagedType.U1)]
        public static unsafe  bool GetObjectStat( ) {
-               return Module1.bjq();
+               return Module1.TObject_GetObjectStat();
        }
        public virtual unsafe  string GetRole( ) {
                TString * functionReturnValue;
@@ -111,7 +111,7 @@ namespace ROOTNET {
                            __rescpp =  null;
                            else
                            __rescpp = (TString *) res.CPP_Instance_TString();
-                           mcsretval = Module1.bvm( _instance, __txt.op_Implicit(), __rescpp, from);
+                           mcsretval = Module1.TProofLogElem_Grep( _instance, __txt.op_Implicit(), __rescpp, from);
                        }
                    }
                }
@@ -137,17 +137,17 @@ namespace ROOTNET {
                            __rescpp =  null;
                            else
                            __rescpp = (TString *) res.CPP_Instance_TString();
-                           mcsretval = Module1.bvm( _instance, __txt.op_Implicit(), __rescpp, 0);
+                           mcsretval = Module1.TProofLogElem_Grep( _instance, __txt.op_Implicit(), __rescpp, 0);
                        }
                    }
                }
                return ( mcsretval);
 		}
        public static unsafe int ImplFileLine( ) {
-               return Module1.bvv();
+               return Module1.TProofLogElem_ImplFileLine();
        }
        public static unsafe string ImplFileName( ) {
-               return ( new String( Module1.bvw()));
+               return ( new String( Module1.TProofLogElem_ImplFileName()));
        }
        public virtual unsafe  void InvertBit(uint f) {
                       {
@@ -187,7 +187,7 @@ namespace ROOTNET {
        public virtual unsafe  void MayNotUse(string method) {
                       {
                    using( ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                      Module1.bjm( (TObject*) _instance, __method.op_Implicit());
+                      Module1.TObject_MayNotUse( (TObject*) _instance, __method.op_Implicit());
                    }
                }
                return ;
@@ -199,7 +199,7 @@ namespace ROOTNET {
                            using( ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) {
                                                           {
                                    using( ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-                                      Module1.bjn( (TObject*) _instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
+                                      Module1.TObject_Obsolete( (TObject*) _instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
                                    }
                                }
                            }
@@ -211,7 +211,7 @@ namespace ROOTNET {
        public virtual unsafe  void Prt(string what) {
                       {
                    using( ROOTNET.Utility.NetStringToConstCPP __what = new ROOTNET.Utility.NetStringToConstCPP(what)) {
-                      Module1.bvn( _instance, __what.op_Implicit());
+                      Module1.TProofLogElem_Prt( _instance, __what.op_Implicit());
                    }
                }
                return ;
@@ -227,7 +227,7 @@ namespace ROOTNET {
                System.Int32 mcsretval;
                       {
                    using( ROOTNET.Utility.NetStringToConstCPP __pattern = new ROOTNET.Utility.NetStringToConstCPP(pattern)) {
-                      mcsretval = Module1.bvo( _instance, (TProofLog.ERetrieveOpt) opt, __pattern.op_Implicit());
+                      mcsretval = Module1.TProofLogElem_Retrieve( _instance, (TProofLog.ERetrieveOpt) opt, __pattern.op_Implicit());
                    }
                }
                return ( mcsretval);
@@ -235,14 +235,14 @@ namespace ROOTNET {
 		public virtual unsafe int Retrieve(ROOTNET.Interface.NTProofLog.ERetrieveOpt opt) {
                System.Int32 mcsretval;
                       {
-                   mcsretval = Module1.bvo( _instance, (TProofLog.ERetrieveOpt) opt, null);
+                   mcsretval = Module1.TProofLogElem_Retrieve( _instance, (TProofLog.ERetrieveOpt) opt, null);
                }
                return ( mcsretval);
 		}
 		public virtual unsafe int Retrieve( ) {
                System.Int32 mcsretval;
                       {
-                   mcsretval = Module1.bvo( _instance, (TProofLog.ERetrieveOpt) ROOTNET.Interface.NTProofLog.ERetrieveOpt.kTrailing, null);
+                   mcsretval = Module1.TProofLogElem_Retrieve( _instance, (TProofLog.ERetrieveOpt) ROOTNET.Interface.NTProofLog.ERetrieveOpt.kTrailing, null);
                }
                return ( mcsretval);
 		}
@@ -257,7 +257,7 @@ namespace ROOTNET {
 		///      time consuming for objects like histograms.
 		/// </summary>
 		public virtual unsafe  void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-               Module1.afn( (TObject *) _instance, f, set);
+               Module1.TObject_SetBit( (TObject *) _instance, f, set);
                return ;
        }
 		/// <summary>
@@ -279,7 +279,7 @@ namespace ROOTNET {
        }
        public static unsafe void SetDtorOnly( ROOTNET.Interface.NTObject obj) {
                       {
-                   Module1.bjp( (void*) obj.CPP_Instance_TObject());
+                   Module1.TObject_SetDtorOnly( (void*) obj.CPP_Instance_TObject());
                }
                return ;
        }
@@ -288,7 +288,7 @@ namespace ROOTNET {
                return ;
        }
        public static unsafe void SetObjectStat( [MarshalAs(UnmanagedType.U1)] bool stat) {
-               Module1.bjr(stat);
+               Module1.TObject_SetObjectStat(stat);
                return ;
        }
        public virtual unsafe  void StreamerNVirtual( ROOTNET.Interface.NTBuffer b) {
@@ -347,7 +347,7 @@ namespace ROOTNET {
                }
                public virtual unsafe long MaxTransferSize {
                        get {
-                       return Module1.bvp();
+                       return Module1.TProofLogElem_GetMaxTransferSize();
 
                        }
                        set {
@@ -358,11 +358,11 @@ namespace ROOTNET {
                public virtual unsafe  bool ObjectStat {
                        [return: MarshalAs(UnmanagedType.U1)]
                        get {
-                       return Module1.bjq();
+                       return Module1.TObject_GetObjectStat();
                        }
                        [param: MarshalAs(UnmanagedType.U1)]
                        set {
-                      Module1.bjr(value);
+                      Module1.TObject_SetObjectStat(value);
                        }
                }
                public virtual unsafe  string Role {

@@ -58,13 +58,13 @@ namespace ROOTNET {
        public virtual unsafe  void AbstractMethod(string method) {
                       {
                    using( ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                      Module1.bjl( (TObject*) _instance, __method.op_Implicit());
+                      Module1.TObject_AbstractMethod( (TObject*) _instance, __method.op_Implicit());
                    }
                }
                return ;
        }
        public static unsafe string Class_Name( ) {
-               return ( new String( Module1.bwj()));
+               return ( new String( Module1.TProofMgrLite_Class_Name()));
        }
        public static short Class_Version( ) {
                return 0;
@@ -73,21 +73,21 @@ namespace ROOTNET {
                return 43;
        }
        public static  void Dictionary( ) {
-               Module1.bwk();
+               Module1.TProofMgrLite_Dictionary();
                return ;
        }
        public static unsafe int GetDtorOnly( ) {
-               return Module1.bjo();
+               return Module1.TObject_GetDtorOnly();
        }
        [return: MarshalAs(UnmanagedType.U1)]
        public static unsafe  bool GetObjectStat( ) {
-               return Module1.bjq();
+               return Module1.TObject_GetObjectStat();
        }
        public static unsafe int ImplFileLine( ) {
-               return Module1.bwm();
+               return Module1.TProofMgrLite_ImplFileLine();
        }
        public static unsafe string ImplFileName( ) {
-               return ( new String( Module1.bwn()));
+               return ( new String( Module1.TProofMgrLite_ImplFileName()));
        }
        public virtual unsafe  void InvertBit(uint f) {
                       {
@@ -127,7 +127,7 @@ namespace ROOTNET {
        public virtual unsafe  void MayNotUse(string method) {
                       {
                    using( ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                      Module1.bjm( (TObject*) _instance, __method.op_Implicit());
+                      Module1.TObject_MayNotUse( (TObject*) _instance, __method.op_Implicit());
                    }
                }
                return ;
@@ -139,7 +139,7 @@ namespace ROOTNET {
                            using( ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) {
                                                           {
                                    using( ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-                                      Module1.bjn( (TObject*) _instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
+                                      Module1.TObject_Obsolete( (TObject*) _instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
                                    }
                                }
                            }
@@ -166,7 +166,7 @@ namespace ROOTNET {
 		///      time consuming for objects like histograms.
 		/// </summary>
 		public virtual unsafe  void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-               Module1.afn( (TObject *) _instance, f, set);
+               Module1.TObject_SetBit( (TObject *) _instance, f, set);
                return ;
        }
 		/// <summary>
@@ -188,12 +188,12 @@ namespace ROOTNET {
        }
        public static unsafe void SetDtorOnly( ROOTNET.Interface.NTObject obj) {
                       {
-                   Module1.bjp( (void*) obj.CPP_Instance_TObject());
+                   Module1.TObject_SetDtorOnly( (void*) obj.CPP_Instance_TObject());
                }
                return ;
        }
        public static unsafe void SetObjectStat( [MarshalAs(UnmanagedType.U1)] bool stat) {
-               Module1.bjr(stat);
+               Module1.TObject_SetObjectStat(stat);
                return ;
        }
        public virtual unsafe  void StreamerNVirtual( ROOTNET.Interface.NTBuffer b) {
@@ -244,11 +244,11 @@ namespace ROOTNET {
                public virtual unsafe  bool ObjectStat {
                        [return: MarshalAs(UnmanagedType.U1)]
                        get {
-                       return Module1.bjq();
+                       return Module1.TObject_GetObjectStat();
                        }
                        [param: MarshalAs(UnmanagedType.U1)]
                        set {
-                      Module1.bjr(value);
+                      Module1.TObject_SetObjectStat(value);
                        }
                }
        }

@@ -41,7 +41,7 @@ namespace ROOTNET {
        public virtual unsafe  void AbstractMethod(string method) {
                       {
                    using( ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                      Module1.bjl( (TObject*) _instance, __method.op_Implicit());
+                      Module1.TObject_AbstractMethod( (TObject*) _instance, __method.op_Implicit());
                    }
                }
                return ;
@@ -53,12 +53,12 @@ namespace ROOTNET {
                    __ncpp =  null;
                    else
                    __ncpp = (TProofNodeInfo *) n.CPP_Instance_TProofNodeInfo();
-                   Module1.bwp( _instance, __ncpp);
+                   Module1.TProofNodeInfo_Assign( _instance, __ncpp);
                }
                return ;
        }
        public static unsafe string Class_Name( ) {
-               return ( new String( Module1.bwr()));
+               return ( new String( Module1.TProofNodeInfo_Class_Name()));
        }
        public static short Class_Version( ) {
                return 1;
@@ -67,18 +67,18 @@ namespace ROOTNET {
                return 78;
        }
        public static  void Dictionary( ) {
-               Module1.bws();
+               Module1.TProofNodeInfo_Dictionary();
                return ;
        }
        public static unsafe int GetDtorOnly( ) {
-               return Module1.bjo();
+               return Module1.TObject_GetDtorOnly();
        }
        public virtual unsafe  ROOTNET.Interface.NTProofNodeInfo.ENodeType GetNodeType( ) {
                return ((ROOTNET.Interface.NTProofNodeInfo.ENodeType)                  (*( (int*) ((int)                  _instance + 12))));
        }
        [return: MarshalAs(UnmanagedType.U1)]
        public static unsafe  bool GetObjectStat( ) {
-               return Module1.bjq();
+               return Module1.TObject_GetObjectStat();
        }
        public virtual unsafe int GetPerfIndex( ) {
                return (*( (int*) ((int)                  _instance + 132)));
@@ -87,10 +87,10 @@ namespace ROOTNET {
                return (*( (int*) ((int)                  _instance + 128)));
        }
        public static unsafe int ImplFileLine( ) {
-               return Module1.bwu();
+               return Module1.TProofNodeInfo_ImplFileLine();
        }
        public static unsafe string ImplFileName( ) {
-               return ( new String( Module1.bwv()));
+               return ( new String( Module1.TProofNodeInfo_ImplFileName()));
        }
        public virtual unsafe  void InvertBit(uint f) {
                       {
@@ -130,7 +130,7 @@ namespace ROOTNET {
        public virtual unsafe  void MayNotUse(string method) {
                       {
                    using( ROOTNET.Utility.NetStringToConstCPP __method = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                      Module1.bjm( (TObject*) _instance, __method.op_Implicit());
+                      Module1.TObject_MayNotUse( (TObject*) _instance, __method.op_Implicit());
                    }
                }
                return ;
@@ -142,7 +142,7 @@ namespace ROOTNET {
                            using( ROOTNET.Utility.NetStringToConstCPP __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) {
                                                           {
                                    using( ROOTNET.Utility.NetStringToConstCPP __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-                                      Module1.bjn( (TObject*) _instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
+                                      Module1.TObject_Obsolete( (TObject*) _instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
                                    }
                                }
                            }
@@ -175,7 +175,7 @@ namespace ROOTNET {
 		///      time consuming for objects like histograms.
 		/// </summary>
 		public virtual unsafe  void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-               Module1.afn( (TObject *) _instance, f, set);
+               Module1.TObject_SetBit( (TObject *) _instance, f, set);
                return ;
        }
 		/// <summary>
@@ -197,12 +197,12 @@ namespace ROOTNET {
        }
        public static unsafe void SetDtorOnly( ROOTNET.Interface.NTObject obj) {
                       {
-                   Module1.bjp( (void*) obj.CPP_Instance_TObject());
+                   Module1.TObject_SetDtorOnly( (void*) obj.CPP_Instance_TObject());
                }
                return ;
        }
        public static unsafe void SetObjectStat( [MarshalAs(UnmanagedType.U1)] bool stat) {
-               Module1.bjr(stat);
+               Module1.TObject_SetObjectStat(stat);
                return ;
        }
        public virtual unsafe  void StreamerNVirtual( ROOTNET.Interface.NTBuffer b) {
@@ -255,11 +255,11 @@ namespace ROOTNET {
                public virtual unsafe  bool ObjectStat {
                        [return: MarshalAs(UnmanagedType.U1)]
                        get {
-                       return Module1.bjq();
+                       return Module1.TObject_GetObjectStat();
                        }
                        [param: MarshalAs(UnmanagedType.U1)]
                        set {
-                      Module1.bjr(value);
+                      Module1.TObject_SetObjectStat(value);
                        }
                }
                public virtual unsafe int PerfIndex {

@@ -30,13 +30,13 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP method_str = method)
             {
-                global::Module1.bjl((global::TObject*)_instance, method_str);
+                global::Module1.TObject_AbstractMethod((global::TObject*)_instance, method_str);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public static System.Boolean AreAllSignalsBlocked()
         {
-            return global::Module1.bsz();
+            return global::Module1.TQObject_AreAllSignalsBlocked();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe System.Boolean AreSignalsBlocked()
@@ -49,7 +49,7 @@ namespace ROOTNET
         }
         public virtual unsafe System.String Argv(System.Int32 index)
         {
-            return new System.String(global::Module1.bax((global::TApplication*)_instance, index));
+            return new System.String(global::Module1.TApplication_Argv((global::TApplication*)_instance, index));
         }
         public virtual unsafe ROOTNET.Utility.CPPStringArray Argv()
         {
@@ -58,7 +58,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static System.Boolean BlockAllSignals([MarshalAs(UnmanagedType.U1)]System.Boolean b)
         {
-            return global::Module1.bta(b);
+            return global::Module1.TQObject_BlockAllSignals(b);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe System.Boolean BlockSignals([MarshalAs(UnmanagedType.U1)]System.Boolean b)
@@ -70,7 +70,7 @@ namespace ROOTNET
         }
         public static unsafe System.String Class_Name()
         {
-            return new System.String(global::Module1.caq());
+            return new System.String(global::Module1.TProofServ_Class_Name());
         }
         public static System.Int16 Class_Version()
         {
@@ -78,14 +78,14 @@ namespace ROOTNET
         }
         public virtual unsafe void ClearInputFiles()
         {
-            global::Module1.bzm((global::TApplication*)_instance);
+            global::Module1.TApplication_ClearInputFiles((global::TApplication*)_instance);
         }
         public virtual unsafe void CollectClassSignalLists(ROOTNET.Interface.NTList list, ROOTNET.Interface.NTClass cls)
         {
             global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
             global::TList* _impl_list = (list == null) ? null : (global::TList*)list.CPP_Instance_TList();
             global::TClass* _impl_cls = (cls == null) ? null : (global::TClass*)cls.CPP_Instance_TClass();
-            global::Module1.bsv(_impl_tqobject, _impl_list, _impl_cls);
+            global::Module1.TQObject_CollectClassSignalLists(_impl_tqobject, _impl_list, _impl_cls);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe System.Boolean Connect(ROOTNET.Interface.NTQObject sender, System.String signal, System.String receiver_class, ROOTNET.Interface.NTObject receiver, System.String slot)
@@ -141,26 +141,26 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP name_str = name)
             {
-                return global::Module1.bzz(_instance, name_str, cpbin);
+                return global::Module1.TProofServ_CopyFromCache(_instance, name_str, cpbin);
             }
         }
         public virtual unsafe Int32 CopyToCache(System.String name, System.Int32 opt)
         {
             using (NetStringToConstCPP name_str = name)
             {
-                return global::Module1.caa(_instance, name_str, opt);
+                return global::Module1.TProofServ_CopyToCache(_instance, name_str, opt);
             }
         }
         public virtual unsafe Int32 CopyToCache(System.String name)
         {
             using (NetStringToConstCPP name_str = name)
             {
-                return global::Module1.caa(_instance, name_str, 0);
+                return global::Module1.TProofServ_CopyToCache(_instance, name_str, 0);
             }
         }
         public static void CreateApplication()
         {
-            global::Module1.bzp();
+            global::Module1.TApplication_CreateApplication();
         }
         public static System.Int32 DeclFileLine()
         {
@@ -168,7 +168,7 @@ namespace ROOTNET
         }
         public static void Dictionary()
         {
-            global::Module1.car();
+            global::Module1.TProofServ_Dictionary();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe System.Boolean Disconnect(ROOTNET.Interface.NTQObject sender, System.String signal, ROOTNET.Interface.NTObject receiver, System.String slot)
@@ -283,7 +283,7 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 sbyte* _signal = signal_str;
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.UInt64 param)
@@ -291,7 +291,7 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 sbyte* _signal = signal_str;
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), _signal, (long)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), _signal, (long)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.UInt32 param)
@@ -299,7 +299,7 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 sbyte* _signal = signal_str;
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.Byte param)
@@ -307,7 +307,7 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 sbyte* _signal = signal_str;
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.Int16 param)
@@ -315,21 +315,21 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 sbyte* _signal = signal_str;
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.Int64 param)
         {
             using (NetStringToConstCPP signal_str = signal)
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, (long)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), signal_str, (long)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.Int32 param)
         {
             using (NetStringToConstCPP signal_str = signal)
             {
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), signal_str, (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), signal_str, (int)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.Single param)
@@ -337,14 +337,14 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 sbyte* _signal = signal_str;
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), _signal, (double)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), _signal, (double)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.Double param)
         {
             using (NetStringToConstCPP signal_str = signal)
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, (double)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), signal_str, (double)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, System.SByte param)
@@ -352,7 +352,7 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 sbyte* _signal = signal_str;
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), _signal, (int)param);
             }
         }
         public virtual unsafe void Emit(System.String signal, [MarshalAs(UnmanagedType.U1)]System.Boolean param)
@@ -360,7 +360,7 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 sbyte* _signal = signal_str;
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 12), _signal, (param ? 1 : 0));
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), _signal, (param ? 1 : 0));
             }
         }
         public virtual unsafe void Emit(System.String signal, System.Int32[] paramArr)
@@ -370,7 +370,7 @@ namespace ROOTNET
                 using (NetToCPPArrayint paramArr_tohost = paramArr)
                 {
                     int* _paramArr = paramArr_tohost;
-                    global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, _paramArr);
+                    global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), signal_str, _paramArr);
                     paramArr_tohost.Update(paramArr);
                 }
             }
@@ -381,7 +381,7 @@ namespace ROOTNET
             {
                 using (NetStringToConstCPP @params_str = @params)
                 {
-                    global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str, @params_str);
+                    global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), signal_str, @params_str);
                 }
             }
         }
@@ -389,14 +389,14 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP signal_str = signal)
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 12), signal_str);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 12), signal_str);
             }
         }
         public virtual unsafe void EmitVA(System.String signal, System.Int32 nargs)
         {
             using (NetStringToConstCPP signal_str = signal)
             {
-                global::Module1.bsw((global::TQObject*)((byte*)_instance + 12), signal_str, nargs);
+                global::Module1.TQObject_EmitVA((global::TQObject*)((byte*)_instance + 12), signal_str, nargs);
             }
         }
         public static unsafe void ErrorHandler(System.Int32 level, [MarshalAs(UnmanagedType.U1)]System.Boolean abort, System.String location, System.String msg)
@@ -405,7 +405,7 @@ namespace ROOTNET
             {
                 using (NetStringToConstCPP msg_str = msg)
                 {
-                    global::Module1.cak(level, abort, location_str, msg_str);
+                    global::Module1.TProofServ_ErrorHandler(level, abort, location_str, msg_str);
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace ROOTNET
                 using (NetToCPPArrayint error_tohost = error)
                 {
                     int* _error = error_tohost;
-                    int retval = global::Module1.bzn(file_str, _error, keep);
+                    int retval = global::Module1.TApplication_ExecuteFile(file_str, _error, keep);
                     error_tohost.Update(error);
                     return retval;
                 }
@@ -429,7 +429,7 @@ namespace ROOTNET
                 using (NetToCPPArrayint error_tohost = error)
                 {
                     int* _error = error_tohost;
-                    int retval = global::Module1.bzn(file_str, _error, false);
+                    int retval = global::Module1.TApplication_ExecuteFile(file_str, _error, false);
                     error_tohost.Update(error);
                     return retval;
                 }
@@ -439,7 +439,7 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP file_str = file)
             {
-                return global::Module1.bzn(file_str, null, false);
+                return global::Module1.TApplication_ExecuteFile(file_str, null, false);
             }
         }
         public virtual unsafe ROOTNET.Interface.NTApplication.EExitOnException ExitOnException(ROOTNET.Interface.NTApplication.EExitOnException opt)
@@ -452,7 +452,7 @@ namespace ROOTNET
         }
         public virtual unsafe void FlushLogFile()
         {
-            global::Module1.bzx(_instance);
+            global::Module1.TProofServ_FlushLogFile(_instance);
         }
         public virtual unsafe System.Int32 GetActSessions()
         {
@@ -498,7 +498,7 @@ namespace ROOTNET
         }
         public static System.Int32 GetDtorOnly()
         {
-            return global::Module1.bjo();
+            return global::Module1.TObject_GetDtorOnly();
         }
         public virtual unsafe System.Single GetEffSessions()
         {
@@ -564,11 +564,11 @@ namespace ROOTNET
         }
         public static System.Single GetMemHWM()
         {
-            return global::Module1.bzv();
+            return global::Module1.TProofServ_GetMemHWM();
         }
         public static System.Single GetMemStop()
         {
-            return global::Module1.bzw();
+            return global::Module1.TProofServ_GetMemStop();
         }
         public virtual unsafe System.Int64 GetMsgSizeHWM()
         {
@@ -577,7 +577,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe System.Boolean GetObjectStat()
         {
-            return global::Module1.bjq();
+            return global::Module1.TObject_GetObjectStat();
         }
         public virtual unsafe System.String GetOrdinal()
         {
@@ -627,7 +627,7 @@ namespace ROOTNET
         }
         public static System.Int32 GetResMemMax()
         {
-            return global::Module1.bzu();
+            return global::Module1.TProofServ_GetResMemMax();
         }
         public virtual unsafe System.String GetService()
         {
@@ -683,7 +683,7 @@ namespace ROOTNET
         }
         public static System.Int32 GetVirtMemMax()
         {
-            return global::Module1.bzt();
+            return global::Module1.TProofServ_GetVirtMemMax();
         }
         public virtual unsafe System.String GetWorkDir()
         {
@@ -697,15 +697,15 @@ namespace ROOTNET
         }
         public static System.Int32 ImplFileLine()
         {
-            return global::Module1.cat();
+            return global::Module1.TProofServ_ImplFileLine();
         }
         public static unsafe System.String ImplFileName()
         {
-            return new System.String(global::Module1.cau());
+            return new System.String(global::Module1.TProofServ_ImplFileName());
         }
         public virtual unsafe void InitializeGraphics()
         {
-            global::Module1.bzk((global::TApplication*)_instance);
+            global::Module1.TApplication_InitializeGraphics((global::TApplication*)_instance);
         }
         public virtual unsafe ROOTNET.Interface.NTObjArray InputFiles()
         {
@@ -723,7 +723,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static System.Boolean IsActive()
         {
-            return global::Module1.can();
+            return global::Module1.TProofServ_IsActive();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe System.Boolean IsEndMaster()
@@ -744,7 +744,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe System.Boolean IsParallel()
         {
-            return global::Module1.cab(_instance);
+            return global::Module1.TProofServ_IsParallel(_instance);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe System.Boolean IsRunning()
@@ -759,7 +759,7 @@ namespace ROOTNET
         }
         public static void LoadRQ_OBJECT()
         {
-            global::Module1.btb();
+            global::Module1.TQObject_LoadRQ_OBJECT();
         }
         public virtual unsafe void LogToMaster([MarshalAs(UnmanagedType.U1)]System.Boolean on)
         {
@@ -773,12 +773,12 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP method_str = method)
             {
-                global::Module1.bjm((global::TObject*)_instance, method_str);
+                global::Module1.TObject_MayNotUse((global::TObject*)_instance, method_str);
             }
         }
         public static void NeedGraphicsLibs()
         {
-            global::Module1.bzq();
+            global::Module1.TApplication_NeedGraphicsLibs();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe System.Boolean NoLogOpt()
@@ -798,7 +798,7 @@ namespace ROOTNET
                 {
                     using (NetStringToConstCPP removedFromVers_str = removedFromVers)
                     {
-                        global::Module1.bjn((global::TObject*)_instance, method_str, asOfVers_str, removedFromVers_str);
+                        global::Module1.TObject_Obsolete((global::TObject*)_instance, method_str, asOfVers_str, removedFromVers_str);
                     }
                 }
             }
@@ -812,14 +812,14 @@ namespace ROOTNET
         {
             using (NetStringToConstCPP file_str = file)
             {
-                return global::Module1.cag(_instance, file_str, bin, size);
+                return global::Module1.TProofServ_ReceiveFile(_instance, file_str, bin, size);
             }
         }
         public virtual unsafe void Reset(System.String dir)
         {
             using (NetStringToConstCPP dir_str = dir)
             {
-                global::Module1.caf(_instance, dir_str);
+                global::Module1.TProofServ_Reset(_instance, dir_str);
             }
         }
         public virtual unsafe void ResetBit(System.UInt32 f)
@@ -832,12 +832,12 @@ namespace ROOTNET
             global::TString* _fname = (fname == null) ? null : (global::TString*)fname.CPP_Instance_TString();
             using (NetStringToConstCPP path_str = path)
             {
-                global::Module1.cal(_fname, path_str);
+                global::Module1.TProofServ_ResolveKeywords(_fname, path_str);
             }
         }
         public virtual unsafe void RestartComputeTime()
         {
-            global::Module1.cac(_instance);
+            global::Module1.TProofServ_RestartComputeTime(_instance);
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe System.Boolean ReturnFromRun()
@@ -846,19 +846,19 @@ namespace ROOTNET
         }
         public virtual unsafe void SendParallel([MarshalAs(UnmanagedType.U1)]System.Boolean async)
         {
-            global::Module1.cai(_instance, async);
+            global::Module1.TProofServ_SendParallel(_instance, async);
         }
         public virtual unsafe void SendParallel()
         {
-            global::Module1.cai(_instance, false);
+            global::Module1.TProofServ_SendParallel(_instance, false);
         }
         public virtual unsafe void SendStatistics()
         {
-            global::Module1.cah(_instance);
+            global::Module1.TProofServ_SendStatistics(_instance);
         }
         public virtual unsafe void SetBit(System.UInt32 f, [MarshalAs(UnmanagedType.U1)]System.Boolean set)
         {
-            global::Module1.afn((global::TObject*)_instance, f, set);
+            global::Module1.TObject_SetBit((global::TObject*)_instance, f, set);
         }
         public virtual unsafe void SetBit(System.UInt32 f)
         {
@@ -868,18 +868,18 @@ namespace ROOTNET
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
             void* _obj = (void*)obj.CPP_Instance_TObject();
-            global::Module1.bjp(_obj);
+            global::Module1.TObject_SetDtorOnly(_obj);
         }
         public static unsafe void SetLastMsg(System.String lastmsg)
         {
             using (NetStringToConstCPP lastmsg_str = lastmsg)
             {
-                global::Module1.cam(lastmsg_str);
+                global::Module1.TProofServ_SetLastMsg(lastmsg_str);
             }
         }
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)]System.Boolean stat)
         {
-            global::Module1.bjr(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
         public virtual unsafe void SetReturnFromRun([MarshalAs(UnmanagedType.U1)]System.Boolean ret)
         {
@@ -906,15 +906,15 @@ namespace ROOTNET
         }
         public virtual unsafe void TruncateLogFile()
         {
-            global::Module1.bzy(_instance);
+            global::Module1.TProofServ_TruncateLogFile(_instance);
         }
         public virtual unsafe System.Int32 UpdateSessionStatus(System.Int32 xst)
         {
-            return global::Module1.caj(_instance, xst);
+            return global::Module1.TProofServ_UpdateSessionStatus(_instance, xst);
         }
         public virtual unsafe System.Int32 UpdateSessionStatus()
         {
-            return global::Module1.caj(_instance, -1);
+            return global::Module1.TProofServ_UpdateSessionStatus(_instance, -1);
         }
         public virtual unsafe System.String WorkingDirectory()
         {
@@ -1079,7 +1079,7 @@ namespace ROOTNET
             {
                 using (NetStringToConstCPP value_str = value)
                 {
-                    global::Module1.cam(value_str);
+                    global::Module1.TProofServ_SetLastMsg(value_str);
                 }
             }
         }
@@ -1108,14 +1108,14 @@ namespace ROOTNET
         {
             get
             {
-                return global::Module1.bzv();
+                return global::Module1.TProofServ_GetMemHWM();
             }
         }
         public virtual System.Single MemStop
         {
             get
             {
-                return global::Module1.bzw();
+                return global::Module1.TProofServ_GetMemStop();
             }
         }
         public virtual unsafe System.Int64 MsgSizeHWM
@@ -1130,12 +1130,12 @@ namespace ROOTNET
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return global::Module1.bjq();
+                return global::Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                global::Module1.bjr(value);
+                global::Module1.TObject_SetObjectStat(value);
             }
         }
         public virtual unsafe System.String Ordinal
@@ -1209,7 +1209,7 @@ namespace ROOTNET
         {
             get
             {
-                return global::Module1.bzu();
+                return global::Module1.TProofServ_GetResMemMax();
             }
         }
         public virtual unsafe System.Boolean ReturnFromRun_GetSetProperty
@@ -1297,7 +1297,7 @@ namespace ROOTNET
         {
             get
             {
-                return global::Module1.bzt();
+                return global::Module1.TProofServ_GetVirtMemMax();
             }
         }
         public virtual unsafe System.String WorkDir

@@ -122,7 +122,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool AreAllSignalsBlocked()
         {
-            return global::Module1.bsz();
+            return global::Module1.TQObject_AreAllSignalsBlocked();
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool BlockAllSignals([MarshalAs(UnmanagedType.U1)] bool b)
         {
-            return global::Module1.bta(b);
+            return global::Module1.TQObject_BlockAllSignals(b);
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace ROOTNET
         /// <returns></returns>
         public static unsafe string Class_Name()
         {
-            return new string(global::Module1.bur());
+            return new string(global::Module1.TProofLite_Class_Name());
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace ROOTNET
             using (var nameCPP = new NetStringToConstCPP(name))
             using (var valueCPP = new NetStringToConstCPP(value))
             {
-                global::Module1.bsk(nameCPP.op_Implicit(), valueCPP.op_Implicit());
+                global::Module1.TProof_AddEnvVar(nameCPP.op_Implicit(), valueCPP.op_Implicit());
             }
         }
 
@@ -176,7 +176,7 @@ namespace ROOTNET
         {
             using (var nameCPP = new NetStringToConstCPP(name))
             {
-                global::Module1.bsl(nameCPP.op_Implicit());
+                global::Module1.TProof_DelEnvVar(nameCPP.op_Implicit());
             }
         }
 
@@ -185,17 +185,17 @@ namespace ROOTNET
         /// </summary>
         public static void ResetEnvVars()
         {
-            global::Module1.bsn();
+            global::Module1.TProof_ResetEnvVars();
         }
 
         public static void Dictionary()
         {
-            global::Module1.bus();
+            global::Module1.TProofLite_Dictionary();
         }
 
         public static void LoadRQ_OBJECT()
         {
-            global::Module1.btb();
+            global::Module1.TQObject_LoadRQ_OBJECT();
         }
 
         public static int DeclFileLine()
@@ -205,28 +205,28 @@ namespace ROOTNET
 
         public static int ImplFileLine()
         {
-            return global::Module1.buu();
+            return global::Module1.TProofLite_ImplFileLine();
         }
 
         public static unsafe string ImplFileName()
         {
-            return new string(global::Module1.buv());
+            return new string(global::Module1.TProofLite_ImplFileName());
         }
 
         public static int GetDtorOnly()
         {
-            return global::Module1.bjo();
+            return global::Module1.TObject_GetDtorOnly();
         }
 
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
-            global::Module1.bjp((void*)obj.CPP_Instance_TObject());
+            global::Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat()
         {
-            return global::Module1.bjq();
+            return global::Module1.TObject_GetObjectStat();
         }
 
         /// <summary>
@@ -238,12 +238,12 @@ namespace ROOTNET
         {
             using (var urlCPP = new NetStringToConstCPP(url))
             {
-                return global::Module1.bup(urlCPP.op_Implicit());
+                return global::Module1.TProofLite_GetNumberOfWorkers(urlCPP.op_Implicit());
             }
         }
         public static unsafe int GetNumberOfWorkers()
         {
-            return global::Module1.bup((sbyte*)null);
+            return global::Module1.TProofLite_GetNumberOfWorkers((sbyte*)null);
         }
 
         public static unsafe int GetParameter(ROOTNET.Interface.NTCollection c, string par, ROOTNET.Interface.NTString value)
@@ -268,7 +268,7 @@ namespace ROOTNET
                 {
                     valuePtr = (global::TString*)value.CPP_Instance_TString();
                 }
-                return global::Module1.bqm(collection, parCPP.op_Implicit(), valuePtr);
+                return global::Module1.TProof_GetParameter(collection, parCPP.op_Implicit(), valuePtr);
             }
         }
 
@@ -276,14 +276,14 @@ namespace ROOTNET
         {
             using (var urlCPP = new NetStringToConstCPP(url))
             {
-                global::Module1.bsj(urlCPP.op_Implicit(), hard);
+                global::Module1.TProof_Reset(urlCPP.op_Implicit(), hard);
             }
         }
         public static unsafe void Reset(string url)
         {
             using (var urlCPP = new NetStringToConstCPP(url))
             {
-                global::Module1.bsj(urlCPP.op_Implicit(), false);
+                global::Module1.TProof_Reset(urlCPP.op_Implicit(), false);
             }
         }
 
@@ -422,19 +422,19 @@ namespace ROOTNET
         {
             using (var urlCPP = new NetStringToConstCPP(url))
             {
-                global::Module1.bsh(urlCPP.op_Implicit(), sessionidx);
+                global::Module1.TProof_LogViewer(urlCPP.op_Implicit(), sessionidx);
             }
         }
         public static unsafe void LogViewer(string url)
         {
             using (var urlCPP = new NetStringToConstCPP(url))
             {
-                global::Module1.bsh(urlCPP.op_Implicit(), 0);
+                global::Module1.TProof_LogViewer(urlCPP.op_Implicit(), 0);
             }
         }
         public static unsafe void LogViewer()
         {
-            global::Module1.bsh(null, 0);
+            global::Module1.TProof_LogViewer(null, 0);
         }
         #endregion
 
@@ -442,7 +442,7 @@ namespace ROOTNET
         {
             using (var methodCPP = new NetStringToConstCPP(method))
             {
-                global::Module1.bjl((global::TObject*)_instance, methodCPP.op_Implicit());
+                global::Module1.TObject_AbstractMethod((global::TObject*)_instance, methodCPP.op_Implicit());
             }
         }
 
@@ -455,7 +455,7 @@ namespace ROOTNET
         {
             using (var ordCPP = new NetStringToConstCPP(ord))
             {
-                return global::Module1.bsd((global::TProof*)_instance, ordCPP.op_Implicit());
+                return global::Module1.TProof_ActivateWorker((global::TProof*)_instance, ordCPP.op_Implicit());
             }
         }
 
@@ -474,7 +474,7 @@ namespace ROOTNET
             {
                 chainPtr = (global::TChain*)chain.CPP_Instance_TChain();
             }
-            global::Module1.brz((global::TProof*)_instance, chainPtr);
+            global::Module1.TProof_AddChain((global::TProof*)_instance, chainPtr);
         }
 
         /// <summary>
@@ -495,21 +495,21 @@ namespace ROOTNET
                 {
                     wrksPtr = (global::TList*)wrks.CPP_Instance_TList();
                 }
-                return global::Module1.bpt((global::TProof*)_instance, libpathCPP.op_Implicit(), onClient, wrksPtr);
+                return global::Module1.TProof_AddDynamicPath((global::TProof*)_instance, libpathCPP.op_Implicit(), onClient, wrksPtr);
             }
         }
         public unsafe virtual int AddDynamicPath(string libpath, [MarshalAs(UnmanagedType.U1)] bool onClient)
         {
             using (var libpathCPP = new NetStringToConstCPP(libpath))
             {
-                return global::Module1.bpt((global::TProof*)_instance, libpathCPP.op_Implicit(), onClient, null);
+                return global::Module1.TProof_AddDynamicPath((global::TProof*)_instance, libpathCPP.op_Implicit(), onClient, null);
             }
         }
         public unsafe virtual int AddDynamicPath(string libpath)
         {
             using (var libpathCPP = new NetStringToConstCPP(libpath))
             {
-                return global::Module1.bpt((global::TProof*)_instance, libpathCPP.op_Implicit(), false, null);
+                return global::Module1.TProof_AddDynamicPath((global::TProof*)_instance, libpathCPP.op_Implicit(), false, null);
             }
         }
 
@@ -521,7 +521,7 @@ namespace ROOTNET
         {
             using (var nameCPP = new NetStringToConstCPP(name))
             {
-                global::Module1.bqz((global::TProof*)_instance, nameCPP.op_Implicit());
+                global::Module1.TProof_AddFeedback((global::TProof*)_instance, nameCPP.op_Implicit());
             }
         }
 
@@ -543,21 +543,21 @@ namespace ROOTNET
                 {
                     wrksPtr = (global::TList*)wrks.CPP_Instance_TList();
                 }
-                return global::Module1.bpu((global::TProof*)_instance, incpathCPP.op_Implicit(), onClient, wrksPtr);
+                return global::Module1.TProof_AddIncludePath((global::TProof*)_instance, incpathCPP.op_Implicit(), onClient, wrksPtr);
             }
         }
         public unsafe virtual int AddIncludePath(string incpath, [MarshalAs(UnmanagedType.U1)] bool onClient)
         {
             using (var incpathCPP = new NetStringToConstCPP(incpath))
             {
-                return global::Module1.bpu((global::TProof*)_instance, incpathCPP.op_Implicit(), onClient, null);
+                return global::Module1.TProof_AddIncludePath((global::TProof*)_instance, incpathCPP.op_Implicit(), onClient, null);
             }
         }
         public unsafe virtual int AddIncludePath(string incpath)
         {
             using (var incpathCPP = new NetStringToConstCPP(incpath))
             {
-                return global::Module1.bpu((global::TProof*)_instance, incpathCPP.op_Implicit(), false, null);
+                return global::Module1.TProof_AddIncludePath((global::TProof*)_instance, incpathCPP.op_Implicit(), false, null);
             }
         }
 
@@ -576,7 +576,7 @@ namespace ROOTNET
             {
                 objPtr = (global::TObject*)obj.CPP_Instance_TObject();
             }
-            global::Module1.bqp((global::TProof*)_instance, objPtr);
+            global::Module1.TProof_AddInput((global::TProof*)_instance, objPtr);
         }
 
         /// <summary>
@@ -595,7 +595,7 @@ namespace ROOTNET
             {
                 objPtr = (global::TObject*)obj.CPP_Instance_TObject();
             }
-            global::Module1.bqw((global::TProof*)_instance, objPtr, push);
+            global::Module1.TProof_AddInputData((global::TProof*)_instance, objPtr, push);
         }
         unsafe public virtual void AddInputData(ROOTNET.Interface.NTObject obj)
         {
@@ -608,7 +608,7 @@ namespace ROOTNET
             {
                 objPtr = (global::TObject*)obj.CPP_Instance_TObject();
             }
-            global::Module1.bqw((global::TProof*)_instance, objPtr, false);
+            global::Module1.TProof_AddInputData((global::TProof*)_instance, objPtr, false);
         }
 
         /// <summary>
@@ -621,7 +621,7 @@ namespace ROOTNET
         {
             using (var urlCPP = new NetStringToConstCPP(url))
             {
-                return global::Module1.boz((global::TProof*)_instance, query, urlCPP.op_Implicit());
+                return global::Module1.TProof_Archive((global::TProof*)_instance, query, urlCPP.op_Implicit());
             }
         }
         unsafe public virtual int Archive(string queryref, string url)
@@ -629,14 +629,14 @@ namespace ROOTNET
             using (var queryrefCPP = new NetStringToConstCPP(queryref))
             using (var urlCPP = new NetStringToConstCPP(url))
             {
-                return global::Module1.boz((global::TProof*)_instance, queryrefCPP.op_Implicit(), urlCPP.op_Implicit());
+                return global::Module1.TProof_Archive((global::TProof*)_instance, queryrefCPP.op_Implicit(), urlCPP.op_Implicit());
             }
         }
         unsafe public virtual int Archive(string queryref)
         {
             using (var queryrefCPP = new NetStringToConstCPP(queryref))
             {
-                return global::Module1.boz((global::TProof*)_instance, queryrefCPP.op_Implicit(), null);
+                return global::Module1.TProof_Archive((global::TProof*)_instance, queryrefCPP.op_Implicit(), null);
             }
         }
 
@@ -667,7 +667,7 @@ namespace ROOTNET
         {
             using (var sessiontagCPP = new NetStringToConstCPP(sessiontag))
             {
-                return global::Module1.bpa((global::TProof*)_instance, sessiontagCPP.op_Implicit());
+                return global::Module1.TProof_CleanupSession((global::TProof*)_instance, sessiontagCPP.op_Implicit());
             }
         }
 
@@ -675,26 +675,26 @@ namespace ROOTNET
         {
             using (var dsnameCPP = new NetStringToConstCPP(dsname))
             {
-                global::Module1.bqe((global::TProof*)_instance, what, dsnameCPP.op_Implicit());
+                global::Module1.TProof_ClearData((global::TProof*)_instance, what, dsnameCPP.op_Implicit());
             }
         }
         public virtual unsafe void ClearData(uint what)
         {
-            global::Module1.bqe((global::TProof*)_instance, what, null);
+            global::Module1.TProof_ClearData((global::TProof*)_instance, what, null);
         }
         public virtual unsafe void ClearData()
         {
-            global::Module1.bqe((global::TProof*)_instance, 2u, null);
+            global::Module1.TProof_ClearData((global::TProof*)_instance, 2u, null);
         }
 
         public virtual unsafe void ClearFeedback()
         {
-            global::Module1.brb((global::TProof*)_instance);
+            global::Module1.TProof_ClearFeedback((global::TProof*)_instance);
         }
 
         public virtual unsafe void ClearInput()
         {
-            global::Module1.bqq((global::TProof*)_instance);
+            global::Module1.TProof_ClearInput((global::TProof*)_instance);
         }
 
         public virtual unsafe void ClearInputData(ROOTNET.Interface.NTObject obj)
@@ -708,44 +708,44 @@ namespace ROOTNET
             {
                 objPtr = (global::TObject*)obj.CPP_Instance_TObject();
             }
-            global::Module1.bqy((global::TProof*)_instance, objPtr);
+            global::Module1.TProof_ClearInputData((global::TProof*)_instance, objPtr);
         }
         public virtual unsafe void ClearInputData(string name)
         {
             using (var nameCPP = new NetStringToConstCPP(name))
             {
-                global::Module1.bqy((global::TProof*)_instance, nameCPP.op_Implicit());
+                global::Module1.TProof_ClearInputData((global::TProof*)_instance, nameCPP.op_Implicit());
             }
         }
         public virtual unsafe void ClearInputData()
         {
-            global::Module1.bqy((global::TProof*)_instance, (global::TObject*)null);
+            global::Module1.TProof_ClearInputData((global::TProof*)_instance, (global::TObject*)null);
         }
 
         public virtual unsafe int ClearPackage(string package)
         {
             using (var packageCPP = new NetStringToConstCPP(package))
             {
-                return global::Module1.bpp((global::TProof*)_instance, packageCPP.op_Implicit());
+                return global::Module1.TProof_ClearPackage((global::TProof*)_instance, packageCPP.op_Implicit());
             }
         }
 
         public virtual unsafe int ClearPackages()
         {
-            return global::Module1.bpo((global::TProof*)_instance);
+            return global::Module1.TProof_ClearPackages((global::TProof*)_instance);
         }
 
         public virtual unsafe void Close(string option)
         {
             using (var optionCPP = new NetStringToConstCPP(option))
             {
-                global::Module1.bpj((global::TProof*)_instance, optionCPP.op_Implicit());
+                global::Module1.TProof_Close((global::TProof*)_instance, optionCPP.op_Implicit());
             }
         }
 
         public virtual unsafe void CloseProgressDialog()
         {
-            global::Module1.brp((global::TProof*)_instance);
+            global::Module1.TProof_CloseProgressDialog((global::TProof*)_instance);
         }
 
         public virtual unsafe void CollectClassSignalLists(ROOTNET.Interface.NTList list, ROOTNET.Interface.NTClass cls)
@@ -768,7 +768,7 @@ namespace ROOTNET
             {
                 clsPtr = (global::TClass*)cls.CPP_Instance_TClass();
             }
-            global::Module1.bsv((global::TQObject*)((byte*)_instance + 44), listPtr, clsPtr);
+            global::Module1.TQObject_CollectClassSignalLists((global::TQObject*)((byte*)_instance + 44), listPtr, clsPtr);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -789,7 +789,7 @@ namespace ROOTNET
         {
             using (var msgCPP = new NetStringToConstCPP(msg))
             {
-                global::Module1.brs((global::TProof*)_instance, msgCPP.op_Implicit(), status, done, total);
+                global::Module1.TProof_DataSetStatus((global::TProof*)_instance, msgCPP.op_Implicit(), status, done, total);
             }
         }
 
@@ -797,7 +797,7 @@ namespace ROOTNET
         {
             using (var ordCPP = new NetStringToConstCPP(ord))
             {
-                return global::Module1.bse((global::TProof*)_instance, ordCPP.op_Implicit());
+                return global::Module1.TProof_DeactivateWorker((global::TProof*)_instance, ordCPP.op_Implicit());
             }
         }
 
@@ -805,7 +805,7 @@ namespace ROOTNET
         {
             using (var wildcardCPP = new NetStringToConstCPP(wildcard))
             {
-                global::Module1.bqn((global::TProof*)_instance, wildcardCPP.op_Implicit());
+                global::Module1.TProof_DeleteParameters((global::TProof*)_instance, wildcardCPP.op_Implicit());
             }
         }
 
@@ -813,13 +813,13 @@ namespace ROOTNET
         {
             using (var optCPP = new NetStringToConstCPP(opt))
             {
-                global::Module1.bsb((global::TProof*)_instance, optCPP.op_Implicit());
+                global::Module1.TProof_Detach((global::TProof*)_instance, optCPP.op_Implicit());
             }
         }
 
         public virtual unsafe void DisableGoAsyn()
         {
-            global::Module1.bpe((global::TProof*)_instance);
+            global::Module1.TProof_DisableGoAsyn((global::TProof*)_instance);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -862,14 +862,14 @@ namespace ROOTNET
             using (var parCPP = new NetStringToConstCPP(par))
             using (var dstdirCPP = new NetStringToConstCPP(dstdir))
             {
-                return global::Module1.bpq((global::TProof*)_instance, parCPP.op_Implicit(), dstdirCPP.op_Implicit());
+                return global::Module1.TProof_DownloadPackage((global::TProof*)_instance, parCPP.op_Implicit(), dstdirCPP.op_Implicit());
             }
         }
         public virtual unsafe int DownloadPackage(string par)
         {
             using (var parCPP = new NetStringToConstCPP(par))
             {
-                return global::Module1.bpq((global::TProof*)_instance, parCPP.op_Implicit(), null);
+                return global::Module1.TProof_DownloadPackage((global::TProof*)_instance, parCPP.op_Implicit(), null);
             }
         }
 
@@ -877,77 +877,77 @@ namespace ROOTNET
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
             }
         }
         public virtual unsafe void Emit(string signal, ulong param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (long)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (long)param);
             }
         }
         public virtual unsafe void Emit(string signal, uint param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
             }
         }
         public virtual unsafe void Emit(string signal, byte param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
             }
         }
         public virtual unsafe void Emit(string signal, short param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
             }
         }
         public virtual unsafe void Emit(string signal, long param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), param);
             }
         }
         public virtual unsafe void Emit(string signal, int param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), param);
             }
         }
         public virtual unsafe void Emit(string signal, float param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (double)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (double)param);
             }
         }
         public virtual unsafe void Emit(string signal, double param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), param);
             }
         }
         public virtual unsafe void Emit(string signal, sbyte param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), (int)param);
             }
         }
         public virtual unsafe void Emit(string signal, [MarshalAs(UnmanagedType.U1)] bool param)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.cdq((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), param ? 1 : 0);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), param ? 1 : 0);
             }
         }
         public virtual unsafe void Emit(string signal, int[] paramArr)
@@ -956,7 +956,7 @@ namespace ROOTNET
             using (var paramArrCPP = new ROOTNET.Utility.NetToCPPArrayint(paramArr))
             {
                 int* paramPtr = paramArrCPP.op_Implicit();
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), paramPtr);
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), paramPtr);
                 paramArrCPP.Update(paramArr);
             }
         }
@@ -965,14 +965,14 @@ namespace ROOTNET
             using (var signalCPP = new NetStringToConstCPP(signal))
             using (var paramsCPP = new NetStringToConstCPP(@params))
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), paramsCPP.op_Implicit());
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), paramsCPP.op_Implicit());
             }
         }
         public virtual unsafe void Emit(string signal)
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.aos((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit());
+                global::Module1.TQObject_Emit((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit());
             }
         }
 
@@ -980,7 +980,7 @@ namespace ROOTNET
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                global::Module1.bsw((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), nargs);
+                global::Module1.TQObject_EmitVA((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), nargs);
             }
         }
 
@@ -997,7 +997,7 @@ namespace ROOTNET
                 {
                     loadoptsPtr = (global::TList*)loadopts.CPP_Instance_TList();
                 }
-                return global::Module1.bpr((global::TProof*)_instance, packageCPP.op_Implicit(), loadoptsPtr, notOnClient);
+                return global::Module1.TProof_EnablePackage((global::TProof*)_instance, packageCPP.op_Implicit(), loadoptsPtr, notOnClient);
             }
         }
         public virtual unsafe int EnablePackage(string package, string loadopts, [MarshalAs(UnmanagedType.U1)] bool notOnClient)
@@ -1005,14 +1005,14 @@ namespace ROOTNET
             using (var packageCPP = new NetStringToConstCPP(package))
             using (var loadoptsCPP = new NetStringToConstCPP(loadopts))
             {
-                return global::Module1.bpr((global::TProof*)_instance, packageCPP.op_Implicit(), loadoptsCPP.op_Implicit(), notOnClient);
+                return global::Module1.TProof_EnablePackage((global::TProof*)_instance, packageCPP.op_Implicit(), loadoptsCPP.op_Implicit(), notOnClient);
             }
         }
         public virtual unsafe int EnablePackage(string package, [MarshalAs(UnmanagedType.U1)] bool notOnClient)
         {
             using (var packageCPP = new NetStringToConstCPP(package))
             {
-                return global::Module1.bpr((global::TProof*)_instance, packageCPP.op_Implicit(), notOnClient);
+                return global::Module1.TProof_EnablePackage((global::TProof*)_instance, packageCPP.op_Implicit(), notOnClient);
             }
         }
         public virtual unsafe int EnablePackage(string package, ROOTNET.Interface.NTList loadopts)
@@ -1028,7 +1028,7 @@ namespace ROOTNET
                 {
                     loadoptsPtr = (global::TList*)loadopts.CPP_Instance_TList();
                 }
-                return global::Module1.bpr((global::TProof*)_instance, packageCPP.op_Implicit(), loadoptsPtr, false);
+                return global::Module1.TProof_EnablePackage((global::TProof*)_instance, packageCPP.op_Implicit(), loadoptsPtr, false);
             }
         }
         public virtual unsafe int EnablePackage(string package, string loadopts)
@@ -1036,14 +1036,14 @@ namespace ROOTNET
             using (var packageCPP = new NetStringToConstCPP(package))
             using (var loadoptsCPP = new NetStringToConstCPP(loadopts))
             {
-                return global::Module1.bpr((global::TProof*)_instance, packageCPP.op_Implicit(), loadoptsCPP.op_Implicit(), false);
+                return global::Module1.TProof_EnablePackage((global::TProof*)_instance, packageCPP.op_Implicit(), loadoptsCPP.op_Implicit(), false);
             }
         }
         public virtual unsafe int EnablePackage(string package)
         {
             using (var packageCPP = new NetStringToConstCPP(package))
             {
-                return global::Module1.bpr((global::TProof*)_instance, packageCPP.op_Implicit(), false);
+                return global::Module1.TProof_EnablePackage((global::TProof*)_instance, packageCPP.op_Implicit(), false);
             }
         }
 
@@ -1051,14 +1051,14 @@ namespace ROOTNET
         {
             using (var cmdCPP = new NetStringToConstCPP(cmd))
             {
-                return global::Module1.bou((global::TProof*)_instance, cmdCPP.op_Implicit(), plusMaster);
+                return global::Module1.TProof_Exec((global::TProof*)_instance, cmdCPP.op_Implicit(), plusMaster);
             }
         }
         public virtual unsafe int Exec(string cmd)
         {
             using (var cmdCPP = new NetStringToConstCPP(cmd))
             {
-                return global::Module1.bou((global::TProof*)_instance, cmdCPP.op_Implicit(), false);
+                return global::Module1.TProof_Exec((global::TProof*)_instance, cmdCPP.op_Implicit(), false);
             }
         }
 
@@ -1073,34 +1073,34 @@ namespace ROOTNET
             {
                 objsPtr = (global::TList*)objs.CPP_Instance_TList();
             }
-            global::Module1.brn((global::TProof*)_instance, objsPtr);
+            global::Module1.TProof_Feedback((global::TProof*)_instance, objsPtr);
         }
 
         public virtual unsafe long Finalize_rootnet(int query, [MarshalAs(UnmanagedType.U1)] bool force)
         {
-            return global::Module1.bpb((global::TProof*)_instance, query, force);
+            return global::Module1.TProof_Finalize((global::TProof*)_instance, query, force);
         }
         public virtual unsafe long Finalize_rootnet(string queryref, [MarshalAs(UnmanagedType.U1)] bool force)
         {
             using (var queryrefCPP = new NetStringToConstCPP(queryref))
             {
-                return global::Module1.bpb((global::TProof*)_instance, queryrefCPP.op_Implicit(), force);
+                return global::Module1.TProof_Finalize((global::TProof*)_instance, queryrefCPP.op_Implicit(), force);
             }
         }
         public virtual unsafe long Finalize_rootnet(int query)
         {
-            return global::Module1.bpb((global::TProof*)_instance, query, false);
+            return global::Module1.TProof_Finalize((global::TProof*)_instance, query, false);
         }
         public virtual unsafe long Finalize_rootnet(string queryref)
         {
             using (var queryrefCPP = new NetStringToConstCPP(queryref))
             {
-                return global::Module1.bpb((global::TProof*)_instance, queryrefCPP.op_Implicit(), false);
+                return global::Module1.TProof_Finalize((global::TProof*)_instance, queryrefCPP.op_Implicit(), false);
             }
         }
         public virtual unsafe long Finalize_rootnet()
         {
-            return global::Module1.bpb((global::TProof*)_instance, -1, false);
+            return global::Module1.TProof_Finalize((global::TProof*)_instance, -1, false);
         }
 
         public virtual unsafe long GetBytesRead()
@@ -1210,15 +1210,15 @@ namespace ROOTNET
 
         public virtual unsafe void GetLog(int start, int end)
         {
-            global::Module1.bru((global::TProof*)_instance, start, end);
+            global::Module1.TProof_GetLog((global::TProof*)_instance, start, end);
         }
         public virtual unsafe void GetLog(int start)
         {
-            global::Module1.bru((global::TProof*)_instance, start, -1);
+            global::Module1.TProof_GetLog((global::TProof*)_instance, start, -1);
         }
         public virtual unsafe void GetLog()
         {
-            global::Module1.bru((global::TProof*)_instance, -1, -1);
+            global::Module1.TProof_GetLog((global::TProof*)_instance, -1, -1);
         }
 
         public virtual unsafe int GetLogLevel()
@@ -1248,7 +1248,7 @@ namespace ROOTNET
 
         public virtual unsafe void GetMaxQueries()
         {
-            global::Module1.brh((global::TProof*)_instance);
+            global::Module1.TProof_GetMaxQueries((global::TProof*)_instance);
         }
 
         public virtual unsafe int GetNumberOfDrawQueries()
@@ -1258,12 +1258,12 @@ namespace ROOTNET
 
         public virtual unsafe int GetNumberOfQueries()
         {
-            return global::Module1.bre((global::TProof*)_instance);
+            return global::Module1.TProof_GetNumberOfQueries((global::TProof*)_instance);
         }
 
         public virtual unsafe int GetParallel()
         {
-            return global::Module1.bqf((global::TProof*)_instance);
+            return global::Module1.TProof_GetParallel((global::TProof*)_instance);
         }
 
         public virtual unsafe int GetPort()
@@ -1275,12 +1275,12 @@ namespace ROOTNET
         {
             using (var modeCPP = new NetStringToConstCPP(mode))
             {
-                return (ROOTNET.Interface.NTProof.EQueryMode)global::Module1.bqh((global::TProof*)_instance, modeCPP.op_Implicit());
+                return (ROOTNET.Interface.NTProof.EQueryMode)global::Module1.TProof_GetQueryMode((global::TProof*)_instance, modeCPP.op_Implicit());
             }
         }
         public virtual unsafe ROOTNET.Interface.NTProof.EQueryMode GetQueryMode()
         {
-            return (ROOTNET.Interface.NTProof.EQueryMode)global::Module1.bqh((global::TProof*)_instance, null);
+            return (ROOTNET.Interface.NTProof.EQueryMode)global::Module1.TProof_GetQueryMode((global::TProof*)_instance, null);
         }
 
         public virtual unsafe float GetRealTime()
@@ -1310,11 +1310,11 @@ namespace ROOTNET
 
         public virtual unsafe void GetStatistics([MarshalAs(UnmanagedType.U1)] bool verbose)
         {
-            global::Module1.bqk((global::TProof*)_instance, verbose);
+            global::Module1.TProof_GetStatistics((global::TProof*)_instance, verbose);
         }
         public virtual unsafe void GetStatistics()
         {
-            global::Module1.bqk((global::TProof*)_instance, false);
+            global::Module1.TProof_GetStatistics((global::TProof*)_instance, false);
         }
 
         public virtual unsafe int GetStatus()
@@ -1324,7 +1324,7 @@ namespace ROOTNET
 
         public virtual unsafe string GetUrl()
         {
-            return new string(global::Module1.btc((global::TUrl*)((byte*)_instance + 484), false));
+            return new string(global::Module1.TUrl_GetUrl((global::TUrl*)((byte*)_instance + 484), false));
         }
 
         public virtual unsafe string GetUser()
@@ -1359,7 +1359,7 @@ namespace ROOTNET
 
         public virtual unsafe void GoAsynchronous()
         {
-            global::Module1.bpf((global::TProof*)_instance);
+            global::Module1.TProof_GoAsynchronous((global::TProof*)_instance);
         }
 
         public virtual unsafe void InvertBit(uint f)
@@ -1395,7 +1395,7 @@ namespace ROOTNET
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool IsParallel()
         {
-            return global::Module1.bqf((global::TProof*)_instance) > 0;
+            return global::Module1.TProof_GetParallel((global::TProof*)_instance) > 0;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -1431,7 +1431,7 @@ namespace ROOTNET
         {
             using (var msgCPP = new NetStringToConstCPP(msg))
             {
-                global::Module1.brl((global::TProof*)_instance, msgCPP.op_Implicit(), all);
+                global::Module1.TProof_LogMessage((global::TProof*)_instance, msgCPP.op_Implicit(), all);
             }
         }
 
@@ -1439,7 +1439,7 @@ namespace ROOTNET
         {
             using (var methodCPP = new NetStringToConstCPP(method))
             {
-                global::Module1.bjm((global::TObject*)_instance, methodCPP.op_Implicit());
+                global::Module1.TObject_MayNotUse((global::TObject*)_instance, methodCPP.op_Implicit());
             }
         }
 
@@ -1449,26 +1449,26 @@ namespace ROOTNET
             using (var asOfVersCPP = new NetStringToConstCPP(asOfVers))
             using (var removedFromVersCPP = new NetStringToConstCPP(removedFromVers))
             {
-                global::Module1.bjn((global::TObject*)_instance, methodCPP.op_Implicit(), asOfVersCPP.op_Implicit(), removedFromVersCPP.op_Implicit());
+                global::Module1.TObject_Obsolete((global::TObject*)_instance, methodCPP.op_Implicit(), asOfVersCPP.op_Implicit(), removedFromVersCPP.op_Implicit());
             }
         }
 
         public virtual unsafe int Ping()
         {
-            return global::Module1.bov((global::TProof*)_instance);
+            return global::Module1.TProof_Ping((global::TProof*)_instance);
         }
 
         public virtual unsafe void Progress(long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti, int actw, int tses, float eses)
         {
-            global::Module1.brm((global::TProof*)_instance, total, processed, bytesread, initTime, procTime, evtrti, mbrti, actw, tses, eses);
+            global::Module1.TProof_Progress((global::TProof*)_instance, total, processed, bytesread, initTime, procTime, evtrti, mbrti, actw, tses, eses);
         }
         public virtual unsafe void Progress(long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti)
         {
-            global::Module1.brm((global::TProof*)_instance, total, processed, bytesread, initTime, procTime, evtrti, mbrti);
+            global::Module1.TProof_Progress((global::TProof*)_instance, total, processed, bytesread, initTime, procTime, evtrti, mbrti);
         }
         public virtual unsafe void Progress(long total, long processed)
         {
-            global::Module1.brm((global::TProof*)_instance, total, processed);
+            global::Module1.TProof_Progress((global::TProof*)_instance, total, processed);
         }
 
         public virtual unsafe void PutLog(ROOTNET.Interface.NTQueryResult qr)
@@ -1482,14 +1482,14 @@ namespace ROOTNET
             {
                 qrPtr = (global::TQueryResult*)qr.CPP_Instance_TQueryResult();
             }
-            global::Module1.brw((global::TProof*)_instance, qrPtr);
+            global::Module1.TProof_PutLog((global::TProof*)_instance, qrPtr);
         }
 
         public virtual unsafe void QueryResultReady(string @ref)
         {
             using (var refCPP = new NetStringToConstCPP(@ref))
             {
-                global::Module1.bro((global::TProof*)_instance, refCPP.op_Implicit());
+                global::Module1.TProof_QueryResultReady((global::TProof*)_instance, refCPP.op_Implicit());
             }
         }
 
@@ -1497,7 +1497,7 @@ namespace ROOTNET
         {
             using (var refCPP = new NetStringToConstCPP(@ref))
             {
-                return global::Module1.buo(_instance, refCPP.op_Implicit(), all);
+                return global::Module1.TProofLite_Remove(_instance, refCPP.op_Implicit(), all);
             }
         }
 
@@ -1512,21 +1512,21 @@ namespace ROOTNET
             {
                 chainPtr = (global::TChain*)chain.CPP_Instance_TChain();
             }
-            global::Module1.bsa((global::TProof*)_instance, chainPtr);
+            global::Module1.TProof_RemoveChain((global::TProof*)_instance, chainPtr);
         }
 
         public virtual unsafe int RemoveDynamicPath(string libpath, [MarshalAs(UnmanagedType.U1)] bool onClient)
         {
             using (var libpathCPP = new NetStringToConstCPP(libpath))
             {
-                return global::Module1.bpv((global::TProof*)_instance, libpathCPP.op_Implicit(), onClient);
+                return global::Module1.TProof_RemoveDynamicPath((global::TProof*)_instance, libpathCPP.op_Implicit(), onClient);
             }
         }
         public virtual unsafe int RemoveDynamicPath(string libpath)
         {
             using (var libpathCPP = new NetStringToConstCPP(libpath))
             {
-                return global::Module1.bpv((global::TProof*)_instance, libpathCPP.op_Implicit(), false);
+                return global::Module1.TProof_RemoveDynamicPath((global::TProof*)_instance, libpathCPP.op_Implicit(), false);
             }
         }
 
@@ -1534,7 +1534,7 @@ namespace ROOTNET
         {
             using (var nameCPP = new NetStringToConstCPP(name))
             {
-                global::Module1.bra((global::TProof*)_instance, nameCPP.op_Implicit());
+                global::Module1.TProof_RemoveFeedback((global::TProof*)_instance, nameCPP.op_Implicit());
             }
         }
 
@@ -1542,14 +1542,14 @@ namespace ROOTNET
         {
             using (var incpathCPP = new NetStringToConstCPP(incpath))
             {
-                return global::Module1.bpw((global::TProof*)_instance, incpathCPP.op_Implicit(), onClient);
+                return global::Module1.TProof_RemoveIncludePath((global::TProof*)_instance, incpathCPP.op_Implicit(), onClient);
             }
         }
         public virtual unsafe int RemoveIncludePath(string incpath)
         {
             using (var incpathCPP = new NetStringToConstCPP(incpath))
             {
-                return global::Module1.bpw((global::TProof*)_instance, incpathCPP.op_Implicit(), false);
+                return global::Module1.TProof_RemoveIncludePath((global::TProof*)_instance, incpathCPP.op_Implicit(), false);
             }
         }
 
@@ -1563,7 +1563,7 @@ namespace ROOTNET
         {
             using (var selCPP = new NetStringToConstCPP(sel))
             {
-                global::Module1.brq((global::TProof*)_instance, selCPP.op_Implicit(), sz, fst, ent);
+                global::Module1.TProof_ResetProgressDialog((global::TProof*)_instance, selCPP.op_Implicit(), sz, fst, ent);
             }
         }
 
@@ -1576,7 +1576,7 @@ namespace ROOTNET
         {
             using (var pathCPP = new NetStringToConstCPP(path))
             {
-                return global::Module1.bpd((global::TProof*)_instance, query, pathCPP.op_Implicit());
+                return global::Module1.TProof_Retrieve((global::TProof*)_instance, query, pathCPP.op_Implicit());
             }
         }
         public virtual unsafe int Retrieve(string queryref, string path)
@@ -1584,18 +1584,18 @@ namespace ROOTNET
             using (var queryrefCPP = new NetStringToConstCPP(queryref))
             using (var pathCPP = new NetStringToConstCPP(path))
             {
-                return global::Module1.bpd((global::TProof*)_instance, queryrefCPP.op_Implicit(), pathCPP.op_Implicit());
+                return global::Module1.TProof_Retrieve((global::TProof*)_instance, queryrefCPP.op_Implicit(), pathCPP.op_Implicit());
             }
         }
         public virtual unsafe int Retrieve(int query)
         {
-            return global::Module1.bpd((global::TProof*)_instance, query, null);
+            return global::Module1.TProof_Retrieve((global::TProof*)_instance, query, null);
         }
         public virtual unsafe int Retrieve(string queryref)
         {
             using (var queryrefCPP = new NetStringToConstCPP(queryref))
             {
-                return global::Module1.bpd((global::TProof*)_instance, queryrefCPP.op_Implicit(), null);
+                return global::Module1.TProof_Retrieve((global::TProof*)_instance, queryrefCPP.op_Implicit(), null);
             }
         }
 
@@ -1603,7 +1603,7 @@ namespace ROOTNET
         {
             using (var msgCPP = new NetStringToConstCPP(msg))
             {
-                global::Module1.brt((global::TProof*)_instance, msgCPP.op_Implicit(), n, tot, st);
+                global::Module1.TProof_SendDataSetStatus((global::TProof*)_instance, msgCPP.op_Implicit(), n, tot, st);
             }
         }
 
@@ -1631,7 +1631,7 @@ namespace ROOTNET
         /// <param name="f"></param>
         unsafe public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool @set)
         {
-            global::Module1.afn((global::TObject*)_instance, f, @set);
+            global::Module1.TObject_SetBit((global::TObject*)_instance, f, @set);
         }
         unsafe public virtual void SetBit(uint f)
         {
@@ -1648,7 +1648,7 @@ namespace ROOTNET
             using (var urlCPP = new NetStringToConstCPP(url))
             {
                 sbyte* urlPtr = urlCPP.op_Implicit();
-                global::Module1.bkp((global::TString*)((byte*)_instance + 768), urlPtr);
+                global::Module1.TString_op_Assign((global::TString*)((byte*)_instance + 768), urlPtr);
             }
         }
 
@@ -1660,7 +1660,7 @@ namespace ROOTNET
         {
             using (var datafileCPP = new NetStringToConstCPP(datafile))
             {
-                global::Module1.bqx((global::TProof*)_instance, datafileCPP.op_Implicit());
+                global::Module1.TProof_SetInputDataFile((global::TProof*)_instance, datafileCPP.op_Implicit());
             }
         }
 
@@ -1671,11 +1671,11 @@ namespace ROOTNET
         /// <param name="mask"></param>
         unsafe public virtual void SetLogLevel(int level, uint mask)
         {
-            global::Module1.bpi((global::TProof*)_instance, level, mask);
+            global::Module1.TProof_SetLogLevel((global::TProof*)_instance, level, mask);
         }
         unsafe public virtual void SetLogLevel(int level)
         {
-            global::Module1.bpi((global::TProof*)_instance, level, uint.MaxValue);
+            global::Module1.TProof_SetLogLevel((global::TProof*)_instance, level, uint.MaxValue);
         }
 
         /// <summary>
@@ -1693,7 +1693,7 @@ namespace ROOTNET
             {
                 mgrPtr = mgr.CPP_Instance_TProofMgr();
             }
-            global::Module1.bsc((global::TProof*)_instance, mgrPtr);
+            global::Module1.TProof_SetManager((global::TProof*)_instance, mgrPtr);
         }
 
         /// <summary>
@@ -1702,7 +1702,7 @@ namespace ROOTNET
         /// <param name="max"></param>
         unsafe public virtual void SetMaxDrawQueries(int max)
         {
-            global::Module1.bri((global::TProof*)_instance, max);
+            global::Module1.TProof_SetMaxDrawQueries((global::TProof*)_instance, max);
         }
 
         /// <summary>
@@ -1711,7 +1711,7 @@ namespace ROOTNET
         /// <param name="stat"></param>
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
         {
-            global::Module1.bjr(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
 
         /// <summary>
@@ -1720,15 +1720,15 @@ namespace ROOTNET
         /// <param name="nodes"></param>
         public virtual unsafe int SetParallel(int nodes, [MarshalAs(UnmanagedType.U1)] bool random)
         {
-            return global::Module1.bph((global::TProof*)_instance, nodes, random);
+            return global::Module1.TProof_SetParallel((global::TProof*)_instance, nodes, random);
         }
         unsafe public virtual int SetParallel(int nodes)
         {
-            return global::Module1.bph((global::TProof*)_instance, nodes, false);
+            return global::Module1.TProof_SetParallel((global::TProof*)_instance, nodes, false);
         }
         unsafe public virtual int SetParallel()
         {
-            return global::Module1.bph((global::TProof*)_instance, 9999, false);
+            return global::Module1.TProof_SetParallel((global::TProof*)_instance, 9999, false);
         }
 
         /// <summary>
@@ -1773,11 +1773,11 @@ namespace ROOTNET
         /// <param name="on"></param>
         unsafe public virtual void SetProgressDialog([MarshalAs(UnmanagedType.U1)] bool on)
         {
-            global::Module1.bsf((global::TProof*)_instance, on);
+            global::Module1.TProof_SetProgressDialog((global::TProof*)_instance, on);
         }
         unsafe public virtual void SetProgressDialog()
         {
-            global::Module1.bsf((global::TProof*)_instance, true);
+            global::Module1.TProof_SetProgressDialog((global::TProof*)_instance, true);
         }
 
         /// <summary>
@@ -1786,7 +1786,7 @@ namespace ROOTNET
         /// <param name="mode"></param>
         unsafe public virtual void SetQueryMode(ROOTNET.Interface.NTProof.EQueryMode mode)
         {
-            global::Module1.bqi((global::TProof*)_instance, (global::TProof.EQueryMode)mode);
+            global::Module1.TProof_SetQueryMode((global::TProof*)_instance, (global::TProof.EQueryMode)mode);
         }
 
         /// <summary>
@@ -1795,16 +1795,16 @@ namespace ROOTNET
         /// <param name="on"></param>
         unsafe public virtual void SetRealTimeLog([MarshalAs(UnmanagedType.U1)] bool on)
         {
-            global::Module1.bqj((global::TProof*)_instance, on);
+            global::Module1.TProof_SetRealTimeLog((global::TProof*)_instance, on);
         }
         unsafe public virtual void SetRealTimeLog()
         {
-            global::Module1.bqj((global::TProof*)_instance, true);
+            global::Module1.TProof_SetRealTimeLog((global::TProof*)_instance, true);
         }
 
         public virtual unsafe void ShowData()
         {
-            global::Module1.bqd((global::TProof*)_instance);
+            global::Module1.TProof_ShowData((global::TProof*)_instance);
         }
 
         public virtual unsafe void ShowDataSet(string dataset, string opt)
@@ -1812,7 +1812,7 @@ namespace ROOTNET
             using (var datasetCPP = new NetStringToConstCPP(dataset))
             using (var optCPP = new NetStringToConstCPP(opt))
             {
-                global::Module1.bqb((global::TProof*)_instance, datasetCPP.op_Implicit(), optCPP.op_Implicit());
+                global::Module1.TProof_ShowDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), optCPP.op_Implicit());
             }
         }
 
@@ -1820,42 +1820,42 @@ namespace ROOTNET
         {
             using (var optCPP = new NetStringToConstCPP(opt))
             {
-                global::Module1.bqa((global::TProof*)_instance, optCPP.op_Implicit());
+                global::Module1.TProof_ShowDataSetQuota((global::TProof*)_instance, optCPP.op_Implicit());
             }
         }
         public virtual unsafe void ShowDataSetQuota()
         {
-            global::Module1.bqa((global::TProof*)_instance, null);
+            global::Module1.TProof_ShowDataSetQuota((global::TProof*)_instance, null);
         }
 
         public virtual unsafe void ShowEnabledPackages([MarshalAs(UnmanagedType.U1)] bool all)
         {
-            global::Module1.bpn((global::TProof*)_instance, all);
+            global::Module1.TProof_ShowEnabledPackages((global::TProof*)_instance, all);
         }
         public virtual unsafe void ShowEnabledPackages()
         {
-            global::Module1.bpn((global::TProof*)_instance, false);
+            global::Module1.TProof_ShowEnabledPackages((global::TProof*)_instance, false);
         }
 
         public virtual unsafe void ShowFeedback()
         {
-            global::Module1.brc((global::TProof*)_instance);
+            global::Module1.TProof_ShowFeedback((global::TProof*)_instance);
         }
 
         public virtual unsafe void ShowLog(int qry)
         {
-            global::Module1.brx((global::TProof*)_instance, qry);
+            global::Module1.TProof_ShowLog((global::TProof*)_instance, qry);
         }
         public virtual unsafe void ShowLog(string queryref)
         {
             using (var queryrefCPP = new NetStringToConstCPP(queryref))
             {
-                global::Module1.brx((global::TProof*)_instance, queryrefCPP.op_Implicit());
+                global::Module1.TProof_ShowLog((global::TProof*)_instance, queryrefCPP.op_Implicit());
             }
         }
         public virtual unsafe void ShowLog()
         {
-            global::Module1.brx((global::TProof*)_instance, -1);
+            global::Module1.TProof_ShowLog((global::TProof*)_instance, -1);
         }
 
         public virtual unsafe void ShowMissingFiles(ROOTNET.Interface.NTQueryResult qr)
@@ -1869,31 +1869,31 @@ namespace ROOTNET
             {
                 qrPtr = (global::TQueryResult*)qr.CPP_Instance_TQueryResult();
             }
-            global::Module1.bqu((global::TProof*)_instance, qrPtr);
+            global::Module1.TProof_ShowMissingFiles((global::TProof*)_instance, qrPtr);
         }
         public virtual unsafe void ShowMissingFiles()
         {
-            global::Module1.bqu((global::TProof*)_instance, null);
+            global::Module1.TProof_ShowMissingFiles((global::TProof*)_instance, null);
         }
 
         public virtual unsafe void ShowPackages([MarshalAs(UnmanagedType.U1)] bool all, [MarshalAs(UnmanagedType.U1)] bool redirlog)
         {
-            global::Module1.bpm((global::TProof*)_instance, all, redirlog);
+            global::Module1.TProof_ShowPackages((global::TProof*)_instance, all, redirlog);
         }
         public virtual unsafe void ShowPackages([MarshalAs(UnmanagedType.U1)] bool all)
         {
-            global::Module1.bpm((global::TProof*)_instance, all, false);
+            global::Module1.TProof_ShowPackages((global::TProof*)_instance, all, false);
         }
         public virtual unsafe void ShowPackages()
         {
-            global::Module1.bpm((global::TProof*)_instance, false, false);
+            global::Module1.TProof_ShowPackages((global::TProof*)_instance, false, false);
         }
 
         public virtual unsafe void ShowParameters(string wildcard)
         {
             using (var wildcardCPP = new NetStringToConstCPP(wildcard))
             {
-                global::Module1.bqo((global::TProof*)_instance, wildcardCPP.op_Implicit());
+                global::Module1.TProof_ShowParameters((global::TProof*)_instance, wildcardCPP.op_Implicit());
             }
         }
 
@@ -1901,7 +1901,7 @@ namespace ROOTNET
         {
             using (var optCPP = new NetStringToConstCPP(opt))
             {
-                global::Module1.brj((global::TProof*)_instance, optCPP.op_Implicit());
+                global::Module1.TProof_ShowQueries((global::TProof*)_instance, optCPP.op_Implicit());
             }
         }
 
@@ -1909,17 +1909,17 @@ namespace ROOTNET
         {
             using (var msgCPP = new NetStringToConstCPP(msg))
             {
-                global::Module1.brr((global::TProof*)_instance, msgCPP.op_Implicit(), status, done, total);
+                global::Module1.TProof_StartupMessage((global::TProof*)_instance, msgCPP.op_Implicit(), status, done, total);
             }
         }
 
         public virtual unsafe void StopProcess([MarshalAs(UnmanagedType.U1)] bool abort, int timeout)
         {
-            global::Module1.bpg((global::TProof*)_instance, abort, timeout);
+            global::Module1.TProof_StopProcess((global::TProof*)_instance, abort, timeout);
         }
         public virtual unsafe void StopProcess([MarshalAs(UnmanagedType.U1)] bool abort)
         {
-            global::Module1.bpg((global::TProof*)_instance, abort, -1);
+            global::Module1.TProof_StopProcess((global::TProof*)_instance, abort, -1);
         }
 
         /// <summary>
@@ -1966,7 +1966,7 @@ namespace ROOTNET
         /// </summary>
         unsafe public virtual void Touch()
         {
-            global::Module1.box((global::TProof*)_instance);
+            global::Module1.TProof_Touch((global::TProof*)_instance);
         }
 
         public virtual unsafe int UploadDataSet(string dataset, ROOTNET.Interface.NTList files, string dest, int opt, ROOTNET.Interface.NTList skippedFiles)
@@ -1993,7 +1993,7 @@ namespace ROOTNET
                     {
                         skippedPtr = (global::TList*)skippedFiles.CPP_Instance_TList();
                     }
-                    return global::Module1.bpx((global::TProof*)_instance, datasetCPP.op_Implicit(), filesPtr, destCPP.op_Implicit(), opt, skippedPtr);
+                    return global::Module1.TProof_UploadDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), filesPtr, destCPP.op_Implicit(), opt, skippedPtr);
                 }
             }
         }
@@ -2012,7 +2012,7 @@ namespace ROOTNET
                 {
                     skippedPtr = (global::TList*)skippedFiles.CPP_Instance_TList();
                 }
-                return global::Module1.bpx((global::TProof*)_instance, datasetCPP.op_Implicit(), filesCPP.op_Implicit(), destCPP.op_Implicit(), opt, skippedPtr);
+                return global::Module1.TProof_UploadDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), filesCPP.op_Implicit(), destCPP.op_Implicit(), opt, skippedPtr);
             }
         }
         public virtual unsafe int UploadDataSet(string dataset, ROOTNET.Interface.NTList files, string dest, int opt)
@@ -2030,7 +2030,7 @@ namespace ROOTNET
                 }
                 using (var destCPP = new NetStringToConstCPP(dest))
                 {
-                    return global::Module1.bpx((global::TProof*)_instance, datasetCPP.op_Implicit(), filesPtr, destCPP.op_Implicit(), opt, null);
+                    return global::Module1.TProof_UploadDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), filesPtr, destCPP.op_Implicit(), opt, null);
                 }
             }
         }
@@ -2040,7 +2040,7 @@ namespace ROOTNET
             using (var filesCPP = new NetStringToConstCPP(files))
             using (var destCPP = new NetStringToConstCPP(dest))
             {
-                return global::Module1.bpx((global::TProof*)_instance, datasetCPP.op_Implicit(), filesCPP.op_Implicit(), destCPP.op_Implicit(), opt, null);
+                return global::Module1.TProof_UploadDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), filesCPP.op_Implicit(), destCPP.op_Implicit(), opt, null);
             }
         }
         public virtual unsafe int UploadDataSet(string dataset, ROOTNET.Interface.NTList files, string dest)
@@ -2058,7 +2058,7 @@ namespace ROOTNET
                 }
                 using (var destCPP = new NetStringToConstCPP(dest))
                 {
-                    return global::Module1.bpx((global::TProof*)_instance, datasetCPP.op_Implicit(), filesPtr, destCPP.op_Implicit(), 0, null);
+                    return global::Module1.TProof_UploadDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), filesPtr, destCPP.op_Implicit(), 0, null);
                 }
             }
         }
@@ -2068,7 +2068,7 @@ namespace ROOTNET
             using (var filesCPP = new NetStringToConstCPP(files))
             using (var destCPP = new NetStringToConstCPP(dest))
             {
-                return global::Module1.bpx((global::TProof*)_instance, datasetCPP.op_Implicit(), filesCPP.op_Implicit(), destCPP.op_Implicit(), 0, null);
+                return global::Module1.TProof_UploadDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), filesCPP.op_Implicit(), destCPP.op_Implicit(), 0, null);
             }
         }
         public virtual unsafe int UploadDataSet(string dataset, ROOTNET.Interface.NTList files)
@@ -2084,7 +2084,7 @@ namespace ROOTNET
                 {
                     filesPtr = (global::TList*)files.CPP_Instance_TList();
                 }
-                return global::Module1.bpx((global::TProof*)_instance, datasetCPP.op_Implicit(), filesPtr, null, 0, null);
+                return global::Module1.TProof_UploadDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), filesPtr, null, 0, null);
             }
         }
         public virtual unsafe int UploadDataSet(string dataset, string files)
@@ -2092,7 +2092,7 @@ namespace ROOTNET
             using (var datasetCPP = new NetStringToConstCPP(dataset))
             using (var filesCPP = new NetStringToConstCPP(files))
             {
-                return global::Module1.bpx((global::TProof*)_instance, datasetCPP.op_Implicit(), filesCPP.op_Implicit(), null, 0, null);
+                return global::Module1.TProof_UploadDataSet((global::TProof*)_instance, datasetCPP.op_Implicit(), filesCPP.op_Implicit(), null, 0, null);
             }
         }
 
@@ -2111,7 +2111,7 @@ namespace ROOTNET
                 {
                     skippedPtr = (global::TList*)skippedFiles.CPP_Instance_TList();
                 }
-                return global::Module1.bpy((global::TProof*)_instance, datasetCPP.op_Implicit(), fileCPP.op_Implicit(), destCPP.op_Implicit(), opt, skippedPtr);
+                return global::Module1.TProof_UploadDataSetFromFile((global::TProof*)_instance, datasetCPP.op_Implicit(), fileCPP.op_Implicit(), destCPP.op_Implicit(), opt, skippedPtr);
             }
         }
         public virtual unsafe int UploadDataSetFromFile(string dataset, string @file, string dest, int opt)
@@ -2120,7 +2120,7 @@ namespace ROOTNET
             using (var fileCPP = new NetStringToConstCPP(@file))
             using (var destCPP = new NetStringToConstCPP(dest))
             {
-                return global::Module1.bpy((global::TProof*)_instance, datasetCPP.op_Implicit(), fileCPP.op_Implicit(), destCPP.op_Implicit(), opt, null);
+                return global::Module1.TProof_UploadDataSetFromFile((global::TProof*)_instance, datasetCPP.op_Implicit(), fileCPP.op_Implicit(), destCPP.op_Implicit(), opt, null);
             }
         }
         public virtual unsafe int UploadDataSetFromFile(string dataset, string @file, string dest)
@@ -2129,7 +2129,7 @@ namespace ROOTNET
             using (var fileCPP = new NetStringToConstCPP(@file))
             using (var destCPP = new NetStringToConstCPP(dest))
             {
-                return global::Module1.bpy((global::TProof*)_instance, datasetCPP.op_Implicit(), fileCPP.op_Implicit(), destCPP.op_Implicit(), 0, null);
+                return global::Module1.TProof_UploadDataSetFromFile((global::TProof*)_instance, datasetCPP.op_Implicit(), fileCPP.op_Implicit(), destCPP.op_Implicit(), 0, null);
             }
         }
         public virtual unsafe int UploadDataSetFromFile(string dataset, string @file)
@@ -2137,7 +2137,7 @@ namespace ROOTNET
             using (var datasetCPP = new NetStringToConstCPP(dataset))
             using (var fileCPP = new NetStringToConstCPP(@file))
             {
-                return global::Module1.bpy((global::TProof*)_instance, datasetCPP.op_Implicit(), fileCPP.op_Implicit(), null, 0, null);
+                return global::Module1.TProof_UploadDataSetFromFile((global::TProof*)_instance, datasetCPP.op_Implicit(), fileCPP.op_Implicit(), null, 0, null);
             }
         }
 
@@ -2145,14 +2145,14 @@ namespace ROOTNET
         {
             using (var parCPP = new NetStringToConstCPP(par))
             {
-                return global::Module1.bps((global::TProof*)_instance, parCPP.op_Implicit(), (global::TProof.EUploadPackageOpt)opt);
+                return global::Module1.TProof_UploadPackage((global::TProof*)_instance, parCPP.op_Implicit(), (global::TProof.EUploadPackageOpt)opt);
             }
         }
         public virtual unsafe int UploadPackage(string par)
         {
             using (var parCPP = new NetStringToConstCPP(par))
             {
-                return global::Module1.bps((global::TProof*)_instance, parCPP.op_Implicit(), default(global::TProof.EUploadPackageOpt));
+                return global::Module1.TProof_UploadPackage((global::TProof*)_instance, parCPP.op_Implicit(), default(global::TProof.EUploadPackageOpt));
             }
         }
 
@@ -2168,11 +2168,11 @@ namespace ROOTNET
         /// <param name="id"></param>
         unsafe public virtual void cd(int id)
         {
-            global::Module1.bow((global::TProof*)_instance, id);
+            global::Module1.TProof_cd((global::TProof*)_instance, id);
         }
         unsafe public virtual void cd()
         {
-            global::Module1.bow((global::TProof*)_instance, -1);
+            global::Module1.TProof_cd((global::TProof*)_instance, -1);
         }
 
         public virtual bool Active
@@ -2288,7 +2288,7 @@ namespace ROOTNET
                 using (var valueCPP = new NetStringToConstCPP(value))
                 {
                     sbyte* urlPtr = valueCPP.op_Implicit();
-                    global::Module1.bkp((global::TString*)((byte*)_instance + 768), urlPtr);
+                    global::Module1.TString_op_Assign((global::TString*)((byte*)_instance + 768), urlPtr);
                 }
             }
         }
@@ -2344,7 +2344,7 @@ namespace ROOTNET
             {
                 using (var valueCPP = new NetStringToConstCPP(value))
                 {
-                    global::Module1.bqx((global::TProof*)_instance, valueCPP.op_Implicit());
+                    global::Module1.TProof_SetInputDataFile((global::TProof*)_instance, valueCPP.op_Implicit());
                 }
             }
         }
@@ -2387,7 +2387,7 @@ namespace ROOTNET
             }
             set
             {
-                global::Module1.bpi((global::TProof*)_instance, value, uint.MaxValue);
+                global::Module1.TProof_SetLogLevel((global::TProof*)_instance, value, uint.MaxValue);
             }
         }
 
@@ -2412,7 +2412,7 @@ namespace ROOTNET
                 {
                     mgrPtr = value.CPP_Instance_TProofMgr();
                 }
-                global::Module1.bsc((global::TProof*)_instance, mgrPtr);
+                global::Module1.TProof_SetManager((global::TProof*)_instance, mgrPtr);
             }
         }
 
@@ -2444,7 +2444,7 @@ namespace ROOTNET
         {
             set
             {
-                global::Module1.bri((global::TProof*)_instance, value);
+                global::Module1.TProof_SetMaxDrawQueries((global::TProof*)_instance, value);
             }
         }
 
@@ -2466,7 +2466,7 @@ namespace ROOTNET
         {
             get
             {
-                return global::Module1.bre((global::TProof*)_instance);
+                return global::Module1.TProof_GetNumberOfQueries((global::TProof*)_instance);
             }
         }
 
@@ -2477,7 +2477,7 @@ namespace ROOTNET
         {
             get
             {
-                return global::Module1.bup((sbyte*)null);
+                return global::Module1.TProofLite_GetNumberOfWorkers((sbyte*)null);
             }
         }
 
@@ -2489,12 +2489,12 @@ namespace ROOTNET
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-                return global::Module1.bjq();
+                return global::Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                global::Module1.bjr(value);
+                global::Module1.TObject_SetObjectStat(value);
             }
         }
 
@@ -2505,7 +2505,7 @@ namespace ROOTNET
         {
             get
             {
-                return global::Module1.bqf((global::TProof*)_instance);
+                return global::Module1.TProof_GetParallel((global::TProof*)_instance);
             }
         }
 
@@ -2525,7 +2525,7 @@ namespace ROOTNET
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                global::Module1.bsf((global::TProof*)_instance, value);
+                global::Module1.TProof_SetProgressDialog((global::TProof*)_instance, value);
             }
         }
 
@@ -2536,11 +2536,11 @@ namespace ROOTNET
         {
             get
             {
-                return (ROOTNET.Interface.NTProof.EQueryMode)global::Module1.bqh((global::TProof*)_instance, null);
+                return (ROOTNET.Interface.NTProof.EQueryMode)global::Module1.TProof_GetQueryMode((global::TProof*)_instance, null);
             }
             set
             {
-                global::Module1.bqi((global::TProof*)_instance, (global::TProof.EQueryMode)value);
+                global::Module1.TProof_SetQueryMode((global::TProof*)_instance, (global::TProof.EQueryMode)value);
             }
         }
 
@@ -2563,7 +2563,7 @@ namespace ROOTNET
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                global::Module1.bqj((global::TProof*)_instance, value);
+                global::Module1.TProof_SetRealTimeLog((global::TProof*)_instance, value);
             }
         }
 
@@ -2623,7 +2623,7 @@ namespace ROOTNET
         {
             get
             {
-                return new string(global::Module1.btc((global::TUrl*)((byte*)_instance + 484), false));
+                return new string(global::Module1.TUrl_GetUrl((global::TUrl*)((byte*)_instance + 484), false));
             }
         }
 

@@ -75,7 +75,7 @@ namespace ROOTNET
     virtual public unsafe void AbstractMethod(System.String method)
     {
       using (var __method = new ROOTNET.Utility.NetStringToConstCPP(method)) 
-        global::Module1.bjl((global::TObject*)_instance, __method.op_Implicit());
+        global::Module1.TObject_AbstractMethod((global::TObject*)_instance, __method.op_Implicit());
 
     }
 
@@ -84,7 +84,7 @@ namespace ROOTNET
     /// </summary>
     static public System.Boolean AreAllSignalsBlocked()
     {
-      return global::Module1.bsz();
+      return global::Module1.TQObject_AreAllSignalsBlocked();
     }
 
     /// <summary>
@@ -108,7 +108,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe System.String Argv(System.Int32 index)
     {
-      return new string (global::Module1.bax((global::TApplication*)_instance, index));
+      return new string (global::Module1.TApplication_Argv((global::TApplication*)_instance, index));
     }
 
     /// <summary>
@@ -127,7 +127,7 @@ namespace ROOTNET
     /// </summary>
     static public System.Boolean BlockAllSignals(System.Boolean b)
     {
-      return global::Module1.bta(b);
+      return global::Module1.TQObject_BlockAllSignals(b);
     }
 
     /// <summary>
@@ -151,7 +151,7 @@ namespace ROOTNET
     /// </summary>
     static public unsafe System.String Class_Name()
     {
-      return new string (global::Module1.cax());
+      return new string (global::Module1.TProofServLite_Class_Name());
     }
 
     /// <summary>
@@ -168,7 +168,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void ClearInputFiles()
     {
-      global::Module1.bzm((global::TApplication*)_instance);
+      global::Module1.TApplication_ClearInputFiles((global::TApplication*)_instance);
     }
 
     /// <summary>
@@ -180,7 +180,7 @@ namespace ROOTNET
       global::TClass* __tmp_cls = cls == null ? (global::TClass*)0 : (global::TClass*)cls.CPP_Instance_TClass();
       global::TList* __tmp_list = list == null ? (global::TList*)0 : (global::TList*)list.CPP_Instance_TList();
       
-      global::Module1.bsv((global::TQObject*)((System.Int32)_instance + 12), __tmp_list, __tmp_cls);
+      global::Module1.TQObject_CollectClassSignalLists((global::TQObject*)((System.Int32)_instance + 12), __tmp_list, __tmp_cls);
     }
 
     /// <summary>
@@ -237,7 +237,7 @@ namespace ROOTNET
     {
       System.Int32 __result0;
       using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) 
-        __result0 = global::Module1.bzz((global::TProofServ*)_instance, __name.op_Implicit(), cpbin);
+        __result0 = global::Module1.TProofServ_CopyFromCache((global::TProofServ*)_instance, __name.op_Implicit(), cpbin);
       return __result0;
 
     }
@@ -260,7 +260,7 @@ namespace ROOTNET
     {
       System.Int32 __result0;
       using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) 
-        __result0 = global::Module1.caa((global::TProofServ*)_instance, __name.op_Implicit(), opt);
+        __result0 = global::Module1.TProofServ_CopyToCache((global::TProofServ*)_instance, __name.op_Implicit(), opt);
       return __result0;
 
     }
@@ -283,7 +283,7 @@ namespace ROOTNET
     {
       System.Int32 __result0;
       using (var __name = new ROOTNET.Utility.NetStringToConstCPP(name)) 
-        __result0 = global::Module1.caa((global::TProofServ*)_instance, __name.op_Implicit(), 0);
+        __result0 = global::Module1.TProofServ_CopyToCache((global::TProofServ*)_instance, __name.op_Implicit(), 0);
       return __result0;
 
     }
@@ -293,7 +293,7 @@ namespace ROOTNET
     /// </summary>
     static public unsafe void CreateApplication()
     {
-      global::Module1.bzp();
+      global::Module1.TApplication_CreateApplication();
     }
 
     /// <summary>
@@ -309,7 +309,7 @@ namespace ROOTNET
     /// </summary>
     static public void Dictionary()
     {
-      global::Module1.cay();
+      global::Module1.TProofServLite_Dictionary();
     }
 
     /// <summary>
@@ -518,7 +518,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.cdq((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
 
       }
 
@@ -531,7 +531,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.aos((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), (System.Int64)param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), (System.Int64)param);
 
       }
 
@@ -544,7 +544,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.cdq((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), (System.Int32)param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), (System.Int32)param);
 
       }
 
@@ -557,7 +557,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.cdq((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
 
       }
 
@@ -570,7 +570,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.cdq((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
 
       }
 
@@ -583,7 +583,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.aos((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
 
       }
 
@@ -596,7 +596,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.cdq((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
 
       }
 
@@ -609,7 +609,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.aos((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
 
       }
 
@@ -622,7 +622,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.aos((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
 
       }
 
@@ -635,7 +635,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.cdq((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), param);
 
       }
 
@@ -648,7 +648,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.cdq((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), (System.Int32)(param ? 1 : 0));
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), (System.Int32)(param ? 1 : 0));
 
       }
 
@@ -662,7 +662,7 @@ namespace ROOTNET
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       using (var ___paramArr___u = new ROOTNET.Utility.NetToCPPArrayint(paramArr))
       {
-        global::Module1.aos((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), ___paramArr___u.op_Implicit());
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), ___paramArr___u.op_Implicit());
         ___paramArr___u.Update(paramArr);
       }
 
@@ -676,7 +676,7 @@ namespace ROOTNET
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       using (var __params = new ROOTNET.Utility.NetStringToConstCPP(@params)) 
       {
-        global::Module1.aos((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), __params.op_Implicit());
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), __params.op_Implicit());
 
       }
 
@@ -689,7 +689,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.aos((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit());
+        global::Module1.TQObject_Emit((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit());
 
       }
 
@@ -704,7 +704,7 @@ namespace ROOTNET
     {
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       {
-        global::Module1.bsw((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), nargs);
+        global::Module1.TQObject_EmitVA((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), nargs);
 
       }
 
@@ -719,7 +719,7 @@ namespace ROOTNET
       using (var __location = new ROOTNET.Utility.NetStringToConstCPP(location)) 
       using (var __msg = new ROOTNET.Utility.NetStringToConstCPP(msg)) 
       {
-        global::Module1.cak(level, abort, __location.op_Implicit(), __msg.op_Implicit());
+        global::Module1.TProofServ_ErrorHandler(level, abort, __location.op_Implicit(), __msg.op_Implicit());
 
       }
 
@@ -734,7 +734,7 @@ namespace ROOTNET
       using (var __file = new ROOTNET.Utility.NetStringToConstCPP(file)) 
       using (var __error = new ROOTNET.Utility.NetToCPPArrayint(error))
       {
-        __result0 = global::Module1.bzn(__file.op_Implicit(), __error.op_Implicit(), keep);
+        __result0 = global::Module1.TApplication_ExecuteFile(__file.op_Implicit(), __error.op_Implicit(), keep);
         __error.Update(error);
       }
       return __result0;
@@ -750,7 +750,7 @@ namespace ROOTNET
       using (var __file = new ROOTNET.Utility.NetStringToConstCPP(file)) 
       using (var __error = new ROOTNET.Utility.NetToCPPArrayint(error))
       {
-        __result0 = global::Module1.bzn(__file.op_Implicit(), __error.op_Implicit(), false);
+        __result0 = global::Module1.TApplication_ExecuteFile(__file.op_Implicit(), __error.op_Implicit(), false);
         __error.Update(error);
       }
       return __result0;
@@ -764,7 +764,7 @@ namespace ROOTNET
     {
       System.Int32 __result0;
       using (var __file = new ROOTNET.Utility.NetStringToConstCPP(file)) 
-        __result0 = global::Module1.bzn(__file.op_Implicit(), null, false);
+        __result0 = global::Module1.TApplication_ExecuteFile(__file.op_Implicit(), null, false);
       return __result0;
 
     }
@@ -805,7 +805,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void FlushLogFile()
     {
-      global::Module1.bzx((global::TProofServ*)_instance);
+      global::Module1.TProofServ_FlushLogFile((global::TProofServ*)_instance);
     }
 
     /// <summary>
@@ -865,7 +865,7 @@ namespace ROOTNET
     /// </summary>
     static public System.Int32 GetDtorOnly()
     {
-      return global::Module1.bjo();
+      return global::Module1.TObject_GetDtorOnly();
     }
 
     /// <summary>
@@ -972,7 +972,7 @@ namespace ROOTNET
     static public System.Single GetMemHWM()
     {
       System.Single __result0;
-      __result0 = global::Module1.bzv();
+      __result0 = global::Module1.TProofServ_GetMemHWM();
       return __result0;
     }
 
@@ -982,7 +982,7 @@ namespace ROOTNET
     static public System.Single GetMemStop()
     {
       System.Single __result0;
-      __result0 = global::Module1.bzw();
+      __result0 = global::Module1.TProofServ_GetMemStop();
       return __result0;
     }
 
@@ -1001,7 +1001,7 @@ namespace ROOTNET
     /// </summary>
     static public System.Boolean GetObjectStat()
     {
-      return global::Module1.bjq();
+      return global::Module1.TObject_GetObjectStat();
     }
 
     /// <summary>
@@ -1069,7 +1069,7 @@ namespace ROOTNET
     static public System.Int32 GetResMemMax()
     {
       System.Int32 __result0;
-      __result0 = global::Module1.bzu();
+      __result0 = global::Module1.TProofServ_GetResMemMax();
       return __result0;
     }
 
@@ -1135,7 +1135,7 @@ namespace ROOTNET
     static public System.Int32 GetVirtMemMax()
     {
       System.Int32 __result0;
-      __result0 = global::Module1.bzt();
+      __result0 = global::Module1.TProofServ_GetVirtMemMax();
       return __result0;
     }
 
@@ -1152,7 +1152,7 @@ namespace ROOTNET
     /// </summary>
     static public System.Int32 ImplFileLine()
     {
-      return global::Module1.cba();
+      return global::Module1.TProofServLite_ImplFileLine();
     }
 
     /// <summary>
@@ -1160,7 +1160,7 @@ namespace ROOTNET
     /// </summary>
     static public unsafe System.String ImplFileName()
     {
-      return new string (global::Module1.cbb());
+      return new string (global::Module1.TProofServLite_ImplFileName());
     }
 
     /// <summary>
@@ -1168,7 +1168,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void InitializeGraphics()
     {
-      global::Module1.bzk((global::TApplication*)_instance);
+      global::Module1.TApplication_InitializeGraphics((global::TApplication*)_instance);
     }
 
     /// <summary>
@@ -1203,7 +1203,7 @@ namespace ROOTNET
     /// </summary>
     static public System.Boolean IsActive()
     {
-      return global::Module1.can();
+      return global::Module1.TProofServ_IsActive();
     }
 
     /// <summary>
@@ -1238,7 +1238,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe System.Boolean IsParallel()
     {
-      return global::Module1.cab((global::TProofServ*)_instance);
+      return global::Module1.TProofServ_IsParallel((global::TProofServ*)_instance);
     }
 
     /// <summary>
@@ -1267,7 +1267,7 @@ namespace ROOTNET
     /// </summary>
     static public void LoadRQ_OBJECT()
     {
-      global::Module1.btb();
+      global::Module1.TQObject_LoadRQ_OBJECT();
     }
 
     /// <summary>
@@ -1294,7 +1294,7 @@ namespace ROOTNET
     virtual public unsafe void MayNotUse(System.String method)
     {
       using (var __method = new ROOTNET.Utility.NetStringToConstCPP(method)) 
-        global::Module1.bjm((global::TObject*)_instance, __method.op_Implicit());
+        global::Module1.TObject_MayNotUse((global::TObject*)_instance, __method.op_Implicit());
 
     }
 
@@ -1303,7 +1303,7 @@ namespace ROOTNET
     /// </summary>
     static public void NeedGraphicsLibs()
     {
-      global::Module1.bzq();
+      global::Module1.TApplication_NeedGraphicsLibs();
     }
 
     
@@ -1333,7 +1333,7 @@ namespace ROOTNET
       using (var __method = new ROOTNET.Utility.NetStringToConstCPP(method)) 
       using (var __asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) 
       using (var __removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) 
-        global::Module1.bjn((global::TObject*)_instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
+        global::Module1.TObject_Obsolete((global::TObject*)_instance, __method.op_Implicit(), __asOfVers.op_Implicit(), __removedFromVers.op_Implicit());
 
     }
 
@@ -1354,7 +1354,7 @@ namespace ROOTNET
     {
       System.Int32 __result0;
       using (var __file = new ROOTNET.Utility.NetStringToConstCPP(file)) 
-        __result0 = global::Module1.cag((global::TProofServ*)_instance, __file.op_Implicit(), bin, size);
+        __result0 = global::Module1.TProofServ_ReceiveFile((global::TProofServ*)_instance, __file.op_Implicit(), bin, size);
       return __result0;
 
     }
@@ -1365,7 +1365,7 @@ namespace ROOTNET
     virtual public unsafe void Reset(System.String dir)
     {
       using (var __dir = new ROOTNET.Utility.NetStringToConstCPP(dir)) 
-        global::Module1.caf((global::TProofServ*)_instance, __dir.op_Implicit());
+        global::Module1.TProofServ_Reset((global::TProofServ*)_instance, __dir.op_Implicit());
 
     }
 
@@ -1388,7 +1388,7 @@ namespace ROOTNET
       global::TString* __tmp_fname = fname == null ? (global::TString*)0 : (global::TString*)fname.CPP_Instance_TString();
       using (var __path = new ROOTNET.Utility.NetStringToConstCPP(path)) 
       {
-        global::Module1.cal(__tmp_fname, __path.op_Implicit());
+        global::Module1.TProofServ_ResolveKeywords(__tmp_fname, __path.op_Implicit());
 
       }
 
@@ -1401,7 +1401,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void RestartComputeTime()
     {
-      global::Module1.cac((global::TProofServ*)_instance);
+      global::Module1.TProofServ_RestartComputeTime((global::TProofServ*)_instance);
     }
 
     /// <summary>
@@ -1417,7 +1417,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void SendParallel(System.Boolean async)
     {
-      global::Module1.cai((global::TProofServ*)_instance, async);
+      global::Module1.TProofServ_SendParallel((global::TProofServ*)_instance, async);
     }
 
     /// <summary>
@@ -1425,7 +1425,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void SendParallel()
     {
-      global::Module1.cai((global::TProofServ*)_instance, false);
+      global::Module1.TProofServ_SendParallel((global::TProofServ*)_instance, false);
     }
 
     /// <summary>
@@ -1433,7 +1433,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void SendStatistics()
     {
-      global::Module1.cah((global::TProofServ*)_instance);
+      global::Module1.TProofServ_SendStatistics((global::TProofServ*)_instance);
     }
 
     /// <summary>
@@ -1441,7 +1441,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void SetBit(System.UInt32 f, System.Boolean @set)
     {
-      global::Module1.afn((global::TObject*)_instance, f, @set);
+      global::Module1.TObject_SetBit((global::TObject*)_instance, f, @set);
     }
 
     /// <summary>
@@ -1461,7 +1461,7 @@ namespace ROOTNET
     /// </summary>
     static public unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
     {
-      global::Module1.bjp((void*)obj.CPP_Instance_TObject());
+      global::Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());
     }
 
     /// <summary>
@@ -1471,7 +1471,7 @@ namespace ROOTNET
     {
       using (var __lastmsg = new ROOTNET.Utility.NetStringToConstCPP(lastmsg)) 
       {
-        global::Module1.cam(__lastmsg.op_Implicit());
+        global::Module1.TProofServ_SetLastMsg(__lastmsg.op_Implicit());
 
       }
 
@@ -1484,7 +1484,7 @@ namespace ROOTNET
     /// </summary>
     static public void SetObjectStat(System.Boolean stat)
     {
-      global::Module1.bjr(stat);
+      global::Module1.TObject_SetObjectStat(stat);
     }
 
     /// <summary>
@@ -1528,7 +1528,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe void TruncateLogFile()
     {
-      global::Module1.bzy((global::TProofServ*)_instance);
+      global::Module1.TProofServ_TruncateLogFile((global::TProofServ*)_instance);
     }
 
     /// <summary>
@@ -1537,7 +1537,7 @@ namespace ROOTNET
     virtual public unsafe System.Int32 UpdateSessionStatus(System.Int32 xst)
     {
       System.Int32 __result0;
-      __result0 = global::Module1.caj((global::TProofServ*)_instance, xst);
+      __result0 = global::Module1.TProofServ_UpdateSessionStatus((global::TProofServ*)_instance, xst);
       return __result0;
     }
 
@@ -1547,7 +1547,7 @@ namespace ROOTNET
     virtual public unsafe System.Int32 UpdateSessionStatus()
     {
       System.Int32 __result0;
-      __result0 = global::Module1.caj((global::TProofServ*)_instance, -1);
+      __result0 = global::Module1.TProofServ_UpdateSessionStatus((global::TProofServ*)_instance, -1);
       return __result0;
     }
 
@@ -1636,7 +1636,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe System.String LastMsg { set { { using (var __value = new ROOTNET.Utility.NetStringToConstCPP(value)) 
         {
-          global::Module1.cam(__value.op_Implicit());
+          global::Module1.TProofServ_SetLastMsg(__value.op_Implicit());
 
         } } } }
 
@@ -1658,11 +1658,11 @@ namespace ROOTNET
     /// <summary>
     /// Return the high-watermark memory fraction
     /// </summary>
-    virtual public System.Single MemHWM { get { return global::Module1.bzv(); } }
+    virtual public System.Single MemHWM { get { return global::Module1.TProofServ_GetMemHWM(); } }
     /// <summary>
     /// Return the max memory fraction
     /// </summary>
-    virtual public System.Single MemStop { get { return global::Module1.bzw(); } }
+    virtual public System.Single MemStop { get { return global::Module1.TProofServ_GetMemStop(); } }
     /// <summary>
     /// Get message size high-watermark in bytes
     /// </summary>
@@ -1672,7 +1672,7 @@ namespace ROOTNET
     /// not explicitly deleted in the code, but are left to the Recycler (R_TObject
     /// is TObject with operator new and delete from R__ObjectAllocator).
     /// </summary>
-    virtual public System.Boolean ObjectStat { get { return global::Module1.bjq(); } set { global::Module1.bjr(value); } }
+    virtual public System.Boolean ObjectStat { get { return global::Module1.TObject_GetObjectStat(); } set { global::Module1.TObject_SetObjectStat(value); } }
     /// <summary>
     /// Get ordinal number
     /// </summary>
@@ -1704,7 +1704,7 @@ namespace ROOTNET
     /// <summary>
     /// Get the resident memory hard limit, if any.
     /// </summary>
-    virtual public System.Int32 ResMemMax { get { return global::Module1.bzu(); } }
+    virtual public System.Int32 ResMemMax { get { return global::Module1.TProofServ_GetResMemMax(); } }
     /// <summary>
     /// Method used by CINT's ProcessLine() to return from running macro/function.
     /// </summary>
@@ -1740,7 +1740,7 @@ namespace ROOTNET
     /// <summary>
     /// Get the virtual memory hard limit, if any
     /// </summary>
-    virtual public System.Int32 VirtMemMax { get { return global::Module1.bzt(); } }
+    virtual public System.Int32 VirtMemMax { get { return global::Module1.TProofServ_GetVirtMemMax(); } }
     /// <summary>
     /// Returns remote directory
     /// </summary>

@@ -55,7 +55,7 @@ namespace ROOTNET
         public virtual void AbstractMethod(string method)
         {
             using (var TmpPinvokeVar0 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.bjl(((global::TObject*) (this._instance)), TmpPinvokeVar0.op_Implicit());
+                global::Module1.TObject_AbstractMethod(((global::TObject*) (this._instance)), TmpPinvokeVar0.op_Implicit());
             }
         }
         
@@ -64,7 +64,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar1 = new ROOTNET.Utility.NetStringToConstCPP(ord)) {
                 int retValue;
-                retValue = global::Module1.bsd(ptr0, TmpPinvokeVar1.op_Implicit());
+                retValue = global::Module1.TProof_ActivateWorker(ptr0, TmpPinvokeVar1.op_Implicit());
                 return retValue;
             }
         }
@@ -79,7 +79,7 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TChain*) (chain.CPP_Instance_TChain()));
             }
-            global::Module1.brz(ptr0, ptr1);
+            global::Module1.TProof_AddChain(ptr0, ptr1);
         }
         
         public virtual int AddDynamicPath(string libpath, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool onClient, ROOTNET.Interface.NTList wrks)
@@ -94,7 +94,7 @@ namespace ROOTNET
                     ptr1 = ((global::TList*) (wrks.CPP_Instance_TList()));
                 }
                 int retValue;
-                retValue = global::Module1.bpt(ptr0, TmpPinvokeVar2.op_Implicit(), onClient, ptr1);
+                retValue = global::Module1.TProof_AddDynamicPath(ptr0, TmpPinvokeVar2.op_Implicit(), onClient, ptr1);
                 return retValue;
             }
         }
@@ -104,7 +104,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar3 = new ROOTNET.Utility.NetStringToConstCPP(libpath)) {
                 int retValue;
-                retValue = global::Module1.bpt(ptr0, TmpPinvokeVar3.op_Implicit(), onClient, null);
+                retValue = global::Module1.TProof_AddDynamicPath(ptr0, TmpPinvokeVar3.op_Implicit(), onClient, null);
                 return retValue;
             }
         }
@@ -114,7 +114,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar4 = new ROOTNET.Utility.NetStringToConstCPP(libpath)) {
                 int retValue;
-                retValue = global::Module1.bpt(ptr0, TmpPinvokeVar4.op_Implicit(), false, null);
+                retValue = global::Module1.TProof_AddDynamicPath(ptr0, TmpPinvokeVar4.op_Implicit(), false, null);
                 return retValue;
             }
         }
@@ -123,7 +123,7 @@ namespace ROOTNET
         {
             using (var TmpPinvokeVar10 = new ROOTNET.Utility.NetStringToConstCPP(name)) {
                 using (var TmpPinvokeVar6 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                    global::Module1.bsk(TmpPinvokeVar10.op_Implicit(), TmpPinvokeVar6.op_Implicit());
+                    global::Module1.TProof_AddEnvVar(TmpPinvokeVar10.op_Implicit(), TmpPinvokeVar6.op_Implicit());
                 }
             }
         }
@@ -131,7 +131,7 @@ namespace ROOTNET
         public virtual void AddFeedback(string name)
         {
             using (var TmpPinvokeVar11 = new ROOTNET.Utility.NetStringToConstCPP(name)) {
-                global::Module1.bqz(((global::TProof*) (this._instance)), TmpPinvokeVar11.op_Implicit());
+                global::Module1.TProof_AddFeedback(((global::TProof*) (this._instance)), TmpPinvokeVar11.op_Implicit());
             }
         }
         
@@ -147,7 +147,7 @@ namespace ROOTNET
                     ptr1 = ((global::TList*) (wrks.CPP_Instance_TList()));
                 }
                 int retValue;
-                retValue = global::Module1.bpu(ptr0, TmpPinvokeVar12.op_Implicit(), onClient, ptr1);
+                retValue = global::Module1.TProof_AddIncludePath(ptr0, TmpPinvokeVar12.op_Implicit(), onClient, ptr1);
                 return retValue;
             }
         }
@@ -157,7 +157,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar13 = new ROOTNET.Utility.NetStringToConstCPP(incpath)) {
                 int retValue;
-                retValue = global::Module1.bpu(ptr0, TmpPinvokeVar13.op_Implicit(), onClient, null);
+                retValue = global::Module1.TProof_AddIncludePath(ptr0, TmpPinvokeVar13.op_Implicit(), onClient, null);
                 return retValue;
             }
         }
@@ -167,7 +167,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar14 = new ROOTNET.Utility.NetStringToConstCPP(incpath)) {
                 int retValue;
-                retValue = global::Module1.bpu(ptr0, TmpPinvokeVar14.op_Implicit(), false, null);
+                retValue = global::Module1.TProof_AddIncludePath(ptr0, TmpPinvokeVar14.op_Implicit(), false, null);
                 return retValue;
             }
         }
@@ -182,7 +182,7 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TObject*) (obj.CPP_Instance_TObject()));
             }
-            global::Module1.bqp(ptr0, ptr1);
+            global::Module1.TProof_AddInput(ptr0, ptr1);
         }
         
         public virtual void AddInputData(ROOTNET.Interface.NTObject obj, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool push)
@@ -195,7 +195,7 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TObject*) (obj.CPP_Instance_TObject()));
             }
-            global::Module1.bqw(ptr0, ptr1, push);
+            global::Module1.TProof_AddInputData(ptr0, ptr1, push);
         }
         
         public virtual void AddInputData(ROOTNET.Interface.NTObject obj)
@@ -208,7 +208,7 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TObject*) (obj.CPP_Instance_TObject()));
             }
-            global::Module1.bqw(ptr0, ptr1, false);
+            global::Module1.TProof_AddInputData(ptr0, ptr1, false);
         }
         
         public virtual int Archive(int query, string url)
@@ -216,7 +216,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar15 = new ROOTNET.Utility.NetStringToConstCPP(url)) {
                 int retValue;
-                retValue = global::Module1.boz(ptr0, query, TmpPinvokeVar15.op_Implicit());
+                retValue = global::Module1.TProof_Archive(ptr0, query, TmpPinvokeVar15.op_Implicit());
                 return retValue;
             }
         }
@@ -227,7 +227,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar16 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
                 using (var TmpPinvokeVar18 = new ROOTNET.Utility.NetStringToConstCPP(url)) {
                     int retValue;
-                    retValue = global::Module1.boz(ptr0, TmpPinvokeVar16.op_Implicit(), TmpPinvokeVar18.op_Implicit());
+                    retValue = global::Module1.TProof_Archive(ptr0, TmpPinvokeVar16.op_Implicit(), TmpPinvokeVar18.op_Implicit());
                     return retValue;
                 }
             }
@@ -238,7 +238,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar19 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
                 int retValue;
-                retValue = global::Module1.boz(ptr0, TmpPinvokeVar19.op_Implicit(), null);
+                retValue = global::Module1.TProof_Archive(ptr0, TmpPinvokeVar19.op_Implicit(), null);
                 return retValue;
             }
         }
@@ -247,7 +247,7 @@ namespace ROOTNET
         public static bool AreAllSignalsBlocked()
         {
             bool retValue;
-            retValue = global::Module1.bsz();
+            retValue = global::Module1.TQObject_AreAllSignalsBlocked();
             return retValue;
         }
         
@@ -268,7 +268,7 @@ namespace ROOTNET
         public static bool BlockAllSignals([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool b)
         {
             bool retValue;
-            retValue = global::Module1.bta(b);
+            retValue = global::Module1.TQObject_BlockAllSignals(b);
             return retValue;
         }
         
@@ -289,7 +289,7 @@ namespace ROOTNET
         
         public static string Class_Name()
         {
-            return new string(global::Module1.cbe());
+            return new string(global::Module1.TProofSuperMaster_Class_Name());
         }
         
         public static short Class_Version()
@@ -302,7 +302,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar20 = new ROOTNET.Utility.NetStringToConstCPP(sessiontag)) {
                 int retValue;
-                retValue = global::Module1.bpa(ptr0, TmpPinvokeVar20.op_Implicit());
+                retValue = global::Module1.TProof_CleanupSession(ptr0, TmpPinvokeVar20.op_Implicit());
                 return retValue;
             }
         }
@@ -311,29 +311,29 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar21 = new ROOTNET.Utility.NetStringToConstCPP(dsname)) {
-                global::Module1.bqe(ptr0, what, TmpPinvokeVar21.op_Implicit());
+                global::Module1.TProof_ClearData(ptr0, what, TmpPinvokeVar21.op_Implicit());
             }
         }
         
         public virtual void ClearData(uint what)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqe(ptr0, what, null);
+            global::Module1.TProof_ClearData(ptr0, what, null);
         }
         
         public virtual void ClearData()
         {
-            global::Module1.bqe(((global::TProof*) (this._instance)), 2u, null);
+            global::Module1.TProof_ClearData(((global::TProof*) (this._instance)), 2u, null);
         }
         
         public virtual void ClearFeedback()
         {
-            global::Module1.brb(((global::TProof*) (this._instance)));
+            global::Module1.TProof_ClearFeedback(((global::TProof*) (this._instance)));
         }
         
         public virtual void ClearInput()
         {
-            global::Module1.bqq(((global::TProof*) (this._instance)));
+            global::Module1.TProof_ClearInput(((global::TProof*) (this._instance)));
         }
         
         public virtual void ClearInputData(ROOTNET.Interface.NTObject obj)
@@ -346,20 +346,20 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TObject*) (obj.CPP_Instance_TObject()));
             }
-            global::Module1.bqy(ptr0, ptr1);
+            global::Module1.TProof_ClearInputData(ptr0, ptr1);
         }
         
         public virtual void ClearInputData(string name)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar22 = new ROOTNET.Utility.NetStringToConstCPP(name)) {
-                global::Module1.bqy(ptr0, TmpPinvokeVar22.op_Implicit());
+                global::Module1.TProof_ClearInputData(ptr0, TmpPinvokeVar22.op_Implicit());
             }
         }
         
         public virtual void ClearInputData()
         {
-            global::Module1.bqy(((global::TProof*) (this._instance)), null);
+            global::Module1.TProof_ClearInputData(((global::TProof*) (this._instance)), null);
         }
         
         public virtual int ClearPackage(string package)
@@ -367,7 +367,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar23 = new ROOTNET.Utility.NetStringToConstCPP(package)) {
                 int retValue;
-                retValue = global::Module1.bpp(ptr0, TmpPinvokeVar23.op_Implicit());
+                retValue = global::Module1.TProof_ClearPackage(ptr0, TmpPinvokeVar23.op_Implicit());
                 return retValue;
             }
         }
@@ -375,7 +375,7 @@ namespace ROOTNET
         public virtual int ClearPackages()
         {
             int retValue;
-            retValue = global::Module1.bpo(((global::TProof*) (this._instance)));
+            retValue = global::Module1.TProof_ClearPackages(((global::TProof*) (this._instance)));
             return retValue;
         }
         
@@ -383,13 +383,13 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar24 = new ROOTNET.Utility.NetStringToConstCPP(option)) {
-                global::Module1.bpj(ptr0, TmpPinvokeVar24.op_Implicit());
+                global::Module1.TProof_Close(ptr0, TmpPinvokeVar24.op_Implicit());
             }
         }
         
         public virtual void CloseProgressDialog()
         {
-            global::Module1.brp(((global::TProof*) (this._instance)));
+            global::Module1.TProof_CloseProgressDialog(((global::TProof*) (this._instance)));
         }
         
         public virtual void CollectClassSignalLists(ROOTNET.Interface.NTList list, ROOTNET.Interface.NTClass cls)
@@ -408,7 +408,7 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TClass*) (cls.CPP_Instance_TClass()));
             }
-            global::Module1.bsv(((global::TQObject*) (((int)(this._instance)) + 44)), ptr0, ptr1);
+            global::Module1.TQObject_CollectClassSignalLists(((global::TQObject*) (((int)(this._instance)) + 44)), ptr0, ptr1);
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -469,7 +469,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar42 = new ROOTNET.Utility.NetStringToConstCPP(msg)) {
-                global::Module1.brs(ptr0, TmpPinvokeVar42.op_Implicit(), status, done, total);
+                global::Module1.TProof_DataSetStatus(ptr0, TmpPinvokeVar42.op_Implicit(), status, done, total);
             }
         }
         
@@ -478,7 +478,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar43 = new ROOTNET.Utility.NetStringToConstCPP(ord)) {
                 int retValue;
-                retValue = global::Module1.bse(ptr0, TmpPinvokeVar43.op_Implicit());
+                retValue = global::Module1.TProof_DeactivateWorker(ptr0, TmpPinvokeVar43.op_Implicit());
                 return retValue;
             }
         }
@@ -493,7 +493,7 @@ namespace ROOTNET
         public static void DelEnvVar(string name)
         {
             using (var TmpPinvokeVar44 = new ROOTNET.Utility.NetStringToConstCPP(name)) {
-                global::Module1.bsl(TmpPinvokeVar44.op_Implicit());
+                global::Module1.TProof_DelEnvVar(TmpPinvokeVar44.op_Implicit());
             }
         }
         
@@ -501,7 +501,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar45 = new ROOTNET.Utility.NetStringToConstCPP(wildcard)) {
-                global::Module1.bqn(ptr0, TmpPinvokeVar45.op_Implicit());
+                global::Module1.TProof_DeleteParameters(ptr0, TmpPinvokeVar45.op_Implicit());
             }
         }
         
@@ -509,18 +509,18 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar46 = new ROOTNET.Utility.NetStringToConstCPP(opt)) {
-                global::Module1.bsb(ptr0, TmpPinvokeVar46.op_Implicit());
+                global::Module1.TProof_Detach(ptr0, TmpPinvokeVar46.op_Implicit());
             }
         }
         
         public static void Dictionary()
         {
-            global::Module1.cbf();
+            global::Module1.TProofSuperMaster_Dictionary();
         }
         
         public virtual void DisableGoAsyn()
         {
-            global::Module1.bpe(((global::TProof*) (this._instance)));
+            global::Module1.TProof_DisableGoAsyn(((global::TProof*) (this._instance)));
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -666,7 +666,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar84 = new ROOTNET.Utility.NetStringToConstCPP(par)) {
                 using (var TmpPinvokeVar86 = new ROOTNET.Utility.NetStringToConstCPP(dstdir)) {
                     int retValue;
-                    retValue = global::Module1.bpq(ptr0, TmpPinvokeVar84.op_Implicit(), TmpPinvokeVar86.op_Implicit());
+                    retValue = global::Module1.TProof_DownloadPackage(ptr0, TmpPinvokeVar84.op_Implicit(), TmpPinvokeVar86.op_Implicit());
                     return retValue;
                 }
             }
@@ -677,7 +677,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar87 = new ROOTNET.Utility.NetStringToConstCPP(par)) {
                 int retValue;
-                retValue = global::Module1.bpq(ptr0, TmpPinvokeVar87.op_Implicit(), null);
+                retValue = global::Module1.TProof_DownloadPackage(ptr0, TmpPinvokeVar87.op_Implicit(), null);
                 return retValue;
             }
         }
@@ -697,7 +697,7 @@ namespace ROOTNET
                                 ptr1 = ((global::TObject*) (enl.CPP_Instance_TObject()));
                             }
                             long retValue;
-                            retValue = global::Module1.boy(ptr0, TmpPinvokeVar88.op_Implicit(), TmpPinvokeVar90.op_Implicit(), TmpPinvokeVar92.op_Implicit(), TmpPinvokeVar91.op_Implicit(), nentries, firstentry, ptr1);
+                            retValue = global::Module1.TProof_DrawSelect(ptr0, TmpPinvokeVar88.op_Implicit(), TmpPinvokeVar90.op_Implicit(), TmpPinvokeVar92.op_Implicit(), TmpPinvokeVar91.op_Implicit(), nentries, firstentry, ptr1);
                             return retValue;
                         }
                     }
@@ -713,7 +713,7 @@ namespace ROOTNET
                     using (var TmpPinvokeVar94 = new ROOTNET.Utility.NetStringToConstCPP(selection)) {
                         using (var TmpPinvokeVar97 = new ROOTNET.Utility.NetStringToConstCPP(option)) {
                             long retValue;
-                            retValue = global::Module1.boy(ptr0, TmpPinvokeVar96.op_Implicit(), TmpPinvokeVar95.op_Implicit(), TmpPinvokeVar94.op_Implicit(), TmpPinvokeVar97.op_Implicit(), nentries, firstentry, null);
+                            retValue = global::Module1.TProof_DrawSelect(ptr0, TmpPinvokeVar96.op_Implicit(), TmpPinvokeVar95.op_Implicit(), TmpPinvokeVar94.op_Implicit(), TmpPinvokeVar97.op_Implicit(), nentries, firstentry, null);
                             return retValue;
                         }
                     }
@@ -729,7 +729,7 @@ namespace ROOTNET
                     using (var TmpPinvokeVar102 = new ROOTNET.Utility.NetStringToConstCPP(selection)) {
                         using (var TmpPinvokeVar101 = new ROOTNET.Utility.NetStringToConstCPP(option)) {
                             long retValue;
-                            retValue = global::Module1.boy(ptr0, TmpPinvokeVar98.op_Implicit(), TmpPinvokeVar100.op_Implicit(), TmpPinvokeVar102.op_Implicit(), TmpPinvokeVar101.op_Implicit(), nentries, 0, null);
+                            retValue = global::Module1.TProof_DrawSelect(ptr0, TmpPinvokeVar98.op_Implicit(), TmpPinvokeVar100.op_Implicit(), TmpPinvokeVar102.op_Implicit(), TmpPinvokeVar101.op_Implicit(), nentries, 0, null);
                             return retValue;
                         }
                     }
@@ -745,7 +745,7 @@ namespace ROOTNET
                     using (var TmpPinvokeVar108 = new ROOTNET.Utility.NetStringToConstCPP(selection)) {
                         using (var TmpPinvokeVar107 = new ROOTNET.Utility.NetStringToConstCPP(option)) {
                             long retValue;
-                            retValue = global::Module1.boy(ptr0, TmpPinvokeVar104.op_Implicit(), TmpPinvokeVar106.op_Implicit(), TmpPinvokeVar108.op_Implicit(), TmpPinvokeVar107.op_Implicit(), -1, 0, null);
+                            retValue = global::Module1.TProof_DrawSelect(ptr0, TmpPinvokeVar104.op_Implicit(), TmpPinvokeVar106.op_Implicit(), TmpPinvokeVar108.op_Implicit(), TmpPinvokeVar107.op_Implicit(), -1, 0, null);
                             return retValue;
                         }
                     }
@@ -758,7 +758,7 @@ namespace ROOTNET
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar110 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 sbyte* ptr1 = TmpPinvokeVar110.op_Implicit();
-                global::Module1.cdq(ptr0, ptr1, ((int)(param)));
+                global::Module1.TQObject_Emit(ptr0, ptr1, ((int)(param)));
             }
         }
         
@@ -767,7 +767,7 @@ namespace ROOTNET
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar111 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 sbyte* ptr1 = TmpPinvokeVar111.op_Implicit();
-                global::Module1.aos(ptr0, ptr1, ((long)(param)));
+                global::Module1.TQObject_Emit(ptr0, ptr1, ((long)(param)));
             }
         }
         
@@ -776,7 +776,7 @@ namespace ROOTNET
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar112 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 sbyte* ptr1 = TmpPinvokeVar112.op_Implicit();
-                global::Module1.cdq(ptr0, ptr1, ((int)(param)));
+                global::Module1.TQObject_Emit(ptr0, ptr1, ((int)(param)));
             }
         }
         
@@ -785,7 +785,7 @@ namespace ROOTNET
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar114 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 sbyte* ptr1 = TmpPinvokeVar114.op_Implicit();
-                global::Module1.cdq(ptr0, ptr1, ((int)(param)));
+                global::Module1.TQObject_Emit(ptr0, ptr1, ((int)(param)));
             }
         }
         
@@ -794,7 +794,7 @@ namespace ROOTNET
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar115 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 sbyte* ptr1 = TmpPinvokeVar115.op_Implicit();
-                global::Module1.cdq(ptr0, ptr1, ((int)(param)));
+                global::Module1.TQObject_Emit(ptr0, ptr1, ((int)(param)));
             }
         }
         
@@ -802,7 +802,7 @@ namespace ROOTNET
         {
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar116 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
-                global::Module1.aos(ptr0, TmpPinvokeVar116.op_Implicit(), param);
+                global::Module1.TQObject_Emit(ptr0, TmpPinvokeVar116.op_Implicit(), param);
             }
         }
         
@@ -810,7 +810,7 @@ namespace ROOTNET
         {
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar117 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
-                global::Module1.cdq(ptr0, TmpPinvokeVar117.op_Implicit(), param);
+                global::Module1.TQObject_Emit(ptr0, TmpPinvokeVar117.op_Implicit(), param);
             }
         }
         
@@ -819,7 +819,7 @@ namespace ROOTNET
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar119 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 sbyte* ptr1 = TmpPinvokeVar119.op_Implicit();
-                global::Module1.aos(ptr0, ptr1, ((double)(param)));
+                global::Module1.TQObject_Emit(ptr0, ptr1, ((double)(param)));
             }
         }
         
@@ -827,7 +827,7 @@ namespace ROOTNET
         {
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar120 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
-                global::Module1.aos(ptr0, TmpPinvokeVar120.op_Implicit(), param);
+                global::Module1.TQObject_Emit(ptr0, TmpPinvokeVar120.op_Implicit(), param);
             }
         }
         
@@ -836,7 +836,7 @@ namespace ROOTNET
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar121 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 sbyte* ptr1 = TmpPinvokeVar121.op_Implicit();
-                global::Module1.cdq(ptr0, ptr1, ((int)(param)));
+                global::Module1.TQObject_Emit(ptr0, ptr1, ((int)(param)));
             }
         }
         
@@ -846,10 +846,10 @@ namespace ROOTNET
             using (var TmpPinvokeVar122 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 sbyte* ptr1 = TmpPinvokeVar122.op_Implicit();
                 if (param) {
-                    global::Module1.cdq(ptr0, ptr1, 1);
+                    global::Module1.TQObject_Emit(ptr0, ptr1, 1);
                 }
                 else {
-                    global::Module1.cdq(ptr0, ptr1, 0);
+                    global::Module1.TQObject_Emit(ptr0, ptr1, 0);
                 }
             }
         }
@@ -860,7 +860,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar123 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 using (var TmpPinvokeVar124 = new ROOTNET.Utility.NetToCPPArrayint(paramArr)) {
                     int* ptr1 = TmpPinvokeVar124.op_Implicit();
-                    global::Module1.aos(ptr0, TmpPinvokeVar123.op_Implicit(), ptr1);
+                    global::Module1.TQObject_Emit(ptr0, TmpPinvokeVar123.op_Implicit(), ptr1);
                     TmpPinvokeVar124.Update(paramArr);
                 }
             }
@@ -872,7 +872,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar125 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 using (var TmpPinvokeVar127 = new ROOTNET.Utility.NetStringToConstCPP(@params)) {
                     sbyte* ptr1 = TmpPinvokeVar127.op_Implicit();
-                    global::Module1.aos(ptr0, TmpPinvokeVar125.op_Implicit(), ptr1);
+                    global::Module1.TQObject_Emit(ptr0, TmpPinvokeVar125.op_Implicit(), ptr1);
                 }
             }
         }
@@ -881,7 +881,7 @@ namespace ROOTNET
         {
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar128 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
-                global::Module1.aos(ptr0, TmpPinvokeVar128.op_Implicit());
+                global::Module1.TQObject_Emit(ptr0, TmpPinvokeVar128.op_Implicit());
             }
         }
         
@@ -889,7 +889,7 @@ namespace ROOTNET
         {
             global::TQObject* ptr0 = ((global::TQObject*) (((int)(this._instance)) + 44));
             using (var TmpPinvokeVar129 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
-                global::Module1.bsw(ptr0, TmpPinvokeVar129.op_Implicit(), nargs);
+                global::Module1.TQObject_EmitVA(ptr0, TmpPinvokeVar129.op_Implicit(), nargs);
             }
         }
         
@@ -905,7 +905,7 @@ namespace ROOTNET
                     ptr1 = ((global::TList*) (loadopts.CPP_Instance_TList()));
                 }
                 int retValue;
-                retValue = global::Module1.bpr(ptr0, TmpPinvokeVar130.op_Implicit(), ptr1, notOnClient);
+                retValue = global::Module1.TProof_EnablePackage(ptr0, TmpPinvokeVar130.op_Implicit(), ptr1, notOnClient);
                 return retValue;
             }
         }
@@ -916,7 +916,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar131 = new ROOTNET.Utility.NetStringToConstCPP(package)) {
                 using (var TmpPinvokeVar133 = new ROOTNET.Utility.NetStringToConstCPP(loadopts)) {
                     int retValue;
-                    retValue = global::Module1.bpr(ptr0, TmpPinvokeVar131.op_Implicit(), TmpPinvokeVar133.op_Implicit(), notOnClient);
+                    retValue = global::Module1.TProof_EnablePackage(ptr0, TmpPinvokeVar131.op_Implicit(), TmpPinvokeVar133.op_Implicit(), notOnClient);
                     return retValue;
                 }
             }
@@ -927,7 +927,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar134 = new ROOTNET.Utility.NetStringToConstCPP(package)) {
                 int retValue;
-                retValue = global::Module1.bpr(ptr0, TmpPinvokeVar134.op_Implicit(), notOnClient);
+                retValue = global::Module1.TProof_EnablePackage(ptr0, TmpPinvokeVar134.op_Implicit(), notOnClient);
                 return retValue;
             }
         }
@@ -944,7 +944,7 @@ namespace ROOTNET
                     ptr1 = ((global::TList*) (loadopts.CPP_Instance_TList()));
                 }
                 int retValue;
-                retValue = global::Module1.bpr(ptr0, TmpPinvokeVar135.op_Implicit(), ptr1, false);
+                retValue = global::Module1.TProof_EnablePackage(ptr0, TmpPinvokeVar135.op_Implicit(), ptr1, false);
                 return retValue;
             }
         }
@@ -955,7 +955,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar136 = new ROOTNET.Utility.NetStringToConstCPP(package)) {
                 using (var TmpPinvokeVar138 = new ROOTNET.Utility.NetStringToConstCPP(loadopts)) {
                     int retValue;
-                    retValue = global::Module1.bpr(ptr0, TmpPinvokeVar136.op_Implicit(), TmpPinvokeVar138.op_Implicit(), false);
+                    retValue = global::Module1.TProof_EnablePackage(ptr0, TmpPinvokeVar136.op_Implicit(), TmpPinvokeVar138.op_Implicit(), false);
                     return retValue;
                 }
             }
@@ -966,7 +966,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar139 = new ROOTNET.Utility.NetStringToConstCPP(package)) {
                 int retValue;
-                retValue = global::Module1.bpr(ptr0, TmpPinvokeVar139.op_Implicit(), false);
+                retValue = global::Module1.TProof_EnablePackage(ptr0, TmpPinvokeVar139.op_Implicit(), false);
                 return retValue;
             }
         }
@@ -976,7 +976,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar140 = new ROOTNET.Utility.NetStringToConstCPP(cmd)) {
                 int retValue;
-                retValue = global::Module1.bou(ptr0, TmpPinvokeVar140.op_Implicit(), plusMaster);
+                retValue = global::Module1.TProof_Exec(ptr0, TmpPinvokeVar140.op_Implicit(), plusMaster);
                 return retValue;
             }
         }
@@ -986,7 +986,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar141 = new ROOTNET.Utility.NetStringToConstCPP(cmd)) {
                 int retValue;
-                retValue = global::Module1.bou(ptr0, TmpPinvokeVar141.op_Implicit(), false);
+                retValue = global::Module1.TProof_Exec(ptr0, TmpPinvokeVar141.op_Implicit(), false);
                 return retValue;
             }
         }
@@ -1001,13 +1001,13 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TList*) (objs.CPP_Instance_TList()));
             }
-            global::Module1.brn(ptr0, ptr1);
+            global::Module1.TProof_Feedback(ptr0, ptr1);
         }
         
         public virtual long Finalize_rootnet(int query, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool force)
         {
             long retValue;
-            retValue = global::Module1.bpb(((global::TProof*) (this._instance)), query, force);
+            retValue = global::Module1.TProof_Finalize(((global::TProof*) (this._instance)), query, force);
             return retValue;
         }
         
@@ -1016,7 +1016,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar142 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
                 long retValue;
-                retValue = global::Module1.bpb(ptr0, TmpPinvokeVar142.op_Implicit(), force);
+                retValue = global::Module1.TProof_Finalize(ptr0, TmpPinvokeVar142.op_Implicit(), force);
                 return retValue;
             }
         }
@@ -1024,7 +1024,7 @@ namespace ROOTNET
         public virtual long Finalize_rootnet(int query)
         {
             long retValue;
-            retValue = global::Module1.bpb(((global::TProof*) (this._instance)), query, false);
+            retValue = global::Module1.TProof_Finalize(((global::TProof*) (this._instance)), query, false);
             return retValue;
         }
         
@@ -1033,7 +1033,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar143 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
                 long retValue;
-                retValue = global::Module1.bpb(ptr0, TmpPinvokeVar143.op_Implicit(), false);
+                retValue = global::Module1.TProof_Finalize(ptr0, TmpPinvokeVar143.op_Implicit(), false);
                 return retValue;
             }
         }
@@ -1041,7 +1041,7 @@ namespace ROOTNET
         public virtual long Finalize_rootnet()
         {
             long retValue;
-            retValue = global::Module1.bpb(((global::TProof*) (this._instance)), -1, false);
+            retValue = global::Module1.TProof_Finalize(((global::TProof*) (this._instance)), -1, false);
             return retValue;
         }
         
@@ -1108,7 +1108,7 @@ namespace ROOTNET
         public static int GetDtorOnly()
         {
             int retValue;
-            retValue = global::Module1.bjo();
+            retValue = global::Module1.TObject_GetDtorOnly();
             return retValue;
         }
         
@@ -1156,19 +1156,19 @@ namespace ROOTNET
         public virtual void GetLog(int start, int end)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bru(ptr0, start, end);
+            global::Module1.TProof_GetLog(ptr0, start, end);
         }
         
         public virtual void GetLog(int start)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bru(ptr0, start, -1);
+            global::Module1.TProof_GetLog(ptr0, start, -1);
         }
         
         public virtual void GetLog()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bru(ptr0, -1, -1);
+            global::Module1.TProof_GetLog(ptr0, -1, -1);
         }
         
         public virtual int GetLogLevel()
@@ -1199,7 +1199,7 @@ namespace ROOTNET
         public virtual void GetMaxQueries()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.brh(ptr0);
+            global::Module1.TProof_GetMaxQueries(ptr0);
         }
         
         public virtual int GetNumberOfDrawQueries()
@@ -1213,7 +1213,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             int retValue;
-            retValue = global::Module1.bre(ptr0);
+            retValue = global::Module1.TProof_GetNumberOfQueries(ptr0);
             return retValue;
         }
         
@@ -1221,7 +1221,7 @@ namespace ROOTNET
         public static bool GetObjectStat()
         {
             bool retValue;
-            retValue = global::Module1.bjq();
+            retValue = global::Module1.TObject_GetObjectStat();
             return retValue;
         }
         
@@ -1229,7 +1229,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             int retValue;
-            retValue = global::Module1.bqf(ptr0);
+            retValue = global::Module1.TProof_GetParallel(ptr0);
             return retValue;
         }
         
@@ -1251,7 +1251,7 @@ namespace ROOTNET
                     ptr1 = ((global::TString*) (value.CPP_Instance_TString()));
                 }
                 int retValue;
-                retValue = global::Module1.bqm(ptr0, TmpPinvokeVar144.op_Implicit(), ptr1);
+                retValue = global::Module1.TProof_GetParameter(ptr0, TmpPinvokeVar144.op_Implicit(), ptr1);
                 return retValue;
             }
         }
@@ -1268,7 +1268,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar145 = new ROOTNET.Utility.NetStringToConstCPP(mode)) {
                 ROOTNET.Interface.NTProof.EQueryMode retValue;
-                retValue = ((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.bqh(ptr0, TmpPinvokeVar145.op_Implicit())));
+                retValue = ((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.TProof_GetQueryMode(ptr0, TmpPinvokeVar145.op_Implicit())));
                 return retValue;
             }
         }
@@ -1277,7 +1277,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             ROOTNET.Interface.NTProof.EQueryMode retValue;
-            retValue = ((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.bqh(ptr0, null)));
+            retValue = ((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.TProof_GetQueryMode(ptr0, null)));
             return retValue;
         }
         
@@ -1319,13 +1319,13 @@ namespace ROOTNET
         public virtual void GetStatistics([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool verbose)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqk(ptr0, verbose);
+            global::Module1.TProof_GetStatistics(ptr0, verbose);
         }
         
         public virtual void GetStatistics()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqk(ptr0, false);
+            global::Module1.TProof_GetStatistics(ptr0, false);
         }
         
         public virtual int GetStatus()
@@ -1337,7 +1337,7 @@ namespace ROOTNET
         
         public virtual string GetUrl()
         {
-            return new string(global::Module1.btc((((global::TUrl*) (((int)(this._instance)) + 484))), false));
+            return new string(global::Module1.TUrl_GetUrl((((global::TUrl*) (((int)(this._instance)) + 484))), false));
         }
         
         public virtual string GetUser()
@@ -1369,19 +1369,19 @@ namespace ROOTNET
         public virtual void GoAsynchronous()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpf(ptr0);
+            global::Module1.TProof_GoAsynchronous(ptr0);
         }
         
         public static int ImplFileLine()
         {
             int retValue;
-            retValue = global::Module1.cbh();
+            retValue = global::Module1.TProofSuperMaster_ImplFileLine();
             return retValue;
         }
         
         public static string ImplFileName()
         {
-            return new string(global::Module1.cbi());
+            return new string(global::Module1.TProofSuperMaster_ImplFileName());
         }
         
         public virtual void InvertBit(uint f)
@@ -1442,7 +1442,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             bool retValue;
-            if ((global::Module1.bqf(ptr0) > 0)) {
+            if ((global::Module1.TProof_GetParallel(ptr0) > 0)) {
                 retValue = true;
             }
             else {
@@ -1500,41 +1500,41 @@ namespace ROOTNET
         
         public static void LoadRQ_OBJECT()
         {
-            global::Module1.btb();
+            global::Module1.TQObject_LoadRQ_OBJECT();
         }
         
         public virtual void LogMessage(string msg, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool all)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar146 = new ROOTNET.Utility.NetStringToConstCPP(msg)) {
-                global::Module1.brl(ptr0, TmpPinvokeVar146.op_Implicit(), all);
+                global::Module1.TProof_LogMessage(ptr0, TmpPinvokeVar146.op_Implicit(), all);
             }
         }
         
         public static void LogViewer(string url, int sessionidx)
         {
             using (var TmpPinvokeVar147 = new ROOTNET.Utility.NetStringToConstCPP(url)) {
-                global::Module1.bsh(TmpPinvokeVar147.op_Implicit(), sessionidx);
+                global::Module1.TProof_LogViewer(TmpPinvokeVar147.op_Implicit(), sessionidx);
             }
         }
         
         public static void LogViewer(string url)
         {
             using (var TmpPinvokeVar148 = new ROOTNET.Utility.NetStringToConstCPP(url)) {
-                global::Module1.bsh(TmpPinvokeVar148.op_Implicit(), 0);
+                global::Module1.TProof_LogViewer(TmpPinvokeVar148.op_Implicit(), 0);
             }
         }
         
         public static void LogViewer()
         {
-            global::Module1.bsh(null, 0);
+            global::Module1.TProof_LogViewer(null, 0);
         }
         
         public virtual void MayNotUse(string method)
         {
             global::TObject* ptr0 = ((global::TObject*) (this._instance));
             using (var TmpPinvokeVar149 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-                global::Module1.bjm(ptr0, TmpPinvokeVar149.op_Implicit());
+                global::Module1.TObject_MayNotUse(ptr0, TmpPinvokeVar149.op_Implicit());
             }
         }
         
@@ -1544,7 +1544,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar150 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
                 using (var TmpPinvokeVar152 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) {
                     using (var TmpPinvokeVar153 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-                        global::Module1.bjn(ptr0, TmpPinvokeVar150.op_Implicit(), TmpPinvokeVar152.op_Implicit(), TmpPinvokeVar153.op_Implicit());
+                        global::Module1.TObject_Obsolete(ptr0, TmpPinvokeVar150.op_Implicit(), TmpPinvokeVar152.op_Implicit(), TmpPinvokeVar153.op_Implicit());
                     }
                 }
             }
@@ -1554,26 +1554,26 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             int retValue;
-            retValue = global::Module1.bov(ptr0);
+            retValue = global::Module1.TProof_Ping(ptr0);
             return retValue;
         }
         
         public virtual void Progress(long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti, int actw, int tses, float eses)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.brm(ptr0, total, processed, bytesread, initTime, procTime, evtrti, mbrti, actw, tses, eses);
+            global::Module1.TProof_Progress(ptr0, total, processed, bytesread, initTime, procTime, evtrti, mbrti, actw, tses, eses);
         }
         
         public virtual void Progress(long total, long processed, long bytesread, float initTime, float procTime, float evtrti, float mbrti)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.brm(ptr0, total, processed, bytesread, initTime, procTime, evtrti, mbrti);
+            global::Module1.TProof_Progress(ptr0, total, processed, bytesread, initTime, procTime, evtrti, mbrti);
         }
         
         public virtual void Progress(long total, long processed)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.brm(ptr0, total, processed);
+            global::Module1.TProof_Progress(ptr0, total, processed);
         }
         
         public virtual void PutLog(ROOTNET.Interface.NTQueryResult qr)
@@ -1586,14 +1586,14 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TQueryResult*) (qr.CPP_Instance_TQueryResult()));
             }
-            global::Module1.brw(ptr0, ptr1);
+            global::Module1.TProof_PutLog(ptr0, ptr1);
         }
         
         public virtual void QueryResultReady(string @ref)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar154 = new ROOTNET.Utility.NetStringToConstCPP(@ref)) {
-                global::Module1.bro(ptr0, TmpPinvokeVar154.op_Implicit());
+                global::Module1.TProof_QueryResultReady(ptr0, TmpPinvokeVar154.op_Implicit());
             }
         }
         
@@ -1601,7 +1601,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             int retValue;
-            retValue = global::Module1.bpc(ptr0, query, all);
+            retValue = global::Module1.TProof_Remove(ptr0, query, all);
             return retValue;
         }
         
@@ -1610,7 +1610,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar155 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
                 int retValue;
-                retValue = global::Module1.bpc(ptr0, TmpPinvokeVar155.op_Implicit(), all);
+                retValue = global::Module1.TProof_Remove(ptr0, TmpPinvokeVar155.op_Implicit(), all);
                 return retValue;
             }
         }
@@ -1618,7 +1618,7 @@ namespace ROOTNET
         public virtual int Remove(int query)
         {
             int retValue;
-            retValue = global::Module1.bpc(((global::TProof*) (this._instance)), query, false);
+            retValue = global::Module1.TProof_Remove(((global::TProof*) (this._instance)), query, false);
             return retValue;
         }
         
@@ -1627,7 +1627,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar156 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
                 int retValue;
-                retValue = global::Module1.bpc(ptr0, TmpPinvokeVar156.op_Implicit(), false);
+                retValue = global::Module1.TProof_Remove(ptr0, TmpPinvokeVar156.op_Implicit(), false);
                 return retValue;
             }
         }
@@ -1642,7 +1642,7 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TChain*) (chain.CPP_Instance_TChain()));
             }
-            global::Module1.bsa(ptr0, ptr1);
+            global::Module1.TProof_RemoveChain(ptr0, ptr1);
         }
         
         public virtual int RemoveDynamicPath(string libpath, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool onClient)
@@ -1650,7 +1650,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar159 = new ROOTNET.Utility.NetStringToConstCPP(libpath)) {
                 int retValue;
-                retValue = global::Module1.bpv(ptr0, TmpPinvokeVar159.op_Implicit(), onClient);
+                retValue = global::Module1.TProof_RemoveDynamicPath(ptr0, TmpPinvokeVar159.op_Implicit(), onClient);
                 return retValue;
             }
         }
@@ -1660,7 +1660,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar160 = new ROOTNET.Utility.NetStringToConstCPP(libpath)) {
                 int retValue;
-                retValue = global::Module1.bpv(ptr0, TmpPinvokeVar160.op_Implicit(), false);
+                retValue = global::Module1.TProof_RemoveDynamicPath(ptr0, TmpPinvokeVar160.op_Implicit(), false);
                 return retValue;
             }
         }
@@ -1669,7 +1669,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar161 = new ROOTNET.Utility.NetStringToConstCPP(name)) {
-                global::Module1.bra(ptr0, TmpPinvokeVar161.op_Implicit());
+                global::Module1.TProof_RemoveFeedback(ptr0, TmpPinvokeVar161.op_Implicit());
             }
         }
         
@@ -1678,7 +1678,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar162 = new ROOTNET.Utility.NetStringToConstCPP(incpath)) {
                 int retValue;
-                retValue = global::Module1.bpw(ptr0, TmpPinvokeVar162.op_Implicit(), onClient);
+                retValue = global::Module1.TProof_RemoveIncludePath(ptr0, TmpPinvokeVar162.op_Implicit(), onClient);
                 return retValue;
             }
         }
@@ -1688,7 +1688,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar163 = new ROOTNET.Utility.NetStringToConstCPP(incpath)) {
                 int retValue;
-                retValue = global::Module1.bpw(ptr0, TmpPinvokeVar163.op_Implicit(), false);
+                retValue = global::Module1.TProof_RemoveIncludePath(ptr0, TmpPinvokeVar163.op_Implicit(), false);
                 return retValue;
             }
         }
@@ -1696,14 +1696,14 @@ namespace ROOTNET
         public static void Reset(string url, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool hard)
         {
             using (var TmpPinvokeVar164 = new ROOTNET.Utility.NetStringToConstCPP(url)) {
-                global::Module1.bsj(TmpPinvokeVar164.op_Implicit(), hard);
+                global::Module1.TProof_Reset(TmpPinvokeVar164.op_Implicit(), hard);
             }
         }
         
         public static void Reset(string url)
         {
             using (var TmpPinvokeVar165 = new ROOTNET.Utility.NetStringToConstCPP(url)) {
-                global::Module1.bsj(TmpPinvokeVar165.op_Implicit(), false);
+                global::Module1.TProof_Reset(TmpPinvokeVar165.op_Implicit(), false);
             }
         }
         
@@ -1715,14 +1715,14 @@ namespace ROOTNET
         
         public static void ResetEnvVars()
         {
-            global::Module1.bsn();
+            global::Module1.TProof_ResetEnvVars();
         }
         
         public virtual void ResetProgressDialog(string sel, int sz, long fst, long ent)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar166 = new ROOTNET.Utility.NetStringToConstCPP(sel)) {
-                global::Module1.brq(ptr0, TmpPinvokeVar166.op_Implicit(), sz, fst, ent);
+                global::Module1.TProof_ResetProgressDialog(ptr0, TmpPinvokeVar166.op_Implicit(), sz, fst, ent);
             }
         }
         
@@ -1736,7 +1736,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar167 = new ROOTNET.Utility.NetStringToConstCPP(path)) {
                 int retValue;
-                retValue = global::Module1.bpd(ptr0, query, TmpPinvokeVar167.op_Implicit());
+                retValue = global::Module1.TProof_Retrieve(ptr0, query, TmpPinvokeVar167.op_Implicit());
                 return retValue;
             }
         }
@@ -1747,7 +1747,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar168 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
                 using (var TmpPinvokeVar170 = new ROOTNET.Utility.NetStringToConstCPP(path)) {
                     int retValue;
-                    retValue = global::Module1.bpd(ptr0, TmpPinvokeVar168.op_Implicit(), TmpPinvokeVar170.op_Implicit());
+                    retValue = global::Module1.TProof_Retrieve(ptr0, TmpPinvokeVar168.op_Implicit(), TmpPinvokeVar170.op_Implicit());
                     return retValue;
                 }
             }
@@ -1757,7 +1757,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             int retValue;
-            retValue = global::Module1.bpd(ptr0, query, null);
+            retValue = global::Module1.TProof_Retrieve(ptr0, query, null);
             return retValue;
         }
         
@@ -1766,7 +1766,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar172 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
                 int retValue;
-                retValue = global::Module1.bpd(ptr0, TmpPinvokeVar172.op_Implicit(), null);
+                retValue = global::Module1.TProof_Retrieve(ptr0, TmpPinvokeVar172.op_Implicit(), null);
                 return retValue;
             }
         }
@@ -1775,7 +1775,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar173 = new ROOTNET.Utility.NetStringToConstCPP(msg)) {
-                global::Module1.brt(ptr0, TmpPinvokeVar173.op_Implicit(), n, tot, st);
+                global::Module1.TProof_SendDataSetStatus(ptr0, TmpPinvokeVar173.op_Implicit(), n, tot, st);
             }
         }
         
@@ -1808,7 +1808,7 @@ namespace ROOTNET
         public virtual void SetBit(uint f, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool @set)
         {
             global::TObject* ptr0 = ((global::TObject*) (this._instance));
-            global::Module1.afn(ptr0, f, @set);
+            global::Module1.TObject_SetBit(ptr0, f, @set);
         }
         
         public virtual void SetBit(uint f)
@@ -1821,34 +1821,34 @@ namespace ROOTNET
         {
             using (var TmpPinvokeVar174 = new ROOTNET.Utility.NetStringToConstCPP(url)) {
                 sbyte* ptr0 = TmpPinvokeVar174.op_Implicit();
-                global::Module1.bkp(((global::TString*) (((int)(this._instance)) + 768)), ptr0);
+                global::Module1.TString_op_Assign(((global::TString*) (((int)(this._instance)) + 768)), ptr0);
             }
         }
         
         public static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
             void* ptr0 = ((void*) (obj.CPP_Instance_TObject()));
-            global::Module1.bjp(ptr0);
+            global::Module1.TObject_SetDtorOnly(ptr0);
         }
         
         public virtual void SetInputDataFile(string datafile)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar175 = new ROOTNET.Utility.NetStringToConstCPP(datafile)) {
-                global::Module1.bqx(ptr0, TmpPinvokeVar175.op_Implicit());
+                global::Module1.TProof_SetInputDataFile(ptr0, TmpPinvokeVar175.op_Implicit());
             }
         }
         
         public virtual void SetLogLevel(int level, uint mask)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpi(ptr0, level, mask);
+            global::Module1.TProof_SetLogLevel(ptr0, level, mask);
         }
         
         public virtual void SetLogLevel(int level)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpi(ptr0, level, uint.MaxValue);
+            global::Module1.TProof_SetLogLevel(ptr0, level, uint.MaxValue);
         }
         
         public virtual void SetManager(ROOTNET.Interface.NTProofMgr mgr)
@@ -1861,25 +1861,25 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TProofMgr*) (mgr.CPP_Instance_TProofMgr()));
             }
-            global::Module1.bsc(ptr0, ptr1);
+            global::Module1.TProof_SetManager(ptr0, ptr1);
         }
         
         public virtual void SetMaxDrawQueries(int max)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bri(ptr0, max);
+            global::Module1.TProof_SetMaxDrawQueries(ptr0, max);
         }
         
         public static void SetObjectStat([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat)
         {
-            global::Module1.bjr(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
         
         public virtual int SetParallel(int nodes, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool random)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             int retValue;
-            retValue = global::Module1.bph(ptr0, nodes, random);
+            retValue = global::Module1.TProof_SetParallel(ptr0, nodes, random);
             return retValue;
         }
         
@@ -1887,7 +1887,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             int retValue;
-            retValue = global::Module1.bph(ptr0, nodes, false);
+            retValue = global::Module1.TProof_SetParallel(ptr0, nodes, false);
             return retValue;
         }
         
@@ -1895,7 +1895,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             int retValue;
-            retValue = global::Module1.bph(ptr0, 9999, false);
+            retValue = global::Module1.TProof_SetParallel(ptr0, 9999, false);
             return retValue;
         }
         
@@ -1936,37 +1936,37 @@ namespace ROOTNET
         public virtual void SetProgressDialog([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool on)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bsf(ptr0, on);
+            global::Module1.TProof_SetProgressDialog(ptr0, on);
         }
         
         public virtual void SetProgressDialog()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bsf(ptr0, true);
+            global::Module1.TProof_SetProgressDialog(ptr0, true);
         }
         
         public virtual void SetQueryMode(ROOTNET.Interface.NTProof.EQueryMode mode)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqi(ptr0, ((global::TProof.EQueryMode)(mode)));
+            global::Module1.TProof_SetQueryMode(ptr0, ((global::TProof.EQueryMode)(mode)));
         }
         
         public virtual void SetRealTimeLog([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool on)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqj(ptr0, on);
+            global::Module1.TProof_SetRealTimeLog(ptr0, on);
         }
         
         public virtual void SetRealTimeLog()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqj(ptr0, true);
+            global::Module1.TProof_SetRealTimeLog(ptr0, true);
         }
         
         public virtual void ShowData()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqd(ptr0);
+            global::Module1.TProof_ShowData(ptr0);
         }
         
         public virtual void ShowDataSet(string dataset, string opt)
@@ -1974,7 +1974,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar185 = new ROOTNET.Utility.NetStringToConstCPP(dataset)) {
                 using (var TmpPinvokeVar187 = new ROOTNET.Utility.NetStringToConstCPP(opt)) {
-                    global::Module1.bqb(ptr0, TmpPinvokeVar185.op_Implicit(), TmpPinvokeVar187.op_Implicit());
+                    global::Module1.TProof_ShowDataSet(ptr0, TmpPinvokeVar185.op_Implicit(), TmpPinvokeVar187.op_Implicit());
                 }
             }
         }
@@ -1983,52 +1983,52 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar188 = new ROOTNET.Utility.NetStringToConstCPP(opt)) {
-                global::Module1.bqa(ptr0, TmpPinvokeVar188.op_Implicit());
+                global::Module1.TProof_ShowDataSetQuota(ptr0, TmpPinvokeVar188.op_Implicit());
             }
         }
         
         public virtual void ShowDataSetQuota()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqa(ptr0, null);
+            global::Module1.TProof_ShowDataSetQuota(ptr0, null);
         }
         
         public virtual void ShowEnabledPackages([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool all)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpn(ptr0, all);
+            global::Module1.TProof_ShowEnabledPackages(ptr0, all);
         }
         
         public virtual void ShowEnabledPackages()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpn(ptr0, false);
+            global::Module1.TProof_ShowEnabledPackages(ptr0, false);
         }
         
         public virtual void ShowFeedback()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.brc(ptr0);
+            global::Module1.TProof_ShowFeedback(ptr0);
         }
         
         public virtual void ShowLog(int qry)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.brx(ptr0, qry);
+            global::Module1.TProof_ShowLog(ptr0, qry);
         }
         
         public virtual void ShowLog(string queryref)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar189 = new ROOTNET.Utility.NetStringToConstCPP(queryref)) {
-                global::Module1.brx(ptr0, TmpPinvokeVar189.op_Implicit());
+                global::Module1.TProof_ShowLog(ptr0, TmpPinvokeVar189.op_Implicit());
             }
         }
         
         public virtual void ShowLog()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.brx(ptr0, -1);
+            global::Module1.TProof_ShowLog(ptr0, -1);
         }
         
         public virtual void ShowMissingFiles(ROOTNET.Interface.NTQueryResult qr)
@@ -2041,38 +2041,38 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TQueryResult*) (qr.CPP_Instance_TQueryResult()));
             }
-            global::Module1.bqu(ptr0, ptr1);
+            global::Module1.TProof_ShowMissingFiles(ptr0, ptr1);
         }
         
         public virtual void ShowMissingFiles()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bqu(ptr0, null);
+            global::Module1.TProof_ShowMissingFiles(ptr0, null);
         }
         
         public virtual void ShowPackages([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool all, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool redirlog)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpm(ptr0, all, redirlog);
+            global::Module1.TProof_ShowPackages(ptr0, all, redirlog);
         }
         
         public virtual void ShowPackages([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool all)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpm(ptr0, all, false);
+            global::Module1.TProof_ShowPackages(ptr0, all, false);
         }
         
         public virtual void ShowPackages()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpm(ptr0, false, false);
+            global::Module1.TProof_ShowPackages(ptr0, false, false);
         }
         
         public virtual void ShowParameters(string wildcard)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar190 = new ROOTNET.Utility.NetStringToConstCPP(wildcard)) {
-                global::Module1.bqo(ptr0, TmpPinvokeVar190.op_Implicit());
+                global::Module1.TProof_ShowParameters(ptr0, TmpPinvokeVar190.op_Implicit());
             }
         }
         
@@ -2080,7 +2080,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar191 = new ROOTNET.Utility.NetStringToConstCPP(opt)) {
-                global::Module1.brj(ptr0, TmpPinvokeVar191.op_Implicit());
+                global::Module1.TProof_ShowQueries(ptr0, TmpPinvokeVar191.op_Implicit());
             }
         }
         
@@ -2088,20 +2088,20 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar192 = new ROOTNET.Utility.NetStringToConstCPP(msg)) {
-                global::Module1.brr(ptr0, TmpPinvokeVar192.op_Implicit(), status, done, total);
+                global::Module1.TProof_StartupMessage(ptr0, TmpPinvokeVar192.op_Implicit(), status, done, total);
             }
         }
         
         public virtual void StopProcess([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool abort, int timeout)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpg(ptr0, abort, timeout);
+            global::Module1.TProof_StopProcess(ptr0, abort, timeout);
         }
         
         public virtual void StopProcess([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool abort)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bpg(ptr0, abort, -1);
+            global::Module1.TProof_StopProcess(ptr0, abort, -1);
         }
         
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
@@ -2140,7 +2140,7 @@ namespace ROOTNET
         public virtual void Touch()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.box(ptr0);
+            global::Module1.TProof_Touch(ptr0);
         }
         
         public virtual int UploadDataSet(string dataset, ROOTNET.Interface.NTList files, string dest, int opt, ROOTNET.Interface.NTList skippedFiles)
@@ -2163,7 +2163,7 @@ namespace ROOTNET
                         ptr2 = ((global::TList*) (skippedFiles.CPP_Instance_TList()));
                     }
                     int retValue;
-                    retValue = global::Module1.bpx(ptr0, TmpPinvokeVar193.op_Implicit(), ptr1, TmpPinvokeVar195.op_Implicit(), opt, ptr2);
+                    retValue = global::Module1.TProof_UploadDataSet(ptr0, TmpPinvokeVar193.op_Implicit(), ptr1, TmpPinvokeVar195.op_Implicit(), opt, ptr2);
                     return retValue;
                 }
             }
@@ -2183,7 +2183,7 @@ namespace ROOTNET
                             ptr1 = ((global::TList*) (skippedFiles.CPP_Instance_TList()));
                         }
                         int retValue;
-                        retValue = global::Module1.bpx(ptr0, TmpPinvokeVar198.op_Implicit(), TmpPinvokeVar197.op_Implicit(), TmpPinvokeVar196.op_Implicit(), opt, ptr1);
+                        retValue = global::Module1.TProof_UploadDataSet(ptr0, TmpPinvokeVar198.op_Implicit(), TmpPinvokeVar197.op_Implicit(), TmpPinvokeVar196.op_Implicit(), opt, ptr1);
                         return retValue;
                     }
                 }
@@ -2203,7 +2203,7 @@ namespace ROOTNET
                 }
                 using (var TmpPinvokeVar201 = new ROOTNET.Utility.NetStringToConstCPP(dest)) {
                     int retValue;
-                    retValue = global::Module1.bpx(ptr0, TmpPinvokeVar199.op_Implicit(), ptr1, TmpPinvokeVar201.op_Implicit(), opt, null);
+                    retValue = global::Module1.TProof_UploadDataSet(ptr0, TmpPinvokeVar199.op_Implicit(), ptr1, TmpPinvokeVar201.op_Implicit(), opt, null);
                     return retValue;
                 }
             }
@@ -2216,7 +2216,7 @@ namespace ROOTNET
                 using (var TmpPinvokeVar203 = new ROOTNET.Utility.NetStringToConstCPP(files)) {
                     using (var TmpPinvokeVar202 = new ROOTNET.Utility.NetStringToConstCPP(dest)) {
                         int retValue;
-                        retValue = global::Module1.bpx(ptr0, TmpPinvokeVar204.op_Implicit(), TmpPinvokeVar203.op_Implicit(), TmpPinvokeVar202.op_Implicit(), opt, null);
+                        retValue = global::Module1.TProof_UploadDataSet(ptr0, TmpPinvokeVar204.op_Implicit(), TmpPinvokeVar203.op_Implicit(), TmpPinvokeVar202.op_Implicit(), opt, null);
                         return retValue;
                     }
                 }
@@ -2236,7 +2236,7 @@ namespace ROOTNET
                 }
                 using (var TmpPinvokeVar207 = new ROOTNET.Utility.NetStringToConstCPP(dest)) {
                     int retValue;
-                    retValue = global::Module1.bpx(ptr0, TmpPinvokeVar205.op_Implicit(), ptr1, TmpPinvokeVar207.op_Implicit(), 0, null);
+                    retValue = global::Module1.TProof_UploadDataSet(ptr0, TmpPinvokeVar205.op_Implicit(), ptr1, TmpPinvokeVar207.op_Implicit(), 0, null);
                     return retValue;
                 }
             }
@@ -2249,7 +2249,7 @@ namespace ROOTNET
                 using (var TmpPinvokeVar209 = new ROOTNET.Utility.NetStringToConstCPP(files)) {
                     using (var TmpPinvokeVar208 = new ROOTNET.Utility.NetStringToConstCPP(dest)) {
                         int retValue;
-                        retValue = global::Module1.bpx(ptr0, TmpPinvokeVar210.op_Implicit(), TmpPinvokeVar209.op_Implicit(), TmpPinvokeVar208.op_Implicit(), 0, null);
+                        retValue = global::Module1.TProof_UploadDataSet(ptr0, TmpPinvokeVar210.op_Implicit(), TmpPinvokeVar209.op_Implicit(), TmpPinvokeVar208.op_Implicit(), 0, null);
                         return retValue;
                     }
                 }
@@ -2268,7 +2268,7 @@ namespace ROOTNET
                     ptr1 = ((global::TList*) (files.CPP_Instance_TList()));
                 }
                 int retValue;
-                retValue = global::Module1.bpx(ptr0, TmpPinvokeVar211.op_Implicit(), ptr1, null, 0, null);
+                retValue = global::Module1.TProof_UploadDataSet(ptr0, TmpPinvokeVar211.op_Implicit(), ptr1, null, 0, null);
                 return retValue;
             }
         }
@@ -2279,7 +2279,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar213 = new ROOTNET.Utility.NetStringToConstCPP(dataset)) {
                 using (var TmpPinvokeVar212 = new ROOTNET.Utility.NetStringToConstCPP(files)) {
                     int retValue;
-                    retValue = global::Module1.bpx(ptr0, TmpPinvokeVar213.op_Implicit(), TmpPinvokeVar212.op_Implicit(), null, 0, null);
+                    retValue = global::Module1.TProof_UploadDataSet(ptr0, TmpPinvokeVar213.op_Implicit(), TmpPinvokeVar212.op_Implicit(), null, 0, null);
                     return retValue;
                 }
             }
@@ -2299,7 +2299,7 @@ namespace ROOTNET
                             ptr1 = ((global::TList*) (skippedFiles.CPP_Instance_TList()));
                         }
                         int retValue;
-                        retValue = global::Module1.bpy(ptr0, TmpPinvokeVar214.op_Implicit(), TmpPinvokeVar216.op_Implicit(), TmpPinvokeVar218.op_Implicit(), opt, ptr1);
+                        retValue = global::Module1.TProof_UploadDataSetFromFile(ptr0, TmpPinvokeVar214.op_Implicit(), TmpPinvokeVar216.op_Implicit(), TmpPinvokeVar218.op_Implicit(), opt, ptr1);
                         return retValue;
                     }
                 }
@@ -2313,7 +2313,7 @@ namespace ROOTNET
                 using (var TmpPinvokeVar221 = new ROOTNET.Utility.NetStringToConstCPP(file)) {
                     using (var TmpPinvokeVar223 = new ROOTNET.Utility.NetStringToConstCPP(dest)) {
                         int retValue;
-                        retValue = global::Module1.bpy(ptr0, TmpPinvokeVar219.op_Implicit(), TmpPinvokeVar221.op_Implicit(), TmpPinvokeVar223.op_Implicit(), opt, null);
+                        retValue = global::Module1.TProof_UploadDataSetFromFile(ptr0, TmpPinvokeVar219.op_Implicit(), TmpPinvokeVar221.op_Implicit(), TmpPinvokeVar223.op_Implicit(), opt, null);
                         return retValue;
                     }
                 }
@@ -2327,7 +2327,7 @@ namespace ROOTNET
                 using (var TmpPinvokeVar226 = new ROOTNET.Utility.NetStringToConstCPP(file)) {
                     using (var TmpPinvokeVar228 = new ROOTNET.Utility.NetStringToConstCPP(dest)) {
                         int retValue;
-                        retValue = global::Module1.bpy(ptr0, TmpPinvokeVar224.op_Implicit(), TmpPinvokeVar226.op_Implicit(), TmpPinvokeVar228.op_Implicit(), 0, null);
+                        retValue = global::Module1.TProof_UploadDataSetFromFile(ptr0, TmpPinvokeVar224.op_Implicit(), TmpPinvokeVar226.op_Implicit(), TmpPinvokeVar228.op_Implicit(), 0, null);
                         return retValue;
                     }
                 }
@@ -2340,7 +2340,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar229 = new ROOTNET.Utility.NetStringToConstCPP(dataset)) {
                 using (var TmpPinvokeVar231 = new ROOTNET.Utility.NetStringToConstCPP(file)) {
                     int retValue;
-                    retValue = global::Module1.bpy(ptr0, TmpPinvokeVar229.op_Implicit(), TmpPinvokeVar231.op_Implicit(), null, 0, null);
+                    retValue = global::Module1.TProof_UploadDataSetFromFile(ptr0, TmpPinvokeVar229.op_Implicit(), TmpPinvokeVar231.op_Implicit(), null, 0, null);
                     return retValue;
                 }
             }
@@ -2351,7 +2351,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar232 = new ROOTNET.Utility.NetStringToConstCPP(par)) {
                 int retValue;
-                retValue = global::Module1.bps(ptr0, TmpPinvokeVar232.op_Implicit(), ((global::TProof.EUploadPackageOpt)(opt)));
+                retValue = global::Module1.TProof_UploadPackage(ptr0, TmpPinvokeVar232.op_Implicit(), ((global::TProof.EUploadPackageOpt)(opt)));
                 return retValue;
             }
         }
@@ -2361,7 +2361,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar233 = new ROOTNET.Utility.NetStringToConstCPP(par)) {
                 int retValue;
-                retValue = global::Module1.bps(ptr0, TmpPinvokeVar233.op_Implicit(), ((global::TProof.EUploadPackageOpt)(0)));
+                retValue = global::Module1.TProof_UploadPackage(ptr0, TmpPinvokeVar233.op_Implicit(), ((global::TProof.EUploadPackageOpt)(0)));
                 return retValue;
             }
         }
@@ -2382,13 +2382,13 @@ namespace ROOTNET
         public virtual void cd(int id)
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bow(ptr0, id);
+            global::Module1.TProof_cd(ptr0, id);
         }
         
         public virtual void cd()
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
-            global::Module1.bow(ptr0, -1);
+            global::Module1.TProof_cd(ptr0, -1);
         }
         
         [System.Runtime.CompilerServices.SpecialName()]
@@ -2500,7 +2500,7 @@ namespace ROOTNET
             {
                 using (var TmpPinvokeVar234 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
                     sbyte* ptr0 = TmpPinvokeVar234.op_Implicit();
-                    global::Module1.bkp(((global::TString*) (((int)(this._instance)) + 768)), ptr0);
+                    global::Module1.TString_op_Assign(((global::TString*) (((int)(this._instance)) + 768)), ptr0);
                 }
             }
         }
@@ -2543,7 +2543,7 @@ namespace ROOTNET
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
                 using (var TmpPinvokeVar235 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                    global::Module1.bqx(ptr0, TmpPinvokeVar235.op_Implicit());
+                    global::Module1.TProof_SetInputDataFile(ptr0, TmpPinvokeVar235.op_Implicit());
                 }
             }
         }
@@ -2583,7 +2583,7 @@ namespace ROOTNET
             set
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
-                global::Module1.bpi(ptr0, value, uint.MaxValue);
+                global::Module1.TProof_SetLogLevel(ptr0, value, uint.MaxValue);
             }
         }
         
@@ -2603,7 +2603,7 @@ namespace ROOTNET
                 else {
                     ptr1 = ((global::TProofMgr*) (value.CPP_Instance_TProofMgr()));
                 }
-                global::Module1.bsc(ptr0, ptr1);
+                global::Module1.TProof_SetManager(ptr0, ptr1);
             }
         }
         
@@ -2628,7 +2628,7 @@ namespace ROOTNET
             set
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
-                global::Module1.bri(ptr0, value);
+                global::Module1.TProof_SetMaxDrawQueries(ptr0, value);
             }
         }
         
@@ -2648,7 +2648,7 @@ namespace ROOTNET
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
                 int retValue;
-                retValue = global::Module1.bre(ptr0);
+                retValue = global::Module1.TProof_GetNumberOfQueries(ptr0);
                 return retValue;
             }
         }
@@ -2659,13 +2659,13 @@ namespace ROOTNET
             get
             {
                 bool retValue;
-                retValue = global::Module1.bjq();
+                retValue = global::Module1.TObject_GetObjectStat();
                 return retValue;
             }
             [param: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
             set
             {
-                global::Module1.bjr(value);
+                global::Module1.TObject_SetObjectStat(value);
             }
         }
         
@@ -2675,7 +2675,7 @@ namespace ROOTNET
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
                 int retValue;
-                retValue = global::Module1.bqf(ptr0);
+                retValue = global::Module1.TProof_GetParallel(ptr0);
                 return retValue;
             }
         }
@@ -2696,7 +2696,7 @@ namespace ROOTNET
             set
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
-                global::Module1.bsf(ptr0, value);
+                global::Module1.TProof_SetProgressDialog(ptr0, value);
             }
         }
         
@@ -2706,13 +2706,13 @@ namespace ROOTNET
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
                 ROOTNET.Interface.NTProof.EQueryMode retValue;
-                retValue = ((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.bqh(ptr0, null)));
+                retValue = ((ROOTNET.Interface.NTProof.EQueryMode)(global::Module1.TProof_GetQueryMode(ptr0, null)));
                 return retValue;
             }
             set
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
-                global::Module1.bqi(ptr0, ((global::TProof.EQueryMode)(value)));
+                global::Module1.TProof_SetQueryMode(ptr0, ((global::TProof.EQueryMode)(value)));
             }
         }
         
@@ -2732,7 +2732,7 @@ namespace ROOTNET
             set
             {
                 global::TProof* ptr0 = ((global::TProof*) (this._instance));
-                global::Module1.bqj(ptr0, value);
+                global::Module1.TProof_SetRealTimeLog(ptr0, value);
             }
         }
         
@@ -2790,7 +2790,7 @@ namespace ROOTNET
         {
             get
             {
-                return new string(global::Module1.btc((((global::TUrl*) (((int)(this._instance)) + 484))), false));
+                return new string(global::Module1.TUrl_GetUrl((((global::TUrl*) (((int)(this._instance)) + 484))), false));
             }
         }
         

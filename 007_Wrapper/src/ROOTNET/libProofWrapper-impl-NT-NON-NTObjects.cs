@@ -51,7 +51,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void AbstractMethod(string method) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_method = new ROOTNET.Utility.NetStringToConstCPP(method) )
-		Module1.bjl((TObject*) _instance, NS_method.op_Implicit());
+		Module1.TObject_AbstractMethod((TObject*) _instance, NS_method.op_Implicit());
 	}
 
 
@@ -61,7 +61,7 @@ namespace ROOTNET {
 	/// Returns name of class to which objects belong.
 	/// </summary>
 	public static  unsafe string Class_Name() {
-    return new string(Module1.ccj());
+    return new string(Module1.TSlaveInfo_Class_Name());
 	}
 
 
@@ -91,7 +91,7 @@ namespace ROOTNET {
 	/// Dictionary interface
 	/// </summary>
 	public static  unsafe void Dictionary() {
- Module1.cck();
+ Module1.TSlaveInfo_Dictionary();
 	}
 
 
@@ -101,7 +101,7 @@ namespace ROOTNET {
 	/// Return dtor only flag.
 	/// </summary>
 	public static  int GetDtorOnly() {
-    return Module1.bjo();
+    return Module1.TObject_GetDtorOnly();
 	}
 
 
@@ -112,7 +112,7 @@ namespace ROOTNET {
 	/// </summary>
 	[return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static  bool GetObjectStat() {
-    return Module1.bjq();
+    return Module1.TObject_GetObjectStat();
 	}
 
 
@@ -122,7 +122,7 @@ namespace ROOTNET {
 	/// Implementation file line number, used by ACliC
 	/// </summary>
 	public static  unsafe int ImplFileLine() {
-    return Module1.ccm();
+    return Module1.TSlaveInfo_ImplFileLine();
 	}
 
 
@@ -132,7 +132,7 @@ namespace ROOTNET {
 	/// Implementation file name, used by ACliC
 	/// </summary>
 	public static  unsafe string ImplFileName() {
-    return new string(Module1.ccn());
+    return new string(Module1.TSlaveInfo_ImplFileName());
 	}
 
 
@@ -142,7 +142,7 @@ namespace ROOTNET {
 	/// Set destructor only flag.
 	/// </summary>
 	public static  unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-    Module1.bjp(obj.CPP_Instance_TObject());
+    Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 	}
 
 
@@ -155,7 +155,7 @@ namespace ROOTNET {
 	/// Turn on/off tracking of objects in the TObjectTable.
 	/// </param>
 	public static  void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
-    Module1.bjr(stat);
+    Module1.TObject_SetObjectStat(stat);
 	}
 #endregion
 
@@ -255,7 +255,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void MayNotUse(string method) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_method = new ROOTNET.Utility.NetStringToConstCPP(method) )
-		Module1.bjm((TObject*) _instance, NS_method.op_Implicit());
+		Module1.TObject_MayNotUse((TObject*) _instance, NS_method.op_Implicit());
 	}
 
 
@@ -266,7 +266,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void Obsolete(string method, string asOfVers, string removedFromVers) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_method = new ROOTNET.Utility.NetStringToConstCPP(method) )     using ( ROOTNET.Utility.NetStringToConstCPP NS_asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers) )     using ( ROOTNET.Utility.NetStringToConstCPP NS_removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers) )
-		Module1.bjn((TObject*) _instance, NS_method.op_Implicit(), NS_asOfVers.op_Implicit(), NS_removedFromVers.op_Implicit());
+		Module1.TObject_Obsolete((TObject*) _instance, NS_method.op_Implicit(), NS_asOfVers.op_Implicit(), NS_removedFromVers.op_Implicit());
 	}
 
 
@@ -292,7 +292,7 @@ namespace ROOTNET {
 	/// if true, bits specified in f (mask) are set, otherwise they are reset
 	/// </param>
 	public virtual  unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set) {
-    Module1.afn((TObject*) _instance, f, set);
+    Module1.TObject_SetBit((TObject*) _instance, f, set);
 	}
 
 
@@ -384,12 +384,12 @@ namespace ROOTNET {
 		
     [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		get {
-    return Module1.bjq();
+    return Module1.TObject_GetObjectStat();
 	}
 		
     [param:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		set {
-    Module1.bjr(value);
+    Module1.TObject_SetObjectStat(value);
 	}
 		
 	}	
@@ -502,7 +502,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void AbstractMethod(string method) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_method = new ROOTNET.Utility.NetStringToConstCPP(method) )
-		Module1.bjl((TObject*) _instance, NS_method.op_Implicit());
+		Module1.TObject_AbstractMethod((TObject*) _instance, NS_method.op_Implicit());
 	}
 
 
@@ -512,7 +512,7 @@ namespace ROOTNET {
 	/// Returns name of class to which objects belong.
 	/// </summary>
 	public static  unsafe string Class_Name() {
-    return new string(Module1.ccq());
+    return new string(Module1.TSlaveLite_Class_Name());
 	}
 
 
@@ -542,7 +542,7 @@ namespace ROOTNET {
 	/// Dictionary interface
 	/// </summary>
 	public static  unsafe void Dictionary() {
- Module1.ccr();
+ Module1.TSlaveLite_Dictionary();
 	}
 
 
@@ -552,7 +552,7 @@ namespace ROOTNET {
 	/// Return dtor only flag.
 	/// </summary>
 	public static  int GetDtorOnly() {
-    return Module1.bjo();
+    return Module1.TObject_GetDtorOnly();
 	}
 
 
@@ -563,7 +563,7 @@ namespace ROOTNET {
 	/// </summary>
 	[return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	public static  bool GetObjectStat() {
-    return Module1.bjq();
+    return Module1.TObject_GetObjectStat();
 	}
 
 
@@ -573,7 +573,7 @@ namespace ROOTNET {
 	/// Implementation file line number, used by ACliC
 	/// </summary>
 	public static  unsafe int ImplFileLine() {
-    return Module1.cct();
+    return Module1.TSlaveLite_ImplFileLine();
 	}
 
 
@@ -583,7 +583,7 @@ namespace ROOTNET {
 	/// Implementation file name, used by ACliC
 	/// </summary>
 	public static  unsafe string ImplFileName() {
-    return new string(Module1.ccu());
+    return new string(Module1.TSlaveLite_ImplFileName());
 	}
 
 
@@ -593,7 +593,7 @@ namespace ROOTNET {
 	/// Set destructor only flag.
 	/// </summary>
 	public static  unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-    Module1.bjp(obj.CPP_Instance_TObject());
+    Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 	}
 
 
@@ -606,7 +606,7 @@ namespace ROOTNET {
 	/// Turn on/off tracking of objects in the TObjectTable.
 	/// </param>
 	public static  void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
-    Module1.bjr(stat);
+    Module1.TObject_SetObjectStat(stat);
 	}
 #endregion
 
@@ -842,7 +842,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void SetArchCompiler(string ac) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_ac = new ROOTNET.Utility.NetStringToConstCPP(ac) )
-		Module1.bkp((TString*) ((byte*) _instance + 228), NS_ac.op_Implicit());
+		Module1.TString_op_Assign((TString*) ((byte*) _instance + 228), NS_ac.op_Implicit());
 	}
 
 
@@ -852,7 +852,7 @@ namespace ROOTNET {
 	/// Set the input handler.
 	/// </summary>
 	public virtual  unsafe void SetInputHandler(ROOTNET.Interface.NTFileHandler ih) {
-    Module1.ccc((TSlave*) _instance, ih == null ? (TFileHandler*) 0 : (TFileHandler*) ih.CPP_Instance_TFileHandler());
+    Module1.TSlave_SetInputHandler((TSlave*) _instance, ih == null ? (TFileHandler*) 0 : (TFileHandler*) ih.CPP_Instance_TFileHandler());
 	}
 
 
@@ -863,7 +863,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void SetROOTVersion(string rv) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_rv = new ROOTNET.Utility.NetStringToConstCPP(rv) )
-		Module1.bkp((TString*) ((byte*) _instance + 212), NS_rv.op_Implicit());
+		Module1.TString_op_Assign((TString*) ((byte*) _instance + 212), NS_rv.op_Implicit());
 	}
 
 
@@ -874,7 +874,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void SetSessionTag(string st) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_st = new ROOTNET.Utility.NetStringToConstCPP(st) )
-		Module1.bkp((TString*) ((byte*) _instance + 196), NS_st.op_Implicit());
+		Module1.TString_op_Assign((TString*) ((byte*) _instance + 196), NS_st.op_Implicit());
 	}
 
 
@@ -929,7 +929,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void MayNotUse(string method) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_method = new ROOTNET.Utility.NetStringToConstCPP(method) )
-		Module1.bjm((TObject*) _instance, NS_method.op_Implicit());
+		Module1.TObject_MayNotUse((TObject*) _instance, NS_method.op_Implicit());
 	}
 
 
@@ -940,7 +940,7 @@ namespace ROOTNET {
 	/// </summary>
 	public virtual  unsafe void Obsolete(string method, string asOfVers, string removedFromVers) {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_method = new ROOTNET.Utility.NetStringToConstCPP(method) )     using ( ROOTNET.Utility.NetStringToConstCPP NS_asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers) )     using ( ROOTNET.Utility.NetStringToConstCPP NS_removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers) )
-		Module1.bjn((TObject*) _instance, NS_method.op_Implicit(), NS_asOfVers.op_Implicit(), NS_removedFromVers.op_Implicit());
+		Module1.TObject_Obsolete((TObject*) _instance, NS_method.op_Implicit(), NS_asOfVers.op_Implicit(), NS_removedFromVers.op_Implicit());
 	}
 
 
@@ -966,7 +966,7 @@ namespace ROOTNET {
 	/// if true, bits specified in f (mask) are set, otherwise they are reset
 	/// </param>
 	public virtual  unsafe void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set) {
-    Module1.afn((TObject*) _instance, f, set);
+    Module1.TObject_SetBit((TObject*) _instance, f, set);
 	}
 
 
@@ -1035,7 +1035,7 @@ namespace ROOTNET {
 		
 		set {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_value = new ROOTNET.Utility.NetStringToConstCPP(value) ) {
-		Module1.bkp((TString*) ((byte*) _instance + 228), NS_value.op_Implicit());
+		Module1.TString_op_Assign((TString*) ((byte*) _instance + 228), NS_value.op_Implicit());
 	}
 		}
 		
@@ -1115,7 +1115,7 @@ namespace ROOTNET {
 		}
 		
 		set {
-			Module1.ccc((TSlave*) _instance, value == null ? (TFileHandler*) 0 : (TFileHandler*) value.CPP_Instance_TFileHandler());
+			Module1.TSlave_SetInputHandler((TSlave*) _instance, value == null ? (TFileHandler*) 0 : (TFileHandler*) value.CPP_Instance_TFileHandler());
 		}
 		
 	}	
@@ -1145,12 +1145,12 @@ namespace ROOTNET {
 		
     [return:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		get {
-    return Module1.bjq();
+    return Module1.TObject_GetObjectStat();
 	}
 		
     [param:System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		set {
-    Module1.bjr(value);
+    Module1.TObject_SetObjectStat(value);
 	}
 		
 	}	
@@ -1277,7 +1277,7 @@ namespace ROOTNET {
 		
 		set {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_value = new ROOTNET.Utility.NetStringToConstCPP(value) ) {
-		Module1.bkp((TString*) ((byte*) _instance + 212), NS_value.op_Implicit());
+		Module1.TString_op_Assign((TString*) ((byte*) _instance + 212), NS_value.op_Implicit());
 	}
 		}
 		
@@ -1314,7 +1314,7 @@ namespace ROOTNET {
 		
 		set {
     using ( ROOTNET.Utility.NetStringToConstCPP NS_value = new ROOTNET.Utility.NetStringToConstCPP(value) ) {
-		Module1.bkp((TString*) ((byte*) _instance + 196), NS_value.op_Implicit());
+		Module1.TString_op_Assign((TString*) ((byte*) _instance + 196), NS_value.op_Implicit());
 	}
 		}
 		
