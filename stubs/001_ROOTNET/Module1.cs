@@ -1,5 +1,6 @@
-// Bindings of libCoreWrapper: the obfuscated Module1 entry points of the decompiled C++/CLI wrappers,
-// forwarding to the ROOT stand-in. What each name means is read from the wrapper method that calls it.
+// Bindings of libCoreWrapper: the Module1 entry points of the decompiled C++/CLI wrappers, forwarding to the ROOT
+// stand-in. Each is named Class_Member after the ROOT member it forwards to; the decompiler's obfuscated names stay
+// where no single member is called, libCoreWrapperMangled has the same name or two calls would take one name.
 using ROOT;
 
 internal static unsafe class Module1
@@ -20,114 +21,114 @@ internal static unsafe class Module1
 
     // TNamed
     internal static TNamed* TNamed_ctor(TNamed* self, sbyte* name, sbyte* title) => TNamed.Ctor(self, name, title);
-    internal static sbyte* gje() => Classes.Class_Name("TNamed");
-    internal static void gjf() => Classes.Dictionary("TNamed");
+    internal static sbyte* TNamed_Class_Name() => Classes.Class_Name("TNamed");
+    internal static void TNamed_Dictionary() => Classes.Dictionary("TNamed");
     internal static void gjg(void* self, TBuffer* b) { }
-    internal static int gjh() => Classes.ImplFileLine("TNamed");
-    internal static sbyte* gji() => Classes.ImplFileName("TNamed");
+    internal static int TNamed_ImplFileLine() => Classes.ImplFileLine("TNamed");
+    internal static sbyte* TNamed_ImplFileName() => Classes.ImplFileName("TNamed");
 
     // --- strings and regexps ---
     // TString, as NTStringToken calls it (its members on the TString it starts with)
-    internal static TString* drp(TString* self, sbyte c, int rep) => self->Append(c, rep);
-    internal static TString* drp(TString* self, sbyte* cs) => self->Append(cs);
-    internal static TString* drq(TString* self, int i) => self->AddAssign((long)i);
-    internal static TString* drq(TString* self, float f) => self->AddAssign(f);
-    internal static TString* drq(TString* self, double f) => self->AddAssign(f);
-    internal static TString* drq(TString* self, sbyte* cs) => self->AddAssign(cs);
-    internal static int drt(TString* self, sbyte* pat, int patlen, int i, TString.ECaseCompare cmp) => self->Index(pat, patlen, i, cmp);
-    internal static int drt(TString* self, TRegexp* pat, int i) => self->Index(pat, i);
-    internal static int drt(TString* self, TRegexp* pat, int* ext, int i) => self->Index(pat, ext, i);
-    internal static int drt(TString* self, TPRegexp* pat, int i) => self->Index(pat, i);
-    internal static int drt(TString* self, TPRegexp* pat, int* ext, int i) => self->Index(pat, ext, i);
-    internal static int drf(TString* self, int n) => self->Capacity(n);
-    internal static TString* drv(TString* self, sbyte c, int rep) => self->Prepend(c, rep);
-    internal static TString* drw(TString* self, TString.EStripType s, sbyte c) => self->Remove(s, c);
-    internal static TString* dry(TString* self, int pos, int n1, sbyte* cs, int n2) => self->Replace(pos, n1, cs, n2);
-    internal static TString* drz(TString* self, sbyte* s1, int ls1, sbyte* s2, int ls2) => self->ReplaceAll(s1, ls1, s2, ls2);
-    internal static TString* drz(TString* self, TString* s1, sbyte* s2) => self->ReplaceAll(s1, s2);
-    internal static TString* drz(TString* self, sbyte* s1, TString* s2) => self->ReplaceAll(s1, s2);
-    internal static TString* drz(TString* self, sbyte* s1, sbyte* s2) => self->ReplaceAll(s1, s2);
-    internal static uint erx(TString* self, TString.ECaseCompare cmp) => self->Hash(cmp);
+    internal static TString* TString_Append(TString* self, sbyte c, int rep) => self->Append(c, rep);
+    internal static TString* TString_Append(TString* self, sbyte* cs) => self->Append(cs);
+    internal static TString* TString_AddAssign(TString* self, int i) => self->AddAssign((long)i);
+    internal static TString* TString_AddAssign(TString* self, float f) => self->AddAssign(f);
+    internal static TString* TString_AddAssign(TString* self, double f) => self->AddAssign(f);
+    internal static TString* TString_AddAssign(TString* self, sbyte* cs) => self->AddAssign(cs);
+    internal static int TString_Index(TString* self, sbyte* pat, int patlen, int i, TString.ECaseCompare cmp) => self->Index(pat, patlen, i, cmp);
+    internal static int TString_Index(TString* self, TRegexp* pat, int i) => self->Index(pat, i);
+    internal static int TString_Index(TString* self, TRegexp* pat, int* ext, int i) => self->Index(pat, ext, i);
+    internal static int TString_Index(TString* self, TPRegexp* pat, int i) => self->Index(pat, i);
+    internal static int TString_Index(TString* self, TPRegexp* pat, int* ext, int i) => self->Index(pat, ext, i);
+    internal static int TString_Capacity(TString* self, int n) => self->Capacity(n);
+    internal static TString* TString_Prepend(TString* self, sbyte c, int rep) => self->Prepend(c, rep);
+    internal static TString* TString_Remove(TString* self, TString.EStripType s, sbyte c) => self->Remove(s, c);
+    internal static TString* TString_Replace(TString* self, int pos, int n1, sbyte* cs, int n2) => self->Replace(pos, n1, cs, n2);
+    internal static TString* TString_ReplaceAll(TString* self, sbyte* s1, int ls1, sbyte* s2, int ls2) => self->ReplaceAll(s1, ls1, s2, ls2);
+    internal static TString* TString_ReplaceAll(TString* self, TString* s1, sbyte* s2) => self->ReplaceAll(s1, s2);
+    internal static TString* TString_ReplaceAll(TString* self, sbyte* s1, TString* s2) => self->ReplaceAll(s1, s2);
+    internal static TString* TString_ReplaceAll(TString* self, sbyte* s1, sbyte* s2) => self->ReplaceAll(s1, s2);
+    internal static uint TString_Hash(TString* self, TString.ECaseCompare cmp) => self->Hash(cmp);
     internal static TString* esl(TString* self, sbyte c) => self->op_Assign(c);
     internal static TString* esl(TString* self, TSubString* s) => self->op_Assign(s);
     internal static TString* esl(TString* self, TString* s) => self->op_Assign(s);
     internal static TString* esl(TString* self, sbyte* s) => self->op_Assign(s);
-    internal static int gvl(TString* self, sbyte c) => self->First(c);
-    internal static int gvl(TString* self, sbyte* cs) => self->First(cs);
-    internal static int gvm(TString* self, sbyte c) => self->Last(c);
-    internal static sbyte* gvr(TString* self, int i) => self->ElementAt(i);
-    internal static int gvt(TString* self) => self->Atoi();
-    internal static long gvu(TString* self) => self->Atoll();
-    internal static double gvv(TString* self) => self->Atof();
-    internal static void gvw(TString* self) => self->Clear();
-    internal static int gvx(TString* self, TString* st, TString.ECaseCompare cmp) => self->CompareTo(st, cmp);
-    internal static int gvx(TString* self, sbyte* cs, TString.ECaseCompare cmp) => self->CompareTo(cs, cmp);
-    internal static int gvy(TString* self, int c) => self->CountChar(c);
-    internal static bool gwa(TString* self, sbyte* pat, TString.ECaseCompare cmp) => self->EndsWith(pat, cmp);
-    internal static void gwb(TString* self, sbyte* fmt) => self->Form(fmt);
-    internal static bool gwc(TString* self) => self->IsAscii();
-    internal static bool gwd(TString* self) => self->IsAlpha();
-    internal static bool gwe(TString* self) => self->IsAlnum();
-    internal static bool gwf(TString* self) => self->IsDigit();
-    internal static bool gwg(TString* self) => self->IsFloat();
-    internal static bool gwh(TString* self) => self->IsHex();
-    internal static bool gwi(TString* self) => self->MaybeRegexp();
-    internal static bool gwj(TString* self) => self->MaybeWildcard();
-    internal static void gwk(TString* self, int n) => self->Resize(n);
-    internal static void gwm(TString* self) => self->ToLower();
-    internal static void gwn(TString* self) => self->ToUpper();
-    internal static int gwp(int ic) => TString.InitialCapacity(ic);
-    internal static int gwq(int mw) => TString.MaxWaste(mw);
-    internal static int gwr(int ri) => TString.ResizeIncrement(ri);
-    internal static int gws() => TString.GetInitialCapacity();
-    internal static int gwt() => TString.GetResizeIncrement();
-    internal static int gwu() => TString.GetMaxWaste();
+    internal static int TString_First(TString* self, sbyte c) => self->First(c);
+    internal static int TString_First(TString* self, sbyte* cs) => self->First(cs);
+    internal static int TString_Last(TString* self, sbyte c) => self->Last(c);
+    internal static sbyte* TString_ElementAt(TString* self, int i) => self->ElementAt(i);
+    internal static int TString_Atoi(TString* self) => self->Atoi();
+    internal static long TString_Atoll(TString* self) => self->Atoll();
+    internal static double TString_Atof(TString* self) => self->Atof();
+    internal static void TString_Clear(TString* self) => self->Clear();
+    internal static int TString_CompareTo(TString* self, TString* st, TString.ECaseCompare cmp) => self->CompareTo(st, cmp);
+    internal static int TString_CompareTo(TString* self, sbyte* cs, TString.ECaseCompare cmp) => self->CompareTo(cs, cmp);
+    internal static int TString_CountChar(TString* self, int c) => self->CountChar(c);
+    internal static bool TString_EndsWith(TString* self, sbyte* pat, TString.ECaseCompare cmp) => self->EndsWith(pat, cmp);
+    internal static void TString_Form(TString* self, sbyte* fmt) => self->Form(fmt);
+    internal static bool TString_IsAscii(TString* self) => self->IsAscii();
+    internal static bool TString_IsAlpha(TString* self) => self->IsAlpha();
+    internal static bool TString_IsAlnum(TString* self) => self->IsAlnum();
+    internal static bool TString_IsDigit(TString* self) => self->IsDigit();
+    internal static bool TString_IsFloat(TString* self) => self->IsFloat();
+    internal static bool TString_IsHex(TString* self) => self->IsHex();
+    internal static bool TString_MaybeRegexp(TString* self) => self->MaybeRegexp();
+    internal static bool TString_MaybeWildcard(TString* self) => self->MaybeWildcard();
+    internal static void TString_Resize(TString* self, int n) => self->Resize(n);
+    internal static void TString_ToLower(TString* self) => self->ToLower();
+    internal static void TString_ToUpper(TString* self) => self->ToUpper();
+    internal static int TString_InitialCapacity(int ic) => TString.InitialCapacity(ic);
+    internal static int TString_MaxWaste(int mw) => TString.MaxWaste(mw);
+    internal static int TString_ResizeIncrement(int ri) => TString.ResizeIncrement(ri);
+    internal static int TString_GetInitialCapacity() => TString.GetInitialCapacity();
+    internal static int TString_GetResizeIncrement() => TString.GetResizeIncrement();
+    internal static int TString_GetMaxWaste() => TString.GetMaxWaste();
     // TStringToken
-    internal static TStringToken* dsz(TStringToken* self, TString* fullStr, TString* splitRe, bool retVoid) => TStringToken.Ctor(self, fullStr, splitRe, retVoid);
-    internal static TStringToken* dsz(TStringToken* self, TStringToken* other) => TStringToken.Ctor(self, other);
-    internal static bool gxj(TStringToken* self) => self->NextToken();
-    internal static sbyte* gxl() => Classes.Class_Name("TStringToken");
-    internal static void gxm() => Classes.Dictionary("TStringToken");
+    internal static TStringToken* TStringToken_Ctor(TStringToken* self, TString* fullStr, TString* splitRe, bool retVoid) => TStringToken.Ctor(self, fullStr, splitRe, retVoid);
+    internal static TStringToken* TStringToken_Ctor(TStringToken* self, TStringToken* other) => TStringToken.Ctor(self, other);
+    internal static bool TStringToken_NextToken(TStringToken* self) => self->NextToken();
+    internal static sbyte* TStringToken_Class_Name() => Classes.Class_Name("TStringToken");
+    internal static void TStringToken_Dictionary() => Classes.Dictionary("TStringToken");
     internal static void gxn(TStringToken* self, TBuffer* b) { }
-    internal static int gxo() => Classes.ImplFileLine("TStringToken");
-    internal static sbyte* gxp() => Classes.ImplFileName("TStringToken");
+    internal static int TStringToken_ImplFileLine() => Classes.ImplFileLine("TStringToken");
+    internal static sbyte* TStringToken_ImplFileName() => Classes.ImplFileName("TStringToken");
     // TRegexp
-    internal static TRegexp* gou(TRegexp* self, sbyte* re, bool wildcard) => TRegexp.Ctor(self, re, wildcard);
-    internal static TRegexp* gou(TRegexp* self, TString* re) => TRegexp.Ctor(self, re);
-    internal static TRegexp* gou(TRegexp* self, TRegexp* re) => TRegexp.Ctor(self, re);
-    internal static TRegexp* gov(TRegexp* self, TString* re) => self->op_Assign(re);
-    internal static TRegexp* gov(TRegexp* self, TRegexp* re) => self->op_Assign(re);
-    internal static TRegexp* gov(TRegexp* self, sbyte* re) => self->op_Assign(re);
-    internal static int gow(TRegexp* self, TString* str, int* len, int start) => self->Index(str, len, start);
+    internal static TRegexp* TRegexp_Ctor(TRegexp* self, sbyte* re, bool wildcard) => TRegexp.Ctor(self, re, wildcard);
+    internal static TRegexp* TRegexp_Ctor(TRegexp* self, TString* re) => TRegexp.Ctor(self, re);
+    internal static TRegexp* TRegexp_Ctor(TRegexp* self, TRegexp* re) => TRegexp.Ctor(self, re);
+    internal static TRegexp* TRegexp_op_Assign(TRegexp* self, TString* re) => self->op_Assign(re);
+    internal static TRegexp* TRegexp_op_Assign(TRegexp* self, TRegexp* re) => self->op_Assign(re);
+    internal static TRegexp* TRegexp_op_Assign(TRegexp* self, sbyte* re) => self->op_Assign(re);
+    internal static int TRegexp_Index(TRegexp* self, TString* str, int* len, int start) => self->Index(str, len, start);
     internal static byte gox(TRegexp* self) => (byte)self->Status();
-    internal static sbyte* goz() => Classes.Class_Name("TRegexp");
-    internal static void gpa() => Classes.Dictionary("TRegexp");
+    internal static sbyte* TRegexp_Class_Name() => Classes.Class_Name("TRegexp");
+    internal static void TRegexp_Dictionary() => Classes.Dictionary("TRegexp");
     internal static void gpb(TRegexp* self, TBuffer* b) { }
-    internal static int gpc() => Classes.ImplFileLine("TRegexp");
-    internal static sbyte* gpd() => Classes.ImplFileName("TRegexp");
+    internal static int TRegexp_ImplFileLine() => Classes.ImplFileLine("TRegexp");
+    internal static sbyte* TRegexp_ImplFileName() => Classes.ImplFileName("TRegexp");
     // --- colours, application, GUI ---
     // TApplicationImp (Net/NTApplicationImp)
-    internal static sbyte* faf() => Classes.Class_Name("TApplicationImp");
-    internal static void fag() => Classes.Dictionary("TApplicationImp");
+    internal static sbyte* TApplicationImp_Class_Name() => Classes.Class_Name("TApplicationImp");
+    internal static void TApplicationImp_Dictionary() => Classes.Dictionary("TApplicationImp");
     internal static void fah(TApplicationImp* self, TBuffer* b) { }
-    internal static int fai() => Classes.ImplFileLine("TApplicationImp");
-    internal static sbyte* faj() => Classes.ImplFileName("TApplicationImp");
+    internal static int TApplicationImp_ImplFileLine() => Classes.ImplFileLine("TApplicationImp");
+    internal static sbyte* TApplicationImp_ImplFileName() => Classes.ImplFileName("TApplicationImp");
     internal static TString* fak(TString* self, TString* other) => self->op_Assign(other);
 
     // TBrowser (Net/NTBrowser)
-    internal static void fid(TBrowser* self, void* obj, TClass* cl, sbyte* name, int check) => self->Add(obj, cl, name, check);
-    internal static void fid(TBrowser* self, TObject* obj, sbyte* name, int check) => self->Add(obj, name, check);
-    internal static void fie(TBrowser* self, TObject* obj, bool check) => self->AddCheckBox(obj, check);
-    internal static void fif(TBrowser* self, TObject* obj, bool check) => self->CheckObjectItem(obj, check);
-    internal static void fig(TBrowser* self, TObject* obj) => self->RemoveCheckBox(obj);
-    internal static void fih(TBrowser* self, TObject* obj) => self->ExecuteDefaultAction(obj);
-    internal static void fii(TBrowser* self) => self->Refresh();
-    internal static void fij(TBrowser* self, TObject* clickedObject) => self->SetSelected(clickedObject);
-    internal static sbyte* fil() => Classes.Class_Name("TBrowser");
-    internal static void fim() => Classes.Dictionary("TBrowser");
+    internal static void TBrowser_Add(TBrowser* self, void* obj, TClass* cl, sbyte* name, int check) => self->Add(obj, cl, name, check);
+    internal static void TBrowser_Add(TBrowser* self, TObject* obj, sbyte* name, int check) => self->Add(obj, name, check);
+    internal static void TBrowser_AddCheckBox(TBrowser* self, TObject* obj, bool check) => self->AddCheckBox(obj, check);
+    internal static void TBrowser_CheckObjectItem(TBrowser* self, TObject* obj, bool check) => self->CheckObjectItem(obj, check);
+    internal static void TBrowser_RemoveCheckBox(TBrowser* self, TObject* obj) => self->RemoveCheckBox(obj);
+    internal static void TBrowser_ExecuteDefaultAction(TBrowser* self, TObject* obj) => self->ExecuteDefaultAction(obj);
+    internal static void TBrowser_Refresh(TBrowser* self) => self->Refresh();
+    internal static void TBrowser_SetSelected(TBrowser* self, TObject* clickedObject) => self->SetSelected(clickedObject);
+    internal static sbyte* TBrowser_Class_Name() => Classes.Class_Name("TBrowser");
+    internal static void TBrowser_Dictionary() => Classes.Dictionary("TBrowser");
     internal static void fin(TBrowser* self, TBuffer* b) { }
-    internal static int fio() => Classes.ImplFileLine("TBrowser");
-    internal static sbyte* fip() => Classes.ImplFileName("TBrowser");
+    internal static int TBrowser_ImplFileLine() => Classes.ImplFileLine("TBrowser");
+    internal static sbyte* TBrowser_ImplFileName() => Classes.ImplFileName("TBrowser");
     internal static TBrowser* TBrowser_ctor(TBrowser* self, sbyte* name, sbyte* title) => TBrowser.Ctor(self, name, title);
 
     // TObject and TString as src/ROOTNET/NTRemoteObject.cs names them
@@ -201,131 +202,122 @@ internal static unsafe class Module1
     internal static void TSeqCollection_Sort(TSeqCollection* self, bool order) => self->Sort(order);
     // TSortedList (the "eqo" family of the decompiled wrappers; the constructor binding is named like TNamed_ctor)
     internal static TSortedList* TSortedList_ctor(TSortedList* self, bool order) => TSortedList.Ctor(self, order);
-    internal static void eqo(TObject* self, sbyte* method) => self->AbstractMethod(method);
-    internal static void eqp(TObject* self, sbyte* method) => self->MayNotUse(method);
-    internal static int eqq() => TObject.GetDtorOnly();
-    internal static void eqr(void* obj) => TObject.SetDtorOnly(obj);
+    internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* obj) => TObject.SetDtorOnly(obj);
     // --- reflection, streamers, storage ---
     // TStorage (src/ROOTNET/NTStorage.cs)
-    internal static uint gzb() => TStorage.GetHeapBegin();
-    internal static uint gzc() => TStorage.GetHeapEnd();
-    internal static uint gze() => TStorage.GetMaxBlockSize();
-    internal static void gzg(TObject* ptr) => TStorage.Dealloc(ptr);
-    internal static sbyte* gzi(sbyte* vp, uint size, uint oldsize) => TStorage.ReAllocChar(vp, size, oldsize);
-    internal static int* gzj(int* vp, uint size, uint oldsize) => TStorage.ReAllocInt(vp, size, oldsize);
-    internal static void gzk(TObject* vp) => TStorage.ObjectDealloc(vp);
-    internal static void gzk(TObject* vp, TObject* ptr) => TStorage.ObjectDealloc(vp, ptr);
-    internal static void gzl(uint size, TObject* p) => TStorage.EnterStat(size, p);
-    internal static void gzm(TObject* p) => TStorage.RemoveStat(p);
-    internal static void gzn() => TStorage.PrintStatistics();
-    internal static void gzo(uint size) => TStorage.SetMaxBlockSize(size);
-    internal static void gzp() => TStorage.SetCustomNewDelete();
-    internal static void gzq(int size, int ix) => TStorage.EnableStatistics(size, ix);
-    internal static bool gzr() => TStorage.HasCustomNewDelete();
-    internal static void gzs(uint begin, uint end) => TStorage.AddToHeap(begin, end);
-    internal static bool gzt(TObject* p) => TStorage.IsOnHeap(p);
-    internal static sbyte* gzv() => Classes.Class_Name("TStorage");
-    internal static void gzw() => Classes.Dictionary("TStorage");
+    internal static uint TStorage_GetHeapBegin() => TStorage.GetHeapBegin();
+    internal static uint TStorage_GetHeapEnd() => TStorage.GetHeapEnd();
+    internal static uint TStorage_GetMaxBlockSize() => TStorage.GetMaxBlockSize();
+    internal static void TStorage_Dealloc(TObject* ptr) => TStorage.Dealloc(ptr);
+    internal static sbyte* TStorage_ReAllocChar(sbyte* vp, uint size, uint oldsize) => TStorage.ReAllocChar(vp, size, oldsize);
+    internal static int* TStorage_ReAllocInt(int* vp, uint size, uint oldsize) => TStorage.ReAllocInt(vp, size, oldsize);
+    internal static void TStorage_ObjectDealloc(TObject* vp) => TStorage.ObjectDealloc(vp);
+    internal static void TStorage_ObjectDealloc(TObject* vp, TObject* ptr) => TStorage.ObjectDealloc(vp, ptr);
+    internal static void TStorage_EnterStat(uint size, TObject* p) => TStorage.EnterStat(size, p);
+    internal static void TStorage_RemoveStat(TObject* p) => TStorage.RemoveStat(p);
+    internal static void TStorage_PrintStatistics() => TStorage.PrintStatistics();
+    internal static void TStorage_SetMaxBlockSize(uint size) => TStorage.SetMaxBlockSize(size);
+    internal static void TStorage_SetCustomNewDelete() => TStorage.SetCustomNewDelete();
+    internal static void TStorage_EnableStatistics(int size, int ix) => TStorage.EnableStatistics(size, ix);
+    internal static bool TStorage_HasCustomNewDelete() => TStorage.HasCustomNewDelete();
+    internal static void TStorage_AddToHeap(uint begin, uint end) => TStorage.AddToHeap(begin, end);
+    internal static bool TStorage_IsOnHeap(TObject* p) => TStorage.IsOnHeap(p);
+    internal static sbyte* TStorage_Class_Name() => Classes.Class_Name("TStorage");
+    internal static void TStorage_Dictionary() => Classes.Dictionary("TStorage");
     internal static void gzx(TStorage* self, TBuffer* b) { }
-    internal static int gzy() => Classes.ImplFileLine("TStorage");
-    internal static sbyte* gzz() => Classes.ImplFileName("TStorage");
+    internal static int TStorage_ImplFileLine() => Classes.ImplFileLine("TStorage");
+    internal static sbyte* TStorage_ImplFileName() => Classes.ImplFileName("TStorage");
     internal static void* TStorage_GetFreeHookData() => TStorage.GetFreeHookData();
 
     // TObject ("eqo" family, src/ROOTNET/NTStreamerSTL, STLstring, String)
-    internal static void eqr(TObject* obj) => TObject.SetDtorOnly(obj);
-    internal static bool eqs() => TObject.GetObjectStat();
-    internal static void eqt(bool stat) => TObject.SetObjectStat(stat);
-    internal static void bdo(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void TObject_SetDtorOnly(TObject* obj) => TObject.SetDtorOnly(obj);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool stat) => TObject.SetObjectStat(stat);
+    internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
 
     // TRemoteObject
-    internal static sbyte* gph() => Classes.Class_Name("TRemoteObject");
-    internal static void gpi() => Classes.Dictionary("TRemoteObject");
+    internal static sbyte* TRemoteObject_Class_Name() => Classes.Class_Name("TRemoteObject");
+    internal static void TRemoteObject_Dictionary() => Classes.Dictionary("TRemoteObject");
     internal static void gpj(TRemoteObject* self, TBuffer* b) { }
-    internal static int gpk() => Classes.ImplFileLine("TRemoteObject");
-    internal static sbyte* gpl() => Classes.ImplFileName("TRemoteObject");
+    internal static int TRemoteObject_ImplFileLine() => Classes.ImplFileLine("TRemoteObject");
+    internal static sbyte* TRemoteObject_ImplFileName() => Classes.ImplFileName("TRemoteObject");
     internal static TRemoteObject* TRemoteObject_ctor(TRemoteObject* self, sbyte* name, sbyte* title, sbyte* classname) => TRemoteObject.Ctor(self, name, title, classname);
     // --- ids, catalogues, tasks ---
     // TFileCollection (src/ROOTNET/NTFileCollection.cs)
     internal static TFileCollection* TFileCollection_ctor(TFileCollection* self, sbyte* name, sbyte* title, sbyte* textfile, int nfiles, int firstfile) => TFileCollection.Ctor(self, name, title, textfile, nfiles, firstfile);
-    internal static int fwx(TFileCollection* self, TFileInfo* info) => self->Add(info);
-    internal static int fwx(TFileCollection* self, TFileCollection* coll) => self->Add(coll);
-    internal static int fwx(TFileCollection* self, sbyte* dir) => self->Add(dir);
-    internal static int fwy(TFileCollection* self, sbyte* file, int nfiles, int firstfile) => self->AddFromFile(file, nfiles, firstfile);
-    internal static bool fxl(TFileCollection* self, TObject* meta) => self->AddMetaData(meta);
-    internal static long fxa(TFileCollection* self, TCollection* list) => self->Merge(list);
-    internal static int fxb(TFileCollection* self) => self->RemoveDuplicates();
-    internal static int fxc(TFileCollection* self, long avgsize) => self->Update(avgsize);
-    internal static void fxd(TFileCollection* self) => self->Sort();
-    internal static void fxe(TFileCollection* self, sbyte* anchor) => self->SetAnchor(anchor);
-    internal static void fxf(TFileCollection* self, uint f) => self->SetBitAll(f);
-    internal static void fxg(TFileCollection* self, uint f) => self->ResetBitAll(f);
-    internal static sbyte* fxh(TFileCollection* self) => self->GetDefaultTreeName();
-    internal static long fxi(TFileCollection* self, sbyte* tree) => self->GetTotalEntries(tree);
-    internal static void fxk(TFileCollection* self, sbyte* meta) => self->SetDefaultMetaData(meta);
-    internal static void fxm(TFileCollection* self, sbyte* meta) => self->RemoveMetaData(meta);
-    internal static sbyte* fxr() => Classes.Class_Name("TFileCollection");
-    internal static void fxs() => Classes.Dictionary("TFileCollection");
-    internal static void fxt(TFileCollection* self, TBuffer* b) => self->StreamerNVirtual(b);
-    internal static int fxu() => Classes.ImplFileLine("TFileCollection");
-    internal static sbyte* fxv() => Classes.ImplFileName("TFileCollection");
+    internal static int TFileCollection_Add(TFileCollection* self, TFileInfo* info) => self->Add(info);
+    internal static int TFileCollection_Add(TFileCollection* self, TFileCollection* coll) => self->Add(coll);
+    internal static int TFileCollection_Add(TFileCollection* self, sbyte* dir) => self->Add(dir);
+    internal static int TFileCollection_AddFromFile(TFileCollection* self, sbyte* file, int nfiles, int firstfile) => self->AddFromFile(file, nfiles, firstfile);
+    internal static bool TFileCollection_AddMetaData(TFileCollection* self, TObject* meta) => self->AddMetaData(meta);
+    internal static long TFileCollection_Merge(TFileCollection* self, TCollection* list) => self->Merge(list);
+    internal static int TFileCollection_RemoveDuplicates(TFileCollection* self) => self->RemoveDuplicates();
+    internal static int TFileCollection_Update(TFileCollection* self, long avgsize) => self->Update(avgsize);
+    internal static void TFileCollection_Sort(TFileCollection* self) => self->Sort();
+    internal static void TFileCollection_SetAnchor(TFileCollection* self, sbyte* anchor) => self->SetAnchor(anchor);
+    internal static void TFileCollection_SetBitAll(TFileCollection* self, uint f) => self->SetBitAll(f);
+    internal static void TFileCollection_ResetBitAll(TFileCollection* self, uint f) => self->ResetBitAll(f);
+    internal static sbyte* TFileCollection_GetDefaultTreeName(TFileCollection* self) => self->GetDefaultTreeName();
+    internal static long TFileCollection_GetTotalEntries(TFileCollection* self, sbyte* tree) => self->GetTotalEntries(tree);
+    internal static void TFileCollection_SetDefaultMetaData(TFileCollection* self, sbyte* meta) => self->SetDefaultMetaData(meta);
+    internal static void TFileCollection_RemoveMetaData(TFileCollection* self, sbyte* meta) => self->RemoveMetaData(meta);
+    internal static sbyte* TFileCollection_Class_Name() => Classes.Class_Name("TFileCollection");
+    internal static void TFileCollection_Dictionary() => Classes.Dictionary("TFileCollection");
+    internal static void TFileCollection_StreamerNVirtual(TFileCollection* self, TBuffer* b) => self->StreamerNVirtual(b);
+    internal static int TFileCollection_ImplFileLine() => Classes.ImplFileLine("TFileCollection");
+    internal static sbyte* TFileCollection_ImplFileName() => Classes.ImplFileName("TFileCollection");
     internal static TString* fak(TString* self, sbyte* s) => self->op_Assign(s);
-    internal static long faw(TSeqCollection* self, TCollection* list) => self->Merge(list);
-    internal static void fbg(TCollection* self, TObject* obj1) => self->AddVector(obj1);
-    internal static bool fbh(TCollection* self, TClass* cl) => self->AssertClass(cl);
-    internal static bool fbj(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
-    internal static void fbk(TCollection* self) => self->SetCurrentCollection();
     internal static void fbm() => TCollection.StartGarbageCollection();
     internal static void fbo() => TCollection.EmptyGarbageCollection();
-    internal static sbyte* gpz() => Classes.Class_Name("TSortedList");
-    internal static void gqa() => Classes.Dictionary("TSortedList");
+    internal static sbyte* TSortedList_Class_Name() => Classes.Class_Name("TSortedList");
+    internal static void TSortedList_Dictionary() => Classes.Dictionary("TSortedList");
     internal static void gqb(TSortedList* self, TBuffer* b) { }
-    internal static int gqc() => Classes.ImplFileLine("TSortedList");
-    internal static sbyte* gqd() => Classes.ImplFileName("TSortedList");
+    internal static int TSortedList_ImplFileLine() => Classes.ImplFileLine("TSortedList");
+    internal static sbyte* TSortedList_ImplFileName() => Classes.ImplFileName("TSortedList");
     // THashTable, TGlobal, TGuiFactory, TInspectorImp (src/ROOTNET/CommonIO.cs, the "eyl" family)
     internal static THashTable* THashTable_ctor(THashTable* self, int capacity, int rehashlevel) => THashTable.Ctor(self, capacity, rehashlevel);
     internal static TList* THashTable_GetListForObject(THashTable* self, TObject* obj) => self->GetListForObject(obj);
     internal static TList* THashTable_GetListForObject(THashTable* self, sbyte* name) => self->GetListForObject(name);
     internal static TObject* THashTable_RemoveSlow(THashTable* self, TObject* obj) => self->RemoveSlow(obj);
-    internal static void fjg(TCollection* self, TObject* obj1) => self->AddVector(obj1);
-    internal static bool fjh(TCollection* self, TClass* cl) => self->AssertClass(cl);
-    internal static bool fjj(TCollection* self, sbyte* where, TObject* obj) => self->IsArgNull(where, obj);
-    internal static void fjk(TCollection* self) => self->SetCurrentCollection();
     internal static void fjm() => TCollection.StartGarbageCollection();
     internal static void fjo() => TCollection.EmptyGarbageCollection();
-    internal static int gbz(THashTable* self, TObject* obj) => self->Collisions(obj);
-    internal static int gbz(THashTable* self, sbyte* name) => self->Collisions(name);
-    internal static void gcb(THashTable* self, int newCapacity, bool checkObjValidity) => self->Rehash(newCapacity, checkObjValidity);
-    internal static sbyte* gce() => Classes.Class_Name("THashTable");
-    internal static void gcf() => Classes.Dictionary("THashTable");
+    internal static int THashTable_Collisions(THashTable* self, TObject* obj) => self->Collisions(obj);
+    internal static int THashTable_Collisions(THashTable* self, sbyte* name) => self->Collisions(name);
+    internal static void THashTable_Rehash(THashTable* self, int newCapacity, bool checkObjValidity) => self->Rehash(newCapacity, checkObjValidity);
+    internal static sbyte* THashTable_Class_Name() => Classes.Class_Name("THashTable");
+    internal static void THashTable_Dictionary() => Classes.Dictionary("THashTable");
     internal static void gcg(THashTable* self, TBuffer* b) { }
-    internal static int gch() => Classes.ImplFileLine("THashTable");
-    internal static sbyte* gci() => Classes.ImplFileName("THashTable");
-    internal static int gax(TGlobal* self) => self->GetArrayDim();
-    internal static int gay(TGlobal* self, int dim) => self->GetMaxIndex(dim);
-    internal static sbyte* gba(TGlobal* self) => self->GetTypeName();
-    internal static sbyte* gbb(TGlobal* self) => self->GetFullTypeName();
-    internal static sbyte* gbd() => Classes.Class_Name("TGlobal");
-    internal static void gbe() => Classes.Dictionary("TGlobal");
+    internal static int THashTable_ImplFileLine() => Classes.ImplFileLine("THashTable");
+    internal static sbyte* THashTable_ImplFileName() => Classes.ImplFileName("THashTable");
+    internal static int TGlobal_GetArrayDim(TGlobal* self) => self->GetArrayDim();
+    internal static int TGlobal_GetMaxIndex(TGlobal* self, int dim) => self->GetMaxIndex(dim);
+    internal static sbyte* TGlobal_GetTypeName(TGlobal* self) => self->GetTypeName();
+    internal static sbyte* TGlobal_GetFullTypeName(TGlobal* self) => self->GetFullTypeName();
+    internal static sbyte* TGlobal_Class_Name() => Classes.Class_Name("TGlobal");
+    internal static void TGlobal_Dictionary() => Classes.Dictionary("TGlobal");
     internal static void gbf(TGlobal* self, TBuffer* b) { }
-    internal static int gbg() => Classes.ImplFileLine("TGlobal");
-    internal static sbyte* gbh() => Classes.ImplFileName("TGlobal");
+    internal static int TGlobal_ImplFileLine() => Classes.ImplFileLine("TGlobal");
+    internal static sbyte* TGlobal_ImplFileName() => Classes.ImplFileName("TGlobal");
     internal static void* TGlobal_GetAddress(TGlobal* self) => self->GetAddress();
     internal static int TGlobal_Property(TGlobal* self) => self->Property();
-    internal static sbyte* gbj() => Classes.Class_Name("TGuiFactory");
-    internal static void gbk() => Classes.Dictionary("TGuiFactory");
+    internal static sbyte* TGuiFactory_Class_Name() => Classes.Class_Name("TGuiFactory");
+    internal static void TGuiFactory_Dictionary() => Classes.Dictionary("TGuiFactory");
     internal static void gbl(TGuiFactory* self, TBuffer* b) { }
-    internal static int gbm() => Classes.ImplFileLine("TGuiFactory");
-    internal static sbyte* gbn() => Classes.ImplFileName("TGuiFactory");
+    internal static int TGuiFactory_ImplFileLine() => Classes.ImplFileLine("TGuiFactory");
+    internal static sbyte* TGuiFactory_ImplFileName() => Classes.ImplFileName("TGuiFactory");
     internal static TGuiFactory* TGuiFactory_ctor(TGuiFactory* self, sbyte* name, sbyte* title) => TGuiFactory.Ctor(self, name, title);
     internal static TApplicationImp* TGuiFactory_CreateApplicationImp(TGuiFactory* self, sbyte* classname) => self->CreateApplicationImp(classname, null, null);
     internal static TBrowserImp* TGuiFactory_CreateBrowserImp(TGuiFactory* self, TBrowser* b, sbyte* title, uint width, uint height) => self->CreateBrowserImp(b, title, width, height, null);
     internal static TContextMenuImp* TGuiFactory_CreateContextMenuImp(TGuiFactory* self, TContextMenu* c) => self->CreateContextMenuImp(c, null, null);
     internal static TInspectorImp* TGuiFactory_CreateInspectorImp(TGuiFactory* self, TObject* obj, uint width, uint height) => self->CreateInspectorImp(obj, width, height);
-    internal static sbyte* gdd() => Classes.Class_Name("TInspectorImp");
-    internal static void gde() => Classes.Dictionary("TInspectorImp");
+    internal static sbyte* TInspectorImp_Class_Name() => Classes.Class_Name("TInspectorImp");
+    internal static void TInspectorImp_Dictionary() => Classes.Dictionary("TInspectorImp");
     internal static void gdf(TInspectorImp* self, TBuffer* b) { }
-    internal static int gdg() => Classes.ImplFileLine("TInspectorImp");
-    internal static sbyte* gdh() => Classes.ImplFileName("TInspectorImp");
+    internal static int TInspectorImp_ImplFileLine() => Classes.ImplFileLine("TInspectorImp");
+    internal static sbyte* TInspectorImp_ImplFileName() => Classes.ImplFileName("TInspectorImp");
     internal static void TInspectorImp_Show(TInspectorImp* self) => self->Show();
     internal static void TInspectorImp_Hide(TInspectorImp* self) => self->Hide();
     // TObjArray (001_ROOTNET/Classes/NTObjArray.cs)
@@ -348,47 +340,47 @@ internal static unsafe class Module1
     // --- time, env, signals, undo ---
     // TStopwatch
     internal static TStopwatch* TStopwatch_ctor(TStopwatch* self) => TStopwatch.Ctor(self);
-    internal static void gyq(TStopwatch* self, bool reset) => self->Start(reset);
-    internal static void gyr(TStopwatch* self) => self->Stop();
-    internal static void gys(TStopwatch* self) => self->Continue();
-    internal static double gyt(TStopwatch* self) => self->RealTime();
-    internal static double gyu(TStopwatch* self) => self->CpuTime();
-    internal static sbyte* gyw() => Classes.Class_Name("TStopwatch");
-    internal static void gyx() => Classes.Dictionary("TStopwatch");
+    internal static void TStopwatch_Start(TStopwatch* self, bool reset) => self->Start(reset);
+    internal static void TStopwatch_Stop(TStopwatch* self) => self->Stop();
+    internal static void TStopwatch_Continue(TStopwatch* self) => self->Continue();
+    internal static double TStopwatch_RealTime(TStopwatch* self) => self->RealTime();
+    internal static double TStopwatch_CpuTime(TStopwatch* self) => self->CpuTime();
+    internal static sbyte* TStopwatch_Class_Name() => Classes.Class_Name("TStopwatch");
+    internal static void TStopwatch_Dictionary() => Classes.Dictionary("TStopwatch");
     internal static void gyy(TStopwatch* self, TBuffer* b) { }
-    internal static int gyz() => Classes.ImplFileLine("TStopwatch");
-    internal static sbyte* gza() => Classes.ImplFileName("TStopwatch");
+    internal static int TStopwatch_ImplFileLine() => Classes.ImplFileLine("TStopwatch");
+    internal static sbyte* TStopwatch_ImplFileName() => Classes.ImplFileName("TStopwatch");
 
     // TTimeStamp
-    internal static TTimeStamp* elp(TTimeStamp* self) => TTimeStamp.Ctor(self);
-    internal static TTimeStamp* elp(TTimeStamp* self, uint year, uint month, uint day, uint hour, uint min, uint sec, uint nsec, bool isUTC, int secOffset) => TTimeStamp.Ctor(self, year, month, day, hour, min, sec, nsec, isUTC, secOffset);
-    internal static TTimeStamp* elp(TTimeStamp* self, uint date, uint time, uint nsec, bool isUTC, int secOffset) => TTimeStamp.Ctor(self, date, time, nsec, isUTC, secOffset);
-    internal static TTimeStamp* elp(TTimeStamp* self, uint tloc, bool isUTC, int secOffset, bool dosDate) => TTimeStamp.Ctor(self, tloc, isUTC, secOffset, dosDate);
-    internal static void hjy(TTimeStamp* self) => self->Set();
-    internal static void hjy(TTimeStamp* self, int year, int month, int day, int hour, int min, int sec, int nsec, bool isUTC, int secOffset) => self->Set(year, month, day, hour, min, sec, nsec, isUTC, secOffset);
-    internal static void hjy(TTimeStamp* self, int date, int time, int nsec, bool isUTC, int secOffset) => self->Set(date, time, nsec, isUTC, secOffset);
-    internal static void hjy(TTimeStamp* self, uint tloc, bool isUTC, int secOffset, bool dosDate) => self->Set(tloc, isUTC, secOffset, dosDate);
-    internal static sbyte* hjz(TTimeStamp* self, sbyte* option) => self->AsString(option);
-    internal static void hka(TTimeStamp* self, TTimeStamp* ts) => self->Copy(ts);
-    internal static uint hkb(TTimeStamp* self, bool inUTC, int secOffset, uint* year, uint* month, uint* day) => self->GetDate(inUTC, secOffset, year, month, day);
-    internal static uint hkc(TTimeStamp* self, bool inUTC, int secOffset, uint* hour, uint* min, uint* sec) => self->GetTime(inUTC, secOffset, hour, min, sec);
-    internal static int hkd(TTimeStamp* self, bool inUTC, int secOffset) => self->GetDayOfYear(inUTC, secOffset);
-    internal static int hkd(int day, int month, int year) => TTimeStamp.GetDayOfYear(day, month, year);
-    internal static int hke(TTimeStamp* self, bool inUTC, int secOffset) => self->GetDayOfWeek(inUTC, secOffset);
-    internal static int hke(int day, int month, int year) => TTimeStamp.GetDayOfWeek(day, month, year);
-    internal static int hkf(TTimeStamp* self, bool inUTC, int secOffset) => self->GetMonth(inUTC, secOffset);
-    internal static int hkg(TTimeStamp* self, bool inUTC, int secOffset) => self->GetWeek(inUTC, secOffset);
-    internal static int hkg(int day, int month, int year) => TTimeStamp.GetWeek(day, month, year);
-    internal static bool hkh(TTimeStamp* self, bool inUTC, int secOffset) => self->IsLeapYear(inUTC, secOffset);
-    internal static bool hkh(int year) => TTimeStamp.IsLeapYear(year);
-    internal static void hki(TTimeStamp* self, TTimeStamp* offset) => self->Add(offset);
-    internal static void hkj(TTimeStamp* self, sbyte* option) => self->Print(option);
-    internal static int hkk() => TTimeStamp.GetZoneOffset();
-    internal static sbyte* hkm() => Classes.Class_Name("TTimeStamp");
-    internal static void hkn() => Classes.Dictionary("TTimeStamp");
+    internal static TTimeStamp* TTimeStamp_Ctor(TTimeStamp* self) => TTimeStamp.Ctor(self);
+    internal static TTimeStamp* TTimeStamp_Ctor(TTimeStamp* self, uint year, uint month, uint day, uint hour, uint min, uint sec, uint nsec, bool isUTC, int secOffset) => TTimeStamp.Ctor(self, year, month, day, hour, min, sec, nsec, isUTC, secOffset);
+    internal static TTimeStamp* TTimeStamp_Ctor(TTimeStamp* self, uint date, uint time, uint nsec, bool isUTC, int secOffset) => TTimeStamp.Ctor(self, date, time, nsec, isUTC, secOffset);
+    internal static TTimeStamp* TTimeStamp_Ctor(TTimeStamp* self, uint tloc, bool isUTC, int secOffset, bool dosDate) => TTimeStamp.Ctor(self, tloc, isUTC, secOffset, dosDate);
+    internal static void TTimeStamp_Set(TTimeStamp* self) => self->Set();
+    internal static void TTimeStamp_Set(TTimeStamp* self, int year, int month, int day, int hour, int min, int sec, int nsec, bool isUTC, int secOffset) => self->Set(year, month, day, hour, min, sec, nsec, isUTC, secOffset);
+    internal static void TTimeStamp_Set(TTimeStamp* self, int date, int time, int nsec, bool isUTC, int secOffset) => self->Set(date, time, nsec, isUTC, secOffset);
+    internal static void TTimeStamp_Set(TTimeStamp* self, uint tloc, bool isUTC, int secOffset, bool dosDate) => self->Set(tloc, isUTC, secOffset, dosDate);
+    internal static sbyte* TTimeStamp_AsString(TTimeStamp* self, sbyte* option) => self->AsString(option);
+    internal static void TTimeStamp_Copy(TTimeStamp* self, TTimeStamp* ts) => self->Copy(ts);
+    internal static uint TTimeStamp_GetDate(TTimeStamp* self, bool inUTC, int secOffset, uint* year, uint* month, uint* day) => self->GetDate(inUTC, secOffset, year, month, day);
+    internal static uint TTimeStamp_GetTime(TTimeStamp* self, bool inUTC, int secOffset, uint* hour, uint* min, uint* sec) => self->GetTime(inUTC, secOffset, hour, min, sec);
+    internal static int TTimeStamp_GetDayOfYear(TTimeStamp* self, bool inUTC, int secOffset) => self->GetDayOfYear(inUTC, secOffset);
+    internal static int TTimeStamp_GetDayOfYear(int day, int month, int year) => TTimeStamp.GetDayOfYear(day, month, year);
+    internal static int TTimeStamp_GetDayOfWeek(TTimeStamp* self, bool inUTC, int secOffset) => self->GetDayOfWeek(inUTC, secOffset);
+    internal static int TTimeStamp_GetDayOfWeek(int day, int month, int year) => TTimeStamp.GetDayOfWeek(day, month, year);
+    internal static int TTimeStamp_GetMonth(TTimeStamp* self, bool inUTC, int secOffset) => self->GetMonth(inUTC, secOffset);
+    internal static int TTimeStamp_GetWeek(TTimeStamp* self, bool inUTC, int secOffset) => self->GetWeek(inUTC, secOffset);
+    internal static int TTimeStamp_GetWeek(int day, int month, int year) => TTimeStamp.GetWeek(day, month, year);
+    internal static bool TTimeStamp_IsLeapYear(TTimeStamp* self, bool inUTC, int secOffset) => self->IsLeapYear(inUTC, secOffset);
+    internal static bool TTimeStamp_IsLeapYear(int year) => TTimeStamp.IsLeapYear(year);
+    internal static void TTimeStamp_Add(TTimeStamp* self, TTimeStamp* offset) => self->Add(offset);
+    internal static void TTimeStamp_Print(TTimeStamp* self, sbyte* option) => self->Print(option);
+    internal static int TTimeStamp_GetZoneOffset() => TTimeStamp.GetZoneOffset();
+    internal static sbyte* TTimeStamp_Class_Name() => Classes.Class_Name("TTimeStamp");
+    internal static void TTimeStamp_Dictionary() => Classes.Dictionary("TTimeStamp");
     internal static void hko(TTimeStamp* self, TBuffer* b) { }
-    internal static int hkp() => Classes.ImplFileLine("TTimeStamp");
-    internal static sbyte* hkq() => Classes.ImplFileName("TTimeStamp");
+    internal static int TTimeStamp_ImplFileLine() => Classes.ImplFileLine("TTimeStamp");
+    internal static sbyte* TTimeStamp_ImplFileName() => Classes.ImplFileName("TTimeStamp");
 
     // TEnv and TEnvRec (the FromHeaders "TClass_Method_NNN" names; the int results are C++ Bool_t)
     internal static void** __imp_gEnv => (void**)TEnv.gEnv;
@@ -420,26 +412,26 @@ internal static unsafe class Module1
     internal static sbyte* had(TStreamerElement* self) => self->GetTypeNameBasic();
 
     // class statics of the streamer kinds (LibCoreWrapper)
-    internal static sbyte* haf() => Classes.Class_Name("TStreamerArtificial");
-    internal static void hag() => Classes.Dictionary("TStreamerArtificial");
+    internal static sbyte* TStreamerArtificial_Class_Name() => Classes.Class_Name("TStreamerArtificial");
+    internal static void TStreamerArtificial_Dictionary() => Classes.Dictionary("TStreamerArtificial");
     internal static void hah(TStreamerArtificial* self, TBuffer* b) { }
-    internal static int hai() => Classes.ImplFileLine("TStreamerArtificial");
-    internal static sbyte* haj() => Classes.ImplFileName("TStreamerArtificial");
-    internal static sbyte* gus() => Classes.Class_Name("TStreamerSTL");
-    internal static void gut() => Classes.Dictionary("TStreamerSTL");
+    internal static int TStreamerArtificial_ImplFileLine() => Classes.ImplFileLine("TStreamerArtificial");
+    internal static sbyte* TStreamerArtificial_ImplFileName() => Classes.ImplFileName("TStreamerArtificial");
+    internal static sbyte* TStreamerSTL_Class_Name() => Classes.Class_Name("TStreamerSTL");
+    internal static void TStreamerSTL_Dictionary() => Classes.Dictionary("TStreamerSTL");
     internal static void guu(TStreamerSTL* self, TBuffer* b) { }
-    internal static int guv() => Classes.ImplFileLine("TStreamerSTL");
-    internal static sbyte* guw() => Classes.ImplFileName("TStreamerSTL");
-    internal static sbyte* guz() => Classes.Class_Name("TStreamerSTLstring");
-    internal static void gva() => Classes.Dictionary("TStreamerSTLstring");
+    internal static int TStreamerSTL_ImplFileLine() => Classes.ImplFileLine("TStreamerSTL");
+    internal static sbyte* TStreamerSTL_ImplFileName() => Classes.ImplFileName("TStreamerSTL");
+    internal static sbyte* TStreamerSTLstring_Class_Name() => Classes.Class_Name("TStreamerSTLstring");
+    internal static void TStreamerSTLstring_Dictionary() => Classes.Dictionary("TStreamerSTLstring");
     internal static void gvb(TStreamerSTLstring* self, TBuffer* b) { }
-    internal static int gvc() => Classes.ImplFileLine("TStreamerSTLstring");
-    internal static sbyte* gvd() => Classes.ImplFileName("TStreamerSTLstring");
-    internal static sbyte* gvg() => Classes.Class_Name("TStreamerString");
-    internal static void gvh() => Classes.Dictionary("TStreamerString");
+    internal static int TStreamerSTLstring_ImplFileLine() => Classes.ImplFileLine("TStreamerSTLstring");
+    internal static sbyte* TStreamerSTLstring_ImplFileName() => Classes.ImplFileName("TStreamerSTLstring");
+    internal static sbyte* TStreamerString_Class_Name() => Classes.Class_Name("TStreamerString");
+    internal static void TStreamerString_Dictionary() => Classes.Dictionary("TStreamerString");
     internal static void gvi(TStreamerString* self, TBuffer* b) { }
-    internal static int gvj() => Classes.ImplFileLine("TStreamerString");
-    internal static sbyte* gvk() => Classes.ImplFileName("TStreamerString");
+    internal static int TStreamerString_ImplFileLine() => Classes.ImplFileLine("TStreamerString");
+    internal static sbyte* TStreamerString_ImplFileName() => Classes.ImplFileName("TStreamerString");
 
     // descriptive names (src/ROOTNET/NTStreamerBasicType, NTStreamerLoop)
     internal static void NTObject_AbstractMethod_1760_05(TObject* self, sbyte* method) => self->AbstractMethod(method);

@@ -62,7 +62,7 @@ tmp_method.Dispose();
 ///
 /// </remarks>
 public static unsafe string Class_Name() {
-   return new string(Module1.gbd());
+   return new string(Module1.TGlobal_Class_Name());
 }
 /// <remarks>
 ///  Returns class version identifier.
@@ -79,39 +79,39 @@ public static int DeclFileLine() {
    return 47;
 }
 public static void Dictionary() {
-   Module1.gbe();
+   Module1.TGlobal_Dictionary();
 }
 public virtual unsafe int GetArrayDim() {
-   return Module1.gax(_instance);
+   return Module1.TGlobal_GetArrayDim(_instance);
 }
 public static int GetDtorOnly() {
    return Module1.eyo();
 }
 public virtual unsafe string GetFullTypeName() {
-   return new string(Module1.gbb(_instance));
+   return new string(Module1.TGlobal_GetFullTypeName(_instance));
 }
 public virtual unsafe int GetMaxIndex( int dim) {
-   return Module1.gay(_instance,dim);
+   return Module1.TGlobal_GetMaxIndex(_instance,dim);
 }
 public static bool GetObjectStat() {
    return Module1.eyq();
 }
 public virtual unsafe string GetTypeName() {
-   return new string(Module1.gba(_instance));
+   return new string(Module1.TGlobal_GetTypeName(_instance));
 }
 /// <remarks>
 ///  Return the current object implementation file line number.
 ///
 /// </remarks>
 public static int ImplFileLine() {
-   return Module1.gbg();
+   return Module1.TGlobal_ImplFileLine();
 }
 /// <remarks>
 ///  Returns the current object implementation file name.
 ///
 /// </remarks>
 public static unsafe string ImplFileName() {
-   return new string(Module1.gbh());
+   return new string(Module1.TGlobal_ImplFileName());
 }
 /// <remarks>
 ///  Invert bit f.
@@ -239,7 +239,7 @@ return (((TObject*)_instance)->fBits & (int)f);
 
 public virtual unsafe int ArrayDim {get
 {
-return Module1.gax(_instance);
+return Module1.TGlobal_GetArrayDim(_instance);
 }
 }
 
@@ -251,7 +251,7 @@ public virtual unsafe uint Bit {set
 
 public virtual unsafe string FullTypeName {get
 {
-return new string(Module1.gbb(_instance));
+return new string(Module1.TGlobal_GetFullTypeName(_instance));
 }
 }
 
@@ -267,7 +267,7 @@ Module1.eyr(value);
 
 public virtual unsafe string TypeName {get
 {
-return new string(Module1.gba(_instance));
+return new string(Module1.TGlobal_GetTypeName(_instance));
 }
 }
 
@@ -381,7 +381,7 @@ tmp_method.Dispose();
 ///
 /// </remarks>
 public static unsafe string Class_Name() {
-   return new string(Module1.gbj());
+   return new string(Module1.TGuiFactory_Class_Name());
 }
 /// <remarks>
 ///  Returns class version identifier.
@@ -398,7 +398,7 @@ public static int DeclFileLine() {
    return 65;
 }
 public static void Dictionary() {
-   Module1.gbk();
+   Module1.TGuiFactory_Dictionary();
 }
 public static int GetDtorOnly() {
    return Module1.eyo();
@@ -411,14 +411,14 @@ public static bool GetObjectStat() {
 ///
 /// </remarks>
 public static int ImplFileLine() {
-   return Module1.gbm();
+   return Module1.TGuiFactory_ImplFileLine();
 }
 /// <remarks>
 ///  Returns the current object implementation file name.
 ///
 /// </remarks>
 public static unsafe string ImplFileName() {
-   return new string(Module1.gbn());
+   return new string(Module1.TGuiFactory_ImplFileName());
 }
 /// <remarks>
 ///  Invert bit f.
@@ -587,7 +587,7 @@ public virtual unsafe int GetRawCPPPointer() {
 ///
 /// </remarks>
 public static unsafe string Class_Name() {
-   return new string(Module1.gdd());
+   return new string(Module1.TInspectorImp_Class_Name());
 }
 /// <remarks>
 ///  Returns class version identifier.
@@ -604,21 +604,21 @@ public static int DeclFileLine() {
    return 42;
 }
 public static void Dictionary() {
-   Module1.gde();
+   Module1.TInspectorImp_Dictionary();
 }
 /// <remarks>
 ///  Return the current object implementation file line number.
 ///
 /// </remarks>
 public static int ImplFileLine() {
-   return Module1.gdg();
+   return Module1.TInspectorImp_ImplFileLine();
 }
 /// <remarks>
 ///  Returns the current object implementation file name.
 ///
 /// </remarks>
 public static unsafe string ImplFileName() {
-   return new string(Module1.gdh());
+   return new string(Module1.TInspectorImp_ImplFileName());
 }
 public virtual unsafe void StreamerNVirtual( ROOTNET.Interface.NTBuffer b) {
 TBuffer *tmp_b = null;
@@ -746,7 +746,7 @@ if ( obj1 == null )
 tmp_obj1 = (TObject*)0 ;
 else
 tmp_obj1 = obj1.CPP_Instance_TObject();
-Module1.fjg((TCollection*)_instance ,tmp_obj1);
+Module1.TCollection_AddVector((TCollection*)_instance ,tmp_obj1);
 
 }
 /// <remarks>
@@ -762,7 +762,7 @@ if ( cl == null )
 tmp_cl = (TClass*)0 ;
 else
 tmp_cl = cl.CPP_Instance_TClass();
-return Module1.fjh((TCollection*)_instance ,tmp_cl);
+return Module1.TCollection_AssertClass((TCollection*)_instance ,tmp_cl);
 }
 /// <remarks>
 ///  Return average number of collisions.
@@ -785,7 +785,7 @@ return _instance->fCapacity;
 ///
 /// </remarks>
 public static unsafe string Class_Name() {
-   return new string(Module1.gce());
+   return new string(Module1.THashTable_Class_Name());
 }
 /// <remarks>
 ///  Returns class version identifier.
@@ -805,7 +805,7 @@ if ( obj == null )
 tmp_obj = (TObject*)0 ;
 else
 tmp_obj = obj.CPP_Instance_TObject();
-return Module1.gbz(_instance ,tmp_obj);
+return Module1.THashTable_Collisions(_instance ,tmp_obj);
 }
 /// <remarks>
 ///  Return number of collisions.
@@ -816,7 +816,7 @@ NetStringToConstCPP tmp_name = null;
 int out_result;
 try {
 tmp_name = new NetStringToConstCPP(name);
-out_result = Module1.gbz(_instance ,tmp_name.op_Implicit());
+out_result = Module1.THashTable_Collisions(_instance ,tmp_name.op_Implicit());
 }
 finally {
 if (tmp_name!= null)
@@ -834,7 +834,7 @@ public static int DeclFileLine() {
    return 79;
 }
 public static void Dictionary() {
-   Module1.gcf();
+   Module1.THashTable_Dictionary();
 }
 public static void EmptyGarbageCollection() {
    Module1.fjo();
@@ -857,14 +857,14 @@ return _instance->fRehash;
 ///
 /// </remarks>
 public static int ImplFileLine() {
-   return Module1.gch();
+   return Module1.THashTable_ImplFileLine();
 }
 /// <remarks>
 ///  Returns the current object implementation file name.
 ///
 /// </remarks>
 public static unsafe string ImplFileName() {
-   return new string(Module1.gci());
+   return new string(Module1.THashTable_ImplFileName());
 }
 /// <remarks>
 ///  Invert bit f.
@@ -888,7 +888,7 @@ if ( obj == null )
 tmp_obj = (TObject*)0 ;
 else
 tmp_obj = obj.CPP_Instance_TObject();
-out_result = Module1.fjj((TCollection*)_instance ,tmp_where.op_Implicit() ,tmp_obj);
+out_result = Module1.TCollection_IsArgNull((TCollection*)_instance ,tmp_where.op_Implicit() ,tmp_obj);
 }
 finally {
 if (tmp_where!= null)
@@ -967,10 +967,10 @@ tmp_removedFromVers.Dispose();
 
 }
 public virtual unsafe void Rehash( int newCapacity,  bool checkObjValidity) {
-Module1.gcb(_instance ,newCapacity ,checkObjValidity);
+Module1.THashTable_Rehash(_instance ,newCapacity ,checkObjValidity);
 }
 public virtual unsafe void Rehash( int newCapacity) {
-Module1.gcb(_instance ,newCapacity ,true);
+Module1.THashTable_Rehash(_instance ,newCapacity ,true);
 
 }
 /// <remarks>
@@ -997,7 +997,7 @@ p->fBits |= (int)(f & 0xFFFFFF);
 
 }
 public virtual unsafe void SetCurrentCollection() {
-Module1.fjk((TCollection*)_instance );
+Module1.TCollection_SetCurrentCollection((TCollection*)_instance );
 }
 public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
 Module1.eyp(obj.CPP_Instance_TObject() );

@@ -62,7 +62,7 @@ namespace ROOTNET
         ///</summary>
         public static new unsafe String Class_Name()
         {
-            return new String(Module1.faf());   
+            return new String(Module1.TApplicationImp_Class_Name());   
         }
 
 
@@ -86,7 +86,7 @@ namespace ROOTNET
 
         public static void Dictionary()
         {
-              Module1.fag();   
+              Module1.TApplicationImp_Dictionary();   
         }
 
 
@@ -95,7 +95,7 @@ namespace ROOTNET
         ///</summary>
         public static Int32 ImplFileLine()
         {
-            return Module1.fai();   
+            return Module1.TApplicationImp_ImplFileLine();   
         }
 
 
@@ -104,7 +104,7 @@ namespace ROOTNET
         ///</summary>
         public static unsafe String ImplFileName()
         {
-            return new String(Module1.faj());   
+            return new String(Module1.TApplicationImp_ImplFileName());   
         }
 
 

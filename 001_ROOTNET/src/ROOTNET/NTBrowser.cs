@@ -107,7 +107,7 @@ namespace ROOTNET
         {
             using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(name))
             {
-                Module1.fid(_instance, ((void*)(obj.CPP_Instance_TObject())), null == cl ? null : cl.CPP_Instance_TClass(), _out_.op_Implicit(), check);      
+                Module1.TBrowser_Add(_instance, ((void*)(obj.CPP_Instance_TObject())), null == cl ? null : cl.CPP_Instance_TClass(), _out_.op_Implicit(), check);      
             }  
         }
 
@@ -119,7 +119,7 @@ namespace ROOTNET
         {
             using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(name))
             {
-                Module1.fid(_instance, ((void*)(obj.CPP_Instance_TObject())), null == cl ? null : cl.CPP_Instance_TClass(), _out_.op_Implicit(), -1);      
+                Module1.TBrowser_Add(_instance, ((void*)(obj.CPP_Instance_TObject())), null == cl ? null : cl.CPP_Instance_TClass(), _out_.op_Implicit(), -1);      
             }  
         }
 
@@ -128,14 +128,14 @@ namespace ROOTNET
         {
             using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(name))
             {
-                Module1.fid(_instance, null == obj ? null : obj.CPP_Instance_TObject(), _out_.op_Implicit(), check);      
+                Module1.TBrowser_Add(_instance, null == obj ? null : obj.CPP_Instance_TObject(), _out_.op_Implicit(), check);      
             }  
         }
 
 
         public virtual unsafe void Add(ROOTNET.Interface.NTObject obj, ROOTNET.Interface.NTClass cl)
         {
-              Module1.fid(_instance, ((void*)(obj.CPP_Instance_TObject())), null == cl ? null : cl.CPP_Instance_TClass(), null, -1);   
+              Module1.TBrowser_Add(_instance, ((void*)(obj.CPP_Instance_TObject())), null == cl ? null : cl.CPP_Instance_TClass(), null, -1);   
         }
 
 
@@ -143,38 +143,38 @@ namespace ROOTNET
         {
             using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(name))
             {
-                Module1.fid(_instance, null == obj ? null : obj.CPP_Instance_TObject(), _out_.op_Implicit(), -1);      
+                Module1.TBrowser_Add(_instance, null == obj ? null : obj.CPP_Instance_TObject(), _out_.op_Implicit(), -1);      
             }  
         }
 
 
         public virtual unsafe void Add(ROOTNET.Interface.NTObject obj)
         {
-              Module1.fid(_instance, null == obj ? null : obj.CPP_Instance_TObject(), null, -1);   
+              Module1.TBrowser_Add(_instance, null == obj ? null : obj.CPP_Instance_TObject(), null, -1);   
         }
 
 
         public virtual unsafe void AddCheckBox(ROOTNET.Interface.NTObject obj, Boolean check)
         {
-              Module1.fie(_instance, null == obj ? null : obj.CPP_Instance_TObject(), check);   
+              Module1.TBrowser_AddCheckBox(_instance, null == obj ? null : obj.CPP_Instance_TObject(), check);   
         }
 
 
         public virtual unsafe void AddCheckBox(ROOTNET.Interface.NTObject obj)
         {
-              Module1.fie(_instance, null == obj ? null : obj.CPP_Instance_TObject(), false);   
+              Module1.TBrowser_AddCheckBox(_instance, null == obj ? null : obj.CPP_Instance_TObject(), false);   
         }
 
 
         public virtual unsafe void CheckObjectItem(ROOTNET.Interface.NTObject obj, Boolean check)
         {
-              Module1.fif(_instance, null == obj ? null : obj.CPP_Instance_TObject(), check);   
+              Module1.TBrowser_CheckObjectItem(_instance, null == obj ? null : obj.CPP_Instance_TObject(), check);   
         }
 
 
         public virtual unsafe void CheckObjectItem(ROOTNET.Interface.NTObject obj)
         {
-              Module1.fif(_instance, null == obj ? null : obj.CPP_Instance_TObject(), false);   
+              Module1.TBrowser_CheckObjectItem(_instance, null == obj ? null : obj.CPP_Instance_TObject(), false);   
         }
 
 
@@ -183,7 +183,7 @@ namespace ROOTNET
         ///</summary>
         public static new unsafe String Class_Name()
         {
-            return new String(Module1.fil());   
+            return new String(Module1.TBrowser_Class_Name());   
         }
 
 
@@ -207,13 +207,13 @@ namespace ROOTNET
 
         public static void Dictionary()
         {
-              Module1.fim();   
+              Module1.TBrowser_Dictionary();   
         }
 
 
         public virtual unsafe void ExecuteDefaultAction(ROOTNET.Interface.NTObject obj)
         {
-              Module1.fih(_instance, null == obj ? null : obj.CPP_Instance_TObject());   
+              Module1.TBrowser_ExecuteDefaultAction(_instance, null == obj ? null : obj.CPP_Instance_TObject());   
         }
 
 
@@ -266,7 +266,7 @@ namespace ROOTNET
         ///</summary>
         public static Int32 ImplFileLine()
         {
-            return Module1.fio();   
+            return Module1.TBrowser_ImplFileLine();   
         }
 
 
@@ -275,7 +275,7 @@ namespace ROOTNET
         ///</summary>
         public static unsafe String ImplFileName()
         {
-            return new String(Module1.fip());   
+            return new String(Module1.TBrowser_ImplFileName());   
         }
 
 
@@ -344,13 +344,13 @@ namespace ROOTNET
 
         public virtual unsafe void Refresh()
         {
-            Module1.fii(_instance);   
+            Module1.TBrowser_Refresh(_instance);   
         }
 
 
         public virtual unsafe void RemoveCheckBox(ROOTNET.Interface.NTObject obj)
         {
-              Module1.fig(_instance, null == obj ? null : obj.CPP_Instance_TObject());   
+              Module1.TBrowser_RemoveCheckBox(_instance, null == obj ? null : obj.CPP_Instance_TObject());   
         }
 
 
@@ -417,7 +417,7 @@ namespace ROOTNET
 
         public virtual unsafe void SetSelected(ROOTNET.Interface.NTObject clickedObject)
         {
-              Module1.fij(_instance, null == clickedObject ? null : clickedObject.CPP_Instance_TObject());   
+              Module1.TBrowser_SetSelected(_instance, null == clickedObject ? null : clickedObject.CPP_Instance_TObject());   
         }
 
 
@@ -546,7 +546,7 @@ namespace ROOTNET
             }
             set {
             
-            Module1.fij(_instance, null == value ? null : value.CPP_Instance_TObject());   
+            Module1.TBrowser_SetSelected(_instance, null == value ? null : value.CPP_Instance_TObject());   
             }
         }
 

@@ -54,49 +54,49 @@ namespace ROOTNET {
         }
 
         public virtual unsafe int Add(ROOTNET.Interface.NTFileInfo info) {
-            return Module1.fwx(this._instance, info == null ? null : info.CPP_Instance_TFileInfo());
+            return Module1.TFileCollection_Add(this._instance, info == null ? null : info.CPP_Instance_TFileInfo());
         }
 
         public virtual unsafe int Add(ROOTNET.Interface.NTFileCollection coll) {
-            return Module1.fwx(this._instance, coll == null ? null : coll.CPP_Instance_TFileCollection());
+            return Module1.TFileCollection_Add(this._instance, coll == null ? null : coll.CPP_Instance_TFileCollection());
         }
 
         public virtual unsafe int Add(String path) {
             using(var pathTemporaryCStr = new NetStringToConstCPP(path)) {
-                return Module1.fwx(this._instance, pathTemporaryCStr.op_Implicit());
+                return Module1.TFileCollection_Add(this._instance, pathTemporaryCStr.op_Implicit());
             }
         }
 
         public virtual unsafe int AddFromFile(String file, int nfiles, int firstfile) {
             using(var fileTemporaryCStr = new NetStringToConstCPP(file)) {
-                return Module1.fwy(this._instance, fileTemporaryCStr.op_Implicit(), nfiles, firstfile);
+                return Module1.TFileCollection_AddFromFile(this._instance, fileTemporaryCStr.op_Implicit(), nfiles, firstfile);
             }
         }
 
         public virtual unsafe int AddFromFile(String file, int nfiles) {
             using(var fileTemporaryCStr = new NetStringToConstCPP(file)) {
-                return Module1.fwy(this._instance, fileTemporaryCStr.op_Implicit(), nfiles, 1);
+                return Module1.TFileCollection_AddFromFile(this._instance, fileTemporaryCStr.op_Implicit(), nfiles, 1);
             }
         }
 
         public virtual unsafe int AddFromFile(String file) {
             using(var fileTemporaryCStr = new NetStringToConstCPP(file)) {
-                return Module1.fwy(this._instance, fileTemporaryCStr.op_Implicit(), -1, 1);
+                return Module1.TFileCollection_AddFromFile(this._instance, fileTemporaryCStr.op_Implicit(), -1, 1);
             }
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool AddMetaData(ROOTNET.Interface.NTObject meta) {
-            return Module1.fxl(this._instance, meta == null ? null : meta.CPP_Instance_TObject());
+            return Module1.TFileCollection_AddMetaData(this._instance, meta == null ? null : meta.CPP_Instance_TObject());
         }
 
-        public static unsafe String Class_Name() { return new String(Module1.fxr()); }
+        public static unsafe String Class_Name() { return new String(Module1.TFileCollection_Class_Name()); }
 
         public static short Class_Version() { return 3; }
 
         public static int DeclFileLine() { return 109; }
 
-        public static void Dictionary() { Module1.fxs(); }
+        public static void Dictionary() { Module1.TFileCollection_Dictionary(); }
 
         public virtual unsafe float GetCorruptedPercentage() {
             double x;
@@ -111,7 +111,7 @@ namespace ROOTNET {
             return (float) x;
         }
 
-        public virtual unsafe String GetDefaultTreeName() { return new String(Module1.fxh(this._instance)); }
+        public virtual unsafe String GetDefaultTreeName() { return new String(Module1.TFileCollection_GetDefaultTreeName(this._instance)); }
 
         public static int GetDtorOnly() { return Module1.eyo(); }
 
@@ -149,7 +149,7 @@ namespace ROOTNET {
 
         public virtual unsafe long GetTotalEntries(String tree) {
             using(var treeTemporaryCStr = new NetStringToConstCPP(tree)) {
-                return Module1.fxi(this._instance, treeTemporaryCStr.op_Implicit());
+                return Module1.TFileCollection_GetTotalEntries(this._instance, treeTemporaryCStr.op_Implicit());
             }
         }
 
@@ -157,9 +157,9 @@ namespace ROOTNET {
             return *(long*) (((sbyte*) this._instance) + 72L);
         }
 
-        public static int ImplFileLine() { return Module1.fxu(); }
+        public static int ImplFileLine() { return Module1.TFileCollection_ImplFileLine(); }
 
-        public static unsafe String ImplFileName() { return new String(Module1.fxv()); }
+        public static unsafe String ImplFileName() { return new String(Module1.TFileCollection_ImplFileName()); }
 
         public virtual unsafe void InvertBit(uint f) {
             int* __unmanaged = (int*) ((TObject*) this._instance);
@@ -183,7 +183,7 @@ namespace ROOTNET {
         }
 
         public virtual unsafe long Merge(ROOTNET.Interface.NTCollection list) {
-            return Module1.fxa(this._instance, list == null ? null : list.CPP_Instance_TCollection());
+            return Module1.TFileCollection_Merge(this._instance, list == null ? null : list.CPP_Instance_TCollection());
         }
 
         public virtual unsafe void Obsolete(String method, String asOfVers, String removedFromVers) {
@@ -193,17 +193,17 @@ namespace ROOTNET {
         }
 
         public virtual unsafe int RemoveDuplicates() {
-            return Module1.fxb(this._instance);
+            return Module1.TFileCollection_RemoveDuplicates(this._instance);
         }
 
         public virtual unsafe void RemoveMetaData(String meta) {
             using(var metaTemporaryCStr = new NetStringToConstCPP(meta)) {
-                Module1.fxm(this._instance, metaTemporaryCStr.op_Implicit());
+                Module1.TFileCollection_RemoveMetaData(this._instance, metaTemporaryCStr.op_Implicit());
             }
         }
 
         public virtual unsafe void RemoveMetaData() {
-            Module1.fxm(this._instance, null);
+            Module1.TFileCollection_RemoveMetaData(this._instance, null);
         }
 
         public virtual unsafe void ResetBit(uint f) {
@@ -212,12 +212,12 @@ namespace ROOTNET {
         }
 
         public virtual unsafe void ResetBitAll(uint f) {
-            Module1.fxg(this._instance, f);
+            Module1.TFileCollection_ResetBitAll(this._instance, f);
         }
 
         public virtual unsafe void SetAnchor(String anchor) {
             using(var anchorTemporaryCStr = new NetStringToConstCPP(anchor)) {
-                Module1.fxe(this._instance, anchorTemporaryCStr.op_Implicit());
+                Module1.TFileCollection_SetAnchor(this._instance, anchorTemporaryCStr.op_Implicit());
             }
         }
 
@@ -231,12 +231,12 @@ namespace ROOTNET {
         }
 
         public virtual unsafe void SetBitAll(uint f) {
-            Module1.fxf(this._instance, f);
+            Module1.TFileCollection_SetBitAll(this._instance, f);
         }
 
         public virtual unsafe void SetDefaultMetaData(String meta) {
             using(var metaTemporaryCStr = new NetStringToConstCPP(meta)) {
-                Module1.fxk(this._instance, metaTemporaryCStr.op_Implicit());
+                Module1.TFileCollection_SetDefaultMetaData(this._instance, metaTemporaryCStr.op_Implicit());
             }
         }
 
@@ -259,11 +259,11 @@ namespace ROOTNET {
         }
 
         public virtual unsafe void Sort() {
-            Module1.fxd(this._instance);
+            Module1.TFileCollection_Sort(this._instance);
         }
 
         public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-            Module1.fxt(this._instance, b == null ? null : b.CPP_Instance_TBuffer());
+            Module1.TFileCollection_StreamerNVirtual(this._instance, b == null ? null : b.CPP_Instance_TBuffer());
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
@@ -283,15 +283,15 @@ namespace ROOTNET {
         }
 
         public virtual unsafe int Update(long avgsize) {
-            return Module1.fxc(this._instance, avgsize);
+            return Module1.TFileCollection_Update(this._instance, avgsize);
         }
 
         public virtual unsafe int Update() {
-            return Module1.fxc(this._instance, -1L);
+            return Module1.TFileCollection_Update(this._instance, -1L);
         }
 
         public virtual unsafe String Anchor { set { using(var anchorTemporaryCStr = new NetStringToConstCPP(value)) {
-                        Module1.fxe(_instance, anchorTemporaryCStr.op_Implicit());
+                        Module1.TFileCollection_SetAnchor(_instance, anchorTemporaryCStr.op_Implicit());
                     } } }
         public virtual unsafe uint Bit {
             set {
@@ -299,7 +299,7 @@ namespace ROOTNET {
                 p[2] = p[2] | ((int) value & 0x00ffffff);
             }
         }
-        public virtual unsafe uint BitAll { set { Module1.fxf(_instance, value); } }
+        public virtual unsafe uint BitAll { set { Module1.TFileCollection_SetBitAll(_instance, value); } }
         public virtual unsafe float CorruptedPercentage {
             get {
                 double x;
@@ -317,11 +317,11 @@ namespace ROOTNET {
         }
         public virtual unsafe String DefaultMetaData { set {
                 using(var metaTemporaryCStr = new NetStringToConstCPP(value)) {
-                    Module1.fxk(_instance, metaTemporaryCStr.op_Implicit());
+                    Module1.TFileCollection_SetDefaultMetaData(_instance, metaTemporaryCStr.op_Implicit());
                 } } }
         public virtual unsafe String DefaultTreeName {
             get {
-                return new String(Module1.fxh(_instance));
+                return new String(Module1.TFileCollection_GetDefaultTreeName(_instance));
             }
             set {
                 using(var treeNameTemporaryCStr = new NetStringToConstCPP(value)) {

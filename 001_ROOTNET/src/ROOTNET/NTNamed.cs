@@ -97,7 +97,7 @@ namespace ROOTNET
         ///</summary>
         public static new unsafe String Class_Name()
         {
-            return new String(Module1.gje());   
+            return new String(Module1.TNamed_Class_Name());   
         }
 
 
@@ -121,7 +121,7 @@ namespace ROOTNET
 
         public static void Dictionary()
         {
-              Module1.gjf();   
+              Module1.TNamed_Dictionary();   
         }
 
 
@@ -148,7 +148,7 @@ namespace ROOTNET
         ///</summary>
         public static Int32 ImplFileLine()
         {
-            return Module1.gjh();   
+            return Module1.TNamed_ImplFileLine();   
         }
 
 
@@ -157,7 +157,7 @@ namespace ROOTNET
         ///</summary>
         public static unsafe String ImplFileName()
         {
-            return new String(Module1.gji());   
+            return new String(Module1.TNamed_ImplFileName());   
         }
 
 

@@ -114,7 +114,7 @@ namespace ROOTNET {
         ///
         public virtual void AddImplFile (string filename, int line) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(filename)) {
-            libCoreWrapperMangled.flm(
+            libCoreWrapperMangled.TClass_AddImplFile(
             (TClass*)((byte*) _instance + TClassOffset),
             
             arg0.op_Implicit(), 
@@ -163,7 +163,7 @@ namespace ROOTNET {
         ///
         public virtual void AddRef (ROOTNET.Interface.NTClassRef @ref) {
           
-          libCoreWrapperMangled.fln(
+          libCoreWrapperMangled.TClass_AddRef(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TClassRef*)(@ref == null ? null : @ref.CPP_Instance_TClassRef())
@@ -183,7 +183,7 @@ namespace ROOTNET {
         public static bool AddRule (string rule) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(rule)) {
             return 
-            libCoreWrapperMangled.flo(
+            libCoreWrapperMangled.TClass_AddRule(
             arg0.op_Implicit()
             );
           }
@@ -196,7 +196,7 @@ namespace ROOTNET {
 
         public virtual void AdoptMemberStreamer (string name, ROOTNET.Interface.NTMemberStreamer strm) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(name)) {
-            libCoreWrapperMangled.fnz(
+            libCoreWrapperMangled.TClass_AdoptMemberStreamer(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
             arg0.op_Implicit()
@@ -213,7 +213,7 @@ namespace ROOTNET {
 
         public virtual void AdoptStreamer (ROOTNET.Interface.NTClassStreamer strm) {
           
-          libCoreWrapperMangled.fny(
+          libCoreWrapperMangled.TClass_AdoptStreamer(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TClassStreamer*)(strm == null ? null : strm.CPP_Instance_TClassStreamer())
@@ -229,7 +229,7 @@ namespace ROOTNET {
         /// Return kTRUE if signals from all objects are blocked.
         /// </summary>
         public static bool AreAllSignalsBlocked () {
-          return libCoreWrapperMangled.ezo();
+          return libCoreWrapperMangled.TQObject_AreAllSignalsBlocked();
         }
 
 
@@ -254,7 +254,7 @@ namespace ROOTNET {
         ///Block signals from all objects if b is kTRUE. Returns old block status.
         ///
         public static bool BlockAllSignals (bool b) {
-          return libCoreWrapperMangled.ezp(
+          return libCoreWrapperMangled.TQObject_BlockAllSignals(
           b
             );
         }
@@ -295,7 +295,7 @@ namespace ROOTNET {
         public virtual int Browse (ROOTNET.Interface.NTObject obj, ROOTNET.Interface.NTBrowser b) {
           
           return 
-          libCoreWrapperMangled.flq(
+          libCoreWrapperMangled.TClass_Browse(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)obj.CPP_Instance_TObject(), 
@@ -310,7 +310,7 @@ namespace ROOTNET {
 
         public virtual void BuildEmulatedRealData (string name, int offset, ROOTNET.Interface.NTClass cl) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(name)) {
-            libCoreWrapperMangled.fls(
+            libCoreWrapperMangled.TClass_BuildEmulatedRealData(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
             arg0.op_Implicit(), 
@@ -338,7 +338,7 @@ namespace ROOTNET {
         ///
         public virtual void BuildRealData (ROOTNET.Interface.NTObject pointer, bool isTransient) {
           
-          libCoreWrapperMangled.flr(
+          libCoreWrapperMangled.TClass_BuildRealData(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)(pointer == null ? null : pointer.CPP_Instance_TObject()), 
@@ -358,7 +358,7 @@ namespace ROOTNET {
         ///
         public virtual void BuildRealData (ROOTNET.Interface.NTObject pointer) {
           
-          libCoreWrapperMangled.flr(
+          libCoreWrapperMangled.TClass_BuildRealData(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)(pointer == null ? null : pointer.CPP_Instance_TObject()), 
@@ -376,7 +376,7 @@ namespace ROOTNET {
         ///its base classes.
         ///
         public virtual void BuildRealData () {
-          libCoreWrapperMangled.flr(
+          libCoreWrapperMangled.TClass_BuildRealData(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           null, 
@@ -393,7 +393,7 @@ namespace ROOTNET {
         ///Compute the offset to data streamed by TObject::Streamer.
         ///
         public virtual void CalculateStreamerOffset () {
-          libCoreWrapperMangled.flt(
+          libCoreWrapperMangled.TClass_CalculateStreamerOffset(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -421,7 +421,7 @@ namespace ROOTNET {
         public virtual bool CallShowMembers (ROOTNET.Interface.NTObject obj, ROOTNET.Interface.NTMemberInspector insp, int isATObject) {
           
           return 
-          libCoreWrapperMangled.flu(
+          libCoreWrapperMangled.TClass_CallShowMembers(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)obj.CPP_Instance_TObject(), 
@@ -443,7 +443,7 @@ namespace ROOTNET {
         public virtual bool CallShowMembers (ROOTNET.Interface.NTObject obj, ROOTNET.Interface.NTMemberInspector insp) {
           
           return 
-          libCoreWrapperMangled.flu(
+          libCoreWrapperMangled.TClass_CallShowMembers(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)obj.CPP_Instance_TObject(), 
@@ -476,7 +476,7 @@ namespace ROOTNET {
         /// Return true is the data member of this class (and its subobject) can be saved separately.
         /// </summary>
         public virtual bool CanSplit () {
-          return libCoreWrapperMangled.flv(
+          return libCoreWrapperMangled.TClass_CanSplit(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -490,7 +490,7 @@ namespace ROOTNET {
         /// Return name of this class.
         /// </summary>
         public static string Class_Name () {
-          return new string(libCoreWrapperMangled.gqi());}
+          return new string(libCoreWrapperMangled.TQClass_Class_Name());}
 
 
         #endregion
@@ -518,7 +518,7 @@ namespace ROOTNET {
         ///
         public virtual void CollectClassSignalLists (ROOTNET.Interface.NTList list, ROOTNET.Interface.NTClass cls) {
           
-          libCoreWrapperMangled.ezk(
+          libCoreWrapperMangled.TQObject_CollectClassSignalLists(
           (TQObject*)((TQObject*) _instance)
           , 
           (TList*)(list == null ? null : list.CPP_Instance_TList()), 
@@ -620,7 +620,7 @@ namespace ROOTNET {
 
         public virtual void CopyCollectionProxy (ROOTNET.Interface.NTVirtualCollectionProxy arg1) {
           
-          libCoreWrapperMangled.flw(
+          libCoreWrapperMangled.TClass_CopyCollectionProxy(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TVirtualCollectionProxy*)(arg1 == null ? null : arg1.CPP_Instance_TVirtualCollectionProxy())
@@ -650,7 +650,7 @@ namespace ROOTNET {
         ///
         public virtual void DeleteArray (ROOTNET.Interface.NTObject ary, bool dtorOnly) {
           
-          libCoreWrapperMangled.foi(
+          libCoreWrapperMangled.TClass_DeleteArray(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)ary.CPP_Instance_TObject(), 
@@ -667,7 +667,7 @@ namespace ROOTNET {
         ///
         public virtual void DeleteArray (ROOTNET.Interface.NTObject ary) {
           
-          libCoreWrapperMangled.foi(
+          libCoreWrapperMangled.TClass_DeleteArray(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)ary.CPP_Instance_TObject(), 
@@ -692,7 +692,7 @@ namespace ROOTNET {
         ///
         public virtual void Destructor (ROOTNET.Interface.NTObject obj, bool dtorOnly) {
           
-          libCoreWrapperMangled.foj(
+          libCoreWrapperMangled.TClass_Destructor(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)obj.CPP_Instance_TObject(), 
@@ -709,7 +709,7 @@ namespace ROOTNET {
         ///
         public virtual void Destructor (ROOTNET.Interface.NTObject obj) {
           
-          libCoreWrapperMangled.foj(
+          libCoreWrapperMangled.TClass_Destructor(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)obj.CPP_Instance_TObject(), 
@@ -724,7 +724,7 @@ namespace ROOTNET {
         #region public static void Dictionary()
 
         public static void Dictionary () {
-          libCoreWrapperMangled.gqj();
+          libCoreWrapperMangled.TQClass_Dictionary();
         }
 
 
@@ -975,7 +975,7 @@ namespace ROOTNET {
         ///
         public virtual void Dump (ROOTNET.Interface.NTObject obj) {
           
-          libCoreWrapperMangled.flx(
+          libCoreWrapperMangled.TClass_Dump(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)obj.CPP_Instance_TObject()
@@ -1011,7 +1011,7 @@ namespace ROOTNET {
             sbyte* _local0;
             
             _local0 = arg0.op_Implicit();
-            libCoreWrapperMangled.bli(
+            libCoreWrapperMangled.TQObject_Emit(
             (TQObject*)((TQObject*) _instance), 
             _local0, 
 
@@ -1085,7 +1085,7 @@ namespace ROOTNET {
         public virtual void Emit (string signal, long param) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(signal)) {
             
-            libCoreWrapperMangled.bli(
+            libCoreWrapperMangled.TQObject_Emit(
             (TQObject*)((TQObject*) _instance), 
             arg0.op_Implicit(),
 
@@ -1121,7 +1121,7 @@ namespace ROOTNET {
             sbyte* _local0;
             
             _local0 = arg0.op_Implicit();
-            libCoreWrapperMangled.bli(
+            libCoreWrapperMangled.TQObject_Emit(
             (TQObject*)((TQObject*) _instance), 
             _local0, 
 
@@ -1138,7 +1138,7 @@ namespace ROOTNET {
         public virtual void Emit (string signal, double param) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(signal)) {
             
-            libCoreWrapperMangled.bli(
+            libCoreWrapperMangled.TQObject_Emit(
             (TQObject*)((TQObject*) _instance), 
             arg0.op_Implicit(),
 
@@ -1197,7 +1197,7 @@ namespace ROOTNET {
             
             using (ROOTNET.Utility.NetArrayToCPPUpdatableint local0=new ROOTNET.Utility.NetArrayToCPPUpdatableint(paramArr)) {
               _local0 = local0.op_Implicit();
-              libCoreWrapperMangled.bli(
+              libCoreWrapperMangled.TQObject_Emit(
               (TQObject*)((TQObject*) _instance), 
               arg0.op_Implicit(), 
 
@@ -1217,7 +1217,7 @@ namespace ROOTNET {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(signal)) {
             using (ROOTNET.Utility.NetStringToConstCPP arg1=new ROOTNET.Utility.NetStringToConstCPP(@params)) {
               
-              libCoreWrapperMangled.bli(
+              libCoreWrapperMangled.TQObject_Emit(
               (TQObject*)((TQObject*) _instance), 
               arg0.op_Implicit(),
 
@@ -1235,7 +1235,7 @@ namespace ROOTNET {
         public virtual void Emit (string signal) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(signal)) {
             
-            libCoreWrapperMangled.bli(
+            libCoreWrapperMangled.TQObject_Emit(
             (TQObject*)((TQObject*) _instance), 
             arg0.op_Implicit()
             );
@@ -1272,7 +1272,7 @@ namespace ROOTNET {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(text)) {
             
             return 
-            new string(libCoreWrapperMangled.fly(
+            new string(libCoreWrapperMangled.TClass_EscapeChars(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
 
@@ -1301,7 +1301,7 @@ namespace ROOTNET {
         public virtual int GetBaseClassOffset (ROOTNET.Interface.NTClass @base) {
           
           return 
-          libCoreWrapperMangled.fmn(
+          libCoreWrapperMangled.TClass_GetBaseClassOffset(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TClass*)(@base == null ? null : @base.CPP_Instance_TClass())
@@ -1316,7 +1316,7 @@ namespace ROOTNET {
         /// <param name="code">Provides a recomputation of the checksum</param>
         public virtual uint GetCheckSum (uint code) {
           return 
-          libCoreWrapperMangled.fmc(
+          libCoreWrapperMangled.TClass_GetCheckSum(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
 
@@ -1326,7 +1326,7 @@ namespace ROOTNET {
 
         public virtual uint GetCheckSum () {
           return 
-          libCoreWrapperMangled.fmc(
+          libCoreWrapperMangled.TClass_GetCheckSum(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           0u
@@ -1375,7 +1375,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTVirtualCollectionProxy GetCollectionProxy () {
           
           return 
-          new NTVirtualCollectionProxy(libCoreWrapperMangled.fmd(
+          new NTVirtualCollectionProxy(libCoreWrapperMangled.TClass_GetCollectionProxy(
           (TClass*)((byte*) _instance + TClassOffset)
             ))
             ;
@@ -1415,7 +1415,7 @@ namespace ROOTNET {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(membername)) {
             
             return 
-            libCoreWrapperMangled.fmg(
+            libCoreWrapperMangled.TClass_GetDataMemberOffset(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
 
@@ -1523,7 +1523,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTVirtualIsAProxy GetIsAProxy () {
           
           return 
-          new NTVirtualIsAProxy(libCoreWrapperMangled.fme(
+          new NTVirtualIsAProxy(libCoreWrapperMangled.TClass_GetIsAProxy(
           (TClass*)((byte*) _instance + TClassOffset)
             ))
             ;
@@ -1572,7 +1572,7 @@ namespace ROOTNET {
 
         public virtual void GetMenuItems (ROOTNET.Interface.NTList listitems) {
           
-          libCoreWrapperMangled.fmp(
+          libCoreWrapperMangled.TClass_GetMenuItems(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TList*)(listitems == null ? null : listitems.CPP_Instance_TList())
@@ -1588,7 +1588,7 @@ namespace ROOTNET {
         /// Return the number of data members of this class.
         /// </summary>
         public virtual int GetNdata () {
-          return libCoreWrapperMangled.fmw(
+          return libCoreWrapperMangled.TClass_GetNdata(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -1602,7 +1602,7 @@ namespace ROOTNET {
         /// Return the number of member functions in this class.
         /// </summary>
         public virtual int GetNmethods () {
-          return libCoreWrapperMangled.fmx(
+          return libCoreWrapperMangled.TClass_GetNmethods(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -1627,7 +1627,7 @@ namespace ROOTNET {
         ///returns Null if class defined in the main program.
         public virtual string GetSharedLibs () {
           return 
-          new string(libCoreWrapperMangled.fmz(
+          new string(libCoreWrapperMangled.TClass_GetSharedLibs(
           (TClass*)((byte*) _instance + TClassOffset)
             ))
             ;
@@ -1641,7 +1641,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTClassStreamer GetStreamer () {
           
           return 
-          new NTClassStreamer(libCoreWrapperMangled.fna(
+          new NTClassStreamer(libCoreWrapperMangled.TClass_GetStreamer(
           (TClass*)((byte*) _instance + TClassOffset)
             ))
             ;
@@ -1670,7 +1670,7 @@ namespace ROOTNET {
         /// Return true is there is a default constructor.
         /// </summary>
         public virtual bool HasDefaultConstructor () {
-          return libCoreWrapperMangled.fmb(
+          return libCoreWrapperMangled.TClass_HasDefaultConstructor(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -1686,7 +1686,7 @@ namespace ROOTNET {
         /// <param name="ignore">[Optional, default true]</param>
         public virtual void IgnoreTObjectStreamer (bool ignore) {
           
-          libCoreWrapperMangled.fnc(
+          libCoreWrapperMangled.TClass_IgnoreTObjectStreamer(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
 
@@ -1698,7 +1698,7 @@ namespace ROOTNET {
         /// Ignore the TObject streamer of this class.
         /// </summary>
         public virtual void IgnoreTObjectStreamer () {
-          libCoreWrapperMangled.fnc(
+          libCoreWrapperMangled.TClass_IgnoreTObjectStreamer(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
 
@@ -1712,7 +1712,7 @@ namespace ROOTNET {
         #region public static int ImplFileLine()
 
         public static int ImplFileLine () {
-          return libCoreWrapperMangled.gql(
+          return libCoreWrapperMangled.TQClass_ImplFileLine(
             );
         }
 
@@ -1722,7 +1722,7 @@ namespace ROOTNET {
         #region public static char* ImplFileName()
 
         public static string ImplFileName () {
-          return new string(libCoreWrapperMangled.gqm());}
+          return new string(libCoreWrapperMangled.TQClass_ImplFileName());}
 
 
         #endregion
@@ -1741,7 +1741,7 @@ namespace ROOTNET {
         ///
         public virtual void InterpretedShowMembers (ROOTNET.Interface.NTObject obj, ROOTNET.Interface.NTMemberInspector insp) {
           
-          libCoreWrapperMangled.fnd(
+          libCoreWrapperMangled.TClass_InterpretedShowMembers(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)obj.CPP_Instance_TObject(), 
@@ -1782,7 +1782,7 @@ namespace ROOTNET {
         #region public static ENewType IsCallingNew()
 
         public static ROOTNET.Interface.NTClass.ENewType IsCallingNew () {
-          return (ROOTNET.Interface.NTClass.ENewType) libCoreWrapperMangled.fof(
+          return (ROOTNET.Interface.NTClass.ENewType) libCoreWrapperMangled.TClass_IsCallingNew(
             );
         }
 
@@ -1797,7 +1797,7 @@ namespace ROOTNET {
         /// <param name="obj" type="void" cpp_as="void*"></param>
         public virtual bool IsFolder (ROOTNET.Interface.NTObject obj) {
           
-          return libCoreWrapperMangled.fne(
+          return libCoreWrapperMangled.TClass_IsFolder(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)obj.CPP_Instance_TObject()
@@ -1813,7 +1813,7 @@ namespace ROOTNET {
         /// Return true if the class is foreign.
         /// </summary>
         public virtual bool IsForeign () {
-          return libCoreWrapperMangled.fng(
+          return libCoreWrapperMangled.TClass_IsForeign(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -1827,7 +1827,7 @@ namespace ROOTNET {
         /// Return true if the shared library of this class is currently loaded.
         /// </summary>
         public virtual bool IsLoaded () {
-          return libCoreWrapperMangled.fnf(
+          return libCoreWrapperMangled.TClass_IsLoaded(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -1856,7 +1856,7 @@ namespace ROOTNET {
         /// Returns true if the inheritance tree starts with TObject.
         /// </summary>
         public virtual bool IsStartingWithTObject () {
-          return libCoreWrapperMangled.fnh(
+          return libCoreWrapperMangled.TClass_IsStartingWithTObject(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -1870,7 +1870,7 @@ namespace ROOTNET {
         /// Return true if the class inherits from TObject.
         /// </summary>
         public virtual bool IsTObject () {
-          return libCoreWrapperMangled.fni(
+          return libCoreWrapperMangled.TClass_IsTObject(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -1909,7 +1909,7 @@ namespace ROOTNET {
         ///Called by GetMenuItems only if fCustomMenuList==0.
         ///
         public virtual void MakeCustomMenuList () {
-          libCoreWrapperMangled.fnj(
+          libCoreWrapperMangled.TClass_MakeCustomMenuList(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -1943,7 +1943,7 @@ namespace ROOTNET {
         /// <param name="arenaTo" type="void" cpp_as="void*"></param>
         public virtual void Move (ROOTNET.Interface.NTObject arenaFrom, ROOTNET.Interface.NTObject arenaTo) {
           
-          libCoreWrapperMangled.fnk(
+          libCoreWrapperMangled.TClass_Move(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (void*)arenaFrom.CPP_Instance_TObject(), 
@@ -2002,7 +2002,7 @@ namespace ROOTNET {
         public virtual int ReadBuffer (ROOTNET.Interface.NTBuffer b, ROOTNET.Interface.NTObject pointer, int version, uint start, uint count) {
           
           return 
-          libCoreWrapperMangled.fnn(
+          libCoreWrapperMangled.TClass_ReadBuffer(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TBuffer*)(b == null ? null : b.CPP_Instance_TBuffer()), 
@@ -2018,7 +2018,7 @@ namespace ROOTNET {
         public virtual int ReadBuffer (ROOTNET.Interface.NTBuffer b, ROOTNET.Interface.NTObject pointer) {
           
           return 
-          libCoreWrapperMangled.fnn(
+          libCoreWrapperMangled.TClass_ReadBuffer(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TBuffer*)(b == null ? null : b.CPP_Instance_TBuffer()), 
@@ -2037,7 +2037,7 @@ namespace ROOTNET {
         public static unsafe int ReadRules (string filename) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(filename)) {
             return 
-            libCoreWrapperMangled.flp(
+            libCoreWrapperMangled.TClass_ReadRules(
             arg0.op_Implicit()
             );
           }
@@ -2047,7 +2047,7 @@ namespace ROOTNET {
         /// Read for a file a list of I/O customization rules for classes.
         /// </summary>
         public static int ReadRules () {
-          return libCoreWrapperMangled.flp(
+          return libCoreWrapperMangled.TClass_ReadRules(
             );
         }
 
@@ -2064,7 +2064,7 @@ namespace ROOTNET {
         ///
         public virtual void RemoveRef (ROOTNET.Interface.NTClassRef @ref) {
           
-          libCoreWrapperMangled.fkp(
+          libCoreWrapperMangled.TClass_RemoveRef(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TClassRef*)(@ref == null ? null : @ref.CPP_Instance_TClassRef())
@@ -2078,7 +2078,7 @@ namespace ROOTNET {
 
         public virtual void ReplaceWith (ROOTNET.Interface.NTClass newcl, bool recurse) {
           
-          libCoreWrapperMangled.fno(
+          libCoreWrapperMangled.TClass_ReplaceWith(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TClass*)(newcl == null ? null : newcl.CPP_Instance_TClass()), 
@@ -2089,7 +2089,7 @@ namespace ROOTNET {
 
         public virtual void ReplaceWith (ROOTNET.Interface.NTClass newcl) {
           
-          libCoreWrapperMangled.fno(
+          libCoreWrapperMangled.TClass_ReplaceWith(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TClass*)(newcl == null ? null : newcl.CPP_Instance_TClass()), 
@@ -2128,7 +2128,7 @@ namespace ROOTNET {
         /// is compared to the tagnum saved in this TClass.
         public virtual void ResetClassInfo (int tagnum) {
           
-          libCoreWrapperMangled.fnp(
+          libCoreWrapperMangled.TClass_ResetClassInfo(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
 
@@ -2160,7 +2160,7 @@ namespace ROOTNET {
         ///Reset the menu list and trigger the recomputation of the list of methods.
         ///
         public virtual void ResetMenuList () {
-          libCoreWrapperMangled.fnq(
+          libCoreWrapperMangled.TClass_ResetMenuList(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -2200,7 +2200,7 @@ namespace ROOTNET {
 
         public virtual void SetCanSplit (int splitmode) {
           
-          libCoreWrapperMangled.fns(
+          libCoreWrapperMangled.TClass_SetCanSplit(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
 
@@ -2217,7 +2217,7 @@ namespace ROOTNET {
         public virtual void SetContextMenuTitle (string title) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(title)) {
             
-            libCoreWrapperMangled.fnt(
+            libCoreWrapperMangled.TClass_SetContextMenuTitle(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
 
@@ -2234,7 +2234,7 @@ namespace ROOTNET {
         /// <param name="info" type="NTVirtualStreamerInfo" cpp_as="NTVirtualStreamerInfo*"></param>
         public virtual void SetCurrentStreamerInfo (ROOTNET.Interface.NTVirtualStreamerInfo info) {
           
-          libCoreWrapperMangled.fnu(
+          libCoreWrapperMangled.TClass_SetCurrentStreamerInfo(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TVirtualStreamerInfo*)(info == null ? null : info.CPP_Instance_TVirtualStreamerInfo())
@@ -2327,7 +2327,7 @@ namespace ROOTNET {
         /// (see also TROOT::RefreshClasses
         /// and the explanation for the autoload mechanism)
         public virtual void SetUnloaded () {
-          libCoreWrapperMangled.fnw(
+          libCoreWrapperMangled.TClass_SetUnloaded(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -2341,7 +2341,7 @@ namespace ROOTNET {
         /// Return size of object of this class.
         /// </summary>
         public virtual int Size () {
-          return libCoreWrapperMangled.fnr(
+          return libCoreWrapperMangled.TClass_Size(
           (TClass*)((byte*) _instance + TClassOffset)
             );
         }
@@ -2354,7 +2354,7 @@ namespace ROOTNET {
         /// <param name="b" type="NTBuffer" cpp_as="NTBuffer&"></param>
         public virtual void Store (ROOTNET.Interface.NTBuffer b) {
           
-          libCoreWrapperMangled.foh(
+          libCoreWrapperMangled.TClass_Store(
           (TClass*)((byte*) _instance + TClassOffset)
           , 
           (TBuffer*)(b == null ? null : b.CPP_Instance_TBuffer())
@@ -2414,7 +2414,7 @@ namespace ROOTNET {
           using (ROOTNET.Utility.NetStringToConstCPP arg2=new ROOTNET.Utility.NetStringToConstCPP(info)) {
             
             return 
-            libCoreWrapperMangled.fnx(
+            libCoreWrapperMangled.TClass_WriteBuffer(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
             (TBuffer*)(b == null ? null : b.CPP_Instance_TBuffer()), 
@@ -2455,7 +2455,7 @@ namespace ROOTNET {
         public virtual int CanSplit_GetSetProperty {
           set {
             
-            libCoreWrapperMangled.fns(
+            libCoreWrapperMangled.TClass_SetCanSplit(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
 
@@ -2474,7 +2474,7 @@ namespace ROOTNET {
           get {
             
             return 
-            libCoreWrapperMangled.fmc(
+            libCoreWrapperMangled.TClass_GetCheckSum(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
             0u
@@ -2523,7 +2523,7 @@ namespace ROOTNET {
           get {
             
             return 
-            new NTVirtualCollectionProxy(libCoreWrapperMangled.fmd(
+            new NTVirtualCollectionProxy(libCoreWrapperMangled.TClass_GetCollectionProxy(
             (TClass*)((byte*) _instance + TClassOffset)
               ))
               ;
@@ -2555,7 +2555,7 @@ namespace ROOTNET {
           set {
             using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(value)) {
               
-              libCoreWrapperMangled.fnt(
+              libCoreWrapperMangled.TClass_SetContextMenuTitle(
               (TClass*)((byte*) _instance + TClassOffset)
               , 
 
@@ -2577,7 +2577,7 @@ namespace ROOTNET {
         public virtual ROOTNET.Interface.NTVirtualStreamerInfo CurrentStreamerInfo {
           set {
             
-            libCoreWrapperMangled.fnu(
+            libCoreWrapperMangled.TClass_SetCurrentStreamerInfo(
             (TClass*)((byte*) _instance + TClassOffset)
             , 
             (TVirtualStreamerInfo*)(value == null ? null : value.CPP_Instance_TVirtualStreamerInfo())
@@ -2681,7 +2681,7 @@ namespace ROOTNET {
           get {
             
             return 
-            new NTVirtualIsAProxy(libCoreWrapperMangled.fme(
+            new NTVirtualIsAProxy(libCoreWrapperMangled.TClass_GetIsAProxy(
             (TClass*)((byte*) _instance + TClassOffset)
               ))
               ;
@@ -2738,7 +2738,7 @@ namespace ROOTNET {
         /// <value>The value of this get property</value>
         public virtual int Ndata {
           get {
-            return libCoreWrapperMangled.fmw(
+            return libCoreWrapperMangled.TClass_GetNdata(
             (TClass*)((byte*) _instance + TClassOffset)
               );
           }
@@ -2752,7 +2752,7 @@ namespace ROOTNET {
         /// <value>The value of this get property</value>
         public virtual int Nmethods {
           get {
-            return libCoreWrapperMangled.fmx(
+            return libCoreWrapperMangled.TClass_GetNmethods(
             (TClass*)((byte*) _instance + TClassOffset)
               );
           }
@@ -2783,7 +2783,7 @@ namespace ROOTNET {
         public virtual string SharedLibs {
           get {
             return 
-            new string(libCoreWrapperMangled.fmz(
+            new string(libCoreWrapperMangled.TClass_GetSharedLibs(
             (TClass*)((byte*) _instance + TClassOffset)
               ))
               ;
@@ -2817,7 +2817,7 @@ namespace ROOTNET {
           get {
             
             return 
-            new NTClassStreamer(libCoreWrapperMangled.fna(
+            new NTClassStreamer(libCoreWrapperMangled.TClass_GetStreamer(
             (TClass*)((byte*) _instance + TClassOffset)
               ))
               ;

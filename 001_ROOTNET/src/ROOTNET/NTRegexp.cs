@@ -11,7 +11,7 @@ namespace ROOTNET {
 					TRegexp* _tmp_result_479 = (TRegexp*) Module1.@new(12);
 					try {
 						if (_tmp_result_479 != null) {
-							_instance = Module1.gou(_tmp_result_479, tmp_re, wildcard);
+							_instance = Module1.TRegexp_Ctor(_tmp_result_479, tmp_re, wildcard);
 						} else {
 							_instance = (TRegexp*)0;
 						}
@@ -32,7 +32,7 @@ namespace ROOTNET {
 				TRegexp* _tmp_result_480 = (TRegexp*) Module1.@new(12);
 				try {
 					if (_tmp_result_480 != null) {
-						_instance = Module1.gou(_tmp_result_480, ___re);
+						_instance = Module1.TRegexp_Ctor(_tmp_result_480, ___re);
 					} else {
 						_instance = (TRegexp*)0;
 					}
@@ -52,7 +52,7 @@ namespace ROOTNET {
 				TRegexp* _tmp_result_481 = (TRegexp*) Module1.@new(12);
 				try {
 					if (_tmp_result_481 != null) {
-						_instance = Module1.gou(_tmp_result_481, ___re);
+						_instance = Module1.TRegexp_Ctor(_tmp_result_481, ___re);
 					} else {
 						_instance = (TRegexp*)0;
 					}
@@ -72,7 +72,7 @@ namespace ROOTNET {
 					TRegexp* _tmp_result_482 = (TRegexp*) Module1.@new(12);
 					try {
 						if (_tmp_result_482 != null) {
-							_instance = Module1.gou(_tmp_result_482, tmp_re, false);
+							_instance = Module1.TRegexp_Ctor(_tmp_result_482, tmp_re, false);
 						} else {
 							_instance = (TRegexp*)0;
 						}
@@ -100,7 +100,7 @@ namespace ROOTNET {
 			return (int)_instance;
 		}
 		public static unsafe  string Class_Name () {
-			return new string (Module1.goz());
+			return new string (Module1.TRegexp_Class_Name());
 		}
 		public static short Class_Version () {
 			return 0;
@@ -109,20 +109,20 @@ namespace ROOTNET {
 			return 61;
 		}
 		public static void Dictionary () {
-			Module1.gpa();
+			Module1.TRegexp_Dictionary();
 		}
 		public static int ImplFileLine () {
-			return Module1.gpc();
+			return Module1.TRegexp_ImplFileLine();
 		}
 		public static unsafe  string ImplFileName () {
-			return new string (Module1.gpd());
+			return new string (Module1.TRegexp_ImplFileName());
 		}
 		public virtual unsafe int Index (ROOTNET.Interface.NTString str, int[]  len, int start) {
 			TString* ___str = null;
 			if (str != null) ___str = str.CPP_Instance_TString();
 			using (ROOTNET.Utility.NativeIntArray tmp_len = new ROOTNET.Utility.NativeIntArray(len))
 			{
-				int _tmp_result_483 = Module1.gow(_instance, ___str, tmp_len, start);
+				int _tmp_result_483 = Module1.TRegexp_Index(_instance, ___str, tmp_len, start);
 				tmp_len.Update(len);
 				return _tmp_result_483;
 			}
@@ -132,7 +132,7 @@ namespace ROOTNET {
 			if (str != null) ___str = str.CPP_Instance_TString();
 			using (ROOTNET.Utility.NativeIntArray tmp_len = new ROOTNET.Utility.NativeIntArray(len))
 			{
-				int _tmp_result_484 = Module1.gow(_instance, ___str, tmp_len, 0);
+				int _tmp_result_484 = Module1.TRegexp_Index(_instance, ___str, tmp_len, 0);
 				tmp_len.Update(len);
 				return _tmp_result_484;
 			}
@@ -150,19 +150,19 @@ namespace ROOTNET {
 		public virtual unsafe ROOTNET.Interface.NTRegexp op_Assign (ROOTNET.Interface.NTString re) {
 			TString* ___re = null;
 			if (re != null) ___re = re.CPP_Instance_TString();
-			return new ROOTNET.NTRegexp(Module1.gov(_instance, ___re));
+			return new ROOTNET.NTRegexp(Module1.TRegexp_op_Assign(_instance, ___re));
 		}
 		[System.Runtime.CompilerServices.SpecialName()]
 		public virtual unsafe ROOTNET.Interface.NTRegexp op_Assign (ROOTNET.Interface.NTRegexp re) {
 			TRegexp* ___re = null;
 			if (re != null) ___re = re.CPP_Instance_TRegexp();
-			return new ROOTNET.NTRegexp(Module1.gov(_instance, ___re));
+			return new ROOTNET.NTRegexp(Module1.TRegexp_op_Assign(_instance, ___re));
 		}
 		[System.Runtime.CompilerServices.SpecialName()]
 		public virtual unsafe ROOTNET.Interface.NTRegexp op_Assign (string re) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_re = new ROOTNET.Utility.NetStringToConstCPP(re))
 			{
-				return new ROOTNET.NTRegexp(Module1.gov(_instance, tmp_re));
+				return new ROOTNET.NTRegexp(Module1.TRegexp_op_Assign(_instance, tmp_re));
 			}
 		}
 	}

@@ -44,11 +44,11 @@ namespace ROOTNET {
 		public virtual unsafe void AbstractMethod (string method) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_method = new ROOTNET.Utility.NetStringToConstCPP(method))
 			{
-				Module1.eqo((TObject*)_instance, tmp_method);
+				Module1.TObject_AbstractMethod((TObject*)_instance, tmp_method);
 			}
 		}
 		public static unsafe  string Class_Name () {
-			return new string (Module1.gph());
+			return new string (Module1.TRemoteObject_Class_Name());
 		}
 		public static short Class_Version () {
 			return 0;
@@ -57,13 +57,13 @@ namespace ROOTNET {
 			return 70;
 		}
 		public static void Dictionary () {
-			Module1.gpi();
+			Module1.TRemoteObject_Dictionary();
 		}
 		public virtual unsafe  string GetClassName () {
 			return new string (((TRemoteObject*)_instance)->fClassName.Data());
 		}
 		public static int GetDtorOnly () {
-			return (Module1.eqq());
+			return (Module1.TObject_GetDtorOnly());
 		}
 		public virtual unsafe  string GetKeyClassName () {
 			return new string (((TRemoteObject*)_instance)->fKeyClassName.Data());
@@ -73,13 +73,13 @@ namespace ROOTNET {
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public static bool GetObjectStat () {
-			return (Module1.eqs());
+			return (Module1.TObject_GetObjectStat());
 		}
 		public static int ImplFileLine () {
-			return Module1.gpk();
+			return Module1.TRemoteObject_ImplFileLine();
 		}
 		public static unsafe  string ImplFileName () {
-			return new string (Module1.gpl());
+			return new string (Module1.TRemoteObject_ImplFileName());
 		}
 		public virtual unsafe void InvertBit (uint f) {
 			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) ^ ((int) (f & 0xffffff)));
@@ -95,20 +95,20 @@ namespace ROOTNET {
 		public virtual unsafe void MayNotUse (string method) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_method = new ROOTNET.Utility.NetStringToConstCPP(method))
 			{
-				Module1.eqp((TObject*)_instance, tmp_method);
+				Module1.TObject_MayNotUse((TObject*)_instance, tmp_method);
 			}
 		}
 		public virtual unsafe void ResetBit (uint f) {
 			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) & ~((int) (f & 0xffffff)));
 		}
 		public virtual unsafe void SetBit (uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set) {
-			Module1.bdo((TObject*)_instance, f, set);
+			Module1.TObject_SetBit((TObject*)_instance, f, set);
 		}
 		public virtual unsafe void SetBit (uint f) {
 			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) | ((int) (f & 0xffffff)));
 		}
 		public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
-			Module1.eqr(obj.CPP_Instance_TObject());
+			Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 		}
 		public virtual unsafe void SetFolder ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool isFolder) {
 			((TRemoteObject*)_instance)->fIsFolder = (isFolder);
@@ -126,7 +126,7 @@ namespace ROOTNET {
 			}
 		}
 		public static void SetObjectStat ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
-			Module1.eqt(stat);
+			Module1.TObject_SetObjectStat(stat);
 		}
 		public virtual unsafe void SetRemoteAddress (int addr) {
 			((TRemoteObject*)_instance)->fRAddress = (addr);
@@ -198,11 +198,11 @@ namespace ROOTNET {
 			
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			get {
-				return ((bool)((Module1.eqs())));
+				return ((bool)((Module1.TObject_GetObjectStat())));
 			}
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			set {
-				Module1.eqt(value);
+				Module1.TObject_SetObjectStat(value);
 			}
 		}
 		public virtual unsafe int RemoteAddress {

@@ -42,25 +42,25 @@ namespace ROOTNET {
 		public virtual unsafe void AbstractMethod (string method) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_method = new ROOTNET.Utility.NetStringToConstCPP(method))
 			{
-				Module1.eqo((TObject*)_instance, tmp_method);
+				Module1.TObject_AbstractMethod((TObject*)_instance, tmp_method);
 			}
 		}
 		public virtual unsafe void AddVector (ROOTNET.Interface.NTObject obj1) {
 			TObject* ___obj1 = null;
 			if (obj1 != null) ___obj1 = obj1.CPP_Instance_TObject();
-			Module1.fbg((TCollection*)_instance, ___obj1);
+			Module1.TCollection_AddVector((TCollection*)_instance, ___obj1);
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual unsafe bool AssertClass (ROOTNET.Interface.NTClass cl) {
 			TClass* ___cl = null;
 			if (cl != null) ___cl = cl.CPP_Instance_TClass();
-			return ((bool)((Module1.fbh((TCollection*)_instance, ___cl))));
+			return ((bool)((Module1.TCollection_AssertClass((TCollection*)_instance, ___cl))));
 		}
 		public virtual unsafe int Capacity() {
 			return ((TSortedList*)_instance)->fSize;
 		}
 		public static unsafe  string Class_Name () {
-			return new string (Module1.gpz());
+			return new string (Module1.TSortedList_Class_Name());
 		}
 		public static short Class_Version () {
 			return 0;
@@ -69,23 +69,23 @@ namespace ROOTNET {
 			return 52;
 		}
 		public static void Dictionary () {
-			Module1.gqa();
+			Module1.TSortedList_Dictionary();
 		}
 		public static void EmptyGarbageCollection () {
 			Module1.fbo();
 		}
 		public static int GetDtorOnly () {
-			return (Module1.eqq());
+			return (Module1.TObject_GetDtorOnly());
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public static bool GetObjectStat () {
-			return (Module1.eqs());
+			return (Module1.TObject_GetObjectStat());
 		}
 		public static int ImplFileLine () {
-			return Module1.gqc();
+			return Module1.TSortedList_ImplFileLine();
 		}
 		public static unsafe  string ImplFileName () {
-			return new string (Module1.gqd());
+			return new string (Module1.TSortedList_ImplFileName());
 		}
 		public virtual unsafe void InvertBit (uint f) {
 			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) ^ ((int) (f & 0xffffff)));
@@ -96,7 +96,7 @@ namespace ROOTNET {
 			if (obj != null) ___obj = obj.CPP_Instance_TObject();
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_where = new ROOTNET.Utility.NetStringToConstCPP(where))
 			{
-				return ((bool)((Module1.fbj((TCollection*)_instance, tmp_where, ___obj))));
+				return ((bool)((Module1.TCollection_IsArgNull((TCollection*)_instance, tmp_where, ___obj))));
 			}
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -118,28 +118,28 @@ namespace ROOTNET {
 		public virtual unsafe void MayNotUse (string method) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_method = new ROOTNET.Utility.NetStringToConstCPP(method))
 			{
-				Module1.eqp((TObject*)_instance, tmp_method);
+				Module1.TObject_MayNotUse((TObject*)_instance, tmp_method);
 			}
 		}
 		public virtual unsafe long Merge (ROOTNET.Interface.NTCollection list) {
 			TCollection* ___list = null;
 			if (list != null) ___list = list.CPP_Instance_TCollection();
-			return ((long)((Module1.faw((TSeqCollection*)_instance, ___list))));
+			return ((long)((Module1.TSeqCollection_Merge((TSeqCollection*)_instance, ___list))));
 		}
 		public virtual unsafe void ResetBit (uint f) {
 			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) & ~((int) (f & 0xffffff)));
 		}
 		public virtual unsafe void SetBit (uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set) {
-			Module1.bdo((TObject*)_instance, f, set);
+			Module1.TObject_SetBit((TObject*)_instance, f, set);
 		}
 		public virtual unsafe void SetBit (uint f) {
 			((TObject*) _instance)->fBits = ((((TObject*) _instance)->fBits) | ((int) (f & 0xffffff)));
 		}
 		public virtual unsafe void SetCurrentCollection() {
-			Module1.fbk((TCollection*)_instance);
+			Module1.TCollection_SetCurrentCollection((TCollection*)_instance);
 		}
 		public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
-			Module1.eqr(obj.CPP_Instance_TObject());
+			Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 		}
 		public virtual unsafe void SetName (string name) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
@@ -148,7 +148,7 @@ namespace ROOTNET {
 			}
 		}
 		public static void SetObjectStat ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
-			Module1.eqt(stat);
+			Module1.TObject_SetObjectStat(stat);
 		}
 		public static void StartGarbageCollection () {
 			Module1.fbm();
@@ -191,11 +191,11 @@ namespace ROOTNET {
 			
 			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			get {
-				return ((bool)((Module1.eqs())));
+				return ((bool)((Module1.TObject_GetObjectStat())));
 			}
 			[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 			set {
-				Module1.eqt(value);
+				Module1.TObject_SetObjectStat(value);
 			}
 		}
 		public virtual unsafe void Add(ROOTNET.Interface.NTObject obj) { Module1.TCollection_Add((TCollection*)_instance, obj == null ? null : obj.CPP_Instance_TObject()); }

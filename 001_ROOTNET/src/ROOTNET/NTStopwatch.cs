@@ -43,7 +43,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     unsafe new public static string Class_Name() {
-        return new string(Module1.gyw());
+        return new string(Module1.TStopwatch_Class_Name());
     }
     
     new public static short Class_Version() {
@@ -51,7 +51,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     unsafe public virtual void Continue() {
-        Module1.gys((TStopwatch*)this._instance);
+        Module1.TStopwatch_Continue((TStopwatch*)this._instance);
     }
     
     unsafe public virtual int Counter() {
@@ -61,7 +61,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     unsafe public virtual double CpuTime() {
-        return Module1.gyu((TStopwatch*)this._instance);
+        return Module1.TStopwatch_CpuTime((TStopwatch*)this._instance);
     }
     
     new public static int DeclFileLine() {
@@ -69,7 +69,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     new public static void Dictionary() {
-        Module1.gyx();
+        Module1.TStopwatch_Dictionary();
     }
     
     new public static int GetDtorOnly() {
@@ -82,11 +82,11 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     new public static int ImplFileLine() {
-        return Module1.gyz();
+        return Module1.TStopwatch_ImplFileLine();
     }
     
     unsafe new public static string ImplFileName() {
-        return new string(Module1.gza());
+        return new string(Module1.TStopwatch_ImplFileName());
     }
     
     unsafe public virtual void InvertBit(uint f) {
@@ -123,14 +123,14 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     unsafe public virtual double RealTime() {
-        return Module1.gyt((TStopwatch*)this._instance);
+        return Module1.TStopwatch_RealTime((TStopwatch*)this._instance);
     }
     
     unsafe public virtual void Reset() {
         TStopwatch* __sw = this._instance;
-        Module1.gyr(__sw);
+        Module1.TStopwatch_Stop(__sw);
         __sw->fTotalCpuTime = 0.0;
-        Module1.gyr(__sw);
+        Module1.TStopwatch_Stop(__sw);
         __sw->fTotalRealTime = 0.0;
     }
     
@@ -141,25 +141,25 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     
     unsafe public virtual void ResetCpuTime(double time) {
         TStopwatch* __sw = this._instance;
-        Module1.gyr(__sw);
+        Module1.TStopwatch_Stop(__sw);
         __sw->fTotalCpuTime = time;
     }
     
     unsafe public virtual void ResetCpuTime() {
         TStopwatch* __sw = this._instance;
-        Module1.gyr(__sw);
+        Module1.TStopwatch_Stop(__sw);
         __sw->fTotalCpuTime = 0.0;
     }
     
     unsafe public virtual void ResetRealTime(double time) {
         TStopwatch* __sw = this._instance;
-        Module1.gyr(__sw);
+        Module1.TStopwatch_Stop(__sw);
         __sw->fTotalRealTime = time;
     }
     
     unsafe public virtual void ResetRealTime() {
         TStopwatch* __sw = this._instance;
-        Module1.gyr(__sw);
+        Module1.TStopwatch_Stop(__sw);
         __sw->fTotalRealTime = 0.0;
     }
     
@@ -181,15 +181,15 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     unsafe public virtual void Start([MarshalAs(UnmanagedType.U1)] bool reset) {
-        Module1.gyq((TStopwatch*)this._instance, reset);
+        Module1.TStopwatch_Start((TStopwatch*)this._instance, reset);
     }
     
     unsafe public virtual void Start() {
-        Module1.gyq((TStopwatch*)this._instance, true);
+        Module1.TStopwatch_Start((TStopwatch*)this._instance, true);
     }
     
     unsafe public virtual void Stop() {
-        Module1.gyr((TStopwatch*)this._instance);
+        Module1.TStopwatch_Stop((TStopwatch*)this._instance);
     }
     
     unsafe public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {

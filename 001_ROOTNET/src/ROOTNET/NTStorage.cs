@@ -14,11 +14,11 @@ public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.
     unsafe public virtual int GetRawCPPPointer() { return (int)this._instance; }
     
     new public static void AddToHeap(uint begin, uint end) {
-        Module1.gzs(begin, end);
+        Module1.TStorage_AddToHeap(begin, end);
     }
     
     unsafe new public static string Class_Name() {
-        return new string(Module1.gzv());
+        return new string(Module1.TStorage_Class_Name());
     }
     
     new public static short Class_Version() {
@@ -26,7 +26,7 @@ public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.
     }
     
     unsafe new public static void Dealloc(ROOTNET.Interface.NTObject ptr) {
-        Module1.gzg(ptr.CPP_Instance_TObject());
+        Module1.TStorage_Dealloc(ptr.CPP_Instance_TObject());
     }
     
     new public static int DeclFileLine() {
@@ -34,91 +34,91 @@ public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.
     }
     
     new public static void Dictionary() {
-        Module1.gzw();
+        Module1.TStorage_Dictionary();
     }
     
     new public static void EnableStatistics(int size, int ix) {
-        Module1.gzq(size, ix);
+        Module1.TStorage_EnableStatistics(size, ix);
     }
     
     new public static void EnableStatistics(int size) {
-        Module1.gzq(size, -1);
+        Module1.TStorage_EnableStatistics(size, -1);
     }
     
     new public static void EnableStatistics() {
-        Module1.gzq(-1, -1);
+        Module1.TStorage_EnableStatistics(-1, -1);
     }
     
     unsafe new public static void EnterStat(uint size, ROOTNET.Interface.NTObject p) {
-        Module1.gzl(size, p.CPP_Instance_TObject());
+        Module1.TStorage_EnterStat(size, p.CPP_Instance_TObject());
     }
     
     new public static uint GetHeapBegin() {
-        return Module1.gzb();
+        return Module1.TStorage_GetHeapBegin();
     }
     
     new public static uint GetHeapEnd() {
-        return Module1.gzc();
+        return Module1.TStorage_GetHeapEnd();
     }
     
     new public static uint GetMaxBlockSize() {
-        return Module1.gze();
+        return Module1.TStorage_GetMaxBlockSize();
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
     new public static bool HasCustomNewDelete() {
-        return Module1.gzr();
+        return Module1.TStorage_HasCustomNewDelete();
     }
     
     new public static int ImplFileLine() {
-        return Module1.gzy();
+        return Module1.TStorage_ImplFileLine();
     }
     
     unsafe new public static string ImplFileName() {
-        return new string(Module1.gzz());
+        return new string(Module1.TStorage_ImplFileName());
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
     unsafe new public static bool IsOnHeap(ROOTNET.Interface.NTObject p) {
-        return Module1.gzt(p.CPP_Instance_TObject());
+        return Module1.TStorage_IsOnHeap(p.CPP_Instance_TObject());
     }
     
     unsafe new public static void ObjectDealloc(ROOTNET.Interface.NTObject vp, ROOTNET.Interface.NTObject ptr) {
-        Module1.gzk(vp.CPP_Instance_TObject(), ptr.CPP_Instance_TObject());
+        Module1.TStorage_ObjectDealloc(vp.CPP_Instance_TObject(), ptr.CPP_Instance_TObject());
     }
     
     unsafe new public static void ObjectDealloc(ROOTNET.Interface.NTObject vp) {
-        Module1.gzk(vp.CPP_Instance_TObject());
+        Module1.TStorage_ObjectDealloc(vp.CPP_Instance_TObject());
     }
     
     new public static void PrintStatistics() {
-        Module1.gzn();
+        Module1.TStorage_PrintStatistics();
     }
     
     unsafe new public static string ReAllocChar(string vp, uint size, uint oldsize) {
         using(NetStringToConstCPP __marshal_vp = new NetStringToConstCPP(vp)) {
-            return new string(Module1.gzi(__marshal_vp.op_Implicit(), size, oldsize));
+            return new string(Module1.TStorage_ReAllocChar(__marshal_vp.op_Implicit(), size, oldsize));
         }
     }
     
     unsafe new public static CPPArrayint ReAllocInt(int[] vp, uint size, uint oldsize) {
         using(ArrayAdapterint __marshal_vp = new ArrayAdapterint(vp)) {
-            int* __result0 = Module1.gzj(__marshal_vp.op_Implicit(), size, oldsize);
+            int* __result0 = Module1.TStorage_ReAllocInt(__marshal_vp.op_Implicit(), size, oldsize);
             __marshal_vp.Update(vp);
             return new CPPArrayint(__result0);
         }
     }
     
     unsafe new public static void RemoveStat(ROOTNET.Interface.NTObject p) {
-        Module1.gzm(p.CPP_Instance_TObject());
+        Module1.TStorage_RemoveStat(p.CPP_Instance_TObject());
     }
     
     new public static void SetCustomNewDelete() {
-        Module1.gzp();
+        Module1.TStorage_SetCustomNewDelete();
     }
     
     new public static void SetMaxBlockSize(uint size) {
-        Module1.gzo(size);
+        Module1.TStorage_SetMaxBlockSize(size);
     }
     
     unsafe public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
@@ -136,14 +136,14 @@ public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.
     public virtual uint HeapBegin
     {
         get {
-            return Module1.gzb();
+            return Module1.TStorage_GetHeapBegin();
         }
     }
     
     public virtual uint HeapEnd
     {
         get {
-            return Module1.gzc();
+            return Module1.TStorage_GetHeapEnd();
         }
     }
     
@@ -157,10 +157,10 @@ public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.
     public virtual uint MaxBlockSize
     {
         get {
-            return Module1.gze();
+            return Module1.TStorage_GetMaxBlockSize();
         }
         set {
-            Module1.gzo(value);
+            Module1.TStorage_SetMaxBlockSize(value);
         }
     }
     

@@ -29,7 +29,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     }
     
     unsafe new public static string Class_Name() {
-        return new string(Module1.haf());
+        return new string(Module1.TStreamerArtificial_Class_Name());
     }
     
     new public static short Class_Version() {
@@ -41,7 +41,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     }
     
     new public static void Dictionary() {
-        Module1.hag();
+        Module1.TStreamerArtificial_Dictionary();
     }
     
     unsafe public virtual int GetArrayDim() {
@@ -139,11 +139,11 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     }
     
     new public static int ImplFileLine() {
-        return Module1.hai();
+        return Module1.TStreamerArtificial_ImplFileLine();
     }
     
     unsafe new public static string ImplFileName() {
-        return new string(Module1.haj());
+        return new string(Module1.TStreamerArtificial_ImplFileName());
     }
     
     unsafe public virtual void InvertBit(uint f) {

@@ -36,13 +36,13 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
  public virtual unsafe void AbstractMethod(System.String method)
  {
   using (ROOTNET.Utility.AutoCleanup ____ROOTROOT_tmp0 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-   Module1.eqo((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp0);
+   Module1.TObject_AbstractMethod((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp0);
   }
  }
  public static unsafe System.String Class_Name() {
   System.String ret;
   unsafe {
-   ret = new string(Module1.guz());
+   ret = new string(Module1.TStreamerSTLstring_Class_Name());
   }
   return ret;
  }
@@ -53,7 +53,7 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
   return 397;
  }
  public static void Dictionary() {
-  Module1.gva();
+  Module1.TStreamerSTLstring_Dictionary();
  }
  public virtual unsafe int GetArrayDim() {
   return (int) _instance->fArrayDim;
@@ -65,7 +65,7 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
   return (int) _instance->fCtype;
  }
  public static int GetDtorOnly() {
-  return Module1.eqq();
+  return Module1.TObject_GetDtorOnly();
  }
  public virtual unsafe double GetFactor() {
   return (double) _instance->fFactor;
@@ -80,7 +80,7 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
   return (int) _instance->fNewType;
  }
  public static bool GetObjectStat() {
-  return Module1.eqs();
+  return Module1.TObject_GetObjectStat();
  }
  public virtual unsafe int GetOffset() {
   return (int) _instance->fOffset;
@@ -114,11 +114,11 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
   return (double) _instance->fXmin;
  }
  public static int ImplFileLine() {
-  return Module1.gvc();
+  return Module1.TStreamerSTLstring_ImplFileLine();
  }
  public static unsafe System.String ImplFileName() {
   string ret;
-  ret = new string(Module1.gvd());
+  ret = new string(Module1.TStreamerSTLstring_ImplFileName());
   return ret;
  }
  public virtual unsafe void InvertBit(uint f) {
@@ -133,14 +133,14 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
  public virtual unsafe void MayNotUse(System.String method)
  {
   using (ROOTNET.Utility.AutoCleanup ____ROOTROOT_tmp3 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-   Module1.eqp((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp3);
+   Module1.TObject_MayNotUse((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp3);
   }
  }
  public virtual unsafe void ResetBit(uint f) {
   _instance->fBits &= ~ ((int) f & 16777215);
  }
  public virtual unsafe void SetBit(uint f, bool set) {
-  Module1.bdo((TObject *) _instance, (uint) f, (bool) set);
+  Module1.TObject_SetBit((TObject *) _instance, (uint) f, (bool) set);
  }
  public virtual unsafe void SetBit(uint f) {
   _instance->fBits |= (int) ((int) f & 16777215);
@@ -149,10 +149,10 @@ public class NTStreamerSTLstring : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTN
   _instance->fCtype = (int) t;
  }
  public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-  Module1.eqr(obj.CPP_Instance_TObject());
+  Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
  }
  public static void SetObjectStat(bool stat) {
-  Module1.eqt((bool) stat);
+  Module1.TObject_SetObjectStat((bool) stat);
  }
  public virtual unsafe void SetSTLtype(int t) {
   _instance->fSTLtype = (int) t;
@@ -215,10 +215,10 @@ public virtual unsafe int NewType  {
 }
 public virtual bool ObjectStat  {
  get {
-  return Module1.eqs();
+  return Module1.TObject_GetObjectStat();
  }
  set {
-  Module1.eqt((bool) value);
+  Module1.TObject_SetObjectStat((bool) value);
  }
 }
 public virtual unsafe int Offset  {

@@ -32,13 +32,13 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
  public virtual unsafe void AbstractMethod(System.String method)
  {
   using (ROOTNET.Utility.AutoCleanup ____ROOTROOT_tmp0 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-   Module1.eqo((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp0);
+   Module1.TObject_AbstractMethod((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp0);
   }
  }
  public static unsafe System.String Class_Name() {
   System.String ret;
   unsafe {
-   ret = new string(Module1.gvg());
+   ret = new string(Module1.TStreamerString_Class_Name());
   }
   return ret;
  }
@@ -49,7 +49,7 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
   return 342;
  }
  public static void Dictionary() {
-  Module1.gvh();
+  Module1.TStreamerString_Dictionary();
  }
  public virtual unsafe int GetArrayDim() {
   return (int) _instance->fArrayDim;
@@ -58,7 +58,7 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
   return (int) _instance->fArrayLength;
  }
  public static int GetDtorOnly() {
-  return Module1.eqq();
+  return Module1.TObject_GetDtorOnly();
  }
  public virtual unsafe double GetFactor() {
   return (double) _instance->fFactor;
@@ -73,7 +73,7 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
   return (int) _instance->fNewType;
  }
  public static bool GetObjectStat() {
-  return Module1.eqs();
+  return Module1.TObject_GetObjectStat();
  }
  public virtual unsafe int GetOffset() {
   return (int) _instance->fOffset;
@@ -104,11 +104,11 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
   return (double) _instance->fXmin;
  }
  public static int ImplFileLine() {
-  return Module1.gvj();
+  return Module1.TStreamerString_ImplFileLine();
  }
  public static unsafe System.String ImplFileName() {
   string ret;
-  ret = new string(Module1.gvk());
+  ret = new string(Module1.TStreamerString_ImplFileName());
   return ret;
  }
  public virtual unsafe void InvertBit(uint f) {
@@ -123,23 +123,23 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
  public virtual unsafe void MayNotUse(System.String method)
  {
   using (ROOTNET.Utility.AutoCleanup ____ROOTROOT_tmp3 = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-   Module1.eqp((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp3);
+   Module1.TObject_MayNotUse((TObject *) _instance, (ROOTNET.Utility.NetStringToConstCPP) ____ROOTROOT_tmp3);
   }
  }
  public virtual unsafe void ResetBit(uint f) {
   _instance->fBits &= ~ ((int) f & 16777215);
  }
  public virtual unsafe void SetBit(uint f, bool set) {
-  Module1.bdo((TObject *) _instance, (uint) f, (bool) set);
+  Module1.TObject_SetBit((TObject *) _instance, (uint) f, (bool) set);
  }
  public virtual unsafe void SetBit(uint f) {
   _instance->fBits |= (int) ((int) f & 16777215);
  }
  public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-  Module1.eqr(obj.CPP_Instance_TObject());
+  Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
  }
  public static void SetObjectStat(bool stat) {
-  Module1.eqt((bool) stat);
+  Module1.TObject_SetObjectStat((bool) stat);
  }
  public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
   Module1.gvi(_instance, b == null ? (TBuffer *) null : b.CPP_Instance_TBuffer());
@@ -191,10 +191,10 @@ public virtual unsafe int NewType  {
 }
 public virtual bool ObjectStat  {
  get {
-  return Module1.eqs();
+  return Module1.TObject_GetObjectStat();
  }
  set {
-  Module1.eqt((bool) value);
+  Module1.TObject_SetObjectStat((bool) value);
  }
 }
 public virtual unsafe int Offset  {

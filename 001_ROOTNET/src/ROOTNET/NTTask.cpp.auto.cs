@@ -4,7 +4,7 @@ namespace ROOTNET{
    //Abstract function can't be called due to missing implementation in subclass
    public virtual unsafe void AbstractMethod(string method) {
       using (var methodCPP = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-         Module1.eqo((TObject*)_instance, methodCPP.op_Implicit());
+         Module1.TObject_AbstractMethod((TObject*)_instance, methodCPP.op_Implicit());
       }
    }
 
@@ -42,7 +42,7 @@ namespace ROOTNET{
 
    //Wrapper for calling ROOTNET.NTTask.GetDtorOnly()
    public static int GetDtorOnly() {
-      return Module1.eqq();
+      return Module1.TObject_GetDtorOnly();
    }
 
    //Wrapper for calling ROOTNET.NTTask.GetListOfTasks()
@@ -52,7 +52,7 @@ namespace ROOTNET{
 
    //Wrapper for calling ROOTNET.NTTask.GetObjectStat()
    public static bool GetObjectStat() {
-      return Module1.eqs();
+      return Module1.TObject_GetObjectStat();
    }
 
    //Wrapper for calling ROOTNET.NTTask.ImplFileLine()
@@ -90,7 +90,7 @@ namespace ROOTNET{
    //Wrapper for calling ROOTNET.NTTask.MayNotUse()
    public virtual unsafe void MayNotUse(string method) {
       using (var methodCPP = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-         Module1.eqp((TObject*)_instance, methodCPP.op_Implicit());
+         Module1.TObject_MayNotUse((TObject*)_instance, methodCPP.op_Implicit());
       }
    }
 
@@ -111,7 +111,7 @@ namespace ROOTNET{
 
    //Wrapper for calling ROOTNET.NTTask.SetBit() - base class change
    public virtual unsafe void SetBit(uint f, bool set) {
-      Module1.bdo((TObject*)_instance, f, set);
+      Module1.TObject_SetBit((TObject*)_instance, f, set);
    }
 
    //Wrapper for calling ROOTNET.NTTask.SetBit() - base class change
@@ -142,13 +142,13 @@ namespace ROOTNET{
    //Wrapper for calling ROOTNET.NTTask.SetDtorOnly()
    public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
       {
-         Module1.eqr(obj.CPP_Instance_TObject());
+         Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
       }
    }
 
    //Wrapper for calling ROOTNET.NTTask.SetObjectStat()
    public static void SetObjectStat(bool stat) {
-      Module1.eqt(stat);
+      Module1.TObject_SetObjectStat(stat);
    }
 
    //Wrapper for calling ROOTNET.NTTask.StreamerNVirtual()
@@ -227,11 +227,11 @@ namespace ROOTNET{
    //Setter/Getter of C++ static member NTTask.fgObjectStat - no need to get the instance
    public virtual bool ObjectStat {
       get {
-          return Module1.eqs();
+          return Module1.TObject_GetObjectStat();
       }
 
       set {
-         Module1.eqt(value);
+         Module1.TObject_SetObjectStat(value);
       }
    }
  }

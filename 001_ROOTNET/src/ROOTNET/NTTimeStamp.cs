@@ -15,7 +15,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, year, month, day, hour, min, sec, nsec, isUTC, secOffset);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, year, month, day, hour, min, sec, nsec, isUTC, secOffset);
             }catch {
                Module1.delete(memory);
                throw;
@@ -30,7 +30,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, year, month, day, hour, min, sec, nsec, isUTC, 0);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, year, month, day, hour, min, sec, nsec, isUTC, 0);
             }catch {
                Module1.delete(memory);
                throw;
@@ -45,7 +45,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, year, month, day, hour, min, sec, nsec, true, 0);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, year, month, day, hour, min, sec, nsec, true, 0);
             }catch {
                Module1.delete(memory);
                throw;
@@ -60,7 +60,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, year, month, day, hour, min, sec, 0U, true, 0);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, year, month, day, hour, min, sec, 0U, true, 0);
             }catch {
                Module1.delete(memory);
                throw;
@@ -75,7 +75,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, date, time, nsec, isUTC, secOffset);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, date, time, nsec, isUTC, secOffset);
             }catch {
                Module1.delete(memory);
                throw;
@@ -90,7 +90,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, date, time, nsec, isUTC, 0);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, date, time, nsec, isUTC, 0);
             }catch {
                Module1.delete(memory);
                throw;
@@ -105,7 +105,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, tloc, isUTC, secOffset, dosDate);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, tloc, isUTC, secOffset, dosDate);
             }catch {
                Module1.delete(memory);
                throw;
@@ -120,7 +120,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, date, time, nsec, true, 0);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, date, time, nsec, true, 0);
             }catch {
                Module1.delete(memory);
                throw;
@@ -135,7 +135,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, tloc, isUTC, secOffset, false);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, tloc, isUTC, secOffset, false);
             }catch {
                Module1.delete(memory);
                throw;
@@ -150,7 +150,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, tloc, isUTC, 0, false);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, tloc, isUTC, 0, false);
             }catch {
                Module1.delete(memory);
                throw;
@@ -165,7 +165,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory, tloc, true, 0, false);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory, tloc, true, 0, false);
             }catch {
                Module1.delete(memory);
                throw;
@@ -180,7 +180,7 @@ namespace ROOTNET
          try {
             TTimeStamp* memory = (TTimeStamp*)Module1.@new(12U);
             try {
-               _instance = memory == null ? (TTimeStamp*)null : Module1.elp(memory);
+               _instance = memory == null ? (TTimeStamp*)null : Module1.TTimeStamp_Ctor(memory);
             }catch {
                Module1.delete(memory);
                throw;
@@ -209,7 +209,7 @@ namespace ROOTNET
       public virtual void Add(ROOTNET.Interface.NTTimeStamp offset)
       {
             TTimeStamp* nativeoffset = offset == null ? (TTimeStamp*)null : offset.CPP_Instance_TTimeStamp();
-            Module1.hki(_instance, nativeoffset);
+            Module1.TTimeStamp_Add(_instance, nativeoffset);
       }
 
       public virtual double AsDouble()
@@ -227,7 +227,7 @@ namespace ROOTNET
             NetStringToConstCPP nativeoption = new NetStringToConstCPP(option);
             String __result0;
             try  {
-            __result0 = new System.String(Module1.hjz(_instance, nativeoption));
+            __result0 = new System.String(Module1.TTimeStamp_AsString(_instance, nativeoption));
             }  finally {
                nativeoption.Dispose();
             }
@@ -235,7 +235,7 @@ namespace ROOTNET
       }
       public static String Class_Name()
       {
-            String __result0 = new System.String(Module1.hkm());
+            String __result0 = new System.String(Module1.TTimeStamp_Class_Name());
             return __result0;
       }
       public static short Class_Version()
@@ -246,7 +246,7 @@ namespace ROOTNET
       public virtual void Copy(ROOTNET.Interface.NTTimeStamp ts)
       {
             TTimeStamp* nativets = ts == null ? (TTimeStamp*)null : ts.CPP_Instance_TTimeStamp();
-            Module1.hka(_instance, nativets);
+            Module1.TTimeStamp_Copy(_instance, nativets);
       }
       public static int DeclFileLine()
       {
@@ -255,7 +255,7 @@ namespace ROOTNET
       }
       public static void Dictionary()
       {
-            Module1.hkn();
+            Module1.TTimeStamp_Dictionary();
       }
       public virtual UInt32 GetDate(bool inUTC, int secOffset, UInt32[] year, UInt32[] month, UInt32[] day)
       {
@@ -271,7 +271,7 @@ namespace ROOTNET
                   uint* nativeday;
                   using ( __day = new NetArrayToCPPUpdatableuint(day)) {
                      nativeday = __day; 
-                     uint __result0 = Module1.hkb(_instance, inUTC, secOffset, 
+                     uint __result0 = Module1.TTimeStamp_GetDate(_instance, inUTC, secOffset, 
                            nativeyear, 
                            nativemonth, 
                            nativeday);
@@ -293,7 +293,7 @@ namespace ROOTNET
                uint* nativemonth;
                using ( __month = new NetArrayToCPPUpdatableuint(month)) {
                   nativemonth = __month; 
-                  uint __result0 = Module1.hkb(_instance, inUTC, secOffset, 
+                  uint __result0 = Module1.TTimeStamp_GetDate(_instance, inUTC, secOffset, 
                         nativeyear, 
                         nativemonth
                         , null);
@@ -309,7 +309,7 @@ namespace ROOTNET
          uint* nativeyear;
          using ( __year = new NetArrayToCPPUpdatableuint(year)) {
             nativeyear = __year; 
-            UInt32 __result0 = Module1.hkb(_instance, inUTC, secOffset, 
+            UInt32 __result0 = Module1.TTimeStamp_GetDate(_instance, inUTC, secOffset, 
                   nativeyear
                   , null
                   , null);
@@ -319,7 +319,7 @@ namespace ROOTNET
       }
       public virtual UInt32 GetDate(bool inUTC, int secOffset)
       {
-            UInt32 __result0 = Module1.hkb(_instance, inUTC, secOffset, 
+            UInt32 __result0 = Module1.TTimeStamp_GetDate(_instance, inUTC, secOffset, 
                null
                , null
                , null);
@@ -327,7 +327,7 @@ namespace ROOTNET
       }
       public virtual UInt32 GetDate(bool inUTC)
       {
-            UInt32 __result0 = Module1.hkb(_instance, inUTC, 0, 
+            UInt32 __result0 = Module1.TTimeStamp_GetDate(_instance, inUTC, 0, 
                null
                , null
                , null);
@@ -335,7 +335,7 @@ namespace ROOTNET
       }
       public virtual UInt32 GetDate()
       {
-            UInt32 __result0 = Module1.hkb(_instance, true, 0, 
+            UInt32 __result0 = Module1.TTimeStamp_GetDate(_instance, true, 0, 
                null
                , null
                , null);
@@ -343,57 +343,57 @@ namespace ROOTNET
       }
       public static int GetDayOfWeek(int day, int month, int year)
       {
-            int __result0 = Module1.hke(day, month, year);
+            int __result0 = Module1.TTimeStamp_GetDayOfWeek(day, month, year);
             return __result0;
       }
       public virtual int GetDayOfWeek(bool inUTC, int secOffset)
       {
-            int __result0 = Module1.hke(_instance, inUTC, secOffset);
+            int __result0 = Module1.TTimeStamp_GetDayOfWeek(_instance, inUTC, secOffset);
             return __result0;
       }
       public virtual int GetDayOfWeek(bool inUTC)
       {
-            int __result0 = Module1.hke(_instance, inUTC, 0);
+            int __result0 = Module1.TTimeStamp_GetDayOfWeek(_instance, inUTC, 0);
             return __result0;
       }
       public virtual int GetDayOfWeek()
       {
-            int __result0 = Module1.hke(_instance, true, 0);
+            int __result0 = Module1.TTimeStamp_GetDayOfWeek(_instance, true, 0);
             return __result0;
       }
       public static int GetDayOfYear(int day, int month, int year)
       {
-            int __result0 = Module1.hkd(day, month, year);
+            int __result0 = Module1.TTimeStamp_GetDayOfYear(day, month, year);
             return __result0;
       }
       public virtual int GetDayOfYear(bool inUTC, int secOffset)
       {
-            int __result0 = Module1.hkd(_instance, inUTC, secOffset);
+            int __result0 = Module1.TTimeStamp_GetDayOfYear(_instance, inUTC, secOffset);
             return __result0;
       }
       public virtual int GetDayOfYear(bool inUTC)
       {
-            int __result0 = Module1.hkd(_instance, inUTC, 0);
+            int __result0 = Module1.TTimeStamp_GetDayOfYear(_instance, inUTC, 0);
             return __result0;
       }
       public virtual int GetDayOfYear()
       {
-            int __result0 = Module1.hkd(_instance, true, 0);
+            int __result0 = Module1.TTimeStamp_GetDayOfYear(_instance, true, 0);
             return __result0;
       }
       public virtual int GetMonth(bool inUTC, int secOffset)
       {
-            int __result0 = Module1.hkf(_instance, inUTC, secOffset);
+            int __result0 = Module1.TTimeStamp_GetMonth(_instance, inUTC, secOffset);
             return __result0;
       }
       public virtual int GetMonth(bool inUTC)
       {
-            int __result0 = Module1.hkf(_instance, inUTC, 0);
+            int __result0 = Module1.TTimeStamp_GetMonth(_instance, inUTC, 0);
             return __result0;
       }
       public virtual int GetMonth()
       {
-            int __result0 = Module1.hkf(_instance, true, 0);
+            int __result0 = Module1.TTimeStamp_GetMonth(_instance, true, 0);
             return __result0;
       }
       public virtual int GetNanoSec()
@@ -422,7 +422,7 @@ namespace ROOTNET
                   uint* nativesec;
                   using ( __sec = new NetArrayToCPPUpdatableuint(sec)) {
                      nativesec = __sec; 
-                     uint __result0 = Module1.hkc(_instance, inUTC, secOffset, 
+                     uint __result0 = Module1.TTimeStamp_GetTime(_instance, inUTC, secOffset, 
                            nativehour, 
                            nativemin, 
                            nativesec);
@@ -444,7 +444,7 @@ namespace ROOTNET
                uint* nativemin;
                using ( __min = new NetArrayToCPPUpdatableuint(min)) {
                   nativemin = __min; 
-                  uint __result0 = Module1.hkc(_instance, inUTC, secOffset, 
+                  uint __result0 = Module1.TTimeStamp_GetTime(_instance, inUTC, secOffset, 
                         nativehour, 
                         nativemin
                         , null);
@@ -460,7 +460,7 @@ namespace ROOTNET
          uint* nativehour;
          using ( __hour = new NetArrayToCPPUpdatableuint(hour)) {
             nativehour = __hour; 
-            UInt32 __result0 = Module1.hkc(_instance, inUTC, secOffset, 
+            UInt32 __result0 = Module1.TTimeStamp_GetTime(_instance, inUTC, secOffset, 
                   nativehour
                   , null
                   , null);
@@ -470,7 +470,7 @@ namespace ROOTNET
       }
       public virtual UInt32 GetTime(bool inUTC, int secOffset)
       {
-            UInt32 __result0 = Module1.hkc(_instance, inUTC, secOffset, 
+            UInt32 __result0 = Module1.TTimeStamp_GetTime(_instance, inUTC, secOffset, 
                null
                , null
                , null);
@@ -478,7 +478,7 @@ namespace ROOTNET
       }
       public virtual UInt32 GetTime(bool inUTC)
       {
-            UInt32 __result0 = Module1.hkc(_instance, inUTC, 0, 
+            UInt32 __result0 = Module1.TTimeStamp_GetTime(_instance, inUTC, 0, 
                null
                , null
                , null);
@@ -486,7 +486,7 @@ namespace ROOTNET
       }
       public virtual UInt32 GetTime()
       {
-            UInt32 __result0 = Module1.hkc(_instance, true, 0, 
+            UInt32 __result0 = Module1.TTimeStamp_GetTime(_instance, true, 0, 
                null
                , null
                , null);
@@ -494,83 +494,83 @@ namespace ROOTNET
       }
       public static int GetWeek(int day, int month, int year)
       {
-            int __result0 = Module1.hkg(day, month, year);
+            int __result0 = Module1.TTimeStamp_GetWeek(day, month, year);
             return __result0;
       }
       public virtual int GetWeek(bool inUTC, int secOffset)
       {
-            int __result0 = Module1.hkg(_instance, inUTC, secOffset);
+            int __result0 = Module1.TTimeStamp_GetWeek(_instance, inUTC, secOffset);
             return __result0;
       }
       public virtual int GetWeek(bool inUTC)
       {
-            int __result0 = Module1.hkg(_instance, inUTC, 0);
+            int __result0 = Module1.TTimeStamp_GetWeek(_instance, inUTC, 0);
             return __result0;
       }
       public virtual int GetWeek()
       {
-            int __result0 = Module1.hkg(_instance, true, 0);
+            int __result0 = Module1.TTimeStamp_GetWeek(_instance, true, 0);
             return __result0;
       }
       public static int GetZoneOffset()
       {
-            int __result0 = Module1.hkk();
+            int __result0 = Module1.TTimeStamp_GetZoneOffset();
             return __result0;
       }
       public static int ImplFileLine()
       {
-            int __result0 = Module1.hkp();
+            int __result0 = Module1.TTimeStamp_ImplFileLine();
             return __result0;
       }
       public static String ImplFileName()
       {
-            String __result0 = new System.String(Module1.hkq());
+            String __result0 = new System.String(Module1.TTimeStamp_ImplFileName());
             return __result0;
       }
       public virtual bool IsLeapYear(bool inUTC, int secOffset)
       {
-            bool __result0 = Module1.hkh(_instance, inUTC, secOffset);
+            bool __result0 = Module1.TTimeStamp_IsLeapYear(_instance, inUTC, secOffset);
             return __result0;
       }
       public static bool IsLeapYear(int year)
       {
-            bool __result0 = Module1.hkh(year);
+            bool __result0 = Module1.TTimeStamp_IsLeapYear(year);
             return __result0;
       }
       public virtual bool IsLeapYear(bool inUTC)
       {
-            bool __result0 = Module1.hkh(_instance, inUTC, 0);
+            bool __result0 = Module1.TTimeStamp_IsLeapYear(_instance, inUTC, 0);
             return __result0;
       }
       public virtual bool IsLeapYear()
       {
-            bool __result0 = Module1.hkh(_instance, true, 0);
+            bool __result0 = Module1.TTimeStamp_IsLeapYear(_instance, true, 0);
             return __result0;
       }
       public virtual void Print(String option)
       {
             NetStringToConstCPP nativeoption = new NetStringToConstCPP(option);
             try  {
-            Module1.hkj(_instance, nativeoption);
+            Module1.TTimeStamp_Print(_instance, nativeoption);
             }  finally {
                nativeoption.Dispose();
             }
       }
       public virtual void Set(int year, int month, int day, int hour, int min, int sec, int nsec, bool isUTC, int secOffset)
       {
-            Module1.hjy(_instance, year, month, day, hour, min, sec, nsec, isUTC, secOffset);
+            Module1.TTimeStamp_Set(_instance, year, month, day, hour, min, sec, nsec, isUTC, secOffset);
       }
       public virtual void Set(int date, int time, int nsec, bool isUTC, int secOffset)
       {
-            Module1.hjy(_instance, date, time, nsec, isUTC, secOffset);
+            Module1.TTimeStamp_Set(_instance, date, time, nsec, isUTC, secOffset);
       }
       public virtual void Set(UInt32 tloc, bool isUTC, int secOffset, bool dosDate)
       {
-            Module1.hjy(_instance, tloc, isUTC, secOffset, dosDate);
+            Module1.TTimeStamp_Set(_instance, tloc, isUTC, secOffset, dosDate);
       }
       public virtual void Set()
       {
-            Module1.hjy(_instance);
+            Module1.TTimeStamp_Set(_instance);
       }
       public virtual void SetNanoSec(int nsec)
       {
@@ -604,7 +604,7 @@ namespace ROOTNET
       public virtual UInt32 Date
       {
          get {
-            UInt32 __result0 = Module1.hkb(_instance, true, 0, 
+            UInt32 __result0 = Module1.TTimeStamp_GetDate(_instance, true, 0, 
                null
                , null
                , null);
@@ -614,21 +614,21 @@ namespace ROOTNET
       public virtual int DayOfWeek
       {
          get {
-            int __result0 = Module1.hke(_instance, true, 0);
+            int __result0 = Module1.TTimeStamp_GetDayOfWeek(_instance, true, 0);
             return __result0;
          }
       }
       public virtual int DayOfYear
       {
          get {
-            int __result0 = Module1.hkd(_instance, true, 0);
+            int __result0 = Module1.TTimeStamp_GetDayOfYear(_instance, true, 0);
             return __result0;
          }
       }
       public virtual int Month
       {
          get {
-            int __result0 = Module1.hkf(_instance, true, 0);
+            int __result0 = Module1.TTimeStamp_GetMonth(_instance, true, 0);
             return __result0;
          }
       }
@@ -647,7 +647,7 @@ namespace ROOTNET
       public virtual UInt32 Time
       {
          get {
-            UInt32 __result0 = Module1.hkc(_instance, true, 0, 
+            UInt32 __result0 = Module1.TTimeStamp_GetTime(_instance, true, 0, 
                null
                , null
                , null);
@@ -657,14 +657,14 @@ namespace ROOTNET
       public virtual int Week
       {
          get {
-            int __result0 = Module1.hkg(_instance, true, 0);
+            int __result0 = Module1.TTimeStamp_GetWeek(_instance, true, 0);
             return __result0;
          }
       }
       public virtual int ZoneOffset
       {
          get {
-            int __result0 = Module1.hkk();
+            int __result0 = Module1.TTimeStamp_GetZoneOffset();
             return __result0;
          }
       }

@@ -33,7 +33,7 @@ namespace ROOTNET
                 TStringToken* __result0;
                 try
                 {
-                    __result0 = (__memory == null) ? (TStringToken*)null : Module1.dsz(__memory, __arg0, __arg1, retVoid);
+                    __result0 = (__memory == null) ? (TStringToken*)null : Module1.TStringToken_Ctor(__memory, __arg0, __arg1, retVoid);
                     __constructed = true;
                 }
                 finally
@@ -69,7 +69,7 @@ namespace ROOTNET
                 TStringToken* __result0;
                 try
                 {
-                    __result0 = (__memory == null) ? (TStringToken*)null : Module1.dsz(__memory, __arg0, __arg1, false);
+                    __result0 = (__memory == null) ? (TStringToken*)null : Module1.TStringToken_Ctor(__memory, __arg0, __arg1, false);
                     __constructed = true;
                 }
                 finally
@@ -102,7 +102,7 @@ namespace ROOTNET
                 TStringToken* __result0;
                 try
                 {
-                    __result0 = (__memory == null) ? (TStringToken*)null : Module1.dsz(__memory, __arg1);
+                    __result0 = (__memory == null) ? (TStringToken*)null : Module1.TStringToken_Ctor(__memory, __arg1);
                     __constructed = true;
                 }
                 finally
@@ -155,11 +155,11 @@ namespace ROOTNET
         #region methods
         public virtual ROOTNET.Interface.NTString Append(sbyte c, int rep)
         {
-            return new NTString((TString*)Module1.drp((TString*)_instance, (sbyte)c, (int)rep));
+            return new NTString((TString*)Module1.TString_Append((TString*)_instance, (sbyte)c, (int)rep));
         }
         public virtual ROOTNET.Interface.NTString Append(sbyte c)
         {
-            return new NTString((TString*)Module1.drp((TString*)_instance, (sbyte)c, (int)1));
+            return new NTString((TString*)Module1.TString_Append((TString*)_instance, (sbyte)c, (int)1));
         }
         public virtual ROOTNET.Interface.NTString Append(string cs)
         {
@@ -168,7 +168,7 @@ namespace ROOTNET
             bool __allok0 = false;
             try
             {
-                var __result0 = new NTString((TString*)Module1.drp((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit()));
+                var __result0 = new NTString((TString*)Module1.TString_Append((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit()));
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -182,15 +182,15 @@ namespace ROOTNET
         }
         public virtual double Atof()
         {
-            return Module1.gvv((TString*)_instance);
+            return Module1.TString_Atof((TString*)_instance);
         }
         public virtual int Atoi()
         {
-            return Module1.gvt((TString*)_instance);
+            return Module1.TString_Atoi((TString*)_instance);
         }
         public virtual long Atoll()
         {
-            return Module1.gvu((TString*)_instance);
+            return Module1.TString_Atoll((TString*)_instance);
         }
         public virtual bool BeginsWith(string s, ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
@@ -200,7 +200,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __str0 = (__holder0 = new NetStringToConstCPP((string)s)).op_Implicit();
-                var __result0 = (Module1.drt((TString*)_instance, __str0, CStringLength(__str0), (int)0, (TString.ECaseCompare)cmp) == 0);
+                var __result0 = (Module1.TString_Index((TString*)_instance, __str0, CStringLength(__str0), (int)0, (TString.ECaseCompare)cmp) == 0);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -220,7 +220,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __str0 = (__holder0 = new NetStringToConstCPP((string)s)).op_Implicit();
-                var __result0 = (Module1.drt((TString*)_instance, __str0, CStringLength(__str0), (int)0, TString.ECaseCompare.kExact) == 0);
+                var __result0 = (Module1.TString_Index((TString*)_instance, __str0, CStringLength(__str0), (int)0, TString.ECaseCompare.kExact) == 0);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -234,11 +234,11 @@ namespace ROOTNET
         }
         public virtual int Capacity(int n)
         {
-            return Module1.drf((TString*)_instance, (int)n);
+            return Module1.TString_Capacity((TString*)_instance, (int)n);
         }
         public static string Class_Name()
         {
-            return new string(Module1.gxl());
+            return new string(Module1.TStringToken_Class_Name());
         }
         public static short Class_Version()
         {
@@ -246,11 +246,11 @@ namespace ROOTNET
         }
         public virtual void Clear()
         {
-            Module1.gvw((TString*)_instance);
+            Module1.TString_Clear((TString*)_instance);
         }
         public virtual int CompareTo(ROOTNET.Interface.NTString st, ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
-            return Module1.gvx((TString*)_instance, (st == null) ? (TString*)null : st.CPP_Instance_TString(), (TString.ECaseCompare)cmp);
+            return Module1.TString_CompareTo((TString*)_instance, (st == null) ? (TString*)null : st.CPP_Instance_TString(), (TString.ECaseCompare)cmp);
         }
         public virtual int CompareTo(string cs, ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
@@ -259,7 +259,7 @@ namespace ROOTNET
             bool __allok0 = false;
             try
             {
-                var __result0 = Module1.gvx((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit(), (TString.ECaseCompare)cmp);
+                var __result0 = Module1.TString_CompareTo((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit(), (TString.ECaseCompare)cmp);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -273,7 +273,7 @@ namespace ROOTNET
         }
         public virtual int CompareTo(ROOTNET.Interface.NTString st)
         {
-            return Module1.gvx((TString*)_instance, (st == null) ? (TString*)null : st.CPP_Instance_TString(), TString.ECaseCompare.kExact);
+            return Module1.TString_CompareTo((TString*)_instance, (st == null) ? (TString*)null : st.CPP_Instance_TString(), TString.ECaseCompare.kExact);
         }
         public virtual int CompareTo(string cs)
         {
@@ -282,7 +282,7 @@ namespace ROOTNET
             bool __allok0 = false;
             try
             {
-                var __result0 = Module1.gvx((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit(), TString.ECaseCompare.kExact);
+                var __result0 = Module1.TString_CompareTo((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit(), TString.ECaseCompare.kExact);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -302,7 +302,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __str0 = (__holder0 = new NetStringToConstCPP((string)s)).op_Implicit();
-                var __result0 = (Module1.drt((TString*)_instance, __str0, CStringLength(__str0), (int)0, (TString.ECaseCompare)cmp) == -1 ? 0 : 1) != 0;
+                var __result0 = (Module1.TString_Index((TString*)_instance, __str0, CStringLength(__str0), (int)0, (TString.ECaseCompare)cmp) == -1 ? 0 : 1) != 0;
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -316,11 +316,11 @@ namespace ROOTNET
         }
         public virtual bool Contains(ROOTNET.Interface.NTRegexp pat)
         {
-            return (Module1.drt((TString*)_instance, (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp(), (int)0) == -1 ? 0 : 1) != 0;
+            return (Module1.TString_Index((TString*)_instance, (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp(), (int)0) == -1 ? 0 : 1) != 0;
         }
         public virtual bool Contains(ROOTNET.Interface.NTPRegexp pat)
         {
-            return (Module1.drt((TString*)_instance, (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp(), (int)0) == -1 ? 0 : 1) != 0;
+            return (Module1.TString_Index((TString*)_instance, (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp(), (int)0) == -1 ? 0 : 1) != 0;
         }
         public virtual bool Contains(string s)
         {
@@ -330,7 +330,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __str0 = (__holder0 = new NetStringToConstCPP((string)s)).op_Implicit();
-                var __result0 = (Module1.drt((TString*)_instance, __str0, CStringLength(__str0), (int)0, TString.ECaseCompare.kExact) == -1 ? 0 : 1) != 0;
+                var __result0 = (Module1.TString_Index((TString*)_instance, __str0, CStringLength(__str0), (int)0, TString.ECaseCompare.kExact) == -1 ? 0 : 1) != 0;
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -344,7 +344,7 @@ namespace ROOTNET
         }
         public virtual int CountChar(int c)
         {
-            return Module1.gvy((TString*)_instance, (int)c);
+            return Module1.TString_CountChar((TString*)_instance, (int)c);
         }
         public virtual string Data()
         {
@@ -356,7 +356,7 @@ namespace ROOTNET
         }
         public static void Dictionary()
         {
-            Module1.gxm();
+            Module1.TStringToken_Dictionary();
         }
         public virtual bool EndsWith(string pat, ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
@@ -365,7 +365,7 @@ namespace ROOTNET
             bool __allok0 = false;
             try
             {
-                var __result0 = Module1.gwa((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)pat)).op_Implicit(), (TString.ECaseCompare)cmp);
+                var __result0 = Module1.TString_EndsWith((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)pat)).op_Implicit(), (TString.ECaseCompare)cmp);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -384,7 +384,7 @@ namespace ROOTNET
             bool __allok0 = false;
             try
             {
-                var __result0 = Module1.gwa((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)pat)).op_Implicit(), TString.ECaseCompare.kExact);
+                var __result0 = Module1.TString_EndsWith((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)pat)).op_Implicit(), TString.ECaseCompare.kExact);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -398,7 +398,7 @@ namespace ROOTNET
         }
         public virtual int First(sbyte c)
         {
-            return Module1.gvl((TString*)_instance, (sbyte)c);
+            return Module1.TString_First((TString*)_instance, (sbyte)c);
         }
         public virtual int First(string cs)
         {
@@ -408,7 +408,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __arg0;
-                var __result0 = Module1.gvl((TString*)_instance, (__arg0 = (__holder1 = new NetStringToConstCPP((string)cs)).op_Implicit()));
+                var __result0 = Module1.TString_First((TString*)_instance, (__arg0 = (__holder1 = new NetStringToConstCPP((string)cs)).op_Implicit()));
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder1.Dispose();
@@ -427,7 +427,7 @@ namespace ROOTNET
             bool __allok0 = false;
             try
             {
-                Module1.gwb((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)fmt)).op_Implicit());
+                Module1.TString_Form((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)fmt)).op_Implicit());
                 __allok0 = true;
                 __holder0.Dispose();
             }
@@ -439,35 +439,35 @@ namespace ROOTNET
         }
         public static int GetInitialCapacity()
         {
-            return Module1.gws();
+            return Module1.TString_GetInitialCapacity();
         }
         public static int GetMaxWaste()
         {
-            return Module1.gwu();
+            return Module1.TString_GetMaxWaste();
         }
         public static int GetResizeIncrement()
         {
-            return Module1.gwt();
+            return Module1.TString_GetResizeIncrement();
         }
         public virtual uint Hash(ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
-            return Module1.erx((TString*)_instance, (TString.ECaseCompare)cmp);
+            return Module1.TString_Hash((TString*)_instance, (TString.ECaseCompare)cmp);
         }
         public virtual uint Hash()
         {
-            return Module1.erx((TString*)_instance, TString.ECaseCompare.kExact);
+            return Module1.TString_Hash((TString*)_instance, TString.ECaseCompare.kExact);
         }
         public static int ImplFileLine()
         {
-            return Module1.gxo();
+            return Module1.TStringToken_ImplFileLine();
         }
         public static string ImplFileName()
         {
-            return new string(Module1.gxp());
+            return new string(Module1.TStringToken_ImplFileName());
         }
         public virtual int Index(ROOTNET.Interface.NTString pat, int patlen, int i, ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
-            return Module1.drt((TString*)_instance, ((pat == null) ? (TString*)null : pat.CPP_Instance_TString())->Data(), (int)patlen, (int)i, (TString.ECaseCompare)cmp);
+            return Module1.TString_Index((TString*)_instance, ((pat == null) ? (TString*)null : pat.CPP_Instance_TString())->Data(), (int)patlen, (int)i, (TString.ECaseCompare)cmp);
         }
         public virtual int Index(string pat, int patlen, int i, ROOTNET.Interface.NTString.ECaseCompare cmp)
         {
@@ -476,7 +476,7 @@ namespace ROOTNET
             bool __allok1 = false;
             try
             {
-                var __result0 = Module1.drt((TString*)_instance, (__holder1 = new NetStringToConstCPP((string)pat)).op_Implicit(), (int)patlen, (int)i, (TString.ECaseCompare)cmp);
+                var __result0 = Module1.TString_Index((TString*)_instance, (__holder1 = new NetStringToConstCPP((string)pat)).op_Implicit(), (int)patlen, (int)i, (TString.ECaseCompare)cmp);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder1.Dispose();
@@ -497,7 +497,7 @@ namespace ROOTNET
             {
                 TRegexp* __arg0;
                 int* __arg1;
-                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)i);
+                var __result0 = Module1.TString_Index((TString*)_instance, (__arg0 = (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)i);
                 __holder1.Update((int[])ext);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
@@ -519,7 +519,7 @@ namespace ROOTNET
             {
                 TPRegexp* __arg0;
                 int* __arg1;
-                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)i);
+                var __result0 = Module1.TString_Index((TString*)_instance, (__arg0 = (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)i);
                 __holder1.Update((int[])ext);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
@@ -540,7 +540,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __str0 = (__holder0 = new NetStringToConstCPP((string)s)).op_Implicit();
-                var __result0 = Module1.drt((TString*)_instance, __str0, CStringLength(__str0), (int)i, (TString.ECaseCompare)cmp);
+                var __result0 = Module1.TString_Index((TString*)_instance, __str0, CStringLength(__str0), (int)i, (TString.ECaseCompare)cmp);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -554,7 +554,7 @@ namespace ROOTNET
         }
         public virtual int Index(ROOTNET.Interface.NTRegexp pat, int i)
         {
-            return Module1.drt((TString*)_instance, (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp(), (int)i);
+            return Module1.TString_Index((TString*)_instance, (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp(), (int)i);
         }
         public virtual int Index(ROOTNET.Interface.NTRegexp pat, int[] ext)
         {
@@ -565,7 +565,7 @@ namespace ROOTNET
             {
                 TRegexp* __arg0;
                 int* __arg1;
-                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)0);
+                var __result0 = Module1.TString_Index((TString*)_instance, (__arg0 = (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)0);
                 __holder1.Update((int[])ext);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
@@ -580,7 +580,7 @@ namespace ROOTNET
         }
         public virtual int Index(ROOTNET.Interface.NTPRegexp pat, int i)
         {
-            return Module1.drt((TString*)_instance, (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp(), (int)i);
+            return Module1.TString_Index((TString*)_instance, (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp(), (int)i);
         }
         public virtual int Index(ROOTNET.Interface.NTPRegexp pat, int[] ext)
         {
@@ -591,7 +591,7 @@ namespace ROOTNET
             {
                 TPRegexp* __arg0;
                 int* __arg1;
-                var __result0 = Module1.drt((TString*)_instance, (__arg0 = (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)0);
+                var __result0 = Module1.TString_Index((TString*)_instance, (__arg0 = (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp()), (__arg1 = (__holder1 = new NativeIntArray((int[])ext)).op_Implicit()), (int)0);
                 __holder1.Update((int[])ext);
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
@@ -612,7 +612,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __str0 = (__holder0 = new NetStringToConstCPP((string)s)).op_Implicit();
-                var __result0 = Module1.drt((TString*)_instance, __str0, CStringLength(__str0), (int)i, TString.ECaseCompare.kExact);
+                var __result0 = Module1.TString_Index((TString*)_instance, __str0, CStringLength(__str0), (int)i, TString.ECaseCompare.kExact);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -626,11 +626,11 @@ namespace ROOTNET
         }
         public virtual int Index(ROOTNET.Interface.NTRegexp pat)
         {
-            return Module1.drt((TString*)_instance, (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp(), (int)0);
+            return Module1.TString_Index((TString*)_instance, (pat == null) ? (TRegexp*)null : pat.CPP_Instance_TRegexp(), (int)0);
         }
         public virtual int Index(ROOTNET.Interface.NTPRegexp pat)
         {
-            return Module1.drt((TString*)_instance, (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp(), (int)0);
+            return Module1.TString_Index((TString*)_instance, (pat == null) ? (TPRegexp*)null : pat.CPP_Instance_TPRegexp(), (int)0);
         }
         public virtual int Index(string s)
         {
@@ -640,7 +640,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __str0 = (__holder0 = new NetStringToConstCPP((string)s)).op_Implicit();
-                var __result0 = Module1.drt((TString*)_instance, __str0, CStringLength(__str0), (int)0, TString.ECaseCompare.kExact);
+                var __result0 = Module1.TString_Index((TString*)_instance, __str0, CStringLength(__str0), (int)0, TString.ECaseCompare.kExact);
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -654,11 +654,11 @@ namespace ROOTNET
         }
         public static int InitialCapacity(int ic)
         {
-            return Module1.gwp((int)ic);
+            return Module1.TString_InitialCapacity((int)ic);
         }
         public static int InitialCapacity()
         {
-            return Module1.gwp((int)15);
+            return Module1.TString_InitialCapacity((int)15);
         }
         public virtual ROOTNET.Interface.NTString Insert(int pos, string cs, int n)
         {
@@ -668,7 +668,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __arg1;
-                var __result0 = new NTString((TString*)Module1.dry((TString*)_instance, (int)pos, (int)0, (__arg1 = (__holder1 = new NetStringToConstCPP((string)cs)).op_Implicit()), (int)n));
+                var __result0 = new NTString((TString*)Module1.TString_Replace((TString*)_instance, (int)pos, (int)0, (__arg1 = (__holder1 = new NetStringToConstCPP((string)cs)).op_Implicit()), (int)n));
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder1.Dispose();
@@ -688,7 +688,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __arg1 = (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit();
-                var __result0 = new NTString((TString*)Module1.dry((TString*)_instance, (int)pos, (int)0, __arg1, CStringLength(__arg1)));
+                var __result0 = new NTString((TString*)Module1.TString_Replace((TString*)_instance, (int)pos, (int)0, __arg1, CStringLength(__arg1)));
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -702,55 +702,55 @@ namespace ROOTNET
         }
         public virtual bool IsAlnum()
         {
-            return Module1.gwe((TString*)_instance);
+            return Module1.TString_IsAlnum((TString*)_instance);
         }
         public virtual bool IsAlpha()
         {
-            return Module1.gwd((TString*)_instance);
+            return Module1.TString_IsAlpha((TString*)_instance);
         }
         public virtual bool IsAscii()
         {
-            return Module1.gwc((TString*)_instance);
+            return Module1.TString_IsAscii((TString*)_instance);
         }
         public virtual bool IsDigit()
         {
-            return Module1.gwf((TString*)_instance);
+            return Module1.TString_IsDigit((TString*)_instance);
         }
         public virtual bool IsFloat()
         {
-            return Module1.gwg((TString*)_instance);
+            return Module1.TString_IsFloat((TString*)_instance);
         }
         public virtual bool IsHex()
         {
-            return Module1.gwh((TString*)_instance);
+            return Module1.TString_IsHex((TString*)_instance);
         }
         public virtual int Last(sbyte c)
         {
-            return Module1.gvm((TString*)_instance, (sbyte)c);
+            return Module1.TString_Last((TString*)_instance, (sbyte)c);
         }
         public static int MaxWaste(int mw)
         {
-            return Module1.gwq((int)mw);
+            return Module1.TString_MaxWaste((int)mw);
         }
         public static int MaxWaste()
         {
-            return Module1.gwq((int)15);
+            return Module1.TString_MaxWaste((int)15);
         }
         public virtual bool MaybeRegexp()
         {
-            return Module1.gwi((TString*)_instance);
+            return Module1.TString_MaybeRegexp((TString*)_instance);
         }
         public virtual bool MaybeWildcard()
         {
-            return Module1.gwj((TString*)_instance);
+            return Module1.TString_MaybeWildcard((TString*)_instance);
         }
         public virtual bool NextToken()
         {
-            return Module1.gxj(_instance);
+            return Module1.TStringToken_NextToken(_instance);
         }
         public virtual ROOTNET.Interface.NTString Prepend(sbyte c, int rep)
         {
-            return new NTString((TString*)Module1.drv((TString*)_instance, (sbyte)c, (int)rep));
+            return new NTString((TString*)Module1.TString_Prepend((TString*)_instance, (sbyte)c, (int)rep));
         }
         public virtual ROOTNET.Interface.NTString Prepend(string cs, int n)
         {
@@ -760,7 +760,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __arg1;
-                var __result0 = new NTString((TString*)Module1.dry((TString*)_instance, (int)0, (int)0, (__arg1 = (__holder1 = new NetStringToConstCPP((string)cs)).op_Implicit()), (int)n));
+                var __result0 = new NTString((TString*)Module1.TString_Replace((TString*)_instance, (int)0, (int)0, (__arg1 = (__holder1 = new NetStringToConstCPP((string)cs)).op_Implicit()), (int)n));
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder1.Dispose();
@@ -774,7 +774,7 @@ namespace ROOTNET
         }
         public virtual ROOTNET.Interface.NTString Prepend(sbyte c)
         {
-            return new NTString((TString*)Module1.drv((TString*)_instance, (sbyte)c, (int)1));
+            return new NTString((TString*)Module1.TString_Prepend((TString*)_instance, (sbyte)c, (int)1));
         }
         public virtual ROOTNET.Interface.NTString Prepend(string cs)
         {
@@ -784,7 +784,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __arg1 = (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit();
-                var __result0 = new NTString((TString*)Module1.dry((TString*)_instance, (int)0, (int)0, __arg1, CStringLength(__arg1)));
+                var __result0 = new NTString((TString*)Module1.TString_Replace((TString*)_instance, (int)0, (int)0, __arg1, CStringLength(__arg1)));
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -798,11 +798,11 @@ namespace ROOTNET
         }
         public virtual ROOTNET.Interface.NTString Remove(int pos, int n)
         {
-            return new NTString((TString*)Module1.dry((TString*)_instance, (int)pos, (int)n, (sbyte*)null, (int)0));
+            return new NTString((TString*)Module1.TString_Replace((TString*)_instance, (int)pos, (int)n, (sbyte*)null, (int)0));
         }
         public virtual ROOTNET.Interface.NTString Remove(ROOTNET.Interface.NTString.EStripType s, sbyte c)
         {
-            return new NTString((TString*)Module1.drw((TString*)_instance, (TString.EStripType)s, (sbyte)c));
+            return new NTString((TString*)Module1.TString_Remove((TString*)_instance, (TString.EStripType)s, (sbyte)c));
         }
         public virtual ROOTNET.Interface.NTString Replace(int pos, int n, string s, int ns)
         {
@@ -811,7 +811,7 @@ namespace ROOTNET
             bool __allok1 = false;
             try
             {
-                var __result0 = new NTString((TString*)Module1.dry((TString*)_instance, (int)pos, (int)n, (__holder1 = new NetStringToConstCPP((string)s)).op_Implicit(), (int)ns));
+                var __result0 = new NTString((TString*)Module1.TString_Replace((TString*)_instance, (int)pos, (int)n, (__holder1 = new NetStringToConstCPP((string)s)).op_Implicit(), (int)ns));
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder1.Dispose();
@@ -831,7 +831,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __arg1 = (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit();
-                var __result0 = new NTString((TString*)Module1.dry((TString*)_instance, (int)pos, (int)n, __arg1, CStringLength(__arg1)));
+                var __result0 = new NTString((TString*)Module1.TString_Replace((TString*)_instance, (int)pos, (int)n, __arg1, CStringLength(__arg1)));
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -854,7 +854,7 @@ namespace ROOTNET
                 bool __allok0 = false;
                 try
                 {
-                    var __result0 = new NTString((TString*)Module1.drz((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)s1)).op_Implicit(), (int)ls1, (__holder1 = new NetStringToConstCPP((string)s2)).op_Implicit(), (int)ls2));
+                    var __result0 = new NTString((TString*)Module1.TString_ReplaceAll((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)s1)).op_Implicit(), (int)ls1, (__holder1 = new NetStringToConstCPP((string)s2)).op_Implicit(), (int)ls2));
                     __allok0 = true;
                     //return of first disposeable type, ok to dispose 
                     __holder0.Dispose();
@@ -883,7 +883,7 @@ namespace ROOTNET
             try
             {
                 TString* __arg0;
-                var __result0 = new NTString((TString*)Module1.drz((TString*)_instance, (__arg0 = (s1 == null) ? (TString*)null : s1.CPP_Instance_TString()), (__holder1 = new NetStringToConstCPP((string)s2)).op_Implicit()));
+                var __result0 = new NTString((TString*)Module1.TString_ReplaceAll((TString*)_instance, (__arg0 = (s1 == null) ? (TString*)null : s1.CPP_Instance_TString()), (__holder1 = new NetStringToConstCPP((string)s2)).op_Implicit()));
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder1.Dispose();
@@ -903,7 +903,7 @@ namespace ROOTNET
             try
             {
                 TString* __arg1;
-                var __result0 = new NTString((TString*)Module1.drz((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)s1)).op_Implicit(), (__arg1 = (s2 == null) ? (TString*)null : s2.CPP_Instance_TString())));
+                var __result0 = new NTString((TString*)Module1.TString_ReplaceAll((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)s1)).op_Implicit(), (__arg1 = (s2 == null) ? (TString*)null : s2.CPP_Instance_TString())));
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -926,7 +926,7 @@ namespace ROOTNET
                 bool __allok0 = false;
                 try
                 {
-                    var __result0 = new NTString((TString*)Module1.drz((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)s1)).op_Implicit(), (__holder1 = new NetStringToConstCPP((string)s2)).op_Implicit()));
+                    var __result0 = new NTString((TString*)Module1.TString_ReplaceAll((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)s1)).op_Implicit(), (__holder1 = new NetStringToConstCPP((string)s2)).op_Implicit()));
                     __allok0 = true;
                     //return of first disposeable type, ok to dispose 
                     __holder0.Dispose();
@@ -949,15 +949,15 @@ namespace ROOTNET
         }
         public virtual void Resize(int n)
         {
-            Module1.gwk((TString*)_instance, (int)n);
+            Module1.TString_Resize((TString*)_instance, (int)n);
         }
         public static int ResizeIncrement(int ri)
         {
-            return Module1.gwr((int)ri);
+            return Module1.TString_ResizeIncrement((int)ri);
         }
         public static int ResizeIncrement()
         {
-            return Module1.gwr((int)16);
+            return Module1.TString_ResizeIncrement((int)16);
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
@@ -965,33 +965,33 @@ namespace ROOTNET
         }
         public virtual void ToLower()
         {
-            Module1.gwm((TString*)_instance);
+            Module1.TString_ToLower((TString*)_instance);
         }
         public virtual void ToUpper()
         {
-            Module1.gwn((TString*)_instance);
+            Module1.TString_ToUpper((TString*)_instance);
         }
         #endregion
         #region operator methods
         public virtual ROOTNET.Interface.NTString op_AdditionAssignment(ushort i)
         {
-            return new NTString((TString*)Module1.drq((TString*)_instance, (int)i));
+            return new NTString((TString*)Module1.TString_AddAssign((TString*)_instance, (int)i));
         }
         public virtual ROOTNET.Interface.NTString op_AdditionAssignment(short i)
         {
-            return new NTString((TString*)Module1.drq((TString*)_instance, (int)i));
+            return new NTString((TString*)Module1.TString_AddAssign((TString*)_instance, (int)i));
         }
         public virtual ROOTNET.Interface.NTString op_AdditionAssignment(float f)
         {
-            return new NTString((TString*)Module1.drq((TString*)_instance, (float)f));
+            return new NTString((TString*)Module1.TString_AddAssign((TString*)_instance, (float)f));
         }
         public virtual ROOTNET.Interface.NTString op_AdditionAssignment(double f)
         {
-            return new NTString((TString*)Module1.drq((TString*)_instance, (double)f));
+            return new NTString((TString*)Module1.TString_AddAssign((TString*)_instance, (double)f));
         }
         public virtual ROOTNET.Interface.NTString op_AdditionAssignment(sbyte c)
         {
-            return new NTString((TString*)Module1.drp((TString*)_instance, (sbyte)c, (int)1));
+            return new NTString((TString*)Module1.TString_Append((TString*)_instance, (sbyte)c, (int)1));
         }
         public virtual ROOTNET.Interface.NTString op_AdditionAssignment(string cs)
         {
@@ -1000,7 +1000,7 @@ namespace ROOTNET
             bool __allok0 = false;
             try
             {
-                var __result0 = new NTString((TString*)Module1.drq((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit()));
+                var __result0 = new NTString((TString*)Module1.TString_AddAssign((TString*)_instance, (__holder0 = new NetStringToConstCPP((string)cs)).op_Implicit()));
                 __allok0 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder0.Dispose();
@@ -1052,29 +1052,29 @@ namespace ROOTNET
         {
             get
             {
-                return Module1.gws();
+                return Module1.TString_GetInitialCapacity();
             }
         }
         public virtual int MaxWaste_GetSetProperty
         {
             get
             {
-                return Module1.gwu();
+                return Module1.TString_GetMaxWaste();
             }
         }
         public virtual int ResizeIncrement_GetSetProperty
         {
             get
             {
-                return Module1.gwt();
+                return Module1.TString_GetResizeIncrement();
             }
         }
         public virtual sbyte this[int index]
         {
             get
-            { return *Module1.gvr((TString*)_instance, (int)index); }
+            { return *Module1.TString_ElementAt((TString*)_instance, (int)index); }
             set
-            { *Module1.gvr((TString*)_instance, (int)index) = value; }
+            { *Module1.TString_ElementAt((TString*)_instance, (int)index) = value; }
         }
         #endregion
     }

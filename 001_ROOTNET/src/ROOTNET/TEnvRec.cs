@@ -12,7 +12,7 @@ namespace ROOTNET {
         public virtual int GetRawCPPPointer() { return (int)_instance; }
         public virtual void AbstractMethod(string method) {
             using (NetStringToConstCPP mt = method) {
-                Module1.eqo(((TObject*)_instance), (sbyte*)mt); return;
+                Module1.TObject_AbstractMethod(((TObject*)_instance), (sbyte*)mt); return;
             }
         }
         public static string Class_Name() {
@@ -35,7 +35,7 @@ namespace ROOTNET {
             return;
         }
         public static int GetDtorOnly() {
-            return Module1.eqq();
+            return Module1.TObject_GetDtorOnly();
         }
 
         public virtual EEnvLevel GetLevel() {
@@ -43,7 +43,7 @@ namespace ROOTNET {
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat() {
-            return Module1.eqs();
+            return Module1.TObject_GetObjectStat();
         }
         public virtual string GetType() {
             return new string(_instance->fType);
@@ -80,7 +80,7 @@ namespace ROOTNET {
 
         public virtual void MayNotUse(string method) {
             using (NetStringToConstCPP mt = method) {
-                Module1.eqp(((TObject*)_instance), (sbyte*)mt); return;
+                Module1.TObject_MayNotUse(((TObject*)_instance), (sbyte*)mt); return;
             }
         }
 
@@ -89,7 +89,7 @@ namespace ROOTNET {
             _thistobj->fBits &= ~((int)f & 0xffffff);
         }
         public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool @set) {
-            Module1.bdo(((TObject*)_instance), f, @set); return;
+            Module1.TObject_SetBit(((TObject*)_instance), f, @set); return;
         }
         public virtual void SetBit(uint f) {
             TObject* _thistobj = ((TObject*)_instance);
@@ -97,11 +97,11 @@ namespace ROOTNET {
         }
 
         public static void SetDtorOnly(Interface.NTObject obj) {
-            Module1.eqr(((void*)obj.CPP_Instance_TObject())); return;
+            Module1.TObject_SetDtorOnly(((void*)obj.CPP_Instance_TObject())); return;
         }
 
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-            Module1.eqt(stat); return;
+            Module1.TObject_SetObjectStat(stat); return;
         }
         public virtual void StreamerNVirtual(Interface.NTBuffer b) {
             Module1.fnt(_instance, (b != null) ? (b.CPP_Instance_TBuffer()) : (null)); return;
@@ -138,11 +138,11 @@ namespace ROOTNET {
         public virtual bool ObjectStat {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                return Module1.eqs();
+                return Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set {
-                Module1.eqt(value); return;
+                Module1.TObject_SetObjectStat(value); return;
             }
         }
 

@@ -12,7 +12,7 @@ namespace ROOTNET {
         public virtual int GetRawCPPPointer() { return (int)_instance; }
         public virtual void AbstractMethod(string method) {
             using (NetStringToConstCPP mt = method) {
-                Module1.eqo(((TObject*)_instance), (sbyte*)mt); return;
+                Module1.TObject_AbstractMethod(((TObject*)_instance), (sbyte*)mt); return;
             }
         }
 
@@ -49,11 +49,11 @@ namespace ROOTNET {
             Module1.foa(_instance, newsize); return;
         }
         public static int GetDtorOnly() {
-            return Module1.eqq();
+            return Module1.TObject_GetDtorOnly();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat() {
-            return Module1.eqs();
+            return Module1.TObject_GetObjectStat();
         }
 
         public virtual int GetSize() {
@@ -97,7 +97,7 @@ namespace ROOTNET {
 
         public virtual void MayNotUse(string method) {
             using (NetStringToConstCPP mt = method) {
-                Module1.eqp(((TObject*)_instance), (sbyte*)mt); return;
+                Module1.TObject_MayNotUse(((TObject*)_instance), (sbyte*)mt); return;
             }
         }
 
@@ -113,7 +113,7 @@ namespace ROOTNET {
             _thistobj->fBits &= ~((int)f & 0xffffff);
         }
         public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool @set) {
-            Module1.bdo(((TObject*)_instance), f, @set); return;
+            Module1.TObject_SetBit(((TObject*)_instance), f, @set); return;
         }
         public virtual void SetBit(uint f) {
             TObject* _thistobj = ((TObject*)_instance);
@@ -121,11 +121,11 @@ namespace ROOTNET {
         }
 
         public static void SetDtorOnly(Interface.NTObject obj) {
-            Module1.eqr(((void*)obj.CPP_Instance_TObject())); return;
+            Module1.TObject_SetDtorOnly(((void*)obj.CPP_Instance_TObject())); return;
         }
 
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-            Module1.eqt(stat); return;
+            Module1.TObject_SetObjectStat(stat); return;
         }
         public virtual void StreamerNVirtual(Interface.NTBuffer b) {
             Module1.foe(_instance, (b != null) ? (b.CPP_Instance_TBuffer()) : (null)); return;
@@ -154,11 +154,11 @@ namespace ROOTNET {
         public virtual bool ObjectStat {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                return Module1.eqs();
+                return Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set {
-                Module1.eqt(value); return;
+                Module1.TObject_SetObjectStat(value); return;
             }
         }
         public unsafe virtual int Size {

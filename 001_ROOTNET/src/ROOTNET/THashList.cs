@@ -15,17 +15,17 @@ namespace ROOTNET {
         public virtual int GetRawCPPPointer() { return (int)_instance; }
         public virtual void AbstractMethod(string method) {
             using (NetStringToConstCPP mt = method) {
-                Module1.eqo(((TObject*)_instance), (sbyte*)mt); return;
+                Module1.TObject_AbstractMethod(((TObject*)_instance), (sbyte*)mt); return;
             }
         }
 
         public virtual void AddVector(Interface.NTObject obj1) {
-            Module1.fbg(((TCollection*)_instance), (obj1 != null) ? (obj1.CPP_Instance_TObject()) : (null)); return;
+            Module1.TCollection_AddVector(((TCollection*)_instance), (obj1 != null) ? (obj1.CPP_Instance_TObject()) : (null)); return;
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool AssertClass(Interface.NTClass cl) {
-            bool result = Module1.fbh(((TCollection*)_instance), (cl != null) ? (cl.CPP_Instance_TClass()) : (null));
+            bool result = Module1.TCollection_AssertClass(((TCollection*)_instance), (cl != null) ? (cl.CPP_Instance_TClass()) : (null));
             return result;
         }
 
@@ -58,11 +58,11 @@ namespace ROOTNET {
             Module1.fbo(); return;
         }
         public static int GetDtorOnly() {
-            return Module1.eqq();
+            return Module1.TObject_GetDtorOnly();
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat() {
-            return Module1.eqs();
+            return Module1.TObject_GetObjectStat();
         }
 
         public static int ImplFileLine() {
@@ -81,7 +81,7 @@ namespace ROOTNET {
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual bool IsArgNull(string @where, Interface.NTObject obj) {
             using (NetStringToConstCPP mt = @where) {
-                bool result = Module1.fbj(((TCollection*)_instance), (sbyte*)mt, (obj != null) ? (obj.CPP_Instance_TObject()) : (null));
+                bool result = Module1.TCollection_IsArgNull(((TCollection*)_instance), (sbyte*)mt, (obj != null) ? (obj.CPP_Instance_TObject()) : (null));
                 return result;
             }
         }
@@ -113,12 +113,12 @@ namespace ROOTNET {
 
         public virtual void MayNotUse(string method) {
             using (NetStringToConstCPP mt = method) {
-                Module1.eqp(((TObject*)_instance), (sbyte*)mt); return;
+                Module1.TObject_MayNotUse(((TObject*)_instance), (sbyte*)mt); return;
             }
         }
 
         public virtual long Merge(Interface.NTCollection list) {
-            long result = Module1.faw(((TSeqCollection*)_instance), (list != null) ? (list.CPP_Instance_TCollection()) : (null));
+            long result = Module1.TSeqCollection_Merge(((TSeqCollection*)_instance), (list != null) ? (list.CPP_Instance_TCollection()) : (null));
             return result;
         }
 
@@ -131,7 +131,7 @@ namespace ROOTNET {
             _thistobj->fBits &= ~((int)f & 0xffffff);
         }
         public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool @set) {
-            Module1.bdo(((TObject*)_instance), f, @set); return;
+            Module1.TObject_SetBit(((TObject*)_instance), f, @set); return;
         }
         public virtual void SetBit(uint f) {
             TObject* _thistobj = ((TObject*)_instance);
@@ -139,11 +139,11 @@ namespace ROOTNET {
         }
 
         public virtual void SetCurrentCollection() {
-            Module1.fbk(((TCollection*)_instance)); return;
+            Module1.TCollection_SetCurrentCollection(((TCollection*)_instance)); return;
         }
 
         public static void SetDtorOnly(Interface.NTObject obj) {
-            Module1.eqr(((void*)obj.CPP_Instance_TObject())); return;
+            Module1.TObject_SetDtorOnly(((void*)obj.CPP_Instance_TObject())); return;
         }
         public virtual void SetName(string name) {
             using (NetStringToConstCPP mt = name) {
@@ -152,7 +152,7 @@ namespace ROOTNET {
         }
 
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-            Module1.eqt(stat); return;
+            Module1.TObject_SetObjectStat(stat); return;
         }
 
         public static void StartGarbageCollection() {
@@ -195,11 +195,11 @@ namespace ROOTNET {
         public virtual bool ObjectStat {
             [return: MarshalAs(UnmanagedType.U1)]
             get {
-                return Module1.eqs();
+                return Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set {
-                Module1.eqt(value); return;
+                Module1.TObject_SetObjectStat(value); return;
             }
         }
         public virtual System.Collections.IEnumerator GetEnumerator2() {

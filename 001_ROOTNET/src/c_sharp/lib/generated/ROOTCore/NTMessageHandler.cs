@@ -36,7 +36,7 @@ namespace ROOTNET
       try
       {
         utf8_method = new ROOTNET.Utility.NetStringToConstCPP(method);
-        ROOTNET.Module1.eqo((TObject*)this._instance, utf8_method.op_Implicit());
+        ROOTNET.Module1.TObject_AbstractMethod((TObject*)this._instance, utf8_method.op_Implicit());
       }
       finally
       {
@@ -616,7 +616,7 @@ namespace ROOTNET
 
     public static int GetDtorOnly()
     {
-      return ROOTNET.Module1.eqq();
+      return ROOTNET.Module1.TObject_GetDtorOnly();
     }
 
     public unsafe virtual ROOTNET.Interface.NTList GetListOfConnections()
@@ -632,7 +632,7 @@ namespace ROOTNET
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool GetObjectStat()
     {
-      return ROOTNET.Module1.eqs();
+      return ROOTNET.Module1.TObject_GetObjectStat();
     }
 
     public unsafe virtual int GetSize()
@@ -687,7 +687,7 @@ namespace ROOTNET
       try
       {
         utf8_method = new ROOTNET.Utility.NetStringToConstCPP(method);
-        ROOTNET.Module1.eqp((TObject*)this._instance, utf8_method.op_Implicit());
+        ROOTNET.Module1.TObject_MayNotUse((TObject*)this._instance, utf8_method.op_Implicit());
       }
       finally
       {
@@ -704,7 +704,7 @@ namespace ROOTNET
 
     public unsafe virtual void SetBit(uint f, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool @set)
     {
-      ROOTNET.Module1.bdo((TObject*)this._instance, f, @set);
+      ROOTNET.Module1.TObject_SetBit((TObject*)this._instance, f, @set);
     }
 
     public unsafe virtual void SetBit(uint f)
@@ -715,12 +715,12 @@ namespace ROOTNET
 
     public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
     {
-      ROOTNET.Module1.eqr(obj.CPP_Instance_TObject());
+      ROOTNET.Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
     }
 
     public static void SetObjectStat([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat)
     {
-      ROOTNET.Module1.eqt(stat);
+      ROOTNET.Module1.TObject_SetObjectStat(stat);
     }
 
     public unsafe virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
@@ -776,12 +776,12 @@ namespace ROOTNET
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
       get
       {
-        return ROOTNET.Module1.eqs();
+        return ROOTNET.Module1.TObject_GetObjectStat();
       }
       [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
       set
       {
-        ROOTNET.Module1.eqt(value);
+        ROOTNET.Module1.TObject_SetObjectStat(value);
       }
     }
 
