@@ -62,6 +62,7 @@ namespace ROOTNET.Tests
             Assert.Equal((4.0, 1), (box.GetX2(), box.IsInside(3, 0.5)));
             Assert.Equal(0, box.IsInside(5, 0.5));
             var wbox = new ROOTNET.NTWbox(0, 0, 1, 1);
+            Assert.Equal((short)1, wbox.GetBorderMode());              // raised by default, as ROOT's
             wbox.SetBorderMode(1);
             Assert.Equal((short)5, wbox.GetBorderSize());
             Assert.Equal((short)1, wbox.GetBorderMode());
