@@ -1,6 +1,6 @@
 // Bindings of libCoreWrapper: the Module1 entry points of the decompiled C++/CLI wrappers, forwarding to the ROOT
-// stand-in. Each is named Class_Member after the ROOT member it forwards to; the decompiler's obfuscated names stay
-// where no single member is called, libCoreWrapperMangled has the same name or two calls would take one name.
+// stand-in. Each is named Class_Member after the ROOT member it forwards to, the no-op streamers after the wrapper
+// method that calls them.
 using ROOT;
 
 internal static unsafe class Module1
@@ -10,20 +10,13 @@ internal static unsafe class Module1
     internal static void delete(void* p) => Classes.Destroy(p);
 
     // TObject (the "eyl" family)
-    internal static void eyl(TObject* self, sbyte* method) => self->AbstractMethod(method);
-    internal static void eym(TObject* self, sbyte* method) => self->MayNotUse(method);
-    internal static void eyn(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
-    internal static int eyo() => TObject.GetDtorOnly();
-    internal static void eyp(void* obj) => TObject.SetDtorOnly(obj);
-    internal static bool eyq() => TObject.GetObjectStat();
-    internal static void eyr(bool stat) => TObject.SetObjectStat(stat);
-    internal static void bkt(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
 
     // TNamed
     internal static TNamed* TNamed_ctor(TNamed* self, sbyte* name, sbyte* title) => TNamed.Ctor(self, name, title);
     internal static sbyte* TNamed_Class_Name() => Classes.Class_Name("TNamed");
     internal static void TNamed_Dictionary() => Classes.Dictionary("TNamed");
-    internal static void gjg(void* self, TBuffer* b) { }
+    internal static void TNamed_StreamerNVirtual(void* self, TBuffer* b) { }
     internal static int TNamed_ImplFileLine() => Classes.ImplFileLine("TNamed");
     internal static sbyte* TNamed_ImplFileName() => Classes.ImplFileName("TNamed");
 
@@ -49,10 +42,10 @@ internal static unsafe class Module1
     internal static TString* TString_ReplaceAll(TString* self, sbyte* s1, TString* s2) => self->ReplaceAll(s1, s2);
     internal static TString* TString_ReplaceAll(TString* self, sbyte* s1, sbyte* s2) => self->ReplaceAll(s1, s2);
     internal static uint TString_Hash(TString* self, TString.ECaseCompare cmp) => self->Hash(cmp);
-    internal static TString* esl(TString* self, sbyte c) => self->op_Assign(c);
-    internal static TString* esl(TString* self, TSubString* s) => self->op_Assign(s);
-    internal static TString* esl(TString* self, TString* s) => self->op_Assign(s);
-    internal static TString* esl(TString* self, sbyte* s) => self->op_Assign(s);
+    internal static TString* TString_op_Assign(TString* self, sbyte c) => self->op_Assign(c);
+    internal static TString* TString_op_Assign(TString* self, TSubString* s) => self->op_Assign(s);
+    internal static TString* TString_op_Assign(TString* self, TString* s) => self->op_Assign(s);
+    internal static TString* TString_op_Assign(TString* self, sbyte* s) => self->op_Assign(s);
     internal static int TString_First(TString* self, sbyte c) => self->First(c);
     internal static int TString_First(TString* self, sbyte* cs) => self->First(cs);
     internal static int TString_Last(TString* self, sbyte c) => self->Last(c);
@@ -89,7 +82,7 @@ internal static unsafe class Module1
     internal static bool TStringToken_NextToken(TStringToken* self) => self->NextToken();
     internal static sbyte* TStringToken_Class_Name() => Classes.Class_Name("TStringToken");
     internal static void TStringToken_Dictionary() => Classes.Dictionary("TStringToken");
-    internal static void gxn(TStringToken* self, TBuffer* b) { }
+    internal static void TStringToken_StreamerNVirtual(TStringToken* self, TBuffer* b) { }
     internal static int TStringToken_ImplFileLine() => Classes.ImplFileLine("TStringToken");
     internal static sbyte* TStringToken_ImplFileName() => Classes.ImplFileName("TStringToken");
     // TRegexp
@@ -100,20 +93,19 @@ internal static unsafe class Module1
     internal static TRegexp* TRegexp_op_Assign(TRegexp* self, TRegexp* re) => self->op_Assign(re);
     internal static TRegexp* TRegexp_op_Assign(TRegexp* self, sbyte* re) => self->op_Assign(re);
     internal static int TRegexp_Index(TRegexp* self, TString* str, int* len, int start) => self->Index(str, len, start);
-    internal static byte gox(TRegexp* self) => (byte)self->Status();
+    internal static byte TRegexp_Status(TRegexp* self) => (byte)self->Status();
     internal static sbyte* TRegexp_Class_Name() => Classes.Class_Name("TRegexp");
     internal static void TRegexp_Dictionary() => Classes.Dictionary("TRegexp");
-    internal static void gpb(TRegexp* self, TBuffer* b) { }
+    internal static void TRegexp_StreamerNVirtual(TRegexp* self, TBuffer* b) { }
     internal static int TRegexp_ImplFileLine() => Classes.ImplFileLine("TRegexp");
     internal static sbyte* TRegexp_ImplFileName() => Classes.ImplFileName("TRegexp");
     // --- colours, application, GUI ---
     // TApplicationImp (Net/NTApplicationImp)
     internal static sbyte* TApplicationImp_Class_Name() => Classes.Class_Name("TApplicationImp");
     internal static void TApplicationImp_Dictionary() => Classes.Dictionary("TApplicationImp");
-    internal static void fah(TApplicationImp* self, TBuffer* b) { }
+    internal static void TApplicationImp_StreamerNVirtual(TApplicationImp* self, TBuffer* b) { }
     internal static int TApplicationImp_ImplFileLine() => Classes.ImplFileLine("TApplicationImp");
     internal static sbyte* TApplicationImp_ImplFileName() => Classes.ImplFileName("TApplicationImp");
-    internal static TString* fak(TString* self, TString* other) => self->op_Assign(other);
 
     // TBrowser (Net/NTBrowser)
     internal static void TBrowser_Add(TBrowser* self, void* obj, TClass* cl, sbyte* name, int check) => self->Add(obj, cl, name, check);
@@ -126,7 +118,7 @@ internal static unsafe class Module1
     internal static void TBrowser_SetSelected(TBrowser* self, TObject* clickedObject) => self->SetSelected(clickedObject);
     internal static sbyte* TBrowser_Class_Name() => Classes.Class_Name("TBrowser");
     internal static void TBrowser_Dictionary() => Classes.Dictionary("TBrowser");
-    internal static void fin(TBrowser* self, TBuffer* b) { }
+    internal static void TBrowser_StreamerNVirtual(TBrowser* self, TBuffer* b) { }
     internal static int TBrowser_ImplFileLine() => Classes.ImplFileLine("TBrowser");
     internal static sbyte* TBrowser_ImplFileName() => Classes.ImplFileName("TBrowser");
     internal static TBrowser* TBrowser_ctor(TBrowser* self, sbyte* name, sbyte* title) => TBrowser.Ctor(self, name, title);
@@ -227,7 +219,7 @@ internal static unsafe class Module1
     internal static bool TStorage_IsOnHeap(TObject* p) => TStorage.IsOnHeap(p);
     internal static sbyte* TStorage_Class_Name() => Classes.Class_Name("TStorage");
     internal static void TStorage_Dictionary() => Classes.Dictionary("TStorage");
-    internal static void gzx(TStorage* self, TBuffer* b) { }
+    internal static void TStorage_StreamerNVirtual(TStorage* self, TBuffer* b) { }
     internal static int TStorage_ImplFileLine() => Classes.ImplFileLine("TStorage");
     internal static sbyte* TStorage_ImplFileName() => Classes.ImplFileName("TStorage");
     internal static void* TStorage_GetFreeHookData() => TStorage.GetFreeHookData();
@@ -241,7 +233,7 @@ internal static unsafe class Module1
     // TRemoteObject
     internal static sbyte* TRemoteObject_Class_Name() => Classes.Class_Name("TRemoteObject");
     internal static void TRemoteObject_Dictionary() => Classes.Dictionary("TRemoteObject");
-    internal static void gpj(TRemoteObject* self, TBuffer* b) { }
+    internal static void TRemoteObject_StreamerNVirtual(TRemoteObject* self, TBuffer* b) { }
     internal static int TRemoteObject_ImplFileLine() => Classes.ImplFileLine("TRemoteObject");
     internal static sbyte* TRemoteObject_ImplFileName() => Classes.ImplFileName("TRemoteObject");
     internal static TRemoteObject* TRemoteObject_ctor(TRemoteObject* self, sbyte* name, sbyte* title, sbyte* classname) => TRemoteObject.Ctor(self, name, title, classname);
@@ -269,12 +261,11 @@ internal static unsafe class Module1
     internal static void TFileCollection_StreamerNVirtual(TFileCollection* self, TBuffer* b) => self->StreamerNVirtual(b);
     internal static int TFileCollection_ImplFileLine() => Classes.ImplFileLine("TFileCollection");
     internal static sbyte* TFileCollection_ImplFileName() => Classes.ImplFileName("TFileCollection");
-    internal static TString* fak(TString* self, sbyte* s) => self->op_Assign(s);
-    internal static void fbm() => TCollection.StartGarbageCollection();
-    internal static void fbo() => TCollection.EmptyGarbageCollection();
+    internal static void TCollection_StartGarbageCollection() => TCollection.StartGarbageCollection();
+    internal static void TCollection_EmptyGarbageCollection() => TCollection.EmptyGarbageCollection();
     internal static sbyte* TSortedList_Class_Name() => Classes.Class_Name("TSortedList");
     internal static void TSortedList_Dictionary() => Classes.Dictionary("TSortedList");
-    internal static void gqb(TSortedList* self, TBuffer* b) { }
+    internal static void TSortedList_StreamerNVirtual(TSortedList* self, TBuffer* b) { }
     internal static int TSortedList_ImplFileLine() => Classes.ImplFileLine("TSortedList");
     internal static sbyte* TSortedList_ImplFileName() => Classes.ImplFileName("TSortedList");
     // THashTable, TGlobal, TGuiFactory, TInspectorImp (src/ROOTNET/CommonIO.cs, the "eyl" family)
@@ -282,14 +273,12 @@ internal static unsafe class Module1
     internal static TList* THashTable_GetListForObject(THashTable* self, TObject* obj) => self->GetListForObject(obj);
     internal static TList* THashTable_GetListForObject(THashTable* self, sbyte* name) => self->GetListForObject(name);
     internal static TObject* THashTable_RemoveSlow(THashTable* self, TObject* obj) => self->RemoveSlow(obj);
-    internal static void fjm() => TCollection.StartGarbageCollection();
-    internal static void fjo() => TCollection.EmptyGarbageCollection();
     internal static int THashTable_Collisions(THashTable* self, TObject* obj) => self->Collisions(obj);
     internal static int THashTable_Collisions(THashTable* self, sbyte* name) => self->Collisions(name);
     internal static void THashTable_Rehash(THashTable* self, int newCapacity, bool checkObjValidity) => self->Rehash(newCapacity, checkObjValidity);
     internal static sbyte* THashTable_Class_Name() => Classes.Class_Name("THashTable");
     internal static void THashTable_Dictionary() => Classes.Dictionary("THashTable");
-    internal static void gcg(THashTable* self, TBuffer* b) { }
+    internal static void THashTable_StreamerNVirtual(THashTable* self, TBuffer* b) { }
     internal static int THashTable_ImplFileLine() => Classes.ImplFileLine("THashTable");
     internal static sbyte* THashTable_ImplFileName() => Classes.ImplFileName("THashTable");
     internal static int TGlobal_GetArrayDim(TGlobal* self) => self->GetArrayDim();
@@ -298,14 +287,14 @@ internal static unsafe class Module1
     internal static sbyte* TGlobal_GetFullTypeName(TGlobal* self) => self->GetFullTypeName();
     internal static sbyte* TGlobal_Class_Name() => Classes.Class_Name("TGlobal");
     internal static void TGlobal_Dictionary() => Classes.Dictionary("TGlobal");
-    internal static void gbf(TGlobal* self, TBuffer* b) { }
+    internal static void TGlobal_StreamerNVirtual(TGlobal* self, TBuffer* b) { }
     internal static int TGlobal_ImplFileLine() => Classes.ImplFileLine("TGlobal");
     internal static sbyte* TGlobal_ImplFileName() => Classes.ImplFileName("TGlobal");
     internal static void* TGlobal_GetAddress(TGlobal* self) => self->GetAddress();
     internal static int TGlobal_Property(TGlobal* self) => self->Property();
     internal static sbyte* TGuiFactory_Class_Name() => Classes.Class_Name("TGuiFactory");
     internal static void TGuiFactory_Dictionary() => Classes.Dictionary("TGuiFactory");
-    internal static void gbl(TGuiFactory* self, TBuffer* b) { }
+    internal static void TGuiFactory_StreamerNVirtual(TGuiFactory* self, TBuffer* b) { }
     internal static int TGuiFactory_ImplFileLine() => Classes.ImplFileLine("TGuiFactory");
     internal static sbyte* TGuiFactory_ImplFileName() => Classes.ImplFileName("TGuiFactory");
     internal static TGuiFactory* TGuiFactory_ctor(TGuiFactory* self, sbyte* name, sbyte* title) => TGuiFactory.Ctor(self, name, title);
@@ -315,7 +304,7 @@ internal static unsafe class Module1
     internal static TInspectorImp* TGuiFactory_CreateInspectorImp(TGuiFactory* self, TObject* obj, uint width, uint height) => self->CreateInspectorImp(obj, width, height);
     internal static sbyte* TInspectorImp_Class_Name() => Classes.Class_Name("TInspectorImp");
     internal static void TInspectorImp_Dictionary() => Classes.Dictionary("TInspectorImp");
-    internal static void gdf(TInspectorImp* self, TBuffer* b) { }
+    internal static void TInspectorImp_StreamerNVirtual(TInspectorImp* self, TBuffer* b) { }
     internal static int TInspectorImp_ImplFileLine() => Classes.ImplFileLine("TInspectorImp");
     internal static sbyte* TInspectorImp_ImplFileName() => Classes.ImplFileName("TInspectorImp");
     internal static void TInspectorImp_Show(TInspectorImp* self) => self->Show();
@@ -347,7 +336,7 @@ internal static unsafe class Module1
     internal static double TStopwatch_CpuTime(TStopwatch* self) => self->CpuTime();
     internal static sbyte* TStopwatch_Class_Name() => Classes.Class_Name("TStopwatch");
     internal static void TStopwatch_Dictionary() => Classes.Dictionary("TStopwatch");
-    internal static void gyy(TStopwatch* self, TBuffer* b) { }
+    internal static void TStopwatch_StreamerNVirtual(TStopwatch* self, TBuffer* b) { }
     internal static int TStopwatch_ImplFileLine() => Classes.ImplFileLine("TStopwatch");
     internal static sbyte* TStopwatch_ImplFileName() => Classes.ImplFileName("TStopwatch");
 
@@ -378,7 +367,7 @@ internal static unsafe class Module1
     internal static int TTimeStamp_GetZoneOffset() => TTimeStamp.GetZoneOffset();
     internal static sbyte* TTimeStamp_Class_Name() => Classes.Class_Name("TTimeStamp");
     internal static void TTimeStamp_Dictionary() => Classes.Dictionary("TTimeStamp");
-    internal static void hko(TTimeStamp* self, TBuffer* b) { }
+    internal static void TTimeStamp_StreamerNVirtual(TTimeStamp* self, TBuffer* b) { }
     internal static int TTimeStamp_ImplFileLine() => Classes.ImplFileLine("TTimeStamp");
     internal static sbyte* TTimeStamp_ImplFileName() => Classes.ImplFileName("TTimeStamp");
 
@@ -406,30 +395,28 @@ internal static unsafe class Module1
     internal static int TEnvRec_ImplFileLine_313() => Classes.ImplFileLine("TEnvRec");
     internal static sbyte* TEnvRec_ImplFileName_314() => Classes.ImplFileName("TEnvRec");
     // TStreamerElement members shared by the kinds (LibCoreWrapper)
-    internal static TMemberStreamer* grw(TStreamerElement* self) => self->GetStreamer();
-    internal static sbyte* grx(TStreamerElement* self) => self->GetTypeNameBasic();
-    internal static TMemberStreamer* hac(TStreamerElement* self) => self->GetStreamer();
-    internal static sbyte* had(TStreamerElement* self) => self->GetTypeNameBasic();
+    internal static TMemberStreamer* TStreamerElement_GetStreamer(TStreamerElement* self) => self->GetStreamer();
+    internal static sbyte* TStreamerElement_GetTypeNameBasic(TStreamerElement* self) => self->GetTypeNameBasic();
 
     // class statics of the streamer kinds (LibCoreWrapper)
     internal static sbyte* TStreamerArtificial_Class_Name() => Classes.Class_Name("TStreamerArtificial");
     internal static void TStreamerArtificial_Dictionary() => Classes.Dictionary("TStreamerArtificial");
-    internal static void hah(TStreamerArtificial* self, TBuffer* b) { }
+    internal static void TStreamerArtificial_StreamerNVirtual(TStreamerArtificial* self, TBuffer* b) { }
     internal static int TStreamerArtificial_ImplFileLine() => Classes.ImplFileLine("TStreamerArtificial");
     internal static sbyte* TStreamerArtificial_ImplFileName() => Classes.ImplFileName("TStreamerArtificial");
     internal static sbyte* TStreamerSTL_Class_Name() => Classes.Class_Name("TStreamerSTL");
     internal static void TStreamerSTL_Dictionary() => Classes.Dictionary("TStreamerSTL");
-    internal static void guu(TStreamerSTL* self, TBuffer* b) { }
+    internal static void TStreamerSTL_StreamerNVirtual(TStreamerSTL* self, TBuffer* b) { }
     internal static int TStreamerSTL_ImplFileLine() => Classes.ImplFileLine("TStreamerSTL");
     internal static sbyte* TStreamerSTL_ImplFileName() => Classes.ImplFileName("TStreamerSTL");
     internal static sbyte* TStreamerSTLstring_Class_Name() => Classes.Class_Name("TStreamerSTLstring");
     internal static void TStreamerSTLstring_Dictionary() => Classes.Dictionary("TStreamerSTLstring");
-    internal static void gvb(TStreamerSTLstring* self, TBuffer* b) { }
+    internal static void TStreamerSTLstring_StreamerNVirtual(TStreamerSTLstring* self, TBuffer* b) { }
     internal static int TStreamerSTLstring_ImplFileLine() => Classes.ImplFileLine("TStreamerSTLstring");
     internal static sbyte* TStreamerSTLstring_ImplFileName() => Classes.ImplFileName("TStreamerSTLstring");
     internal static sbyte* TStreamerString_Class_Name() => Classes.Class_Name("TStreamerString");
     internal static void TStreamerString_Dictionary() => Classes.Dictionary("TStreamerString");
-    internal static void gvi(TStreamerString* self, TBuffer* b) { }
+    internal static void TStreamerString_StreamerNVirtual(TStreamerString* self, TBuffer* b) { }
     internal static int TStreamerString_ImplFileLine() => Classes.ImplFileLine("TStreamerString");
     internal static sbyte* TStreamerString_ImplFileName() => Classes.ImplFileName("TStreamerString");
 

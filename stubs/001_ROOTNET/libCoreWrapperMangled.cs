@@ -1,6 +1,6 @@
 // Bindings of libCoreWrapper: the libCoreWrapperMangled entry points of src/ROOTNET/NTQClass.cs (TQClass: a TQObject
 // part and a TClass part), forwarding to the ROOT stand-in. Each is named Class_Member after the ROOT member it
-// forwards to, except where Module1 has the same obfuscated name or two calls would take the same name.
+// forwards to, except the TQObject Emit, Connect and Disconnect overloads, whose names two calls would share.
 using System;
 using ROOT;
 
@@ -8,14 +8,14 @@ internal static unsafe class libCoreWrapperMangled
 {
     // --- reflection, streamers, storage ---
     // TObject (on the TClass part)
-    internal static void eyl(TObject* self, sbyte* method) => self->AbstractMethod(method);
-    internal static void eym(TObject* self, sbyte* method) => self->MayNotUse(method);
-    internal static void eyn(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
-    internal static int eyo() => TObject.GetDtorOnly();
-    internal static void eyp(void* obj) => TObject.SetDtorOnly(obj);
-    internal static bool eyq() => TObject.GetObjectStat();
-    internal static void eyr(bool stat) => TObject.SetObjectStat(stat);
-    internal static void bkt(TObject* self, uint f, bool set) => self->SetBit(f, set);
+    internal static void TObject_AbstractMethod(TObject* self, sbyte* method) => self->AbstractMethod(method);
+    internal static void TObject_MayNotUse(TObject* self, sbyte* method) => self->MayNotUse(method);
+    internal static void TObject_Obsolete(TObject* self, sbyte* method, sbyte* asOfVers, sbyte* removedFromVers) => self->Obsolete(method, asOfVers, removedFromVers);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* obj) => TObject.SetDtorOnly(obj);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool stat) => TObject.SetObjectStat(stat);
+    internal static void TObject_SetBit(TObject* self, uint f, bool set) => self->SetBit(f, set);
 
     // TQObject's signals and slots (on the TQObject part), through the signal/slot stand-in.
     internal static void TQObject_Emit(TQObject* self, sbyte* signal) => self->Emit(signal);
@@ -32,7 +32,7 @@ internal static unsafe class libCoreWrapperMangled
     internal static bool ezn(sbyte* className, sbyte* signal, void* receiver, sbyte* slot) => TQObject.Disconnect(className, signal, receiver, slot);
     internal static bool TQObject_AreAllSignalsBlocked() => TQObject.AreAllSignalsBlocked();
     internal static bool TQObject_BlockAllSignals(bool b) => TQObject.BlockAllSignals(b);
-    internal static void ezq() { }
+    internal static void TQObject_LoadRQ_OBJECT() { }
     internal static bool hvo(TQObject* self, sbyte* signal, sbyte* receiverClass, void* receiver, sbyte* slot) => self->Connect(signal, receiverClass, receiver, slot);
     internal static bool hvp(TQObject* self, sbyte* signal, void* receiver, sbyte* slot) => self->Disconnect(signal, receiver, slot);
 
@@ -93,7 +93,7 @@ internal static unsafe class libCoreWrapperMangled
     // TQClass statics
     internal static sbyte* TQClass_Class_Name() => Classes.Class_Name("TQClass");
     internal static void TQClass_Dictionary() => Classes.Dictionary("TQClass");
-    internal static void gqk(TQClass* self, TBuffer* b) { }
+    internal static void TQClass_StreamerNVirtual(TQClass* self, TBuffer* b) { }
     internal static int TQClass_ImplFileLine() => Classes.ImplFileLine("TQClass");
     internal static sbyte* TQClass_ImplFileName() => Classes.ImplFileName("TQClass");
 }

@@ -1,6 +1,6 @@
 // Bindings of libGrafWrapper: the Module1 entry points of the generated wrappers, forwarding to the ROOT stand-in.
-// Each is named Class_Member after the ROOT member it forwards to; the generator's obfuscated names stay only where
-// no single member is called.
+// Each is named Class_Member after the ROOT member it forwards to, the no-op streamers after the wrapper method
+// that calls them.
 using ROOT;
 
 internal static unsafe class Module1
@@ -31,7 +31,7 @@ internal static unsafe class Module1
     internal static sbyte* TArrow_GetDefaultOption() => TArrow.GetDefaultOption();
     internal static sbyte* TArrow_Class_Name() => Classes.Class_Name("TArrow");
     internal static void TArrow_Dictionary() => Classes.Dictionary("TArrow");
-    internal static void bny(TArrow* self, TBuffer* b) { }
+    internal static void TArrow_StreamerNVirtual(TArrow* self, TBuffer* b) { }
     internal static int TArrow_ImplFileLine() => Classes.ImplFileLine("TArrow");
     internal static sbyte* TArrow_ImplFileName() => Classes.ImplFileName("TArrow");
 
@@ -50,7 +50,7 @@ internal static unsafe class Module1
     internal static void TLine_SetVertical(TGaxis* self, bool set) => ((TLine*)self)->SetVertical(set);
     internal static sbyte* TLine_Class_Name() => Classes.Class_Name("TLine");
     internal static void TLine_Dictionary() => Classes.Dictionary("TLine");
-    internal static void bxo(TLine* self, TBuffer* b) { }
+    internal static void TLine_StreamerNVirtual(TLine* self, TBuffer* b) { }
     internal static int TLine_ImplFileLine() => Classes.ImplFileLine("TLine");
     internal static sbyte* TLine_ImplFileName() => Classes.ImplFileName("TLine");
 
@@ -61,7 +61,7 @@ internal static unsafe class Module1
     internal static void TAttImage_Copy(TAttImage* self, TAttImage* other) => self->Copy(other);
     internal static sbyte* TAttImage_Class_Name() => Classes.Class_Name("TAttImage");
     internal static void TAttImage_Dictionary() => Classes.Dictionary("TAttImage");
-    internal static void bol(TAttImage* self, TBuffer* b) { }
+    internal static void TAttImage_StreamerNVirtual(TAttImage* self, TBuffer* b) { }
     internal static int TAttImage_ImplFileLine() => Classes.ImplFileLine("TAttImage");
     internal static sbyte* TAttImage_ImplFileName() => Classes.ImplFileName("TAttImage");
     internal static TImagePalette* TImagePalette_Assign(TImagePalette* self, TImagePalette* other) => self->Assign(other);
@@ -69,7 +69,7 @@ internal static unsafe class Module1
     // TFrame
     internal static sbyte* TFrame_Class_Name() => Classes.Class_Name("TFrame");
     internal static void TFrame_Dictionary() => Classes.Dictionary("TFrame");
-    internal static void bsf(TFrame* self, TBuffer* b) { }
+    internal static void TFrame_StreamerNVirtual(TFrame* self, TBuffer* b) { }
     internal static int TFrame_ImplFileLine() => Classes.ImplFileLine("TFrame");
     internal static sbyte* TFrame_ImplFileName() => Classes.ImplFileName("TFrame");
 
@@ -82,14 +82,14 @@ internal static unsafe class Module1
     internal static void TGaxis_SetTimeOffset(TGaxis* self, double toffset, sbyte* option) => self->SetTimeOffset(toffset, option);
     internal static sbyte* TGaxis_Class_Name() => Classes.Class_Name("TGaxis");
     internal static void TGaxis_Dictionary() => Classes.Dictionary("TGaxis");
-    internal static void bsv(TGaxis* self, TBuffer* b) { }
+    internal static void TGaxis_StreamerNVirtual(TGaxis* self, TBuffer* b) { }
     internal static int TGaxis_ImplFileLine() => Classes.ImplFileLine("TGaxis");
     internal static sbyte* TGaxis_ImplFileName() => Classes.ImplFileName("TGaxis");
 
     // TPavesText
     internal static sbyte* TPavesText_Class_Name() => Classes.Class_Name("TPavesText");
     internal static void TPavesText_Dictionary() => Classes.Dictionary("TPavesText");
-    internal static void cab(TPavesText* self, TBuffer* b) { }
+    internal static void TPavesText_StreamerNVirtual(TPavesText* self, TBuffer* b) { }
     internal static int TPavesText_ImplFileLine() => Classes.ImplFileLine("TPavesText");
     internal static sbyte* TPavesText_ImplFileName() => Classes.ImplFileName("TPavesText");
 
@@ -128,21 +128,21 @@ internal static unsafe class Module1
     internal static void TPie_SortSlices(TPie* self, bool amode, float merge_thresold) => self->SortSlices(amode, merge_thresold);
     internal static sbyte* TPie_Class_Name() => Classes.Class_Name("TPie");
     internal static void TPie_Dictionary() => Classes.Dictionary("TPie");
-    internal static void cbr(TPie* self, TBuffer* b) { }
+    internal static void TPie_StreamerNVirtual(TPie* self, TBuffer* b) { }
     internal static int TPie_ImplFileLine() => Classes.ImplFileLine("TPie");
     internal static sbyte* TPie_ImplFileName() => Classes.ImplFileName("TPie");
 
     // TText
     internal static sbyte* TText_Class_Name() => Classes.Class_Name("TText");
     internal static void TText_Dictionary() => Classes.Dictionary("TText");
-    internal static void ccw(TText* self, TBuffer* b) { }
+    internal static void TText_StreamerNVirtual(TText* self, TBuffer* b) { }
     internal static int TText_ImplFileLine() => Classes.ImplFileLine("TText");
     internal static sbyte* TText_ImplFileName() => Classes.ImplFileName("TText");
 
     // TWbox
     internal static sbyte* TWbox_Class_Name() => Classes.Class_Name("TWbox");
     internal static void TWbox_Dictionary() => Classes.Dictionary("TWbox");
-    internal static void cdd(TWbox* self, TBuffer* b) { }
+    internal static void TWbox_StreamerNVirtual(TWbox* self, TBuffer* b) { }
     internal static int TWbox_ImplFileLine() => Classes.ImplFileLine("TWbox");
     internal static sbyte* TWbox_ImplFileName() => Classes.ImplFileName("TWbox");
 }

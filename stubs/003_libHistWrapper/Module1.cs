@@ -1,6 +1,6 @@
 // Bindings of libHistWrapper: the Module1 entry points of its wrappers, forwarding to the ROOT stand-in. Each is
-// named Class_Member after the ROOT member it forwards to; the decompiler's obfuscated names stay only where no
-// single member is called (the streamers, with no I/O here, and a few others).
+// named Class_Member after the ROOT member it forwards to, the no-op ones (the streamers, with no I/O here, and a
+// few others) after the wrapper method that calls them.
 using System;
 using ROOT;
 
@@ -25,7 +25,7 @@ internal static unsafe class Module1
     internal static void TObject_SetBit(TH3S* self, uint f, bool set) => ((TObject*)self)->SetBit(f, set);
 
     // TAttLine
-    internal static int cnx(TAttLine* self, int px, int py, double xp1, double yp1, double xp2, double yp2) => Geometry.DistancetoLine(px, py, xp1, yp1, xp2, yp2);
+    internal static int TAttLine_DistancetoLine(TAttLine* self, int px, int py, double xp1, double yp1, double xp2, double yp2) => Geometry.DistancetoLine(px, py, xp1, yp1, xp2, yp2);
 
     // TH1 statics and bin tests (TH3S passes its own pointer)
     internal static void TH1_AddDirectory(bool add) => TH1.AddDirectory(add);
@@ -48,77 +48,77 @@ internal static unsafe class Module1
     // class statics (Class_Name, Dictionary, ImplFileLine, ImplFileName) and streamers (no I/O here)
     internal static sbyte* TH2F_Class_Name() => Classes.Class_Name("TH2F");
     internal static void TH2F_Dictionary() => Classes.Dictionary("TH2F");
-    internal static void dcc(TH2F* self, TBuffer* b) { }
+    internal static void TH2F_StreamerNVirtual(TH2F* self, TBuffer* b) { }
     internal static int TH2F_ImplFileLine() => Classes.ImplFileLine("TH2F");
     internal static sbyte* TH2F_ImplFileName() => Classes.ImplFileName("TH2F");
     internal static sbyte* TH2I_Class_Name() => Classes.Class_Name("TH2I");
     internal static void TH2I_Dictionary() => Classes.Dictionary("TH2I");
-    internal static void dck(TH2I* self, TBuffer* b) { }
+    internal static void TH2I_StreamerNVirtual(TH2I* self, TBuffer* b) { }
     internal static int TH2I_ImplFileLine() => Classes.ImplFileLine("TH2I");
     internal static sbyte* TH2I_ImplFileName() => Classes.ImplFileName("TH2I");
     internal static sbyte* TH3_Class_Name() => Classes.Class_Name("TH3");
     internal static void TH3_Dictionary() => Classes.Dictionary("TH3");
-    internal static void dej(TH3* self, TBuffer* b) { }
+    internal static void TH3_StreamerNVirtual(TH3* self, TBuffer* b) { }
     internal static int TH3_ImplFileLine() => Classes.ImplFileLine("TH3");
     internal static sbyte* TH3_ImplFileName() => Classes.ImplFileName("TH3");
     internal static sbyte* TH3I_Class_Name() => Classes.Class_Name("TH3I");
     internal static void TH3I_Dictionary() => Classes.Dictionary("TH3I");
-    internal static void dfp(TH3I* self, TBuffer* b) { }
+    internal static void TH3I_StreamerNVirtual(TH3I* self, TBuffer* b) { }
     internal static int TH3I_ImplFileLine() => Classes.ImplFileLine("TH3I");
     internal static sbyte* TH3I_ImplFileName() => Classes.ImplFileName("TH3I");
     internal static sbyte* TH3S_Class_Name() => Classes.Class_Name("TH3S");
     internal static void TH3S_Dictionary() => Classes.Dictionary("TH3S");
-    internal static void dfx(TH3S* self, TBuffer* b) { }
+    internal static void TH3S_StreamerNVirtual(TH3S* self, TBuffer* b) { }
     internal static int TH3S_ImplFileLine() => Classes.ImplFileLine("TH3S");
     internal static sbyte* TH3S_ImplFileName() => Classes.ImplFileName("TH3S");
     internal static sbyte* TProfile2D_Class_Name() => Classes.Class_Name("TProfile2D");
     internal static void TProfile2D_Dictionary() => Classes.Dictionary("TProfile2D");
-    internal static void dmv(TProfile2D* self, TBuffer* b) { }
+    internal static void TProfile2D_StreamerNVirtual(TProfile2D* self, TBuffer* b) { }
     internal static int TProfile2D_ImplFileLine() => Classes.ImplFileLine("TProfile2D");
     internal static sbyte* TProfile2D_ImplFileName() => Classes.ImplFileName("TProfile2D");
     internal static sbyte* TProfile3D_Class_Name() => Classes.Class_Name("TProfile3D");
     internal static void TProfile3D_Dictionary() => Classes.Dictionary("TProfile3D");
-    internal static void dng(TProfile3D* self, TBuffer* b) { }
+    internal static void TProfile3D_StreamerNVirtual(TProfile3D* self, TBuffer* b) { }
     internal static int TProfile3D_ImplFileLine() => Classes.ImplFileLine("TProfile3D");
     internal static sbyte* TProfile3D_ImplFileName() => Classes.ImplFileName("TProfile3D");
     internal static sbyte* TSpline_Class_Name() => Classes.Class_Name("TSpline");
     internal static void TSpline_Dictionary() => Classes.Dictionary("TSpline");
-    internal static void dob(TSpline* self, TBuffer* b) { }
+    internal static void TSpline_StreamerNVirtual(TSpline* self, TBuffer* b) { }
     internal static int TSpline_ImplFileLine() => Classes.ImplFileLine("TSpline");
     internal static sbyte* TSpline_ImplFileName() => Classes.ImplFileName("TSpline");
     internal static sbyte* TSpline3_Class_Name() => Classes.Class_Name("TSpline3");
     internal static void TSpline3_Dictionary() => Classes.Dictionary("TSpline3");
-    internal static void dom(TSpline3* self, TBuffer* b) { }
+    internal static void TSpline3_StreamerNVirtual(TSpline3* self, TBuffer* b) { }
     internal static int TSpline3_ImplFileLine() => Classes.ImplFileLine("TSpline3");
     internal static sbyte* TSpline3_ImplFileName() => Classes.ImplFileName("TSpline3");
     internal static sbyte* TSpline5_Class_Name() => Classes.Class_Name("TSpline5");
     internal static void TSpline5_Dictionary() => Classes.Dictionary("TSpline5");
-    internal static void dpg(TSpline5* self, TBuffer* b) { }
+    internal static void TSpline5_StreamerNVirtual(TSpline5* self, TBuffer* b) { }
     internal static int TSpline5_ImplFileLine() => Classes.ImplFileLine("TSpline5");
     internal static sbyte* TSpline5_ImplFileName() => Classes.ImplFileName("TSpline5");
     internal static sbyte* TSplinePoly_Class_Name() => Classes.Class_Name("TSplinePoly");
     internal static void TSplinePoly_Dictionary() => Classes.Dictionary("TSplinePoly");
-    internal static void dpl(TSplinePoly* self, TBuffer* b) { }
+    internal static void TSplinePoly_StreamerNVirtual(TSplinePoly* self, TBuffer* b) { }
     internal static int TSplinePoly_ImplFileLine() => Classes.ImplFileLine("TSplinePoly");
     internal static sbyte* TSplinePoly_ImplFileName() => Classes.ImplFileName("TSplinePoly");
     internal static sbyte* TF3_Class_Name() => Classes.Class_Name("TF3");
     internal static void TF3_Dictionary() => Classes.Dictionary("TF3");
-    internal static void cpq(TF3* self, TBuffer* b) { }
+    internal static void TF3_StreamerNVirtual(TF3* self, TBuffer* b) { }
     internal static int TF3_ImplFileLine() => Classes.ImplFileLine("TF3");
     internal static sbyte* TF3_ImplFileName() => Classes.ImplFileName("TF3");
     internal static sbyte* TFitResultPtr_Class_Name() => Classes.Class_Name("TFitResultPtr");
     internal static void TFitResultPtr_Dictionary() => Classes.Dictionary("TFitResultPtr");
-    internal static void cql(TFitResultPtr* self, TBuffer* b) { }
+    internal static void TFitResultPtr_StreamerNVirtual(TFitResultPtr* self, TBuffer* b) { }
     internal static int TFitResultPtr_ImplFileLine() => Classes.ImplFileLine("TFitResultPtr");
     internal static sbyte* TFitResultPtr_ImplFileName() => Classes.ImplFileName("TFitResultPtr");
     internal static sbyte* TFormulaPrimitive_Class_Name() => Classes.Class_Name("TFormulaPrimitive");
     internal static void TFormulaPrimitive_Dictionary() => Classes.Dictionary("TFormulaPrimitive");
-    internal static void crd(TFormulaPrimitive* self, TBuffer* b) { }
+    internal static void TFormulaPrimitive_StreamerNVirtual(TFormulaPrimitive* self, TBuffer* b) { }
     internal static int TFormulaPrimitive_ImplFileLine() => Classes.ImplFileLine("TFormulaPrimitive");
     internal static sbyte* TFormulaPrimitive_ImplFileName() => Classes.ImplFileName("TFormulaPrimitive");
     internal static sbyte* TGraphErrors_Class_Name() => Classes.Class_Name("TGraphErrors");
     internal static void TGraphErrors_Dictionary() => Classes.Dictionary("TGraphErrors");
-    internal static void cwa(TGraphErrors* self, TBuffer* b) { }
+    internal static void TGraphErrors_StreamerNVirtual(TGraphErrors* self, TBuffer* b) { }
     internal static int TGraphErrors_ImplFileLine() => Classes.ImplFileLine("TGraphErrors");
     internal static sbyte* TGraphErrors_ImplFileName() => Classes.ImplFileName("TGraphErrors");
 
@@ -133,15 +133,15 @@ internal static unsafe class Module1
     // TSpline3 / TSpline5 / TSpline (Test is ROOT's drawing self-test: nothing to draw here)
     internal static int TSpline3_FindX(TSpline3* self, double x) => self->FindX(x);
     internal static double TSpline3_Derivative(TSpline3* self, double x) => self->Derivative(x);
-    internal static void doh() { }
+    internal static void TSpline3_Test() { }
     internal static int TSpline5_FindX(TSpline5* self, double x) => self->FindX(x);
     internal static double TSpline5_Derivative(TSpline5* self, double x) => self->Derivative(x);
-    internal static void dpb() { }
+    internal static void TSpline5_Test() { }
 
     // TGraph / TGraphErrors (painting records nothing here)
     internal static bool TGraph_GetEditable(TGraph* self) => self->GetEditable();
-    internal static void csy(TGraph* self, int npoints, double* x, double* y, sbyte* chopt) { }
-    internal static void csz(TGraph* self, int npoints, double* x, double* y, sbyte* chopt) { }
+    internal static void TGraph_PaintGraph(TGraph* self, int npoints, double* x, double* y, sbyte* chopt) { }
+    internal static void TGraph_PaintGrapHist(TGraph* self, int npoints, double* x, double* y, sbyte* chopt) { }
     internal static int TGraphErrors_CalculateScanfFields(sbyte* fmt) => TGraphErrors.CalculateScanfFields(fmt);
 
     // TFormula / TF1 statics
@@ -253,7 +253,7 @@ internal static unsafe class Module1
     internal static void TObject_SetBit(THLimitsFinder* self, uint f, bool set) => ((TObject*)self)->SetBit(f, set);
     internal static sbyte* THLimitsFinder_Class_Name() => Classes.Class_Name("THLimitsFinder");
     internal static void THLimitsFinder_Dictionary() => Classes.Dictionary("THLimitsFinder");
-    internal static void dgi(THLimitsFinder* self, TBuffer* b) { }
+    internal static void THLimitsFinder_StreamerNVirtual(THLimitsFinder* self, TBuffer* b) { }
     internal static int THLimitsFinder_ImplFileLine() => Classes.ImplFileLine("THLimitsFinder");
     internal static sbyte* THLimitsFinder_ImplFileName() => Classes.ImplFileName("THLimitsFinder");
     internal static THLimitsFinder* THLimitsFinder_THLimitsFinder(THLimitsFinder* self) => THLimitsFinder.Ctor(self);
@@ -280,7 +280,7 @@ internal static unsafe class Module1
     internal static void TGraph2D_SetNpy(TGraph2D* self, int npy) => self->SetNpy(npy);
     internal static sbyte* TGraph2D_Class_Name() => Classes.Class_Name("TGraph2D");
     internal static void TGraph2D_Dictionary() => Classes.Dictionary("TGraph2D");
-    internal static void cui(TGraph2D* self, TBuffer* b) { }
+    internal static void TGraph2D_StreamerNVirtual(TGraph2D* self, TBuffer* b) { }
     internal static int TGraph2D_ImplFileLine() => Classes.ImplFileLine("TGraph2D");
     internal static sbyte* TGraph2D_ImplFileName() => Classes.ImplFileName("TGraph2D");
     internal static TGraph2D* TGraph2D_TGraph2D(TGraph2D* self, int n, double* x, double* y, double* z) => TGraph2D.Ctor(self, n, x, y, z);
@@ -294,7 +294,7 @@ internal static unsafe class Module1
     internal static void TGraphDelaunay_SetMarginBinsContent(TGraphDelaunay* self, double z) => self->SetMarginBinsContent(z);
     internal static sbyte* TGraphDelaunay_Class_Name() => Classes.Class_Name("TGraphDelaunay");
     internal static void TGraphDelaunay_Dictionary() => Classes.Dictionary("TGraphDelaunay");
-    internal static void cvr(TGraphDelaunay* self, TBuffer* b) { }
+    internal static void TGraphDelaunay_StreamerNVirtual(TGraphDelaunay* self, TBuffer* b) { }
     internal static int TGraphDelaunay_ImplFileLine() => Classes.ImplFileLine("TGraphDelaunay");
     internal static sbyte* TGraphDelaunay_ImplFileName() => Classes.ImplFileName("TGraphDelaunay");
     internal static TGraphDelaunay* TGraphDelaunay_TGraphDelaunay(TGraphDelaunay* self, TGraph2D* g) => TGraphDelaunay.Ctor(self, g);
@@ -302,7 +302,7 @@ internal static unsafe class Module1
     internal static double TSVDUnfold_ComputeChiSquared(TSVDUnfold* self, TH1D* truspec, TH1D* unfspec) => self->ComputeChiSquared(truspec, unfspec);
     internal static sbyte* TSVDUnfold_Class_Name() => Classes.Class_Name("TSVDUnfold");
     internal static void TSVDUnfold_Dictionary() => Classes.Dictionary("TSVDUnfold");
-    internal static void dnv(TSVDUnfold* self, TBuffer* b) { }
+    internal static void TSVDUnfold_StreamerNVirtual(TSVDUnfold* self, TBuffer* b) { }
     internal static int TSVDUnfold_ImplFileLine() => Classes.ImplFileLine("TSVDUnfold");
     internal static sbyte* TSVDUnfold_ImplFileName() => Classes.ImplFileName("TSVDUnfold");
     internal static TSVDUnfold* TSVDUnfold_TSVDUnfold(TSVDUnfold* self, TH1D* bdat, TH1D* bini, TH1D* xini, TH2D* Adet) => TSVDUnfold.Ctor(self, bdat, bini, xini, Adet);

@@ -1,17 +1,17 @@
 // Bindings of libMathCoreWrapper: the Module1 entry points of its wrappers (those of the decompiled classes, named
 // Class_Member after the ROOT member each forwards to, the descriptive Reflex_ names of the generated NTRandom1-3,
 // operator new/delete, the C runtime and the globals), forwarding to the ROOT stand-in. The decompiler's obfuscated
-// names stay only where no single member is called.
+// name stays only on wh, the std::wstring assignment of NativeString.
 using System;
 using ROOT;
 
 internal static unsafe class Module1
 {
-    // operator new and delete; the native arrays' allocator (afr) and free (adu); the JNI-style uint arrays
+    // operator new and delete; the native arrays' allocator and free; the JNI-style uint arrays
     internal static void* @new(uint size) => Arena.New(size);
     internal static void delete(void* p) => Classes.Destroy(p);
-    internal static void* afr(uint size) => Arena.New(size);
-    internal static void adu(void* p) => Arena.Delete(p);
+    internal static void* AllocateAligned(uint size) => Arena.New(size);
+    internal static void ReleaseBlock(void* p) => Arena.Delete(p);
     internal static void* JNI_New(uint size) => Arena.New(size);
     internal static void JNI_Delete(uint* p) => Arena.Delete(p);
 
@@ -40,7 +40,7 @@ internal static unsafe class Module1
     internal static void TRandom_Dictionary() => Classes.Dictionary("TRandom");
     internal static int TRandom_ImplFileLine() => Classes.ImplFileLine("TRandom");
     internal static sbyte* TRandom_ImplFileName() => Classes.ImplFileName("TRandom");
-    internal static void afz(TRandom* self, TBuffer* b) { }
+    internal static void TRandom_StreamerNVirtual(TRandom* self, TBuffer* b) { }
 
     // TComplex
     internal static TComplex* TComplex_Ctor(TComplex* self, double re, double im, bool polar) => TComplex.Ctor(self, re, im, polar);
@@ -49,14 +49,14 @@ internal static unsafe class Module1
     internal static void TComplex_Dictionary() => Classes.Dictionary("TComplex");
     internal static int TComplex_ImplFileLine() => Classes.ImplFileLine("TComplex");
     internal static sbyte* TComplex_ImplFileName() => Classes.ImplFileName("TComplex");
-    internal static void adr(TComplex* self, TBuffer* b) { }
+    internal static void TComplex_StreamerNVirtual(TComplex* self, TBuffer* b) { }
 
     // TKDTreeBinning
     internal static sbyte* TKDTreeBinning_Class_Name() => Classes.Class_Name("TKDTreeBinning");
     internal static void TKDTreeBinning_Dictionary() => Classes.Dictionary("TKDTreeBinning");
     internal static int TKDTreeBinning_ImplFileLine() => Classes.ImplFileLine("TKDTreeBinning");
     internal static sbyte* TKDTreeBinning_ImplFileName() => Classes.ImplFileName("TKDTreeBinning");
-    internal static void afn(TKDTreeBinning* self, TBuffer* b) { }
+    internal static void TKDTreeBinning_StreamerNVirtual(TKDTreeBinning* self, TBuffer* b) { }
     internal static double* TKDTreeBinning_GetBinCenter(TKDTreeBinning* self, uint bin) => self->GetBinCenter(bin);
     internal static uint TKDTreeBinning_GetBinContent(TKDTreeBinning* self, uint bin) => self->GetBinContent(bin);
     internal static double TKDTreeBinning_GetBinDensity(TKDTreeBinning* self, uint bin) => self->GetBinDensity(bin);

@@ -1,6 +1,6 @@
 // Bindings of libNetWrapper: the Module1 entry points of the decompiled C++/CLI wrappers, forwarding to the ROOT
-// stand-in. Each is named Class_Member after the ROOT member it forwards to; the decompiler's obfuscated names stay
-// only where no single member is called.
+// stand-in. Each is named Class_Member after the ROOT member it forwards to, the no-op streamers after the wrapper
+// method that calls them.
 using ROOT;
 
 internal static unsafe class Module1
@@ -32,17 +32,17 @@ internal static unsafe class Module1
     internal static TGrid* TGrid_Connect(sbyte* grid, sbyte* uid, sbyte* pw, sbyte* options) => TGrid.Connect(grid, uid, pw, options);
     internal static bool TGrid_IsConnected(TGrid* self) => self->IsConnected();
 
-    internal static void aig(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
+    internal static void TObject_SetBit(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
     internal static int TFile_GetAsyncOpenStatus(sbyte* a0) => TFile.GetAsyncOpenStatus(a0);
     internal static void TSocket_Touch(TSocket* a0) => a0->Touch();
-    internal static void bll(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
-    internal static void blm(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
-    internal static void bln(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);
-    internal static int blo() => TObject.GetDtorOnly();
-    internal static void blp(TObject* a0) => TObject.SetDtorOnly(a0);
-    internal static void blp(void* a0) => TObject.SetDtorOnly(a0);
-    internal static bool blq() => TObject.GetObjectStat();
-    internal static void blr(bool a0) => TObject.SetObjectStat(a0);
+    internal static void TObject_AbstractMethod(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
+    internal static void TObject_MayNotUse(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
+    internal static void TObject_Obsolete(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(TObject* a0) => TObject.SetDtorOnly(a0);
+    internal static void TObject_SetDtorOnly(void* a0) => TObject.SetDtorOnly(a0);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool a0) => TObject.SetObjectStat(a0);
     internal static void TFTP_SetBlockSize(TFTP* a0, int a1) => a0->SetBlockSize(a1);
     internal static long TFTP_PutFile(TFTP* a0, sbyte* a1, sbyte* a2) => a0->PutFile(a1, a2);
     internal static long TFTP_GetFile(TFTP* a0, sbyte* a1, sbyte* a2) => a0->GetFile(a1, a2);

@@ -4,14 +4,14 @@ using ROOT;
 
 internal static unsafe class lib
 {
-    internal static void aig(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
-    internal static void bll(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
-    internal static void blm(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
-    internal static void bln(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);
-    internal static int blo() => TObject.GetDtorOnly();
-    internal static void blp(void* a0) => TObject.SetDtorOnly(a0);
-    internal static bool blq() => TObject.GetObjectStat();
-    internal static void blr(bool a0) => TObject.SetObjectStat(a0);
+    internal static void TObject_SetBit(TObject* a0, uint a1, bool a2) => a0->SetBit(a1, a2);
+    internal static void TObject_AbstractMethod(TObject* a0, sbyte* a1) => a0->AbstractMethod(a1);
+    internal static void TObject_MayNotUse(TObject* a0, sbyte* a1) => a0->MayNotUse(a1);
+    internal static void TObject_Obsolete(TObject* a0, sbyte* a1, sbyte* a2, sbyte* a3) => a0->Obsolete(a1, a2, a3);
+    internal static int TObject_GetDtorOnly() => TObject.GetDtorOnly();
+    internal static void TObject_SetDtorOnly(void* a0) => TObject.SetDtorOnly(a0);
+    internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
+    internal static void TObject_SetObjectStat(bool a0) => TObject.SetObjectStat(a0);
     internal static void TSQLServer_SetFloatFormat(sbyte* a0) => TSQLServer.SetFloatFormat(a0);
     internal static sbyte* TSQLServer_GetFloatFormat() => TSQLServer.GetFloatFormat();
     internal static sbyte* TSQLServer_Class_Name() => Classes.Class_Name("TSQLServer");

@@ -1,6 +1,6 @@
 // Bindings of libProofPlayerWrapper: the Module1 entry points of its wrappers, named TClass_Method after the ROOT
-// member each forwards to (the decompiler's obfuscated names stay only where no single member is called),
-// forwarding to the ROOT stand-in.
+// member each forwards to (the no-op streamers after the wrapper method that calls them), forwarding to the ROOT
+// stand-in.
 using ROOT;
 
 internal static unsafe class Module1
@@ -30,7 +30,7 @@ internal static unsafe class Module1
     internal static int TProofLimitsFinder_FindGoodLimits(TProofLimitsFinder* self, TH1* h, double xmin, double xmax) => ((THLimitsFinder*)self)->FindGoodLimits(h, xmin, xmax);
     internal static sbyte* TProofLimitsFinder_Class_Name() => Classes.Class_Name("TProofLimitsFinder");
     internal static void TProofLimitsFinder_Dictionary() => Classes.Dictionary("TProofLimitsFinder");
-    internal static void bfj(TProofLimitsFinder* self, TBuffer* b) { }
+    internal static void TProofLimitsFinder_StreamerNVirtual(TProofLimitsFinder* self, TBuffer* b) { }
     internal static int TProofLimitsFinder_ImplFileLine() => Classes.ImplFileLine("TProofLimitsFinder");
     internal static sbyte* TProofLimitsFinder_ImplFileName() => Classes.ImplFileName("TProofLimitsFinder");
 
@@ -41,7 +41,7 @@ internal static unsafe class Module1
     internal static int TProofOutputFile_AssertDir(sbyte* dirpath) => TProofOutputFile.AssertDir(dirpath);
     internal static sbyte* TProofOutputFile_Class_Name() => Classes.Class_Name("TProofOutputFile");
     internal static void TProofOutputFile_Dictionary() => Classes.Dictionary("TProofOutputFile");
-    internal static void bfx(TProofOutputFile* self, TBuffer* b) { }
+    internal static void TProofOutputFile_StreamerNVirtual(TProofOutputFile* self, TBuffer* b) { }
     internal static int TProofOutputFile_ImplFileLine() => Classes.ImplFileLine("TProofOutputFile");
     internal static sbyte* TProofOutputFile_ImplFileName() => Classes.ImplFileName("TProofOutputFile");
 

@@ -1,7 +1,7 @@
 // Bindings of libProofWrapper: the Module1 entry points of the PROOF wrappers (those shared by all 007 files, named
 // Class_Member after the ROOT member each forwards to, the descriptive CALL_ names of NTSlave/NTMergerInfo and the
-// __imp_ globals), forwarding to the ROOT stand-in. The decompiler's obfuscated names stay only where no single
-// member is called or two would take the same name.
+// __imp_ globals), forwarding to the ROOT stand-in. The no-op streamers are named after the wrapper method that
+// calls them; the decompiler's obfuscated name stays only on ek, a read of TObject's fBits.
 using ROOT;
 
 internal static unsafe class Module1
@@ -33,8 +33,8 @@ internal static unsafe class Module1
     internal static void** __imp_gProofServ => TProofServ.GlobalSlot;
     internal static int* __imp_gProofDebugLevel => TProof.gProofDebugLevel;
 
-    internal static ROOTNET.Interface.NTApplication.EExitOnException bzl(TApplication* a0, ROOTNET.Interface.NTApplication.EExitOnException a1) => (ROOTNET.Interface.NTApplication.EExitOnException)a0->ExitOnException((TApplication.EExitOnException)a1);
-    internal static ROOTNET.Interface.NTApplication.EExitOnException bzl(TApplication* a0, TApplication.EExitOnException a1) => (ROOTNET.Interface.NTApplication.EExitOnException)a0->ExitOnException(a1);
+    internal static ROOTNET.Interface.NTApplication.EExitOnException TApplication_ExitOnException(TApplication* a0, ROOTNET.Interface.NTApplication.EExitOnException a1) => (ROOTNET.Interface.NTApplication.EExitOnException)a0->ExitOnException((TApplication.EExitOnException)a1);
+    internal static ROOTNET.Interface.NTApplication.EExitOnException TApplication_ExitOnException(TApplication* a0, TApplication.EExitOnException a1) => (ROOTNET.Interface.NTApplication.EExitOnException)a0->ExitOnException(a1);
     internal static TProof.EQueryMode TProof_GetQueryMode(TProof* a0, sbyte* a1) => a0->GetQueryMode(a1);
     internal static bool CALL_AreAllWorkersAssigned_TMergerInfo(TMergerInfo* a0) => a0->AreAllWorkersAssigned();
     internal static bool CALL_AreAllWorkersMerged_TMergerInfo(TMergerInfo* a0) => a0->AreAllWorkersMerged();
@@ -43,16 +43,14 @@ internal static unsafe class Module1
     internal static bool TObject_GetObjectStat() => TObject.GetObjectStat();
     internal static bool TDSet_ElementsValid(TDSet* a0) => a0->ElementsValid();
     internal static bool TDataSetManager_ParseUri(TDataSetManager* a0, sbyte* a1, TString* a2, TString* a3, TString* a4, TString* a5, bool a6, bool a7) => a0->ParseUri(a1, a2, a3, a4, a5, a6, a7);
-    internal static bool bsx(TQObject* a0, sbyte* a1, sbyte* a2, void* a3, sbyte* a4) => a0->Connect(a1, a2, a3, a4);
-    internal static bool bsx(sbyte* a0, sbyte* a1, sbyte* a2, void* a3, sbyte* a4) => TQObject.Connect(a0, a1, a2, a3, a4);
-    internal static bool bsy(TQObject* a0, sbyte* a1, void* a2, sbyte* a3) => a0->Disconnect(a1, a2, a3);
-    internal static bool bsy(sbyte* a0, sbyte* a1, void* a2, sbyte* a3) => TQObject.Disconnect(a0, a1, a2, a3);
+    internal static bool TQObject_Connect(TQObject* a0, sbyte* a1, sbyte* a2, void* a3, sbyte* a4) => a0->Connect(a1, a2, a3, a4);
+    internal static bool TQObject_Connect(sbyte* a0, sbyte* a1, sbyte* a2, void* a3, sbyte* a4) => TQObject.Connect(a0, a1, a2, a3, a4);
+    internal static bool TQObject_Disconnect(TQObject* a0, sbyte* a1, void* a2, sbyte* a3) => a0->Disconnect(a1, a2, a3);
+    internal static bool TQObject_Disconnect(sbyte* a0, sbyte* a1, void* a2, sbyte* a3) => TQObject.Disconnect(a0, a1, a2, a3);
     internal static bool TQObject_AreAllSignalsBlocked() => TQObject.AreAllSignalsBlocked();
     internal static bool TQObject_BlockAllSignals(bool a0) => TQObject.BlockAllSignals(a0);
     internal static bool TProofServ_IsParallel(TProofServ* a0) => a0->IsParallel();
     internal static bool TProofServ_IsActive() => TProofServ.IsActive();
-    internal static bool cdv(TQObject* a0, sbyte* a1, sbyte* a2, void* a3, sbyte* a4) => a0->Connect(a1, a2, a3, a4);
-    internal static bool cdw(TQObject* a0, sbyte* a1, void* a2, sbyte* a3) => a0->Disconnect(a1, a2, a3);
     internal static float TProofServ_GetMemHWM() => TProofServ.GetMemHWM();
     internal static float TProofServ_GetMemStop() => TProofServ.GetMemStop();
     internal static int CALL_GetDtorOnly_TObject() => TObject.GetDtorOnly();
@@ -200,10 +198,10 @@ internal static unsafe class Module1
     internal static void TDSet_SetWriteV3(TDSet* a0, bool a1) => a0->SetWriteV3(a1);
     internal static void TDSetProxy_SetProofServ(TDSetProxy* a0, TProofServ* a1) => a0->SetProofServ(a1);
     internal static void TDSetProxy_Dictionary() => Classes.Dictionary("TDSetProxy");
-    internal static void bnb(TDSetProxy* a0, TBuffer* a1) { }
+    internal static void TDSetProxy_StreamerNVirtual(TDSetProxy* a0, TBuffer* a1) { }
     internal static void TDataSetManager_SetScanCounters(TDataSetManager* a0, int a1, int a2, int a3) => a0->SetScanCounters(a1, a2, a3);
     internal static void TDataSetManagerFile_Dictionary() => Classes.Dictionary("TDataSetManagerFile");
-    internal static void bod(TDataSetManagerFile* a0, TBuffer* a1) { }
+    internal static void TDataSetManagerFile_StreamerNVirtual(TDataSetManagerFile* a0, TBuffer* a1) { }
     internal static void TProof_cd(TProof* a0, int a1) => a0->cd(a1);
     internal static void TProof_Touch(TProof* a0) => a0->Touch();
     internal static void TProof_DisableGoAsyn(TProof* a0) => a0->DisableGoAsyn();
@@ -220,10 +218,10 @@ internal static unsafe class Module1
     internal static void TProof_SetQueryMode(TProof* a0, TProof.EQueryMode a1) => a0->SetQueryMode(a1);
     internal static void TProof_SetRealTimeLog(TProof* a0, bool a1) => a0->SetRealTimeLog(a1);
     internal static void TProof_GetStatistics(TProof* a0, bool a1) => a0->GetStatistics(a1);
-    internal static void bql(TProof* a0, sbyte* a1, double a2) => a0->SetParameter(a1, a2);
-    internal static void bql(TProof* a0, sbyte* a1, int a2) => a0->SetParameter(a1, a2);
-    internal static void bql(TProof* a0, sbyte* a1, long a2) => a0->SetParameter(a1, a2);
-    internal static void bql(TProof* a0, sbyte* a1, sbyte* a2) => a0->SetParameter(a1, a2);
+    internal static void TProof_SetParameter(TProof* a0, sbyte* a1, double a2) => a0->SetParameter(a1, a2);
+    internal static void TProof_SetParameter(TProof* a0, sbyte* a1, int a2) => a0->SetParameter(a1, a2);
+    internal static void TProof_SetParameter(TProof* a0, sbyte* a1, long a2) => a0->SetParameter(a1, a2);
+    internal static void TProof_SetParameter(TProof* a0, sbyte* a1, sbyte* a2) => a0->SetParameter(a1, a2);
     internal static void TProof_DeleteParameters(TProof* a0, sbyte* a1) => a0->DeleteParameters(a1);
     internal static void TProof_ShowParameters(TProof* a0, sbyte* a1) => a0->ShowParameters(a1);
     internal static void TProof_AddInput(TProof* a0, TObject* a1) => a0->AddInput(a1);
@@ -269,24 +267,23 @@ internal static unsafe class Module1
     internal static void TQObject_EmitVA(TQObject* a0, sbyte* a1, int a2) => a0->EmitVA(a1, a2);
     internal static void TQObject_LoadRQ_OBJECT() => TQObject.LoadRQ_OBJECT();
     internal static void TProofCondor_Dictionary() => Classes.Dictionary("TProofCondor");
-    internal static void bud(TProofCondor* a0, TBuffer* a1) { }
+    internal static void TProofCondor_StreamerNVirtual(TProofCondor* a0, TBuffer* a1) { }
     internal static void TProofLite_Dictionary() => Classes.Dictionary("TProofLite");
-    internal static void but(TProofLite* a0, TBuffer* a1) { }
+    internal static void TProofLite_StreamerNVirtual(TProofLite* a0, TBuffer* a1) { }
     internal static void TProofLog_Display(TProofLog* a0, sbyte* a1, int a2, int a3) => a0->Display(a1, a2, a3);
     internal static void TProofLog_Prt(TProofLog* a0, sbyte* a1) => a0->Prt(a1);
-    internal static void bvd(long a0) => TProofLogElem.SetMaxTransferSize(a0);
+    internal static void TProofLogElem_SetMaxTransferSize(long a0) => TProofLogElem.SetMaxTransferSize(a0);
     internal static void TProofLog_Dictionary() => Classes.Dictionary("TProofLog");
-    internal static void bvh(TProofLog* a0, TBuffer* a1) { }
+    internal static void TProofLog_StreamerNVirtual(TProofLog* a0, TBuffer* a1) { }
     internal static void TProofLogElem_Display(TProofLogElem* a0, int a1, int a2) => a0->Display(a1, a2);
     internal static void TProofLogElem_Prt(TProofLogElem* a0, sbyte* a1) => a0->Prt(a1);
-    internal static void bvq(long a0) => TProofLogElem.SetMaxTransferSize(a0);
     internal static void TProofLogElem_Dictionary() => Classes.Dictionary("TProofLogElem");
-    internal static void bvu(TProofLogElem* a0, TBuffer* a1) { }
+    internal static void TProofLogElem_StreamerNVirtual(TProofLogElem* a0, TBuffer* a1) { }
     internal static void TProofMgrLite_Dictionary() => Classes.Dictionary("TProofMgrLite");
-    internal static void bwl(TProofMgrLite* a0, TBuffer* a1) { }
+    internal static void TProofMgrLite_StreamerNVirtual(TProofMgrLite* a0, TBuffer* a1) { }
     internal static void TProofNodeInfo_Assign(TProofNodeInfo* a0, TProofNodeInfo* a1) => a0->Assign(a1);
     internal static void TProofNodeInfo_Dictionary() => Classes.Dictionary("TProofNodeInfo");
-    internal static void bwt(TProofNodeInfo* a0, TBuffer* a1) { }
+    internal static void TProofNodeInfo_StreamerNVirtual(TProofNodeInfo* a0, TBuffer* a1) { }
     internal static void TApplication_InitializeGraphics(TApplication* a0) => a0->InitializeGraphics();
     internal static void TApplication_ClearInputFiles(TApplication* a0) => a0->ClearInputFiles();
     internal static void TApplication_CreateApplication() => TApplication.CreateApplication();
@@ -301,22 +298,21 @@ internal static unsafe class Module1
     internal static void TProofServ_ResolveKeywords(TString* a0, sbyte* a1) => TProofServ.ResolveKeywords(a0, a1);
     internal static void TProofServ_SetLastMsg(sbyte* a0) => TProofServ.SetLastMsg(a0);
     internal static void TProofServ_Dictionary() => Classes.Dictionary("TProofServ");
-    internal static void cas(TProofServ* a0, TBuffer* a1) { }
+    internal static void TProofServ_StreamerNVirtual(TProofServ* a0, TBuffer* a1) { }
     internal static void TProofServLite_Dictionary() => Classes.Dictionary("TProofServLite");
-    internal static void caz(TProofServLite* a0, TBuffer* a1) { }
+    internal static void TProofServLite_StreamerNVirtual(TProofServLite* a0, TBuffer* a1) { }
     internal static void TProofSuperMaster_Dictionary() => Classes.Dictionary("TProofSuperMaster");
-    internal static void cbg(void* a0, TBuffer* a1) { }
+    internal static void TProofSuperMaster_StreamerNVirtual(void* a0, TBuffer* a1) { }
     internal static void TSlave_SetInputHandler(TSlave* a0, TFileHandler* a1) => a0->SetInputHandler(a1);
     internal static void TSlaveInfo_Dictionary() => Classes.Dictionary("TSlaveInfo");
-    internal static void ccl(TSlaveInfo* a0, TBuffer* a1) { }
+    internal static void TSlaveInfo_StreamerNVirtual(TSlaveInfo* a0, TBuffer* a1) { }
     internal static void TSlaveLite_Dictionary() => Classes.Dictionary("TSlaveLite");
-    internal static void ccs(TSlaveLite* a0, TBuffer* a1) { }
+    internal static void TSlaveLite_StreamerNVirtual(TSlaveLite* a0, TBuffer* a1) { }
     internal static void TQObject_Emit(TQObject* a0, sbyte* a1, byte a2) => a0->Emit(a1, a2);
     internal static void TQObject_Emit(TQObject* a0, sbyte* a1, int a2) => a0->Emit(a1, a2);
     internal static void TQObject_Emit(TQObject* a0, sbyte* a1, sbyte a2) => a0->Emit(a1, a2);
     internal static void TQObject_Emit(TQObject* a0, sbyte* a1, short a2) => a0->Emit(a1, a2);
     internal static void TQObject_Emit(TQObject* a0, sbyte* a1, ushort a2) => a0->Emit(a1, a2);
-    internal static void cdt(TProof* a0, sbyte* a1, int a2) => a0->SetParameter(a1, a2);
 
     // TProofServ members of the 5.34.21 interface
     internal static TApplicationImp* TProofServ_GetApplicationImp(TProofServ* self) => self->GetApplicationImp();

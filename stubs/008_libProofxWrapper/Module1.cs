@@ -1,6 +1,6 @@
 // Bindings of libProofxWrapper: the Module1 entry points of NTXProofMgr, NTXHandler and NativeIntBuffer,
-// forwarding to the ROOT stand-in. Each is named Class_Member after the ROOT member it forwards to; the
-// decompiler's obfuscated names stay only where no single member is called.
+// forwarding to the ROOT stand-in. Each is named Class_Member after the ROOT member it forwards to, the no-op
+// streamers after the wrapper method that calls them.
 using ROOT;
 
 internal static unsafe class Module1
@@ -8,7 +8,7 @@ internal static unsafe class Module1
     // operator new and delete (delete takes the pointer as an int in this part); NativeIntBuffer's free
     internal static void* @new(uint size) => Arena.New(size);
     internal static void delete(int p) => Classes.Destroy((void*)p);
-    internal static void abn(void* p) => Arena.Delete(p);
+    internal static void ReleaseBlock(void* p) => Arena.Delete(p);
     internal static TXHandler* TXHandler_ctor(TXHandler* self) => TXHandler.Ctor(self);
     internal static TXProofMgr* TXProofMgr_ctor(TXProofMgr* self, sbyte* url, int loglevel, sbyte* alias) => TXProofMgr.Ctor(self, url, loglevel, alias);
 
@@ -32,7 +32,7 @@ internal static unsafe class Module1
     // TXProofMgr
     internal static sbyte* TXProofMgr_Class_Name() => Classes.Class_Name("TXProofMgr");
     internal static void TXProofMgr_Dictionary() => Classes.Dictionary("TXProofMgr");
-    internal static void ada(TXProofMgr* self, TBuffer* b) { }
+    internal static void TXProofMgr_StreamerNVirtual(TXProofMgr* self, TBuffer* b) { }
     internal static int TXProofMgr_ImplFileLine() => Classes.ImplFileLine("TXProofMgr");
     internal static sbyte* TXProofMgr_ImplFileName() => Classes.ImplFileName("TXProofMgr");
 }

@@ -48,7 +48,7 @@ NetStringToConstCPP tmp_method = null;
 
 try {
 tmp_method = new NetStringToConstCPP(method);
-Module1.eyl((TObject*)_instance ,tmp_method.op_Implicit());
+Module1.TObject_AbstractMethod((TObject*)_instance ,tmp_method.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -85,7 +85,7 @@ public virtual unsafe int GetArrayDim() {
    return Module1.TGlobal_GetArrayDim(_instance);
 }
 public static int GetDtorOnly() {
-   return Module1.eyo();
+   return Module1.TObject_GetDtorOnly();
 }
 public virtual unsafe string GetFullTypeName() {
    return new string(Module1.TGlobal_GetFullTypeName(_instance));
@@ -94,7 +94,7 @@ public virtual unsafe int GetMaxIndex( int dim) {
    return Module1.TGlobal_GetMaxIndex(_instance,dim);
 }
 public static bool GetObjectStat() {
-   return Module1.eyq();
+   return Module1.TObject_GetObjectStat();
 }
 public virtual unsafe string GetTypeName() {
    return new string(Module1.TGlobal_GetTypeName(_instance));
@@ -146,7 +146,7 @@ NetStringToConstCPP tmp_method = null;
 
 try {
 tmp_method = new NetStringToConstCPP(method);
-Module1.eym((TObject*)_instance ,tmp_method.op_Implicit());
+Module1.TObject_MayNotUse((TObject*)_instance ,tmp_method.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -168,7 +168,7 @@ try {
 tmp_method = new NetStringToConstCPP(method);
 tmp_asOfVers = new NetStringToConstCPP(asOfVers);
 tmp_removedFromVers = new NetStringToConstCPP(removedFromVers);
-Module1.eyn((TObject*)_instance ,tmp_method.op_Implicit() ,tmp_asOfVers.op_Implicit() ,tmp_removedFromVers.op_Implicit());
+Module1.TObject_Obsolete((TObject*)_instance ,tmp_method.op_Implicit() ,tmp_asOfVers.op_Implicit() ,tmp_removedFromVers.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -195,7 +195,7 @@ p->fBits &= ~((int)(f & 0xFFFFFF));
 ///
 /// </remarks>
 public virtual unsafe void SetBit( uint f,  bool set) {
-Module1.bkt((TObject*)_instance ,f ,set);
+Module1.TObject_SetBit((TObject*)_instance ,f ,set);
 }
 public virtual unsafe void SetBit( uint f) {
 
@@ -204,10 +204,10 @@ p->fBits |= (int)(f & 0xFFFFFF);
 
 }
 public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
-Module1.eyp(obj.CPP_Instance_TObject() );
+Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject() );
 }
 public static  void SetObjectStat ( bool stat) {
-Module1.eyr(stat);
+Module1.TObject_SetObjectStat(stat);
 }
 public virtual unsafe void StreamerNVirtual( ROOTNET.Interface.NTBuffer b) {
 TBuffer *tmp_b = null;
@@ -216,7 +216,7 @@ if ( b == null )
 tmp_b = (TBuffer*)0 ;
 else
 tmp_b = b.CPP_Instance_TBuffer();
-Module1.gbf(_instance ,tmp_b);
+Module1.TGlobal_StreamerNVirtual(_instance ,tmp_b);
 
 }
 /// <remarks>
@@ -257,11 +257,11 @@ return new string(Module1.TGlobal_GetFullTypeName(_instance));
 
 public virtual bool ObjectStat {get
 {
-return Module1.eyq();
+return Module1.TObject_GetObjectStat();
 }
 set
 {
-Module1.eyr(value);
+Module1.TObject_SetObjectStat(value);
 }
 }
 
@@ -367,7 +367,7 @@ NetStringToConstCPP tmp_method = null;
 
 try {
 tmp_method = new NetStringToConstCPP(method);
-Module1.eyl((TObject*)_instance ,tmp_method.op_Implicit());
+Module1.TObject_AbstractMethod((TObject*)_instance ,tmp_method.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -401,10 +401,10 @@ public static void Dictionary() {
    Module1.TGuiFactory_Dictionary();
 }
 public static int GetDtorOnly() {
-   return Module1.eyo();
+   return Module1.TObject_GetDtorOnly();
 }
 public static bool GetObjectStat() {
-   return Module1.eyq();
+   return Module1.TObject_GetObjectStat();
 }
 /// <remarks>
 ///  Return the current object implementation file line number.
@@ -453,7 +453,7 @@ NetStringToConstCPP tmp_method = null;
 
 try {
 tmp_method = new NetStringToConstCPP(method);
-Module1.eym((TObject*)_instance ,tmp_method.op_Implicit());
+Module1.TObject_MayNotUse((TObject*)_instance ,tmp_method.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -475,7 +475,7 @@ try {
 tmp_method = new NetStringToConstCPP(method);
 tmp_asOfVers = new NetStringToConstCPP(asOfVers);
 tmp_removedFromVers = new NetStringToConstCPP(removedFromVers);
-Module1.eyn((TObject*)_instance ,tmp_method.op_Implicit() ,tmp_asOfVers.op_Implicit() ,tmp_removedFromVers.op_Implicit());
+Module1.TObject_Obsolete((TObject*)_instance ,tmp_method.op_Implicit() ,tmp_asOfVers.op_Implicit() ,tmp_removedFromVers.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -502,7 +502,7 @@ p->fBits &= ~((int)(f & 0xFFFFFF));
 ///
 /// </remarks>
 public virtual unsafe void SetBit( uint f,  bool set) {
-Module1.bkt((TObject*)_instance ,f ,set);
+Module1.TObject_SetBit((TObject*)_instance ,f ,set);
 }
 public virtual unsafe void SetBit( uint f) {
 
@@ -511,10 +511,10 @@ p->fBits |= (int)(f & 0xFFFFFF);
 
 }
 public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
-Module1.eyp(obj.CPP_Instance_TObject() );
+Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject() );
 }
 public static  void SetObjectStat ( bool stat) {
-Module1.eyr(stat);
+Module1.TObject_SetObjectStat(stat);
 }
 public virtual unsafe void StreamerNVirtual( ROOTNET.Interface.NTBuffer b) {
 TBuffer *tmp_b = null;
@@ -523,7 +523,7 @@ if ( b == null )
 tmp_b = (TBuffer*)0 ;
 else
 tmp_b = b.CPP_Instance_TBuffer();
-Module1.gbl(_instance ,tmp_b);
+Module1.TGuiFactory_StreamerNVirtual(_instance ,tmp_b);
 
 }
 /// <remarks>
@@ -552,11 +552,11 @@ public virtual unsafe uint Bit {set
 
 public virtual bool ObjectStat {get
 {
-return Module1.eyq();
+return Module1.TObject_GetObjectStat();
 }
 set
 {
-Module1.eyr(value);
+Module1.TObject_SetObjectStat(value);
 }
 }
 
@@ -627,7 +627,7 @@ if ( b == null )
 tmp_b = (TBuffer*)0 ;
 else
 tmp_b = b.CPP_Instance_TBuffer();
-Module1.gdf(_instance ,tmp_b);
+Module1.TInspectorImp_StreamerNVirtual(_instance ,tmp_b);
 
 }
 //
@@ -726,7 +726,7 @@ NetStringToConstCPP tmp_method = null;
 
 try {
 tmp_method = new NetStringToConstCPP(method);
-Module1.eyl((TObject*)_instance ,tmp_method.op_Implicit());
+Module1.TObject_AbstractMethod((TObject*)_instance ,tmp_method.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -837,13 +837,13 @@ public static void Dictionary() {
    Module1.THashTable_Dictionary();
 }
 public static void EmptyGarbageCollection() {
-   Module1.fjo();
+   Module1.TCollection_EmptyGarbageCollection();
 }
 public static int GetDtorOnly() {
-   return Module1.eyo();
+   return Module1.TObject_GetDtorOnly();
 }
 public static bool GetObjectStat() {
-   return Module1.eyq();
+   return Module1.TObject_GetObjectStat();
 }
 /// <remarks>
 ///  Get number of table rehashings.
@@ -932,7 +932,7 @@ NetStringToConstCPP tmp_method = null;
 
 try {
 tmp_method = new NetStringToConstCPP(method);
-Module1.eym((TObject*)_instance ,tmp_method.op_Implicit());
+Module1.TObject_MayNotUse((TObject*)_instance ,tmp_method.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -954,7 +954,7 @@ try {
 tmp_method = new NetStringToConstCPP(method);
 tmp_asOfVers = new NetStringToConstCPP(asOfVers);
 tmp_removedFromVers = new NetStringToConstCPP(removedFromVers);
-Module1.eyn((TObject*)_instance ,tmp_method.op_Implicit() ,tmp_asOfVers.op_Implicit() ,tmp_removedFromVers.op_Implicit());
+Module1.TObject_Obsolete((TObject*)_instance ,tmp_method.op_Implicit() ,tmp_asOfVers.op_Implicit() ,tmp_removedFromVers.op_Implicit());
 }
 finally {
 if (tmp_method!= null)
@@ -988,7 +988,7 @@ p->fBits &= ~((int)(f & 0xFFFFFF));
 ///
 /// </remarks>
 public virtual unsafe void SetBit( uint f,  bool set) {
-Module1.bkt((TObject*)_instance ,f ,set);
+Module1.TObject_SetBit((TObject*)_instance ,f ,set);
 }
 public virtual unsafe void SetBit( uint f) {
 
@@ -1000,14 +1000,14 @@ public virtual unsafe void SetCurrentCollection() {
 Module1.TCollection_SetCurrentCollection((TCollection*)_instance );
 }
 public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
-Module1.eyp(obj.CPP_Instance_TObject() );
+Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject() );
 }
 public virtual unsafe void SetName( string name) {
 NetStringToConstCPP tmp_name = null;
 
 try {
 tmp_name = new NetStringToConstCPP(name);
-Module1.fak(& _instance->fName ,tmp_name.op_Implicit());
+Module1.TString_op_Assign(& _instance->fName ,tmp_name.op_Implicit());
 }
 finally {
 if (tmp_name!= null)
@@ -1017,7 +1017,7 @@ tmp_name.Dispose();
 
 }
 public static  void SetObjectStat ( bool stat) {
-Module1.eyr(stat);
+Module1.TObject_SetObjectStat(stat);
 }
 /// <remarks>
 ///  Set the average table rehashing filling level.
@@ -1028,7 +1028,7 @@ _instance->fRehash = rehash;
 }
 public static  void StartGarbageCollection ()
 {
-Module1.fjm();
+Module1.TCollection_StartGarbageCollection();
 }
 public virtual unsafe void StreamerNVirtual( ROOTNET.Interface.NTBuffer b) {
 TBuffer *tmp_b = null;
@@ -1037,7 +1037,7 @@ if ( b == null )
 tmp_b = (TBuffer*)0 ;
 else
 tmp_b = b.CPP_Instance_TBuffer();
-Module1.gcg(_instance ,tmp_b);
+Module1.THashTable_StreamerNVirtual(_instance ,tmp_b);
 
 }
 /// <remarks>
@@ -1070,7 +1070,7 @@ NetStringToConstCPP tmp_value = null;
 
 try {
 tmp_value = new NetStringToConstCPP(value);
-Module1.fak(& _instance->fName ,tmp_value.op_Implicit());
+Module1.TString_op_Assign(& _instance->fName ,tmp_value.op_Implicit());
 }
 finally {
 if (tmp_value!= null)
@@ -1082,11 +1082,11 @@ tmp_value.Dispose();
 
 public virtual bool ObjectStat {get
 {
-return Module1.eyq();
+return Module1.TObject_GetObjectStat();
 }
 set
 {
-Module1.eyr(value);
+Module1.TObject_SetObjectStat(value);
 }
 }
 

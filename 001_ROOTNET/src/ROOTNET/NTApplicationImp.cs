@@ -115,7 +115,7 @@ namespace ROOTNET
         {
             TBuffer* _out_ = (b == null ? null : b.CPP_Instance_TBuffer());
             
-            Module1.fah(_instance, _out_);   
+            Module1.TApplicationImp_StreamerNVirtual(_instance, _out_);   
         }
 
 
@@ -128,7 +128,7 @@ namespace ROOTNET
             TApplicationImp* _out_ = (arg1 == null ? null : arg1.CPP_Instance_TApplicationImp());
             
             _out__ = _instance;
-            Module1.fak((TString*)(((Byte*)_out__) + 4), (TString*)(((Byte*)_out_) + 4));   
+            Module1.TString_op_Assign((TString*)(((Byte*)_out__) + 4), (TString*)(((Byte*)_out_) + 4));   
             return new ROOTNET.NTApplicationImp((TApplicationImp*) _out__);   
         }
 #endregion

@@ -95,7 +95,7 @@ namespace ROOTNET
         {
             using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(method))
             {
-                Module1.eyl(&(((TObject*)_instance)[0]), _out_.op_Implicit());      
+                Module1.TObject_AbstractMethod(&(((TObject*)_instance)[0]), _out_.op_Implicit());      
             }  
         }
 
@@ -234,7 +234,7 @@ namespace ROOTNET
         ///</summary>
         public static Int32 GetDtorOnly()
         {
-            return Module1.eyo();   
+            return Module1.TObject_GetDtorOnly();   
         }
 
 
@@ -243,7 +243,7 @@ namespace ROOTNET
         ///</summary>
         public static Boolean GetObjectStat()
         {
-            return Module1.eyq();   
+            return Module1.TObject_GetObjectStat();   
         }
 
 
@@ -319,7 +319,7 @@ namespace ROOTNET
         {
             using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(method))
             {
-                Module1.eym(&(((TObject*)_instance)[0]), _out_.op_Implicit());      
+                Module1.TObject_MayNotUse(&(((TObject*)_instance)[0]), _out_.op_Implicit());      
             }  
         }
 
@@ -335,7 +335,7 @@ namespace ROOTNET
                 {
                     using ( ROOTNET.Utility.NetStringToConstCPP _out____ = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
                     {
-                        Module1.eyn(&(((TObject*)_instance)[0]), _out_.op_Implicit(), _out__.op_Implicit(), _out____.op_Implicit());      
+                        Module1.TObject_Obsolete(&(((TObject*)_instance)[0]), _out_.op_Implicit(), _out__.op_Implicit(), _out____.op_Implicit());      
                     }  
                 }  
             }  
@@ -370,7 +370,7 @@ namespace ROOTNET
         ///</summary>
         public virtual unsafe void SetBit(unsigned f, Boolean set)
         {
-            Module1.bkt(&(((TObject*)_instance)[0]), f, set);      
+            Module1.TObject_SetBit(&(((TObject*)_instance)[0]), f, set);      
         }
 
 
@@ -396,7 +396,7 @@ namespace ROOTNET
         ///</summary>
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
-            Module1.eyp((void*)obj.CPP_Instance_TObject());      
+            Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());      
         }
 
 
@@ -405,7 +405,7 @@ namespace ROOTNET
         ///</summary>
         public static void SetObjectStat(Boolean stat)
         {
-              Module1.eyr(stat);   
+              Module1.TObject_SetObjectStat(stat);   
         }
 
 
@@ -428,7 +428,7 @@ namespace ROOTNET
         {
             TBuffer* _out_ = (b == null ? null : b.CPP_Instance_TBuffer());
             
-            Module1.fin(_instance, _out_);   
+            Module1.TBrowser_StreamerNVirtual(_instance, _out_);   
         }
 
 
@@ -515,12 +515,12 @@ namespace ROOTNET
         {
             get {
             
-            return Module1.eyq();   
+            return Module1.TObject_GetObjectStat();   
             }
             [param:MarshalAs(UnmanagedType.U1)]
             set {
             
-            Module1.eyr(value );   
+            Module1.TObject_SetObjectStat(value );   
             }
         }
 

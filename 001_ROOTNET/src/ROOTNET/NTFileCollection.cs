@@ -49,7 +49,7 @@ namespace ROOTNET {
         // Member functions.
         public virtual unsafe void AbstractMethod(String method) {
             using(var methodTemporaryCStr = new NetStringToConstCPP(method)) {
-                Module1.eyl((TObject*) this._instance, methodTemporaryCStr.op_Implicit());
+                Module1.TObject_AbstractMethod((TObject*) this._instance, methodTemporaryCStr.op_Implicit());
             }
         }
 
@@ -113,7 +113,7 @@ namespace ROOTNET {
 
         public virtual unsafe String GetDefaultTreeName() { return new String(Module1.TFileCollection_GetDefaultTreeName(this._instance)); }
 
-        public static int GetDtorOnly() { return Module1.eyo(); }
+        public static int GetDtorOnly() { return Module1.TObject_GetDtorOnly(); }
 
         public virtual unsafe ROOTNET.Interface.NTHashList GetList() {
             return ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTHashList>(*(int*) (((sbyte*) this._instance) + 44L));
@@ -132,7 +132,7 @@ namespace ROOTNET {
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public static bool GetObjectStat() { return Module1.eyq(); }
+        public static bool GetObjectStat() { return Module1.TObject_GetObjectStat(); }
 
         public virtual unsafe float GetStagedPercentage() {
             double x;
@@ -178,7 +178,7 @@ namespace ROOTNET {
 
         public virtual unsafe void MayNotUse(String method) {
             using(var methodTemporaryCStr = new NetStringToConstCPP(method)) {
-                Module1.eym((TObject*) this._instance, methodTemporaryCStr.op_Implicit());
+                Module1.TObject_MayNotUse((TObject*) this._instance, methodTemporaryCStr.op_Implicit());
             }
         }
 
@@ -188,7 +188,7 @@ namespace ROOTNET {
 
         public virtual unsafe void Obsolete(String method, String asOfVers, String removedFromVers) {
             using(var methodTemporaryCStr = new NetStringToConstCPP(method)) using(var asOfVersTemporaryCStr = new NetStringToConstCPP(asOfVers)) using(var removedFromVersTemporaryCStr = new NetStringToConstCPP(removedFromVers)) {
-                    Module1.eyn((TObject*) this._instance, methodTemporaryCStr.op_Implicit(), asOfVersTemporaryCStr.op_Implicit(), removedFromVersTemporaryCStr.op_Implicit());
+                    Module1.TObject_Obsolete((TObject*) this._instance, methodTemporaryCStr.op_Implicit(), asOfVersTemporaryCStr.op_Implicit(), removedFromVersTemporaryCStr.op_Implicit());
                 }
         }
 
@@ -222,7 +222,7 @@ namespace ROOTNET {
         }
 
         public virtual unsafe void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-            Module1.bkt((TObject*) this._instance, f, set);
+            Module1.TObject_SetBit((TObject*) this._instance, f, set);
         }
 
         public virtual unsafe void SetBit(uint f) {
@@ -242,12 +242,12 @@ namespace ROOTNET {
 
         public virtual unsafe void SetDefaultTreeName(String treeName) {
             using(var treeNameTemporaryCStr = new NetStringToConstCPP(treeName)) {
-                Module1.fak((TString*) (((sbyte*) this._instance) + 52L), treeNameTemporaryCStr.op_Implicit());
+                Module1.TString_op_Assign((TString*) (((sbyte*) this._instance) + 52L), treeNameTemporaryCStr.op_Implicit());
             }
         }
 
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-            Module1.eyp(obj.CPP_Instance_TObject());
+            Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
         }
 
         public virtual unsafe void SetList(ROOTNET.Interface.NTHashList list) {
@@ -255,7 +255,7 @@ namespace ROOTNET {
         }
 
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-            Module1.eyr(stat);
+            Module1.TObject_SetObjectStat(stat);
         }
 
         public virtual unsafe void Sort() {
@@ -325,7 +325,7 @@ namespace ROOTNET {
             }
             set {
                 using(var treeNameTemporaryCStr = new NetStringToConstCPP(value)) {
-                    Module1.fak((TString*) (((sbyte*) _instance) + 52), treeNameTemporaryCStr.op_Implicit());
+                    Module1.TString_op_Assign((TString*) (((sbyte*) _instance) + 52), treeNameTemporaryCStr.op_Implicit());
                 }
             }
         }
@@ -340,7 +340,7 @@ namespace ROOTNET {
         public virtual unsafe long NCorruptFiles { get { return *(long*) (((sbyte*) _instance) + 96); } }
         public virtual unsafe long NFiles { get { return *(long*) (((sbyte*) _instance) + 80); } }
         public virtual unsafe long NStagedFiles { get { return *(long*) (((sbyte*) _instance) + 88); } }
-        public virtual bool ObjectStat { [return: MarshalAs(UnmanagedType.U1)] get { return Module1.eyq(); } [param: MarshalAs(UnmanagedType.U1)] set { Module1.eyr(value); } }
+        public virtual bool ObjectStat { [return: MarshalAs(UnmanagedType.U1)] get { return Module1.TObject_GetObjectStat(); } [param: MarshalAs(UnmanagedType.U1)] set { Module1.TObject_SetObjectStat(value); } }
         public virtual unsafe float StagedPercentage {
             get {
                 double x;

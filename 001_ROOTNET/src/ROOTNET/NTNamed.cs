@@ -87,7 +87,7 @@ namespace ROOTNET
         {
             using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(method))
             {
-                Module1.eyl(&(((TObject*)_instance)[0]), _out_.op_Implicit());      
+                Module1.TObject_AbstractMethod(&(((TObject*)_instance)[0]), _out_.op_Implicit());      
             }  
         }
 
@@ -130,7 +130,7 @@ namespace ROOTNET
         ///</summary>
         public static Int32 GetDtorOnly()
         {
-            return Module1.eyo();   
+            return Module1.TObject_GetDtorOnly();   
         }
 
 
@@ -139,7 +139,7 @@ namespace ROOTNET
         ///</summary>
         public static Boolean GetObjectStat()
         {
-            return Module1.eyq();   
+            return Module1.TObject_GetObjectStat();   
         }
 
 
@@ -201,7 +201,7 @@ namespace ROOTNET
         {
             using ( ROOTNET.Utility.NetStringToConstCPP _out_ = new ROOTNET.Utility.NetStringToConstCPP(method))
             {
-                Module1.eym(&(((TObject*)_instance)[0]), _out_.op_Implicit());      
+                Module1.TObject_MayNotUse(&(((TObject*)_instance)[0]), _out_.op_Implicit());      
             }  
         }
 
@@ -217,7 +217,7 @@ namespace ROOTNET
                 {
                     using ( ROOTNET.Utility.NetStringToConstCPP _out____ = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
                     {
-                        Module1.eyn(&(((TObject*)_instance)[0]), _out_.op_Implicit(), _out__.op_Implicit(), _out____.op_Implicit());      
+                        Module1.TObject_Obsolete(&(((TObject*)_instance)[0]), _out_.op_Implicit(), _out__.op_Implicit(), _out____.op_Implicit());      
                     }  
                 }  
             }  
@@ -240,7 +240,7 @@ namespace ROOTNET
         ///</summary>
         public virtual unsafe void SetBit(unsigned f, Boolean set)
         {
-            Module1.bkt(&(((TObject*)_instance)[0]), f, set);      
+            Module1.TObject_SetBit(&(((TObject*)_instance)[0]), f, set);      
         }
 
 
@@ -260,7 +260,7 @@ namespace ROOTNET
         ///</summary>
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
-            Module1.eyp((void*)obj.CPP_Instance_TObject());      
+            Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());      
         }
 
 
@@ -269,7 +269,7 @@ namespace ROOTNET
         ///</summary>
         public static void SetObjectStat(Boolean stat)
         {
-              Module1.eyr(stat);   
+              Module1.TObject_SetObjectStat(stat);   
         }
 
 
@@ -280,7 +280,7 @@ namespace ROOTNET
         {
             TBuffer* _out_ = (b == null ? null : b.CPP_Instance_TBuffer());
             
-            Module1.gjg(_instance, _out_);   
+            Module1.TNamed_StreamerNVirtual(_instance, _out_);   
         }
 
 
@@ -334,12 +334,12 @@ namespace ROOTNET
         {
             get {
             
-            return Module1.eyq();   
+            return Module1.TObject_GetObjectStat();   
             }
             [param:MarshalAs(UnmanagedType.U1)]
             set {
             
-            Module1.eyr(value );   
+            Module1.TObject_SetObjectStat(value );   
             }
         }
 

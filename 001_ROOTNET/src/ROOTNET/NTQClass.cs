@@ -94,7 +94,7 @@ namespace ROOTNET {
         ///</summary>
         public virtual void AbstractMethod (string method) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(method)) {
-            libCoreWrapperMangled.eyl(
+            libCoreWrapperMangled.TObject_AbstractMethod(
             (TObject*)((byte*) _instance + TClassOffset)
             , 
             arg0.op_Implicit()
@@ -1452,7 +1452,7 @@ namespace ROOTNET {
         /// Return destructor only flag.
         /// </summary>
         public static int GetDtorOnly () {
-          return libCoreWrapperMangled.eyo();
+          return libCoreWrapperMangled.TObject_GetDtorOnly();
         }
 
 
@@ -1614,7 +1614,7 @@ namespace ROOTNET {
 
         ///Get status of objects stat flag.
         public static bool GetObjectStat () {
-          return libCoreWrapperMangled.eyq();}
+          return libCoreWrapperMangled.TObject_GetObjectStat();}
 
 
         #endregion
@@ -1896,7 +1896,7 @@ namespace ROOTNET {
         #region public static void LoadRQ_OBJECT()
 
         public static void LoadRQ_OBJECT () {
-          libCoreWrapperMangled.ezq(
+          libCoreWrapperMangled.TQObject_LoadRQ_OBJECT(
             );
         }
 
@@ -1925,7 +1925,7 @@ namespace ROOTNET {
         public virtual void MayNotUse (string method) {
           using (ROOTNET.Utility.NetStringToConstCPP arg0=new ROOTNET.Utility.NetStringToConstCPP(method)) {
             
-            libCoreWrapperMangled.eym(
+            libCoreWrapperMangled.TObject_MayNotUse(
             (TObject*)((byte*) _instance + TClassOffset)
             , 
 
@@ -1966,7 +1966,7 @@ namespace ROOTNET {
             using (ROOTNET.Utility.NetStringToConstCPP arg1=new ROOTNET.Utility.NetStringToConstCPP(asOfVers)) {
               using (ROOTNET.Utility.NetStringToConstCPP arg2=new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
                 
-                libCoreWrapperMangled.eyn(
+                libCoreWrapperMangled.TObject_Obsolete(
                 (TObject*)((byte*) _instance + TClassOffset)
                 , 
 
@@ -2172,7 +2172,7 @@ namespace ROOTNET {
 
         public virtual void SetBit (uint f, bool set) {
           
-          libCoreWrapperMangled.bkt(
+          libCoreWrapperMangled.TObject_SetBit(
           (TObject*)((byte*) _instance + TClassOffset)
           , 
           f, 
@@ -2276,7 +2276,7 @@ namespace ROOTNET {
         /// </summary>
         /// <param name="obj" type="void" cpp_as="void*"></param>
         public static void SetDtorOnly (ROOTNET.Interface.NTObject obj) {
-          libCoreWrapperMangled.eyp(
+          libCoreWrapperMangled.TObject_SetDtorOnly(
           (void*)obj.CPP_Instance_TObject()
             );
         }
@@ -2309,7 +2309,7 @@ namespace ROOTNET {
         /// Turn on/off the objects stat flag.
         /// </summary>
         public static void SetObjectStat (bool stat) {
-          libCoreWrapperMangled.eyr(
+          libCoreWrapperMangled.TObject_SetObjectStat(
           stat
             );
         }
@@ -2372,7 +2372,7 @@ namespace ROOTNET {
         /// <param name="b" type="NTBuffer" cpp_as="NTBuffer&"></param>
         public virtual void StreamerNVirtual (ROOTNET.Interface.NTBuffer b) {
           
-          libCoreWrapperMangled.gqk(
+          libCoreWrapperMangled.TQClass_StreamerNVirtual(
           _instance 
           , 
           (TBuffer*)(b == null ? null : b.CPP_Instance_TBuffer())
@@ -2766,10 +2766,10 @@ namespace ROOTNET {
         /// <value>The value of this get/set property</value>
         public virtual bool ObjectStat {
           set {
-            libCoreWrapperMangled.eyr(value);
+            libCoreWrapperMangled.TObject_SetObjectStat(value);
           }
           get {
-            return libCoreWrapperMangled.eyq(
+            return libCoreWrapperMangled.TObject_GetObjectStat(
               );
           }
         }

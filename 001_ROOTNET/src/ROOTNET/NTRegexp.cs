@@ -138,13 +138,13 @@ namespace ROOTNET {
 			}
 		}
 		public virtual unsafe ROOTNET.Interface.NTRegexp.EStatVal Status () {
-			byte _tmp_result_485 = Module1.gox(_instance);
+			byte _tmp_result_485 = Module1.TRegexp_Status(_instance);
 			return ((ROOTNET.Interface.NTRegexp.EStatVal)_tmp_result_485);
 		}
 		public virtual unsafe void StreamerNVirtual (ROOTNET.Interface.NTBuffer b) {
 			TBuffer* ___b = null;
 			if (b != null) ___b = b.CPP_Instance_TBuffer();
-			Module1.gpb(_instance, ___b);
+			Module1.TRegexp_StreamerNVirtual(_instance, ___b);
 		}
 		[System.Runtime.CompilerServices.SpecialName()]
 		public virtual unsafe ROOTNET.Interface.NTRegexp op_Assign (ROOTNET.Interface.NTString re) {

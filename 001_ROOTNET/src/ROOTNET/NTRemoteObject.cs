@@ -116,13 +116,13 @@ namespace ROOTNET {
 		public virtual unsafe void SetKeyClassName (string name) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
 			{
-				Module1.esl(&((TRemoteObject*)_instance)->fKeyClassName, tmp_name);
+				Module1.TString_op_Assign(&((TRemoteObject*)_instance)->fKeyClassName, tmp_name);
 			}
 		}
 		public virtual unsafe void SetKeyObjectName (string name) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
 			{
-				Module1.esl(&((TRemoteObject*)_instance)->fObjectName, tmp_name);
+				Module1.TString_op_Assign(&((TRemoteObject*)_instance)->fObjectName, tmp_name);
 			}
 		}
 		public static void SetObjectStat ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
@@ -134,7 +134,7 @@ namespace ROOTNET {
 		public virtual unsafe void StreamerNVirtual (ROOTNET.Interface.NTBuffer b) {
 			TBuffer* ___b = null;
 			if (b != null) ___b = b.CPP_Instance_TBuffer();
-			Module1.gpj(_instance, ___b);
+			Module1.TRemoteObject_StreamerNVirtual(_instance, ___b);
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual unsafe bool TestBit (uint f) {
@@ -178,7 +178,7 @@ namespace ROOTNET {
 			set {
 				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))
 				{
-					Module1.esl(&((TRemoteObject*)_instance)->fKeyClassName, tmp_name);
+					Module1.TString_op_Assign(&((TRemoteObject*)_instance)->fKeyClassName, tmp_name);
 				}
 			}
 		}
@@ -190,7 +190,7 @@ namespace ROOTNET {
 			set {
 				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))
 				{
-					Module1.esl(&((TRemoteObject*)_instance)->fObjectName, tmp_name);
+					Module1.TString_op_Assign(&((TRemoteObject*)_instance)->fObjectName, tmp_name);
 				}
 			}
 		}

@@ -72,7 +72,7 @@ namespace ROOTNET {
 			Module1.TSortedList_Dictionary();
 		}
 		public static void EmptyGarbageCollection () {
-			Module1.fbo();
+			Module1.TCollection_EmptyGarbageCollection();
 		}
 		public static int GetDtorOnly () {
 			return (Module1.TObject_GetDtorOnly());
@@ -144,19 +144,19 @@ namespace ROOTNET {
 		public virtual unsafe void SetName (string name) {
 			using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(name))
 			{
-				Module1.esl(&((TSortedList*)_instance)->fName, tmp_name);
+				Module1.TString_op_Assign(&((TSortedList*)_instance)->fName, tmp_name);
 			}
 		}
 		public static void SetObjectStat ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat) {
 			Module1.TObject_SetObjectStat(stat);
 		}
 		public static void StartGarbageCollection () {
-			Module1.fbm();
+			Module1.TCollection_StartGarbageCollection();
 		}
 		public virtual unsafe void StreamerNVirtual (ROOTNET.Interface.NTBuffer b) {
 			TBuffer* ___b = null;
 			if (b != null) ___b = b.CPP_Instance_TBuffer();
-			Module1.gqb(_instance, ___b);
+			Module1.TSortedList_StreamerNVirtual(_instance, ___b);
 		}
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		public virtual unsafe bool TestBit (uint f) {
@@ -182,7 +182,7 @@ namespace ROOTNET {
 			set {
 				using (ROOTNET.Utility.NetStringToConstCPP tmp_name = new ROOTNET.Utility.NetStringToConstCPP(value))
 				{
-					Module1.esl(&((TSortedList*)_instance)->fName, tmp_name);
+					Module1.TString_op_Assign(&((TSortedList*)_instance)->fName, tmp_name);
 				}
 			}
 		}

@@ -38,7 +38,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     
     unsafe public virtual void AbstractMethod(string method) {
         using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method)) {
-            Module1.eyl((TObject*)this._instance, __marshal_method.op_Implicit());
+            Module1.TObject_AbstractMethod((TObject*)this._instance, __marshal_method.op_Implicit());
         }
     }
     
@@ -73,12 +73,12 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     new public static int GetDtorOnly() {
-        return Module1.eyo();
+        return Module1.TObject_GetDtorOnly();
     }
     
     [return: MarshalAs(UnmanagedType.U1)]
     new public static bool GetObjectStat() {
-        return Module1.eyq();
+        return Module1.TObject_GetObjectStat();
     }
     
     new public static int ImplFileLine() {
@@ -110,7 +110,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     
     unsafe public virtual void MayNotUse(string method) {
         using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method)) {
-            Module1.eym((TObject*)this._instance, __marshal_method.op_Implicit());
+            Module1.TObject_MayNotUse((TObject*)this._instance, __marshal_method.op_Implicit());
         }
     }
     
@@ -118,7 +118,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
         using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method))
         using(NetStringToConstCPP __marshal_asOfVers = new NetStringToConstCPP(asOfVers))
         using(NetStringToConstCPP __marshal_removedFromVers = new NetStringToConstCPP(removedFromVers)) {
-            Module1.eyn((TObject*)this._instance, __marshal_method.op_Implicit(), __marshal_asOfVers.op_Implicit(), __marshal_removedFromVers.op_Implicit());
+            Module1.TObject_Obsolete((TObject*)this._instance, __marshal_method.op_Implicit(), __marshal_asOfVers.op_Implicit(), __marshal_removedFromVers.op_Implicit());
         }
     }
     
@@ -164,7 +164,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     unsafe public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-        Module1.bkt((TObject*)this._instance, f, set);
+        Module1.TObject_SetBit((TObject*)this._instance, f, set);
     }
     
     unsafe public virtual void SetBit(uint f) {
@@ -173,11 +173,11 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     }
     
     unsafe new public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-        Module1.eyp(obj.CPP_Instance_TObject());
+        Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
     }
     
     new public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-        Module1.eyr(stat);
+        Module1.TObject_SetObjectStat(stat);
     }
     
     unsafe public virtual void Start([MarshalAs(UnmanagedType.U1)] bool reset) {
@@ -200,7 +200,7 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
             } else {
                 __arg1 = b.CPP_Instance_TBuffer();
             }
-            Module1.gyy((TStopwatch*)this._instance, __arg1);
+            Module1.TStopwatch_StreamerNVirtual((TStopwatch*)this._instance, __arg1);
         }
     }
     
@@ -226,11 +226,11 @@ public partial class NTStopwatch : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNE
     {
         [return: MarshalAs(UnmanagedType.U1)]
         get {
-            return Module1.eyq();
+            return Module1.TObject_GetObjectStat();
         }
         [param: MarshalAs(UnmanagedType.U1)]
         set {
-            Module1.eyr(value);
+            Module1.TObject_SetObjectStat(value);
         }
     }
     

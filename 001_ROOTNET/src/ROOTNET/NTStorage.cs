@@ -129,7 +129,7 @@ public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.
             } else {
                 __arg1 = b.CPP_Instance_TBuffer();
             }
-            Module1.gzx(this._instance, __arg1);
+            Module1.TStorage_StreamerNVirtual(this._instance, __arg1);
         }
     }
     

@@ -24,7 +24,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     
     unsafe public virtual void AbstractMethod(string method) {
         using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method)) {
-            Module1.eyl((TObject*)this._instance, __marshal_method.op_Implicit());
+            Module1.TObject_AbstractMethod((TObject*)this._instance, __marshal_method.op_Implicit());
         }
     }
     
@@ -57,7 +57,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     }
     
     unsafe new public static int GetDtorOnly() {
-        return Module1.eyo();
+        return Module1.TObject_GetDtorOnly();
     }
     
     unsafe public virtual double GetFactor() {
@@ -84,7 +84,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     
     [return: MarshalAs(UnmanagedType.U1)]
     unsafe new public static bool GetObjectStat() {
-        return Module1.eyq();
+        return Module1.TObject_GetObjectStat();
     }
     
     unsafe public virtual int GetOffset() {
@@ -94,7 +94,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     }
     
     unsafe public virtual ROOTNET.Interface.NTMemberStreamer GetStreamer() {
-        return new ROOTNET.NTMemberStreamer(Module1.hac((TStreamerElement*)this._instance));
+        return new ROOTNET.NTMemberStreamer(Module1.TStreamerElement_GetStreamer((TStreamerElement*)this._instance));
     }
     
     unsafe public virtual int GetTObjectOffset() {
@@ -123,7 +123,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     }
     
     unsafe public virtual string GetTypeNameBasic() {
-        return new string(Module1.had((TStreamerElement*)this._instance));
+        return new string(Module1.TStreamerElement_GetTypeNameBasic((TStreamerElement*)this._instance));
     }
     
     unsafe public virtual double GetXmax() {
@@ -167,7 +167,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     
     unsafe public virtual void MayNotUse(string method) {
         using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method)) {
-            Module1.eym((TObject*)this._instance, __marshal_method.op_Implicit());
+            Module1.TObject_MayNotUse((TObject*)this._instance, __marshal_method.op_Implicit());
         }
     }
     
@@ -175,7 +175,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
         using(NetStringToConstCPP __marshal_method = new NetStringToConstCPP(method))
         using(NetStringToConstCPP __marshal_asOfVers = new NetStringToConstCPP(asOfVers))
         using(NetStringToConstCPP __marshal_removedFromVers = new NetStringToConstCPP(removedFromVers)) {
-            Module1.eyn((TObject*)this._instance, __marshal_method.op_Implicit(), __marshal_asOfVers.op_Implicit(), __marshal_removedFromVers.op_Implicit());
+            Module1.TObject_Obsolete((TObject*)this._instance, __marshal_method.op_Implicit(), __marshal_asOfVers.op_Implicit(), __marshal_removedFromVers.op_Implicit());
         }
     }
     
@@ -185,7 +185,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     }
     
     unsafe public virtual void SetBit(uint f, [MarshalAs(UnmanagedType.U1)] bool set) {
-        Module1.bkt((TObject*)this._instance, f, set);
+        Module1.TObject_SetBit((TObject*)this._instance, f, set);
     }
     
     unsafe public virtual void SetBit(uint f) {
@@ -194,11 +194,11 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     }
     
     unsafe new public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-        Module1.eyp(obj.CPP_Instance_TObject());
+        Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
     }
     
     new public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat) {
-        Module1.eyr(stat);
+        Module1.TObject_SetObjectStat(stat);
     }
     
     unsafe public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
@@ -209,7 +209,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
             } else {
                 __arg1 = b.CPP_Instance_TBuffer();
             }
-            Module1.hah(this._instance, __arg1);
+            Module1.TStreamerArtificial_StreamerNVirtual(this._instance, __arg1);
         }
     }
     
@@ -273,11 +273,11 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     {
         [return: MarshalAs(UnmanagedType.U1)]
         get {
-            return Module1.eyq();
+            return Module1.TObject_GetObjectStat();
         }
         [param: MarshalAs(UnmanagedType.U1)]
         set {
-            Module1.eyr(value);
+            Module1.TObject_SetObjectStat(value);
         }
     }
     
@@ -292,7 +292,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     unsafe public virtual ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty
     {
         get {
-            return new ROOTNET.NTMemberStreamer(Module1.hac((TStreamerElement*)this._instance));
+            return new ROOTNET.NTMemberStreamer(Module1.TStreamerElement_GetStreamer((TStreamerElement*)this._instance));
         }
       set { SetStreamer(value); }
     }
@@ -333,7 +333,7 @@ public partial class NTStreamerArtificial : ROOTNET.Utility.ROOTDOTNETBaseTObjec
     unsafe public virtual string TypeNameBasic
     {
         get {
-            return new string(Module1.had((TStreamerElement*)this._instance));
+            return new string(Module1.TStreamerElement_GetTypeNameBasic((TStreamerElement*)this._instance));
         }
     }
     

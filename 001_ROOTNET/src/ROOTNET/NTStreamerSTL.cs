@@ -87,7 +87,7 @@ public class NTStreamerSTL : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Int
   return (int) _instance->fSTLtype;
  }
  public virtual unsafe ROOTNET.Interface.NTMemberStreamer GetStreamer() {
-  return new NTMemberStreamer(Module1.grw((TStreamerElement *) _instance));
+  return new NTMemberStreamer(Module1.TStreamerElement_GetStreamer((TStreamerElement *) _instance));
  }
  public virtual unsafe int GetTObjectOffset() {
   return (int) _instance->fTObjectOffset;
@@ -101,7 +101,7 @@ public class NTStreamerSTL : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Int
  public virtual unsafe System.String GetTypeNameBasic() {
   System.String ret;
   unsafe {
-   ret = new string(Module1.grx((TStreamerElement *) _instance));
+   ret = new string(Module1.TStreamerElement_GetTypeNameBasic((TStreamerElement *) _instance));
   }
   return ret;
  }
@@ -156,7 +156,7 @@ public class NTStreamerSTL : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.Int
   _instance->fSTLtype = (int) t;
  }
  public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-  Module1.guu(_instance, b == null ? (TBuffer *) null : b.CPP_Instance_TBuffer());
+  Module1.TStreamerSTL_StreamerNVirtual(_instance, b == null ? (TBuffer *) null : b.CPP_Instance_TBuffer());
  }
  public virtual unsafe bool TestBit(uint f) {
   return (long) (_instance->fBits & (int) f) != (long) 0;
@@ -235,7 +235,7 @@ public virtual unsafe int STLtype  {
 }
 public virtual unsafe ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty  {
  get {
-  return new NTMemberStreamer(Module1.grw((TStreamerElement *) _instance));
+  return new NTMemberStreamer(Module1.TStreamerElement_GetStreamer((TStreamerElement *) _instance));
  }
   set { SetStreamer(value); }
 }
@@ -261,7 +261,7 @@ public virtual unsafe System.String TypeNameBasic  {
  get {
   System.String ret;
   unsafe {
-   ret = new string(Module1.grx((TStreamerElement *) _instance));
+   ret = new string(Module1.TStreamerElement_GetTypeNameBasic((TStreamerElement *) _instance));
   }
   return ret;
  }

@@ -79,7 +79,7 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
   return (int) _instance->fOffset;
  }
  public virtual unsafe ROOTNET.Interface.NTMemberStreamer GetStreamer() {
-  return new NTMemberStreamer(Module1.grw((TStreamerElement *) _instance));
+  return new NTMemberStreamer(Module1.TStreamerElement_GetStreamer((TStreamerElement *) _instance));
  }
  public virtual unsafe int GetTObjectOffset() {
   return (int) _instance->fTObjectOffset;
@@ -93,7 +93,7 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
  public virtual unsafe System.String GetTypeNameBasic() {
   System.String ret;
   unsafe {
-   ret = new string(Module1.grx((TStreamerElement *) _instance));
+   ret = new string(Module1.TStreamerElement_GetTypeNameBasic((TStreamerElement *) _instance));
   }
   return ret;
  }
@@ -142,7 +142,7 @@ public class NTStreamerString : ROOTNET.Utility.ROOTDOTNETBaseTObject , ROOTNET.
   Module1.TObject_SetObjectStat((bool) stat);
  }
  public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-  Module1.gvi(_instance, b == null ? (TBuffer *) null : b.CPP_Instance_TBuffer());
+  Module1.TStreamerString_StreamerNVirtual(_instance, b == null ? (TBuffer *) null : b.CPP_Instance_TBuffer());
  }
  public virtual unsafe bool TestBit(uint f) {
   return (long) (_instance->fBits & (int) f) != (long) 0;
@@ -205,7 +205,7 @@ public virtual unsafe int Offset  {
 }
 public virtual unsafe ROOTNET.Interface.NTMemberStreamer Streamer_GetSetProperty  {
  get {
-  return new NTMemberStreamer(Module1.grw((TStreamerElement *) _instance));
+  return new NTMemberStreamer(Module1.TStreamerElement_GetStreamer((TStreamerElement *) _instance));
  }
   set { SetStreamer(value); }
 }
@@ -231,7 +231,7 @@ public virtual unsafe System.String TypeNameBasic  {
  get {
   System.String ret;
   unsafe {
-   ret = new string(Module1.grx((TStreamerElement *) _instance));
+   ret = new string(Module1.TStreamerElement_GetTypeNameBasic((TStreamerElement *) _instance));
   }
   return ret;
  }

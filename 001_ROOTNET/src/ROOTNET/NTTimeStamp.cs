@@ -585,7 +585,7 @@ namespace ROOTNET
       public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
       {
             TBuffer* nativeb = b == null ? (TBuffer*)null : b.CPP_Instance_TBuffer();
-            Module1.hko(_instance, nativeb);
+            Module1.TTimeStamp_StreamerNVirtual(_instance, nativeb);
       }
       public virtual double op_Implicit()
       {

@@ -961,7 +961,7 @@ namespace ROOTNET
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
-            Module1.gxn(_instance, (b == null) ? (TBuffer*)null : b.CPP_Instance_TBuffer());
+            Module1.TStringToken_StreamerNVirtual(_instance, (b == null) ? (TBuffer*)null : b.CPP_Instance_TBuffer());
         }
         public virtual void ToLower()
         {
@@ -1014,17 +1014,17 @@ namespace ROOTNET
         }
         public virtual ROOTNET.Interface.NTString op_Assign(sbyte s)
         {
-            return new NTString((TString*)Module1.esl((TString*)_instance, (sbyte)s));
+            return new NTString((TString*)Module1.TString_op_Assign((TString*)_instance, (sbyte)s));
         }
         public virtual ROOTNET.Interface.NTString op_Assign(ROOTNET.Interface.NTSubString s)
         {
             TSubString* __arg0;
-            return new NTString((TString*)Module1.esl((TString*)_instance, (__arg0 = (s == null) ? (TSubString*)null : s.CPP_Instance_TSubString())));
+            return new NTString((TString*)Module1.TString_op_Assign((TString*)_instance, (__arg0 = (s == null) ? (TSubString*)null : s.CPP_Instance_TSubString())));
         }
         public virtual ROOTNET.Interface.NTString op_Assign(ROOTNET.Interface.NTString s)
         {
             TString* __arg0;
-            return new NTString((TString*)Module1.esl((TString*)_instance, (__arg0 = (s == null) ? (TString*)null : s.CPP_Instance_TString())));
+            return new NTString((TString*)Module1.TString_op_Assign((TString*)_instance, (__arg0 = (s == null) ? (TString*)null : s.CPP_Instance_TString())));
         }
         public virtual ROOTNET.Interface.NTString op_Assign(string s)
         {
@@ -1034,7 +1034,7 @@ namespace ROOTNET
             try
             {
                 sbyte* __arg0;
-                var __result0 = new NTString((TString*)Module1.esl((TString*)_instance, (__arg0 = (__holder1 = new NetStringToConstCPP((string)s)).op_Implicit())));
+                var __result0 = new NTString((TString*)Module1.TString_op_Assign((TString*)_instance, (__arg0 = (__holder1 = new NetStringToConstCPP((string)s)).op_Implicit())));
                 __allok1 = true;
                 //return of first disposeable type, ok to dispose 
                 __holder1.Dispose();

@@ -55,7 +55,7 @@ namespace ROOTNET {
         }
 
         public static void EmptyGarbageCollection() {
-            Module1.fbo(); return;
+            Module1.TCollection_EmptyGarbageCollection(); return;
         }
         public static int GetDtorOnly() {
             return Module1.TObject_GetDtorOnly();
@@ -147,7 +147,7 @@ namespace ROOTNET {
         }
         public virtual void SetName(string name) {
             using (NetStringToConstCPP mt = name) {
-                Module1.esl(&(((TNamed*)_instance)->fName), (sbyte*)mt); return;
+                Module1.TString_op_Assign(&(((TNamed*)_instance)->fName), (sbyte*)mt); return;
             }
         }
 
@@ -156,7 +156,7 @@ namespace ROOTNET {
         }
 
         public static void StartGarbageCollection() {
-            Module1.fbm(); return;
+            Module1.TCollection_StartGarbageCollection(); return;
         }
         public virtual void StreamerNVirtual(Interface.NTBuffer b) {
             Module1.ftq(_instance, (b != null) ? (b.CPP_Instance_TBuffer()) : (null)); return;
@@ -188,7 +188,7 @@ namespace ROOTNET {
         public virtual string Name {
             set {
                 using (NetStringToConstCPP mt = value) {
-                    Module1.esl(&(((TNamed*)_instance)->fName), (sbyte*)mt); return;
+                    Module1.TString_op_Assign(&(((TNamed*)_instance)->fName), (sbyte*)mt); return;
                 }
             }
         }

@@ -245,7 +245,7 @@ namespace ROOTNET {
         global::TBuffer* tempNTBuffer;
         if (b == null) { tempNTBuffer = null; } else { tempNTBuffer = b.CPP_Instance_TBuffer(); }
 
-        global::Module1.bny(_instance, tempNTBuffer);
+        global::Module1.TArrow_StreamerNVirtual(_instance, tempNTBuffer);
      }
 
      public virtual unsafe bool TestBit(uint f) {

@@ -146,7 +146,7 @@ namespace ROOTNET {
         global::TBuffer* tempNTBuffer;
         if (b == null) { tempNTBuffer = null; } else { tempNTBuffer = b.CPP_Instance_TBuffer(); }
 
-        global::Module1.bol(_instance, tempNTBuffer);
+        global::Module1.TAttImage_StreamerNVirtual(_instance, tempNTBuffer);
      }
      #endregion
 

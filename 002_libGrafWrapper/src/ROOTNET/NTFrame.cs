@@ -388,7 +388,7 @@ namespace ROOTNET {
       
       {
         global::TBuffer* local_b = (global::TBuffer*) (b == null ? null : b.CPP_Instance_TBuffer());
-        Module1.bsf(_instance, local_b);
+        Module1.TFrame_StreamerNVirtual(_instance, local_b);
         
       }
       

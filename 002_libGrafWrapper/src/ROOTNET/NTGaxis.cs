@@ -471,7 +471,7 @@ namespace ROOTNET
                 local_b = (TBuffer*)b.CPP_Instance_TBuffer();
 
             }
-            Module1.bsv(
+            Module1.TGaxis_StreamerNVirtual(
                 CPP_Instance_TGaxis(), (TBuffer*)(local_b));
         }
         [return: MarshalAs(UnmanagedType.U1)]

@@ -237,7 +237,7 @@ namespace ROOTNET
         }
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
             global::TBuffer* arg = ((object)b == null) ? ((global::TBuffer*)null) : ((global::TBuffer*)b.CPP_Instance_TBuffer());
-            global::Module1.cab(_instance, arg);
+            global::Module1.TPavesText_StreamerNVirtual(_instance, arg);
         }
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool TestBit(uint f) {

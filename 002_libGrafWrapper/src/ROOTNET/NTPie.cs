@@ -822,7 +822,7 @@ namespace ROOTNET {
         }
 
         public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-            global::Module1.cbr(((global::TPie*)this._instance), (b == null ? (global::TBuffer*)null : (global::TBuffer*)b.CPP_Instance_TBuffer()));
+            global::Module1.TPie_StreamerNVirtual(((global::TPie*)this._instance), (b == null ? (global::TBuffer*)null : (global::TBuffer*)b.CPP_Instance_TBuffer()));
         }
 
         /// <summary>

@@ -342,7 +342,7 @@ namespace ROOTNET {
       
       {
         global::TBuffer* local_b = (global::TBuffer*) (b == null ? null : b.CPP_Instance_TBuffer());
-        Module1.ccw(_instance, local_b);
+        Module1.TText_StreamerNVirtual(_instance, local_b);
         
       }
       

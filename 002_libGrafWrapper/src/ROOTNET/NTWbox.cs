@@ -434,7 +434,7 @@ namespace ROOTNET {
       
       {
         global::TBuffer* local_b = (global::TBuffer*) (b == null ? null : b.CPP_Instance_TBuffer());
-        Module1.cdd(_instance, local_b);
+        Module1.TWbox_StreamerNVirtual(_instance, local_b);
         
       }
       

@@ -153,7 +153,7 @@ namespace ROOTNET
         ///Method has no inlined docs in current library version.</summary>
         public virtual int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
         {
-            return Module1.cnx(((global::TAttLine*)((byte*)this._instance + AttLineOffset)), px, py, xp1, yp1, xp2, yp2);
+            return Module1.TAttLine_DistancetoLine(((global::TAttLine*)((byte*)this._instance + AttLineOffset)), px, py, xp1, yp1, xp2, yp2);
         }
         
         /// <summary>
@@ -471,7 +471,7 @@ namespace ROOTNET
         ///Method is public in the current library version.</summary>
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
-            Module1.dck(this._instance, ((global::TBuffer*)((b == null ? null : b.CPP_Instance_TBuffer()))));
+            Module1.TH2I_StreamerNVirtual(this._instance, ((global::TBuffer*)((b == null ? null : b.CPP_Instance_TBuffer()))));
         }
         
         /// <summary>

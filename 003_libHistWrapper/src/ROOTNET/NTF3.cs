@@ -196,7 +196,7 @@ namespace ROOTNET
         ///<param name="yp2">Double_t</param>
         public virtual Int32 DistancetoLine (Int32 px, Int32 py, double xp1, double yp1, double xp2, double yp2)
         {
-        return Module1.cnx ((TAttLine*) ((Int32)_instance + 0xec), px, py, xp1, yp1, xp2, yp2);
+        return Module1.TAttLine_DistancetoLine ((TAttLine*) ((Int32)_instance + 0xec), px, py, xp1, yp1, xp2, yp2);
         }
     
         /// <summary>
@@ -514,7 +514,7 @@ namespace ROOTNET
         ///<param name="b">NTBuffer</param>
         public virtual void StreamerNVirtual (ROOTNET.Interface.NTBuffer b)
         {
-        Module1.cpq (_instance, b == null ? null : b.CPP_Instance_TBuffer()
+        Module1.TF3_StreamerNVirtual (_instance, b == null ? null : b.CPP_Instance_TBuffer()
     );
         }
     

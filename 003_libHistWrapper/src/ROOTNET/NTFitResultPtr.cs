@@ -150,7 +150,7 @@ namespace ROOTNET
         ///<param name="b">NTBuffer</param>
         public virtual void StreamerNVirtual (ROOTNET.Interface.NTBuffer b)
         {
-        Module1.cql (_instance, b == null ? null : b.CPP_Instance_TBuffer()
+        Module1.TFitResultPtr_StreamerNVirtual (_instance, b == null ? null : b.CPP_Instance_TBuffer()
     );
         }
     

@@ -298,7 +298,7 @@ namespace ROOTNET
         ///<param name="b">NTBuffer</param>
         public virtual void StreamerNVirtual (ROOTNET.Interface.NTBuffer b)
         {
-        Module1.crd (_instance, b == null ? null : b.CPP_Instance_TBuffer()
+        Module1.TFormulaPrimitive_StreamerNVirtual (_instance, b == null ? null : b.CPP_Instance_TBuffer()
     );
         }
     

@@ -388,7 +388,7 @@ namespace ROOTNET {
             else {
                 p1 = ((global::TBuffer*)(b.CPP_Instance_TBuffer()));
             }
-            global::Module1.cvr(_instance, p1);
+            global::Module1.TGraphDelaunay_StreamerNVirtual(_instance, p1);
         }
         
         /// <summary>

@@ -125,7 +125,7 @@ namespace ROOTNET {
         /// <para>Distance of a point to a segment.</para>
         /// </returns>
         public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2) {
-            return global::Module1.cnx(((global::TAttLine*)(&_instance->fAttLine)), px, py, xp1, yp1, xp2, yp2);
+            return global::Module1.TAttLine_DistancetoLine(((global::TAttLine*)(&_instance->fAttLine)), px, py, xp1, yp1, xp2, yp2);
         }
         
         /// <summary>
@@ -296,7 +296,7 @@ namespace ROOTNET {
             using( var ptr = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
             using( var ptr0 = new ROOTNET.Utility.NetToConstCPPArraydouble(y))
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(chopt)) {
-                global::Module1.csz(((global::TGraph*)(_instance)), npoints, ptr.op_Implicit(), ptr0.op_Implicit(), mstr.op_Implicit());
+                global::Module1.TGraph_PaintGrapHist(((global::TGraph*)(_instance)), npoints, ptr.op_Implicit(), ptr0.op_Implicit(), mstr.op_Implicit());
             }
         }
         
@@ -311,7 +311,7 @@ namespace ROOTNET {
             using( var ptr = new ROOTNET.Utility.NetToConstCPPArraydouble(x))
             using( var ptr0 = new ROOTNET.Utility.NetToConstCPPArraydouble(y))
             using( var mstr = new ROOTNET.Utility.NetStringToConstCPP(chopt)) {
-                global::Module1.csy(((global::TGraph*)(_instance)), npoints, ptr.op_Implicit(), ptr0.op_Implicit(), mstr.op_Implicit());
+                global::Module1.TGraph_PaintGraph(((global::TGraph*)(_instance)), npoints, ptr.op_Implicit(), ptr0.op_Implicit(), mstr.op_Implicit());
             }
         }
         
@@ -369,7 +369,7 @@ namespace ROOTNET {
             else {
                 p1 = ((global::TBuffer*)(b.CPP_Instance_TBuffer()));
             }
-            global::Module1.cwa(_instance, p1);
+            global::Module1.TGraphErrors_StreamerNVirtual(_instance, p1);
         }
         
         /// <summary>

@@ -106,7 +106,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
   }
   // TH2F.DistancetoLine
   public virtual unsafe int DistancetoLine (int px, int py, double xp1, double yp1, double xp2, double yp2) {
-   return  Module1.cnx( (TAttLine*) (((int) _instance) + 44),
+   return  Module1.TAttLine_DistancetoLine( (TAttLine*) (((int) _instance) + 44),
     px,py,xp1,yp1,xp2,yp2
    );
   }
@@ -347,7 +347,7 @@ public class NTH2F : ROOTDOTNETBaseTObject, ROOTNET.Interface.NTH2F {
      _b = null;
     else
      _b = (TBuffer*) b.CPP_Instance_TBuffer();
-   Module1.dcc( _instance,
+   Module1.TH2F_StreamerNVirtual( _instance,
     _b
    );
   }

@@ -165,7 +165,7 @@ namespace ROOTNET
         /// </summary>
         public virtual unsafe Int32 DistancetoLine(Int32 px, Int32 py, Double xp1, Double yp1, Double xp2, Double yp2)
         {
-            return Module1.cnx(_fAttLine,px,py,xp1,yp1,xp2,yp2); 
+            return Module1.TAttLine_DistancetoLine(_fAttLine,px,py,xp1,yp1,xp2,yp2); 
         }
 
         /// <summary>
@@ -548,7 +548,7 @@ namespace ROOTNET
         /// </summary>
         public virtual unsafe void StreamerNVirtual(Interface.NTBuffer b)
         {
-            Module1.dfp(_instance,(b == null) ? null : (TBuffer*)b.CPP_Instance_TBuffer()); 
+            Module1.TH3I_StreamerNVirtual(_instance,(b == null) ? null : (TBuffer*)b.CPP_Instance_TBuffer()); 
         }
 
         /// <summary>

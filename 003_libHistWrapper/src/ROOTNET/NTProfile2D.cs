@@ -120,7 +120,7 @@ namespace ROOTNET
       
       public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
       {
-         return global::Module1.cnx(((global::TAttLine*)(((int)(this._instance)) + 44)), px, py, xp1, yp1, xp2, yp2);
+         return global::Module1.TAttLine_DistancetoLine(((global::TAttLine*)(((int)(this._instance)) + 44)), px, py, xp1, yp1, xp2, yp2);
       }
       
       public virtual void FillN(int ntimes, double[] x, double[] w)
@@ -396,7 +396,7 @@ namespace ROOTNET
         
          global::TBuffer* a;
          if ((b == null)) a = (global::TBuffer*)(0); else  a = (global::TBuffer*)(b.CPP_Instance_TBuffer());
-         global::Module1.dmv(this._instance, a);
+         global::Module1.TProfile2D_StreamerNVirtual(this._instance, a);
       }
       
       public virtual unsafe bool TestBit(uint f)

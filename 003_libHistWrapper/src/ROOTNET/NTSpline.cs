@@ -70,7 +70,7 @@ using(var NetRef_method=new NetStringToConstCPP(method)){
 
         public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
         {
-        return (int)Module1.cnx((TAttLine*)((int)_instance+44), (int)px, (int)py, (double)xp1, (double)yp1, (double)xp2, (double)yp2);
+        return (int)Module1.TAttLine_DistancetoLine((TAttLine*)((int)_instance+44), (int)px, (int)py, (double)xp1, (double)yp1, (double)xp2, (double)yp2);
 
         }
 
@@ -199,7 +199,7 @@ using(var NetRef_removedFromVers=new NetStringToConstCPP(removedFromVers)){
         TBuffer* T_Ref_b;
     if(((object)b)==null){ T_Ref_b=(TBuffer*)0; } else {
         T_Ref_b=(TBuffer*)(b.CPP_Instance_TBuffer());}
-        Module1.dob(_instance, (TBuffer*)T_Ref_b);
+        Module1.TSpline_StreamerNVirtual(_instance, (TBuffer*)T_Ref_b);
         }
 
         public virtual unsafe bool TestBit(uint f)

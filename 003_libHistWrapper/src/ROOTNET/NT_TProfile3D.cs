@@ -150,7 +150,7 @@ namespace ROOTNET {
          Module1.TProfile3D_Dictionary ();
       }
       public virtual int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2) {
-         return Module1.cnx((TAttLine*)(((Int32)_instance) + 44), px, py, xp1, yp1, xp2, yp2);
+         return Module1.TAttLine_DistancetoLine((TAttLine*)(((Int32)_instance) + 44), px, py, xp1, yp1, xp2, yp2);
       }
       /// <summary> Not Implemented Error</summary>
       public virtual int Fill(double arg1, string arg2, double arg3) {
@@ -441,7 +441,7 @@ namespace ROOTNET {
          } else {
             a = (TBuffer*)b.CPP_Instance_TBuffer();
          }
-         Module1.dng (_instance, a);
+         Module1.TProfile3D_StreamerNVirtual (_instance, a);
       }
       /// <summary> Return true if bit number f is set</summary>
       [return: MarshalAs(UnmanagedType.U1)]

@@ -183,7 +183,7 @@ namespace ROOTNET {
          } else {
             a = (TBuffer*)b.CPP_Instance_TBuffer();
          }
-         Module1.dnv (_instance, a);
+         Module1.TSVDUnfold_StreamerNVirtual (_instance, a);
       }
       /// <summary> Return true if bit number f is set</summary>
       [return: MarshalAs(UnmanagedType.U1)]

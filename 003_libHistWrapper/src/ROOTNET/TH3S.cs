@@ -100,7 +100,7 @@ TH3S_Dictionary();
 		}
 		public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)
 		{
-var retval = cnx(&_instance->fLineAttr, px, py, xp1, yp1, xp2, yp2);
+var retval = TAttLine_DistancetoLine(&_instance->fLineAttr, px, py, xp1, yp1, xp2, yp2);
 return retval;
 		}
 		public virtual unsafe int Fill(double arg1, string arg2, double arg3)
@@ -327,7 +327,7 @@ TH1_StatOverflows(true);
 		}
 		public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
 		{
-{ dfx(_instance, b == null ? null : b.CPP_Instance_TBuffer()); return; }
+{ TH3S_StreamerNVirtual(_instance, b == null ? null : b.CPP_Instance_TBuffer()); return; }
 		}
 		public virtual unsafe bool TestBit(uint f)
 		{

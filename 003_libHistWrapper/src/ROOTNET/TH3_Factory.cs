@@ -89,7 +89,7 @@ namespace ROOTNET
 
         {
             return 
-                Module1.cnx(
+                Module1.TAttLine_DistancetoLine(
                     (global::TAttLine*) ((IntPtr)_instance + 44) /* TAttLine* */,
                     px /* Int_t const */,
                     py /* Int_t const */,
@@ -337,7 +337,7 @@ namespace ROOTNET
             global::TBuffer* buffer = (object) b == null
                 ? null
                 : (global::TBuffer*) b.CPP_Instance_TBuffer();
-            Module1.dej(
+            Module1.TH3_StreamerNVirtual(
                 _instance /* TH3* */,
                 buffer /* TBuffer* */);
             }

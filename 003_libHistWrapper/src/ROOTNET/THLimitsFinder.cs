@@ -116,7 +116,7 @@ TObject_SetObjectStat(stat);
 		}
 		public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
 		{
-{ dgi(_instance, b == null ? null : b.CPP_Instance_TBuffer()); return; }
+{ THLimitsFinder_StreamerNVirtual(_instance, b == null ? null : b.CPP_Instance_TBuffer()); return; }
 		}
 		public virtual unsafe bool TestBit(uint f)
 		{

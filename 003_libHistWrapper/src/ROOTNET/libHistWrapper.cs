@@ -59,7 +59,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::DistancetoLine(Int_t px, Int_t py, double xp1, double yp1, double xp2, double yp2)
     /// </summary>
-    public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)  { return global::Module1.cnx((global::TAttLine * )((byte *)_instance + 44), px, py, xp1, yp1, xp2, yp2); }
+    public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)  { return global::Module1.TAttLine_DistancetoLine((global::TAttLine * )((byte *)_instance + 44), px, py, xp1, yp1, xp2, yp2); }
     /// <summary>
     /// Calls TSpline3::TSpline3::FindX(double x)
     /// </summary>
@@ -142,11 +142,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline3::TSpline3::StreamerNVirtual(TBuffer & b)
     /// </summary>
-    public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)  { global::Module1.dom((global::TSpline3 * )_instance, (global::TBuffer * )(ReferenceEquals(b, null) ? ((global::TBuffer * )0) : b.CPP_Instance_TBuffer())); }
+    public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)  { global::Module1.TSpline3_StreamerNVirtual((global::TSpline3 * )_instance, (global::TBuffer * )(ReferenceEquals(b, null) ? ((global::TBuffer * )0) : b.CPP_Instance_TBuffer())); }
     /// <summary>
     /// Calls TSpline3::TSpline3::Test()
     /// </summary>
-    public static void Test()  { global::Module1.doh(); }
+    public static void Test()  { global::Module1.TSpline3_Test(); }
     /// <summary>
     /// Calls TSpline3::TSpline3::TestBit(uint f)
     /// </summary>
@@ -251,7 +251,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::DistancetoLine(Int_t px, Int_t py, double xp1, double yp1, double xp2, double yp2)
     /// </summary>
-    public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)  { return global::Module1.cnx((global::TAttLine * )((byte *)_instance + 44), px, py, xp1, yp1, xp2, yp2); }
+    public virtual unsafe int DistancetoLine(int px, int py, double xp1, double yp1, double xp2, double yp2)  { return global::Module1.TAttLine_DistancetoLine((global::TAttLine * )((byte *)_instance + 44), px, py, xp1, yp1, xp2, yp2); }
     /// <summary>
     /// Calls TSpline5::TSpline5::FindX(double x)
     /// </summary>
@@ -334,11 +334,11 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSpline5::TSpline5::StreamerNVirtual(TBuffer & b)
     /// </summary>
-    public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)  { global::Module1.dpg((global::TSpline5 * )_instance, (global::TBuffer * )(ReferenceEquals(b, null) ? ((global::TBuffer * )0) : b.CPP_Instance_TBuffer())); }
+    public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)  { global::Module1.TSpline5_StreamerNVirtual((global::TSpline5 * )_instance, (global::TBuffer * )(ReferenceEquals(b, null) ? ((global::TBuffer * )0) : b.CPP_Instance_TBuffer())); }
     /// <summary>
     /// Calls TSpline5::TSpline5::Test()
     /// </summary>
-    public static void Test()  { global::Module1.dpb(); }
+    public static void Test()  { global::Module1.TSpline5_Test(); }
     /// <summary>
     /// Calls TSpline5::TSpline5::TestBit(uint f)
     /// </summary>
@@ -485,7 +485,7 @@ namespace ROOTNET
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::StreamerNVirtual(TBuffer & b)
     /// </summary>
-    public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)  { global::Module1.dpl((global::TSplinePoly * )_instance, (global::TBuffer * )(ReferenceEquals(b, null) ? ((global::TBuffer * )0) : b.CPP_Instance_TBuffer())); }
+    public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)  { global::Module1.TSplinePoly_StreamerNVirtual((global::TSplinePoly * )_instance, (global::TBuffer * )(ReferenceEquals(b, null) ? ((global::TBuffer * )0) : b.CPP_Instance_TBuffer())); }
     /// <summary>
     /// Calls TSplinePoly::TSplinePoly::TestBit(uint f)
     /// </summary>

@@ -288,7 +288,7 @@ namespace ROOTNET
 			{
 				b2 = b.CPP_Instance_TBuffer();
 			}
-			global::Module1.adr(this._instance, b2);
+			global::Module1.TComplex_StreamerNVirtual(this._instance, b2);
 		}
 		public virtual double Theta()
 		{

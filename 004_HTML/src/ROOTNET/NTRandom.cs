@@ -248,7 +248,7 @@ namespace ROOTNET
 			{
 				b2 = b.CPP_Instance_TBuffer();
 			}
-			global::Module1.afz(this._instance, b2);
+			global::Module1.TRandom_StreamerNVirtual(this._instance, b2);
 		}
 		[return: MarshalAs (UnmanagedType.U1)]
 		public virtual bool TestBit(uint f)

@@ -50,7 +50,7 @@ namespace ROOTNET
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(method))
 {
-Module1.bll((TObject*)_instance, B_1.op_Implicit());
+Module1.TObject_AbstractMethod((TObject*)_instance, B_1.op_Implicit());
 }
 
         }
@@ -174,7 +174,7 @@ return new string(Module1.TFTP_GetDirEntry(_instance, false));
         }
         public static int GetDtorOnly ()
         {
-return Module1.blo();
+return Module1.TObject_GetDtorOnly();
         }
         public unsafe virtual Int64 GetFile(string file, string localName)
         {
@@ -209,7 +209,7 @@ return B_0;
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool GetObjectStat ()
         {
-return Module1.blq();
+return Module1.TObject_GetObjectStat();
         }
         public unsafe virtual Int64 GetRestartAt ()
         {
@@ -287,7 +287,7 @@ return Module1.TFTP_MakeDirectory(_instance, B_1.op_Implicit(), false);
         {
 using(ROOTNET.Utility.NetStringToConstCPP B_1 =new ROOTNET.Utility.NetStringToConstCPP(method))
 {
-Module1.blm((TObject*)_instance, B_1.op_Implicit());
+Module1.TObject_MayNotUse((TObject*)_instance, B_1.op_Implicit());
 }
 
         }
@@ -307,7 +307,7 @@ B_2=B_5;
 using(ROOTNET.Utility.NetStringToConstCPP B_6 =new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
 {
 B_1=B_6;
-Module1.bln((TObject*)_instance, B_3.op_Implicit(), B_2.op_Implicit(), B_1.op_Implicit());
+Module1.TObject_Obsolete((TObject*)_instance, B_3.op_Implicit(), B_2.op_Implicit(), B_1.op_Implicit());
 }
 }
 }
@@ -385,7 +385,7 @@ return B_0;
         }
         public unsafe virtual void SetBit (UInt32 f, [MarshalAs(UnmanagedType.U1)] bool set)
         {
-            Module1.aig(
+            Module1.TObject_SetBit(
                         (TObject*)_instance, 
                         f, 
                         set
@@ -405,7 +405,7 @@ return B_0;
         }
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
-            Module1.blp
+            Module1.TObject_SetDtorOnly
             (
                                     (void*)
                                         obj.CPP_Instance_TObject()
@@ -413,7 +413,7 @@ return B_0;
         }
         public static void SetObjectStat([MarshalAs(UnmanagedType.U1)] bool stat)
         {
-            Module1.blr
+            Module1.TObject_SetObjectStat
             (
                                     stat
             );
@@ -623,12 +623,12 @@ return new string(Module1.TFTP_GetDirEntry(_instance, false));
             [return: MarshalAs(UnmanagedType.U1)]
             get
             {
-return Module1.blq();
+return Module1.TObject_GetObjectStat();
             }
             [param: MarshalAs(UnmanagedType.U1)]
             set
             {
-                Module1.blr
+                Module1.TObject_SetObjectStat
                 (
                     value
                 );

@@ -51,7 +51,7 @@ namespace ROOTNET
             try
             {
                 method_in_args = new global::ROOTNET.Utility.NetStringToConstCPP(method);
-                global::Module1.bll(((global::TObject*)(_instance)), method_in_args.op_Implicit());
+                global::Module1.TObject_AbstractMethod(((global::TObject*)(_instance)), method_in_args.op_Implicit());
             }
             finally
             {
@@ -84,7 +84,7 @@ namespace ROOTNET
         
         public static int GetDtorOnly()
         {
-            return global::Module1.blo();
+            return global::Module1.TObject_GetDtorOnly();
         }
         
         public virtual string GetGrid()
@@ -105,7 +105,7 @@ namespace ROOTNET
         
         public static bool GetObjectStat()
         {
-            return global::Module1.blq();
+            return global::Module1.TObject_GetObjectStat();
         }
         
         public virtual string GetOptions()
@@ -179,7 +179,7 @@ namespace ROOTNET
             try
             {
                 method_in_args = new global::ROOTNET.Utility.NetStringToConstCPP(method);
-                global::Module1.blm(((global::TObject*)(_instance)), method_in_args.op_Implicit());
+                global::Module1.TObject_MayNotUse(((global::TObject*)(_instance)), method_in_args.op_Implicit());
             }
             finally
             {
@@ -200,7 +200,7 @@ namespace ROOTNET
                 method_in_args = new global::ROOTNET.Utility.NetStringToConstCPP(method);
                 asOfVers_in_args = new global::ROOTNET.Utility.NetStringToConstCPP(asOfVers);
                 removedFromVers_in_args = new global::ROOTNET.Utility.NetStringToConstCPP(removedFromVers);
-                global::Module1.bln(((global::TObject*)(_instance)), method_in_args.op_Implicit(), asOfVers_in_args.op_Implicit(), removedFromVers_in_args.op_Implicit());
+                global::Module1.TObject_Obsolete(((global::TObject*)(_instance)), method_in_args.op_Implicit(), asOfVers_in_args.op_Implicit(), removedFromVers_in_args.op_Implicit());
             }
             finally
             {
@@ -229,7 +229,7 @@ namespace ROOTNET
         
         public virtual void SetBit(uint f, bool @set)
         {
-            global::Module1.aig(((global::TObject*)(_instance)), f, @set);
+            global::Module1.TObject_SetBit(((global::TObject*)(_instance)), f, @set);
         }
         
         public virtual void SetBit(uint f)
@@ -242,12 +242,12 @@ namespace ROOTNET
         
         public static void SetDtorOnly(global::ROOTNET.Interface.NTObject obj)
         {
-            global::Module1.blp(((void*)(obj.CPP_Instance_TObject())));
+            global::Module1.TObject_SetDtorOnly(((void*)(obj.CPP_Instance_TObject())));
         }
         
         public static void SetObjectStat(bool stat)
         {
-            global::Module1.blr(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
         
         public virtual void StreamerNVirtual(global::ROOTNET.Interface.NTBuffer b)
@@ -312,11 +312,11 @@ namespace ROOTNET
         {
             get
             {
-                return global::Module1.blq();
+                return global::Module1.TObject_GetObjectStat();
             }
             set
             {
-                global::Module1.blr(value);
+                global::Module1.TObject_SetObjectStat(value);
             }
         }
         

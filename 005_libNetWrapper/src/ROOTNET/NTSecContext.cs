@@ -75,7 +75,7 @@ public virtual unsafe void AbstractMethod (string method)
    try
    {
       MethodNETstring = new ROOTNET.Utility.NetStringToConstCPP(method);
-      Module1.bll ((global::TObject*)_instance , MethodNETstring.op_Implicit ());
+      Module1.TObject_AbstractMethod ((global::TObject*)_instance , MethodNETstring.op_Implicit ());
    }
    finally
    {
@@ -108,7 +108,7 @@ public virtual unsafe ROOTNET.Interface.NTObject GetContext ()
 }
 public static System.Int32 GetDtorOnly ()
 {
-   return Module1.blo ();
+   return Module1.TObject_GetDtorOnly ();
 }
 public virtual unsafe string GetHost ()
 {
@@ -129,7 +129,7 @@ public virtual unsafe string GetMethodName ()
 [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 public static bool GetObjectStat ()
 {
-   return Module1.blq ();
+   return Module1.TObject_GetObjectStat ();
 }
 public virtual unsafe System.Int32 GetOffSet ()
 {
@@ -203,7 +203,7 @@ public virtual unsafe void MayNotUse (string method)
    try
    {
       MethodNETstring = new ROOTNET.Utility.NetStringToConstCPP(method);
-      Module1.blm ((global::TObject*)_instance , MethodNETstring.op_Implicit ());
+      Module1.TObject_MayNotUse ((global::TObject*)_instance , MethodNETstring.op_Implicit ());
    }
    finally
    {
@@ -220,7 +220,7 @@ public virtual unsafe void Obsolete (string method , string asOfVers , string re
       MethodNETstring = new ROOTNET.Utility.NetStringToConstCPP(method);
       AsOfVersNETstring = new ROOTNET.Utility.NetStringToConstCPP(asOfVers);
       RemovedFromVersNETstring = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers);
-      Module1.bln ((global::TObject*)_instance , MethodNETstring.op_Implicit () , AsOfVersNETstring.op_Implicit () , RemovedFromVersNETstring.op_Implicit ());
+      Module1.TObject_Obsolete ((global::TObject*)_instance , MethodNETstring.op_Implicit () , AsOfVersNETstring.op_Implicit () , RemovedFromVersNETstring.op_Implicit ());
    }
    finally
    {
@@ -236,7 +236,7 @@ public virtual unsafe void ResetBit (uint f)
 }
 public virtual unsafe void SetBit (uint f , [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool set)
 {
-   Module1.aig ((global::TObject*)_instance , f , set);
+   Module1.TObject_SetBit ((global::TObject*)_instance , f , set);
 }
 
 public virtual unsafe void SetBit (uint f)
@@ -246,7 +246,7 @@ public virtual unsafe void SetBit (uint f)
 }
 public static unsafe void SetDtorOnly (ROOTNET.Interface.NTObject obj)
 {
-   Module1.blp ((void*)obj.CPP_Instance_TObject ());
+   Module1.TObject_SetDtorOnly ((void*)obj.CPP_Instance_TObject ());
 }
 public virtual unsafe void SetID (string id)
 {
@@ -265,7 +265,7 @@ public virtual unsafe void SetID (string id)
 }
 public static void SetObjectStat ([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool stat)
 {
-   Module1.blr (stat);
+   Module1.TObject_SetObjectStat (stat);
 }
 public virtual unsafe void SetOffSet (int offset)
 {
@@ -465,11 +465,11 @@ public virtual unsafe int TestBits (uint f)
 	public virtual bool ObjectStat {
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		get {
-            return Module1.blq();
+            return Module1.TObject_GetObjectStat();
 		}
 		[param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 		set  {
-            Module1.blr (value);
+            Module1.TObject_SetObjectStat (value);
 		}
 	}
 		#endregion

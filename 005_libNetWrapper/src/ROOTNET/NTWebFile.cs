@@ -110,7 +110,7 @@ namespace ROOTNET
         {
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(method))
             {
-                global::Module1.bll((global::TObject*)_instance, cstr1);
+                global::Module1.TObject_AbstractMethod((global::TObject*)_instance, cstr1);
             }
         }
 
@@ -283,7 +283,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static int GetDtorOnly()
         {
-            int returnThis = global::Module1.blo();
+            int returnThis = global::Module1.TObject_GetDtorOnly();
             return returnThis;
         }
 
@@ -339,7 +339,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static bool GetObjectStat()
         {
-            bool returnThis = global::Module1.blq();
+            bool returnThis = global::Module1.TObject_GetObjectStat();
             return returnThis;
         }
 
@@ -468,7 +468,7 @@ namespace ROOTNET
         {
             using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(method))
             {
-                global::Module1.blm((global::TObject*)_instance, cstr1);
+                global::Module1.TObject_MayNotUse((global::TObject*)_instance, cstr1);
             }
         }
 
@@ -479,7 +479,7 @@ namespace ROOTNET
             using (var cstr2 = new ROOTNET.Utility.NetStringToConstCPP(asOfVers))
             using (var cstr3 = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
             {
-                global::Module1.bln((global::TObject*)_instance, cstr1, cstr2, cstr3);
+                global::Module1.TObject_Obsolete((global::TObject*)_instance, cstr1, cstr2, cstr3);
             }
         }
 
@@ -493,7 +493,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public virtual unsafe void SetBit(uint f, bool set)
         {
-            global::Module1.aig((global::TObject*)_instance, f, set);
+            global::Module1.TObject_SetBit((global::TObject*)_instance, f, set);
         }
 
         //______________________________________________________________________________
@@ -536,7 +536,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static unsafe void SetDtorOnly(ROOTNET.Interface.NTObject obj)
         {
-            global::Module1.blp((void*)obj.CPP_Instance_TObject());
+            global::Module1.TObject_SetDtorOnly((void*)obj.CPP_Instance_TObject());
         }
 
         //______________________________________________________________________________
@@ -578,7 +578,7 @@ namespace ROOTNET
         //______________________________________________________________________________
         public static void SetObjectStat(bool stat)
         {
-            global::Module1.blr(stat);
+            global::Module1.TObject_SetObjectStat(stat);
         }
 
         //______________________________________________________________________________
@@ -845,12 +845,12 @@ namespace ROOTNET
         {
             get
             {
-                bool returnThis = global::Module1.blq();
+                bool returnThis = global::Module1.TObject_GetObjectStat();
                 return returnThis;
             }
             set
             {
-                global::Module1.blr(value);
+                global::Module1.TObject_SetObjectStat(value);
             }
         }
 

@@ -48,7 +48,7 @@ namespace ROOTNET
     public unsafe virtual void AbstractMethod(string method)
     {
         using (var arg0_unwrapped = new NetStringToConstCPP(method))
-          lib.bll((TObject*) _instance,(sbyte*) arg0_unwrapped);
+          lib.TObject_AbstractMethod((TObject*) _instance,(sbyte*) arg0_unwrapped);
     }
     public unsafe static string Class_Name()
     {
@@ -76,7 +76,7 @@ namespace ROOTNET
     public unsafe static int GetDtorOnly()
     {
       int result=0;
-      return result=lib.blo();
+      return result=lib.TObject_GetDtorOnly();
     }
     public unsafe virtual int GetHour(int arg1)
     {
@@ -96,7 +96,7 @@ namespace ROOTNET
     public unsafe static bool GetObjectStat()
     {
       bool result=false;
-      return result=lib.blq();
+      return result=lib.TObject_GetObjectStat();
     }
     public unsafe virtual int GetSecond(int arg1)
     {
@@ -137,14 +137,14 @@ namespace ROOTNET
     public unsafe virtual void MayNotUse(string method)
     {
         using (var arg0_unwrapped = new NetStringToConstCPP(method))
-          lib.blm((TObject*) _instance,(sbyte*) arg0_unwrapped);
+          lib.TObject_MayNotUse((TObject*) _instance,(sbyte*) arg0_unwrapped);
     }
     public unsafe virtual void Obsolete(string method, string asOfVers, string removedFromVers)
     {
       using (var arg0_unwrapped=new NetStringToConstCPP(method))
       using (var arg1_unwrapped=new NetStringToConstCPP(asOfVers))
       using (var arg2_unwrapped=new NetStringToConstCPP(removedFromVers))
-        lib.bln((TObject*) _instance,(sbyte*) arg0_unwrapped,(sbyte*) arg1_unwrapped,(sbyte*) arg2_unwrapped);
+        lib.TObject_Obsolete((TObject*) _instance,(sbyte*) arg0_unwrapped,(sbyte*) arg1_unwrapped,(sbyte*) arg2_unwrapped);
     }
     public unsafe virtual void ResetBit(uint f)
     {
@@ -153,7 +153,7 @@ namespace ROOTNET
     }
     public unsafe virtual void SetBit(uint f, bool set)
     {
-        lib.aig((TObject*) _instance, f, set);
+        lib.TObject_SetBit((TObject*) _instance, f, set);
     }
     public unsafe virtual void SetBit(uint f)
     {
@@ -174,11 +174,11 @@ namespace ROOTNET
     }
     public unsafe static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
     {
-        lib.blp((void *) obj.CPP_Instance_TObject());
+        lib.TObject_SetDtorOnly((void *) obj.CPP_Instance_TObject());
     }
     public unsafe static void SetObjectStat(bool stat)
     {
-        lib.blr(stat);
+        lib.TObject_SetObjectStat(stat);
     }
     public unsafe virtual bool SetTime(int arg1, ROOTNET.Interface.NTDatime arg2)
     {
@@ -216,9 +216,9 @@ namespace ROOTNET
       set { unsafe { int* bits=(int*) ((byte*) (TObject*) _instance + 8); *bits = *bits | ((int) value & 16777215); }
 }}
     public unsafe virtual bool ObjectStat { 
-      get { return lib.blq(); }
+      get { return lib.TObject_GetObjectStat(); }
       set {
-        lib.blr(value);
+        lib.TObject_SetObjectStat(value);
 }}
           // Members of the interface, forwarded to the stand-in.
         public virtual unsafe TObject* CPP_Instance_TObject() => (TObject*)_instance;

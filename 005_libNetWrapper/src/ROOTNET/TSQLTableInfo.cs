@@ -24,7 +24,7 @@ namespace ROOTNET
     public unsafe virtual void AbstractMethod(string method)
     {
         using (var arg0_unwrapped = new NetStringToConstCPP(method))
-          lib.bll((TObject*) _instance,(sbyte*) arg0_unwrapped);
+          lib.TObject_AbstractMethod((TObject*) _instance,(sbyte*) arg0_unwrapped);
     }
     public unsafe static string Class_Name()
     {
@@ -65,7 +65,7 @@ namespace ROOTNET
     public unsafe static int GetDtorOnly()
     {
       int result=0;
-      return result=lib.blo();
+      return result=lib.TObject_GetDtorOnly();
     }
     public unsafe virtual string GetEngine()
     {
@@ -82,7 +82,7 @@ namespace ROOTNET
     public unsafe static bool GetObjectStat()
     {
       bool result=false;
-      return result=lib.blq();
+      return result=lib.TObject_GetObjectStat();
     }
     public unsafe virtual string GetUpdateTime()
     {
@@ -125,14 +125,14 @@ namespace ROOTNET
     public unsafe virtual void MayNotUse(string method)
     {
         using (var arg0_unwrapped = new NetStringToConstCPP(method))
-          lib.blm((TObject*) _instance,(sbyte*) arg0_unwrapped);
+          lib.TObject_MayNotUse((TObject*) _instance,(sbyte*) arg0_unwrapped);
     }
     public unsafe virtual void Obsolete(string method, string asOfVers, string removedFromVers)
     {
       using (var arg0_unwrapped=new NetStringToConstCPP(method))
       using (var arg1_unwrapped=new NetStringToConstCPP(asOfVers))
       using (var arg2_unwrapped=new NetStringToConstCPP(removedFromVers))
-        lib.bln((TObject*) _instance,(sbyte*) arg0_unwrapped,(sbyte*) arg1_unwrapped,(sbyte*) arg2_unwrapped);
+        lib.TObject_Obsolete((TObject*) _instance,(sbyte*) arg0_unwrapped,(sbyte*) arg1_unwrapped,(sbyte*) arg2_unwrapped);
     }
     public unsafe virtual void ResetBit(uint f)
     {
@@ -141,7 +141,7 @@ namespace ROOTNET
     }
     public unsafe virtual void SetBit(uint f, bool set)
     {
-        lib.aig((TObject*) _instance, f, set);
+        lib.TObject_SetBit((TObject*) _instance, f, set);
     }
     public unsafe virtual void SetBit(uint f)
     {
@@ -150,11 +150,11 @@ namespace ROOTNET
     }
     public unsafe static void SetDtorOnly(ROOTNET.Interface.NTObject obj)
     {
-        lib.blp((void *) obj.CPP_Instance_TObject());
+        lib.TObject_SetDtorOnly((void *) obj.CPP_Instance_TObject());
     }
     public unsafe static void SetObjectStat(bool stat)
     {
-        lib.blr(stat);
+        lib.TObject_SetObjectStat(stat);
     }
     public unsafe virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
     {
@@ -210,9 +210,9 @@ namespace ROOTNET
           }
 }}
     public unsafe virtual bool ObjectStat { 
-      get { return lib.blq(); }
+      get { return lib.TObject_GetObjectStat(); }
       set {
-        lib.blr(value);
+        lib.TObject_SetObjectStat(value);
 }}
     public unsafe virtual string UpdateTime { 
       get { unsafe {

@@ -63,7 +63,7 @@ namespace ROOTNET
 		{
 			using (var __generatedMethod1 = new global::ROOTNET.Utility.NetStringToConstCPP(method))
 			{
-				global::Module1.bll((global::TObject*)_instance, __generatedMethod1);
+				global::Module1.TObject_AbstractMethod((global::TObject*)_instance, __generatedMethod1);
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace ROOTNET
 
 		public static int GetDtorOnly()
 		{
-			return global::Module1.blo();
+			return global::Module1.TObject_GetDtorOnly();
 		}
 
 		public virtual int GetErrorCode()
@@ -156,7 +156,7 @@ namespace ROOTNET
 		[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 		public static bool GetObjectStat()
 		{
-			return global::Module1.blq();
+			return global::Module1.TObject_GetObjectStat();
 		}
 
 		public virtual string GetOption()
@@ -276,7 +276,7 @@ namespace ROOTNET
 		{
 			using (var __generatedMethod20 = new global::ROOTNET.Utility.NetStringToConstCPP(method))
 			{
-				global::Module1.blm((global::TObject*)_instance, __generatedMethod20);
+				global::Module1.TObject_MayNotUse((global::TObject*)_instance, __generatedMethod20);
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace ROOTNET
 				{
 					using (var __generatedMethod21c = new global::ROOTNET.Utility.NetStringToConstCPP(removedFromVers))
 					{
-						global::Module1.bln((global::TObject*)_instance, __generatedMethod21a, __generatedMethod21b, __generatedMethod21c);
+						global::Module1.TObject_Obsolete((global::TObject*)_instance, __generatedMethod21a, __generatedMethod21b, __generatedMethod21c);
 					}
 				}
 			}
@@ -319,7 +319,7 @@ namespace ROOTNET
 		{
 			unsafe
 			{
-				global::Module1.aig((global::TObject*)_instance, f, set);
+				global::Module1.TObject_SetBit((global::TObject*)_instance, f, set);
 			}
 		}
 
@@ -381,12 +381,12 @@ namespace ROOTNET
 
 		public static unsafe void SetDtorOnly(global::ROOTNET.Interface.NTObject obj)
 		{
-			global::Module1.blp(obj.CPP_Instance_TObject());
+			global::Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
 		}
 
 		public static void SetObjectStat([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool stat)
 		{
-			global::Module1.blr(stat);
+			global::Module1.TObject_SetObjectStat(stat);
 		}
 
 		public virtual unsafe void SetRemoteProtocol(int rproto)
@@ -596,13 +596,13 @@ namespace ROOTNET
 			[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 			get
 			{
-				return global::Module1.blq();
+				return global::Module1.TObject_GetObjectStat();
 			}
 
 			[param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 			set
 			{
-				global::Module1.blr(value);
+				global::Module1.TObject_SetObjectStat(value);
 			}
 		}
 

@@ -331,7 +331,7 @@ unsafe {
 TBuffer* __b_0 = default(TBuffer*);
  if(b == null)  __b_0 = null;
 else  __b_0 = (TBuffer*)b.CPP_Instance_TBuffer();
- global::Module1.bfx(_instance, 		   		  	   __b_0 /* b.TBufferASTAR */);
+ global::Module1.TProofOutputFile_StreamerNVirtual(_instance, 		   		  	   __b_0 /* b.TBufferASTAR */);
 }
 
 }

@@ -411,7 +411,7 @@ namespace ROOTNET
         /// </code>
         /// </summary>
         public virtual void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-            global::Module1.bnb(_instance, (b == null)
+            global::Module1.TDSetProxy_StreamerNVirtual(_instance, (b == null)
                                                ? ((global::TBuffer*)0)
                                                : ((global::TBuffer*)(b.CPP_Instance_TBuffer())));
         }

@@ -291,7 +291,7 @@ namespace ROOTNET {
     }
     public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
     {
-                Module1.bod(_instance, (TBuffer*)(b!=null ? b.CPP_Instance_TBuffer() : null));
+                Module1.TDataSetManagerFile_StreamerNVirtual(_instance, (TBuffer*)(b!=null ? b.CPP_Instance_TBuffer() : null));
     }
     public virtual unsafe bool TestBit(UInt32 f)
     {

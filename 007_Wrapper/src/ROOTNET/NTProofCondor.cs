@@ -307,7 +307,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         using (NetStringToConstCPP __receiver_class = new NetStringToConstCPP(receiver_class)) { 
           using (NetStringToConstCPP __slot = new NetStringToConstCPP(slot)) { 
-            return (global::Module1.bsx((((sender)!=(null)) ? ((((global::TQObject*)(sender.CPP_Instance_TQObject())))) : (((global::TQObject*)(null)))), __signal.op_Implicit(), __receiver_class.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
+            return (global::Module1.TQObject_Connect((((sender)!=(null)) ? ((((global::TQObject*)(sender.CPP_Instance_TQObject())))) : (((global::TQObject*)(null)))), __signal.op_Implicit(), __receiver_class.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
           }
         }
       }
@@ -318,7 +318,7 @@ namespace ROOTNET
         using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
           using (NetStringToConstCPP __receiver_class = new NetStringToConstCPP(receiver_class)) { 
             using (NetStringToConstCPP __slot = new NetStringToConstCPP(slot)) { 
-              return (global::Module1.bsx(__sender_class.op_Implicit(), __signal.op_Implicit(), __receiver_class.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
+              return (global::Module1.TQObject_Connect(__sender_class.op_Implicit(), __signal.op_Implicit(), __receiver_class.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
             }
           }
         }
@@ -334,7 +334,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) {
         using (NetStringToConstCPP __receiver_class = new NetStringToConstCPP(receiver_class)) { 
           using (NetStringToConstCPP __slot = new NetStringToConstCPP(slot)) { 
-            return (global::Module1.cdv((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), __receiver_class.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
+            return (global::Module1.TQObject_Connect((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), __receiver_class.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
           }
         }
       }
@@ -384,7 +384,7 @@ namespace ROOTNET
     public static unsafe bool Disconnect (ROOTNET.Interface.NTQObject sender, string signal, ROOTNET.Interface.NTObject receiver, string slot) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
         using (NetStringToConstCPP __slot = new NetStringToConstCPP(slot)) { 
-          return (global::Module1.bsy((((sender)!=(null)) ? ((((global::TQObject*)(sender.CPP_Instance_TQObject())))) : (((global::TQObject*)(null)))), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
+          return (global::Module1.TQObject_Disconnect((((sender)!=(null)) ? ((((global::TQObject*)(sender.CPP_Instance_TQObject())))) : (((global::TQObject*)(null)))), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
         }
       }
     }
@@ -393,7 +393,7 @@ namespace ROOTNET
       using (NetStringToConstCPP __class_name = new NetStringToConstCPP(class_name)) {
         using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
           using (NetStringToConstCPP __slot = new NetStringToConstCPP(slot)) { 
-            return (global::Module1.bsy(__class_name.op_Implicit(), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
+            return (global::Module1.TQObject_Disconnect(__class_name.op_Implicit(), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
           }
         }
       }
@@ -404,7 +404,7 @@ namespace ROOTNET
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool Disconnect (ROOTNET.Interface.NTQObject sender, string signal, ROOTNET.Interface.NTObject receiver) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        return (global::Module1.bsy((((sender)!=(null)) ? ((((global::TQObject*)(sender.CPP_Instance_TQObject())))) : (((global::TQObject*)(null)))), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), ((sbyte*)(null))));
+        return (global::Module1.TQObject_Disconnect((((sender)!=(null)) ? ((((global::TQObject*)(sender.CPP_Instance_TQObject())))) : (((global::TQObject*)(null)))), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), ((sbyte*)(null))));
       }
     }
     ///<summary>3 param variant. Disconnects signal in object sender.
@@ -415,7 +415,7 @@ namespace ROOTNET
     public virtual unsafe bool Disconnect (string signal, ROOTNET.Interface.NTObject receiver, string slot) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
         using (NetStringToConstCPP __slot = new NetStringToConstCPP(slot)) { 
-          return (global::Module1.cdw((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
+          return (global::Module1.TQObject_Disconnect((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), __slot.op_Implicit()));
         }
       }
     }
@@ -426,7 +426,7 @@ namespace ROOTNET
     public static unsafe bool Disconnect (string class_name, string signal, ROOTNET.Interface.NTObject receiver) {
       using (NetStringToConstCPP __class_name = new NetStringToConstCPP(class_name)) { 
         using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-          return (global::Module1.bsy(__class_name.op_Implicit(), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), ((sbyte*)(null))));
+          return (global::Module1.TQObject_Disconnect(__class_name.op_Implicit(), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), ((sbyte*)(null))));
         }
       }
     }
@@ -435,7 +435,7 @@ namespace ROOTNET
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static unsafe bool Disconnect (ROOTNET.Interface.NTQObject sender, string signal) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        return (global::Module1.bsy((((sender)!=(null)) ? ((((global::TQObject*)(sender.CPP_Instance_TQObject())))) : (((global::TQObject*)(null)))), __signal.op_Implicit(), ((void*)(null)), ((sbyte*)(null))));
+        return (global::Module1.TQObject_Disconnect((((sender)!=(null)) ? ((((global::TQObject*)(sender.CPP_Instance_TQObject())))) : (((global::TQObject*)(null)))), __signal.op_Implicit(), ((void*)(null)), ((sbyte*)(null))));
       }
     }
     ///<summary>2 param variant. Disconnects signal in object sender.
@@ -444,7 +444,7 @@ namespace ROOTNET
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool Disconnect (string signal, ROOTNET.Interface.NTObject receiver) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        return (global::Module1.cdw((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), ((sbyte*)(null))));
+        return (global::Module1.TQObject_Disconnect((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), ((void*)(receiver.CPP_Instance_TObject())), ((sbyte*)(null))));
       }
     }
     ///<summary>2 param variant.
@@ -453,7 +453,7 @@ namespace ROOTNET
     public static unsafe bool Disconnect (string class_name, string signal) {
       using (NetStringToConstCPP __class_name = new NetStringToConstCPP(class_name)) {
         using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-          return (global::Module1.bsy(__class_name.op_Implicit(), __signal.op_Implicit(), ((void*)(null)), ((sbyte*)(null))));
+          return (global::Module1.TQObject_Disconnect(__class_name.op_Implicit(), __signal.op_Implicit(), ((void*)(null)), ((sbyte*)(null))));
         }
       }
     }
@@ -462,12 +462,12 @@ namespace ROOTNET
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool Disconnect (string signal) {
       using (NetStringToConstCPP __signal = new NetStringToConstCPP(signal)) { 
-        return (global::Module1.cdw((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), ((void*)(null)), ((sbyte*)(null))));
+        return (global::Module1.TQObject_Disconnect((((global::TQObject* )((int) _instance + 44))), __signal.op_Implicit(), ((void*)(null)), ((sbyte*)(null))));
       }
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool Disconnect () {
-      return (global::Module1.cdw((((global::TQObject* )((int) _instance + 44))), ((sbyte*)(null)), ((void*)(null)), ((sbyte*)(null))));
+      return (global::Module1.TQObject_Disconnect((((global::TQObject* )((int) _instance + 44))), ((sbyte*)(null)), ((void*)(null)), ((sbyte*)(null))));
     }
     ///<summary>Download to the path in <dstpath> (local directory) the package uploaded with par
     ///</summary><param name="par"> (const char*)</param>
@@ -1416,7 +1416,7 @@ namespace ROOTNET
     ///<param name="value"> (Long64_t)</param>
     public virtual unsafe void SetParameter (string par, long value) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) { 
-        global::Module1.bql((global::TProof*)_instance, __par.op_Implicit(), value);
+        global::Module1.TProof_SetParameter((global::TProof*)_instance, __par.op_Implicit(), value);
       }
     }
     ///<summary>2 param variant.
@@ -1424,7 +1424,7 @@ namespace ROOTNET
     ///<param name="value"> (int)</param>
     public virtual unsafe void SetParameter (string par, int value) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) { 
-        global::Module1.cdt((global::TProof*)_instance, __par.op_Implicit(), value);
+        global::Module1.TProof_SetParameter((global::TProof*)_instance, __par.op_Implicit(), value);
       }
     }
     ///<summary>2 param variant.
@@ -1432,7 +1432,7 @@ namespace ROOTNET
     ///<param name="value"> (Double_t)</param>
     public virtual unsafe void SetParameter (string par, double value) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) { 
-        global::Module1.bql((global::TProof*)_instance, __par.op_Implicit(), value);
+        global::Module1.TProof_SetParameter((global::TProof*)_instance, __par.op_Implicit(), value);
       }
     }
     ///<summary>2 param variant.
@@ -1441,7 +1441,7 @@ namespace ROOTNET
     public virtual unsafe void SetParameter (string par, string value) {
       using (NetStringToConstCPP __par = new NetStringToConstCPP(par)) {
         using (NetStringToConstCPP __value = new NetStringToConstCPP(value)) { 
-          global::Module1.bql((global::TProof*)_instance, __par.op_Implicit(), __value.op_Implicit());
+          global::Module1.TProof_SetParameter((global::TProof*)_instance, __par.op_Implicit(), __value.op_Implicit());
         }
       }
     }
@@ -1593,7 +1593,7 @@ namespace ROOTNET
       global::Module1.TProof_StopProcess((global::TProof*)_instance, abort, -1);
     }
     public virtual unsafe void StreamerNVirtual (ROOTNET.Interface.NTBuffer b) {
-      global::Module1.bud(_instance, (((b)!=(null)) ? ((((global::TBuffer*)(b.CPP_Instance_TBuffer())))) : (((global::TBuffer*)(null)))));
+      global::Module1.TProofCondor_StreamerNVirtual(_instance, (((b)!=(null)) ? ((((global::TBuffer*)(b.CPP_Instance_TBuffer())))) : (((global::TBuffer*)(null)))));
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public virtual unsafe bool TestBit (uint f) {

@@ -93,7 +93,7 @@ namespace ROOTNET
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         using (ROOTNET.Utility.NetStringToConstCPP receiver_class_nse = new ROOTNET.Utility.NetStringToConstCPP( receiver_class ))
         using (ROOTNET.Utility.NetStringToConstCPP slot_nse = new ROOTNET.Utility.NetStringToConstCPP( slot )) {
-          ret0 = global::Module1.bsx((null == sender) ? null :  (global::TQObject*)(sender.CPP_Instance_TQObject()), signal_nse.op_Implicit() , receiver_class_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
+          ret0 = global::Module1.TQObject_Connect((null == sender) ? null :  (global::TQObject*)(sender.CPP_Instance_TQObject()), signal_nse.op_Implicit() , receiver_class_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
         }
         return ret0;
       }
@@ -107,7 +107,7 @@ namespace ROOTNET
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         using (ROOTNET.Utility.NetStringToConstCPP receiver_class_nse = new ROOTNET.Utility.NetStringToConstCPP( receiver_class ))
         using (ROOTNET.Utility.NetStringToConstCPP slot_nse = new ROOTNET.Utility.NetStringToConstCPP( slot )) {
-          ret0 = global::Module1.bsx(sender_class_nse.op_Implicit() , signal_nse.op_Implicit() , receiver_class_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
+          ret0 = global::Module1.TQObject_Connect(sender_class_nse.op_Implicit() , signal_nse.op_Implicit() , receiver_class_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
         }
         return ret0;
       }
@@ -120,7 +120,7 @@ namespace ROOTNET
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         using (ROOTNET.Utility.NetStringToConstCPP receiver_class_nse = new ROOTNET.Utility.NetStringToConstCPP( receiver_class ))
         using (ROOTNET.Utility.NetStringToConstCPP slot_nse = new ROOTNET.Utility.NetStringToConstCPP( slot )) {
-          ret0 = global::Module1.cdv(QObjectPart() , signal_nse.op_Implicit() , receiver_class_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
+          ret0 = global::Module1.TQObject_Connect(QObjectPart() , signal_nse.op_Implicit() , receiver_class_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
         }
         return ret0;
       }
@@ -144,7 +144,7 @@ namespace ROOTNET
       bool ret0;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         using (ROOTNET.Utility.NetStringToConstCPP slot_nse = new ROOTNET.Utility.NetStringToConstCPP( slot )) {
-          ret0 = global::Module1.bsy((null == sender) ? null :  (global::TQObject*)(sender.CPP_Instance_TQObject()), signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
+          ret0 = global::Module1.TQObject_Disconnect((null == sender) ? null :  (global::TQObject*)(sender.CPP_Instance_TQObject()), signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
         }
         return ret0;
       }
@@ -157,7 +157,7 @@ namespace ROOTNET
         using (ROOTNET.Utility.NetStringToConstCPP class_name_nse = new ROOTNET.Utility.NetStringToConstCPP( class_name ))
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         using (ROOTNET.Utility.NetStringToConstCPP slot_nse = new ROOTNET.Utility.NetStringToConstCPP( slot )) {
-          ret0 = global::Module1.bsy(class_name_nse.op_Implicit() , signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
+          ret0 = global::Module1.TQObject_Disconnect(class_name_nse.op_Implicit() , signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
         }
         return ret0;
       }
@@ -169,7 +169,7 @@ namespace ROOTNET
       bool ret0;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         {
-          ret0 = global::Module1.bsy((null == sender) ? null :  (global::TQObject*)(sender.CPP_Instance_TQObject()), signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), null);
+          ret0 = global::Module1.TQObject_Disconnect((null == sender) ? null :  (global::TQObject*)(sender.CPP_Instance_TQObject()), signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), null);
         }
         return ret0;
       }
@@ -181,7 +181,7 @@ namespace ROOTNET
       bool ret0;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         using (ROOTNET.Utility.NetStringToConstCPP slot_nse = new ROOTNET.Utility.NetStringToConstCPP( slot )) {
-          ret0 = global::Module1.cdw(QObjectPart() , signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
+          ret0 = global::Module1.TQObject_Disconnect(QObjectPart() , signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), slot_nse.op_Implicit());
         }
         return ret0;
       }
@@ -194,7 +194,7 @@ namespace ROOTNET
         using (ROOTNET.Utility.NetStringToConstCPP class_name_nse = new ROOTNET.Utility.NetStringToConstCPP( class_name ))
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         {
-          ret0 = global::Module1.bsy(class_name_nse.op_Implicit() , signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), null);
+          ret0 = global::Module1.TQObject_Disconnect(class_name_nse.op_Implicit() , signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), null);
         }
         return ret0;
       }
@@ -206,7 +206,7 @@ namespace ROOTNET
       bool ret0;
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal ))
         { 
-          ret0 = global::Module1.bsy((null == sender) ? null :  (global::TQObject*)(sender.CPP_Instance_TQObject()), signal_nse.op_Implicit() , null, null);
+          ret0 = global::Module1.TQObject_Disconnect((null == sender) ? null :  (global::TQObject*)(sender.CPP_Instance_TQObject()), signal_nse.op_Implicit() , null, null);
         }
         return ret0;
       }
@@ -216,7 +216,7 @@ namespace ROOTNET
       public new virtual unsafe bool Disconnect(string signal, ROOTNET.Interface.NTObject receiver)
       {
       bool ret0;
-        using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { ret0 = global::Module1.cdw(QObjectPart() , signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), null);
+        using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { ret0 = global::Module1.TQObject_Disconnect(QObjectPart() , signal_nse.op_Implicit() , (void *)receiver.CPP_Instance_TObject(), null);
         }
         return ret0;
       }
@@ -228,7 +228,7 @@ namespace ROOTNET
       bool ret0;
         using (ROOTNET.Utility.NetStringToConstCPP class_name_nse = new ROOTNET.Utility.NetStringToConstCPP( class_name ))
         using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) {
-          ret0 = global::Module1.bsy(class_name_nse.op_Implicit() , signal_nse.op_Implicit() , null, null);
+          ret0 = global::Module1.TQObject_Disconnect(class_name_nse.op_Implicit() , signal_nse.op_Implicit() , null, null);
         }
         return ret0;
       }
@@ -238,7 +238,7 @@ namespace ROOTNET
       public new virtual unsafe bool Disconnect(string signal)
       {
       bool ret0;
-        using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { ret0 = global::Module1.cdw(QObjectPart() , signal_nse.op_Implicit() , null, null); }
+        using (ROOTNET.Utility.NetStringToConstCPP signal_nse = new ROOTNET.Utility.NetStringToConstCPP( signal )) { ret0 = global::Module1.TQObject_Disconnect(QObjectPart() , signal_nse.op_Implicit() , null, null); }
         return ret0;
       }
       
@@ -246,7 +246,7 @@ namespace ROOTNET
       [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
       public new virtual unsafe bool Disconnect()
       {
-        return global::Module1.cdw(QObjectPart() , null, null, null);
+        return global::Module1.TQObject_Disconnect(QObjectPart() , null, null, null);
       }
       
     // Execute virtual "Display" method given base instance
@@ -618,7 +618,7 @@ namespace ROOTNET
     // Un-Hide void SetMaxTransferSize(long maxsz)
       public new static void SetMaxTransferSize(long maxsz)
       {
-        global::Module1.bvd(maxsz);
+        global::Module1.TProofLogElem_SetMaxTransferSize(maxsz);
       }
       
     // Un-Hide void SetObjectStat(bool stat)
@@ -630,7 +630,7 @@ namespace ROOTNET
     // Un-Hide void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
       public new virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
       {
-        global::Module1.bvh(_instance, (null == b) ? null : (global::TBuffer*)(b.CPP_Instance_TBuffer()));
+        global::Module1.TProofLog_StreamerNVirtual(_instance, (null == b) ? null : (global::TBuffer*)(b.CPP_Instance_TBuffer()));
       }
       
     // Un-Hide bool TestBit(uint f)
@@ -668,7 +668,7 @@ namespace ROOTNET
 
 
 
-    public virtual long MaxTransferSize { set { global::Module1.bvd(value); } }
+    public virtual long MaxTransferSize { set { global::Module1.TProofLogElem_SetMaxTransferSize(value); } }
 
     public new virtual bool ObjectStat { [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] set { global::Module1.TObject_SetObjectStat(value); } [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] get { return global::Module1.TObject_GetObjectStat(); } }
     

@@ -284,7 +284,7 @@ namespace ROOTNET {
                return ;
        }
        public static unsafe void SetMaxTransferSize(long maxsz) {
-               Module1.bvq(maxsz);
+               Module1.TProofLogElem_SetMaxTransferSize(maxsz);
                return ;
        }
        public static unsafe void SetObjectStat( [MarshalAs(UnmanagedType.U1)] bool stat) {
@@ -298,7 +298,7 @@ namespace ROOTNET {
                    __bcpp =  null;
                    else
                    __bcpp = (TBuffer *) b.CPP_Instance_TBuffer();
-                   Module1.bvu( _instance, __bcpp);
+                   Module1.TProofLogElem_StreamerNVirtual( _instance, __bcpp);
                }
                return ;
        }
@@ -351,7 +351,7 @@ namespace ROOTNET {
 
                        }
                        set {
-                      Module1.bvq(value);
+                      Module1.TProofLogElem_SetMaxTransferSize(value);
 
                        }
                }

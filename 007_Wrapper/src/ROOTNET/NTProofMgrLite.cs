@@ -203,7 +203,7 @@ namespace ROOTNET {
                    __bcpp =  null;
                    else
                    __bcpp = (TBuffer *) b.CPP_Instance_TBuffer();
-                   Module1.bwl( _instance, __bcpp);
+                   Module1.TProofMgrLite_StreamerNVirtual( _instance, __bcpp);
                }
                return ;
        }

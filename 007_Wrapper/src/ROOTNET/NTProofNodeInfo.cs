@@ -212,7 +212,7 @@ namespace ROOTNET {
                    __bcpp =  null;
                    else
                    __bcpp = (TBuffer *) b.CPP_Instance_TBuffer();
-                   Module1.bwt( _instance, __bcpp);
+                   Module1.TProofNodeInfo_StreamerNVirtual( _instance, __bcpp);
                }
                return ;
        }

@@ -98,7 +98,7 @@ namespace ROOTNET
                     void* _receiver = (void*)receiver.CPP_Instance_TObject();
                     using (NetStringToConstCPP slot_str = slot)
                     {
-                        return global::Module1.bsx(_sender, signal_str, receiver_class_str, _receiver, slot_str);
+                        return global::Module1.TQObject_Connect(_sender, signal_str, receiver_class_str, _receiver, slot_str);
                     }
                 }
             }
@@ -115,7 +115,7 @@ namespace ROOTNET
                         void* _receiver = (void*)receiver.CPP_Instance_TObject();
                         using (NetStringToConstCPP slot_str = slot)
                         {
-                            return global::Module1.bsx(sender_class_str, signal_str, receiver_class_str, _receiver, slot_str);
+                            return global::Module1.TQObject_Connect(sender_class_str, signal_str, receiver_class_str, _receiver, slot_str);
                         }
                     }
                 }
@@ -132,7 +132,7 @@ namespace ROOTNET
                     void* _receiver = (void*)receiver.CPP_Instance_TObject();
                     using (NetStringToConstCPP slot_str = slot)
                     {
-                        return global::Module1.cdv(_impl_tqobject, signal_str, receiver_class_str, _receiver, slot_str);
+                        return global::Module1.TQObject_Connect(_impl_tqobject, signal_str, receiver_class_str, _receiver, slot_str);
                     }
                 }
             }
@@ -179,7 +179,7 @@ namespace ROOTNET
                 void* _receiver = (void*)receiver.CPP_Instance_TObject();
                 using (NetStringToConstCPP slot_str = slot)
                 {
-                    return global::Module1.bsy(_sender, signal_str, _receiver, slot_str);
+                    return global::Module1.TQObject_Disconnect(_sender, signal_str, _receiver, slot_str);
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace ROOTNET
                     void* _receiver = (void*)receiver.CPP_Instance_TObject();
                     using (NetStringToConstCPP slot_str = slot)
                     {
-                        return global::Module1.bsy(class_name_str, signal_str, _receiver, slot_str);
+                        return global::Module1.TQObject_Disconnect(class_name_str, signal_str, _receiver, slot_str);
                     }
                 }
             }
@@ -205,7 +205,7 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 void* _receiver = (void*)receiver.CPP_Instance_TObject();
-                return global::Module1.bsy(_sender, signal_str, _receiver, null);
+                return global::Module1.TQObject_Disconnect(_sender, signal_str, _receiver, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -217,7 +217,7 @@ namespace ROOTNET
                 void* _receiver = (void*)receiver.CPP_Instance_TObject();
                 using (NetStringToConstCPP slot_str = slot)
                 {
-                    return global::Module1.cdw(_impl_tqobject, signal_str, _receiver, slot_str);
+                    return global::Module1.TQObject_Disconnect(_impl_tqobject, signal_str, _receiver, slot_str);
                 }
             }
         }
@@ -229,7 +229,7 @@ namespace ROOTNET
                 using (NetStringToConstCPP signal_str = signal)
                 {
                     void* _receiver = (void*)receiver.CPP_Instance_TObject();
-                    return global::Module1.bsy(class_name_str, signal_str, _receiver, null);
+                    return global::Module1.TQObject_Disconnect(class_name_str, signal_str, _receiver, null);
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace ROOTNET
             global::TQObject* _sender = (sender == null) ? null : (global::TQObject*)sender.CPP_Instance_TQObject();
             using (NetStringToConstCPP signal_str = signal)
             {
-                return global::Module1.bsy(_sender, signal_str, null, null);
+                return global::Module1.TQObject_Disconnect(_sender, signal_str, null, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -249,7 +249,7 @@ namespace ROOTNET
             using (NetStringToConstCPP signal_str = signal)
             {
                 void* _receiver = (void*)receiver.CPP_Instance_TObject();
-                return global::Module1.cdw(_impl_tqobject, signal_str, _receiver, null);
+                return global::Module1.TQObject_Disconnect(_impl_tqobject, signal_str, _receiver, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -259,7 +259,7 @@ namespace ROOTNET
             {
                 using (NetStringToConstCPP signal_str = signal)
                 {
-                    return global::Module1.bsy(class_name_str, signal_str, null, null);
+                    return global::Module1.TQObject_Disconnect(class_name_str, signal_str, null, null);
                 }
             }
         }
@@ -269,14 +269,14 @@ namespace ROOTNET
             global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
             using (NetStringToConstCPP signal_str = signal)
             {
-                return global::Module1.cdw(_impl_tqobject, signal_str, null, null);
+                return global::Module1.TQObject_Disconnect(_impl_tqobject, signal_str, null, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe System.Boolean Disconnect()
         {
             global::TQObject* _impl_tqobject = (global::TQObject*)((byte*)_instance + 12);
-            return global::Module1.cdw(_impl_tqobject, null, null, null);
+            return global::Module1.TQObject_Disconnect(_impl_tqobject, null, null, null);
         }
         public virtual unsafe void Emit(System.String signal, System.UInt16 param)
         {
@@ -444,11 +444,11 @@ namespace ROOTNET
         }
         public virtual unsafe ROOTNET.Interface.NTApplication.EExitOnException ExitOnException(ROOTNET.Interface.NTApplication.EExitOnException opt)
         {
-            return (ROOTNET.Interface.NTApplication.EExitOnException)global::Module1.bzl((global::TApplication*)_instance, (global::TApplication.EExitOnException)opt);
+            return (ROOTNET.Interface.NTApplication.EExitOnException)global::Module1.TApplication_ExitOnException((global::TApplication*)_instance, (global::TApplication.EExitOnException)opt);
         }
         public virtual unsafe ROOTNET.Interface.NTApplication.EExitOnException ExitOnException()
         {
-            return (ROOTNET.Interface.NTApplication.EExitOnException)global::Module1.bzl((global::TApplication*)_instance, global::TApplication.EExitOnException.kExit);
+            return (ROOTNET.Interface.NTApplication.EExitOnException)global::Module1.TApplication_ExitOnException((global::TApplication*)_instance, global::TApplication.EExitOnException.kExit);
         }
         public virtual unsafe void FlushLogFile()
         {
@@ -888,7 +888,7 @@ namespace ROOTNET
         public virtual unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
         {
             global::TBuffer* _b = (b == null) ? null : (global::TBuffer*)b.CPP_Instance_TBuffer();
-            global::Module1.cas(_instance, _b);
+            global::Module1.TProofServ_StreamerNVirtual(_instance, _b);
         }
         public virtual void Terminate()
         {

@@ -305,7 +305,7 @@ namespace ROOTNET
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
                 using (var slotCPP = new NetStringToConstCPP(slot))
                 {
-                    return global::Module1.bsx(senderPtr, signalCPP.op_Implicit(), receiverClassCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
+                    return global::Module1.TQObject_Connect(senderPtr, signalCPP.op_Implicit(), receiverClassCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
                 }
             }
         }
@@ -319,7 +319,7 @@ namespace ROOTNET
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
                 using (var slotCPP = new NetStringToConstCPP(slot))
                 {
-                    return global::Module1.bsx(senderClassCPP.op_Implicit(), signalCPP.op_Implicit(), receiverClassCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
+                    return global::Module1.TQObject_Connect(senderClassCPP.op_Implicit(), signalCPP.op_Implicit(), receiverClassCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
                 }
             }
         }
@@ -341,7 +341,7 @@ namespace ROOTNET
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
                 using (var slotCPP = new NetStringToConstCPP(slot))
                 {
-                    return global::Module1.bsy(senderPtr, signalCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
+                    return global::Module1.TQObject_Disconnect(senderPtr, signalCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
                 }
             }
         }
@@ -354,7 +354,7 @@ namespace ROOTNET
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
                 using (var slotCPP = new NetStringToConstCPP(slot))
                 {
-                    return global::Module1.bsy(classNameCPP.op_Implicit(), signalCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
+                    return global::Module1.TQObject_Disconnect(classNameCPP.op_Implicit(), signalCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
                 }
             }
         }
@@ -373,7 +373,7 @@ namespace ROOTNET
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
-                return global::Module1.bsy(senderPtr, signalCPP.op_Implicit(), receiverPtr, null);
+                return global::Module1.TQObject_Disconnect(senderPtr, signalCPP.op_Implicit(), receiverPtr, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -383,7 +383,7 @@ namespace ROOTNET
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
-                return global::Module1.bsy(classNameCPP.op_Implicit(), signalCPP.op_Implicit(), receiverPtr, null);
+                return global::Module1.TQObject_Disconnect(classNameCPP.op_Implicit(), signalCPP.op_Implicit(), receiverPtr, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -400,7 +400,7 @@ namespace ROOTNET
             }
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                return global::Module1.bsy(senderPtr, signalCPP.op_Implicit(), null, null);
+                return global::Module1.TQObject_Disconnect(senderPtr, signalCPP.op_Implicit(), null, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -409,7 +409,7 @@ namespace ROOTNET
             using (var classNameCPP = new NetStringToConstCPP(class_name))
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                return global::Module1.bsy(classNameCPP.op_Implicit(), signalCPP.op_Implicit(), null, null);
+                return global::Module1.TQObject_Disconnect(classNameCPP.op_Implicit(), signalCPP.op_Implicit(), null, null);
             }
         }
 
@@ -780,7 +780,7 @@ namespace ROOTNET
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
                 using (var slotCPP = new NetStringToConstCPP(slot))
                 {
-                    return global::Module1.cdv((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), receiverClassCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
+                    return global::Module1.TQObject_Connect((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), receiverClassCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
                 }
             }
         }
@@ -830,7 +830,7 @@ namespace ROOTNET
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
                 using (var slotCPP = new NetStringToConstCPP(slot))
                 {
-                    return global::Module1.cdw((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
+                    return global::Module1.TQObject_Disconnect((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), receiverPtr, slotCPP.op_Implicit());
                 }
             }
         }
@@ -840,7 +840,7 @@ namespace ROOTNET
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
                 void* receiverPtr = receiver == null ? null : (void*)receiver.CPP_Instance_TObject();
-                return global::Module1.cdw((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), receiverPtr, null);
+                return global::Module1.TQObject_Disconnect((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), receiverPtr, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
@@ -848,13 +848,13 @@ namespace ROOTNET
         {
             using (var signalCPP = new NetStringToConstCPP(signal))
             {
-                return global::Module1.cdw((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), null, null);
+                return global::Module1.TQObject_Disconnect((global::TQObject*)((byte*)_instance + 44), signalCPP.op_Implicit(), null, null);
             }
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool Disconnect()
         {
-            return global::Module1.cdw((global::TQObject*)((byte*)_instance + 44), null, null, null);
+            return global::Module1.TQObject_Disconnect((global::TQObject*)((byte*)_instance + 44), null, null, null);
         }
 
         public virtual unsafe int DownloadPackage(string par, string dstdir)
@@ -1741,21 +1741,21 @@ namespace ROOTNET
         {
             using (var parCPP = new NetStringToConstCPP(par))
             {
-                global::Module1.bql((global::TProof*)_instance, parCPP.op_Implicit(), value);
+                global::Module1.TProof_SetParameter((global::TProof*)_instance, parCPP.op_Implicit(), value);
             }
         }
         unsafe public virtual void SetParameter(string par, int value)
         {
             using (var parCPP = new NetStringToConstCPP(par))
             {
-                global::Module1.bql((global::TProof*)_instance, parCPP.op_Implicit(), value);
+                global::Module1.TProof_SetParameter((global::TProof*)_instance, parCPP.op_Implicit(), value);
             }
         }
         unsafe public virtual void SetParameter(string par, double value)
         {
             using (var parCPP = new NetStringToConstCPP(par))
             {
-                global::Module1.bql((global::TProof*)_instance, parCPP.op_Implicit(), value);
+                global::Module1.TProof_SetParameter((global::TProof*)_instance, parCPP.op_Implicit(), value);
             }
         }
         unsafe public virtual void SetParameter(string par, string value)
@@ -1763,7 +1763,7 @@ namespace ROOTNET
             using (var parCPP = new NetStringToConstCPP(par))
             using (var valueCPP = new NetStringToConstCPP(value))
             {
-                global::Module1.bql((global::TProof*)_instance, parCPP.op_Implicit(), valueCPP.op_Implicit());
+                global::Module1.TProof_SetParameter((global::TProof*)_instance, parCPP.op_Implicit(), valueCPP.op_Implicit());
             }
         }
 
@@ -1937,7 +1937,7 @@ namespace ROOTNET
             {
                 bufferPtr = (global::TBuffer*)b.CPP_Instance_TBuffer();
             }
-            global::Module1.but(_instance, bufferPtr);
+            global::Module1.TProofLite_StreamerNVirtual(_instance, bufferPtr);
         }
 
         /// <summary>

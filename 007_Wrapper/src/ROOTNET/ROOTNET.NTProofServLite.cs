@@ -193,7 +193,7 @@ namespace ROOTNET
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       using (var __receiver_class = new ROOTNET.Utility.NetStringToConstCPP(receiver_class)) 
       using (var __slot = new ROOTNET.Utility.NetStringToConstCPP(slot)) 
-        __result0 = global::Module1.bsx(__tmp_sender, __signal.op_Implicit(), __receiver_class.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
+        __result0 = global::Module1.TQObject_Connect(__tmp_sender, __signal.op_Implicit(), __receiver_class.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
       return __result0;
 
     }
@@ -209,7 +209,7 @@ namespace ROOTNET
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       using (var __receiver_class = new ROOTNET.Utility.NetStringToConstCPP(receiver_class)) 
       using (var __slot = new ROOTNET.Utility.NetStringToConstCPP(slot)) 
-        __result0 = global::Module1.bsx(__sender_class.op_Implicit(), __signal.op_Implicit(), __receiver_class.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
+        __result0 = global::Module1.TQObject_Connect(__sender_class.op_Implicit(), __signal.op_Implicit(), __receiver_class.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
       return __result0;
 
     }
@@ -223,7 +223,7 @@ namespace ROOTNET
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       using (var __receiver_class = new ROOTNET.Utility.NetStringToConstCPP(receiver_class)) 
       using (var __slot = new ROOTNET.Utility.NetStringToConstCPP(slot)) 
-        __result0 = global::Module1.cdv((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), __receiver_class.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
+        __result0 = global::Module1.TQObject_Connect((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), __receiver_class.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
       return __result0;
 
     }
@@ -326,7 +326,7 @@ namespace ROOTNET
       System.Boolean __result0;
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       using (var __slot = new ROOTNET.Utility.NetStringToConstCPP(slot)) 
-        __result0 = global::Module1.bsy(__tmp_sender, __signal.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
+        __result0 = global::Module1.TQObject_Disconnect(__tmp_sender, __signal.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
       return __result0;
     }
 
@@ -340,7 +340,7 @@ namespace ROOTNET
       using (var __class_name = new ROOTNET.Utility.NetStringToConstCPP(class_name)) 
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       using (var __slot = new ROOTNET.Utility.NetStringToConstCPP(slot)) 
-        __result0 = global::Module1.bsy(__class_name.op_Implicit(), __signal.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
+        __result0 = global::Module1.TQObject_Disconnect(__class_name.op_Implicit(), __signal.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
       return __result0;
 
     }
@@ -365,7 +365,7 @@ namespace ROOTNET
       global::TQObject* __tmp_sender = sender == null ? (global::TQObject*)0 : (global::TQObject*)sender.CPP_Instance_TQObject();
       System.Boolean __result0;
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
-        __result0 = global::Module1.bsy(__tmp_sender, __signal.op_Implicit(), receiver.CPP_Instance_TObject(), null);
+        __result0 = global::Module1.TQObject_Disconnect(__tmp_sender, __signal.op_Implicit(), receiver.CPP_Instance_TObject(), null);
       return __result0;
 
     }
@@ -383,7 +383,7 @@ namespace ROOTNET
       System.Boolean __result0;
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
       using (var __slot = new ROOTNET.Utility.NetStringToConstCPP(slot)) 
-        __result0 = global::Module1.cdw((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
+        __result0 = global::Module1.TQObject_Disconnect((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), receiver.CPP_Instance_TObject(), __slot.op_Implicit());
       return __result0;
 
     }
@@ -397,7 +397,7 @@ namespace ROOTNET
       System.Boolean __result0;
       using (var __class_name = new ROOTNET.Utility.NetStringToConstCPP(class_name)) 
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
-        __result0 = global::Module1.bsy(__class_name.op_Implicit(), __signal.op_Implicit(), receiver.CPP_Instance_TObject(), null);
+        __result0 = global::Module1.TQObject_Disconnect(__class_name.op_Implicit(), __signal.op_Implicit(), receiver.CPP_Instance_TObject(), null);
       return __result0;
 
     }
@@ -422,7 +422,7 @@ namespace ROOTNET
       global::TQObject* __tmp_sender = sender == null ? (global::TQObject*)0 : (global::TQObject*)sender.CPP_Instance_TQObject();
       System.Boolean __result0;
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
-        __result0 = global::Module1.bsy(__tmp_sender, __signal.op_Implicit(), null, null);
+        __result0 = global::Module1.TQObject_Disconnect(__tmp_sender, __signal.op_Implicit(), null, null);
       return __result0;
 
     }
@@ -446,7 +446,7 @@ namespace ROOTNET
     {
       System.Boolean __result0;
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
-        __result0 = global::Module1.cdw((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), receiver.CPP_Instance_TObject(), null);
+        __result0 = global::Module1.TQObject_Disconnect((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), receiver.CPP_Instance_TObject(), null);
       return __result0;
 
     }
@@ -460,7 +460,7 @@ namespace ROOTNET
       System.Boolean __result0;
       using (var __class_name = new ROOTNET.Utility.NetStringToConstCPP(class_name)) 
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
-        __result0 = global::Module1.bsy(__class_name.op_Implicit(), __signal.op_Implicit(), null, null);
+        __result0 = global::Module1.TQObject_Disconnect(__class_name.op_Implicit(), __signal.op_Implicit(), null, null);
       return __result0;
 
     }
@@ -484,7 +484,7 @@ namespace ROOTNET
     {
       System.Boolean __result0;
       using (var __signal = new ROOTNET.Utility.NetStringToConstCPP(signal)) 
-        __result0 = global::Module1.cdw((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), null, null);
+        __result0 = global::Module1.TQObject_Disconnect((global::TQObject*)((System.Int32)_instance + 12), __signal.op_Implicit(), null, null);
       return __result0;
 
     }
@@ -507,7 +507,7 @@ namespace ROOTNET
     virtual public unsafe System.Boolean Disconnect()
     {
       System.Boolean __result0;
-      __result0 = global::Module1.cdw((global::TQObject*)((System.Int32)_instance + 12), null, null, null);
+      __result0 = global::Module1.TQObject_Disconnect((global::TQObject*)((System.Int32)_instance + 12), null, null, null);
       return __result0;
     }
 
@@ -781,7 +781,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe ROOTNET.Interface.NTApplication.EExitOnException ExitOnException(ROOTNET.Interface.NTApplication.EExitOnException opt)
     {
-      return global::Module1.bzl((global::TApplication*)_instance, opt);
+      return global::Module1.TApplication_ExitOnException((global::TApplication*)_instance, opt);
 
     }
 
@@ -797,7 +797,7 @@ namespace ROOTNET
     /// </summary>
     virtual public unsafe ROOTNET.Interface.NTApplication.EExitOnException ExitOnException()
     {
-      return global::Module1.bzl((global::TApplication*)_instance, global::TApplication.EExitOnException.kExit);
+      return global::Module1.TApplication_ExitOnException((global::TApplication*)_instance, global::TApplication.EExitOnException.kExit);
     }
 
     /// <summary>
@@ -1501,7 +1501,7 @@ namespace ROOTNET
     virtual public unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b)
     {
       global::TBuffer* __tmp_b = b == null ? (global::TBuffer*)0 : (global::TBuffer*)b.CPP_Instance_TBuffer();
-      global::Module1.caz(_instance, __tmp_b);
+      global::Module1.TProofServLite_StreamerNVirtual(_instance, __tmp_b);
     }
 
     /// <summary>

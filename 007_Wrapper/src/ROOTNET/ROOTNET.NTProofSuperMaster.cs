@@ -426,7 +426,7 @@ namespace ROOTNET
                     void* ptr1 = ((void*) (receiver.CPP_Instance_TObject()));
                     using (var TmpPinvokeVar27 = new ROOTNET.Utility.NetStringToConstCPP(slot)) {
                         bool retValue;
-                        retValue = global::Module1.bsx(ptr0, TmpPinvokeVar29.op_Implicit(), TmpPinvokeVar28.op_Implicit(), ptr1, TmpPinvokeVar27.op_Implicit());
+                        retValue = global::Module1.TQObject_Connect(ptr0, TmpPinvokeVar29.op_Implicit(), TmpPinvokeVar28.op_Implicit(), ptr1, TmpPinvokeVar27.op_Implicit());
                         return retValue;
                     }
                 }
@@ -442,7 +442,7 @@ namespace ROOTNET
                         void* ptr0 = ((void*) (receiver.CPP_Instance_TObject()));
                         using (var TmpPinvokeVar34 = new ROOTNET.Utility.NetStringToConstCPP(slot)) {
                             bool retValue;
-                            retValue = global::Module1.bsx(TmpPinvokeVar35.op_Implicit(), TmpPinvokeVar33.op_Implicit(), TmpPinvokeVar32.op_Implicit(), ptr0, TmpPinvokeVar34.op_Implicit());
+                            retValue = global::Module1.TQObject_Connect(TmpPinvokeVar35.op_Implicit(), TmpPinvokeVar33.op_Implicit(), TmpPinvokeVar32.op_Implicit(), ptr0, TmpPinvokeVar34.op_Implicit());
                             return retValue;
                         }
                     }
@@ -458,7 +458,7 @@ namespace ROOTNET
                     void* ptr0 = ((void*) (receiver.CPP_Instance_TObject()));
                     using (var TmpPinvokeVar39 = new ROOTNET.Utility.NetStringToConstCPP(slot)) {
                         bool retValue;
-                        retValue = global::Module1.cdv(((global::TQObject*) (((int)(this._instance)) + 44)), TmpPinvokeVar41.op_Implicit(), TmpPinvokeVar40.op_Implicit(), ptr0, TmpPinvokeVar39.op_Implicit());
+                        retValue = global::Module1.TQObject_Connect(((global::TQObject*) (((int)(this._instance)) + 44)), TmpPinvokeVar41.op_Implicit(), TmpPinvokeVar40.op_Implicit(), ptr0, TmpPinvokeVar39.op_Implicit());
                         return retValue;
                     }
                 }
@@ -537,7 +537,7 @@ namespace ROOTNET
                 void* ptr1 = ((void*) (receiver.CPP_Instance_TObject()));
                 using (var TmpPinvokeVar49 = new ROOTNET.Utility.NetStringToConstCPP(slot)) {
                     bool retValue;
-                    retValue = global::Module1.bsy(ptr0, TmpPinvokeVar50.op_Implicit(), ptr1, TmpPinvokeVar49.op_Implicit());
+                    retValue = global::Module1.TQObject_Disconnect(ptr0, TmpPinvokeVar50.op_Implicit(), ptr1, TmpPinvokeVar49.op_Implicit());
                     return retValue;
                 }
             }
@@ -551,7 +551,7 @@ namespace ROOTNET
                     void* ptr0 = ((void*) (receiver.CPP_Instance_TObject()));
                     using (var TmpPinvokeVar53 = new ROOTNET.Utility.NetStringToConstCPP(slot)) {
                         bool retValue;
-                        retValue = global::Module1.bsy(TmpPinvokeVar56.op_Implicit(), TmpPinvokeVar54.op_Implicit(), ptr0, TmpPinvokeVar53.op_Implicit());
+                        retValue = global::Module1.TQObject_Disconnect(TmpPinvokeVar56.op_Implicit(), TmpPinvokeVar54.op_Implicit(), ptr0, TmpPinvokeVar53.op_Implicit());
                         return retValue;
                     }
                 }
@@ -571,7 +571,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar59 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 void* ptr1 = ((void*) (receiver.CPP_Instance_TObject()));
                 bool retValue;
-                retValue = global::Module1.bsy(ptr0, TmpPinvokeVar59.op_Implicit(), ptr1, null);
+                retValue = global::Module1.TQObject_Disconnect(ptr0, TmpPinvokeVar59.op_Implicit(), ptr1, null);
                 return retValue;
             }
         }
@@ -583,7 +583,7 @@ namespace ROOTNET
                 void* ptr0 = ((void*) (receiver.CPP_Instance_TObject()));
                 using (var TmpPinvokeVar64 = new ROOTNET.Utility.NetStringToConstCPP(slot)) {
                     bool retValue;
-                    retValue = global::Module1.cdw(((global::TQObject*) (((int)(this._instance)) + 44)), TmpPinvokeVar65.op_Implicit(), ptr0, TmpPinvokeVar64.op_Implicit());
+                    retValue = global::Module1.TQObject_Disconnect(((global::TQObject*) (((int)(this._instance)) + 44)), TmpPinvokeVar65.op_Implicit(), ptr0, TmpPinvokeVar64.op_Implicit());
                     return retValue;
                 }
             }
@@ -596,7 +596,7 @@ namespace ROOTNET
                 using (var TmpPinvokeVar67 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                     void* ptr0 = ((void*) (receiver.CPP_Instance_TObject()));
                     bool retValue;
-                    retValue = global::Module1.bsy(TmpPinvokeVar69.op_Implicit(), TmpPinvokeVar67.op_Implicit(), ptr0, null);
+                    retValue = global::Module1.TQObject_Disconnect(TmpPinvokeVar69.op_Implicit(), TmpPinvokeVar67.op_Implicit(), ptr0, null);
                     return retValue;
                 }
             }
@@ -614,7 +614,7 @@ namespace ROOTNET
             }
             using (var TmpPinvokeVar72 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 bool retValue;
-                retValue = global::Module1.bsy(ptr0, TmpPinvokeVar72.op_Implicit(), null, null);
+                retValue = global::Module1.TQObject_Disconnect(ptr0, TmpPinvokeVar72.op_Implicit(), null, null);
                 return retValue;
             }
         }
@@ -625,7 +625,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar76 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 void* ptr0 = ((void*) (receiver.CPP_Instance_TObject()));
                 bool retValue;
-                retValue = global::Module1.cdw(((global::TQObject*) (((int)(this._instance)) + 44)), TmpPinvokeVar76.op_Implicit(), ptr0, null);
+                retValue = global::Module1.TQObject_Disconnect(((global::TQObject*) (((int)(this._instance)) + 44)), TmpPinvokeVar76.op_Implicit(), ptr0, null);
                 return retValue;
             }
         }
@@ -636,7 +636,7 @@ namespace ROOTNET
             using (var TmpPinvokeVar80 = new ROOTNET.Utility.NetStringToConstCPP(class_name)) {
                 using (var TmpPinvokeVar78 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                     bool retValue;
-                    retValue = global::Module1.bsy(TmpPinvokeVar80.op_Implicit(), TmpPinvokeVar78.op_Implicit(), null, null);
+                    retValue = global::Module1.TQObject_Disconnect(TmpPinvokeVar80.op_Implicit(), TmpPinvokeVar78.op_Implicit(), null, null);
                     return retValue;
                 }
             }
@@ -647,7 +647,7 @@ namespace ROOTNET
         {
             using (var TmpPinvokeVar83 = new ROOTNET.Utility.NetStringToConstCPP(signal)) {
                 bool retValue;
-                retValue = global::Module1.cdw(((global::TQObject*) (((int)(this._instance)) + 44)), TmpPinvokeVar83.op_Implicit(), null, null);
+                retValue = global::Module1.TQObject_Disconnect(((global::TQObject*) (((int)(this._instance)) + 44)), TmpPinvokeVar83.op_Implicit(), null, null);
                 return retValue;
             }
         }
@@ -656,7 +656,7 @@ namespace ROOTNET
         public virtual bool Disconnect()
         {
             bool retValue;
-            retValue = global::Module1.cdw(((global::TQObject*) (((int)(this._instance)) + 44)), null, null, null);
+            retValue = global::Module1.TQObject_Disconnect(((global::TQObject*) (((int)(this._instance)) + 44)), null, null, null);
             return retValue;
         }
         
@@ -1903,7 +1903,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar176 = new ROOTNET.Utility.NetStringToConstCPP(par)) {
-                global::Module1.bql(ptr0, TmpPinvokeVar176.op_Implicit(), value);
+                global::Module1.TProof_SetParameter(ptr0, TmpPinvokeVar176.op_Implicit(), value);
             }
         }
         
@@ -1911,7 +1911,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar177 = new ROOTNET.Utility.NetStringToConstCPP(par)) {
-                global::Module1.bql(ptr0, TmpPinvokeVar177.op_Implicit(), value);
+                global::Module1.TProof_SetParameter(ptr0, TmpPinvokeVar177.op_Implicit(), value);
             }
         }
         
@@ -1919,7 +1919,7 @@ namespace ROOTNET
         {
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar179 = new ROOTNET.Utility.NetStringToConstCPP(par)) {
-                global::Module1.bql(ptr0, TmpPinvokeVar179.op_Implicit(), value);
+                global::Module1.TProof_SetParameter(ptr0, TmpPinvokeVar179.op_Implicit(), value);
             }
         }
         
@@ -1928,7 +1928,7 @@ namespace ROOTNET
             global::TProof* ptr0 = ((global::TProof*) (this._instance));
             using (var TmpPinvokeVar180 = new ROOTNET.Utility.NetStringToConstCPP(par)) {
                 using (var TmpPinvokeVar182 = new ROOTNET.Utility.NetStringToConstCPP(value)) {
-                    global::Module1.bql(ptr0, TmpPinvokeVar180.op_Implicit(), TmpPinvokeVar182.op_Implicit());
+                    global::Module1.TProof_SetParameter(ptr0, TmpPinvokeVar180.op_Implicit(), TmpPinvokeVar182.op_Implicit());
                 }
             }
         }
@@ -2114,7 +2114,7 @@ namespace ROOTNET
             else {
                 ptr1 = ((global::TBuffer*) (b.CPP_Instance_TBuffer()));
             }
-            global::Module1.cbg(((void*) (ptr0)), ptr1);
+            global::Module1.TProofSuperMaster_StreamerNVirtual(((void*) (ptr0)), ptr1);
         }
         
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]

@@ -210,7 +210,7 @@ namespace ROOTNET {
 	/// Stream the object, non-virtual.
 	/// </summary>
 	public virtual  unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-    Module1.ccl(_instance, b == null ? (TBuffer*) 0 : (TBuffer*) b.CPP_Instance_TBuffer());
+    Module1.TSlaveInfo_StreamerNVirtual(_instance, b == null ? (TBuffer*) 0 : (TBuffer*) b.CPP_Instance_TBuffer());
 	}
 #endregion
 
@@ -884,7 +884,7 @@ namespace ROOTNET {
 	/// Stream the object, non-virtual.
 	/// </summary>
 	public virtual  unsafe void StreamerNVirtual(ROOTNET.Interface.NTBuffer b) {
-    Module1.ccs(_instance, b == null ? (TBuffer*) 0 : (TBuffer*) b.CPP_Instance_TBuffer());
+    Module1.TSlaveLite_StreamerNVirtual(_instance, b == null ? (TBuffer*) 0 : (TBuffer*) b.CPP_Instance_TBuffer());
 	}
 #endregion
 

@@ -217,7 +217,7 @@ namespace ROOTNET
         ///</summary>
         public unsafe virtual void StreamerNVirtual(Interface.NTBuffer b)
         {
-            Module1.ada(_instance, b == null ? null : b.CPP_Instance_TBuffer());
+            Module1.TXProofMgr_StreamerNVirtual(_instance, b == null ? null : b.CPP_Instance_TBuffer());
         }
         ///<summary>
         ///Test if bit number "f" is set.

@@ -12,7 +12,7 @@ namespace ROOTNET.Utility
 		}
 		private void FreeArray()
 		{
-			global::Module1.adu(this._array);
+			global::Module1.ReleaseBlock(this._array);
 		}
 		[SpecialName]
 		public double* op_Implicit()
@@ -23,7 +23,7 @@ namespace ROOTNET.Utility
 		{
 			if (disposing)
 			{
-				global::Module1.adu(this._array);
+				global::Module1.ReleaseBlock(this._array);
 				this._array = null;
 			}
 		}
@@ -45,7 +45,7 @@ namespace ROOTNET.Utility
 			{
 				cb2 = 4294967295u;
 			}
-			void* buffer = global::Module1.afr(cb2);
+			void* buffer = global::Module1.AllocateAligned(cb2);
 			this._array = (double*)buffer;
 			num = 0;
 			if (0 < info.Length)

@@ -12,7 +12,7 @@ namespace ROOTNET.Utility
 		}
 		private void FreeArray()
 		{
-			global::Module1.adu(this._array);
+			global::Module1.ReleaseBlock(this._array);
 		}
 		[SpecialName]
 		public float* op_Implicit()
@@ -23,7 +23,7 @@ namespace ROOTNET.Utility
 		{
 			if (disposing)
 			{
-				global::Module1.adu(this._array);
+				global::Module1.ReleaseBlock(this._array);
 				this._array = null;
 			}
 		}

@@ -79,7 +79,7 @@ namespace ROOTNET
 
         public virtual void AbstractMethod(string method) { 
             using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_method = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-              global::Module1.bll((global::TObject*) _instance, AutoPtr_method.op_Implicit());
+              global::Module1.TObject_AbstractMethod((global::TObject*) _instance, AutoPtr_method.op_Implicit());
             }
         }
 
@@ -147,7 +147,7 @@ namespace ROOTNET
         }
 
         public static int GetDtorOnly() { 
-            return (int) global::Module1.blo(); 
+            return (int) global::Module1.TObject_GetDtorOnly(); 
         }
 
         public virtual int GetErrorCode() { 
@@ -155,7 +155,7 @@ namespace ROOTNET
         }
 
         public static bool GetObjectStat() { 
-            return (bool) global::Module1.blq(); 
+            return (bool) global::Module1.TObject_GetObjectStat(); 
         }
 
         public virtual string GetOption() { 
@@ -236,7 +236,7 @@ namespace ROOTNET
 
         public virtual void MayNotUse(string method) { 
             using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_method = new ROOTNET.Utility.NetStringToConstCPP(method)) {
-              global::Module1.blm((global::TObject*) _instance, AutoPtr_method.op_Implicit());
+              global::Module1.TObject_MayNotUse((global::TObject*) _instance, AutoPtr_method.op_Implicit());
             }
         }
 
@@ -248,7 +248,7 @@ namespace ROOTNET
 
         public virtual void Obsolete(string method, string asOfVers, string removedFromVers) { 
             using(ROOTNET.Utility.NetStringToConstCPP AutoPtr_method = new ROOTNET.Utility.NetStringToConstCPP(method), AutoPtr_asOfVers = new ROOTNET.Utility.NetStringToConstCPP(asOfVers), AutoPtr_removedFromVers = new ROOTNET.Utility.NetStringToConstCPP(removedFromVers)) {
-              global::Module1.bln((global::TObject*) _instance, AutoPtr_method.op_Implicit(), AutoPtr_asOfVers.op_Implicit(), AutoPtr_removedFromVers.op_Implicit());
+              global::Module1.TObject_Obsolete((global::TObject*) _instance, AutoPtr_method.op_Implicit(), AutoPtr_asOfVers.op_Implicit(), AutoPtr_removedFromVers.op_Implicit());
             }
         }
 
@@ -261,7 +261,7 @@ namespace ROOTNET
         }
 
         public virtual void SetBit(uint f, bool set) {
-          global::Module1.aig((global::TObject*) _instance, f, set);
+          global::Module1.TObject_SetBit((global::TObject*) _instance, f, set);
         }
 
         public virtual void SetBit(uint f) { 
@@ -325,11 +325,11 @@ namespace ROOTNET
         }
 
         public static void SetDtorOnly(ROOTNET.Interface.NTObject obj) {
-          global::Module1.blp(obj.CPP_Instance_TObject());
+          global::Module1.TObject_SetDtorOnly(obj.CPP_Instance_TObject());
         }
 
         public static void SetObjectStat(bool stat) {
-          global::Module1.blr(stat);
+          global::Module1.TObject_SetObjectStat(stat);
         }
 
         public virtual void SetRemoteProtocol(int rproto) { 
@@ -469,8 +469,8 @@ namespace ROOTNET
         }
 
         public virtual bool ObjectStat { 
-            get { return (bool) global::Module1.blq(); }
-            set { global::Module1.blr(value); }
+            get { return (bool) global::Module1.TObject_GetObjectStat(); }
+            set { global::Module1.TObject_SetObjectStat(value); }
         }
 
         public virtual string Option { 

@@ -26,7 +26,7 @@ namespace ROOTNET.Utility
         {
             if (disposing)
             {
-                global::Module1.abn((void*)_array);
+                global::Module1.ReleaseBlock((void*)_array);
                 _array = null;
             }
         }
