@@ -150,12 +150,13 @@ public unsafe partial struct TMessage
         return Has(n) ? n : -1;
     }
 
-    /// <summary>ReadString(s, max): the string read, at most max-1 characters, into s, which it returns.</summary>
+    /// <summary>ReadString(s, max): the string read, at most max-1 characters (all of it for max = -1), into s,
+    /// which it returns.</summary>
     public sbyte* ReadString(sbyte* s, int max)
     {
         int n = ReadStringLength();
         if (n < 0) return null;
-        int keep = max > 0 ? System.Math.Min(n, max - 1) : n;
+        int keep = max == -1 ? n : System.Math.Max(0, System.Math.Min(n, max - 1));
         System.Buffer.MemoryCopy(Cur, s, keep, keep);
         s[keep] = 0;
         fBufCur += n;
