@@ -1765,16 +1765,9 @@ namespace ROOTNET
     public virtual unsafe ROOTNET.Interface.NTDSetElement GetNextPacket(long totalEntries) { return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTDSetElement>((int)global::Module1.TProofServ_GetNextPacket((global::TProofServ*)_instance, totalEntries)); }
     public virtual unsafe void GetOptions(int[] argc, string[] argv)
     {
-      int __n = argv == null ? 0 : argv.Length;
-      var __argv = new ROOTNET.Utility.NetStringToConstCPP[__n];
-      sbyte** __args = stackalloc sbyte*[__n + 1];
-      __args[__n] = null;
-      try
-      {
-        for (int i = 0; i < __n; i++) { __argv[i] = new ROOTNET.Utility.NetStringToConstCPP(argv[i]); __args[i] = __argv[i].op_Implicit(); }
-        using (var argcCPP = new ROOTNET.Utility.NetToCPPArrayint(argc)) { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), argv == null ? null : __args); argcCPP.Update(argc); }
-      }
-      finally { foreach (var a in __argv) a?.Dispose(); }
+      using (var argcCPP = new ROOTNET.Utility.NetToCPPArrayint(argc))
+      using (var argvCPP = new ROOTNET.Utility.NetStringArrayToCPP(argv))
+      { global::Module1.TProofServ_GetOptions((global::TProofServ*)_instance, argcCPP.op_Implicit(), argvCPP.op_Implicit()); argcCPP.Update(argc); }
     }
     public virtual unsafe ROOTNET.Interface.NTProofServ.EQueryAction GetWorkers(ROOTNET.Interface.NTList workers, ref int prioritychange) { fixed (int* prioritychangePtr = &prioritychange) { return (ROOTNET.Interface.NTProofServ.EQueryAction)global::Module1.TProofServ_GetWorkers((global::TProofServ*)_instance, (workers == null ? null : workers.CPP_Instance_TList()), prioritychangePtr); } }
     public virtual unsafe ROOTNET.Interface.NTProofServ.EQueryAction GetWorkers(ROOTNET.Interface.NTList workers, ref int prioritychange, bool resume) { fixed (int* prioritychangePtr = &prioritychange) { return (ROOTNET.Interface.NTProofServ.EQueryAction)global::Module1.TProofServ_GetWorkers((global::TProofServ*)_instance, (workers == null ? null : workers.CPP_Instance_TList()), prioritychangePtr, resume); } }
