@@ -1,28 +1,24 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace ROOTNET.Utility
 {
-    /// <summary>Hands an int[] to native code in place (pinned) for the call; Update keeps the array as native code left it.</summary>
+    /// <summary>Hands an int[] to native code as a native copy that the call takes over (ReAllocInt frees it or hands it back).</summary>
     internal sealed unsafe class ArrayAdapterint : IDisposable
     {
-        GCHandle _pin;
-        readonly int[] _array;
+        readonly int* _native;
 
         public ArrayAdapterint(int[] array)
         {
-            _array = array;
-            if (array != null) _pin = GCHandle.Alloc(array, GCHandleType.Pinned);
+            if (array == null) return;
+            _native = (int*)ROOT.Arena.New((ulong)Math.Max(array.Length, 1) * sizeof(int));
+            for (int i = 0; i < array.Length; i++) _native[i] = array[i];
         }
 
-        public int* op_Implicit() => _array == null ? null : (int*)_pin.AddrOfPinnedObject();
+        public int* op_Implicit() => _native;
 
-        /// <summary>The array is used in place: native writes are already in it.</summary>
+        /// <summary>The copy is the call's: nothing comes back to the array.</summary>
         public void Update(int[] array) { }
 
-        public void Dispose()
-        {
-            if (_pin.IsAllocated) _pin.Free();
-        }
+        public void Dispose() { }
     }
 }

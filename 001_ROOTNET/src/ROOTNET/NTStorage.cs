@@ -96,9 +96,10 @@ public partial class NTStorage : ROOTNET.Utility.ROOTDOTNETBaseTObject, ROOTNET.
     }
     
     unsafe new public static string ReAllocChar(string vp, uint size, uint oldsize) {
-        using(NetStringToConstCPP __marshal_vp = new NetStringToConstCPP(vp)) {
-            return new string(Module1.TStorage_ReAllocChar(__marshal_vp.op_Implicit(), size, oldsize));
-        }
+        sbyte* __result0 = Module1.TStorage_ReAllocChar(ROOT.Arena.CopyString(vp), size, oldsize); // it frees the copy or hands it back
+        string __text = new string(__result0);
+        Module1.TStorage_Dealloc((TObject*)__result0);
+        return __text;
     }
     
     unsafe new public static CPPArrayint ReAllocInt(int[] vp, uint size, uint oldsize) {

@@ -140,18 +140,18 @@ namespace ROOTNET
 
     public static unsafe System.String ReAllocChar(System.String vp, System.UInt32 size, System.UInt32 oldsize)
     {
-      using (NetStringToConstCPP vpString = new NetStringToConstCPP(vp)) {
-      return new string(NativeMethods.TStorage_ReAllocChar(vpString.op_Implicit(), size, oldsize));
-      }
+      sbyte* result = NativeMethods.TStorage_ReAllocChar(ROOT.Arena.CopyString(vp), size, oldsize); // it frees the copy or hands it back
+      string text = new string(result);
+      NativeMethods.TStorage_Dealloc((void*) result);
+      return text;
     }
 
     public static unsafe ROOTNET.Utility.CPPArrayint ReAllocInt(int[] vp, System.UInt32 size, System.UInt32 oldsize)
     {
-      using (NetArrayToConstCPP vpArray = new NetArrayToConstCPP(vp)) {
+      NetArrayToConstCPP vpArray = new NetArrayToConstCPP(vp);
+      GC.SuppressFinalize(vpArray); // ReAllocInt takes the copy over: it frees it or hands it back
       int* result = NativeMethods.TStorage_ReAllocInt(vpArray.op_Implicit(), size, oldsize);
-      vpArray.Update(vp);
       return new CPPArrayint(result);
-      }
     }
 
     public static unsafe void RemoveStat(ROOTNET.Interface.NTObject p)
