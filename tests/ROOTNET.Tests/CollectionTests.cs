@@ -242,6 +242,9 @@ namespace ROOTNET.Tests
             var c = new NTArrayC(3, "abc");
             Assert.Equal((sbyte)'b', c.At(1));
             Assert.Equal('a' + 'b' + 'c', c.GetSum());
+            c.fArray = "xyz";
+            new NTNamed("n", "t");                      // the next short string must not take the array's block
+            Assert.Equal("xyz", c.fArray);
         }
 
         [Fact]

@@ -349,6 +349,9 @@ namespace ROOTNET.Tests
             chunk.Sumw2();
             chunk.AddBinContent(1, 2);
             Assert.Equal(4.0, ((NTArrayD)chunk.fSumw2).At(1));
+            chunk.fCoordinates = "efgh";
+            new NTNamed("n", "t");                      // the next short string must not take the chunk's block
+            Assert.Equal("efgh", chunk.fCoordinates);
         }
 
         [Fact]

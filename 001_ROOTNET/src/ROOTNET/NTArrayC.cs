@@ -733,7 +733,7 @@ namespace ROOTNET
                _fArray.Dispose();
             }
          }
-         _fArray.Dispose();
+         GC.SuppressFinalize(_fArray); // the array keeps the copy
          }
             }
       }

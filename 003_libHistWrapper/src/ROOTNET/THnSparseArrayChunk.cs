@@ -47,7 +47,7 @@ namespace ROOTNET {
       public virtual  bool ObjectStat {get {return TObject_GetObjectStat();} set {TObject_SetObjectStat(value);}}
       public virtual  unsafe   ROOTNET.Interface.NTArray fContent {get {return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArray>(_instance->fContent) ;}}
       public virtual unsafe   Int32 fCoordinateAllocationSize {get {return (Int32)((Int32)_instance->fCoordinateAllocationSize);} set {_instance->fCoordinateAllocationSize = (Int32)value;}}
-      public virtual unsafe   StdString fCoordinates {get {return new string(_instance->fCoordinates);} set {using(var value_MangledName= new ROOTNET.Utility.NetStringToConstCPP(value)){_instance->fCoordinates = value_MangledName.op_Implicit();}}}
+      public virtual unsafe   StdString fCoordinates {get {return new string(_instance->fCoordinates);} set {_instance->fCoordinates = global::ROOT.Arena.CopyString(value);}}
       public virtual unsafe   Int32 fCoordinatesSize {get {return (Int32)((Int32)_instance->fCoordinatesSize);} set {_instance->fCoordinatesSize = (Int32)value;}}
       public virtual unsafe   Int32 fSingleCoordinateSize {get {return (Int32)((Int32)_instance->fSingleCoordinateSize);} set {_instance->fSingleCoordinateSize = (Int32)value;}}
       public virtual unsafe   ROOTNET.Interface.NTArrayD fSumw2 {get {return ROOTNET.Utility.ROOTObjectServices.GetBestObject<ROOTNET.Interface.NTArrayD>(_instance->fSumw2) ;}}
