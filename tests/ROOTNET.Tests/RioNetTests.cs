@@ -574,6 +574,8 @@ namespace ROOTNET.Tests
             Assert.Equal("hpt;3", buffer);
             NTDirectoryFile.EncodeNameCycle(ref buffer, "énergie", -1);
             Assert.Equal("énergie;-1", buffer);
+            NTWebFile.EncodeNameCycle(ref buffer, "hpx", 2);
+            Assert.Equal("hpx;2", buffer);
         }
     }
 }

@@ -202,12 +202,13 @@ namespace ROOTNET
         }
 
         //______________________________________________________________________________
-        public static unsafe void EncodeNameCycle(string buffer, string name, short cycle)
+        public static unsafe void EncodeNameCycle(ref string buffer, string name, short cycle)
         {
-            using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(buffer))
+            using (var cstr1 = new ROOTNET.Utility.NetStringToConstCPP(new string(' ', 3 * (name ?? "").Length + 16)))
             using (var cstr2 = new ROOTNET.Utility.NetStringToConstCPP(name))
             {
                 global::Module1.TFile_EncodeNameCycle(cstr1, cstr2, cycle);
+                buffer = new string(cstr1.op_Implicit());
             }
         }
 

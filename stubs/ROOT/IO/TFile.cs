@@ -79,7 +79,7 @@ public unsafe partial struct TFile
     public static void AddDirectory(bool add) => fgAddDirectory = add;
     public static bool AddDirectoryStatus() => fgAddDirectory;
     public static bool Cd(sbyte* path) => false;
-    public static void EncodeNameCycle(sbyte* buffer, sbyte* name, short cycle) { }
+    public static void EncodeNameCycle(sbyte* buffer, sbyte* name, short cycle) => TDirectoryFile.EncodeNameCycle(buffer, name, cycle);
 
     /// <summary>GetType(name, option, prefix): the kind of file a name stands for, from its URL scheme.</summary>
     public static int GetType(sbyte* name, sbyte* option, TString* prefix)
