@@ -323,8 +323,8 @@ namespace ROOTNET
         }
         public virtual unsafe void ReadCharP(string c)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(c))
-            ((TMessage*)_instance)->ReadCharP(__s0.op_Implicit());
+            fixed (sbyte* __p = new sbyte[BufferSize() + 1])
+            ((TMessage*)_instance)->ReadCharP(__p);
         }
         public virtual unsafe global::ROOTNET.Interface.NTClass ReadClass()
         {
@@ -384,13 +384,13 @@ namespace ROOTNET
         }
         public virtual unsafe void ReadFastArray(string c, int n)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(c))
-            ((TMessage*)_instance)->ReadFastArray(__s0.op_Implicit(), n);
+            fixed (sbyte* __p = new sbyte[global::System.Math.Max(n, 1)])
+            ((TMessage*)_instance)->ReadFastArray(__p, n);
         }
         public virtual unsafe void ReadFastArrayString(string c, int n)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(c))
-            ((TMessage*)_instance)->ReadFastArrayString(__s0.op_Implicit(), n);
+            fixed (sbyte* __p = new sbyte[global::System.Math.Max(n, 1)])
+            ((TMessage*)_instance)->ReadFastArrayString(__p, n);
         }
         public virtual unsafe void ReadFloat(ref float f)
         {
@@ -430,8 +430,8 @@ namespace ROOTNET
         }
         public virtual unsafe int ReadStaticArray(string c)
         {
-            using (var __s0 = new global::ROOTNET.Utility.NetStringToConstCPP(c))
-            return ((TMessage*)_instance)->ReadStaticArray(__s0.op_Implicit());
+            fixed (sbyte* __p = new sbyte[BufferSize() + 1])
+            return ((TMessage*)_instance)->ReadStaticArray(__p);
         }
         public virtual unsafe string ReadString(string s, int max)
         {

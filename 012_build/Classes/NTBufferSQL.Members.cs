@@ -63,14 +63,14 @@ namespace ROOTNET
         public virtual unsafe void ReadFastArray(float[] arg1, int arg2) { fixed (float* __a0 = arg1) { __S->ReadFastArray(__a0, arg2); } }
         public virtual unsafe void ReadFastArray(long[] arg1, int arg2) { fixed (long* __a0 = arg1) { __S->ReadFastArray(__a0, arg2); } }
         public virtual unsafe void ReadFastArray(short[] arg1, int arg2) { fixed (short* __a0 = arg1) { __S->ReadFastArray(__a0, arg2); } }
-        public virtual unsafe void ReadFastArray(string arg1, int arg2) { using var __s0 = new ROOTNET.Utility.NetStringToConstCPP(arg1); __S->ReadFastArray(__s0.op_Implicit(), arg2); }
+        public virtual unsafe void ReadFastArray(string arg1, int arg2) { fixed (sbyte* __p = new sbyte[global::System.Math.Max(arg2, 1)]) __S->ReadFastArray(__p, arg2); }
         public virtual unsafe void ReadFastArray(ulong[] arg1, int arg2) { fixed (ulong* __a0 = arg1) { __S->ReadFastArray(__a0, arg2); } }
         public virtual unsafe void ReadFastArray(ushort[] arg1, int arg2) { fixed (ushort* __a0 = arg1) { __S->ReadFastArray(__a0, arg2); } }
         public virtual unsafe void ReadFastArrayDouble32(double[] d, int n) { fixed (double* __a0 = d) { __S->ReadFastArrayDouble32(__a0, n); } }
         public virtual unsafe void ReadFastArrayDouble32(double[] d, int n, ROOTNET.Interface.NTStreamerElement ele) { fixed (double* __a0 = d) { __S->ReadFastArrayDouble32(__a0, n, (global::TStreamerElement*)(ele is ROOTNET.Interface.NTObject __o2 ? __o2.GetRawCPPPointer() : 0)); } }
         public virtual unsafe void ReadFastArrayFloat16(float[] f, int n) { fixed (float* __a0 = f) { __S->ReadFastArrayFloat16(__a0, n); } }
         public virtual unsafe void ReadFastArrayFloat16(float[] f, int n, ROOTNET.Interface.NTStreamerElement ele) { fixed (float* __a0 = f) { __S->ReadFastArrayFloat16(__a0, n, (global::TStreamerElement*)(ele is ROOTNET.Interface.NTObject __o2 ? __o2.GetRawCPPPointer() : 0)); } }
-        public virtual unsafe void ReadFastArrayString(string arg1, int arg2) { using var __s0 = new ROOTNET.Utility.NetStringToConstCPP(arg1); __S->ReadFastArrayString(__s0.op_Implicit(), arg2); }
+        public virtual unsafe void ReadFastArrayString(string arg1, int arg2) { fixed (sbyte* __p = new sbyte[global::System.Math.Max(arg2, 1)]) __S->ReadFastArrayString(__p, arg2); }
         public virtual unsafe void ReadFloat(ref float f) { var __v0 = f; __S->ReadFloat(&__v0); f = __v0; }
         public virtual unsafe void ReadFloat16(float[] f) { fixed (float* __a0 = f) { __S->ReadFloat16(__a0); } }
         public virtual unsafe void ReadFloat16(float[] f, ROOTNET.Interface.NTStreamerElement ele) { fixed (float* __a0 = f) { __S->ReadFloat16(__a0, (global::TStreamerElement*)(ele is ROOTNET.Interface.NTObject __o1 ? __o1.GetRawCPPPointer() : 0)); } }

@@ -192,8 +192,8 @@ public unsafe partial struct TMessage
         WriteFastArray(c, n);
     }
 
-    /// <summary>The reads of the above into the caller's buffer c. A wrapper passes a copy of its .NET string as c:
-    /// the characters kept are bounded by that copy's arena block, the message moves past all of them.</summary>
+    /// <summary>The reads of the above into the caller's buffer c. The characters kept are bounded by c's arena
+    /// block where c is one; the message moves past all of them.</summary>
     public void ReadFastArray(sbyte* c, int n) { if (n <= 0 || !Has(n)) return; Keep(c, n); fBufCur += n; }
     public int ReadStaticArray(sbyte* c)
     {
