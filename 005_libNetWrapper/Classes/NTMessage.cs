@@ -376,11 +376,11 @@ namespace ROOTNET
         }
         public virtual unsafe void ReadFastArray(global::ROOTNET.Interface.NTObject start, global::ROOTNET.Interface.NTClass cl, int n, global::ROOTNET.Interface.NTMemberStreamer s)
         {
-            ((TMessage*)_instance)->ReadFastArray((start is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (cl is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), n, (s is global::ROOTNET.Interface.NTObject __o3 ? (void*)__o3.GetRawCPPPointer() : null));
+            ((TMessage*)_instance)->ReadFastArray((start is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (cl is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), n, (s == null ? null : (void*)s.CPP_Instance_TMemberStreamer()));
         }
         public virtual unsafe void ReadFastArray(global::ROOTNET.Interface.NTObject start, global::ROOTNET.Interface.NTClass cl, int n, global::ROOTNET.Interface.NTMemberStreamer s, global::ROOTNET.Interface.NTClass onFileClass)
         {
-            ((TMessage*)_instance)->ReadFastArray((start is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (cl is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), n, (s is global::ROOTNET.Interface.NTObject __o3 ? (void*)__o3.GetRawCPPPointer() : null), (onFileClass is global::ROOTNET.Interface.NTObject __o4 ? (void*)__o4.GetRawCPPPointer() : null));
+            ((TMessage*)_instance)->ReadFastArray((start is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (cl is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), n, (s == null ? null : (void*)s.CPP_Instance_TMemberStreamer()), (onFileClass is global::ROOTNET.Interface.NTObject __o4 ? (void*)__o4.GetRawCPPPointer() : null));
         }
         public virtual unsafe void ReadFastArray(string c, int n)
         {
@@ -692,7 +692,7 @@ namespace ROOTNET
         }
         public virtual unsafe void WriteFastArray(global::ROOTNET.Interface.NTObject start, global::ROOTNET.Interface.NTClass cl, int n, global::ROOTNET.Interface.NTMemberStreamer s)
         {
-            ((TMessage*)_instance)->WriteFastArray((start is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (cl is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), n, (s is global::ROOTNET.Interface.NTObject __o3 ? (void*)__o3.GetRawCPPPointer() : null));
+            ((TMessage*)_instance)->WriteFastArray((start is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (cl is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), n, (s == null ? null : (void*)s.CPP_Instance_TMemberStreamer()));
         }
         public virtual unsafe void WriteFastArray(string c, int n)
         {

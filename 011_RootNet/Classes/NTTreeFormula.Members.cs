@@ -9,14 +9,14 @@ namespace ROOTNET
         public virtual unsafe global::TObject* CPP_Instance_TObject() { return (global::TObject*)((ROOTNET.Interface.NTObject)this).GetRawCPPPointer(); }
         public virtual unsafe void Analyze(string schain, ref int err) { using var __s0 = new ROOTNET.Utility.NetStringToConstCPP(schain); var __v1 = err; __S->Analyze(__s0.op_Implicit(), &__v1); err = __v1; }
         public virtual unsafe void Analyze(string schain, ref int err, int offset) { using var __s0 = new ROOTNET.Utility.NetStringToConstCPP(schain); var __v1 = err; __S->Analyze(__s0.op_Implicit(), &__v1, offset); err = __v1; }
-        public virtual unsafe bool AnalyzeFunction(ROOTNET.Interface.NTString chaine, ref int err) { var __v1 = err; var __r = __S->AnalyzeFunction((global::TString*)(chaine is ROOTNET.Interface.NTObject __o0 ? __o0.GetRawCPPPointer() : 0), &__v1); err = __v1; return __r; }
-        public virtual unsafe bool AnalyzeFunction(ROOTNET.Interface.NTString chaine, ref int err, int offset) { var __v1 = err; var __r = __S->AnalyzeFunction((global::TString*)(chaine is ROOTNET.Interface.NTObject __o0 ? __o0.GetRawCPPPointer() : 0), &__v1, offset); err = __v1; return __r; }
+        public virtual unsafe bool AnalyzeFunction(ROOTNET.Interface.NTString chaine, ref int err) { var __v1 = err; var __r = __S->AnalyzeFunction((chaine == null ? null : chaine.CPP_Instance_TString()), &__v1); err = __v1; return __r; }
+        public virtual unsafe bool AnalyzeFunction(ROOTNET.Interface.NTString chaine, ref int err, int offset) { var __v1 = err; var __r = __S->AnalyzeFunction((chaine == null ? null : chaine.CPP_Instance_TString()), &__v1, offset); err = __v1; return __r; }
         public virtual ROOTNET.Interface.NTAxis Axis { set { SetAxis(value); } }
         public virtual unsafe int Compile() { return __S->Compile(); }
         public virtual unsafe int Compile(string expression) { using var __s0 = new ROOTNET.Utility.NetStringToConstCPP(expression); return __S->Compile(__s0.op_Implicit()); }
         public virtual unsafe string DefinedString(int code) { var __r = __S->DefinedString(code); return __r == null ? null : new string(__r); }
         public virtual unsafe double DefinedValue(int code) { return __S->DefinedValue(code); }
-        public virtual unsafe int DefinedVariable(ROOTNET.Interface.NTString variable, ref int action) { var __v1 = action; var __r = __S->DefinedVariable((global::TString*)(variable is ROOTNET.Interface.NTObject __o0 ? __o0.GetRawCPPPointer() : 0), &__v1); action = __v1; return __r; }
+        public virtual unsafe int DefinedVariable(ROOTNET.Interface.NTString variable, ref int action) { var __v1 = action; var __r = __S->DefinedVariable((variable == null ? null : variable.CPP_Instance_TString()), &__v1); action = __v1; return __r; }
         public virtual unsafe double Eval(double x) { return __S->Eval(x); }
         public virtual unsafe double Eval(double x, double y) { return __S->Eval(x, y); }
         public virtual unsafe double Eval(double x, double y, double z) { return __S->Eval(x, y, z); }
@@ -72,7 +72,7 @@ namespace ROOTNET
         public virtual unsafe string PrintValue(int mode) { var __r = __S->PrintValue(mode); return __r == null ? null : new string(__r); }
         public virtual unsafe string PrintValue(int mode, int instance) { var __r = __S->PrintValue(mode, instance); return __r == null ? null : new string(__r); }
         public virtual unsafe string PrintValue(int mode, int instance, string decform) { using var __s2 = new ROOTNET.Utility.NetStringToConstCPP(decform); var __r = __S->PrintValue(mode, instance, __s2.op_Implicit()); return __r == null ? null : new string(__r); }
-        public virtual unsafe void ProcessLinear(ROOTNET.Interface.NTString replaceformula) { __S->ProcessLinear((global::TString*)(replaceformula is ROOTNET.Interface.NTObject __o0 ? __o0.GetRawCPPPointer() : 0)); }
+        public virtual unsafe void ProcessLinear(ROOTNET.Interface.NTString replaceformula) { __S->ProcessLinear((replaceformula == null ? null : replaceformula.CPP_Instance_TString())); }
         public virtual bool QuickLoad { set { SetQuickLoad(value); } }
         public virtual unsafe void ResetLoading() { __S->ResetLoading(); }
         public virtual unsafe void SetAxis() { __S->SetAxis(); }

@@ -11,7 +11,7 @@ namespace ROOTNET
         public virtual ROOTNET.Interface.NTList Browsables { get { return GetBrowsables(); } }
         public virtual ROOTNET.Interface.NTBuffer BufferAddress { set { SetBufferAddress(value); } }
         public virtual string ClassName_GetSetProperty { get { return GetClassName(); } }
-        public virtual unsafe void Copy(ROOTNET.Interface.NTAttFill attfill) { __S->Copy((global::TAttFill*)(attfill is ROOTNET.Interface.NTObject __o0 ? __o0.GetRawCPPPointer() : 0)); }
+        public virtual unsafe void Copy(ROOTNET.Interface.NTAttFill attfill) { __S->Copy((attfill == null ? null : attfill.CPP_Instance_TAttFill())); }
         public virtual unsafe void DeleteBaskets() { __S->DeleteBaskets(); }
         public virtual unsafe void DeleteBaskets(string option) { using var __s0 = new ROOTNET.Utility.NetStringToConstCPP(option); __S->DeleteBaskets(__s0.op_Implicit()); }
         public virtual unsafe void DropBaskets() { __S->DropBaskets(); }

@@ -247,7 +247,8 @@ namespace ROOTNET.Tests
             buffer.WriteDouble(2.5e-3);
             buffer.WriteBool(true);
             buffer.WriteArray(new short[] { 7, 8, 9 }, 3);
-            Assert.Equal("-42,0.0025,1,3,7,8,9,", buffer.GetInsertQuery());
+            buffer.WriteTString(new NTString("run7"));
+            Assert.Equal("-42,0.0025,1,3,7,8,9,run7,", buffer.GetInsertQuery());
             buffer.ResetOffset();
             int i = 0; double d = 0; bool b = false;
             buffer.ReadInt(ref i);
@@ -255,6 +256,9 @@ namespace ROOTNET.Tests
             buffer.ReadBool(ref b);
             var shorts = new short[3];
             Assert.Equal(3, buffer.ReadStaticArray(shorts));
+            var ts = new NTString("");
+            buffer.ReadTString(ts);
+            Assert.Equal("run7", ts.Data());
             Assert.Equal(-42, i);
             Assert.Equal(2.5e-3, d);
             Assert.True(b);
