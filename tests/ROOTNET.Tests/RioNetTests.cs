@@ -279,6 +279,8 @@ namespace ROOTNET.Tests
             map.PushProxy(map.New());
             map.Allocate(3, true);
             Assert.Equal(3u, map.Size());
+            map.Clear();
+            Assert.Equal(0u, map.Size());
             Assert.True(new NTEmulatedMapProxy("map<unsigned short, float>").IsValid());
             Assert.Equal(6u, new NTEmulatedMapProxy("map<unsigned short, float>").Sizeof());
             Assert.False(new NTEmulatedMapProxy("map<int>").IsValid());

@@ -190,6 +190,10 @@ namespace ROOTNET
   {
     ((TGenCollectionProxy*)_instance)->ReadBuffer((b is global::ROOTNET.Interface.NTObject __o0 ? (void*)__o0.GetRawCPPPointer() : null), (obj is global::ROOTNET.Interface.NTObject __o1 ? (void*)__o1.GetRawCPPPointer() : null), (onfileClass is global::ROOTNET.Interface.NTObject __o2 ? (void*)__o2.GetRawCPPPointer() : null));
   }
+  public override unsafe void Clear(string opt)
+  {
+    using (var __s0 = new ROOTNET.Utility.NetStringToConstCPP(opt)) ((TEmulatedCollectionProxy*)_instance)->Clear(__s0.op_Implicit());
+  }
   public virtual unsafe void Resize(uint n, bool force_delete)
   {
     ((TGenCollectionProxy*)_instance)->Resize(n, force_delete);

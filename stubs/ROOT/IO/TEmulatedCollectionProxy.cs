@@ -11,4 +11,6 @@ public unsafe partial struct TEmulatedCollectionProxy
 
     TGenCollectionProxy* Gen { get { fixed (TEmulatedCollectionProxy* p = &this) return (TGenCollectionProxy*)p; } }
     public bool IsValid() => Gen->IsValid();
+    /// <summary>Clear(opt): empties the container ("f" forces the deletion of its elements).</summary>
+    public void Clear(sbyte* opt) => Gen->Resize(0, opt != null && *opt == 'f');
 }
